@@ -1,0 +1,231 @@
+using CalcEngine;
+using CalcEngine.CommonCalcs;
+using CalcEngine.CommonCalcs.Analysis;
+using CalcEngine.EasyMoney;
+using CalcEngine.PreCalculations;
+using CalcEngine.PreCalculations.SocialSecurityCalcs;
+using CalcEngine.Results;
+using CalcEngine.Results.Category;
+using CalcEngine.Results.Report.AssetInformation;
+using CalcTPS.Engine.Tax;
+using CalcTPS.Reporting;
+using CalcTPS.Reporting.CommonReportPages.AssetInformation;
+using CalcTPS.Reporting.CommonReportPages.IncomeTax;
+using DataModels.UtilityClasses;
+using DataModels.UtilityClasses.ReferenceData;
+using DevExpress.XtraReports.UI;
+using Microsoft.VisualBasic;
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Linq;
+
+namespace CalcEZ
+{
+	public partial class r502_EM_CompareRetirementSummary : EasyMoneyMasterPage
+	{
+		/// <summary>
+		/// Fills every label before the page prints. Any exception is logged at Information level
+		/// and stops filling, so labels after the failing step keep their designer values.
+		/// </summary>
+		private void r502_EM_CompareRetirementSummary_BeforePrint(object sender, CancelEventArgs e)
+		{
+			// Integer arithmetic in this block throws OverflowException on overflow instead of
+			// wrapping, and the catch below logs it.
+			checked
+			{
+				try
+				{
+					if (!this.EMC.Indiv2Exists)
+					{
+						((XRControl)this.lblS2RG_Indiv2FirstName).Visible = false;
+						((XRControl)this.lblS2RG_Indiv2RetireAge).Visible = false;
+						((XRControl)this.lblS2RG_Indiv2LifeExpectancy).Visible = false;
+						((XRControl)this.lblS1RG_Indiv2FirstName).Visible = false;
+						((XRControl)this.lblS1RG_Indiv2RetireAge).Visible = false;
+						((XRControl)this.lblS1RG_Indiv2LifeExpectancy).Visible = false;
+						((XRControl)this.lblS1RI_Indiv2FirstName).Visible = false;
+						((XRControl)this.lblS1RI_SSStartAge_Indiv2).Visible = false;
+						((XRControl)this.lblS2RI_Indiv2FirstName).Visible = false;
+						((XRControl)this.lblS2RI_SSStartAge_Indiv2).Visible = false;
+						((XRControl)this.lblS1RG_Indiv1FirstName).Visible = false;
+						((XRControl)this.lblS2RG_Indiv1FirstName).Visible = false;
+						((XRControl)this.lblS1RI_Indiv1FirstName).Visible = false;
+						((XRControl)this.lblS2RI_Indiv1FirstName).Visible = false;
+						((XRControl)this.lblS1RG_RLEIndiv2).Visible = false;
+						((XRControl)this.lblS2RG_RLEIndiv2).Visible = false;
+						((XRControl)this.lblS1RI_SSBenefit_Indiv2).Visible = false;
+						((XRControl)this.lblS2RI_SSBenefit_Indiv2).Visible = false;
+						// Moves Indiv1 columns right by half the leftover header width so they sit
+						// under the scenario name. For example, a 300-wide name label and a
+						// 100-wide first-name label give (300 - 100) / 2 = 100.
+						float offset = (((XRControl)this.lblS1ScenarioName).WidthF - ((XRControl)this.lblS1RG_Indiv1FirstName).WidthF) / 2f;
+						((XRControl)this.lblS1RG_Indiv1RetireAge).LeftF += offset;
+						((XRControl)this.lblS1RG_Indiv1LifeExpectancy).LeftF += offset;
+						((XRControl)this.lblS1RG_RLEIndiv1).LeftF += offset;
+						((XRControl)this.lblS2RG_Indiv1RetireAge).LeftF += offset;
+						((XRControl)this.lblS2RG_Indiv1LifeExpectancy).LeftF += offset;
+						((XRControl)this.lblS2RG_RLEIndiv1).LeftF += offset;
+						((XRControl)this.lblS1RI_SSStartAge_Indiv1).LeftF += offset;
+						((XRControl)this.lblS1RI_SSBenefit_Indiv1).LeftF += offset;
+						((XRControl)this.lblS2RI_SSStartAge_Indiv1).LeftF += offset;
+						((XRControl)this.lblS2RI_SSBenefit_Indiv1).LeftF += offset;
+					}
+					EZResults calcResults = (EZResults)this.EMC.CalcResultObject.EngineResults;
+					EZResults compResults = (EZResults)this.EMC.CompareResultObject?.EngineResults;
+					string text = ((EngineResults)calcResults).Scenario.ScenarioData.ScenarioName;
+					string text2 = ((EngineResults)compResults).Scenario.ScenarioData.ScenarioName;
+					((XRControl)this.lblAudit).Text = "C13";
+					((XRControl)this.lblCompareScenarioName).Text = text + " vs " + text2;
+					((XRControl)this.lblS1ScenarioName).Text = text;
+					((XRControl)this.lblS2ScenarioName).Text = text2;
+					ExpenseDetails retirementYear = ((EngineResults)calcResults).PreCalc.ExpenseDetails[((EngineResults)calcResults).RetirementYearIndex];
+					EzSurplusPieces surplusPieces = calcResults.Cashflow.EzSurplus[((EngineResults)calcResults).RetirementYearIndex].SurplusPieces;
+					// Retirement-year living expense is the sum of these expense pieces minus that
+					// year's total liability payments, so debt service is left out of the figure.
+					decimal num = retirementYear.PersonalExpenses + surplusPieces.ItemizedDeductionExpense + retirementYear.CapitalRetention + surplusPieces.ContributionExpense + retirementYear.EducationExpenses.EducationAccountContribution + retirementYear.LifeInsurancePremiums + retirementYear.MiscInsuranceDetails.Sum((InsuranceDetail t) => t.AnnualPremium) - ((EngineResults)calcResults).PreCalc.Cashflow[((EngineResults)calcResults).RetirementYearIndex].Liabilities.Sum((LiabilityParts t) => t.TotalPayment);
+					// Standard-of-living inflation is taken from year 0, the first expense entry.
+					// It is a fraction such as 0.03, and line 89 turns it into a percent.
+					double standardOfLivingInflationRate = (double)((EngineResults)calcResults).PreCalc.ExpenseDetails[0].WeightedAverageInflation;
+					((XRControl)this.lblS1RG_Indiv1FirstName).Text = ((EngineResults)calcResults).Indiv1Name;
+					((XRControl)this.lblS1RG_Indiv2FirstName).Text = ((EngineResults)calcResults).Indiv2Name;
+					this.lblS1RG_Indiv1RetireAge.ValueAsDouble = (double)((EngineResults)calcResults).Scenario.RetirementAge;
+					this.lblS1RG_Indiv2RetireAge.ValueAsDouble = (double)((EngineResults)calcResults).Scenario.RetirementAge2;
+					this.lblS1RG_Indiv1LifeExpectancy.ValueAsDouble = (double)((EngineResults)calcResults).Scenario.LifeExpectancy;
+					this.lblS1RG_Indiv2LifeExpectancy.ValueAsDouble = (double)((EngineResults)calcResults).Scenario.LifeExpectancy2;
+					// Deflates the retirement-year expense back to year-0 dollars. For example,
+					// 80,000 with 3% inflation and a retirement index of 10 gives 80,000 /
+					// 1.03^10, about 59,530.
+					this.lblS1RG_RLEIndiv1.ValueAsDouble = (double)num / Math.Pow(1.0 + standardOfLivingInflationRate, (double)((EngineResults)calcResults).RetirementYearIndex);
+					// This label gets the helper's undeflated total expenses for the retirement
+					// year, not a second person's figure.
+					this.lblS1RG_RLEIndiv2.ValueAsDouble = (double)EzExpenseReportHelper.GetExpenses(calcResults)[((EngineResults)calcResults).RetirementYearIndex].TotalExpenses;
+					this.lblS1RG_StandardOfLivingInflationRate.ValueAsDouble = standardOfLivingInflationRate * 100.0;
+					// The comparison scenario is worked through the same way, reusing the first
+					// scenario's variables.
+					retirementYear = ((EngineResults)compResults).PreCalc.ExpenseDetails[((EngineResults)compResults).RetirementYearIndex];
+					surplusPieces = compResults.Cashflow.EzSurplus[((EngineResults)compResults).RetirementYearIndex].SurplusPieces;
+					decimal num2 = retirementYear.PersonalExpenses + surplusPieces.ItemizedDeductionExpense + retirementYear.CapitalRetention + surplusPieces.ContributionExpense + retirementYear.EducationExpenses.EducationAccountContribution + retirementYear.LifeInsurancePremiums + retirementYear.MiscInsuranceDetails.Sum((InsuranceDetail t) => t.AnnualPremium) - ((EngineResults)compResults).PreCalc.Cashflow[((EngineResults)compResults).RetirementYearIndex].Liabilities.Sum((LiabilityParts t) => t.TotalPayment);
+					double standardOfLivingInflationRate2 = (double)((EngineResults)compResults).PreCalc.ExpenseDetails[0].WeightedAverageInflation;
+					((XRControl)this.lblS2RG_Indiv1FirstName).Text = ((EngineResults)compResults).Indiv1Name;
+					((XRControl)this.lblS2RG_Indiv2FirstName).Text = ((EngineResults)compResults).Indiv2Name;
+					this.lblS2RG_Indiv1RetireAge.ValueAsDouble = (double)((EngineResults)compResults).Scenario.RetirementAge;
+					this.lblS2RG_Indiv2RetireAge.ValueAsDouble = (double)((EngineResults)compResults).Scenario.RetirementAge2;
+					this.lblS2RG_Indiv1LifeExpectancy.ValueAsDouble = (double)((EngineResults)compResults).Scenario.LifeExpectancy;
+					this.lblS2RG_Indiv2LifeExpectancy.ValueAsDouble = (double)((EngineResults)compResults).Scenario.LifeExpectancy2;
+					this.lblS2RG_RLEIndiv1.ValueAsDouble = (double)num2 / Math.Pow(1.0 + standardOfLivingInflationRate2, (double)((EngineResults)compResults).RetirementYearIndex);
+					this.lblS2RG_RLEIndiv2.ValueAsDouble = (double)EzExpenseReportHelper.GetExpenses(compResults)[((EngineResults)compResults).RetirementYearIndex].TotalExpenses;
+					this.lblS2RG_StandardOfLivingInflationRate.ValueAsDouble = standardOfLivingInflationRate2 * 100.0;
+					AnnualAssetInformation annualAssetInfo = ((AssetResults)calcResults.Assets).AnnualAssetInfo;
+					// Qualified contributions are year 0 personal plus company amounts.
+					// Non-qualified contributions on the next line count personal amounts only.
+					decimal num3 = ((AnnualInformationBase)annualAssetInfo.RetirementTotal).PersonalContribution(0) + ((AnnualInformationBase)annualAssetInfo.RetirementTotal).CompanyContribution(0);
+					decimal value = ((AnnualInformationBase)annualAssetInfo.NonQualifiedTotal).PersonalContribution(0);
+					this.lblS1RC_ROR.ValueAsDouble = (double)annualAssetInfo.AllAssetsTotal.WeightedAverageRor(0);
+					this.lblS1RC_TotalAssets.ValueAsDouble = (double)((AnnualInformationBase)annualAssetInfo.AllAssetsTotal).BeginningYearTotalValue(0);
+					this.lblS1RC_AQA.ValueAsDouble = (double)num3;
+					((XRControl)this.lblRC_AQACaption).Visible = this.lblS1RC_AQA.ValueAsDouble > 0.0;
+					// The contribution value and its caption are shown only when the value is
+					// above zero. Zero or negative hides both.
+					this.lblS1RC_AQA.Visible = this.lblS1RC_AQA.ValueAsDouble > 0.0;
+					this.lblS1RC_AOA.ValueAsDouble = (double)value;
+					((XRControl)this.lblRC_AOACaption).Visible = this.lblS1RC_AOA.ValueAsDouble > 0.0;
+					this.lblS1RC_AOA.Visible = this.lblS1RC_AOA.ValueAsDouble > 0.0;
+					AnnualAssetInformation annualAssetInfo2 = ((AssetResults)compResults.Assets).AnnualAssetInfo;
+					decimal num4 = ((AnnualInformationBase)annualAssetInfo2.RetirementTotal).PersonalContribution(0) + ((AnnualInformationBase)annualAssetInfo2.RetirementTotal).CompanyContribution(0);
+					decimal value2 = ((AnnualInformationBase)annualAssetInfo2.NonQualifiedTotal).PersonalContribution(0);
+					this.lblS2RC_ROR.ValueAsDouble = (double)annualAssetInfo2.AllAssetsTotal.WeightedAverageRor(0);
+					this.lblS2RC_TotalAssets.ValueAsDouble = (double)((AnnualInformationBase)annualAssetInfo2.AllAssetsTotal).BeginningYearTotalValue(0);
+					this.lblS2RC_AQA.ValueAsDouble = (double)num4;
+					((XRControl)this.lblRC_AQACaption).Visible = this.lblS2RC_AQA.ValueAsDouble > 0.0;
+					this.lblS2RC_AQA.Visible = this.lblS2RC_AQA.ValueAsDouble > 0.0;
+					this.lblS2RC_AOA.ValueAsDouble = (double)value2;
+					((XRControl)this.lblRC_AOACaption).Visible = this.lblS2RC_AOA.ValueAsDouble > 0.0;
+					this.lblS2RC_AOA.Visible = this.lblS2RC_AOA.ValueAsDouble > 0.0;
+					SocialSecurityResultData socialSecurityResultData = ((EngineResults)calcResults).PreCalc.SocialSecurityResultData;
+					// Each person's claim option picks the manual or the optimal result set. Both
+					// people can end up reading the same set.
+					SocialSecurityWriteData socialSecurityWriteData = (socialSecurityResultData.Indiv1SocialSecurityClaimOption == SocialSecurityClaimOptions.Manual) ? socialSecurityResultData.SocialSecurityResultManual : socialSecurityResultData.SocialSecurityResultOptimal;
+					SocialSecurityWriteData socialSecurityWriteData2 = (socialSecurityResultData.Indiv2SocialSecurityClaimOption == SocialSecurityClaimOptions.Manual) ? socialSecurityResultData.SocialSecurityResultManual : socialSecurityResultData.SocialSecurityResultOptimal;
+					// The first person's start age comes from the first story point of the Primary
+					// StandardOfLivingIncome item. The null-conditional gives null when there is
+					// no such item.
+					SocialSecurityLogic.SocialSecurityStoryPoint socialSecurityStoryPoint = socialSecurityWriteData.FirstOrDefault((SocialSecurityWriteItem x) => x.SocialSecurityType == SocialSecurityType.Primary && x.IncomeTypeCode == IncomeTypeCode.StandardOfLivingIncome)?.StoryPoints.FirstOrDefault<SocialSecurityLogic.SocialSecurityStoryPoint>();
+					// The second person's start age is read from the Primary TotalSocialSecurity
+					// item instead.
+					SocialSecurityLogic.SocialSecurityStoryPoint socialSecurityStoryPoint2 = socialSecurityWriteData2.FirstOrDefault((SocialSecurityWriteItem x) => x.SocialSecurityType == SocialSecurityType.Primary && x.IncomeTypeCode == IncomeTypeCode.TotalSocialSecurity)?.StoryPoints.FirstOrDefault<SocialSecurityLogic.SocialSecurityStoryPoint>();
+					// The benefit shown is the pre-tax amount in the first year it is above zero.
+					// If no year has one, it is 0. "C0" formats as current-culture currency with
+					// no decimals.
+					decimal num5 = calcResults.Appendix.EzSurplusPieces.FirstOrDefault((EzSurplusPieces t) => t.SocialSecurityIndiv1Income.PreTax > 0m)?.SocialSecurityIndiv1Income.PreTax ?? 0m;
+					string text3 = num5.ToString("C0");
+					num5 = calcResults.Appendix.EzSurplusPieces.FirstOrDefault((EzSurplusPieces t) => t.SocialSecurityIndiv2Income.PreTax > 0m)?.SocialSecurityIndiv2Income.PreTax ?? 0m;
+					string text4 = num5.ToString("C0");
+					((XRControl)this.lblS1RI_Indiv1FirstName).Text = ((EngineResults)calcResults).Indiv1Name;
+					((XRControl)this.lblS1RI_Indiv2FirstName).Text = ((EngineResults)calcResults).Indiv2Name;
+					// A missing story point shows a start age of 0 rather than leaving the label
+					// blank.
+					this.lblS1RI_SSStartAge_Indiv1.ValueAsDouble = (double)((socialSecurityStoryPoint != null) ? socialSecurityStoryPoint.Age : 0);
+					this.lblS1RI_SSStartAge_Indiv2.ValueAsDouble = (double)((socialSecurityStoryPoint2 != null) ? socialSecurityStoryPoint2.Age : 0);
+					((XRControl)this.lblS1RI_SSBenefit_Indiv1).Text = text3;
+					((XRControl)this.lblS1RI_SSBenefit_Indiv2).Text = text4;
+					this.lblS1RI_SSCOLA.ValueAsDouble = (double)socialSecurityWriteData.COLA * 100.0;
+					this.lblS1IT_MTR.ValueAsDouble = (double)calcResults.Taxes.MarginalRates[((EngineResults)calcResults).RetirementYearIndex].GetOrdinary * 100.0;
+					// Effective rate numerator: the Allowed amounts of all current-year tax
+					// summary rows, summed.
+					decimal num6 = new IncomeTaxCurrentYear(new r061_EM_IncomeTaxes.IncomeTaxAuditFinderEz(), EngineResults).GetTaxSummaryRows().Sum((IncomeTaxCurrentYear.TaxSummaryRow t) => t.Allowed);
+					decimal adjustedGrossIncome = EngineResults.TaxBase.TaxYears[0].FedTax.AdjustedGrossIncome;
+					// Adjusted gross income below 1 gives a rate of 0. This avoids dividing by
+					// zero and the huge ratios a tiny denominator would produce.
+					decimal value3 = (adjustedGrossIncome < 1m) ? 0m : (num6 / adjustedGrossIncome);
+					((XRControl)this.lblS1IT_ETR).Text = _RCB.ToPercentFormat(value3, false);
+					socialSecurityResultData = ((EngineResults)compResults).PreCalc.SocialSecurityResultData;
+					socialSecurityWriteData = ((socialSecurityResultData.Indiv1SocialSecurityClaimOption == SocialSecurityClaimOptions.Manual) ? socialSecurityResultData.SocialSecurityResultManual : socialSecurityResultData.SocialSecurityResultOptimal);
+					socialSecurityWriteData2 = ((socialSecurityResultData.Indiv2SocialSecurityClaimOption == SocialSecurityClaimOptions.Manual) ? socialSecurityResultData.SocialSecurityResultManual : socialSecurityResultData.SocialSecurityResultOptimal);
+					// The same story-point lookup as for the first scenario, applied to the
+					// comparison scenario's result sets.
+					SocialSecurityLogic.SocialSecurityStoryPoint socialSecurityStoryPoint3 = socialSecurityWriteData.FirstOrDefault((SocialSecurityWriteItem x) => x.SocialSecurityType == SocialSecurityType.Primary && x.IncomeTypeCode == IncomeTypeCode.StandardOfLivingIncome)?.StoryPoints.FirstOrDefault<SocialSecurityLogic.SocialSecurityStoryPoint>();
+					SocialSecurityLogic.SocialSecurityStoryPoint socialSecurityStoryPoint4 = socialSecurityWriteData2.FirstOrDefault((SocialSecurityWriteItem x) => x.SocialSecurityType == SocialSecurityType.Primary && x.IncomeTypeCode == IncomeTypeCode.TotalSocialSecurity)?.StoryPoints.FirstOrDefault<SocialSecurityLogic.SocialSecurityStoryPoint>();
+					num5 = compResults.Appendix.EzSurplusPieces.FirstOrDefault((EzSurplusPieces t) => t.SocialSecurityIndiv1Income.PreTax > 0m)?.SocialSecurityIndiv1Income.PreTax ?? 0m;
+					string text5 = num5.ToString("C0");
+					num5 = compResults.Appendix.EzSurplusPieces.FirstOrDefault((EzSurplusPieces t) => t.SocialSecurityIndiv2Income.PreTax > 0m)?.SocialSecurityIndiv2Income.PreTax ?? 0m;
+					string text6 = num5.ToString("C0");
+					((XRControl)this.lblS2RI_Indiv1FirstName).Text = ((EngineResults)compResults).Indiv1Name;
+					((XRControl)this.lblS2RI_Indiv2FirstName).Text = ((EngineResults)compResults).Indiv2Name;
+					// As above, a missing story point shows age 0.
+					this.lblS2RI_SSStartAge_Indiv1.ValueAsDouble = (double)((socialSecurityStoryPoint3 != null) ? socialSecurityStoryPoint3.Age : 0);
+					this.lblS2RI_SSStartAge_Indiv2.ValueAsDouble = (double)((socialSecurityStoryPoint4 != null) ? socialSecurityStoryPoint4.Age : 0);
+					((XRControl)this.lblS2RI_SSBenefit_Indiv1).Text = text5;
+					((XRControl)this.lblS2RI_SSBenefit_Indiv2).Text = text6;
+					this.lblS2RI_SSCOLA.ValueAsDouble = (double)socialSecurityWriteData.COLA * 100.0;
+					this.lblS2IT_ETR.ValueAsDouble = (double)compResults.Taxes.OrdinaryTaxRate(0) * 100.0;
+					this.lblS2IT_MTR.ValueAsDouble = (double)compResults.Taxes.MarginalRates[((EngineResults)compResults).RetirementYearIndex].GetOrdinary * 100.0;
+					decimal num7 = new IncomeTaxCurrentYear(new r061_EM_IncomeTaxes.IncomeTaxAuditFinderEz(), (EngineResults)compResults).GetTaxSummaryRows().Sum((IncomeTaxCurrentYear.TaxSummaryRow t) => t.Allowed);
+					decimal adjustedGrossIncome2 = ((EngineResults)compResults).TaxBase.TaxYears[0].FedTax.AdjustedGrossIncome;
+					// As above, adjusted gross income below 1 gives a rate of 0.
+					decimal value4 = (adjustedGrossIncome2 < 1m) ? 0m : (num7 / adjustedGrossIncome2);
+					((XRControl)this.lblS2IT_ETR).Text = _RCB.ToPercentFormat(value4, false);
+				}
+				catch (Exception ex)
+				{
+					// The GUID marks this call site in the error log.
+					ErrorRecorder.LogError(ex, "D1670438-2DAE-43d7-B54F-71438E12DCF6", EventLogEntryType.Information);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Clean up any resources being used.
+		/// </summary>
+		protected override void Dispose(bool disposing)
+		{
+			// The components container is null when the designer added no components, so only the
+			// base cleanup runs.
+			if (disposing && this.components != null)
+			{
+				this.components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+	}
+}

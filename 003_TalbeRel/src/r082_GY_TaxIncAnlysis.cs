@@ -1,0 +1,1576 @@
+using CalcEngine.Results;
+using CalcEngine.Results.Category;
+using CalcTPS;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Drawing;
+using System.Collections.Generic;
+using TaxResult = CalcEngine.Results.Category.TaxResultModel;
+
+#nullable disable
+namespace TalbeRel;
+
+public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
+{
+  private IContainer components;
+  private GroupHeaderBand GroupHeader1;
+  private MTXRLabel lblScenarioName;
+  private MTXRLabel lblTitle;
+  private MTXRLabel lblHeaderAges;
+  private MTXRLabel lblDetailIndiv1Age;
+  private MTXRLabel lblDetailEarnedIncome;
+  private GroupFooterBand GroupFooter1;
+  private MTXRLabel lblAuditD7;
+  private MTXRLabel lblHeaderEarnedIncome;
+  private MTXRLabel lblDetailInterest;
+  private MTXRLabel lblDetailIndiv2Age;
+  private MTXRLabel lblHeaderQualified;
+  private MTXRLabel lblHeaderInterest;
+  private XRLine xrLine3;
+  private XRCrossBandLine xrCrossBandLine3;
+  private XRCrossBandLine xrCrossBandLine5;
+  private MTXRLabel lbl1;
+  private MTXRLabel lbl11;
+  private MTXRLabel lbl9;
+  private MTXRLabel lbl6;
+  private MTXRLabel lbl5;
+  private MTXRLabel lbl4;
+  private MTXRLabel lbl3;
+  private MTXRLabel lbl2;
+  private MTXRLabel lblDetailCapGain;
+  private MTXRLabel lbl8;
+  private MTXRLabel lblHeaderTaxableIncome;
+  private XRCrossBandLine xrCrossBandLine6;
+  private MTXRLabel lblHeaderCapGain;
+  private MTXRLabel lblDetailQualified;
+  private MTXRLabel lblHeaderDeductions;
+  private MTXRLabel lblHeaderExemptions;
+  private XRCrossBandLine xrCrossBandLine4;
+  private MTXRLabel lbl10;
+  private MTXRLabel lblDetailPension;
+  private MTXRLabel lblHeaderLess;
+  private MTXRLabel lblHeaderTaxableSS;
+  private MTXRLabel lblAuditD18;
+  private XRCrossBandLine xrCrossBandLine8;
+  private MTXRLabel lbl7;
+  private MTXRLabel lbl12;
+  private MTXRLabel lblDetailOther;
+  private MTXRLabel lblHeaderOther;
+  private MTXRLabel lblHeaderPension;
+  private MTXRLabel lblDetailTaxableIncome;
+  private MTXRLabel lblDetailDeductions;
+  private MTXRLabel txtA;
+  private MTXRLabel lblDetailTaxableSS;
+  private MTXRLabel lblAGI;
+  private MTXRLabel lblHeaderAdjustments;
+  private MTXRLabel lblDetailAdjustments;
+  private MTXRLabel lblDetailExemptions;
+  private MTXRLabel lblAuditC6a;
+  private MTXRLabel lblAuditD11;
+  private MTXRLabel lblAuditD6_2;
+  private MTXRLabel lblAuditD6;
+  private MTXRLabel lblAuditD9;
+  private MTXRLabel lblAuditD16;
+  private MTXRLabel lblAuditB10;
+  private MTXRLabel lblOtherIncomeColumnAudit;
+  private MTXRLabel lblAuditC10aC10e;
+  private MTXRLabel lblAuditD7a;
+  private XRCrossBandBox xrCrossBandBox1;
+  private XRLine xrLine1;
+
+  public r082_GY_TaxIncAnlysis()
+  {
+    this.InitializeComponent();
+    // The other-income audit caption is shared with the other-income report, so both pages cite
+    // the same reference.
+    this.lblOtherIncomeColumnAudit.Text = r031_GY_OtherIncome.Audit;
+  }
+
+  private void r082_GY_TaxIncAnlysis_BeforePrint(object sender, CancelEventArgs e)
+  {
+    try
+    {
+      // The engine result is reshaped into the tax view on every print, so the rows always reflect
+      // the current calculation object.
+      TaxResult data = new TaxViewCreator().Process(this.GYC.CalcResultObject);
+      this.lblHeaderAges.Text = this.AgesHeader;
+      // The second age column hides for a single-person plan; the header ages text comes from the
+      // same base class.
+      this.lblDetailIndiv2Age.Visible = this.GyResults.Indiv2Exists;
+      List<CalcEngine.Results.Category.IncomeAnalysisRow> rows = data.Data.IncomeAnalysis;
+      // Appends placeholder rows after life expectancy; each carries only the two ages, offset by
+      // k from the current ages, so its money columns bind to zero. For example, with ages 70 and
+      // 68, k = 3 gives 73 and 71.
+      this.AddRowAfterLifeEx<CalcEngine.Results.Category.IncomeAnalysisRow>(rows, (Func<int, CalcEngine.Results.Category.IncomeAnalysisRow>) (k => new CalcEngine.Results.Category.IncomeAnalysisRow()
+      {
+        Indiv1Age = this.GyResults.Indiv1Age + k,
+        Indiv2Age = this.GyResults.Indiv2Age + k
+      }));
+      // The list is bound only after padding, so the extra rows are part of the data source the
+      // detail band iterates.
+      this.DataSource = (object) rows;
+    }
+    catch (Exception ex)
+    {
+      // Any failure is logged rather than rethrown, so the page still prints, possibly without
+      // rows.
+      ErrorRecorder.LogError(ex, "71923E17-F315-4A55-B8D2-D3E0FF59D94B", EventLogEntryType.Information);
+    }
+  }
+
+  protected override void Dispose(bool disposing)
+  {
+    if (disposing && this.components != null)
+      this.components.Dispose();
+    base.Dispose(disposing);
+  }
+
+  private void InitializeComponent()
+  {
+    this.GroupHeader1 = new GroupHeaderBand();
+    this.xrLine1 = new XRLine();
+    this.lblAGI = new MTXRLabel();
+    this.lblHeaderAdjustments = new MTXRLabel();
+    this.lblHeaderOther = new MTXRLabel();
+    this.lblHeaderPension = new MTXRLabel();
+    this.lbl12 = new MTXRLabel();
+    this.lbl7 = new MTXRLabel();
+    this.lblHeaderLess = new MTXRLabel();
+    this.lblHeaderTaxableSS = new MTXRLabel();
+    this.lbl10 = new MTXRLabel();
+    this.lblHeaderDeductions = new MTXRLabel();
+    this.lblHeaderExemptions = new MTXRLabel();
+    this.lblHeaderCapGain = new MTXRLabel();
+    this.lblHeaderTaxableIncome = new MTXRLabel();
+    this.lbl8 = new MTXRLabel();
+    this.lbl11 = new MTXRLabel();
+    this.lbl9 = new MTXRLabel();
+    this.lbl6 = new MTXRLabel();
+    this.lbl5 = new MTXRLabel();
+    this.lbl4 = new MTXRLabel();
+    this.lbl3 = new MTXRLabel();
+    this.lbl2 = new MTXRLabel();
+    this.lbl1 = new MTXRLabel();
+    this.xrLine3 = new XRLine();
+    this.lblHeaderQualified = new MTXRLabel();
+    this.lblHeaderInterest = new MTXRLabel();
+    this.lblHeaderEarnedIncome = new MTXRLabel();
+    this.lblAuditD7 = new MTXRLabel();
+    this.lblHeaderAges = new MTXRLabel();
+    this.lblScenarioName = new MTXRLabel();
+    this.lblTitle = new MTXRLabel();
+    this.lblDetailEarnedIncome = new MTXRLabel();
+    this.lblDetailIndiv1Age = new MTXRLabel();
+    this.GroupFooter1 = new GroupFooterBand();
+    this.lblAuditC6a = new MTXRLabel();
+    this.lblAuditD11 = new MTXRLabel();
+    this.lblAuditD6_2 = new MTXRLabel();
+    this.lblAuditD6 = new MTXRLabel();
+    this.lblAuditD9 = new MTXRLabel();
+    this.lblAuditD16 = new MTXRLabel();
+    this.lblAuditB10 = new MTXRLabel();
+    this.lblOtherIncomeColumnAudit = new MTXRLabel();
+    this.lblAuditC10aC10e = new MTXRLabel();
+    this.lblAuditD7a = new MTXRLabel();
+    this.lblAuditD18 = new MTXRLabel();
+    this.lblDetailInterest = new MTXRLabel();
+    this.lblDetailIndiv2Age = new MTXRLabel();
+    this.xrCrossBandLine3 = new XRCrossBandLine();
+    this.xrCrossBandLine5 = new XRCrossBandLine();
+    this.lblDetailCapGain = new MTXRLabel();
+    this.xrCrossBandLine6 = new XRCrossBandLine();
+    this.lblDetailQualified = new MTXRLabel();
+    this.xrCrossBandLine4 = new XRCrossBandLine();
+    this.lblDetailPension = new MTXRLabel();
+    this.xrCrossBandLine8 = new XRCrossBandLine();
+    this.lblDetailOther = new MTXRLabel();
+    this.lblDetailTaxableIncome = new MTXRLabel();
+    this.lblDetailDeductions = new MTXRLabel();
+    this.lblDetailTaxableSS = new MTXRLabel();
+    this.txtA = new MTXRLabel();
+    this.lblDetailExemptions = new MTXRLabel();
+    this.lblDetailAdjustments = new MTXRLabel();
+    this.xrCrossBandBox1 = new XRCrossBandBox();
+    ((ISupportInitialize) this).BeginInit();
+    this.Detail.BackColor = Color.Transparent;
+    this.Detail.Controls.AddRange(new XRControl[14]
+    {
+      (XRControl) this.lblDetailAdjustments,
+      (XRControl) this.lblDetailExemptions,
+      (XRControl) this.txtA,
+      (XRControl) this.lblDetailTaxableSS,
+      (XRControl) this.lblDetailIndiv2Age,
+      (XRControl) this.lblDetailInterest,
+      (XRControl) this.lblDetailIndiv1Age,
+      (XRControl) this.lblDetailEarnedIncome,
+      (XRControl) this.lblDetailCapGain,
+      (XRControl) this.lblDetailQualified,
+      (XRControl) this.lblDetailPension,
+      (XRControl) this.lblDetailOther,
+      (XRControl) this.lblDetailDeductions,
+      (XRControl) this.lblDetailTaxableIncome
+    });
+    this.Detail.HeightF = 15f;
+    this.Detail.MultiColumn.Mode = MultiColumnMode.UseColumnCount;
+    this.lblReportTitle.StylePriority.UsePadding = false;
+    this.lblReportTitle.StylePriority.UseTextAlignment = false;
+    this.lblReportHeader.StylePriority.UsePadding = false;
+    this.lblPageNumber.StylePriority.UseFont = false;
+    this.lblPageNumber.StylePriority.UseTextAlignment = false;
+    this.lblReportDate.StylePriority.UsePadding = false;
+    this.GroupHeader1.Controls.AddRange(new XRControl[31]
+    {
+      (XRControl) this.xrLine1,
+      (XRControl) this.lblAGI,
+      (XRControl) this.lblHeaderAdjustments,
+      (XRControl) this.lblHeaderOther,
+      (XRControl) this.lblHeaderPension,
+      (XRControl) this.lbl12,
+      (XRControl) this.lbl7,
+      (XRControl) this.lblHeaderLess,
+      (XRControl) this.lblHeaderTaxableSS,
+      (XRControl) this.lbl10,
+      (XRControl) this.lblHeaderDeductions,
+      (XRControl) this.lblHeaderExemptions,
+      (XRControl) this.lblHeaderCapGain,
+      (XRControl) this.lblHeaderTaxableIncome,
+      (XRControl) this.lbl8,
+      (XRControl) this.lbl11,
+      (XRControl) this.lbl9,
+      (XRControl) this.lbl6,
+      (XRControl) this.lbl5,
+      (XRControl) this.lbl4,
+      (XRControl) this.lbl3,
+      (XRControl) this.lbl2,
+      (XRControl) this.lbl1,
+      (XRControl) this.xrLine3,
+      (XRControl) this.lblHeaderQualified,
+      (XRControl) this.lblHeaderInterest,
+      (XRControl) this.lblHeaderEarnedIncome,
+      (XRControl) this.lblAuditD7,
+      (XRControl) this.lblHeaderAges,
+      (XRControl) this.lblScenarioName,
+      (XRControl) this.lblTitle
+    });
+    this.GroupHeader1.HeightF = 128.4167f;
+    this.GroupHeader1.Name = "GroupHeader1";
+    this.xrLine1.LineDirection = LineDirection.BackSlant;
+    this.xrLine1.LocationFloat = new DevExpress.Utils.PointFloat(547.2501f, 76.66668f);
+    this.xrLine1.Name = "xrLine1";
+    this.xrLine1.SizeF = new SizeF(2f, 36.83334f);
+    this.lblAGI.BackColor = Color.Transparent;
+    this.lblAGI.Borders = BorderSide.None;
+    this.lblAGI.CanGrow = false;
+    this.lblAGI.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8f);
+    this.lblAGI.ForeColor = Color.Black;
+    this.lblAGI.LocationFloat = new DevExpress.Utils.PointFloat(437.2709f, 60.54184f);
+    this.lblAGI.Multiline = true;
+    this.lblAGI.Name = "lblAGI";
+    this.lblAGI.NavigateUrl = (string) null;
+    this.lblAGI.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
+    this.lblAGI.SizeF = new SizeF(53.78156f, 51.83318f);
+    this.lblAGI.StyleCaptionPrefix = (string) null;
+    this.lblAGI.StyleDollarSignOnce = true;
+    this.lblAGI.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lblAGI.StyleLevel = MTXRLabel.StyleLevelCode.Detail;
+    this.lblAGI.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblAGI.StyleOverrideColor = Color.Transparent;
+    this.lblAGI.StyleOverrideFontSize = 8f;
+    this.lblAGI.StyleOverrideForeColor = new Color?();
+    this.lblAGI.StylePriority.UseBorders = false;
+    this.lblAGI.StylePriority.UseFont = false;
+    this.lblAGI.StylePriority.UseTextAlignment = false;
+    this.lblAGI.StyleShowZeroAsBlank = true;
+    this.lblAGI.Tag = (object) null;
+    this.lblAGI.Text = "AGI (including cap gain)";
+    this.lblAGI.TextAlignment = TextAlignment.BottomRight;
+    this.lblHeaderAdjustments.BackColor = Color.Transparent;
+    this.lblHeaderAdjustments.Borders = BorderSide.None;
+    this.lblHeaderAdjustments.CanGrow = false;
+    this.lblHeaderAdjustments.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8f);
+    this.lblHeaderAdjustments.ForeColor = Color.Black;
+    this.lblHeaderAdjustments.LocationFloat = new DevExpress.Utils.PointFloat(380.2085f, 61.54184f);
+    this.lblHeaderAdjustments.Multiline = true;
+    this.lblHeaderAdjustments.Name = "lblHeaderAdjustments";
+    this.lblHeaderAdjustments.NavigateUrl = (string) null;
+    this.lblHeaderAdjustments.Padding = new PaddingInfo(1, 2, 0, 0, 100f);
+    this.lblHeaderAdjustments.SizeF = new SizeF(52.56259f, 50.83318f);
+    this.lblHeaderAdjustments.StyleCaptionPrefix = (string) null;
+    this.lblHeaderAdjustments.StyleDollarSignOnce = true;
+    this.lblHeaderAdjustments.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lblHeaderAdjustments.StyleLevel = MTXRLabel.StyleLevelCode.Detail;
+    this.lblHeaderAdjustments.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblHeaderAdjustments.StyleOverrideColor = Color.Transparent;
+    this.lblHeaderAdjustments.StyleOverrideFontSize = 8f;
+    this.lblHeaderAdjustments.StyleOverrideForeColor = new Color?();
+    this.lblHeaderAdjustments.StylePriority.UseBorders = false;
+    this.lblHeaderAdjustments.StylePriority.UseFont = false;
+    this.lblHeaderAdjustments.StylePriority.UsePadding = false;
+    this.lblHeaderAdjustments.StylePriority.UseTextAlignment = false;
+    this.lblHeaderAdjustments.StyleShowZeroAsBlank = true;
+    this.lblHeaderAdjustments.Tag = (object) null;
+    this.lblHeaderAdjustments.Text = "Adjust-\r\nments";
+    this.lblHeaderAdjustments.TextAlignment = TextAlignment.BottomRight;
+    this.lblHeaderOther.BackColor = Color.Transparent;
+    this.lblHeaderOther.Borders = BorderSide.None;
+    this.lblHeaderOther.CanGrow = false;
+    this.lblHeaderOther.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8f);
+    this.lblHeaderOther.ForeColor = Color.Black;
+    this.lblHeaderOther.LocationFloat = new DevExpress.Utils.PointFloat(217.75f, 63.54184f);
+    this.lblHeaderOther.Multiline = true;
+    this.lblHeaderOther.Name = "lblHeaderOther";
+    this.lblHeaderOther.NavigateUrl = (string) null;
+    this.lblHeaderOther.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
+    this.lblHeaderOther.SizeF = new SizeF(55.1248f, 48.83318f);
+    this.lblHeaderOther.StyleCaptionPrefix = (string) null;
+    this.lblHeaderOther.StyleDollarSignOnce = true;
+    this.lblHeaderOther.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lblHeaderOther.StyleLevel = MTXRLabel.StyleLevelCode.Detail;
+    this.lblHeaderOther.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblHeaderOther.StyleOverrideColor = Color.Transparent;
+    this.lblHeaderOther.StyleOverrideFontSize = 8f;
+    this.lblHeaderOther.StyleOverrideForeColor = new Color?();
+    this.lblHeaderOther.StylePriority.UseBorders = false;
+    this.lblHeaderOther.StylePriority.UseFont = false;
+    this.lblHeaderOther.StylePriority.UseTextAlignment = false;
+    this.lblHeaderOther.StyleShowZeroAsBlank = true;
+    this.lblHeaderOther.Tag = (object) null;
+    this.lblHeaderOther.Text = "Other Taxable Income**";
+    this.lblHeaderOther.TextAlignment = TextAlignment.BottomRight;
+    this.lblHeaderPension.BackColor = Color.Transparent;
+    this.lblHeaderPension.Borders = BorderSide.None;
+    this.lblHeaderPension.CanGrow = false;
+    this.lblHeaderPension.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8f);
+    this.lblHeaderPension.ForeColor = Color.Black;
+    this.lblHeaderPension.LocationFloat = new DevExpress.Utils.PointFloat(274.8748f, 63.54184f);
+    this.lblHeaderPension.Multiline = true;
+    this.lblHeaderPension.Name = "lblHeaderPension";
+    this.lblHeaderPension.NavigateUrl = (string) null;
+    this.lblHeaderPension.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
+    this.lblHeaderPension.SizeF = new SizeF(51.4585f, 48.83318f);
+    this.lblHeaderPension.StyleCaptionPrefix = (string) null;
+    this.lblHeaderPension.StyleDollarSignOnce = true;
+    this.lblHeaderPension.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lblHeaderPension.StyleLevel = MTXRLabel.StyleLevelCode.Detail;
+    this.lblHeaderPension.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblHeaderPension.StyleOverrideColor = Color.Transparent;
+    this.lblHeaderPension.StyleOverrideFontSize = 8f;
+    this.lblHeaderPension.StyleOverrideForeColor = new Color?();
+    this.lblHeaderPension.StylePriority.UseBorders = false;
+    this.lblHeaderPension.StylePriority.UseFont = false;
+    this.lblHeaderPension.StylePriority.UseTextAlignment = false;
+    this.lblHeaderPension.StyleShowZeroAsBlank = true;
+    this.lblHeaderPension.Tag = (object) null;
+    this.lblHeaderPension.Text = "Pension Plans";
+    this.lblHeaderPension.TextAlignment = TextAlignment.BottomRight;
+    this.lbl12.BackColor = Color.Transparent;
+    this.lbl12.CanGrow = false;
+    this.lbl12.Font = new DevExpress.Drawing.DXFont("Segoe UI", 6f);
+    this.lbl12.ForeColor = Color.Black;
+    this.lbl12.LocationFloat = new DevExpress.Utils.PointFloat(684.9999f, 115.4167f);
+    this.lbl12.Name = "lbl12";
+    this.lbl12.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
+    this.lbl12.SizeF = new SizeF(25f, 13f);
+    this.lbl12.StyleCaptionPrefix = (string) null;
+    this.lbl12.StyleDollarSignOnce = true;
+    this.lbl12.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lbl12.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
+    this.lbl12.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lbl12.StyleOverrideColor = Color.Transparent;
+    this.lbl12.StyleOverrideFontSize = 6f;
+    this.lbl12.StyleOverrideForeColor = new Color?();
+    this.lbl12.StylePriority.UseTextAlignment = false;
+    this.lbl12.StyleShowZeroAsBlank = true;
+    this.lbl12.Text = "12";
+    this.lbl12.TextAlignment = TextAlignment.MiddleRight;
+    this.lbl7.BackColor = Color.Transparent;
+    this.lbl7.CanGrow = false;
+    this.lbl7.Font = new DevExpress.Drawing.DXFont("Segoe UI", 6f);
+    this.lbl7.ForeColor = Color.Black;
+    this.lbl7.LocationFloat = new DevExpress.Utils.PointFloat(403.875f, 115.4167f);
+    this.lbl7.Name = "lbl7";
+    this.lbl7.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
+    this.lbl7.SizeF = new SizeF(25f, 13f);
+    this.lbl7.StyleCaptionPrefix = (string) null;
+    this.lbl7.StyleDollarSignOnce = true;
+    this.lbl7.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lbl7.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
+    this.lbl7.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lbl7.StyleOverrideColor = Color.Transparent;
+    this.lbl7.StyleOverrideFontSize = 6f;
+    this.lbl7.StyleOverrideForeColor = new Color?();
+    this.lbl7.StylePriority.UseTextAlignment = false;
+    this.lbl7.StyleShowZeroAsBlank = true;
+    this.lbl7.Text = "7";
+    this.lbl7.TextAlignment = TextAlignment.MiddleRight;
+    this.lblHeaderLess.BackColor = Color.Transparent;
+    this.lblHeaderLess.Borders = BorderSide.Bottom;
+    this.lblHeaderLess.CanGrow = false;
+    this.lblHeaderLess.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8f);
+    this.lblHeaderLess.ForeColor = Color.Black;
+    this.lblHeaderLess.LocationFloat = new DevExpress.Utils.PointFloat(493.4895f, 59.54168f);
+    this.lblHeaderLess.Multiline = true;
+    this.lblHeaderLess.Name = "lblHeaderLess";
+    this.lblHeaderLess.NavigateUrl = (string) null;
+    this.lblHeaderLess.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
+    this.lblHeaderLess.SizeF = new SizeF(111.9896f, 17.04179f);
+    this.lblHeaderLess.StyleCaptionPrefix = (string) null;
+    this.lblHeaderLess.StyleDollarSignOnce = true;
+    this.lblHeaderLess.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lblHeaderLess.StyleLevel = MTXRLabel.StyleLevelCode.Detail;
+    this.lblHeaderLess.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblHeaderLess.StyleOverrideColor = Color.Transparent;
+    this.lblHeaderLess.StyleOverrideFontSize = 8f;
+    this.lblHeaderLess.StyleOverrideForeColor = new Color?();
+    this.lblHeaderLess.StylePriority.UseBorders = false;
+    this.lblHeaderLess.StylePriority.UseFont = false;
+    this.lblHeaderLess.StylePriority.UseTextAlignment = false;
+    this.lblHeaderLess.StyleShowZeroAsBlank = true;
+    this.lblHeaderLess.Tag = (object) null;
+    this.lblHeaderLess.Text = "Less";
+    this.lblHeaderLess.TextAlignment = TextAlignment.BottomCenter;
+    this.lblHeaderTaxableSS.BackColor = Color.Transparent;
+    this.lblHeaderTaxableSS.Borders = BorderSide.None;
+    this.lblHeaderTaxableSS.CanGrow = false;
+    this.lblHeaderTaxableSS.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8f);
+    this.lblHeaderTaxableSS.ForeColor = Color.Black;
+    this.lblHeaderTaxableSS.LocationFloat = new DevExpress.Utils.PointFloat(328.3333f, 63.54184f);
+    this.lblHeaderTaxableSS.Multiline = true;
+    this.lblHeaderTaxableSS.Name = "lblHeaderTaxableSS";
+    this.lblHeaderTaxableSS.NavigateUrl = (string) null;
+    this.lblHeaderTaxableSS.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
+    this.lblHeaderTaxableSS.SizeF = new SizeF(49.6665f, 48.83318f);
+    this.lblHeaderTaxableSS.StyleCaptionPrefix = (string) null;
+    this.lblHeaderTaxableSS.StyleDollarSignOnce = true;
+    this.lblHeaderTaxableSS.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lblHeaderTaxableSS.StyleLevel = MTXRLabel.StyleLevelCode.Detail;
+    this.lblHeaderTaxableSS.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblHeaderTaxableSS.StyleOverrideColor = Color.Transparent;
+    this.lblHeaderTaxableSS.StyleOverrideFontSize = 8f;
+    this.lblHeaderTaxableSS.StyleOverrideForeColor = new Color?();
+    this.lblHeaderTaxableSS.StylePriority.UseBorders = false;
+    this.lblHeaderTaxableSS.StylePriority.UseFont = false;
+    this.lblHeaderTaxableSS.StylePriority.UseTextAlignment = false;
+    this.lblHeaderTaxableSS.StyleShowZeroAsBlank = true;
+    this.lblHeaderTaxableSS.Tag = (object) null;
+    this.lblHeaderTaxableSS.Text = "Taxable Social Security";
+    this.lblHeaderTaxableSS.TextAlignment = TextAlignment.BottomRight;
+    this.lbl10.BackColor = Color.Transparent;
+    this.lbl10.CanGrow = false;
+    this.lbl10.Font = new DevExpress.Drawing.DXFont("Segoe UI", 6f);
+    this.lbl10.ForeColor = Color.Black;
+    this.lbl10.LocationFloat = new DevExpress.Utils.PointFloat(576.4792f, 115.4167f);
+    this.lbl10.Name = "lbl10";
+    this.lbl10.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
+    this.lbl10.SizeF = new SizeF(25f, 13f);
+    this.lbl10.StyleCaptionPrefix = (string) null;
+    this.lbl10.StyleDollarSignOnce = true;
+    this.lbl10.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lbl10.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
+    this.lbl10.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lbl10.StyleOverrideColor = Color.Transparent;
+    this.lbl10.StyleOverrideFontSize = 6f;
+    this.lbl10.StyleOverrideForeColor = new Color?();
+    this.lbl10.StylePriority.UseTextAlignment = false;
+    this.lbl10.StyleShowZeroAsBlank = true;
+    this.lbl10.Text = "10";
+    this.lbl10.TextAlignment = TextAlignment.MiddleRight;
+    this.lblHeaderDeductions.BackColor = Color.Transparent;
+    this.lblHeaderDeductions.Borders = BorderSide.None;
+    this.lblHeaderDeductions.CanGrow = false;
+    this.lblHeaderDeductions.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8f);
+    this.lblHeaderDeductions.ForeColor = Color.Black;
+    this.lblHeaderDeductions.LocationFloat = new DevExpress.Utils.PointFloat(549.2501f, 79.91676f);
+    this.lblHeaderDeductions.Multiline = true;
+    this.lblHeaderDeductions.Name = "lblHeaderDeductions";
+    this.lblHeaderDeductions.NavigateUrl = (string) null;
+    this.lblHeaderDeductions.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
+    this.lblHeaderDeductions.SizeF = new SizeF(55.22906f, 32.45825f);
+    this.lblHeaderDeductions.StyleCaptionPrefix = (string) null;
+    this.lblHeaderDeductions.StyleDollarSignOnce = true;
+    this.lblHeaderDeductions.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lblHeaderDeductions.StyleLevel = MTXRLabel.StyleLevelCode.Detail;
+    this.lblHeaderDeductions.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblHeaderDeductions.StyleOverrideColor = Color.Transparent;
+    this.lblHeaderDeductions.StyleOverrideFontSize = 8f;
+    this.lblHeaderDeductions.StyleOverrideForeColor = new Color?();
+    this.lblHeaderDeductions.StylePriority.UseBorders = false;
+    this.lblHeaderDeductions.StylePriority.UseFont = false;
+    this.lblHeaderDeductions.StylePriority.UseTextAlignment = false;
+    this.lblHeaderDeductions.StyleShowZeroAsBlank = true;
+    this.lblHeaderDeductions.Tag = (object) null;
+    this.lblHeaderDeductions.Text = "Item/Std Deductions";
+    this.lblHeaderDeductions.TextAlignment = TextAlignment.BottomRight;
+    this.lblHeaderExemptions.BackColor = Color.Transparent;
+    this.lblHeaderExemptions.Borders = BorderSide.None;
+    this.lblHeaderExemptions.CanGrow = false;
+    this.lblHeaderExemptions.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8f);
+    this.lblHeaderExemptions.ForeColor = Color.Black;
+    this.lblHeaderExemptions.LocationFloat = new DevExpress.Utils.PointFloat(495.4895f, 79.87486f);
+    this.lblHeaderExemptions.Multiline = true;
+    this.lblHeaderExemptions.Name = "lblHeaderExemptions";
+    this.lblHeaderExemptions.NavigateUrl = (string) null;
+    this.lblHeaderExemptions.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
+    this.lblHeaderExemptions.SizeF = new SizeF(51.29141f, 32.50015f);
+    this.lblHeaderExemptions.StyleCaptionPrefix = (string) null;
+    this.lblHeaderExemptions.StyleDollarSignOnce = true;
+    this.lblHeaderExemptions.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lblHeaderExemptions.StyleLevel = MTXRLabel.StyleLevelCode.Detail;
+    this.lblHeaderExemptions.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblHeaderExemptions.StyleOverrideColor = Color.Transparent;
+    this.lblHeaderExemptions.StyleOverrideFontSize = 8f;
+    this.lblHeaderExemptions.StyleOverrideForeColor = new Color?();
+    this.lblHeaderExemptions.StylePriority.UseBorders = false;
+    this.lblHeaderExemptions.StylePriority.UseFont = false;
+    this.lblHeaderExemptions.StylePriority.UseTextAlignment = false;
+    this.lblHeaderExemptions.StyleShowZeroAsBlank = true;
+    this.lblHeaderExemptions.Tag = (object) null;
+    this.lblHeaderExemptions.Text = "Exemp-\r\ntions";
+    this.lblHeaderExemptions.TextAlignment = TextAlignment.BottomRight;
+    this.lblHeaderCapGain.BackColor = Color.Transparent;
+    this.lblHeaderCapGain.Borders = BorderSide.None;
+    this.lblHeaderCapGain.CanGrow = false;
+    this.lblHeaderCapGain.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8f);
+    this.lblHeaderCapGain.ForeColor = Color.Black;
+    this.lblHeaderCapGain.LocationFloat = new DevExpress.Utils.PointFloat(660.2498f, 58.54187f);
+    this.lblHeaderCapGain.Multiline = true;
+    this.lblHeaderCapGain.Name = "lblHeaderCapGain";
+    this.lblHeaderCapGain.NavigateUrl = (string) null;
+    this.lblHeaderCapGain.Padding = new PaddingInfo(1, 2, 0, 0, 100f);
+    this.lblHeaderCapGain.SizeF = new SizeF(53.45856f, 54.87483f);
+    this.lblHeaderCapGain.StyleCaptionPrefix = (string) null;
+    this.lblHeaderCapGain.StyleDollarSignOnce = true;
+    this.lblHeaderCapGain.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lblHeaderCapGain.StyleLevel = MTXRLabel.StyleLevelCode.Detail;
+    this.lblHeaderCapGain.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblHeaderCapGain.StyleOverrideColor = Color.Transparent;
+    this.lblHeaderCapGain.StyleOverrideFontSize = 8f;
+    this.lblHeaderCapGain.StyleOverrideForeColor = new Color?();
+    this.lblHeaderCapGain.StylePriority.UseBorders = false;
+    this.lblHeaderCapGain.StylePriority.UseFont = false;
+    this.lblHeaderCapGain.StylePriority.UsePadding = false;
+    this.lblHeaderCapGain.StylePriority.UseTextAlignment = false;
+    this.lblHeaderCapGain.StyleShowZeroAsBlank = true;
+    this.lblHeaderCapGain.Tag = (object) null;
+    this.lblHeaderCapGain.Text = "Net Capital Gain, Div,§ 1250";
+    this.lblHeaderCapGain.TextAlignment = TextAlignment.BottomRight;
+    this.lblHeaderTaxableIncome.BackColor = Color.Transparent;
+    this.lblHeaderTaxableIncome.Borders = BorderSide.None;
+    this.lblHeaderTaxableIncome.CanGrow = false;
+    this.lblHeaderTaxableIncome.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8f);
+    this.lblHeaderTaxableIncome.ForeColor = Color.Black;
+    this.lblHeaderTaxableIncome.LocationFloat = new DevExpress.Utils.PointFloat(611.3225f, 59.54195f);
+    this.lblHeaderTaxableIncome.Multiline = true;
+    this.lblHeaderTaxableIncome.Name = "lblHeaderTaxableIncome";
+    this.lblHeaderTaxableIncome.NavigateUrl = (string) null;
+    this.lblHeaderTaxableIncome.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
+    this.lblHeaderTaxableIncome.SizeF = new SizeF(46.05252f, 52.83307f);
+    this.lblHeaderTaxableIncome.StyleCaptionPrefix = (string) null;
+    this.lblHeaderTaxableIncome.StyleDollarSignOnce = true;
+    this.lblHeaderTaxableIncome.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lblHeaderTaxableIncome.StyleLevel = MTXRLabel.StyleLevelCode.Detail;
+    this.lblHeaderTaxableIncome.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblHeaderTaxableIncome.StyleOverrideColor = Color.Transparent;
+    this.lblHeaderTaxableIncome.StyleOverrideFontSize = 8f;
+    this.lblHeaderTaxableIncome.StyleOverrideForeColor = new Color?();
+    this.lblHeaderTaxableIncome.StylePriority.UseBorders = false;
+    this.lblHeaderTaxableIncome.StylePriority.UseFont = false;
+    this.lblHeaderTaxableIncome.StylePriority.UseTextAlignment = false;
+    this.lblHeaderTaxableIncome.StyleShowZeroAsBlank = true;
+    this.lblHeaderTaxableIncome.Tag = (object) null;
+    this.lblHeaderTaxableIncome.Text = "Taxable Ordinary Income";
+    this.lblHeaderTaxableIncome.TextAlignment = TextAlignment.BottomRight;
+    this.lbl8.BackColor = Color.Transparent;
+    this.lbl8.CanGrow = false;
+    this.lbl8.Font = new DevExpress.Drawing.DXFont("Segoe UI", 6f);
+    this.lbl8.ForeColor = Color.Black;
+    this.lbl8.LocationFloat = new DevExpress.Utils.PointFloat(465.0525f, 115.4167f);
+    this.lbl8.Name = "lbl8";
+    this.lbl8.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
+    this.lbl8.SizeF = new SizeF(25f, 13f);
+    this.lbl8.StyleCaptionPrefix = (string) null;
+    this.lbl8.StyleDollarSignOnce = true;
+    this.lbl8.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lbl8.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
+    this.lbl8.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lbl8.StyleOverrideColor = Color.Transparent;
+    this.lbl8.StyleOverrideFontSize = 6f;
+    this.lbl8.StyleOverrideForeColor = new Color?();
+    this.lbl8.StylePriority.UseTextAlignment = false;
+    this.lbl8.StyleShowZeroAsBlank = true;
+    this.lbl8.Text = "8";
+    this.lbl8.TextAlignment = TextAlignment.MiddleRight;
+    this.lbl11.BackColor = Color.Transparent;
+    this.lbl11.CanGrow = false;
+    this.lbl11.Font = new DevExpress.Drawing.DXFont("Segoe UI", 6f);
+    this.lbl11.ForeColor = Color.Black;
+    this.lbl11.LocationFloat = new DevExpress.Utils.PointFloat(631.375f, 115.4167f);
+    this.lbl11.Name = "lbl11";
+    this.lbl11.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
+    this.lbl11.SizeF = new SizeF(25f, 13f);
+    this.lbl11.StyleCaptionPrefix = (string) null;
+    this.lbl11.StyleDollarSignOnce = true;
+    this.lbl11.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lbl11.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
+    this.lbl11.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lbl11.StyleOverrideColor = Color.Transparent;
+    this.lbl11.StyleOverrideFontSize = 6f;
+    this.lbl11.StyleOverrideForeColor = new Color?();
+    this.lbl11.StylePriority.UseTextAlignment = false;
+    this.lbl11.StyleShowZeroAsBlank = true;
+    this.lbl11.Text = "11";
+    this.lbl11.TextAlignment = TextAlignment.MiddleRight;
+    this.lbl9.BackColor = Color.Transparent;
+    this.lbl9.CanGrow = false;
+    this.lbl9.Font = new DevExpress.Drawing.DXFont("Segoe UI", 6f);
+    this.lbl9.ForeColor = Color.Black;
+    this.lbl9.LocationFloat = new DevExpress.Utils.PointFloat(518.7809f, 115.4167f);
+    this.lbl9.Name = "lbl9";
+    this.lbl9.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
+    this.lbl9.SizeF = new SizeF(25f, 13f);
+    this.lbl9.StyleCaptionPrefix = (string) null;
+    this.lbl9.StyleDollarSignOnce = true;
+    this.lbl9.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lbl9.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
+    this.lbl9.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lbl9.StyleOverrideColor = Color.Transparent;
+    this.lbl9.StyleOverrideFontSize = 6f;
+    this.lbl9.StyleOverrideForeColor = new Color?();
+    this.lbl9.StylePriority.UseTextAlignment = false;
+    this.lbl9.StyleShowZeroAsBlank = true;
+    this.lbl9.Text = "9";
+    this.lbl9.TextAlignment = TextAlignment.MiddleRight;
+    this.lbl6.BackColor = Color.Transparent;
+    this.lbl6.CanGrow = false;
+    this.lbl6.Font = new DevExpress.Drawing.DXFont("Segoe UI", 6f);
+    this.lbl6.ForeColor = Color.Black;
+    this.lbl6.LocationFloat = new DevExpress.Utils.PointFloat(346.0836f, 115.4167f);
+    this.lbl6.Name = "lbl6";
+    this.lbl6.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
+    this.lbl6.SizeF = new SizeF(25f, 13f);
+    this.lbl6.StyleCaptionPrefix = (string) null;
+    this.lbl6.StyleDollarSignOnce = true;
+    this.lbl6.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lbl6.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
+    this.lbl6.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lbl6.StyleOverrideColor = Color.Transparent;
+    this.lbl6.StyleOverrideFontSize = 6f;
+    this.lbl6.StyleOverrideForeColor = new Color?();
+    this.lbl6.StylePriority.UseTextAlignment = false;
+    this.lbl6.StyleShowZeroAsBlank = true;
+    this.lbl6.Text = "6";
+    this.lbl6.TextAlignment = TextAlignment.MiddleRight;
+    this.lbl5.BackColor = Color.Transparent;
+    this.lbl5.CanGrow = false;
+    this.lbl5.Font = new DevExpress.Drawing.DXFont("Segoe UI", 6f);
+    this.lbl5.ForeColor = Color.Black;
+    this.lbl5.LocationFloat = new DevExpress.Utils.PointFloat(300.3333f, 115.4167f);
+    this.lbl5.Name = "lbl5";
+    this.lbl5.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
+    this.lbl5.SizeF = new SizeF(25f, 13f);
+    this.lbl5.StyleCaptionPrefix = (string) null;
+    this.lbl5.StyleDollarSignOnce = true;
+    this.lbl5.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lbl5.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
+    this.lbl5.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lbl5.StyleOverrideColor = Color.Transparent;
+    this.lbl5.StyleOverrideFontSize = 6f;
+    this.lbl5.StyleOverrideForeColor = new Color?();
+    this.lbl5.StylePriority.UseTextAlignment = false;
+    this.lbl5.StyleShowZeroAsBlank = true;
+    this.lbl5.Text = "5";
+    this.lbl5.TextAlignment = TextAlignment.MiddleRight;
+    this.lbl4.BackColor = Color.Transparent;
+    this.lbl4.CanGrow = false;
+    this.lbl4.Font = new DevExpress.Drawing.DXFont("Segoe UI", 6f);
+    this.lbl4.ForeColor = Color.Black;
+    this.lbl4.LocationFloat = new DevExpress.Utils.PointFloat(246.8748f, 115.4167f);
+    this.lbl4.Name = "lbl4";
+    this.lbl4.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
+    this.lbl4.SizeF = new SizeF(25f, 13f);
+    this.lbl4.StyleCaptionPrefix = (string) null;
+    this.lbl4.StyleDollarSignOnce = true;
+    this.lbl4.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lbl4.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
+    this.lbl4.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lbl4.StyleOverrideColor = Color.Transparent;
+    this.lbl4.StyleOverrideFontSize = 6f;
+    this.lbl4.StyleOverrideForeColor = new Color?();
+    this.lbl4.StylePriority.UseTextAlignment = false;
+    this.lbl4.StyleShowZeroAsBlank = true;
+    this.lbl4.Text = "4";
+    this.lbl4.TextAlignment = TextAlignment.MiddleRight;
+    this.lbl3.BackColor = Color.Transparent;
+    this.lbl3.CanGrow = false;
+    this.lbl3.Font = new DevExpress.Drawing.DXFont("Segoe UI", 6f);
+    this.lbl3.ForeColor = Color.Black;
+    this.lbl3.LocationFloat = new DevExpress.Utils.PointFloat(191.0833f, 115.4167f);
+    this.lbl3.Name = "lbl3";
+    this.lbl3.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
+    this.lbl3.SizeF = new SizeF(25f, 13f);
+    this.lbl3.StyleCaptionPrefix = (string) null;
+    this.lbl3.StyleDollarSignOnce = true;
+    this.lbl3.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lbl3.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
+    this.lbl3.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lbl3.StyleOverrideColor = Color.Transparent;
+    this.lbl3.StyleOverrideFontSize = 6f;
+    this.lbl3.StyleOverrideForeColor = new Color?();
+    this.lbl3.StylePriority.UseTextAlignment = false;
+    this.lbl3.StyleShowZeroAsBlank = true;
+    this.lbl3.Text = "3";
+    this.lbl3.TextAlignment = TextAlignment.MiddleRight;
+    this.lbl2.BackColor = Color.Transparent;
+    this.lbl2.CanGrow = false;
+    this.lbl2.Font = new DevExpress.Drawing.DXFont("Segoe UI", 6f);
+    this.lbl2.ForeColor = Color.Black;
+    this.lbl2.LocationFloat = new DevExpress.Utils.PointFloat(132.3332f, 115.4167f);
+    this.lbl2.Name = "lbl2";
+    this.lbl2.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
+    this.lbl2.SizeF = new SizeF(25f, 13f);
+    this.lbl2.StyleCaptionPrefix = (string) null;
+    this.lbl2.StyleDollarSignOnce = true;
+    this.lbl2.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lbl2.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
+    this.lbl2.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lbl2.StyleOverrideColor = Color.Transparent;
+    this.lbl2.StyleOverrideFontSize = 6f;
+    this.lbl2.StyleOverrideForeColor = new Color?();
+    this.lbl2.StylePriority.UseTextAlignment = false;
+    this.lbl2.StyleShowZeroAsBlank = true;
+    this.lbl2.Text = "2";
+    this.lbl2.TextAlignment = TextAlignment.MiddleRight;
+    this.lbl1.BackColor = Color.Transparent;
+    this.lbl1.CanGrow = false;
+    this.lbl1.Font = new DevExpress.Drawing.DXFont("Segoe UI", 6f);
+    this.lbl1.ForeColor = Color.Black;
+    this.lbl1.LocationFloat = new DevExpress.Utils.PointFloat(81.33333f, 115.4167f);
+    this.lbl1.Name = "lbl1";
+    this.lbl1.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
+    this.lbl1.SizeF = new SizeF(25f, 13f);
+    this.lbl1.StyleCaptionPrefix = (string) null;
+    this.lbl1.StyleDollarSignOnce = true;
+    this.lbl1.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lbl1.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
+    this.lbl1.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lbl1.StyleOverrideColor = Color.Transparent;
+    this.lbl1.StyleOverrideFontSize = 6f;
+    this.lbl1.StyleOverrideForeColor = new Color?();
+    this.lbl1.StylePriority.UseTextAlignment = false;
+    this.lbl1.StyleShowZeroAsBlank = true;
+    this.lbl1.Text = "1";
+    this.lbl1.TextAlignment = TextAlignment.MiddleRight;
+    this.xrLine3.LocationFloat = new DevExpress.Utils.PointFloat(0.0f, 113.4167f);
+    this.xrLine3.Name = "xrLine3";
+    this.xrLine3.SizeF = new SizeF(713.7083f, 2f);
+    this.lblHeaderQualified.BackColor = Color.Transparent;
+    this.lblHeaderQualified.Borders = BorderSide.None;
+    this.lblHeaderQualified.CanGrow = false;
+    this.lblHeaderQualified.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8f);
+    this.lblHeaderQualified.ForeColor = Color.Black;
+    this.lblHeaderQualified.LocationFloat = new DevExpress.Utils.PointFloat(161.6664f, 63.54167f);
+    this.lblHeaderQualified.Multiline = true;
+    this.lblHeaderQualified.Name = "lblHeaderQualified";
+    this.lblHeaderQualified.NavigateUrl = (string) null;
+    this.lblHeaderQualified.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
+    this.lblHeaderQualified.SizeF = new SizeF(55.41696f, 48.83335f);
+    this.lblHeaderQualified.StyleCaptionPrefix = (string) null;
+    this.lblHeaderQualified.StyleDollarSignOnce = true;
+    this.lblHeaderQualified.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lblHeaderQualified.StyleLevel = MTXRLabel.StyleLevelCode.Detail;
+    this.lblHeaderQualified.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblHeaderQualified.StyleOverrideColor = Color.Transparent;
+    this.lblHeaderQualified.StyleOverrideFontSize = 8f;
+    this.lblHeaderQualified.StyleOverrideForeColor = new Color?();
+    this.lblHeaderQualified.StylePriority.UseBorders = false;
+    this.lblHeaderQualified.StylePriority.UseFont = false;
+    this.lblHeaderQualified.StylePriority.UseTextAlignment = false;
+    this.lblHeaderQualified.StyleShowZeroAsBlank = true;
+    this.lblHeaderQualified.Tag = (object) null;
+    this.lblHeaderQualified.Text = "Qualified Plan Distribution";
+    this.lblHeaderQualified.TextAlignment = TextAlignment.BottomRight;
+    this.lblHeaderInterest.BackColor = Color.Transparent;
+    this.lblHeaderInterest.Borders = BorderSide.None;
+    this.lblHeaderInterest.CanGrow = false;
+    this.lblHeaderInterest.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8f);
+    this.lblHeaderInterest.ForeColor = Color.Black;
+    this.lblHeaderInterest.LocationFloat = new DevExpress.Utils.PointFloat(110.75f, 63.54173f);
+    this.lblHeaderInterest.Multiline = true;
+    this.lblHeaderInterest.Name = "lblHeaderInterest";
+    this.lblHeaderInterest.NavigateUrl = (string) null;
+    this.lblHeaderInterest.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
+    this.lblHeaderInterest.SizeF = new SizeF(50.91642f, 48.83331f);
+    this.lblHeaderInterest.StyleCaptionPrefix = (string) null;
+    this.lblHeaderInterest.StyleDollarSignOnce = true;
+    this.lblHeaderInterest.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lblHeaderInterest.StyleLevel = MTXRLabel.StyleLevelCode.Detail;
+    this.lblHeaderInterest.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblHeaderInterest.StyleOverrideColor = Color.Transparent;
+    this.lblHeaderInterest.StyleOverrideFontSize = 8f;
+    this.lblHeaderInterest.StyleOverrideForeColor = new Color?();
+    this.lblHeaderInterest.StylePriority.UseBorders = false;
+    this.lblHeaderInterest.StylePriority.UseFont = false;
+    this.lblHeaderInterest.StylePriority.UseTextAlignment = false;
+    this.lblHeaderInterest.StyleShowZeroAsBlank = true;
+    this.lblHeaderInterest.Tag = (object) null;
+    this.lblHeaderInterest.Text = "Interest Dividend Cap Gain";
+    this.lblHeaderInterest.TextAlignment = TextAlignment.BottomRight;
+    this.lblHeaderEarnedIncome.BackColor = Color.Transparent;
+    this.lblHeaderEarnedIncome.Borders = BorderSide.None;
+    this.lblHeaderEarnedIncome.CanGrow = false;
+    this.lblHeaderEarnedIncome.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8f);
+    this.lblHeaderEarnedIncome.ForeColor = Color.Black;
+    this.lblHeaderEarnedIncome.LocationFloat = new DevExpress.Utils.PointFloat(52.99998f, 59.54177f);
+    this.lblHeaderEarnedIncome.Multiline = true;
+    this.lblHeaderEarnedIncome.Name = "lblHeaderEarnedIncome";
+    this.lblHeaderEarnedIncome.NavigateUrl = (string) null;
+    this.lblHeaderEarnedIncome.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
+    this.lblHeaderEarnedIncome.SizeF = new SizeF(53.33334f, 52.83324f);
+    this.lblHeaderEarnedIncome.StyleCaptionPrefix = (string) null;
+    this.lblHeaderEarnedIncome.StyleDollarSignOnce = true;
+    this.lblHeaderEarnedIncome.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lblHeaderEarnedIncome.StyleLevel = MTXRLabel.StyleLevelCode.Detail;
+    this.lblHeaderEarnedIncome.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblHeaderEarnedIncome.StyleOverrideColor = Color.Transparent;
+    this.lblHeaderEarnedIncome.StyleOverrideFontSize = 8f;
+    this.lblHeaderEarnedIncome.StyleOverrideForeColor = new Color?();
+    this.lblHeaderEarnedIncome.StylePriority.UseBorders = false;
+    this.lblHeaderEarnedIncome.StylePriority.UseFont = false;
+    this.lblHeaderEarnedIncome.StylePriority.UseTextAlignment = false;
+    this.lblHeaderEarnedIncome.StyleShowZeroAsBlank = true;
+    this.lblHeaderEarnedIncome.Tag = (object) null;
+    this.lblHeaderEarnedIncome.Text = "Earned Income";
+    this.lblHeaderEarnedIncome.TextAlignment = TextAlignment.BottomRight;
+    this.lblAuditD7.BackColor = Color.Transparent;
+    this.lblAuditD7.CanGrow = false;
+    this.lblAuditD7.Font = new DevExpress.Drawing.DXFont("Segoe UI", 6.44f);
+    this.lblAuditD7.ForeColor = Color.Black;
+    this.lblAuditD7.LocationFloat = new DevExpress.Utils.PointFloat(700.9999f, 9.00001f);
+    this.lblAuditD7.Name = "lblAuditD7";
+    this.lblAuditD7.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
+    this.lblAuditD7.SizeF = new SizeF(20f, 15f);
+    this.lblAuditD7.StyleCaptionPrefix = "";
+    this.lblAuditD7.StyleDollarSignOnce = true;
+    this.lblAuditD7.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lblAuditD7.StyleLevel = MTXRLabel.StyleLevelCode.Audit;
+    this.lblAuditD7.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblAuditD7.StyleOverrideColor = Color.Transparent;
+    this.lblAuditD7.StyleOverrideFontSize = 0.0f;
+    this.lblAuditD7.StyleOverrideForeColor = new Color?();
+    this.lblAuditD7.StyleShowZeroAsBlank = true;
+    this.lblAuditD7.Text = "D7";
+    this.lblAuditD7.TextAlignment = TextAlignment.MiddleRight;
+    this.lblHeaderAges.BackColor = Color.Transparent;
+    this.lblHeaderAges.Borders = BorderSide.None;
+    this.lblHeaderAges.CanGrow = false;
+    this.lblHeaderAges.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8f);
+    this.lblHeaderAges.ForeColor = Color.Black;
+    this.lblHeaderAges.LocationFloat = new DevExpress.Utils.PointFloat(5.999994f, 75.37503f);
+    this.lblHeaderAges.Multiline = true;
+    this.lblHeaderAges.Name = "lblHeaderAges";
+    this.lblHeaderAges.NavigateUrl = (string) null;
+    this.lblHeaderAges.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
+    this.lblHeaderAges.SizeF = new SizeF(42f, 36.99998f);
+    this.lblHeaderAges.StyleCaptionPrefix = (string) null;
+    this.lblHeaderAges.StyleDollarSignOnce = true;
+    this.lblHeaderAges.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lblHeaderAges.StyleLevel = MTXRLabel.StyleLevelCode.Detail;
+    this.lblHeaderAges.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblHeaderAges.StyleOverrideColor = Color.Transparent;
+    this.lblHeaderAges.StyleOverrideFontSize = 8f;
+    this.lblHeaderAges.StyleOverrideForeColor = new Color?();
+    this.lblHeaderAges.StylePriority.UseBorders = false;
+    this.lblHeaderAges.StylePriority.UseForeColor = false;
+    this.lblHeaderAges.StylePriority.UseTextAlignment = false;
+    this.lblHeaderAges.StyleShowZeroAsBlank = true;
+    this.lblHeaderAges.Tag = (object) null;
+    this.lblHeaderAges.Text = "Ages";
+    this.lblHeaderAges.TextAlignment = TextAlignment.BottomCenter;
+    this.lblScenarioName.BackColor = Color.Transparent;
+    this.lblScenarioName.CanGrow = false;
+    this.lblScenarioName.Font = new DevExpress.Drawing.DXFont("Segoe UI", 10.12f);
+    this.lblScenarioName.ForeColor = Color.Black;
+    this.lblScenarioName.LocationFloat = new DevExpress.Utils.PointFloat(0.0f, 31.00001f);
+    this.lblScenarioName.Multiline = true;
+    this.lblScenarioName.Name = "lblScenarioName";
+    this.lblScenarioName.NavigateUrl = (string) null;
+    this.lblScenarioName.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
+    this.lblScenarioName.SizeF = new SizeF(625f, 19f);
+    this.lblScenarioName.StyleCaptionPrefix = "";
+    this.lblScenarioName.StyleDollarSignOnce = true;
+    this.lblScenarioName.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lblScenarioName.StyleLevel = MTXRLabel.StyleLevelCode.fCaption3;
+    this.lblScenarioName.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblScenarioName.StyleOverrideColor = Color.Transparent;
+    this.lblScenarioName.StyleOverrideFontSize = 0.0f;
+    this.lblScenarioName.StyleOverrideForeColor = new Color?();
+    this.lblScenarioName.StyleShowZeroAsBlank = true;
+    this.lblScenarioName.Tag = (object) null;
+    this.lblScenarioName.Text = "<<ScenarioName>>";
+    this.lblScenarioName.TextAlignment = TextAlignment.TopLeft;
+    this.lblTitle.BackColor = Color.Transparent;
+    this.lblTitle.CanGrow = false;
+    this.lblTitle.Font = new DevExpress.Drawing.DXFont("Segoe UI", 16.79f, DevExpress.Drawing.DXFontStyle.Bold);
+    this.lblTitle.ForeColor = Color.FromArgb(0, 0, 192);
+    this.lblTitle.LocationFloat = new DevExpress.Utils.PointFloat(0.0f, 0.0f);
+    this.lblTitle.Multiline = true;
+    this.lblTitle.Name = "lblTitle";
+    this.lblTitle.NavigateUrl = (string) null;
+    this.lblTitle.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
+    this.lblTitle.SizeF = new SizeF(625f, 31f);
+    this.lblTitle.StyleCaptionPrefix = "";
+    this.lblTitle.StyleDollarSignOnce = true;
+    this.lblTitle.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lblTitle.StyleLevel = MTXRLabel.StyleLevelCode.fCaption1;
+    this.lblTitle.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblTitle.StyleOverrideColor = Color.Transparent;
+    this.lblTitle.StyleOverrideFontSize = 0.0f;
+    this.lblTitle.StyleOverrideForeColor = new Color?();
+    this.lblTitle.StylePriority.UseForeColor = false;
+    this.lblTitle.StyleShowZeroAsBlank = true;
+    this.lblTitle.Tag = (object) null;
+    this.lblTitle.Text = "Taxable Income Analysis";
+    this.lblTitle.TextAlignment = TextAlignment.TopLeft;
+    this.lblDetailEarnedIncome.BackColor = Color.Transparent;
+    this.lblDetailEarnedIncome.CanGrow = false;
+    this.lblDetailEarnedIncome.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8f);
+    this.lblDetailEarnedIncome.ForeColor = Color.Black;
+    this.lblDetailEarnedIncome.LocationFloat = new DevExpress.Utils.PointFloat(54.41665f, 0.0f);
+    this.lblDetailEarnedIncome.Multiline = true;
+    this.lblDetailEarnedIncome.Name = "lblDetailEarnedIncome";
+    this.lblDetailEarnedIncome.NavigateUrl = (string) null;
+    this.lblDetailEarnedIncome.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
+    this.lblDetailEarnedIncome.SizeF = new SizeF(52.91667f, 15f);
+    this.lblDetailEarnedIncome.StyleCaptionPrefix = (string) null;
+    this.lblDetailEarnedIncome.StyleDollarSignOnce = true;
+    this.lblDetailEarnedIncome.StyleFormat = MTXRLabel.StyleFormatCode.fcCommaWithZero;
+    this.lblDetailEarnedIncome.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
+    this.lblDetailEarnedIncome.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblDetailEarnedIncome.StyleOverrideColor = Color.Transparent;
+    this.lblDetailEarnedIncome.StyleOverrideFontSize = 8f;
+    this.lblDetailEarnedIncome.StyleOverrideForeColor = new Color?();
+    this.lblDetailEarnedIncome.StylePriority.UseBackColor = false;
+    this.lblDetailEarnedIncome.StylePriority.UseTextAlignment = false;
+    this.lblDetailEarnedIncome.StyleShowZeroAsBlank = true;
+    this.lblDetailEarnedIncome.Tag = (object) null;
+    this.lblDetailEarnedIncome.Text = "[EarnedIncome]";
+    this.lblDetailEarnedIncome.TextAlignment = TextAlignment.MiddleRight;
+    this.lblDetailIndiv1Age.BackColor = Color.Transparent;
+    this.lblDetailIndiv1Age.CanGrow = false;
+    this.lblDetailIndiv1Age.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8f);
+    this.lblDetailIndiv1Age.ForeColor = Color.Black;
+    this.lblDetailIndiv1Age.LocationFloat = new DevExpress.Utils.PointFloat(1.999994f, 0.0f);
+    this.lblDetailIndiv1Age.Name = "lblDetailIndiv1Age";
+    this.lblDetailIndiv1Age.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
+    this.lblDetailIndiv1Age.SizeF = new SizeF(24f, 15f);
+    this.lblDetailIndiv1Age.StyleCaptionPrefix = (string) null;
+    this.lblDetailIndiv1Age.StyleDollarSignOnce = true;
+    this.lblDetailIndiv1Age.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lblDetailIndiv1Age.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
+    this.lblDetailIndiv1Age.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblDetailIndiv1Age.StyleOverrideColor = Color.Transparent;
+    this.lblDetailIndiv1Age.StyleOverrideFontSize = 8f;
+    this.lblDetailIndiv1Age.StyleOverrideForeColor = new Color?();
+    this.lblDetailIndiv1Age.StylePriority.UseTextAlignment = false;
+    this.lblDetailIndiv1Age.StyleShowZeroAsBlank = true;
+    this.lblDetailIndiv1Age.Text = "[Indiv1Age]";
+    this.lblDetailIndiv1Age.TextAlignment = TextAlignment.MiddleRight;
+    this.GroupFooter1.Controls.AddRange(new XRControl[11]
+    {
+      (XRControl) this.lblAuditC6a,
+      (XRControl) this.lblAuditD11,
+      (XRControl) this.lblAuditD6_2,
+      (XRControl) this.lblAuditD6,
+      (XRControl) this.lblAuditD9,
+      (XRControl) this.lblAuditD16,
+      (XRControl) this.lblAuditB10,
+      (XRControl) this.lblOtherIncomeColumnAudit,
+      (XRControl) this.lblAuditC10aC10e,
+      (XRControl) this.lblAuditD7a,
+      (XRControl) this.lblAuditD18
+    });
+    this.GroupFooter1.HeightF = 25.5833f;
+    this.GroupFooter1.Name = "GroupFooter1";
+    this.lblAuditC6a.BackColor = Color.Transparent;
+    this.lblAuditC6a.CanGrow = false;
+    this.lblAuditC6a.Font = new DevExpress.Drawing.DXFont("Segoe UI", 6.44f, DevExpress.Drawing.DXFontStyle.Italic);
+    this.lblAuditC6a.ForeColor = Color.Black;
+    this.lblAuditC6a.LocationFloat = new DevExpress.Utils.PointFloat(684.9999f, 3.625005f);
+    this.lblAuditC6a.Name = "lblAuditC6a";
+    this.lblAuditC6a.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
+    this.lblAuditC6a.SizeF = new SizeF(26.70844f, 15f);
+    this.lblAuditC6a.StyleCaptionPrefix = "";
+    this.lblAuditC6a.StyleDollarSignOnce = true;
+    this.lblAuditC6a.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lblAuditC6a.StyleLevel = MTXRLabel.StyleLevelCode.fAudit1;
+    this.lblAuditC6a.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblAuditC6a.StyleOverrideColor = Color.Transparent;
+    this.lblAuditC6a.StyleOverrideFontSize = 0.0f;
+    this.lblAuditC6a.StyleOverrideForeColor = new Color?();
+    this.lblAuditC6a.StyleShowZeroAsBlank = true;
+    this.lblAuditC6a.Text = "C6a";
+    this.lblAuditC6a.TextAlignment = TextAlignment.MiddleRight;
+    this.lblAuditD11.BackColor = Color.Transparent;
+    this.lblAuditD11.CanGrow = false;
+    this.lblAuditD11.Font = new DevExpress.Drawing.DXFont("Segoe UI", 6.44f, DevExpress.Drawing.DXFontStyle.Italic);
+    this.lblAuditD11.ForeColor = Color.Black;
+    this.lblAuditD11.LocationFloat = new DevExpress.Utils.PointFloat(564.8125f, 3.625005f);
+    this.lblAuditD11.Name = "lblAuditD11";
+    this.lblAuditD11.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
+    this.lblAuditD11.SizeF = new SizeF(37.66663f, 15f);
+    this.lblAuditD11.StyleCaptionPrefix = "";
+    this.lblAuditD11.StyleDollarSignOnce = true;
+    this.lblAuditD11.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lblAuditD11.StyleLevel = MTXRLabel.StyleLevelCode.fAudit1;
+    this.lblAuditD11.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblAuditD11.StyleOverrideColor = Color.Transparent;
+    this.lblAuditD11.StyleOverrideFontSize = 0.0f;
+    this.lblAuditD11.StyleOverrideForeColor = new Color?();
+    this.lblAuditD11.StyleShowZeroAsBlank = true;
+    this.lblAuditD11.Text = "D11";
+    this.lblAuditD11.TextAlignment = TextAlignment.MiddleRight;
+    this.lblAuditD6_2.BackColor = Color.Transparent;
+    this.lblAuditD6_2.CanGrow = false;
+    this.lblAuditD6_2.Font = new DevExpress.Drawing.DXFont("Segoe UI", 6.44f, DevExpress.Drawing.DXFontStyle.Italic);
+    this.lblAuditD6_2.ForeColor = Color.Black;
+    this.lblAuditD6_2.LocationFloat = new DevExpress.Utils.PointFloat(522.6143f, 3.625011f);
+    this.lblAuditD6_2.Name = "lblAuditD6_2";
+    this.lblAuditD6_2.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
+    this.lblAuditD6_2.SizeF = new SizeF(24.16663f, 15f);
+    this.lblAuditD6_2.StyleCaptionPrefix = "";
+    this.lblAuditD6_2.StyleDollarSignOnce = true;
+    this.lblAuditD6_2.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lblAuditD6_2.StyleLevel = MTXRLabel.StyleLevelCode.fAudit1;
+    this.lblAuditD6_2.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblAuditD6_2.StyleOverrideColor = Color.Transparent;
+    this.lblAuditD6_2.StyleOverrideFontSize = 0.0f;
+    this.lblAuditD6_2.StyleOverrideForeColor = new Color?();
+    this.lblAuditD6_2.StyleShowZeroAsBlank = true;
+    this.lblAuditD6_2.Text = "D10";
+    this.lblAuditD6_2.TextAlignment = TextAlignment.MiddleRight;
+    this.lblAuditD6.BackColor = Color.Transparent;
+    this.lblAuditD6.CanGrow = false;
+    this.lblAuditD6.Font = new DevExpress.Drawing.DXFont("Segoe UI", 6.44f, DevExpress.Drawing.DXFontStyle.Italic);
+    this.lblAuditD6.ForeColor = Color.Black;
+    this.lblAuditD6.LocationFloat = new DevExpress.Utils.PointFloat(466.0525f, 3.625008f);
+    this.lblAuditD6.Name = "lblAuditD6";
+    this.lblAuditD6.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
+    this.lblAuditD6.SizeF = new SizeF(21f, 15f);
+    this.lblAuditD6.StyleCaptionPrefix = "";
+    this.lblAuditD6.StyleDollarSignOnce = true;
+    this.lblAuditD6.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lblAuditD6.StyleLevel = MTXRLabel.StyleLevelCode.fAudit1;
+    this.lblAuditD6.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblAuditD6.StyleOverrideColor = Color.Transparent;
+    this.lblAuditD6.StyleOverrideFontSize = 0.0f;
+    this.lblAuditD6.StyleOverrideForeColor = new Color?();
+    this.lblAuditD6.StyleShowZeroAsBlank = true;
+    this.lblAuditD6.TextAlignment = TextAlignment.MiddleRight;
+    this.lblAuditD9.BackColor = Color.Transparent;
+    this.lblAuditD9.CanGrow = false;
+    this.lblAuditD9.Font = new DevExpress.Drawing.DXFont("Segoe UI", 6.44f, DevExpress.Drawing.DXFontStyle.Italic);
+    this.lblAuditD9.ForeColor = Color.Black;
+    this.lblAuditD9.LocationFloat = new DevExpress.Utils.PointFloat(408.8749f, 3.625008f);
+    this.lblAuditD9.Name = "lblAuditD9";
+    this.lblAuditD9.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
+    this.lblAuditD9.SizeF = new SizeF(21f, 15f);
+    this.lblAuditD9.StyleCaptionPrefix = "";
+    this.lblAuditD9.StyleDollarSignOnce = true;
+    this.lblAuditD9.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lblAuditD9.StyleLevel = MTXRLabel.StyleLevelCode.fAudit1;
+    this.lblAuditD9.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblAuditD9.StyleOverrideColor = Color.Transparent;
+    this.lblAuditD9.StyleOverrideFontSize = 0.0f;
+    this.lblAuditD9.StyleOverrideForeColor = new Color?();
+    this.lblAuditD9.StyleShowZeroAsBlank = true;
+    this.lblAuditD9.Text = "D9";
+    this.lblAuditD9.TextAlignment = TextAlignment.MiddleRight;
+    this.lblAuditD16.BackColor = Color.Transparent;
+    this.lblAuditD16.CanGrow = false;
+    this.lblAuditD16.Font = new DevExpress.Drawing.DXFont("Segoe UI", 6.44f, DevExpress.Drawing.DXFontStyle.Italic);
+    this.lblAuditD16.ForeColor = Color.Black;
+    this.lblAuditD16.LocationFloat = new DevExpress.Utils.PointFloat(345.0836f, 3.625005f);
+    this.lblAuditD16.Name = "lblAuditD16";
+    this.lblAuditD16.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
+    this.lblAuditD16.SizeF = new SizeF(31.91623f, 15f);
+    this.lblAuditD16.StyleCaptionPrefix = "";
+    this.lblAuditD16.StyleDollarSignOnce = true;
+    this.lblAuditD16.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lblAuditD16.StyleLevel = MTXRLabel.StyleLevelCode.fAudit1;
+    this.lblAuditD16.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblAuditD16.StyleOverrideColor = Color.Transparent;
+    this.lblAuditD16.StyleOverrideFontSize = 0.0f;
+    this.lblAuditD16.StyleOverrideForeColor = new Color?();
+    this.lblAuditD16.StyleShowZeroAsBlank = true;
+    this.lblAuditD16.Text = "D16";
+    this.lblAuditD16.TextAlignment = TextAlignment.MiddleRight;
+    this.lblAuditB10.BackColor = Color.Transparent;
+    this.lblAuditB10.CanGrow = false;
+    this.lblAuditB10.Font = new DevExpress.Drawing.DXFont("Segoe UI", 6.44f, DevExpress.Drawing.DXFontStyle.Italic);
+    this.lblAuditB10.ForeColor = Color.Black;
+    this.lblAuditB10.LocationFloat = new DevExpress.Utils.PointFloat(301.3333f, 3.625008f);
+    this.lblAuditB10.Name = "lblAuditB10";
+    this.lblAuditB10.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
+    this.lblAuditB10.SizeF = new SizeF(23f, 15f);
+    this.lblAuditB10.StyleCaptionPrefix = "";
+    this.lblAuditB10.StyleDollarSignOnce = true;
+    this.lblAuditB10.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lblAuditB10.StyleLevel = MTXRLabel.StyleLevelCode.fAudit1;
+    this.lblAuditB10.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblAuditB10.StyleOverrideColor = Color.Transparent;
+    this.lblAuditB10.StyleOverrideFontSize = 0.0f;
+    this.lblAuditB10.StyleOverrideForeColor = new Color?();
+    this.lblAuditB10.StyleShowZeroAsBlank = true;
+    this.lblAuditB10.Text = "B10";
+    this.lblAuditB10.TextAlignment = TextAlignment.MiddleRight;
+    this.lblOtherIncomeColumnAudit.BackColor = Color.Transparent;
+    this.lblOtherIncomeColumnAudit.CanGrow = false;
+    this.lblOtherIncomeColumnAudit.Font = new DevExpress.Drawing.DXFont("Segoe UI", 6.44f, DevExpress.Drawing.DXFontStyle.Italic);
+    this.lblOtherIncomeColumnAudit.ForeColor = Color.Black;
+    this.lblOtherIncomeColumnAudit.LocationFloat = new DevExpress.Utils.PointFloat(249.8748f, 3.625008f);
+    this.lblOtherIncomeColumnAudit.Name = "lblOtherIncomeColumnAudit";
+    this.lblOtherIncomeColumnAudit.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
+    this.lblOtherIncomeColumnAudit.SizeF = new SizeF(23.00002f, 15f);
+    this.lblOtherIncomeColumnAudit.StyleCaptionPrefix = "";
+    this.lblOtherIncomeColumnAudit.StyleDollarSignOnce = true;
+    this.lblOtherIncomeColumnAudit.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lblOtherIncomeColumnAudit.StyleLevel = MTXRLabel.StyleLevelCode.fAudit1;
+    this.lblOtherIncomeColumnAudit.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblOtherIncomeColumnAudit.StyleOverrideColor = Color.Transparent;
+    this.lblOtherIncomeColumnAudit.StyleOverrideFontSize = 0.0f;
+    this.lblOtherIncomeColumnAudit.StyleOverrideForeColor = new Color?();
+    this.lblOtherIncomeColumnAudit.StyleShowZeroAsBlank = true;
+    this.lblOtherIncomeColumnAudit.Text = "B12";
+    this.lblOtherIncomeColumnAudit.TextAlignment = TextAlignment.MiddleRight;
+    this.lblAuditC10aC10e.BackColor = Color.Transparent;
+    this.lblAuditC10aC10e.CanGrow = false;
+    this.lblAuditC10aC10e.Font = new DevExpress.Drawing.DXFont("Segoe UI", 6.44f, DevExpress.Drawing.DXFontStyle.Italic);
+    this.lblAuditC10aC10e.ForeColor = Color.Black;
+    this.lblAuditC10aC10e.LocationFloat = new DevExpress.Utils.PointFloat(161.6664f, 3.625008f);
+    this.lblAuditC10aC10e.Name = "lblAuditC10aC10e";
+    this.lblAuditC10aC10e.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
+    this.lblAuditC10aC10e.SizeF = new SizeF(54.41698f, 15f);
+    this.lblAuditC10aC10e.StyleCaptionPrefix = "";
+    this.lblAuditC10aC10e.StyleDollarSignOnce = true;
+    this.lblAuditC10aC10e.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lblAuditC10aC10e.StyleLevel = MTXRLabel.StyleLevelCode.fAudit1;
+    this.lblAuditC10aC10e.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblAuditC10aC10e.StyleOverrideColor = Color.Transparent;
+    this.lblAuditC10aC10e.StyleOverrideFontSize = 0.0f;
+    this.lblAuditC10aC10e.StyleOverrideForeColor = new Color?();
+    this.lblAuditC10aC10e.StyleShowZeroAsBlank = true;
+    this.lblAuditC10aC10e.Text = "D7b";
+    this.lblAuditC10aC10e.TextAlignment = TextAlignment.MiddleRight;
+    this.lblAuditD7a.BackColor = Color.Transparent;
+    this.lblAuditD7a.CanGrow = false;
+    this.lblAuditD7a.Font = new DevExpress.Drawing.DXFont("Segoe UI", 6.44f, DevExpress.Drawing.DXFontStyle.Italic);
+    this.lblAuditD7a.ForeColor = Color.Black;
+    this.lblAuditD7a.LocationFloat = new DevExpress.Utils.PointFloat(130.3332f, 3.625005f);
+    this.lblAuditD7a.Name = "lblAuditD7a";
+    this.lblAuditD7a.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
+    this.lblAuditD7a.SizeF = new SizeF(27f, 15f);
+    this.lblAuditD7a.StyleCaptionPrefix = "";
+    this.lblAuditD7a.StyleDollarSignOnce = true;
+    this.lblAuditD7a.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lblAuditD7a.StyleLevel = MTXRLabel.StyleLevelCode.fAudit1;
+    this.lblAuditD7a.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblAuditD7a.StyleOverrideColor = Color.Transparent;
+    this.lblAuditD7a.StyleOverrideFontSize = 0.0f;
+    this.lblAuditD7a.StyleOverrideForeColor = new Color?();
+    this.lblAuditD7a.StyleShowZeroAsBlank = true;
+    this.lblAuditD7a.Text = "D7a";
+    this.lblAuditD7a.TextAlignment = TextAlignment.MiddleRight;
+    this.lblAuditD18.BackColor = Color.Transparent;
+    this.lblAuditD18.CanGrow = false;
+    this.lblAuditD18.Font = new DevExpress.Drawing.DXFont("Segoe UI", 6.44f, DevExpress.Drawing.DXFontStyle.Italic);
+    this.lblAuditD18.ForeColor = Color.Black;
+    this.lblAuditD18.LocationFloat = new DevExpress.Utils.PointFloat(79.33331f, 3.625005f);
+    this.lblAuditD18.Name = "lblAuditD18";
+    this.lblAuditD18.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
+    this.lblAuditD18.SizeF = new SizeF(27f, 15f);
+    this.lblAuditD18.StyleCaptionPrefix = "";
+    this.lblAuditD18.StyleDollarSignOnce = true;
+    this.lblAuditD18.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lblAuditD18.StyleLevel = MTXRLabel.StyleLevelCode.fAudit1;
+    this.lblAuditD18.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblAuditD18.StyleOverrideColor = Color.Transparent;
+    this.lblAuditD18.StyleOverrideFontSize = 0.0f;
+    this.lblAuditD18.StyleOverrideForeColor = new Color?();
+    this.lblAuditD18.StyleShowZeroAsBlank = true;
+    this.lblAuditD18.Text = "D18";
+    this.lblAuditD18.TextAlignment = TextAlignment.MiddleRight;
+    this.lblDetailInterest.BackColor = Color.Transparent;
+    this.lblDetailInterest.CanGrow = false;
+    this.lblDetailInterest.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8f);
+    this.lblDetailInterest.ForeColor = Color.Black;
+    this.lblDetailInterest.LocationFloat = new DevExpress.Utils.PointFloat(107.3333f, 0.0f);
+    this.lblDetailInterest.Name = "lblDetailInterest";
+    this.lblDetailInterest.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
+    this.lblDetailInterest.SizeF = new SizeF(54.33311f, 14.99999f);
+    this.lblDetailInterest.StyleCaptionPrefix = (string) null;
+    this.lblDetailInterest.StyleDollarSignOnce = true;
+    this.lblDetailInterest.StyleFormat = MTXRLabel.StyleFormatCode.fcCommaWithZero;
+    this.lblDetailInterest.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
+    this.lblDetailInterest.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblDetailInterest.StyleOverrideColor = Color.Transparent;
+    this.lblDetailInterest.StyleOverrideFontSize = 8f;
+    this.lblDetailInterest.StyleOverrideForeColor = new Color?();
+    this.lblDetailInterest.StylePriority.UseTextAlignment = false;
+    this.lblDetailInterest.StyleShowZeroAsBlank = true;
+    this.lblDetailInterest.Text = "[IntDivCapGain]";
+    this.lblDetailInterest.TextAlignment = TextAlignment.MiddleRight;
+    this.lblDetailIndiv2Age.BackColor = Color.Transparent;
+    this.lblDetailIndiv2Age.CanGrow = false;
+    this.lblDetailIndiv2Age.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8f);
+    this.lblDetailIndiv2Age.ForeColor = Color.Black;
+    this.lblDetailIndiv2Age.LocationFloat = new DevExpress.Utils.PointFloat(25.99999f, 0.0f);
+    this.lblDetailIndiv2Age.Name = "lblDetailIndiv2Age";
+    this.lblDetailIndiv2Age.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
+    this.lblDetailIndiv2Age.SizeF = new SizeF(24f, 15f);
+    this.lblDetailIndiv2Age.StyleCaptionPrefix = (string) null;
+    this.lblDetailIndiv2Age.StyleDollarSignOnce = true;
+    this.lblDetailIndiv2Age.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
+    this.lblDetailIndiv2Age.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
+    this.lblDetailIndiv2Age.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblDetailIndiv2Age.StyleOverrideColor = Color.Transparent;
+    this.lblDetailIndiv2Age.StyleOverrideFontSize = 8f;
+    this.lblDetailIndiv2Age.StyleOverrideForeColor = new Color?();
+    this.lblDetailIndiv2Age.StylePriority.UseTextAlignment = false;
+    this.lblDetailIndiv2Age.StyleShowZeroAsBlank = true;
+    this.lblDetailIndiv2Age.Text = "[Indiv2Age]";
+    this.lblDetailIndiv2Age.TextAlignment = TextAlignment.MiddleRight;
+    this.xrCrossBandLine3.AnchorVertical = VerticalAnchorStyles.Top;
+    this.xrCrossBandLine3.EndBand = (Band) this.GroupFooter1;
+    this.xrCrossBandLine3.EndPointFloat = new DevExpress.Utils.PointFloat(50.99999f, 20.12499f);
+    this.xrCrossBandLine3.Name = "xrCrossBandLine3";
+    this.xrCrossBandLine3.StartBand = (Band) this.GroupHeader1;
+    this.xrCrossBandLine3.StartPointFloat = new DevExpress.Utils.PointFloat(50.99999f, 58.54168f);
+    this.xrCrossBandLine3.WidthF = 1f;
+    this.xrCrossBandLine5.AnchorVertical = VerticalAnchorStyles.Top;
+    this.xrCrossBandLine5.EndBand = (Band) this.GroupFooter1;
+    this.xrCrossBandLine5.EndPointFloat = new DevExpress.Utils.PointFloat(606f, 20.33323f);
+    this.xrCrossBandLine5.Name = "xrCrossBandLine5";
+    this.xrCrossBandLine5.StartBand = (Band) this.GroupHeader1;
+    this.xrCrossBandLine5.StartPointFloat = new DevExpress.Utils.PointFloat(606f, 57.91659f);
+    this.xrCrossBandLine5.WidthF = 1f;
+    this.lblDetailCapGain.BackColor = Color.Transparent;
+    this.lblDetailCapGain.CanGrow = false;
+    this.lblDetailCapGain.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8f);
+    this.lblDetailCapGain.ForeColor = Color.Black;
+    this.lblDetailCapGain.LocationFloat = new DevExpress.Utils.PointFloat(660.2498f, 0.0f);
+    this.lblDetailCapGain.Multiline = true;
+    this.lblDetailCapGain.Name = "lblDetailCapGain";
+    this.lblDetailCapGain.NavigateUrl = (string) null;
+    this.lblDetailCapGain.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
+    this.lblDetailCapGain.SizeF = new SizeF(53.50018f, 14.99999f);
+    this.lblDetailCapGain.StyleCaptionPrefix = (string) null;
+    this.lblDetailCapGain.StyleDollarSignOnce = true;
+    this.lblDetailCapGain.StyleFormat = MTXRLabel.StyleFormatCode.fcCommaWithZero;
+    this.lblDetailCapGain.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
+    this.lblDetailCapGain.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblDetailCapGain.StyleOverrideColor = Color.Transparent;
+    this.lblDetailCapGain.StyleOverrideFontSize = 8f;
+    this.lblDetailCapGain.StyleOverrideForeColor = new Color?();
+    this.lblDetailCapGain.StylePriority.UseBackColor = false;
+    this.lblDetailCapGain.StylePriority.UseTextAlignment = false;
+    this.lblDetailCapGain.StyleShowZeroAsBlank = true;
+    this.lblDetailCapGain.Tag = (object) null;
+    this.lblDetailCapGain.Text = "[NetCapGainDiv]";
+    this.lblDetailCapGain.TextAlignment = TextAlignment.MiddleRight;
+    this.xrCrossBandLine6.AnchorVertical = VerticalAnchorStyles.Top;
+    this.xrCrossBandLine6.EndBand = (Band) this.GroupFooter1;
+    this.xrCrossBandLine6.EndPointFloat = new DevExpress.Utils.PointFloat(432.7711f, 20.16667f);
+    this.xrCrossBandLine6.Name = "xrCrossBandLine6";
+    this.xrCrossBandLine6.StartBand = (Band) this.GroupHeader1;
+    this.xrCrossBandLine6.StartPointFloat = new DevExpress.Utils.PointFloat(432.7711f, 57.54168f);
+    this.xrCrossBandLine6.WidthF = 1f;
+    this.lblDetailQualified.BackColor = Color.Transparent;
+    this.lblDetailQualified.CanGrow = false;
+    this.lblDetailQualified.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8f);
+    this.lblDetailQualified.ForeColor = Color.Black;
+    this.lblDetailQualified.LocationFloat = new DevExpress.Utils.PointFloat(161.6664f, 0.0f);
+    this.lblDetailQualified.Name = "lblDetailQualified";
+    this.lblDetailQualified.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
+    this.lblDetailQualified.SizeF = new SizeF(55.41693f, 15f);
+    this.lblDetailQualified.StyleCaptionPrefix = (string) null;
+    this.lblDetailQualified.StyleDollarSignOnce = true;
+    this.lblDetailQualified.StyleFormat = MTXRLabel.StyleFormatCode.fcCommaWithZero;
+    this.lblDetailQualified.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
+    this.lblDetailQualified.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblDetailQualified.StyleOverrideColor = Color.Transparent;
+    this.lblDetailQualified.StyleOverrideFontSize = 8f;
+    this.lblDetailQualified.StyleOverrideForeColor = new Color?();
+    this.lblDetailQualified.StylePriority.UseTextAlignment = false;
+    this.lblDetailQualified.StyleShowZeroAsBlank = true;
+    this.lblDetailQualified.Text = "[QPlanDist]";
+    this.lblDetailQualified.TextAlignment = TextAlignment.MiddleRight;
+    this.xrCrossBandLine4.AnchorVertical = VerticalAnchorStyles.Top;
+    this.xrCrossBandLine4.EndBand = (Band) this.GroupFooter1;
+    this.xrCrossBandLine4.EndPointFloat = new DevExpress.Utils.PointFloat(492.4895f, 20.20831f);
+    this.xrCrossBandLine4.Name = "xrCrossBandLine4";
+    this.xrCrossBandLine4.StartBand = (Band) this.GroupHeader1;
+    this.xrCrossBandLine4.StartPointFloat = new DevExpress.Utils.PointFloat(492.4895f, 57.54168f);
+    this.xrCrossBandLine4.WidthF = 1f;
+    this.lblDetailPension.BackColor = Color.Transparent;
+    this.lblDetailPension.CanGrow = false;
+    this.lblDetailPension.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8f);
+    this.lblDetailPension.ForeColor = Color.Black;
+    this.lblDetailPension.LocationFloat = new DevExpress.Utils.PointFloat(272.8748f, 0.0f);
+    this.lblDetailPension.Name = "lblDetailPension";
+    this.lblDetailPension.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
+    this.lblDetailPension.SizeF = new SizeF(53.4585f, 14.99999f);
+    this.lblDetailPension.StyleCaptionPrefix = (string) null;
+    this.lblDetailPension.StyleDollarSignOnce = true;
+    this.lblDetailPension.StyleFormat = MTXRLabel.StyleFormatCode.fcCommaWithZero;
+    this.lblDetailPension.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
+    this.lblDetailPension.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblDetailPension.StyleOverrideColor = Color.Transparent;
+    this.lblDetailPension.StyleOverrideFontSize = 8f;
+    this.lblDetailPension.StyleOverrideForeColor = new Color?();
+    this.lblDetailPension.StylePriority.UseTextAlignment = false;
+    this.lblDetailPension.StyleShowZeroAsBlank = true;
+    this.lblDetailPension.Text = "[PensionPlans]";
+    this.lblDetailPension.TextAlignment = TextAlignment.MiddleRight;
+    this.xrCrossBandLine8.AnchorVertical = VerticalAnchorStyles.Top;
+    this.xrCrossBandLine8.EndBand = (Band) this.GroupFooter1;
+    this.xrCrossBandLine8.EndPointFloat = new DevExpress.Utils.PointFloat(658.4583f, 20.16672f);
+    this.xrCrossBandLine8.Name = "xrCrossBandLine8";
+    this.xrCrossBandLine8.StartBand = (Band) this.GroupHeader1;
+    this.xrCrossBandLine8.StartPointFloat = new DevExpress.Utils.PointFloat(658.4583f, 57.54169f);
+    this.xrCrossBandLine8.WidthF = 1f;
+    this.lblDetailOther.BackColor = Color.Transparent;
+    this.lblDetailOther.CanGrow = false;
+    this.lblDetailOther.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8f);
+    this.lblDetailOther.ForeColor = Color.Black;
+    this.lblDetailOther.LocationFloat = new DevExpress.Utils.PointFloat(217.75f, 0.0f);
+    this.lblDetailOther.Name = "lblDetailOther";
+    this.lblDetailOther.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
+    this.lblDetailOther.SizeF = new SizeF(55.12477f, 14.99999f);
+    this.lblDetailOther.StyleCaptionPrefix = (string) null;
+    this.lblDetailOther.StyleDollarSignOnce = true;
+    this.lblDetailOther.StyleFormat = MTXRLabel.StyleFormatCode.fcCommaWithZero;
+    this.lblDetailOther.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
+    this.lblDetailOther.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblDetailOther.StyleOverrideColor = Color.Transparent;
+    this.lblDetailOther.StyleOverrideFontSize = 8f;
+    this.lblDetailOther.StyleOverrideForeColor = new Color?();
+    this.lblDetailOther.StylePriority.UseTextAlignment = false;
+    this.lblDetailOther.StyleShowZeroAsBlank = true;
+    this.lblDetailOther.Text = "[OtherTaxableIncome]";
+    this.lblDetailOther.TextAlignment = TextAlignment.MiddleRight;
+    this.lblDetailTaxableIncome.BackColor = Color.LightYellow;
+    this.lblDetailTaxableIncome.CanGrow = false;
+    this.lblDetailTaxableIncome.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8f);
+    this.lblDetailTaxableIncome.ForeColor = Color.Black;
+    this.lblDetailTaxableIncome.LocationFloat = new DevExpress.Utils.PointFloat(608.3225f, 0.0f);
+    this.lblDetailTaxableIncome.Multiline = true;
+    this.lblDetailTaxableIncome.Name = "lblDetailTaxableIncome";
+    this.lblDetailTaxableIncome.NavigateUrl = (string) null;
+    this.lblDetailTaxableIncome.Padding = new PaddingInfo(1, 2, 0, 0, 100f);
+    this.lblDetailTaxableIncome.SizeF = new SizeF(50.05249f, 15f);
+    this.lblDetailTaxableIncome.StyleCaptionPrefix = (string) null;
+    this.lblDetailTaxableIncome.StyleDollarSignOnce = true;
+    this.lblDetailTaxableIncome.StyleFormat = MTXRLabel.StyleFormatCode.fcCommaWithZero;
+    this.lblDetailTaxableIncome.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
+    this.lblDetailTaxableIncome.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblDetailTaxableIncome.StyleOverrideColor = Color.LightYellow;
+    this.lblDetailTaxableIncome.StyleOverrideFontSize = 8f;
+    this.lblDetailTaxableIncome.StyleOverrideForeColor = new Color?();
+    this.lblDetailTaxableIncome.StylePriority.UseBackColor = false;
+    this.lblDetailTaxableIncome.StylePriority.UsePadding = false;
+    this.lblDetailTaxableIncome.StylePriority.UseTextAlignment = false;
+    this.lblDetailTaxableIncome.StyleShowZeroAsBlank = true;
+    this.lblDetailTaxableIncome.Tag = (object) null;
+    this.lblDetailTaxableIncome.Text = "[TaxableOrdinaryIncome]";
+    this.lblDetailTaxableIncome.TextAlignment = TextAlignment.MiddleRight;
+    this.lblDetailDeductions.BackColor = Color.Transparent;
+    this.lblDetailDeductions.CanGrow = false;
+    this.lblDetailDeductions.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8f);
+    this.lblDetailDeductions.ForeColor = Color.Black;
+    this.lblDetailDeductions.LocationFloat = new DevExpress.Utils.PointFloat(546.781f, 0.0f);
+    this.lblDetailDeductions.Multiline = true;
+    this.lblDetailDeductions.Name = "lblDetailDeductions";
+    this.lblDetailDeductions.NavigateUrl = (string) null;
+    this.lblDetailDeductions.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
+    this.lblDetailDeductions.SizeF = new SizeF(55.69812f, 14.99999f);
+    this.lblDetailDeductions.StyleCaptionPrefix = (string) null;
+    this.lblDetailDeductions.StyleDollarSignOnce = true;
+    this.lblDetailDeductions.StyleFormat = MTXRLabel.StyleFormatCode.fcCommaWithZero;
+    this.lblDetailDeductions.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
+    this.lblDetailDeductions.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblDetailDeductions.StyleOverrideColor = Color.Transparent;
+    this.lblDetailDeductions.StyleOverrideFontSize = 8f;
+    this.lblDetailDeductions.StyleOverrideForeColor = new Color?();
+    this.lblDetailDeductions.StylePriority.UseBackColor = false;
+    this.lblDetailDeductions.StylePriority.UseTextAlignment = false;
+    this.lblDetailDeductions.StyleShowZeroAsBlank = true;
+    this.lblDetailDeductions.Tag = (object) null;
+    this.lblDetailDeductions.Text = "[LessSD]";
+    this.lblDetailDeductions.TextAlignment = TextAlignment.MiddleRight;
+    this.lblDetailTaxableSS.BackColor = Color.Transparent;
+    this.lblDetailTaxableSS.CanGrow = false;
+    this.lblDetailTaxableSS.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8f);
+    this.lblDetailTaxableSS.ForeColor = Color.Black;
+    this.lblDetailTaxableSS.LocationFloat = new DevExpress.Utils.PointFloat(326.3333f, 0.0f);
+    this.lblDetailTaxableSS.Multiline = true;
+    this.lblDetailTaxableSS.Name = "lblDetailTaxableSS";
+    this.lblDetailTaxableSS.NavigateUrl = (string) null;
+    this.lblDetailTaxableSS.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
+    this.lblDetailTaxableSS.SizeF = new SizeF(51.66653f, 14.99999f);
+    this.lblDetailTaxableSS.StyleCaptionPrefix = (string) null;
+    this.lblDetailTaxableSS.StyleDollarSignOnce = true;
+    this.lblDetailTaxableSS.StyleFormat = MTXRLabel.StyleFormatCode.fcCommaWithZero;
+    this.lblDetailTaxableSS.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
+    this.lblDetailTaxableSS.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblDetailTaxableSS.StyleOverrideColor = Color.Transparent;
+    this.lblDetailTaxableSS.StyleOverrideFontSize = 8f;
+    this.lblDetailTaxableSS.StyleOverrideForeColor = new Color?();
+    this.lblDetailTaxableSS.StylePriority.UseBackColor = false;
+    this.lblDetailTaxableSS.StylePriority.UseTextAlignment = false;
+    this.lblDetailTaxableSS.StyleShowZeroAsBlank = true;
+    this.lblDetailTaxableSS.Tag = (object) null;
+    this.lblDetailTaxableSS.Text = "[TaxableSS]";
+    this.lblDetailTaxableSS.TextAlignment = TextAlignment.MiddleRight;
+    this.txtA.BackColor = Color.Transparent;
+    this.txtA.CanGrow = false;
+    this.txtA.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8f);
+    this.txtA.ForeColor = Color.Black;
+    this.txtA.LocationFloat = new DevExpress.Utils.PointFloat(377.9999f, 0.0f);
+    this.txtA.Multiline = true;
+    this.txtA.Name = "txtA";
+    this.txtA.NavigateUrl = (string) null;
+    this.txtA.Padding = new PaddingInfo(1, 2, 0, 0, 100f);
+    this.txtA.SizeF = new SizeF(54.77121f, 14.99999f);
+    this.txtA.StyleCaptionPrefix = (string) null;
+    this.txtA.StyleDollarSignOnce = true;
+    this.txtA.StyleFormat = MTXRLabel.StyleFormatCode.fcCommaWithZero;
+    this.txtA.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
+    this.txtA.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.txtA.StyleOverrideColor = Color.Transparent;
+    this.txtA.StyleOverrideFontSize = 8f;
+    this.txtA.StyleOverrideForeColor = new Color?();
+    this.txtA.StylePriority.UseBackColor = false;
+    this.txtA.StylePriority.UsePadding = false;
+    this.txtA.StylePriority.UseTextAlignment = false;
+    this.txtA.StyleShowZeroAsBlank = true;
+    this.txtA.Tag = (object) null;
+    this.txtA.Text = "[Adjustments]";
+    this.txtA.TextAlignment = TextAlignment.MiddleRight;
+    this.lblDetailExemptions.BackColor = Color.Transparent;
+    this.lblDetailExemptions.CanGrow = false;
+    this.lblDetailExemptions.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8f);
+    this.lblDetailExemptions.ForeColor = Color.Black;
+    this.lblDetailExemptions.LocationFloat = new DevExpress.Utils.PointFloat(495.4895f, 0.0f);
+    this.lblDetailExemptions.Multiline = true;
+    this.lblDetailExemptions.Name = "lblDetailExemptions";
+    this.lblDetailExemptions.NavigateUrl = (string) null;
+    this.lblDetailExemptions.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
+    this.lblDetailExemptions.SizeF = new SizeF(51.2915f, 14.99999f);
+    this.lblDetailExemptions.StyleCaptionPrefix = (string) null;
+    this.lblDetailExemptions.StyleDollarSignOnce = true;
+    this.lblDetailExemptions.StyleFormat = MTXRLabel.StyleFormatCode.fcCommaWithZero;
+    this.lblDetailExemptions.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
+    this.lblDetailExemptions.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblDetailExemptions.StyleOverrideColor = Color.Transparent;
+    this.lblDetailExemptions.StyleOverrideFontSize = 8f;
+    this.lblDetailExemptions.StyleOverrideForeColor = new Color?();
+    this.lblDetailExemptions.StylePriority.UseBackColor = false;
+    this.lblDetailExemptions.StylePriority.UseTextAlignment = false;
+    this.lblDetailExemptions.StyleShowZeroAsBlank = true;
+    this.lblDetailExemptions.Tag = (object) null;
+    this.lblDetailExemptions.Text = "[LessExemptions]";
+    this.lblDetailExemptions.TextAlignment = TextAlignment.MiddleRight;
+    this.lblDetailAdjustments.BackColor = Color.LightYellow;
+    this.lblDetailAdjustments.CanGrow = false;
+    this.lblDetailAdjustments.Font = new DevExpress.Drawing.DXFont("Segoe UI", 8f);
+    this.lblDetailAdjustments.ForeColor = Color.Black;
+    this.lblDetailAdjustments.LocationFloat = new DevExpress.Utils.PointFloat(435.2709f, 0.0f);
+    this.lblDetailAdjustments.Multiline = true;
+    this.lblDetailAdjustments.Name = "lblDetailAdjustments";
+    this.lblDetailAdjustments.NavigateUrl = (string) null;
+    this.lblDetailAdjustments.Padding = new PaddingInfo(1, 2, 0, 0, 100f);
+    this.lblDetailAdjustments.SizeF = new SizeF(55.78149f, 14.99999f);
+    this.lblDetailAdjustments.StyleCaptionPrefix = (string) null;
+    this.lblDetailAdjustments.StyleDollarSignOnce = true;
+    this.lblDetailAdjustments.StyleFormat = MTXRLabel.StyleFormatCode.fcCommaWithZero;
+    this.lblDetailAdjustments.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
+    this.lblDetailAdjustments.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+    this.lblDetailAdjustments.StyleOverrideColor = Color.LightYellow;
+    this.lblDetailAdjustments.StyleOverrideFontSize = 8f;
+    this.lblDetailAdjustments.StyleOverrideForeColor = new Color?();
+    this.lblDetailAdjustments.StylePriority.UseBackColor = false;
+    this.lblDetailAdjustments.StylePriority.UsePadding = false;
+    this.lblDetailAdjustments.StylePriority.UseTextAlignment = false;
+    this.lblDetailAdjustments.StyleShowZeroAsBlank = true;
+    this.lblDetailAdjustments.Tag = (object) null;
+    this.lblDetailAdjustments.Text = "[AGI]";
+    this.lblDetailAdjustments.TextAlignment = TextAlignment.MiddleRight;
+    this.xrCrossBandBox1.AnchorVertical = VerticalAnchorStyles.Top;
+    this.xrCrossBandBox1.BorderWidth = 1f;
+    this.xrCrossBandBox1.EndBand = (Band) this.GroupFooter1;
+    this.xrCrossBandBox1.EndPointFloat = new DevExpress.Utils.PointFloat(0.208333f, 20.83333f);
+    this.xrCrossBandBox1.Name = "xrCrossBandBox1";
+    this.xrCrossBandBox1.StartBand = (Band) this.GroupHeader1;
+    this.xrCrossBandBox1.StartPointFloat = new DevExpress.Utils.PointFloat(0.208333f, 57.375f);
+    this.xrCrossBandBox1.WidthF = 714.5833f;
+    this.Bands.AddRange(new Band[3]
+    {
+      (Band) this.Detail,
+      (Band) this.GroupHeader1,
+      (Band) this.GroupFooter1
+    });
+    this.CrossBandControls.AddRange(new XRCrossBandControl[6]
+    {
+      (XRCrossBandControl) this.xrCrossBandBox1,
+      (XRCrossBandControl) this.xrCrossBandLine8,
+      (XRCrossBandControl) this.xrCrossBandLine4,
+      (XRCrossBandControl) this.xrCrossBandLine6,
+      (XRCrossBandControl) this.xrCrossBandLine5,
+      (XRCrossBandControl) this.xrCrossBandLine3
+    });
+    this.Version = "24.1";
+    this.BeforePrint += new BeforePrintEventHandler(this.r082_GY_TaxIncAnlysis_BeforePrint);
+    this.Controls.SetChildIndex((XRControl) this.GroupFooter1, 0);
+    this.Controls.SetChildIndex((XRControl) this.GroupHeader1, 0);
+    this.Controls.SetChildIndex((XRControl) this.Detail, 0);
+    ((ISupportInitialize) this).EndInit();
+  }
+
+  /// <summary>
+  /// This nested row type is not the one bound above; binding uses the engine's IncomeAnalysisRow,
+  /// whose property names the bracketed label expressions must match.
+  /// </summary>
+  protected class IncomeAnalysisRow
+  {
+    public int Indiv1Age { get; set; }
+
+    public int Indiv2Age { get; set; }
+
+    public Decimal EarnedIncome { get; set; }
+
+    public Decimal IntDivCapGain { get; set; }
+
+    public Decimal QPlanDist { get; set; }
+
+    public Decimal OtherTaxableIncome { get; set; }
+
+    public Decimal PensionPlans { get; set; }
+
+    public Decimal TaxableSS { get; set; }
+
+    public Decimal Adjustments { get; set; }
+
+    public Decimal AGI { get; set; }
+
+    public Decimal LessExemptions { get; set; }
+
+    public Decimal LessSD { get; set; }
+
+    public Decimal TaxableOrdinaryIncome { get; set; }
+
+    public Decimal NetCapGainDiv { get; set; }
+  }
+}

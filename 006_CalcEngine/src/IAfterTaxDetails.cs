@@ -1,0 +1,10 @@
+namespace CalcEngine
+{
+    public interface IAfterTaxDetails
+    {
+        /// <summary>
+        /// Returns the summed after-tax amount.
+        /// </summary>
+        decimal Total();
+    }
+}

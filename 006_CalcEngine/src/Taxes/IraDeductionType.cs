@@ -1,0 +1,9 @@
+namespace CalcEngine.Taxes
+{
+    public enum IraDeductionType
+    {
+        Full,
+        Partial,
+        None
+    }
+}

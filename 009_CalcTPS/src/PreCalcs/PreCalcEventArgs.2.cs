@@ -1,0 +1,10 @@
+namespace CalcTPS.PreCalcs
+{
+	using DataModels.UtilityClasses;
+
+	using static CalcEngine.ReferenceData;
+	/// <summary>
+	/// Handler signature for pre-calculation events; the event arguments are its only parameter.
+	/// </summary>
+	public delegate void PCEventHandler(PreCalcEventArgs e);
+}

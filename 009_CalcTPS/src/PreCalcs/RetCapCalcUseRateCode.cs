@@ -1,0 +1,24 @@
+namespace CalcTPS.PreCalcs
+{
+	using CalcEngine;
+
+	using CalcTPS.Reporting;
+
+	using DataModels.ExtensionMethods;
+
+	using static DataModels.UtilityClasses.Extensions;
+
+	using DataModels.Utilities;
+
+	using CalcEngine.Enums;
+
+	/// <summary>
+	/// Selects whether the retirement capital calculation uses the current rate or the revised
+	/// rate.
+	/// </summary>
+	public enum RetCapCalcUseRateCode
+	{
+		Current = 0,
+		Revised = 1,
+	}
+}

@@ -1,0 +1,15 @@
+using CalcEngine.Results;
+using CalcEngine.Results.Category.InsuranceResults;
+
+namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary
+{
+    public class OnePage_sr_LifeInsuranceGraphIndividual2 : OnePage_sr_LifeInsuranceGraph, IOnePageSubModule
+    {
+
+        /// <summary>
+        /// Second survivor section, using the need view at index Year.
+        /// </summary>
+        protected override SurvivorInsuranceNeedDetails InsuranceNeedDetails(EngineResults results) { return results.InsuranceBase.SecondSurvivorSection.InsuranceNeedViews.Value[Year]; }
+        protected override string InsuredsName { get { return RCB.Indiv2FirstName; } }
+    }
+}

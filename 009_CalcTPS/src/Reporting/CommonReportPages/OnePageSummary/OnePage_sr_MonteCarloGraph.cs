@@ -1,0 +1,238 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using CalcEngine;
+using DevExpress.Utils;
+using DevExpress.XtraCharts;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
+
+namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary
+{
+    public class OnePage_sr_MonteCarloGraph : XtraReport, IOnePageSubModule
+    {
+        private IContainer components;
+        private TopMarginBand TopMargin;
+        private BottomMarginBand BottomMargin;
+        private DetailBand Detail;
+        private MTXRLabel mtxrLabel1;
+        private MTXRLabel lblSuccessRate;
+        private MTXRLabel lblAuditRefLump;
+        private MTXRLabel lblSuccessRateValue;
+        private XRPictureBox xrPictureBox;
+
+        public ReportCalculatorBase RCB { get; set; }
+
+        public int ReportPosition { get; set; }
+
+        public OnePage_sr_MonteCarloGraph()
+        {
+            InitializeComponent();
+        }
+
+        private void Detail_BeforePrint(object sender, CancelEventArgs e)
+        {
+            RCB.BindSubReportStyleSheetToLabels(this);
+            Populate();
+        }
+
+        private void Populate()
+        {
+            // Scale factor: the chart is built at 3x the picture box size (350x240 gives
+            // 1050x720), and fonts and line widths are multiplied by the same factor so the zoomed
+            // image keeps its proportions.
+            int num1 = 3;
+            MonteObject monteObject = RCB.CalcResultObject.MonteObject;
+            XRChart control1 = new XRChart();
+            ((XRControl) control1).SizeF = new SizeF(((XRControl) xrPictureBox).WidthF * (float) num1, ((XRControl) xrPictureBox).HeightF * (float) num1);
+            RCB.FormatXRChart(control1, 1f);
+            ((LegendBase) control1.Legend).Visibility = DefaultBoolean.False;
+            // Starts at zero, so the Y maximum is never negative even if every path falls below
+            // zero.
+            double d1 = 0.0;
+            int num2 = monteObject.ClientAge;
+            int num3 = num2;
+            // Rows run from 100 down to 0, so row 0 is added last and drawn in dark blue over the
+            // gray paths. MonteGraphData needs at least 101 rows.
+            for (int index1 = 100; index1 >= 0; --index1)
+            {
+                Series series = RCB.CreateXRSeries("MCSeries" + index1.ToString(), ViewType.Spline, new Color?(GraphColorPalette.GrayColor));
+                SplineSeriesView view = (SplineSeriesView) series.View;
+                view.MarkerVisibility = DefaultBoolean.False;
+                if (index1 == 0)
+                {
+                    ((SeriesBase) series).View.Color = Color.DarkBlue;
+                    ((LineSeriesView) view).LineStyle.Thickness = 2 * num1;
+                }
+                else
+                    ((LineSeriesView) view).LineStyle.Thickness = 1;
+                control1.Series.Add(series);
+                // Each path restarts at the client's age; column n plots at ClientAge + n.
+                num2 = num3;
+                for (int index2 = 0; index2 < monteObject.MonteGraphData.GetLength(1); ++index2)
+                {
+                    double num4 = monteObject.MonteGraphData[index1, index2];
+                    if (d1 < num4)
+                        d1 = num4;
+                    series.Points.Add(new SeriesPoint((object) num2, new double[1]
+                    {
+                        num4
+                    }));
+                    ++num2;
+                }
+            }
+            this.RCB.FormatXRDiagram(control1, "{V:C0}", num1);
+            // Rounded down to two significant digits, e.g. 1,234,567 becomes 1,200,000.
+            double maxValue = this.DetermineYAxisMaximum(d1);
+            XYDiagram diagram = (object) control1.Diagram as XYDiagram;
+            ((XYDiagramPaneBase) ((XYDiagram2D) diagram).DefaultPane).BorderVisible = false;
+            ((ScaleGridOptionsBase) ((AxisBase) diagram.AxisY).NumericScaleOptions).AutoGrid = false;
+            ((ScaleGridOptionsBase) ((AxisBase) diagram.AxisY).NumericScaleOptions).GridSpacing = RCB.CalculateRoundedInterval(0.0f, (float) maxValue, 5f);
+            ((Range) ((AxisBase) diagram.AxisY).VisualRange).MaxValue = maxValue;
+            ((TitleBase) ((Axis2D) diagram.AxisY).Label).Font = new Font(FontFamily.GenericSansSerif, 9f * (float) num1, FontStyle.Regular);
+            ((TitleBase) ((Axis2D) diagram.AxisY).Label).TextColor = Color.Black;
+            ((Range) ((AxisBase) diagram.AxisY).VisualRange).MinValue = 0;
+            ((Range) ((AxisBase) diagram.AxisY).VisualRange).StartSideMargin = 0.0;
+            ((AxisBase) diagram.AxisY).GridLines.Visible = false;
+            ((TitleBase) ((Axis2D) diagram.AxisX).Label).Font = new Font(FontFamily.GenericSansSerif, 9f * (float) num1, FontStyle.Regular);
+            ((TitleBase) ((Axis2D) diagram.AxisX).Label).TextColor = Color.Black;
+            ((ScaleGridOptionsBase) ((AxisBase) diagram.AxisX).NumericScaleOptions).AutoGrid = false;
+            ((ScaleGridOptionsBase) ((AxisBase) diagram.AxisX).NumericScaleOptions).GridSpacing = CalculateInterval(monteObject, 5);
+            // Rendered only after all axis and diagram settings, which later changes would not
+            // reach.
+            xrPictureBox.Image = RCB.ConvertChartToImage(control1);
+            ((XRControl) this.lblSuccessRateValue).Text = monteObject.FractionAboveZero.ToString("P0");
+            ((XRControl) this.lblAuditRefLump).Text = "F4";
+            ((XRControl) this.lblAuditRefLump).Visible = this.RCB.ShowAuditTrailNotesOnSummaryReport;
+        }
+
+        private double CalculateInterval(MonteObject monteObject, int desiredInterval)
+        {
+            return ReportCalculatorBase.CalculateInterval(monteObject.MonteGraphData.GetLength(1), desiredInterval, 10);
+        }
+
+        private double DetermineYAxisMaximum(double maxYValue)
+        {
+            // The step is never below 10, so 57 gives 50. A maximum of 0 makes Log10 negative
+            // infinity, which Max lifts to 1, giving 0.
+            double num1 = Math.Max(Math.Floor(Math.Log10(maxYValue)) - 1.0, 1.0);
+            double num2 = Math.Pow(10.0, num1);
+            return Math.Floor(maxYValue / num2) * num2;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && this.components != null)
+                this.components.Dispose();
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            TopMargin = new TopMarginBand();
+            BottomMargin = new BottomMarginBand();
+            Detail = new DetailBand();
+            lblSuccessRateValue = new MTXRLabel();
+            lblAuditRefLump = new MTXRLabel();
+            lblSuccessRate = new MTXRLabel();
+            mtxrLabel1 = new MTXRLabel();
+            xrPictureBox = new XRPictureBox();
+            ((ISupportInitialize)this).BeginInit();
+            TopMargin.Name = "TopMargin";
+            BottomMargin.Name = "BottomMargin";
+            Detail.Controls.AddRange(new XRControl[] { xrPictureBox, lblSuccessRateValue, lblAuditRefLump, lblSuccessRate, mtxrLabel1 });
+            Detail.HeightF = 300.6251F;
+            Detail.Name = "Detail";
+            Detail.BeforePrint += new BeforePrintEventHandler(Detail_BeforePrint);
+            lblSuccessRateValue.BackColor = Color.Transparent;
+            lblSuccessRateValue.CanGrow = false;
+            lblSuccessRateValue.LocationFloat = new DevExpress.Utils.PointFloat(245F, 270F);
+            lblSuccessRateValue.Multiline = true;
+            lblSuccessRateValue.Name = "lblSuccessRateValue";
+            lblSuccessRateValue.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lblSuccessRateValue.SizeF = new SizeF(61.25F, 30F);
+            lblSuccessRateValue.StyleCaptionPrefix = "";
+            lblSuccessRateValue.StyleDollarSignOnce = true;
+            lblSuccessRateValue.StyleFormat = MTXRLabel.StyleFormatCode.Currency0;
+            lblSuccessRateValue.StyleLevel = MTXRLabel.StyleLevelCode.None;
+            lblSuccessRateValue.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+            lblSuccessRateValue.StyleOverrideColor = Color.Transparent;
+            lblSuccessRateValue.StyleOverrideFontSize = 0F;
+            lblSuccessRateValue.StyleOverrideForeColor = null;
+            lblSuccessRateValue.StylePriority.UseTextAlignment = false;
+            lblSuccessRateValue.StyleShowZeroAsBlank = true;
+            lblSuccessRateValue.Text = "lblSuccessRateValue";
+            lblSuccessRateValue.TextAlignment = TextAlignment.TopCenter;
+            lblAuditRefLump.BackColor = Color.Transparent;
+            lblAuditRefLump.CanGrow = false;
+            lblAuditRefLump.Font = new Font("Segoe UI", 6.44F, FontStyle.Italic);
+            lblAuditRefLump.ForeColor = Color.Black;
+            lblAuditRefLump.LocationFloat = new DevExpress.Utils.PointFloat(306.25F, 270F);
+            lblAuditRefLump.Multiline = true;
+            lblAuditRefLump.Name = "lblAuditRefLump";
+            lblAuditRefLump.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lblAuditRefLump.SizeF = new SizeF(43.75F, 15F);
+            lblAuditRefLump.StyleCaptionPrefix = "";
+            lblAuditRefLump.StyleDollarSignOnce = true;
+            lblAuditRefLump.StyleFormat = MTXRLabel.StyleFormatCode.Currency0;
+            lblAuditRefLump.StyleLevel = MTXRLabel.StyleLevelCode.AuditTrailReference;
+            lblAuditRefLump.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+            lblAuditRefLump.StyleOverrideColor = Color.Transparent;
+            lblAuditRefLump.StyleOverrideFontSize = 0F;
+            lblAuditRefLump.StyleOverrideForeColor = null;
+            lblAuditRefLump.StylePriority.UseTextAlignment = false;
+            lblAuditRefLump.StyleShowZeroAsBlank = true;
+            lblAuditRefLump.Text = "lblAuditRefLump";
+            lblAuditRefLump.TextAlignment = TextAlignment.MiddleRight;
+            lblSuccessRate.BackColor = Color.Transparent;
+            lblSuccessRate.CanGrow = false;
+            lblSuccessRate.Font = new Font("Segoe UI", 9.89F, FontStyle.Bold);
+            lblSuccessRate.ForeColor = Color.Black;
+            lblSuccessRate.LocationFloat = new DevExpress.Utils.PointFloat(0F, 270.0001F);
+            lblSuccessRate.Multiline = true;
+            lblSuccessRate.Name = "lblSuccessRate";
+            lblSuccessRate.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lblSuccessRate.SizeF = new SizeF(245F, 30F);
+            lblSuccessRate.StyleCaptionPrefix = "";
+            lblSuccessRate.StyleDollarSignOnce = true;
+            lblSuccessRate.StyleFormat = MTXRLabel.StyleFormatCode.None;
+            lblSuccessRate.StyleLevel = MTXRLabel.StyleLevelCode.BodyValue;
+            lblSuccessRate.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.Bold;
+            lblSuccessRate.StyleOverrideColor = Color.Transparent;
+            lblSuccessRate.StyleOverrideFontSize = 0F;
+            lblSuccessRate.StyleOverrideForeColor = null;
+            lblSuccessRate.StylePriority.UseFont = false;
+            lblSuccessRate.StylePriority.UseTextAlignment = false;
+            lblSuccessRate.StyleShowZeroAsBlank = true;
+            lblSuccessRate.Text = "Percentage of results above zero";
+            lblSuccessRate.TextAlignment = TextAlignment.TopRight;
+            mtxrLabel1.BackColor = Color.Transparent;
+            mtxrLabel1.CanGrow = false;
+            mtxrLabel1.Font = new Font("Segoe UI", 10.12F, FontStyle.Bold);
+            mtxrLabel1.ForeColor = Color.FromArgb(0, 0, 192);
+            mtxrLabel1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
+            mtxrLabel1.Multiline = true;
+            mtxrLabel1.Name = "mtxrLabel1";
+            mtxrLabel1.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            mtxrLabel1.SizeF = new SizeF(350F, 30F);
+            mtxrLabel1.StyleCaptionPrefix = "";
+            mtxrLabel1.StyleDollarSignOnce = true;
+            mtxrLabel1.StyleFormat = MTXRLabel.StyleFormatCode.None;
+            mtxrLabel1.StyleLevel = MTXRLabel.StyleLevelCode.Subheading;
+            mtxrLabel1.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+            mtxrLabel1.StyleOverrideColor = Color.Transparent;
+            mtxrLabel1.StyleOverrideFontSize = 0F;
+            mtxrLabel1.StyleOverrideForeColor = null;
+            mtxrLabel1.StyleShowZeroAsBlank = true;
+            mtxrLabel1.Text = "Monte Carlo";
+            xrPictureBox.LocationFloat = new DevExpress.Utils.PointFloat(0F, 30F);
+            xrPictureBox.Name = "xrPictureBox";
+            xrPictureBox.SizeF = new SizeF(350F, 240F);
+            xrPictureBox.Sizing = ImageSizeMode.ZoomImage;
+            Bands.AddRange(new Band[] { TopMargin, BottomMargin, Detail });
+            Font = new Font("Arial", 9.75F);
+            Version = "22.1";
+            ((ISupportInitialize)this).EndInit();
+        }
+    }
+}

@@ -1,0 +1,232 @@
+using System;
+using System.Collections.Generic;
+using DevExpress.XtraPrinting;
+using System.Drawing;
+using System.ComponentModel;
+using DevExpress.Data.Filtering;
+using DevExpress.XtraReports.UI;
+using CalcTPS;
+using DevExpress.Utils;
+
+namespace CalcTPS.Reporting.CommonReportPages
+{
+    /// <summary>
+    /// Implements the Bank Style Net Worth Statement Page.
+    /// </summary>
+    public partial class r008_NetWorthBankStyle : MasterReportPage
+    {
+
+        #region Methods
+
+        /// <summary>
+        /// Part 5 of the method to initialize references to the controls on the report page.
+        /// </summary>
+        private void InitializeComponentPart5() {
+            ((DevExpress.XtraReports.UI.XRControl)this.lblIndiv1Income).StylePriority.UseTextAlignment = false;
+            this.lblIndiv1Income.StyleShowZeroAsBlank = true;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblIndiv1Income).Text = "lblIndiv1Income";
+            ((DevExpress.XtraReports.UI.XRControl)this.lblIndiv1Income).TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblIndiv2Income).BackColor = System.Drawing.Color.Transparent;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblIndiv2Income).CanGrow = false;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblIndiv2Income).Font = new System.Drawing.Font("Segoe UI", 9.89F);
+            ((DevExpress.XtraReports.UI.XRControl)this.lblIndiv2Income).ForeColor = System.Drawing.Color.Black;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblIndiv2Income).LocationFloat = new DevExpress.Utils.PointFloat(604.583F, 841.7083F);
+            ((DevExpress.XtraReports.UI.XRControl)this.lblIndiv2Income).Name = "lblIndiv2Income";
+            ((DevExpress.XtraReports.UI.XRControl)this.lblIndiv2Income).Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            ((DevExpress.XtraReports.UI.XRControl)this.lblIndiv2Income).SizeF = new System.Drawing.SizeF(95.29184F, 19F);
+            this.lblIndiv2Income.StyleCaptionPrefix = "";
+            this.lblIndiv2Income.StyleDollarSignOnce = true;
+            this.lblIndiv2Income.StyleFormat = MTXRLabel.StyleFormatCode.Currency0;
+            this.lblIndiv2Income.StyleLevel = MTXRLabel.StyleLevelCode.BodyValue;
+            this.lblIndiv2Income.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+            this.lblIndiv2Income.StyleOverrideColor = System.Drawing.Color.Transparent;
+            this.lblIndiv2Income.StyleOverrideFontSize = 0F;
+            this.lblIndiv2Income.StyleOverrideForeColor = null;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblIndiv2Income).StylePriority.UseTextAlignment = false;
+            this.lblIndiv2Income.StyleShowZeroAsBlank = true;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblIndiv2Income).Text = "lblIndiv2Income";
+            ((DevExpress.XtraReports.UI.XRControl)this.lblIndiv2Income).TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            ((DevExpress.XtraReports.UI.XRControl)this.xrLine16).LocationFloat = new DevExpress.Utils.PointFloat(25.95825F, 816.2916F);
+            ((DevExpress.XtraReports.UI.XRControl)this.xrLine16).Name = "xrLine16";
+            ((DevExpress.XtraReports.UI.XRControl)this.xrLine16).SizeF = new System.Drawing.SizeF(672.9167F, 2F);
+            ((DevExpress.XtraReports.UI.XRControl)this.xrLine17).LocationFloat = new DevExpress.Utils.PointFloat(25.95825F, 860.7083F);
+            ((DevExpress.XtraReports.UI.XRControl)this.xrLine17).Name = "xrLine17";
+            ((DevExpress.XtraReports.UI.XRControl)this.xrLine17).SizeF = new System.Drawing.SizeF(672.9167F, 2F);
+            ((DevExpress.XtraReports.UI.XRControl)this.lblUndersignedCertifies).BackColor = System.Drawing.Color.Transparent;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblUndersignedCertifies).CanGrow = false;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblUndersignedCertifies).Font = new System.Drawing.Font("Segoe UI", 9F);
+            ((DevExpress.XtraReports.UI.XRControl)this.lblUndersignedCertifies).ForeColor = System.Drawing.Color.Black;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblUndersignedCertifies).LocationFloat = new DevExpress.Utils.PointFloat(25.95825F, 870.7084F);
+            ((DevExpress.XtraReports.UI.XRControl)this.lblUndersignedCertifies).Name = "lblUndersignedCertifies";
+            ((DevExpress.XtraReports.UI.XRControl)this.lblUndersignedCertifies).Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            ((DevExpress.XtraReports.UI.XRControl)this.lblUndersignedCertifies).SizeF = new System.Drawing.SizeF(688.0417F, 28.79163F);
+            this.lblUndersignedCertifies.StyleCaptionPrefix = "";
+            this.lblUndersignedCertifies.StyleDollarSignOnce = true;
+            this.lblUndersignedCertifies.StyleFormat = MTXRLabel.StyleFormatCode.None;
+            this.lblUndersignedCertifies.StyleLevel = MTXRLabel.StyleLevelCode.BodyValue;
+            this.lblUndersignedCertifies.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+            this.lblUndersignedCertifies.StyleOverrideColor = System.Drawing.Color.Transparent;
+            this.lblUndersignedCertifies.StyleOverrideFontSize = 9F;
+            this.lblUndersignedCertifies.StyleOverrideForeColor = null;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblUndersignedCertifies).StylePriority.UseTextAlignment = false;
+            this.lblUndersignedCertifies.StyleShowZeroAsBlank = true;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblUndersignedCertifies).Text = "The undersigned hereby certifies that the information supplied on this statement" +
+    " is true and accurate as of this date.";
+            ((DevExpress.XtraReports.UI.XRControl)this.lblUndersignedCertifies).TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSignatureDate).BackColor = System.Drawing.Color.Transparent;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSignatureDate).CanGrow = false;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSignatureDate).Font = new System.Drawing.Font("Segoe UI", 8F);
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSignatureDate).ForeColor = System.Drawing.Color.Black;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSignatureDate).LocationFloat = new DevExpress.Utils.PointFloat(24.95825F, 923.75F);
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSignatureDate).Name = "lblSignatureDate";
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSignatureDate).Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSignatureDate).SizeF = new System.Drawing.SizeF(32.54164F, 16F);
+            this.lblSignatureDate.StyleCaptionPrefix = "";
+            this.lblSignatureDate.StyleDollarSignOnce = true;
+            this.lblSignatureDate.StyleFormat = MTXRLabel.StyleFormatCode.None;
+            this.lblSignatureDate.StyleLevel = MTXRLabel.StyleLevelCode.BodyValue;
+            this.lblSignatureDate.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+            this.lblSignatureDate.StyleOverrideColor = System.Drawing.Color.Transparent;
+            this.lblSignatureDate.StyleOverrideFontSize = 8F;
+            this.lblSignatureDate.StyleOverrideForeColor = null;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSignatureDate).StylePriority.UseTextAlignment = false;
+            this.lblSignatureDate.StyleShowZeroAsBlank = true;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSignatureDate).Text = "Date:";
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSignatureDate).TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            ((DevExpress.XtraReports.UI.XRControl)this.xrLine18).LocationFloat = new DevExpress.Utils.PointFloat(58.5F, 937.0001F);
+            ((DevExpress.XtraReports.UI.XRControl)this.xrLine18).Name = "xrLine18";
+            ((DevExpress.XtraReports.UI.XRControl)this.xrLine18).SizeF = new System.Drawing.SizeF(100.75F, 2F);
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSigned1).BackColor = System.Drawing.Color.Transparent;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSigned1).CanGrow = false;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSigned1).Font = new System.Drawing.Font("Segoe UI", 8F);
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSigned1).ForeColor = System.Drawing.Color.Black;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSigned1).LocationFloat = new DevExpress.Utils.PointFloat(164.9999F, 923.75F);
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSigned1).Name = "lblSigned1";
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSigned1).Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSigned1).SizeF = new System.Drawing.SizeF(41.08331F, 16F);
+            this.lblSigned1.StyleCaptionPrefix = "";
+            this.lblSigned1.StyleDollarSignOnce = true;
+            this.lblSigned1.StyleFormat = MTXRLabel.StyleFormatCode.None;
+            this.lblSigned1.StyleLevel = MTXRLabel.StyleLevelCode.BodyValue;
+            this.lblSigned1.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+            this.lblSigned1.StyleOverrideColor = System.Drawing.Color.Transparent;
+            this.lblSigned1.StyleOverrideFontSize = 8F;
+            this.lblSigned1.StyleOverrideForeColor = null;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSigned1).StylePriority.UseTextAlignment = false;
+            this.lblSigned1.StyleShowZeroAsBlank = true;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSigned1).Text = "Signed:";
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSigned1).TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            ((DevExpress.XtraReports.UI.XRControl)this.xrLine19).LocationFloat = new DevExpress.Utils.PointFloat(206.375F, 937.0001F);
+            ((DevExpress.XtraReports.UI.XRControl)this.xrLine19).Name = "xrLine19";
+            ((DevExpress.XtraReports.UI.XRControl)this.xrLine19).SizeF = new System.Drawing.SizeF(224.75F, 2F);
+            ((DevExpress.XtraReports.UI.XRControl)this.xrLine20).LocationFloat = new DevExpress.Utils.PointFloat(474.7292F, 937.0001F);
+            ((DevExpress.XtraReports.UI.XRControl)this.xrLine20).Name = "xrLine20";
+            ((DevExpress.XtraReports.UI.XRControl)this.xrLine20).SizeF = new System.Drawing.SizeF(225.75F, 2F);
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSigned2).BackColor = System.Drawing.Color.Transparent;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSigned2).CanGrow = false;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSigned2).Font = new System.Drawing.Font("Segoe UI", 8F);
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSigned2).ForeColor = System.Drawing.Color.Black;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSigned2).LocationFloat = new DevExpress.Utils.PointFloat(433.3541F, 923.0001F);
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSigned2).Name = "lblSigned2";
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSigned2).Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSigned2).SizeF = new System.Drawing.SizeF(41.08331F, 16F);
+            this.lblSigned2.StyleCaptionPrefix = "";
+            this.lblSigned2.StyleDollarSignOnce = true;
+            this.lblSigned2.StyleFormat = MTXRLabel.StyleFormatCode.None;
+            this.lblSigned2.StyleLevel = MTXRLabel.StyleLevelCode.BodyValue;
+            this.lblSigned2.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+            this.lblSigned2.StyleOverrideColor = System.Drawing.Color.Transparent;
+            this.lblSigned2.StyleOverrideFontSize = 8F;
+            this.lblSigned2.StyleOverrideForeColor = null;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSigned2).StylePriority.UseTextAlignment = false;
+            this.lblSigned2.StyleShowZeroAsBlank = true;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSigned2).Text = "Signed:";
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSigned2).TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            ((DevExpress.XtraReports.UI.XRControl)this.mtxrLabel1).BackColor = System.Drawing.Color.Transparent;
+            ((DevExpress.XtraReports.UI.XRControl)this.mtxrLabel1).CanGrow = false;
+            ((DevExpress.XtraReports.UI.XRControl)this.mtxrLabel1).Font = new System.Drawing.Font("Segoe UI", 9.89F);
+            ((DevExpress.XtraReports.UI.XRControl)this.mtxrLabel1).ForeColor = System.Drawing.Color.Black;
+            ((DevExpress.XtraReports.UI.XRControl)this.mtxrLabel1).LocationFloat = new DevExpress.Utils.PointFloat(27.16675F, 416.6667F);
+            ((DevExpress.XtraReports.UI.XRControl)this.mtxrLabel1).Name = "mtxrLabel1";
+            ((DevExpress.XtraReports.UI.XRControl)this.mtxrLabel1).Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            ((DevExpress.XtraReports.UI.XRControl)this.mtxrLabel1).SizeF = new System.Drawing.SizeF(217.75F, 16F);
+            this.mtxrLabel1.StyleCaptionPrefix = "";
+            this.mtxrLabel1.StyleDollarSignOnce = true;
+            this.mtxrLabel1.StyleFormat = MTXRLabel.StyleFormatCode.None;
+            this.mtxrLabel1.StyleLevel = MTXRLabel.StyleLevelCode.BodyValue;
+            this.mtxrLabel1.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+            this.mtxrLabel1.StyleOverrideColor = System.Drawing.Color.Transparent;
+            this.mtxrLabel1.StyleOverrideFontSize = 0F;
+            this.mtxrLabel1.StyleOverrideForeColor = null;
+            this.mtxrLabel1.StyleShowZeroAsBlank = true;
+            ((DevExpress.XtraReports.UI.XRControl)this.mtxrLabel1).Text = "Inherited IRA";
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSI_InheritedIRA).BackColor = System.Drawing.Color.Transparent;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSI_InheritedIRA).CanGrow = false;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSI_InheritedIRA).Font = new System.Drawing.Font("Segoe UI", 9.89F);
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSI_InheritedIRA).ForeColor = System.Drawing.Color.Black;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSI_InheritedIRA).LocationFloat = new DevExpress.Utils.PointFloat(256.9375F, 416.6667F);
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSI_InheritedIRA).Name = "lblSI_InheritedIRA";
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSI_InheritedIRA).Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSI_InheritedIRA).SizeF = new System.Drawing.SizeF(91.6875F, 16F);
+            this.lblSI_InheritedIRA.StyleCaptionPrefix = "";
+            this.lblSI_InheritedIRA.StyleDollarSignOnce = true;
+            this.lblSI_InheritedIRA.StyleFormat = MTXRLabel.StyleFormatCode.Number0;
+            this.lblSI_InheritedIRA.StyleLevel = MTXRLabel.StyleLevelCode.BodyValue;
+            this.lblSI_InheritedIRA.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+            this.lblSI_InheritedIRA.StyleOverrideColor = System.Drawing.Color.Transparent;
+            this.lblSI_InheritedIRA.StyleOverrideFontSize = 0F;
+            this.lblSI_InheritedIRA.StyleOverrideForeColor = null;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSI_InheritedIRA).StylePriority.UseTextAlignment = false;
+            this.lblSI_InheritedIRA.StyleShowZeroAsBlank = true;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSI_InheritedIRA).Text = "$999,999";
+            ((DevExpress.XtraReports.UI.XRControl)this.lblSI_InheritedIRA).TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblStudentLoans).BackColor = System.Drawing.Color.Transparent;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblStudentLoans).CanGrow = false;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblStudentLoans).Font = new System.Drawing.Font("Segoe UI", 9.89F);
+            ((DevExpress.XtraReports.UI.XRControl)this.lblStudentLoans).ForeColor = System.Drawing.Color.Black;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblStudentLoans).LocationFloat = new DevExpress.Utils.PointFloat(367.54F, 336.67F);
+            this.lblStudentLoans.Multiline = true;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblStudentLoans).Name = "lblStudentLoans";
+            ((DevExpress.XtraReports.UI.XRControl)this.lblStudentLoans).Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            ((DevExpress.XtraReports.UI.XRControl)this.lblStudentLoans).SizeF = new System.Drawing.SizeF(223.33F, 16F);
+            this.lblStudentLoans.StyleCaptionPrefix = "";
+            this.lblStudentLoans.StyleDollarSignOnce = true;
+            this.lblStudentLoans.StyleFormat = MTXRLabel.StyleFormatCode.None;
+            this.lblStudentLoans.StyleLevel = MTXRLabel.StyleLevelCode.BodyValue;
+            this.lblStudentLoans.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+            this.lblStudentLoans.StyleOverrideColor = System.Drawing.Color.Transparent;
+            this.lblStudentLoans.StyleOverrideFontSize = 0F;
+            this.lblStudentLoans.StyleOverrideForeColor = null;
+            this.lblStudentLoans.StyleShowZeroAsBlank = true;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblStudentLoans).Text = "Student loans";
+            ((DevExpress.XtraReports.UI.XRControl)this.lblStudentLoansValue).BackColor = System.Drawing.Color.Transparent;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblStudentLoansValue).CanGrow = false;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblStudentLoansValue).Font = new System.Drawing.Font("Segoe UI", 9.89F);
+            ((DevExpress.XtraReports.UI.XRControl)this.lblStudentLoansValue).ForeColor = System.Drawing.Color.Black;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblStudentLoansValue).LocationFloat = new DevExpress.Utils.PointFloat(608.31F, 336.67F);
+            this.lblStudentLoansValue.Multiline = true;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblStudentLoansValue).Name = "lblStudentLoansValue";
+            ((DevExpress.XtraReports.UI.XRControl)this.lblStudentLoansValue).Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            ((DevExpress.XtraReports.UI.XRControl)this.lblStudentLoansValue).SizeF = new System.Drawing.SizeF(91.69F, 16F);
+            this.lblStudentLoansValue.StyleCaptionPrefix = "";
+            this.lblStudentLoansValue.StyleDollarSignOnce = true;
+            this.lblStudentLoansValue.StyleFormat = MTXRLabel.StyleFormatCode.Currency0;
+            this.lblStudentLoansValue.StyleLevel = MTXRLabel.StyleLevelCode.BodyValue;
+            this.lblStudentLoansValue.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
+            this.lblStudentLoansValue.StyleOverrideColor = System.Drawing.Color.Transparent;
+            this.lblStudentLoansValue.StyleOverrideFontSize = 0F;
+            this.lblStudentLoansValue.StyleOverrideForeColor = null;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblStudentLoansValue).StylePriority.UseTextAlignment = false;
+            this.lblStudentLoansValue.StyleShowZeroAsBlank = true;
+            ((DevExpress.XtraReports.UI.XRControl)this.lblStudentLoansValue).Text = "$999,999";
+            ((DevExpress.XtraReports.UI.XRControl)this.lblStudentLoansValue).TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
+            this.Detail});
+            this.Version = "22.1";
+            this.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.r008_NetWorthBankStyle_BeforePrint);
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+        }
+
+        #endregion
+    }
+}
