@@ -259,6 +259,10 @@ namespace TelteTec.Diagnostics {
 
         #region " External "
 
+        public EventWriter(string source, string log) {
+            _source = source;
+        }
+
         public string Source {
             get {
                 string s;
