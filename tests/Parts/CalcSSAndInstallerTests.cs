@@ -22,7 +22,7 @@ namespace Tests.Parts
             var dir = Path.Combine(Path.GetTempPath(), "tps-install-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(dir, "Data"));
             File.WriteAllText(Path.Combine(dir, "Data", "old.txt"), "stale");
-            var source = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "InstallerDLL.dll");
+            var source = Path.Combine(Path.GetDirectoryName(typeof(CalcSSAndInstallerTests).Assembly.Location), "InstallerDLL.dll");
             var target = Path.Combine(dir, "InstallerDLL.dll");
             File.Copy(source, target);
 
