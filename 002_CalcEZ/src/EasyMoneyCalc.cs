@@ -6,14 +6,12 @@ using CalcTPS;
 using SpreadsheetGear;
 using CalcTPS.Reporting;
 using CalcTPS.Reporting.CommonReportPages;
-using CalcTPS.Classes;
 using System.Security.Cryptography;
 using DataModels;
-using CalcTPS.Globals;
+using static CalcTPS.Globals;
 using System.Diagnostics;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
-using CalcTPS.Reporting.DepreciationClasses;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEZ
 {

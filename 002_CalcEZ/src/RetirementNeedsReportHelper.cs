@@ -1,4 +1,3 @@
-using CalcEngine.Results.Report.Cashflow;
 using CalcEngine.Results;
 using CalcTPS.UtilityClasses;
 using DataModels.UtilityClasses;

@@ -13,7 +13,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms.DataVisualization.Charting;
 using DataModels.UtilityClasses;
-using TPS_Helper;
 
 namespace CalcEZ
 {

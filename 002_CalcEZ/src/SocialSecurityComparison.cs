@@ -2,12 +2,12 @@
 
 using CalcEngine;
 using CalcEngine.PreCalculations.SocialSecurityCalcs;
-using CalcEngine.PreCalculations.SocialSecurityCalcs.SocialSecurityHelpers;
-using CalcEngine.PreCalculations.SocialSecurityCalcs.SocialSecurityLogic;
+using static CalcEngine.PreCalculations.SocialSecurityCalcs.SocialSecurityHelpers;
+using static CalcEngine.PreCalculations.SocialSecurityCalcs.SocialSecurityLogic;
 using CalcTPS.PreCalcs.SocialSecurityCalcs;
 using CalcTPS.Reporting;
 using CalcTPS.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using DevExpress.XtraReports.UI;
 using System;
 using System.Collections;

@@ -6,7 +6,7 @@ using CalcEngine.PreCalculations.SocialSecurityCalcs;
 using CalcTPS.PreCalcs.SocialSecurityCalcs;
 using CalcTPS.Reporting;
 using CalcTPS.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using CalcEngine;
 using System.Linq;
 using System.Collections.Generic;

@@ -9,7 +9,7 @@ using DevExpress.XtraPrinting;
 
 namespace CalcEZ
 {
-    public partial class r006a_EM_PersonalAdvisors : DorneLiaMasterPage
+    public partial class r006a_EM_PersonalAdvisors : EasyMoneyMasterPage
     {
 
         public override bool CanNotGenerate(string range)

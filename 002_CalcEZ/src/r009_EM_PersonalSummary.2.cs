@@ -1,8 +1,6 @@
 namespace CalcEZ {
     using CalcTPS;
-    using DataLayerEntityModels;
     using DevExpress.XtraReports.UI;
-    using StringConstants;
     using System;
     using System.ComponentModel;
     using System.Drawing;

@@ -8,16 +8,11 @@ using CalcTPS;
 using CalcEngine;
 using CalcEngine.Results;
 using CalcEngine.Results.Category;
-using CalcEngine.Results.Category.AuditInfo;
 using CalcEngine.Results.Category.EZ;
 using CalcEngine.Results.Report.Insurance;
-using CalcEngine.Results.Report.Insurance.ItemDetail;
-using CalcEngine.Results.RetirementNeeds_Report;
 using CalcTPS.Reporting;
-using CalcTPS.Reporting.CommonPages;
 using CalcTPS.Reporting.CommonReportPages;
 using CalcTPS.Reporting.CommonReportPages.IncomeTax;
-using CalcTPS.Articles;
 using DataModels.UtilityClasses;
 
 using static CalcEngine.UtilityClasses.DoubleExtension;

@@ -8,7 +8,7 @@ using System.Drawing;
 using System.Diagnostics.CodeAnalysis;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using CalcTPS.Globals;
+using static CalcTPS.Globals;
 using DataModels;
 using DataModels.UtilityClasses;
 

@@ -6,7 +6,7 @@ using System.Linq;
 using CalcEngine;
 using CalcEngine.PreCalculations;
 using CalcTPS;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 

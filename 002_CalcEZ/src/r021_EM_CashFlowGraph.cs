@@ -10,7 +10,6 @@ namespace CalcEZ
     using SpreadsheetGear;
     using System.Data;
     using CalcTPS;
-    using CalcEngine.Government;
     using System.Linq;
     using CalcEngine;
     using DevExpress.XtraPrinting;

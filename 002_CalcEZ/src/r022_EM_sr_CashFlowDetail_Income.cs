@@ -8,9 +8,7 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 
 using CalcEngine.Results;
-using CalcEngine.Results.Entities;
 using CalcEngine.Results.Report;
-using CalcEZ.Security;
 using CalcTPS;
 
 namespace CalcEZ {

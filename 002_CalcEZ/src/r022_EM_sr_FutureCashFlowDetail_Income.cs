@@ -3,9 +3,7 @@
 
 using CalcEngine.Results;
 using CalcEngine.Results.Category;
-using CalcEngine.Results.Projections;
 using CalcEngine.Results.Report;
-using CalcEngine.Results.Scenario;
 using CalcTPS;
 using DevExpress.Drawing;
 using DevExpress.Utils;

@@ -5,28 +5,18 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using DevExpress.XtraReports.UI;
-using CalcEZ.Properties;
-using RestrictedAppObjects.Display.ConstantsApp;
 using CalcEngine;
 using CalcEngine.Results;
 using CalcEngine.Results.Category;
 using CalcEngine.Results.Report;
 using CalcTPS;
 using CalcTPS.Reporting.CommonReportPages;
-using CalcTPS.Reporting.CommonReportPages.AssumptionPages;
-using CalcTPS.Reporting.CommonReportPages.Retirement;
-using CalcTPS.Reporting.CommonReportPages.CommonCodeSections;
 using CalcTPS.Reporting.CommonReportPages.IncomeTax;
-using DataModels.Enumerations.CalcApp;
-using DataModels.Objects.FurtherClasses;
-using DataModels.Objects.Report.Highcharter;
-using DataModels.Objects.Report.PageWriting;
-using DataModels.Objects.MyNotes;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 
 namespace CalcEZ {
-  public class r023_EM_IncomeManagement : DorneLiaMasterPage {
+  public class r023_EM_IncomeManagement : EasyMoneyMasterPage {
 
     public r023_EM_IncomeManagement() {
       InitializeComponent();

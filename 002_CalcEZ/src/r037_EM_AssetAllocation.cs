@@ -7,8 +7,8 @@ using DevExpress.XtraReports.UI;
 using System.ComponentModel;
 using CalcTPS;
 using DataModels;
-using CalcTPS.Globals;
-using DataModels.UtilityClasses.ReferenceData;
+using static CalcTPS.Globals;
+using static DataModels.UtilityClasses.ReferenceData;
 using CalcEngine;
 using CalcEngine.PreCalculations;
 

@@ -2,7 +2,7 @@ using CalcEngine;
 using CalcEngine.PreCalculations;
 using CalcEngine.Results;
 using CalcTPS;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

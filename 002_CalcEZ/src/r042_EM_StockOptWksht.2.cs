@@ -1,7 +1,7 @@
 using CalcEngine;
 using CalcEngine.Results;
 using CalcTPS;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using DevExpress.XtraPrinting;
 using System;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using CalcEngine;
-using CalcEngine.Query;
 using CalcEngine.Results;
 using CalcTPS;
 using System.Linq;

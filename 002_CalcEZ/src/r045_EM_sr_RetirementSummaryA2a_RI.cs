@@ -3,7 +3,7 @@ using CalcEngine.EasyMoney;
 using CalcEngine.PreCalculations;
 using CalcEngine.Results;
 using CalcTPS;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using DevExpress.XtraReports.UI;
 using System;
 using System.Collections.Generic;

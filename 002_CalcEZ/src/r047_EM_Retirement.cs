@@ -7,15 +7,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms.DataVisualization.Charting;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using DataModels;
-using CalcTPS.Constants;
-using CalcTPS.AppendixEZ;
-using CalcTPS.SpouseEZ;
 using System.Data;
 using CalcTPS;
-using CalcTPS.AppendixEZ.Expenses;
-using CalcTPS.TaxEZ.SummaryResults;
 using CalcTPS.Reporting;
 using DevExpress.XtraReports.UI;
 

@@ -3,8 +3,6 @@ using CalcEngine.Results;
 using CalcEngine.Results.Category;
 using CalcEngine.UtilityClasses;
 using CalcTPS;
-using EasyMoney.Reports;
-using EasyMoney.Reports.Constants;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -1,3 +1,4 @@
+using JetBrains.Annotations;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -5,7 +6,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using CalcEngine.Results.Category;
-using CalcEngine.Results.Category.EZAppendixResult;
+using static CalcEngine.Results.Category.EZAppendixResult;
 using DevExpress.Drawing;
 using DevExpress.Printing;
 using DevExpress.Utils;
@@ -13,9 +14,7 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using CalcEngine.Results.Report.AssetInformation;
 using CalcTPS;
-using XrUtils;
 using CalcEngine.Results;
-using CalcEZ.Annotations;
 
 namespace CalcEZ
 {

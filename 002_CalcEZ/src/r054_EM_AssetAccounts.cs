@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Linq;
 using CalcEngine.Results.Category;
 using CalcEngine.Results.Report.AssetInformation;
-using CalcEngine.Results.Report.AssetInformation.Categories;
 using CalcTPS;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;

@@ -6,10 +6,9 @@ using System.Linq;
 using System.Windows.Forms.DataVisualization.Charting;
 using CalcEngine;
 using CalcEngine.Taxes;
-using CalcEngine.Verification;
 using CalcTPS.Reporting;
 using CalcTPS.Reporting.CommonReportPages.IncomeTax;
-using CalcEZ.r061_EM_IncomeTaxes;
+using static CalcEZ.r061_EM_IncomeTaxes;
 using CalcTPS;
 using DataModels;
 

@@ -1,6 +1,5 @@
 using CalcEngine.Results;
 using CalcEngine.UtilityClasses;
-using DataModels.Enums;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

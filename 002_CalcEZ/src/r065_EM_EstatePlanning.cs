@@ -1,8 +1,6 @@
 using System;
 using System.Diagnostics;
-using CalcEZ.EzModels.Estate;
 using CalcEngine.Results.Report.Estate;
-using EzDataUtilities;
 using Microsoft.VisualBasic;
 
 namespace CalcEZ

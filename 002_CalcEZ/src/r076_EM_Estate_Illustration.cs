@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using DevExpress.XtraReports.UI;
 using DevExpress.Utils;
-using Finance_Tools;
 using System.Windows.Forms;
 using System.Diagnostics;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using CalcEngine;
 using CalcEngine.Results;
-using CalcEngine.Results.ComponentResults;
 using CalcEngine.Results.Report.AssetInformation;
 using DataModels.UtilityClasses;
 using DevExpress.Drawing;

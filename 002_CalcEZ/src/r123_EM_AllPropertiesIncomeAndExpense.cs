@@ -1,11 +1,10 @@
 using CalcEngine;
-using CalcEngine.Abstract;
 using CalcEngine.Results;
-using CalcEngine.Results.SummaryResults;
+using static CalcEngine.Results.SummaryResults;
 using CalcTPS;
 using DataModels;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using System;

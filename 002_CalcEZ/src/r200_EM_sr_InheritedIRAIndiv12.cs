@@ -6,7 +6,7 @@ using CalcTPS;
 using CalcEngine;
 using CalcEngine.Results;
 using CalcEngine.Results.Report.AssetInformation;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using DevExpress.XtraReports.UI;
 
 

@@ -1,13 +1,12 @@
+using JetBrains.Annotations;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using CalcEngine.CustomExceptions;
 using CalcEngine.Results;
 using CalcEngine.Results.Category;
-using CalcEngine.Results.Category.EZAppendixResult;
+using static CalcEngine.Results.Category.EZAppendixResult;
 using CalcEngine.Results.Report.AssetInformation;
-using CalcEZ.Annotations;
 using DevExpress.XtraReports.UI;
 using CalcTPS;
 

@@ -8,7 +8,6 @@ using CalcEngine;
 using CalcEngine.Results;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using CalcEZ.SubReports;
 
 namespace CalcEZ 
 {

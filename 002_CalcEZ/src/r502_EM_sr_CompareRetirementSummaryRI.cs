@@ -49,7 +49,7 @@ namespace CalcEZ
 			try
 			{
 				// Shortcut to our master report object
-				DorneLiaCalc emc = ((DorneLiaMasterPage)this.MasterReport).EMC;
+				EasyMoneyCalc emc = ((EasyMoneyMasterPage)this.MasterReport).EMC;
 
 				// Temp list to hold items for display
 				var listExpense = new System.Collections.Generic.List<ExpenseItem>();

@@ -8,10 +8,7 @@ using DevExpress.XtraReports.UI;
 using System.Windows.Forms;
 using CalcEngine;
 using CalcEngine.Results;
-using CalcEZ.Common;
 using CalcEZ;
-using CalcEngine.ModelConfig;
-using DataModels.Common;
 
 namespace CalcEZ
 {

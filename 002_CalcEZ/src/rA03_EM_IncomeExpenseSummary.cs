@@ -13,7 +13,7 @@ using CalcEngine.Results;
 
 using CalcTPS;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using CalcEngine.Results.Category;
 
 namespace CalcEZ {

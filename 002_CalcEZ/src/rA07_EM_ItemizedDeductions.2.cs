@@ -3,7 +3,7 @@ using DevExpress.XtraReports.UI;
 
 namespace CalcEZ
 {
-    public partial class rA07_EM_ItemizedDeductions : DorneLiaMasterPage 
+    public partial class rA07_EM_ItemizedDeductions : EasyMoneyMasterPage 
     {
 
         #region Class Definitions

@@ -8,7 +8,7 @@ using CalcTPS;
 using CalcEngine;
 using CalcEngine.Results;
 using CalcEngine.Results.Category;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using DevExpress.XtraReports.UI;
 
 namespace CalcEZ

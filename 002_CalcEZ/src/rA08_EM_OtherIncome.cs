@@ -6,7 +6,7 @@ using System.ComponentModel;
 
 namespace CalcEZ
 {
-    public class rA08_EM_OtherIncome : DorneLiaMasterPage 
+    public class rA08_EM_OtherIncome : EasyMoneyMasterPage 
     {
         /// <summary>
         /// Never assigned in InitializeComponent, so it can stay null.

@@ -1,6 +1,6 @@
+using JetBrains.Annotations;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using CalcEZ.Annotations;
 using CalcEngine;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Drawing;

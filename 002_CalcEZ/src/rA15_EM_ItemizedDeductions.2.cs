@@ -1,4 +1,3 @@
-using CalcEZ.RDLCResources;
 using CalcTPS;
 using DataModels;
 using DevExpress.XtraPrinting;

@@ -5,9 +5,8 @@ using System.Diagnostics;
 using System.Linq;
 using CalcEngine;
 using CalcEngine.PreCalculations;
-using CalcEZ.Library;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEZ
 {

@@ -1,5 +1,4 @@
 using CalcEngine.Results.Report.AssetInformation;
-using CalcBE_DataModel_UI.DataModels.Tools;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -9,7 +9,6 @@ using DevExpress.XtraReports.UI;
 using CalcEngine;
 using CalcEngine.Results;
 using CalcEngine.Results.Category;
-using CalcEngine.Results.General;
 using CalcTPS;
 
 namespace CalcEZ {

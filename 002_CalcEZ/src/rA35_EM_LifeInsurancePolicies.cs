@@ -7,7 +7,7 @@ namespace CalcEZ
     using CalcEngine;
     using CalcEngine.PreCalculations;
     using CalcTPS;
-    using DataModels.UtilityClasses.ReferenceData;
+    using static DataModels.UtilityClasses.ReferenceData;
     using DevExpress.XtraReports.UI;
 
     /// <summary>

@@ -4,16 +4,13 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Linq;
 using DataModels.UtilityClasses;
-using DataModels.DomainModels;
 using CalcTPS;
 using CalcTPS.Reporting.CommonReportPages;
 
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using DevExpress.XtraReports.UI;
 using SpreadsheetGear;     // SpreadsheetGear.dll
 using SpreadsheetGear.Advanced.Cells;
-using CalcEngine.V5_Additions.OldStyleClassesMovedHere;
-using CalcTPS.V4Additions;
 
 namespace CalcEZ
 {

@@ -1,7 +1,7 @@
 #region Imports
 
 using CalcEngine;
-using CalcEngine.Results.SummaryResults;
+using static CalcEngine.Results.SummaryResults;
 using CalcTPS;
 using DevExpress.XtraReports.UI;
 using System;

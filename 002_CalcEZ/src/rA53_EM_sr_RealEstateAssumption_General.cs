@@ -13,9 +13,7 @@ using CalcTPS;
 using DevExpress.XtraPrinting;
 using CalcEngine;
 using CalcEngine.Results;
-using CalcEngine.Results.SummaryResults;
-using CalcEngine.Collections;
-using CalcEngine.Recommendations;
+using static CalcEngine.Results.SummaryResults;
 using System.Diagnostics;
 using Microsoft.VisualBasic.CompilerServices;
 

@@ -10,15 +10,8 @@ using CalcEZ;
 using System.Configuration;
 using System.Data.SqlClient;
 using DataModels;
-using CalcEngine.CalcTPS_Helpers;
-using CalcEngine.CalcTPS_BiometricRules;
-using CalcEngine.CalcTPS_CPTRules;
 using CalcEngine.UtilityClasses;
-using CalcEngine.CalcTPS_MSPRules;
 using static CalcTPS.Utilities;
-using CalcEngine.CalcTPS_Helpers.Disability;
-using CalcEngine.CalcTPS_Helpers.DisabilityResults;
-using CalcEngine.Views;
 using CalcTPS;
 
 namespace CalcEZ

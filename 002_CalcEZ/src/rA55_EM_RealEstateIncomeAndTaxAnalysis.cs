@@ -4,7 +4,7 @@ using System.Linq;
 using CalcEngine;
 using DevExpress.XtraReports.UI;
 using System.Collections.Generic;
-using CalcEngine.Results.SummaryResults;
+using static CalcEngine.Results.SummaryResults;
 using CalcTPS;
 using DataModels;
 

@@ -1,9 +1,8 @@
-using Calculator.UtilityClasses;
 using CalcEngine;
 using CalcEngine.Results;
-using CalcEngine.Results.SummaryResults;
+using static CalcEngine.Results.SummaryResults;
 using DataModels;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using DevExpress.XtraReports.UI;
 using System;
 using System.Collections.Generic;

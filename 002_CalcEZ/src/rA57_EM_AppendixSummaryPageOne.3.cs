@@ -2,21 +2,19 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using CalcEngine.Results.Common;
 using CalcEngine.Results.Report.AssetInformation;
 using CalcEngine.Results.Report.Estate;
 using DataModels;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using DevExpress.XtraReports.UI;
-using CalcEZ.UserControls;
 
 namespace CalcEZ
 {
 	/// <summary>
 	/// Summary description for AppendixSummaryPageOne.
 	/// </summary>
-	public partial class rA57_EM_AppendixSummaryPageOne : DorneLiaMasterPage
+	public partial class rA57_EM_AppendixSummaryPageOne : EasyMoneyMasterPage
 	{
 		private double GetAssetWeightedAverage(List<Scenario_Asset> scenarioAssets, List<AssetSubGroupCode> assetSubGroupTypes)
 		{

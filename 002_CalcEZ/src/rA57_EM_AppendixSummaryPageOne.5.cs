@@ -10,7 +10,6 @@ using DevExpress.XtraPrinting;
 using DataModel = rOutput.DataModel;
 using CalcTPS;
 using SpreadsheetGear;
-using mtxrReportStyleAID;
 using ReportStylerAID = rtxrCalcEZReportStyler.ReportStylerAID;
 
 

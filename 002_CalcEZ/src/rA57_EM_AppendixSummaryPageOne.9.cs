@@ -1,16 +1,11 @@
 using System.Drawing;
 using System.Windows.Forms.DataVisualization.Charting;
-using Utilities;
 using CalcTPS;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 
-using CalcChart;
 using DevExpress.Utils;
-using DataStructs;
 
-using Globals;
-using Modules;
 
 
 namespace CalcEZ

@@ -1,6 +1,4 @@
 using CalcTPS;
-using CalcTPSX.Run.Falcon;
-using CalcTPSX.Run.ToDoShipto;
 using System.CodeDom.Compiler;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,7 +1,7 @@
 using CalcEngine;
 using CalcEngine.Results;
 using CalcEngine.Results.Category;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using DevExpress.XtraReports.UI;
 using System;
 using System.ComponentModel;

@@ -6,11 +6,8 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 
 using DataModels; 
-using DataLayer; 
 using CalcTPS; 
 using CalcEngine;
-using MTXmlBase;
-using MTXmlClasses;
 
 #endregion 
 

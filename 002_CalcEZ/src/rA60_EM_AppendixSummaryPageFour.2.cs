@@ -12,17 +12,13 @@ namespace CalcEZ
     using CalcEngine.Results.Category;
     using DataModels;
     using static CalcEngine.PreCalculations.InsuranceDetail;
-    using DataModels.DataAccess.Calculator;
     using CalcEngine;
     using DevExpress.Utils.Svg;
     using DevExpress.XtraReports.Wizard;
     using CalcEngine.UtilityClasses;
-    using CalcEngine.Results.Category.EZInsuranceResults;
-    using DataModels.UtilityClasses.ReferenceData;
-    using CalcEngine.Results.Category.EZCapitalNeedsAnalysis;
-    using CalcEngine.Results.Category.EZEstateAnalysis;
+    using static CalcEngine.Results.Category.EZInsuranceResults;
+    using static DataModels.UtilityClasses.ReferenceData;
     using System.Diagnostics;
-    using CalcEngine.Results.Category.EZTaxAnalysis;
 
 
     public partial class rA60_EM_AppendixSummaryPageFour : EasyMoneyMasterPage

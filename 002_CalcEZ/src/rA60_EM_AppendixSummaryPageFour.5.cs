@@ -2,13 +2,6 @@ namespace CalcEZ
 {
     using CalcEngine;
     using CalcTPS;
-    using CalcTPS.DataModels.DatabaseControls;
-    using CalcTPS.DataModels.FileControls.RecordModels.B1;
-    using CalcTPS.GUI3___REPORTING;
-    using CalcTPS.GUI3___REPORTING.GraphManagement;
-    using CalcTPS.GUI3___REPORTING.PrintoutReportHelpers.CommonHelpers;
-    using CalcTPS.GUI3___REPORTING.PrintoutReportHelpers.RecordHelpers.Base;
-    using CalcTPS.GUI3___REPORTING.PrintoutReportHelpers.RecordHelpers.B1.A;
     using DevExpress.XtraReports.UI;
     using SpreadsheetGear;
     using System.Windows.Forms;

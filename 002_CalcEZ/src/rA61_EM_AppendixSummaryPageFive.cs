@@ -12,7 +12,6 @@ namespace CalcEZ
     using DevExpress.Drawing;
     using DevExpress.Drawing.Printing;
     using CalcEngine.Results;
-    using CalcEngine.Shared;
     using CalcEngine;
     using DataModels.UtilityClasses;
 

@@ -1,9 +1,8 @@
 using CalcEngine;
 using CalcEngine.Results.Category;
 using CalcTPS;
-using DataModels.Results;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using System;

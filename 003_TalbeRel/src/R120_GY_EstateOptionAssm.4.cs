@@ -1,5 +1,4 @@
 using CalcTPS;
-using CalcTPS.Extensions;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using SpreadsheetGear;

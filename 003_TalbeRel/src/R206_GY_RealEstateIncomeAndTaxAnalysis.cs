@@ -1,5 +1,5 @@
 using CalcEngine;
-using CalcEngine.Results.SummaryResults;
+using static CalcEngine.Results.SummaryResults;
 using CalcEngine.Taxes;
 using DataModels;
 using DevExpress.XtraReports.UI;

@@ -7,7 +7,7 @@ using CalcTPS;
 using CalcTPS.PreCalcs.SocialSecurityCalcs;
 using CalcTPS.UtilityClasses;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using DevExpress.XtraReports.UI;
 using System;
 using System.Collections.Generic;
@@ -16,7 +16,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms.DataVisualization.Charting;
 using DevExpress.XtraPrinting;
-using GoldenYears;
 
 namespace TalbeRel
 {

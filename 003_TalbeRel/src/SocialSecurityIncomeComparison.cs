@@ -12,7 +12,7 @@ using CalcTPS.PreCalcs.SocialSecurityCalcs;
 using CalcTPS.Reporting;
 using CalcTPS.UtilityClasses;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 

@@ -8,7 +8,7 @@ using CalcEngine.Results;
 using CalcTPS;
 using CalcTPS.PreCalcs.SocialSecurityCalcs;
 using CalcTPS.Reporting;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using DevExpress.XtraReports.UI;
 
 namespace TalbeRel

@@ -2,7 +2,6 @@ using CalcEngine.Results;
 using CalcEngine.Taxes;
 using TalbeRel.Annotations;
 using CalcTPS;
-using CalcTPS.Classes;
 using CalcTPS.Reporting;
 using System;
 using System.ComponentModel;

@@ -8,7 +8,7 @@ using CalcEngine.Results.Category;
 using CalcEngine.Results.Report.AssetInformation;
 using TalbeRel.Annotations;
 using CalcTPS;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using System.Linq;

@@ -1,5 +1,4 @@
 using CalcTPS.Reporting.CommonReportPages;
-using CalcTPS.ViewModels;
 
 namespace TalbeRel
 {

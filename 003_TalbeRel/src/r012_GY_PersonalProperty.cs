@@ -17,7 +17,6 @@ using System.Windows.Forms;
 using CalcEngine;
 using CalcTPS;
 using SpreadsheetGear;
-using MTReportGY;
 #endregion
 
 namespace TalbeRel

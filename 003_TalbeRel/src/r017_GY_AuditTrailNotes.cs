@@ -9,7 +9,6 @@ using DevExpress.XtraReports.UI;
 using CalcEngine;
 using CalcEngine.Results;
 using CalcTPS;
-using CalcTPS.Report;
 
 namespace TalbeRel
 {

@@ -11,7 +11,6 @@ using CalcTPS.Reporting;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Shape;
 using DevExpress.XtraReports.UI;
-using SydaNix.DataLayer.Calculations;
 
 namespace TalbeRel
 {

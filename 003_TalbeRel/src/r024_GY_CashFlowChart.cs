@@ -2,7 +2,7 @@ using CalcEngine;
 using CalcEngine.Results;
 using CalcTPS;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using System;

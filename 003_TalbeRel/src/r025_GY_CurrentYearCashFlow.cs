@@ -10,7 +10,6 @@ using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using Microsoft.VisualBasic;
-using SOLVITRACalcTPSFunc;
 using SpreadsheetGear;
 
 namespace TalbeRel

@@ -4,7 +4,6 @@ using System.Linq;
 using DevExpress.XtraReports.Parameters;
 using CalcEngine.Results;
 using CalcEngine.Results.Category;
-using CalcEngine.Results.Property;
 using CalcEngine.Results.Report;
 
 namespace TalbeRel

@@ -5,7 +5,7 @@ namespace TalbeRel
   using System.Linq;
   using DevExpress.XtraReports.UI;
   using DataModels;
-  using DataModels.UtilityClasses.ReferenceData;
+  using static DataModels.UtilityClasses.ReferenceData;
   using System.Collections.Generic;
   using CalcTPS.Reporting;
 

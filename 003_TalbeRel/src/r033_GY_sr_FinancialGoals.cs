@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Diagnostics;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using CalcEngine.Results.Personal;
 using CalcTPS;
 using CalcEngine.Results.Category;
 

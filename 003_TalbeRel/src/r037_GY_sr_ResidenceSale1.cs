@@ -7,8 +7,6 @@ using System.Linq;
 
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DataModels.Enums;
-using CalcEngine.Extensions;
 
 namespace TalbeRel
 {

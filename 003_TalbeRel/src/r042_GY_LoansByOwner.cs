@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using CalcEngine;
 using CalcTPS;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace TalbeRel
 {

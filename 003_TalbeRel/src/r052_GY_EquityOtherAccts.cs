@@ -8,13 +8,9 @@ using System.Linq;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 using CalcEngine;
-using CalcEngine.Utility;
-using CalcEngine.Data;
-using CalcEngine.Extensions;
 using CalcEngine.Results;
 using CalcEngine.Results.Report;
 using CalcEngine.Results.Report.AssetInformation;
-using CalcTPS.Res;
 
 namespace TalbeRel
 {

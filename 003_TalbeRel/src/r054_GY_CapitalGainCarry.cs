@@ -6,10 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using CalcEngine.Results.Category;
-using TalbeRel.Base;
-using TalbeRel.Utilities;
-using CalcTPS.Extensions;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 

@@ -1,6 +1,6 @@
 using CalcEngine.Results.Category;
 using CalcEngine.Results.Report.AssetInformation;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

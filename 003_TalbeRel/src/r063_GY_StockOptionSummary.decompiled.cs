@@ -7,7 +7,7 @@ using System.Linq;
 using CalcEngine;
 using CalcTPS;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 

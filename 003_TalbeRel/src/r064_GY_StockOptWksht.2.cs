@@ -1,10 +1,9 @@
 using CalcEngine;
-using CalcEngine.CalcComponents;
 using CalcEngine.Results;
 using CalcEngine.UtilityClasses;
 using TalbeRel.ReportTemplates;
 using CalcTPS;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using DevExpress.XtraReports.UI;
 using Microsoft.VisualBasic;
 using System;

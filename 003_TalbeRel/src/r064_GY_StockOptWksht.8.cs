@@ -2,16 +2,7 @@
 
 using System;
 
-using CalcVIT;
-using CalcCIT;
-using CalcIIT_IFA;
 using CalcTPS;
-using CalcDAL;
-using CalcSEC;
-using CalcOY;
-using CalcDYT;
-using CalcITF;
-using CalcUtility;
 using TalbeRel.ReportTemplates;
 
 using DevExpress.XtraPrinting;

@@ -7,7 +7,7 @@ using System.Drawing;
 using CalcEngine.Results.Category;
 using CalcEngine.Taxes;
 using CalcTPS;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using DevExpress.XtraReports.UI;
 
 namespace TalbeRel

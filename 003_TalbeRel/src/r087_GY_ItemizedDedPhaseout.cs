@@ -9,7 +9,6 @@ using DevExpress.Drawing;
 using CalcTPS;
 using System.Diagnostics;
 using CalcEngine;
-using CalcEngine.Report;
 using CalcEngine.Taxes;
 using static CalcEngine.Constants;
 using CalcEngine.Results;

@@ -8,7 +8,6 @@ using DevExpress.Drawing;
 using CalcTPS;
 using CalcEngine;
 using System.Drawing;
-using CalcEngine.Calculations;
 using CalcEngine.Results;
 using CalcEngine.Results.Category;
 

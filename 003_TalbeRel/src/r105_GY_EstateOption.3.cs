@@ -1,5 +1,4 @@
 using System.Drawing;
-using DataModels.DataModel;
 using CalcTPS;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Resources;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using CalcTPS.General_Modules;
 
 namespace TalbeRel
 {

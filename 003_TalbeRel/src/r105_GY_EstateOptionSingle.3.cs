@@ -2,7 +2,6 @@ using CalcEngine;
 using CalcTPS;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using gpCalc;
 using System.Windows.Forms.DataVisualization.Charting;
 using static CalcTPS.AppData;
 

@@ -6,7 +6,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.BarCode;
 using DevExpress.XtraPrinting.Control;
 using DataModels;
-using DataModels.DataModel_XRPageMaster;
 using TalbeRel;
 using CalcTPS;
 using DevExpress.XtraReports.Parameters;

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using CalcEngine.Results;
 using CalcEngine.Results.Report.AssetInformation;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using CalcEngine.Results.Report.Estate;
 
 namespace TalbeRel

@@ -10,10 +10,8 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 
 using CalcEngine;
-using CalcEngine.PreCalcNS;
 
 using CalcTPS;
-using CalcTPS.Configuration;
 using CalcTPS.Reporting;
 using DataModels;
 

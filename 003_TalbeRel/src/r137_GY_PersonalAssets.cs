@@ -14,7 +14,6 @@ using System.Windows.Forms.DataVisualization.Charting;
 using DataModels.UtilityClasses;
 using CalcTPS;
 using static CalcTPS.MTXRLabel;
-using CalcTPS.Audit;
 using AssetSubGroupCode = DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode;
 
 namespace TalbeRel

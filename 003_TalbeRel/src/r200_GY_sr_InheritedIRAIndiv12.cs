@@ -5,7 +5,7 @@ using System.Diagnostics;
 using System.Linq;
 using CalcEngine;
 using CalcEngine.Results.Report.AssetInformation;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace TalbeRel
 {

@@ -1,6 +1,5 @@
 using CalcEngine;
-using CalcEngine.OutputEntity;
-using CalcEngine.Results.SummaryResults;
+using static CalcEngine.Results.SummaryResults;
 using CalcTPS;
 using DevExpress.XtraReports.UI;
 using System;

@@ -5,10 +5,10 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using CalcEngine;
-using CalcEngine.Results.SummaryResults;
+using static CalcEngine.Results.SummaryResults;
 using CalcTPS;
 using DevExpress.XtraReports.UI;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace TalbeRel
 {

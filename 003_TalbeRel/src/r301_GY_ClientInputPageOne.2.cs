@@ -5,11 +5,9 @@ using CalcEngine;
 using CalcEngine.Results;
 using DataModels.UtilityClasses;
 using CalcEngine.Results.Category;
-using CalcEngine.Results.Org;
 using CalcEngine.Results.Report.AssetInformation;
 using DevExpress.XtraReports.UI;
 using CalcEngine.Results.Report;
-using CalcEngine.Results.Report.DataClasses;
 using CalcTPS;
 
 namespace TalbeRel

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Linq;
 using CalcEngine.PreCalculations;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using CalcEngine.Results;
 
 namespace TalbeRel

@@ -1,4 +1,3 @@
-using CalcEngineClasses;
 using CalcTPS;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;

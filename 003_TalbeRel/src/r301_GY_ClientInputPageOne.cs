@@ -5,8 +5,6 @@
 #region using directives
 
 using CalcEngine;
-using CalcEngine.CalculationResults;
-using DDBLL;
 using DevExpress.XtraReports.UI;
 
 using CalcEngine.Results.Report.AssetInformation;

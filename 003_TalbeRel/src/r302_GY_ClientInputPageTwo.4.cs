@@ -2,7 +2,6 @@ using System.Drawing;
 using CalcTPS;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using CalcTPS.GoldenYears;
 
 namespace TalbeRel
 {

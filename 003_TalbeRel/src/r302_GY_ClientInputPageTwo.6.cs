@@ -1,5 +1,3 @@
-using Center.Functions_MC;
-using CreateDocument.Data;
 
 namespace TalbeRel
 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using SpreadsheetGear;
 using TalbeRel;
-using TalbeRel.Classes;
 
 namespace TalbeRel
 {

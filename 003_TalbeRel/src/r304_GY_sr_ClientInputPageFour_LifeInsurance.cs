@@ -7,7 +7,7 @@ using DevExpress.XtraReports.UI;
 using CalcTPS;
 using CalcEngine.Results;
 using DataModels;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace TalbeRel
 {

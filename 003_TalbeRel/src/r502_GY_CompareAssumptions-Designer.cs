@@ -1,5 +1,4 @@
 using CalcTPS;
-using CalcTPS.Graphics;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using Microsoft.VisualBasic;

@@ -1,4 +1,3 @@
-using CalcShared;
 using DevExpress.Data.Controls.ExpressionEditor;
 using DevExpress.XtraReports.UI;
 using SpreadsheetGear;

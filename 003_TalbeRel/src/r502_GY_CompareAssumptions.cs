@@ -1,17 +1,11 @@
 using System;
 using System.Linq;
 using DevExpress.XtraReports.UI;
-using GoldenYearsCalculationEngine;
-using DataModels.Generic;
-using GYRConsole.Mods;
-using GoldenYearsCalculationEngine.GeneralSupport;
 
 using System.ComponentModel;
 using CalcEngine;
 using CalcEngine.Results;
-using TalbeRel.GYMasterPages;
 using CalcTPS;
-using GoldenYearsCalculationEngine.GoldenYears;
 
 
 namespace TalbeRel

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using CalcEngine.Results;
 using DataModels.UtilityClasses;
-using DataModels.SerializableModels.ScenarioObjects;
 using DevExpress.XtraReports.UI;
 
 namespace TalbeRel

@@ -4,7 +4,6 @@ using CalcEngine;
 using System.Data.SqlClient;
 using DataModels;
 using CalcTPS;
-using CalcTPS.TPS;
 
 namespace TalbeRel
 {

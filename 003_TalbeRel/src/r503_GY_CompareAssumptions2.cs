@@ -6,8 +6,7 @@ using CalcTPS;
 using CalcEngine.Results;
 using CalcEngine.PreCalculations;
 using CalcEngine.Results.Category;
-using CalcEngine.Cashflow.Types;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace TalbeRel
 {

@@ -1,5 +1,5 @@
 using CalcEngine.Taxes;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using System;
 using System.Collections.Generic;
 
@@ -74,7 +74,7 @@ namespace CalcEngine
                 // Only retirement-plan additions coded exactly as RothIRA are scaled; the before-
                 // and after-first-distribution Roth codes pass through unchanged.
                 if (personalAddition.Type != AssetTypeCode.RetirementPlan ||
-                    personalAddition.QualifiedPlanTypeCode != (int) RetirementPlanTypeCode.RothIRA) continue;
+                    personalAddition.QualifiedPlanTypeCode != (int) RetirementPlanTypeCode.RothIra) continue;
                 if (!personalAddition.IsRothIRAChecked) continue;
                 decimal deductionExclusionThreshold = taxSettings.PlanMaximums.PhaseoutLevels.IRA.GetValue(taxfilingStatus);
                 decimal deductionMultiplier = taxSettings.PlanMaximums.PhaseoutDivisor.IRA.GetValue(taxfilingStatus);

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using KVP = System.Collections.Generic.KeyValuePair<DataModels.UtilityClasses.ReferenceData.AssetTypeCode, decimal>;
 using static DataModels.UtilityClasses.ReferenceData.AssetTypeCode;
 
@@ -13,7 +13,7 @@ namespace CalcEngine
     /// </summary>
     public static class AggregateAccount
     {
-        public static List<AssetTypeCode> Types = new List<AssetTypeCode> { Taxable, EquityOther, TaxFree, TaxDeferred };
+        public static List<AssetTypeCode> Types = new List<AssetTypeCode> { Taxable, Other, TaxFree, TaxDeferred };
     }
 
     /// <summary>
@@ -33,7 +33,7 @@ namespace CalcEngine
             return new Dictionary<AssetTypeCode, T>()
             {
                 {AssetTypeCode.Taxable, Taxable},
-                {AssetTypeCode.EquityOther, EquityOther},
+                {AssetTypeCode.Other, EquityOther},
                 {AssetTypeCode.TaxFree, TaxFree},
                 {AssetTypeCode.TaxDeferred, TaxDeferred},
                 {AssetTypeCode.RetirementPlan, RetirementPlan}
@@ -86,7 +86,7 @@ namespace CalcEngine
             return new List<TK>
             {
                 selector(Taxable, AssetTypeCode.Taxable),
-                selector(EquityOther, AssetTypeCode.EquityOther),
+                selector(EquityOther, AssetTypeCode.Other),
                 selector(TaxFree, AssetTypeCode.TaxFree),
                 selector(TaxDeferred, AssetTypeCode.TaxDeferred),
                 selector(RetirementPlan, AssetTypeCode.RetirementPlan)
@@ -105,7 +105,7 @@ namespace CalcEngine
         {
             switch (type)
             {
-                case AssetTypeCode.EquityOther:
+                case AssetTypeCode.Other:
                     return EquityOther;
 
                 case AssetTypeCode.TaxFree:
@@ -145,7 +145,7 @@ namespace CalcEngine
             {
                 // None is stored into Taxable, mirroring Get. Any other unlisted type is dropped
                 // without effect.
-                case AssetTypeCode.None:
+                case AssetTypeCode.Unspecified:
                 case AssetTypeCode.Taxable:
                     Taxable = value;
                     break;
@@ -158,7 +158,7 @@ namespace CalcEngine
                     TaxFree = value;
                     break;
 
-                case AssetTypeCode.EquityOther:
+                case AssetTypeCode.Other:
                     EquityOther = value;
                     break;
 

@@ -1,4 +1,4 @@
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using System;
 
 namespace CalcEngine
@@ -32,12 +32,12 @@ namespace CalcEngine
         {
         }
 
-        public Asset(decimal principle, decimal interest, AssetTypeCode type, string projectionID, OwnerTypeEnum owner = OwnerTypeEnum.Client, RetirementPlanTypeCode? retirementPlanType = null)
+        public Asset(decimal principle, decimal interest, AssetTypeCode type, string projectionID, OwnerTypeEnum owner = OwnerTypeEnum.Individual1, RetirementPlanTypeCode? retirementPlanType = null)
         {
 
             // Details must be created before Interest is set, because Interest writes through to
             // Details.
-            Details = new AssetRate(type, projectionID, retirementPlanType, OwnerTypeEnum.Client);
+            Details = new AssetRate(type, projectionID, retirementPlanType, OwnerTypeEnum.Individual1);
             Principle = principle;
             Interest = interest;
             Type = type;
@@ -50,9 +50,9 @@ namespace CalcEngine
             }
         }
 
-        public Asset(AssetTypeCode type, string projectionID, OwnerTypeEnum owner = OwnerTypeEnum.Client, RetirementPlanTypeCode? retirementPlanType = null)
+        public Asset(AssetTypeCode type, string projectionID, OwnerTypeEnum owner = OwnerTypeEnum.Individual1, RetirementPlanTypeCode? retirementPlanType = null)
         {
-            Details = new AssetRate(type, projectionID, retirementPlanType, OwnerTypeEnum.Client);
+            Details = new AssetRate(type, projectionID, retirementPlanType, OwnerTypeEnum.Individual1);
             Type = type;
             ProjectionID = projectionID;
             OwnerType = owner;
@@ -84,7 +84,7 @@ namespace CalcEngine
         {
             // The interest argument is passed as 0 because the Details set next replaces the one
             // built by the constructor, values included. The owner is likewise reset afterwards.
-            return new Asset(Principle, 0, Type, ProjectionID, OwnerTypeEnum.Client)
+            return new Asset(Principle, 0, Type, ProjectionID, OwnerTypeEnum.Individual1)
             {
                 Details = new AssetRate(Details)
                 {

@@ -1,4 +1,4 @@
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using System;
 using System.Collections.Generic;
 using static DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode;
@@ -14,7 +14,7 @@ namespace CalcEngine
         public T Value;
         public decimal PositiveAdditionsOnly { get; set; }
 
-        public AssetGrouping(AssetTypeCode type, string projectionID, T value, OwnerTypeEnum ownerType = OwnerTypeEnum.Client, RetirementPlanArchaetypes? retirementPlanType = null)
+        public AssetGrouping(AssetTypeCode type, string projectionID, T value, OwnerTypeEnum ownerType = OwnerTypeEnum.Individual1, RetirementPlanArchaetypes? retirementPlanType = null)
         {
             Value = value;
             Type = type;
@@ -51,7 +51,7 @@ namespace CalcEngine
         public static AssetGrouping ClientRothType = new
                     AssetGrouping()
                     {
-                        OwnerType = OwnerTypeEnum.Client,
+                        OwnerType = OwnerTypeEnum.Individual1,
                         RetirementPlanArchaetype = RetirementPlanArchaetypes.Roth,
                         Type = AssetTypeCode.RetirementPlan
                     };
@@ -59,7 +59,7 @@ namespace CalcEngine
         public static AssetGrouping SpouseRothType = new
             AssetGrouping()
             {
-                OwnerType = OwnerTypeEnum.Spouse,
+                OwnerType = OwnerTypeEnum.Individual2,
                 RetirementPlanArchaetype = RetirementPlanArchaetypes.Roth,
                 Type = AssetTypeCode.RetirementPlan
             };
@@ -67,7 +67,7 @@ namespace CalcEngine
         public static AssetGrouping ClientDeductibleType = new
          AssetGrouping()
          {
-             OwnerType = OwnerTypeEnum.Client,
+             OwnerType = OwnerTypeEnum.Individual1,
              RetirementPlanArchaetype = RetirementPlanArchaetypes.Deductible,
              Type = AssetTypeCode.RetirementPlan
          };
@@ -75,7 +75,7 @@ namespace CalcEngine
         public static AssetGrouping SpouseDeductibleType = new
             AssetGrouping()
             {
-                OwnerType = OwnerTypeEnum.Spouse,
+                OwnerType = OwnerTypeEnum.Individual2,
                 RetirementPlanArchaetype = RetirementPlanArchaetypes.Deductible,
                 Type = AssetTypeCode.RetirementPlan
             };
@@ -133,32 +133,25 @@ namespace CalcEngine
             {
                 switch (typeCode.GetValueOrDefault())
                 {
-                    case Annuity:
-                    case _401k:
-                    case _403b:
-                    case _457:
-                    case IRA:
-                    case SimpleIRA:
-                    case _529PlanAfterFirstDistribution:
-                    case _529PlanBeforeFirstDistribution:
-                    case UTMAUGMA:
-                    case NQ:
-                    case NIOOQ:
-                    case ProlongedIllnessAccount:
+                    case ProfitSharing:
+                    case Plan401K:
+                    case TSA403b:
+                    case DeferredCompansation457:
+                    case Ira:
+                    case SimpleIraOr401K:
+                    case SEP:
+                    case Keogh:
+                    case Other:
                         return RetirementPlanArchaetypes.Deductible;
-                    case RothIRA:
-                    case RothIRAAfterFirstDistribution:
-                    case RothIRABeforeFirstDistribution:
+                    case RothIra:
+                    case Roth401k:
+                    case Roth457:
                         return RetirementPlanArchaetypes.Roth;
-                    // SEPIRA is grouped under the Inherited archetype.
-                    case SEPIRA:
+                    // Inherited IRAs are grouped under the Inherited archetype.
+                    case InheritedIRA:
                         return RetirementPlanArchaetypes.Inherited;
-                    case Pension:
-                    case Stock:
-                    case StockOption:
-                    case Real:
-                    case FixedAnnuity:
-                    case GuaranteedDC:
+                    case DefaultUnspecified:
+                    case Unspecified:
                         break;
                     case HSA:
                         return RetirementPlanArchaetypes.HSA;

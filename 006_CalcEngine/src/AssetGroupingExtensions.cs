@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine
 {
@@ -40,7 +40,7 @@ namespace CalcEngine
         /// </summary>
         public static bool IsRoth(this AssetGrouping asset)
         {
-            return (asset != null && (asset.Type == AssetTypeCode.InvestmentAccount &&
+            return (asset != null && (asset.Type == AssetTypeCode.RetirementPlan &&
                                       asset.RetirementPlanArchaetype == RetirementPlanArchaetypes.Roth)) ||
                    asset is IInheritedIraGrouping inheritedIra && inheritedIra.IsInheritedRoth;
         }

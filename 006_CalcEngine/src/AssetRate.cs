@@ -1,5 +1,5 @@
 using System;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine
 {
@@ -9,7 +9,7 @@ namespace CalcEngine
     /// </summary>
     public class AssetRate : AssetGrouping, ICloneable
     {
-        public AssetRate(decimal appreciation, decimal capitalGains, decimal dividends, decimal interest, AssetTypeCode type, string projectionID, RetirementPlanArchaetypes? retirementPlanType, OwnerTypeEnum ownerType = OwnerTypeEnum.Person)
+        public AssetRate(decimal appreciation, decimal capitalGains, decimal dividends, decimal interest, AssetTypeCode type, string projectionID, RetirementPlanArchaetypes? retirementPlanType, OwnerTypeEnum ownerType = OwnerTypeEnum.Individual1)
         {
             Appreciation = appreciation;
             CapitalGains = capitalGains;
@@ -24,7 +24,7 @@ namespace CalcEngine
         /// <summary>
         /// Starts every component at zero and maps the plan type code to its archetype.
         /// </summary>
-        public AssetRate(AssetTypeCode type, string projectionID, RetirementPlanTypeCode? retirementPlanType, OwnerTypeEnum ownerType = OwnerTypeEnum.Person)
+        public AssetRate(AssetTypeCode type, string projectionID, RetirementPlanTypeCode? retirementPlanType, OwnerTypeEnum ownerType = OwnerTypeEnum.Individual1)
         {
             Appreciation = 0;
             CapitalGains = 0;

@@ -9,6 +9,9 @@ namespace CalcEngine
         ShortageSolution,
         Report,
         NoExtraCalculations,
-        GoalEvaluation
+        GoalEvaluation,
+        Custom,
+        RefreshGraphs,
+        RequiredCapital
     }
 }

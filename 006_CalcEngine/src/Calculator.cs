@@ -7,7 +7,7 @@ using CalcEngine.PreCalculations;
 using CalcEngine.Results;
 using CalcEngine.Taxes;
 using DataModels;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine
 {
@@ -25,8 +25,8 @@ namespace CalcEngine
         {
             _scenario = scenario.Clone(true);
 
-            // Every calculation set except FundingWhatIf uses the elite filter.
-            IScenarioFilter filter = configuration.CalculationSet != ReportModuleCode.FundingWhatIf
+            // Every calculation set except GoldenYearsSimplified uses the elite filter.
+            IScenarioFilter filter = configuration.CalculationSet != ReportModuleCode.GoldenYearsSimplified
                 ? new EliteFilter()
                 : (IScenarioFilter)new EssentialsFilter();
             if (!configuration.SkipFilter)
@@ -72,18 +72,18 @@ namespace CalcEngine
 
         private IProjection GetProjection(CalculatorConfiguration configuration)
         {
-            if (configuration.CalculationSet == ReportModuleCode.AccountValue ||
-                configuration.CalculationSet == ReportModuleCode.FundingWhatIf)
+            if (configuration.CalculationSet == ReportModuleCode.EasyMoney ||
+                configuration.CalculationSet == ReportModuleCode.GoldenYearsSimplified)
             {
                 return new EZProjection(_scenario);
             }
 
-            if (configuration.CalculationSet == ReportModuleCode.SpendingWhatIf)
+            if (configuration.CalculationSet == ReportModuleCode.GoldenYears)
             {
                 return new GYProjection(_scenario);
             }
 
-            // Only AccountValue, FundingWhatIf and SpendingWhatIf are supported; any other set
+            // Only EasyMoney, GoldenYearsSimplified and GoldenYears are supported; any other set
             // throws.
             throw new NotImplementedException();
         }

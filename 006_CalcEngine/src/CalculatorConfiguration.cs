@@ -1,6 +1,6 @@
 using CalcEngine.PreCalculations;
 using DataModels;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine
 {
@@ -16,7 +16,7 @@ namespace CalcEngine
         public bool JustFirstYear { get; set; }
         public bool AlwaysIncludeFinancialGoals { get; set; }
 
-        public CalculatorConfiguration() : this(ReportModuleCode.Full)
+        public CalculatorConfiguration() : this(ReportModuleCode.GoldenYears)
         {
 
         }
@@ -58,7 +58,7 @@ namespace CalcEngine
             }
         }
 
-        public static CalculatorConfiguration CreateConfig(bool isEasyMoney, CalculationType calculationType) => new CalculatorConfiguration(isEasyMoney ? ReportModuleCode.EasyMoney : ReportModuleCode.Full, calculationType);
+        public static CalculatorConfiguration CreateConfig(bool isEasyMoney, CalculationType calculationType = CalculationType.Report) => new CalculatorConfiguration(isEasyMoney ? ReportModuleCode.EasyMoney : ReportModuleCode.GoldenYears, calculationType);
 
 
     }

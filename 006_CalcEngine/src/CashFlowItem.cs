@@ -1,5 +1,5 @@
 using CalcEngine.Results.Report;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 
 namespace CalcEngine

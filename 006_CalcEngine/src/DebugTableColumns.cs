@@ -111,6 +111,7 @@ namespace CalcEngine
         MONTE_EXPENSEARRAY0,
         MONTE_EXPENSEARRAY1,
         MONTE_EXPENSEARRAY2,
+        TAX_INCOME,
         /// <summary>
         /// New members must go just before MONTE_RATEARRAY; inserting anywhere else shifts the
         /// indexes that EZ Projection reads.

@@ -96,10 +96,10 @@ namespace CalcEngine
             debugDataRow[DebugTableColumns.RETIREMENT_CAPITAL] = aggregateAnnualBalances[year];
             // Balances by account type come from the previous balances, that is, the start of the
             // year.
-            debugDataRow[DebugTableColumns.TAXABLE_BALANCE] = previousAssetTypeBalances.Where(t => t.Type == ReferenceData.AssetTypeCode.TaxableAccount).Sum(t => t.Value);
-            debugDataRow[DebugTableColumns.TAX_FREE_BALANCE] = previousAssetTypeBalances.Where(t => t.Type == ReferenceData.AssetTypeCode.NonTaxableAccount).Sum(t => t.Value);
-            debugDataRow[DebugTableColumns.TAX_DEFERRED_BALANCE] = previousAssetTypeBalances.Where(t => t.Type == ReferenceData.AssetTypeCode.TaxDeferredAccount).Sum(t => t.Value);
-            debugDataRow[DebugTableColumns.EQUITY_OTHER_BALANCE] = previousAssetTypeBalances.Where(t => t.Type == ReferenceData.AssetTypeCode.Property).Sum(t => t.Value);
+            debugDataRow[DebugTableColumns.TAXABLE_BALANCE] = previousAssetTypeBalances.Where(t => t.Type == ReferenceData.AssetTypeCode.Taxable).Sum(t => t.Value);
+            debugDataRow[DebugTableColumns.TAX_FREE_BALANCE] = previousAssetTypeBalances.Where(t => t.Type == ReferenceData.AssetTypeCode.TaxFree).Sum(t => t.Value);
+            debugDataRow[DebugTableColumns.TAX_DEFERRED_BALANCE] = previousAssetTypeBalances.Where(t => t.Type == ReferenceData.AssetTypeCode.TaxDeferred).Sum(t => t.Value);
+            debugDataRow[DebugTableColumns.EQUITY_OTHER_BALANCE] = previousAssetTypeBalances.Where(t => t.Type == ReferenceData.AssetTypeCode.Other).Sum(t => t.Value);
             debugDataRow[DebugTableColumns.RETIREMENT_PLAN_BALANCE] = previousAssetTypeBalances.Where(t => t.Type == ReferenceData.AssetTypeCode.RetirementPlan).Sum(t => t.Value);
             // Interest, end balance and equity basis below use the current balances instead, that
             // is, after this year's changes.
@@ -116,23 +116,23 @@ namespace CalcEngine
             debugDataRow[DebugTableColumns.RMD_ENFORCED] = rmdsCalculated;
             // Equity basis is property value less its accumulated appreciation; 300,000 in value
             // with 120,000 appreciation gives 180,000.
-            debugDataRow[DebugTableColumns.EQUITY_BASIS] = currentAssetTypeBalances.Where(t => t.Type == ReferenceData.AssetTypeCode.Property).Sum(t => t.Value) - currentAssetTypeBalances.Where(t => t.Type == ReferenceData.AssetTypeCode.Property).Sum(t => t.Details.Appreciation);
+            debugDataRow[DebugTableColumns.EQUITY_BASIS] = currentAssetTypeBalances.Where(t => t.Type == ReferenceData.AssetTypeCode.Other).Sum(t => t.Value) - currentAssetTypeBalances.Where(t => t.Type == ReferenceData.AssetTypeCode.Other).Sum(t => t.Details.Appreciation);
             // Stores the complement of ratio, so a ratio of 0.25 is logged as 0.75.
             debugDataRow[DebugTableColumns.EQUITY_RATIO] = 1 - ratio;
             // The double negation keeps only assets without a ProjectionID; assets that have one
             // are reported in the SEPPROJ slots instead.
-            debugDataRow[DebugTableColumns.INDIV1RETIRE] = previousAssetTypeBalances.Where(t => t.RetirementPlanArchaetype == RetirementPlanArchaetypes.Deductible && t.OwnerType == ReferenceData.OwnerTypeEnum.Client && !string.IsNullOrEmpty(t.ProjectionID) == false).Sum(t => t.Value);
-            debugDataRow[DebugTableColumns.INDIV2RETIRE] = previousAssetTypeBalances.Where(t => t.RetirementPlanArchaetype == RetirementPlanArchaetypes.Deductible && t.OwnerType == ReferenceData.OwnerTypeEnum.Spouse && !string.IsNullOrEmpty(t.ProjectionID) == false).Sum(t => t.Value);
-            debugDataRow[DebugTableColumns.INDIV1ROTH] = previousAssetTypeBalances.Where(t => t.RetirementPlanArchaetype == RetirementPlanArchaetypes.Roth && t.OwnerType == ReferenceData.OwnerTypeEnum.Client && !string.IsNullOrEmpty(t.ProjectionID) == false).Sum(t => t.Value);
-            debugDataRow[DebugTableColumns.INDIV2ROTH] = previousAssetTypeBalances.Where(t => t.RetirementPlanArchaetype == RetirementPlanArchaetypes.Roth && t.OwnerType == ReferenceData.OwnerTypeEnum.Spouse && !string.IsNullOrEmpty(t.ProjectionID) == false).Sum(t => t.Value);
+            debugDataRow[DebugTableColumns.INDIV1RETIRE] = previousAssetTypeBalances.Where(t => t.RetirementPlanArchaetype == RetirementPlanArchaetypes.Deductible && t.OwnerType == ReferenceData.OwnerTypeEnum.Individual1 && !string.IsNullOrEmpty(t.ProjectionID) == false).Sum(t => t.Value);
+            debugDataRow[DebugTableColumns.INDIV2RETIRE] = previousAssetTypeBalances.Where(t => t.RetirementPlanArchaetype == RetirementPlanArchaetypes.Deductible && t.OwnerType == ReferenceData.OwnerTypeEnum.Individual2 && !string.IsNullOrEmpty(t.ProjectionID) == false).Sum(t => t.Value);
+            debugDataRow[DebugTableColumns.INDIV1ROTH] = previousAssetTypeBalances.Where(t => t.RetirementPlanArchaetype == RetirementPlanArchaetypes.Roth && t.OwnerType == ReferenceData.OwnerTypeEnum.Individual1 && !string.IsNullOrEmpty(t.ProjectionID) == false).Sum(t => t.Value);
+            debugDataRow[DebugTableColumns.INDIV2ROTH] = previousAssetTypeBalances.Where(t => t.RetirementPlanArchaetype == RetirementPlanArchaetypes.Roth && t.OwnerType == ReferenceData.OwnerTypeEnum.Individual2 && !string.IsNullOrEmpty(t.ProjectionID) == false).Sum(t => t.Value);
             // Separately projected assets fill up to four slots in Description order; a missing
             // slot records 0 and any fifth or later asset is not logged.
             debugDataRow[DebugTableColumns.SEPPROJ1] = previousAssetTypeBalances.Where(t => !string.IsNullOrEmpty(t.ProjectionID)).OrderBy(b => b.Description).ElementAtOrDefault(0)?.Value ?? 0;
             debugDataRow[DebugTableColumns.SEPPROJ2] = previousAssetTypeBalances.Where(t => !string.IsNullOrEmpty(t.ProjectionID)).OrderBy(b => b.Description).ElementAtOrDefault(1)?.Value ?? 0;
             debugDataRow[DebugTableColumns.SEPPROJ3] = previousAssetTypeBalances.Where(t => !string.IsNullOrEmpty(t.ProjectionID)).OrderBy(b => b.Description).ElementAtOrDefault(2)?.Value ?? 0;
             debugDataRow[DebugTableColumns.SEPPROJ4] = previousAssetTypeBalances.Where(t => !string.IsNullOrEmpty(t.ProjectionID)).OrderBy(b => b.Description).ElementAtOrDefault(3)?.Value ?? 0;
-            debugDataRow[DebugTableColumns.INDIV1INHERITED] = previousAssetTypeBalances.Where(t => t.RetirementPlanArchaetype == RetirementPlanArchaetypes.Inherited && t.OwnerType == ReferenceData.OwnerTypeEnum.Client).Sum(t => t.Value);
-            debugDataRow[DebugTableColumns.INDIV2INHERITED] = previousAssetTypeBalances.Where(t => t.RetirementPlanArchaetype == RetirementPlanArchaetypes.Inherited && t.OwnerType == ReferenceData.OwnerTypeEnum.Spouse).Sum(t => t.Value);
+            debugDataRow[DebugTableColumns.INDIV1INHERITED] = previousAssetTypeBalances.Where(t => t.RetirementPlanArchaetype == RetirementPlanArchaetypes.Inherited && t.OwnerType == ReferenceData.OwnerTypeEnum.Individual1).Sum(t => t.Value);
+            debugDataRow[DebugTableColumns.INDIV2INHERITED] = previousAssetTypeBalances.Where(t => t.RetirementPlanArchaetype == RetirementPlanArchaetypes.Inherited && t.OwnerType == ReferenceData.OwnerTypeEnum.Individual2).Sum(t => t.Value);
             debugDataRow[DebugTableColumns.RENTAL_CASHFLOW] = rentalIncome.Sum(t => t.NetCashFlow);
             debugDataRow[DebugTableColumns.RENTAL_TAXABLE] = rentalIncome.Sum(t => t.TaxableIncomeOrLoss);
             debugDataRow[DebugTableColumns.PASSIVE_CARRYOVER] =  rentalIncome.Sum(t => t.CarryForwardPassiveLoss) + accumulatedPassiveLoss;
@@ -144,7 +144,7 @@ namespace CalcEngine
             debugDataRow[DebugTableColumns.MODIFIED_AGI] = modifiedAgi;
             // Only the first taxable account's cost basis percentage is logged; 0 when there is
             // none.
-            debugDataRow[DebugTableColumns.ESS_BASIS_PERCENTAGE] = currentAssetTypeBalances.FirstOrDefault(t => t.Type == ReferenceData.AssetTypeCode.TaxableAccount)?.CostBasisPercentage ?? 0;
+            debugDataRow[DebugTableColumns.ESS_BASIS_PERCENTAGE] = currentAssetTypeBalances.FirstOrDefault(t => t.Type == ReferenceData.AssetTypeCode.Taxable)?.CostBasisPercentage ?? 0;
         }
     }
 }

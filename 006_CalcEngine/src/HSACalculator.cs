@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DataModels;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 
@@ -18,8 +18,8 @@ namespace CalcEngine
         {
             return new List<OwnerTypeEnum>
             {
-                OwnerTypeEnum.Client,
-                OwnerTypeEnum.Spouse
+                OwnerTypeEnum.Individual1,
+                OwnerTypeEnum.Individual2
             }.ToList();
         }
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using DataModels;
 using DataModels.UtilityClasses;
-using DataModels.VariableRates;
 using MathNet.Numerics.LinearAlgebra;
 using MathNet.Numerics.LinearAlgebra.Double;
 using MathNet.Numerics.LinearAlgebra.Storage;
@@ -91,11 +90,11 @@ namespace CalcEngine
             long newAmount = decimal.ToInt64(amount);
             return retirementPlanType switch
             {
-                ReferenceData.RetirementPlanTypeCode.Variable => newAmount - newAmount % 1000,
-                ReferenceData.RetirementPlanTypeCode.Tax401k => newAmount - newAmount % 1000,
-                ReferenceData.RetirementPlanTypeCode.FixedUs403B  => newAmount - newAmount % 1000,
-                ReferenceData.RetirementPlanTypeCode.Micro401K => newAmount - newAmount % 1000,
-                ReferenceData.RetirementPlanTypeCode.MicroSimpleIRAPlan  => newAmount - newAmount % 50,
+                ReferenceData.RetirementPlanTypeCode.ProfitSharing => newAmount - newAmount % 1000,
+                ReferenceData.RetirementPlanTypeCode.SEP => newAmount - newAmount % 1000,
+                ReferenceData.RetirementPlanTypeCode.Keogh  => newAmount - newAmount % 1000,
+                ReferenceData.RetirementPlanTypeCode.Other => newAmount - newAmount % 1000,
+                ReferenceData.RetirementPlanTypeCode.HSA  => newAmount - newAmount % 50,
                 _  => newAmount - newAmount % 500
             };
         }

@@ -3,7 +3,7 @@ using System.Linq;
 using CalcEngine.MelroLor;
 using CalcEngine.Taxes;
 using DataModels;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine
 {
@@ -44,7 +44,7 @@ namespace CalcEngine
             // income and the rest to ordinary income; other option types put it all in ordinary
             // income.
             if (grant.GrantDetails.OptionType ==
-                EmployeeStockOptionGrantTypeCode.NonQualified)
+                EmployeeStockOptionGrantTypeCode.NQSO)
                 return grant.BargainElement * (1m - grant.QualifiedPercentage);
 
             return grant.BargainElement;
@@ -53,7 +53,7 @@ namespace CalcEngine
         private decimal ExerciseAMTI(StockOptionGrant grant)
         {
             if (grant.GrantDetails.OptionType ==
-                EmployeeStockOptionGrantTypeCode.NonQualified)
+                EmployeeStockOptionGrantTypeCode.NQSO)
                 return grant.BargainElement * grant.QualifiedPercentage;
 
             return 0m;
@@ -107,9 +107,9 @@ namespace CalcEngine
         {
             // Scenario rates are whole percentages, so 25 becomes 0.25.
             _taxRate = retired
-                ? scenario.StockOptionList.RetiredTaxRate / 100m
-                : scenario.StockOptionList.PreRetiredTaxRate / 100m;
-            _amtRate = scenario.StockOptionList.AMTTaxRate / 100m;
+                ? (decimal)scenario.StockOptionList.RetiredTaxRate / 100m
+                : (decimal)scenario.StockOptionList.PreRetiredTaxRate / 100m;
+            _amtRate = (decimal)scenario.StockOptionList.AMTTaxRate / 100m;
         }
 
         public AspireAdditionalStockOptionTaxCalc(MarginalTaxRate taxRateDetails)
@@ -120,7 +120,7 @@ namespace CalcEngine
 
         public decimal CalculateEffectOnTax(StockOptionGrant grant)
         {
-            if (grant.GrantDetails.OptionType == EmployeeStockOptionGrantTypeCode.NonQualified)
+            if (grant.GrantDetails.OptionType == EmployeeStockOptionGrantTypeCode.NQSO)
             {
                 var amt = grant.BargainElement * grant.QualifiedPercentage;
                 // With a bargain element of 10,000, 40% qualified, a 28% AMT rate and a 35% tax

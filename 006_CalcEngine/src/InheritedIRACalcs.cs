@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DataModels;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine
 {
@@ -21,19 +21,19 @@ namespace CalcEngine
                 var inheritedIra = (InheritedIra) accountGrouping;
                 var contributionsForYear = modifiedPersonalAdditions.Where(t => t.Match(inheritedIra))
                     .Sum(z => z.GrossValue());
-                var age = inheritedIra.OwnerType == OwnerTypeEnum.Client
+                var age = inheritedIra.OwnerType == OwnerTypeEnum.Individual1
                     ? scenario.CurrentAge + year
                     : scenario.CurrentAge2 + year;
-                var currentAge = inheritedIra.OwnerType == OwnerTypeEnum.Client
+                var currentAge = inheritedIra.OwnerType == OwnerTypeEnum.Individual1
                     ? scenario.CurrentAge
                     : scenario.CurrentAge2;
                 var withdrawalAmount = 0m;
                 //SECURE ACT : distribution must be distributed to beneficiary within 10 years
-                if (inheritedIra.DistributionTypeCode == InheritedIraDistributionTypeCode.FiveYearRule)
+                if (inheritedIra.DistributionTypeCode == InheritedIraDistributionTypeCode.FiveYear)
                     withdrawalAmount = CalculateFiveYearRule(inheritedIra.Value, age, inheritedIra.AgeAtOwnerDeath,
                         currentAge);
                 // Each rule pays out the whole balance in a single year and nothing in the others.
-                if (inheritedIra.DistributionTypeCode == InheritedIraDistributionTypeCode.TenYearRule)
+                if (inheritedIra.DistributionTypeCode == InheritedIraDistributionTypeCode.TenYear)
                     withdrawalAmount = CalculateTenYearRule(inheritedIra.Value, age, inheritedIra.AgeAtOwnerDeath);
 
                 //If there were contributions or conversions in the same year -> withdrawal less than zero needs to stack with contribution for the year.

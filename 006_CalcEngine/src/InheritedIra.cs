@@ -1,4 +1,4 @@
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using System;
 
 namespace CalcEngine
@@ -13,11 +13,11 @@ namespace CalcEngine
         public int? AgeAtOwnerDeath  { get; set; }
         public bool IsInheritedRoth { get; set; }
         public bool MultipleBeneficiaries { get; set; }
-        public InheritedIra(decimal principle, decimal interest, AssetTypeCode type, string projectionID, OwnerTypeEnum owner = OwnerTypeEnum.Client, RetirementPlanTypeCode? retirementPlanType = null) : base(principle, interest, type, projectionID, owner, retirementPlanType)
+        public InheritedIra(decimal principle, decimal interest, AssetTypeCode type, string projectionID, OwnerTypeEnum owner = OwnerTypeEnum.Individual1, RetirementPlanTypeCode? retirementPlanType = null) : base(principle, interest, type, projectionID, owner, retirementPlanType)
         {
         }
 
-        public InheritedIra(AssetTypeCode type, string projectionID, OwnerTypeEnum owner = OwnerTypeEnum.Client, RetirementPlanTypeCode? retirementPlanType = null) : base(type, projectionID, owner, retirementPlanType)
+        public InheritedIra(AssetTypeCode type, string projectionID, OwnerTypeEnum owner = OwnerTypeEnum.Individual1, RetirementPlanTypeCode? retirementPlanType = null) : base(type, projectionID, owner, retirementPlanType)
         {
         }
 
@@ -27,7 +27,7 @@ namespace CalcEngine
         /// </summary>
         public override object Clone()
         {
-            return new InheritedIra(Principle, 0, Type, ProjectionID, OwnerTypeEnum.Client)
+            return new InheritedIra(Principle, 0, Type, ProjectionID, OwnerTypeEnum.Individual1)
             {
                 Details = (AssetRate)Details.Clone(),
                 Description = Description,

@@ -1,5 +1,5 @@
 using CalcEngine.PreCalculations;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine
 {

@@ -4,7 +4,7 @@ namespace CalcEngine {
 
     using CalcEngine.PreCalculations;
 
-    using DataModels.UtilityClasses.ReferenceData;
+    using static DataModels.UtilityClasses.ReferenceData;
 
     public class ProjectedSeparatelyOrder
     {
@@ -26,7 +26,7 @@ namespace CalcEngine {
         /// </summary>
         public static bool IsSeparatelyProjectedRetirementAccount(Asset asset)
         {
-            return asset.Type == AssetTypeCode.IRAAccount && asset.ProjectionID != null
+            return asset.Type == AssetTypeCode.RetirementPlan && asset.ProjectionID != null
                                                           && asset.RetirementPlanArchaetype != RetirementPlanArchaetypes.Inherited;
 
         }

@@ -7,7 +7,7 @@ using CalcEngine.PreCalculations;
 using CalcEngine.Results;
 using CalcEngine.Taxes;
 using DataModels;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine
 {

@@ -22,7 +22,7 @@ namespace CalcEngine
         {
             // Calculate RMDs
             var inherited = currentAssetTypeBalances.Where(asset => asset is InheritedIra); // Avoid double counting inheritedIRAs
-            const AssetTypeCode inheritedIraAssetType = AssetTypeCode.IRA;
+            const AssetTypeCode inheritedIraAssetType = AssetTypeCode.RetirementPlan;
             var rmdAccounts = currentAssetTypeBalances.Where(t => t.Type == inheritedIraAssetType && t.RetirementPlanArchaetype != RetirementPlanArchaetypes.Inherited);
             var grossMinimumDistributions = new List<AssetGrouping<decimal>>();
             var rmds = inherited

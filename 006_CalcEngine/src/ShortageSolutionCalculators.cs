@@ -60,7 +60,7 @@ namespace CalcEngine
             Func<double, double> fxn = arg =>
             {
                 var solutionAttempt = new ShortfallSolution();
-                functionToSolve.SetGuess((decimal)arg, solutionAttempt);
+                functionToSolve.SetGuess(solutionAttempt, (decimal)arg);
 
                 var result = functionToSolve.Calculate(_scenario, solutionAttempt, false);
 
@@ -112,7 +112,7 @@ namespace CalcEngine
             Func<double, double> fxn = arg =>
             {
                 var solutionAttempt = new ShortfallSolution();
-                functionToSolve.SetGuess(((decimal)arg), solutionAttempt);
+                functionToSolve.SetGuess(solutionAttempt, ((decimal)arg));
 
                 var result = functionToSolve.Calculate(_scenario, solutionAttempt);
 
@@ -163,7 +163,7 @@ namespace CalcEngine
             do
             {
                 var solutionAttempt = new ShortfallSolution();
-                shortageFunction.SetGuess(guess * minChange, solutionAttempt);
+                shortageFunction.SetGuess(solutionAttempt, guess * minChange);
                 results = shortageFunction.Calculate(_scenario, solutionAttempt);
                 // A guess passes only if net worth stays positive in every year, including the
                 // years before retirement.

@@ -1,6 +1,6 @@
 using CalcEngine.Results;
 using DataModels;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using System;
 
 using System.Collections.Generic;
@@ -91,7 +91,7 @@ namespace CalcEngine
             }
 
             SolveSpending();
-            if (!(_calculationSet == ReportModuleCode.CALC_INDIVIDUAL || _calculationSet == ReportModuleCode.CALC_EXECUTIVE))
+            if (!(_calculationSet == ReportModuleCode.EasyMoney || _calculationSet == ReportModuleCode.GoldenYears))
             {
                 return;
             }
@@ -193,7 +193,7 @@ namespace CalcEngine
         private SideSavingsDetails GetSideSavingDetails(WhatIfScenario whatIf, ReportModuleCode calculationSet, CalcResultObject calcResults)
         {
             var details = new SideSavingsDetails();
-            if (calculationSet != ReportModuleCode.CALC_EXECUTIVE)
+            if (calculationSet != ReportModuleCode.GoldenYears)
             {
                 details.SideSavingRates = new[]
                 {

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using DataModels;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine
 {
@@ -31,8 +31,8 @@ namespace CalcEngine
             // Both owners start with zero so callers can add to either key without checking.
             OrdinaryIncome = new Dictionary<OwnerTypeEnum, decimal>()
             {
-                {OwnerTypeEnum.Primary, 0.0m},
-                {OwnerTypeEnum.Secondary, 0.0m}
+                {OwnerTypeEnum.Individual1, 0.0m},
+                {OwnerTypeEnum.Individual2, 0.0m}
             };
 
             ExerciseValue = new Dictionary<EmployeeStockOptionGrantTypeCode, decimal>();

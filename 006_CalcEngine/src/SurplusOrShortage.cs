@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DataModels;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine
 {
@@ -22,23 +22,23 @@ namespace CalcEngine
             // Settings are whole percentages, so 25 becomes 0.25 here.
             var investmentAllocations = new Dictionary<AssetTypeCode, decimal>
             {
-                {AssetTypeCode.TaxAbleAssetType, (decimal) accountList.ReinvestTaxableSurplusPct/100.0M},
-                {AssetTypeCode.TaxDeferredAssetType, (decimal) accountList.ReinvestTaxDeferredSurplusPct/100.0M},
-                {AssetTypeCode.OtherAssetType, (decimal) accountList.ReinvestOtherSurplusPct/100.0M},
-                {AssetTypeCode.TaxFreeAssetType, (decimal) accountList.ReinvestTaxFreeSurplusPct/100.0M}
+                {AssetTypeCode.Taxable, (decimal) accountList.ReinvestTaxableSurplusPct/100.0M},
+                {AssetTypeCode.TaxDeferred, (decimal) accountList.ReinvestTaxDeferredSurplusPct/100.0M},
+                {AssetTypeCode.Other, (decimal) accountList.ReinvestOtherSurplusPct/100.0M},
+                {AssetTypeCode.TaxFree, (decimal) accountList.ReinvestTaxFreeSurplusPct/100.0M}
             };
 
             // From the reallocation age on, the second set of percentages replaces the first for
             // all four types.
             if (age >= accountList.ReallocateReinvestmentAge)
             {
-                investmentAllocations[AssetTypeCode.TaxAbleAssetType] =
+                investmentAllocations[AssetTypeCode.Taxable] =
                     (decimal) accountList.ReallocateReinvestmentTaxableSurplusPct/100.0M;
-                investmentAllocations[AssetTypeCode.TaxDeferredAssetType] =
+                investmentAllocations[AssetTypeCode.TaxDeferred] =
                     (decimal) accountList.ReallocateReinvestmentTaxDeferredSurplusPct/100.0M;
-                investmentAllocations[AssetTypeCode.OtherAssetType] =
+                investmentAllocations[AssetTypeCode.Other] =
                     (decimal) accountList.ReallocateReinvestmentOtherSurplusPct/100.0M;
-                investmentAllocations[AssetTypeCode.TaxFreeAssetType] =
+                investmentAllocations[AssetTypeCode.TaxFree] =
                     (decimal) accountList.ReallocateReinvestmentTaxFreeSurplusPct/100.0M;
             }
 
@@ -46,7 +46,7 @@ namespace CalcEngine
             // the other three keep their values, so the total can still differ from 1.
             if (Math.Abs((double) investmentAllocations.Sum(t => t.Value) - 1.0d) > 0.000001)
             {
-                investmentAllocations[AssetTypeCode.TaxFreeAssetType] = decimal.One;
+                investmentAllocations[AssetTypeCode.TaxFree] = decimal.One;
             }
 
             // Every type in AggregateAccount.Types must be a key in the dictionary, or the lookup
@@ -67,32 +67,32 @@ namespace CalcEngine
             new WithdrawalOrderCategory
             {
                 // A null ProjectionID leaves the category unbound to any single projection.
-                Type = AssetTypeCode.TaxAbleAssetType,
+                Type = AssetTypeCode.Taxable,
                 ProjectionID = null
             },
 
             new WithdrawalOrderCategory
             {
-                Type = AssetTypeCode.OtherAssetType,
+                Type = AssetTypeCode.Other,
                 ProjectionID = null
             },
 
             new WithdrawalOrderCategory
             {
-                Type = AssetTypeCode.TaxFreeAssetType,
+                Type = AssetTypeCode.TaxFree,
                 ProjectionID = null
             },
 
             new WithdrawalOrderCategory
             {
-                Type = AssetTypeCode.TaxDeferredAssetType,
+                Type = AssetTypeCode.TaxDeferred,
                 ProjectionID = null
             },
 
             new WithdrawalOrderCategory
             {
                 Type = AssetTypeCode.RetirementPlan,
-                OwnerType = OwnerTypeEnum.Client,
+                OwnerType = OwnerTypeEnum.Individual1,
                 RetirementPlanArchaetype = RetirementPlanArchaetypes.Inherited,
                 ProjectionID = null
             },
@@ -100,7 +100,7 @@ namespace CalcEngine
             new WithdrawalOrderCategory
             {
                 Type = AssetTypeCode.RetirementPlan,
-                OwnerType = OwnerTypeEnum.Spouse,
+                OwnerType = OwnerTypeEnum.Individual2,
                 RetirementPlanArchaetype = RetirementPlanArchaetypes.Inherited,
                 ProjectionID = null
             },
@@ -108,7 +108,7 @@ namespace CalcEngine
             new WithdrawalOrderCategory
             {
                 Type = AssetTypeCode.RetirementPlan,
-                OwnerType = OwnerTypeEnum.Client,
+                OwnerType = OwnerTypeEnum.Individual1,
                 RetirementPlanArchaetype = RetirementPlanArchaetypes.Deductible,
                 ProjectionID = null
             },
@@ -116,7 +116,7 @@ namespace CalcEngine
             new WithdrawalOrderCategory
             {
                 Type = AssetTypeCode.RetirementPlan,
-                OwnerType = OwnerTypeEnum.Spouse,
+                OwnerType = OwnerTypeEnum.Individual2,
                 RetirementPlanArchaetype = RetirementPlanArchaetypes.Deductible,
                 ProjectionID = null
             },
@@ -124,7 +124,7 @@ namespace CalcEngine
             new WithdrawalOrderCategory
             {
                 Type = AssetTypeCode.RetirementPlan,
-                OwnerType = OwnerTypeEnum.Client,
+                OwnerType = OwnerTypeEnum.Individual1,
                 RetirementPlanArchaetype = RetirementPlanArchaetypes.Roth,
                 ProjectionID = null
             },
@@ -132,7 +132,7 @@ namespace CalcEngine
             new WithdrawalOrderCategory
             {
                 Type = AssetTypeCode.RetirementPlan,
-                OwnerType = OwnerTypeEnum.Spouse,
+                OwnerType = OwnerTypeEnum.Individual2,
                 RetirementPlanArchaetype = RetirementPlanArchaetypes.Roth,
                 ProjectionID = null
             },
@@ -140,7 +140,7 @@ namespace CalcEngine
             new WithdrawalOrderCategory
             {
                 Type = AssetTypeCode.RetirementPlan,
-                OwnerType = OwnerTypeEnum.Client,
+                OwnerType = OwnerTypeEnum.Individual1,
                 RetirementPlanArchaetype = RetirementPlanArchaetypes.HSA,
                 ProjectionID = null
             },
@@ -148,7 +148,7 @@ namespace CalcEngine
             new WithdrawalOrderCategory
             {
                 Type = AssetTypeCode.RetirementPlan,
-                OwnerType = OwnerTypeEnum.Spouse,
+                OwnerType = OwnerTypeEnum.Individual2,
                 RetirementPlanArchaetype = RetirementPlanArchaetypes.HSA,
                 ProjectionID = null
             }

@@ -1,4 +1,4 @@
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine
 {
@@ -31,7 +31,7 @@ namespace CalcEngine
         {
             var _gross = totalIncome;
             // Property tax is based on property value, and every other type on total income.
-            if (_type == ItemizedDeductionTypeCode.StateAndLocalPropertyTax)
+            if (_type == ItemizedDeductionTypeCode.PropertyTax)
                 _gross = propertyValue;
 
             // Example: 500 fixed plus 0.02 on 50,000 income gives 1,500.
@@ -41,7 +41,7 @@ namespace CalcEngine
         public decimal GetTodaysDollars(decimal totalIncomeTodaysDollars, decimal propertyValueTodaysDollars)
         {
             var sumGross = totalIncomeTodaysDollars;
-            if (_type == ItemizedDeductionTypeCode.StateAndLocalPropertyTax)
+            if (_type == ItemizedDeductionTypeCode.PropertyTax)
                 sumGross = propertyValueTodaysDollars;
 
             return _fixedAmountTodaysDollars + sumGross*_grossItemizedPercentage;

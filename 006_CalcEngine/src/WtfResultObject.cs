@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
 using CalcEngine.PreCalculations.SocialSecurityCalcs;
-using CalcEngine.PreCalculations.SocialSecurityCalcs.SocialSecurityLogic;
-using DataModels.UtilityClasses.ReferenceData;
+using static CalcEngine.PreCalculations.SocialSecurityCalcs.SocialSecurityLogic;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine
 {
@@ -33,22 +33,22 @@ namespace CalcEngine
             // The age is taken only when the person's claiming option is Optimally; otherwise it
             // stays 0. It is the age of the first Own-style story point of the retirement benefit
             // for self income.
-            if (ss.SocialSecurityData.Indiv1SecurityClaimOption == SocialSecurityClaimOptions.Optimally)
+            if (ss.SocialSecurityData.Indiv1SecurityClaimOption == SocialSecurityClaimOptions.Optimal)
             {
                 OptimalAgeIndiv1 = ss.Benefits.FirstOrDefault(t =>
                         t.SocialSecurityType == SocialSecurityType.Retirement &&
-                        t.IncomeTypeCode == IncomeTypeCode.SelfSocialSecurity)
+                        t.IncomeTypeCode == IncomeTypeCode.Indiv1SocialSecurity)
                     ?.StoryPoints.FirstOrDefault(t => t.BenefitStyle == SocialSecurityStrategy.BenefitStyle.Own)
                     ?.Age ?? 0;
             }
 
             // Same rule for the second person, using spouse income. A missing benefit or story
             // point also gives 0, so 0 means no age was found.
-            if (ss.SocialSecurityData.Indiv2SecurityClaimOption == SocialSecurityClaimOptions.Optimally)
+            if (ss.SocialSecurityData.Indiv2SecurityClaimOption == SocialSecurityClaimOptions.Optimal)
             {
                 OptimalAgeIndiv2 = ss.Benefits.FirstOrDefault(t =>
                         t.SocialSecurityType == SocialSecurityType.Retirement &&
-                        t.IncomeTypeCode == IncomeTypeCode.SpouseSocialSecurity)
+                        t.IncomeTypeCode == IncomeTypeCode.Indiv2SocialSecurity)
                     ?.StoryPoints.FirstOrDefault(t => t.BenefitStyle == SocialSecurityStrategy.BenefitStyle.Own)
                     ?.Age ?? 0;
             }

@@ -8,7 +8,7 @@ namespace DataModels
     using Newtonsoft.Json;
     using System.ComponentModel.DataAnnotations.Schema;
     using UtilityClasses;
-    using UtilityClasses.ReferenceData;
+    using static UtilityClasses.ReferenceData;
 
     /// <summary>
     /// Account-level settings for one scenario: growth rates before and after retirement, surplus

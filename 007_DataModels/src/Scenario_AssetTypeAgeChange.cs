@@ -5,7 +5,7 @@ namespace DataModels
     using Newtonsoft.Json;
     using System.ComponentModel.DataAnnotations.Schema;
     using UtilityClasses;
-    using UtilityClasses.ReferenceData;
+    using static UtilityClasses.ReferenceData;
 
     /// <summary>
     /// Rates and cash payout for all assets of one type, starting at StartAge.

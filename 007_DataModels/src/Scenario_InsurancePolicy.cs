@@ -38,7 +38,7 @@ namespace DataModels
         {
             get
             {
-                if (InsurancePolicyTypeCode.IsLifeInsurance())
+                if (IsLifeInsurance(InsurancePolicyTypeCode))
                 {
                     return _insuredTypeCode;
                 }

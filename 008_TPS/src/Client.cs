@@ -6,7 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using CalcTPS;
 using DataModels.UtilityClasses;
-using MoneyTree.Security.Cryptography;
+using TelteTec.Security.Cryptography;
 using TPS.Properties;
 using System.Xml.Serialization;
 using DataModels;

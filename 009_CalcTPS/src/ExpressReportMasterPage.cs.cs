@@ -3,9 +3,7 @@ using System.Linq;
 using DevExpress.XtraReports.UI;
 using CalcTPS.Reporting;
 using DevExpress.XtraPrinting;
-using CalcTPS.Validate;
 using DataModels;
-using DataModels.Models.Validate;
 
 namespace CalcTPS
 {

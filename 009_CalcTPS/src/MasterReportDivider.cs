@@ -5,6 +5,7 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 using DataModels;
 using CalcTPS.Reporting;
+using HAlign = CalcTPS.MTXRLabel.HorizontalAlignmentStyleCode;
 
 namespace CalcTPS
 {

@@ -6,7 +6,7 @@ using DevExpress.Drawing;
 using DevExpress.XtraReports.UI;
 using CalcTPS.Reporting;
 using CalcEngine.Results;
-using SocialSecuritySettings = CalcEngine.PreCalculations.SocialSecurityCalcs.SSS.SocialSecuritySettings;
+using static CalcEngine.PreCalculations.SocialSecurityCalcs.SSS;
 
 namespace CalcTPS
 {

@@ -11,13 +11,9 @@ using Microsoft.Win32;
 using DataModels;
 using CalcEngine;
 
-using ExcelFinancialFunctions.Financial;
-using ExcelFinancialFunctions.Statistical;
 
 using AutoMapper;
 
-using CalcTPS.Properties;
-using PALMember = TelteTec.CS.PALMember;
 
 namespace CalcTPS
 {

@@ -8,7 +8,6 @@ using System.Data;
 using DevExpress.XtraReports.UI;
 using System.Web.UI;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Native;
 using DevExpress.XtraPrinting;
 
 namespace CalcTPS

@@ -1,8 +1,5 @@
 using CalcTPS.Reporting;
-using Calculation.DataModels;
-using Calculation.Goldens;
 using DevExpress.XtraReports.UI;
-using Release;
 
 namespace TalbeRel.ReportTemplates {
     /// <summary>

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using DataModels;
-using DataModels.ApiRequestResponse;
-using DataModels.PreCalculation;
 
 namespace CalcEngine.Comparison
 {

@@ -1,5 +1,4 @@
 using System;
-using DataModels.ApiRequestResponse;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;

@@ -1,9 +1,5 @@
 using System;
 using DataModels;
-using DataModels.ApiRequestResponse;
-using DataModels.PreCalculation;
-using DataModels.ReportGeneration;
-using DataModels.ReportGeneration.Results;
 using System.Linq;
 
 namespace CalcEngine.CustomCalcs

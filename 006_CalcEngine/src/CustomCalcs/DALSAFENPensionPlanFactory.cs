@@ -49,7 +49,7 @@ namespace CalcEngine.CustomCalcs
 
         public DALSAFENPensionPlanType GetPensionPlanType(MembershipType membershipType)
         {
-            if (membershipType == MembershipType.Standard)
+            if (membershipType == MembershipType.General)
             {
                 if (MembershipBetween("07/27/1976", "06/29/1995"))
                 {

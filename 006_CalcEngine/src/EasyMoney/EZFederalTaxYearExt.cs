@@ -1,7 +1,7 @@
 using System;
 using CalcEngine.Taxes;
 using DataModels;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.EasyMoney
 {

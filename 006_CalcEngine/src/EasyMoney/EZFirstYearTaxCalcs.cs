@@ -1,7 +1,7 @@
 using System.Linq;
 using CalcEngine.PreCalculations;
 using CalcEngine.Taxes;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.EasyMoney
 {
@@ -96,13 +96,13 @@ namespace CalcEngine.EasyMoney
                 amount -= _taxYear.TaxableSocialSecurity;
             // Only joint filers count two taxpayers; remaining exemptions count as dependents,
             // never below zero.
-            var personCountForExemptions = status == TaxFilingStatusCode.Married_Filing_Jointly ? 2 : 1;
+            var personCountForExemptions = status == TaxFilingStatusCode.Joint ? 2 : 1;
             var dependentCountForExemptions = System.Math.Max(_taxYear.ExemptionsClaimed - personCountForExemptions, 0);
             var exemption = _stateTaxImpacts.ExemptionPerDependent * dependentCountForExemptions + _stateTaxImpacts.ExemptionPerTaxpayer * personCountForExemptions;
             amount += _taxImpacts.StateTaxableIncomeAdjustment;
             amount -= exemption;
             // Both married statuses use the joint table.
-            var stateTaxTable = status == TaxFilingStatusCode.Married_Filing_Jointly || status == TaxFilingStatusCode.Married_Filing_Separately
+            var stateTaxTable = status == TaxFilingStatusCode.Joint || status == TaxFilingStatusCode.MarriedFilingSeparately
                 ? _stateTaxImpacts.StateTaxTableJoint
                 : _stateTaxImpacts.StateTaxTableIndividual;
             var taxableAmount = decimal.Zero;

@@ -1,12 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using CalcEngine.Actuarial;
 using CalcEngine.PreCalculations;
 using CalcEngine.Results.Report;
 using CalcEngine.Taxes;
 using DataModels;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.EasyMoney
 {
@@ -122,7 +121,7 @@ namespace CalcEngine.EasyMoney
                 additions.First(t => t.Match(asset)).Value = Math.Max(-bucketAbsorbtion, balanceChange);
                 // Marks a capped withdrawal as cash payout income, except for retirement and
                 // tax-deferred accounts.
-                if (asset.Type != AssetTypeCode.Retirement && asset.Type != AssetTypeCode.TaxDeferred)
+                if (asset.Type != AssetTypeCode.RetirementPlan && asset.Type != AssetTypeCode.TaxDeferred)
                     cashPayoutForYear.Value = true;
             }
 
@@ -146,7 +145,7 @@ namespace CalcEngine.EasyMoney
                 // For retirement accounts, the after-tax value is recomputed to include positive
                 // personal deposits and the QCD deduction. This replaces the default figure
                 // computed above.
-                case AssetTypeCode.Retirement:
+                case AssetTypeCode.RetirementPlan:
                     var minusGrouping = additions.Where(t => t.Match(asset) && t.IsQCD).Sum(z => -z.Value);
                     bucketAbsorbtion = CalculateReducedValueFromTax(asset, asset.Value + companyDeposit + personalDeposit.PositiveAdditionsOnly + assetValueModifier,
                                                                     null, qcdTaxManager.TakeDeductionIfEligible(asset, minusGrouping), penaltyOnlyOnTax);
@@ -157,8 +156,8 @@ namespace CalcEngine.EasyMoney
                     bucketAbsorbtion += growth + personalDeposit.PositiveAdditionsOnly;
                     break;
                 case AssetTypeCode.Taxable:
-                case AssetTypeCode.Liability:
-                case AssetTypeCode.Equity:
+                case AssetTypeCode.TaxFree:
+                case AssetTypeCode.Other:
                     bucketAbsorbtion += growth;
                     break;
             }
@@ -516,7 +515,7 @@ namespace CalcEngine.EasyMoney
 
             // Only equity growth is taxed here. Liability and other types return untaxed growth
             // with an empty balance change.
-            if (asset.Type != AssetTypeCode.Equity)
+            if (asset.Type != AssetTypeCode.Other)
             {
                 returnValueTotal = returnValue.Sum();
                 return new Tuple<AssetRate, AssetRate, decimal>(returnValue, balanceChange, returnValueTotal);
@@ -578,7 +577,7 @@ namespace CalcEngine.EasyMoney
                     }
 
                     break;
-                case AssetTypeCode.Equity:
+                case AssetTypeCode.Other:
                     newAmount += netAdditions.Last().Value;
                     break;
                 default:
@@ -601,7 +600,7 @@ namespace CalcEngine.EasyMoney
                                          ILoggable taxResult, decimal surplus, int year, decimal cashPayouts)
         {
             var depositsDraws = precalculation.CompanyAdditions[year].Sum(ca => ca.Value) +
-                                modifiedPersonalAdditions.Where(a => a.Type != AdditionType.TransferOnly).Sum(pa => pa.Value) +
+                                modifiedPersonalAdditions.Where(a => a.Type != AssetTypeCode.Unspecified).Sum(pa => pa.Value) +
                                 precalculation.IRAInheritences[year].Sum(ii => ii.Value) +
                                 precalculation.LumpSumPensionIRAAdditions[year].Sum(pen => pen.Value) -
                                 rmds.Sum(t => t.Cashflow.Value) + surplus;
@@ -635,7 +634,7 @@ namespace CalcEngine.EasyMoney
 
             // This branch must stay ahead of the general deductible branch, because a Roth
             // conversion addition would also match that broader test.
-            if (assetGroup != null && assetGroup.Type == AssetTypeCode.Retirement && assetGroup.RetirementPlanArchaetype == RetirementPlanArchaetypes.Deductible && assetGroup is RothConversionAddition)
+            if (assetGroup != null && assetGroup.Type == AssetTypeCode.RetirementPlan && assetGroup.RetirementPlanArchaetype == RetirementPlanArchaetypes.Deductible && assetGroup is RothConversionAddition)
             {
                 // For a conversion, the gross-up is adjusted for the early penalty. The rate
                 // formula is (1-p)/(1-p-t) - 1, not the 1/(1-t-p) - 1 used for ordinary
@@ -644,18 +643,18 @@ namespace CalcEngine.EasyMoney
                        (1 - marginalTaxRate.GetEarlyPenalty(assetGroup) - marginalTaxRate.GetOrdinary) - afterTaxWithdrawal;
             }
 
-            if (assetGroup != null && assetGroup.Type == AssetTypeCode.Retirement && assetGroup.RetirementPlanArchaetype == RetirementPlanArchaetypes.Deductible)
+            if (assetGroup != null && assetGroup.Type == AssetTypeCode.RetirementPlan && assetGroup.RetirementPlanArchaetype == RetirementPlanArchaetypes.Deductible)
             {
                 return afterTaxWithdrawal / (1 - marginalTaxRate.GetOrdinary - marginalTaxRate.GetEarlyPenalty(assetGroup)) - afterTaxWithdrawal;
             }
 
-            if (assetGroup != null && assetGroup.Type == AssetTypeCode.Retirement && assetGroup.RetirementPlanArchaetype == RetirementPlanArchaetypes.Inherited &&
+            if (assetGroup != null && assetGroup.Type == AssetTypeCode.RetirementPlan && assetGroup.RetirementPlanArchaetype == RetirementPlanArchaetypes.Inherited &&
                 !assetGroup.IsRoth())
             {
                 return afterTaxWithdrawal / (1 - marginalTaxRate.GetOrdinary) - afterTaxWithdrawal;
             }
 
-            if (assetGroup != null && assetGroup.Type == AssetTypeCode.Retirement && assetGroup.RetirementPlanArchaetype == RetirementPlanArchaetypes.HSA)
+            if (assetGroup != null && assetGroup.Type == AssetTypeCode.RetirementPlan && assetGroup.RetirementPlanArchaetype == RetirementPlanArchaetypes.HSA)
             {
                 return afterTaxWithdrawal / (1 - marginalTaxRate.GetOrdinary - marginalTaxRate.GetEarlyPenaltyHSA(assetGroup.OwnerType)) -
                        afterTaxWithdrawal;
@@ -684,7 +683,7 @@ namespace CalcEngine.EasyMoney
                 // example, a value of 1000 with 200 interest at 25% leaves 950.
                 retirementSize += Math.Min(value, assetGroup.Interest) * -MarginalTaxRate.GetOrdinary + value;
             }
-            else if ((assetGroup.Type == AssetTypeCode.Retirement && assetGroup.RetirementPlanArchaetype == RetirementPlanArchaetypes.Deductible) && penaltyOnlyOnTax)
+            else if ((assetGroup.Type == AssetTypeCode.RetirementPlan && assetGroup.RetirementPlanArchaetype == RetirementPlanArchaetypes.Deductible) && penaltyOnlyOnTax)
             {
                 // With penalty applied only to the tax, the QCD deduction restores just the
                 // ordinary tax on its amount, capped at the value.
@@ -696,18 +695,18 @@ namespace CalcEngine.EasyMoney
                                   (1 - MarginalTaxRate.GetEarlyPenalty(assetGroup));
                 retirementSize += taxDeduction;
             }
-            else if (assetGroup.Type == AssetTypeCode.Retirement && assetGroup.RetirementPlanArchaetype == RetirementPlanArchaetypes.Deductible)
+            else if (assetGroup.Type == AssetTypeCode.RetirementPlan && assetGroup.RetirementPlanArchaetype == RetirementPlanArchaetypes.Deductible)
             {
                 var combinedTax = MarginalTaxRate.GetOrdinary + MarginalTaxRate.GetEarlyPenalty(assetGroup);
                 // The QCD portion, capped at the value, escapes both tax and penalty.
                 var taxDeduction = Math.Min(qcdDeduction, value) * combinedTax;
                 retirementSize += value * (1 - combinedTax) + taxDeduction;
             }
-            else if (assetGroup.Type == AssetTypeCode.Retirement && assetGroup.RetirementPlanArchaetype == RetirementPlanArchaetypes.Inherited && !assetGroup.IsRoth())
+            else if (assetGroup.Type == AssetTypeCode.RetirementPlan && assetGroup.RetirementPlanArchaetype == RetirementPlanArchaetypes.Inherited && !assetGroup.IsRoth())
             {
                 retirementSize += value * (1 - MarginalTaxRate.GetOrdinary);
             }
-            else if (assetGroup?.Type == AssetTypeCode.Retirement && assetGroup.RetirementPlanArchaetype == RetirementPlanArchaetypes.HSA)
+            else if (assetGroup?.Type == AssetTypeCode.RetirementPlan && assetGroup.RetirementPlanArchaetype == RetirementPlanArchaetypes.HSA)
             {
                 retirementSize += value * (1 - MarginalTaxRate.GetOrdinary - MarginalTaxRate.GetEarlyPenaltyHSA(assetGroup.OwnerType));
             }
@@ -731,9 +730,9 @@ namespace CalcEngine.EasyMoney
             var projectedNetWorthTodaysDollars = 0m;
             if (assetReturn != null)
             {
-                var equityAssets = assetReturn.Where(t => t.Type == AssetTypeCode.Equity).ToList();
+                var equityAssets = assetReturn.Where(t => t.Type == AssetTypeCode.Other).ToList();
                 var taxableAssets = assetReturn.Where(t => t.Type == AssetTypeCode.Taxable).ToList();
-                var liabilityAssets = assetReturn.Where(t => t.Type == AssetTypeCode.Liability).ToList();
+                var liabilityAssets = assetReturn.Where(t => t.Type == AssetTypeCode.TaxFree).ToList();
                 // A first-year override replaces the computed interest, dividends or capital gains
                 // with the reported amounts.
                 var interest = _interestTaxReportOverride ? (decimal)_interestTaxReportOverrideAmt : 
@@ -836,7 +835,7 @@ namespace CalcEngine.EasyMoney
                     TotalOfAllItemizedDeductions = itemizedDeductionsForAGIandOtherCalcs,
                     TotalOfAllItemizedDeductionsTodaysDollars = itemizedDeductionsForAGIandOtherCalcsTodaysDollars,
                     HSAEligibleMedicalExpenses =
-                        _preCalculation.ItemizedDeductions[year].Where(t => t.Key == ItemizedDeductionTypeCode.MedicalAndDental)
+                        _preCalculation.ItemizedDeductions[year].Where(t => t.Key == ItemizedDeductionTypeCode.MedicalExpenses)
                                        .Sum(z => z.Value.Get(grossIncomeForItemizedDeductions, _preCalculation.ResidenceFv[year].FutureMarketValue)) +
                         taxes.FederalTaxImpacts.HSAQualifiedInsurancePremiums
                 },

@@ -1,5 +1,5 @@
 using CalcEngine.Taxes;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -45,12 +45,12 @@ namespace CalcEngine.EasyMoney
             // Client and spouse each get the full maximum; the limit is per owner, not shared.
             if (taxCalendar.AgeAtEndOfTaxYear(clientBirthdate, year) >= taxConstants.QCD.AgeRequirement)
             {
-                _allowableQcd.Add(OwnerTypeEnum.Client, maxAllowed);
+                _allowableQcd.Add(OwnerTypeEnum.Individual1, maxAllowed);
             }
 
             if (taxCalendar.AgeAtEndOfTaxYear(spouseBirthdate, year) >= taxConstants.QCD.AgeRequirement)
             {
-                _allowableQcd.Add(OwnerTypeEnum.Spouse, maxAllowed);
+                _allowableQcd.Add(OwnerTypeEnum.Individual2, maxAllowed);
             }
 
             _allocatedQcd = new List<KeyValuePair<AssetGrouping, decimal>>();

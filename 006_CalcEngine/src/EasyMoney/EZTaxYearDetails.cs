@@ -1,5 +1,5 @@
 using CalcEngine.Taxes;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -40,10 +40,10 @@ namespace CalcEngine.EasyMoney
             // own columns.
             debugDataRow[DebugTableColumns.FEDERAL_TAX] = _cashflowTax.Sum();
             debugDataRow[DebugTableColumns.TAX_TAXABLE] = GetAssetTaxForType(AssetTypeCode.Taxable);
-            debugDataRow[DebugTableColumns.TAX_EQUITY_OTHER] = GetAssetTaxForType(AssetTypeCode.EquityOther);
-            debugDataRow[DebugTableColumns.TAX_TAX_DEFERRED] = GetAssetTaxForType(AssetTypeCode.DeferredTax);
-            debugDataRow[DebugTableColumns.TAX_INDV1_RETIRE] = GetAssetTaxForType(AssetTypeCode.Qualified, OwnerTypeEnum.Client);
-            debugDataRow[DebugTableColumns.TAX_INDV2_RETIRE] = GetAssetTaxForType(AssetTypeCode.Qualified, OwnerTypeEnum.Spouse);
+            debugDataRow[DebugTableColumns.TAX_EQUITY_OTHER] = GetAssetTaxForType(AssetTypeCode.Other);
+            debugDataRow[DebugTableColumns.TAX_TAX_DEFERRED] = GetAssetTaxForType(AssetTypeCode.TaxDeferred);
+            debugDataRow[DebugTableColumns.TAX_INDV1_RETIRE] = GetAssetTaxForType(AssetTypeCode.RetirementPlan, OwnerTypeEnum.Individual1);
+            debugDataRow[DebugTableColumns.TAX_INDV2_RETIRE] = GetAssetTaxForType(AssetTypeCode.RetirementPlan, OwnerTypeEnum.Individual2);
             debugDataRow[DebugTableColumns.TAX_EARNED_INCOME] = _cashflowTax.EarnedIncome;
             debugDataRow[DebugTableColumns.TAX_SS_PENSIONS] = _cashflowTax.SocSecPensions;
             debugDataRow[DebugTableColumns.TAX_RMD] = _cashflowTax.Rmds;

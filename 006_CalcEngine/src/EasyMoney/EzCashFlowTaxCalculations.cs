@@ -3,7 +3,7 @@ using System.Linq;
 using CalcEngine.PreCalculations;
 using CalcEngine.Taxes;
 using DataModels;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.EasyMoney
 {
@@ -67,16 +67,16 @@ namespace CalcEngine.EasyMoney
         /// Client and Spouse use the per-person taxable amounts; any other owner, including the
         /// default, uses the household totals.
         /// </summary>
-        public decimal CalculatePensionTaxes(OwnerTypeEnum ownerType = OwnerTypeEnum.Unknown)
+        public decimal CalculatePensionTaxes(OwnerTypeEnum ownerType = OwnerTypeEnum.Undefined)
         {
-            if (ownerType == OwnerTypeEnum.Client)
+            if (ownerType == OwnerTypeEnum.Individual1)
             {
                 // Federal and state taxable pension amounts can differ, so each is taxed at its
                 // own component rate.
                 return CashFlowDetail.PensionFederallyTaxableIndiv1 * _marginalTaxRate.FedTaxComponent + CashFlowDetail.PensionStateTaxableIndiv1 * _marginalTaxRate.StateTaxComponent;
             }
 
-            if (ownerType == OwnerTypeEnum.Spouse)
+            if (ownerType == OwnerTypeEnum.Individual2)
             {
                 return CashFlowDetail.PensionFederallyTaxableIndiv2 * _marginalTaxRate.FedTaxComponent + CashFlowDetail.PensionStateTaxableIndiv2 * _marginalTaxRate.StateTaxComponent;
             }
@@ -95,8 +95,8 @@ namespace CalcEngine.EasyMoney
         public decimal CalculateEmploymentTaxes(List<IncomeItem> employmentIncomes)
         {
             var totalEmploymentIncomes = employmentIncomes.Sum(t => t.TaxableAmount);
-            var totalDeductibleAdditions = GetDeductibleAdditions(OwnerTypeEnum.Client) + GetDeductibleAdditions(OwnerTypeEnum.Spouse);
-            var totalEmployerRothAdditions = GetEmployerRothAdditions(OwnerTypeEnum.Client) + GetEmployerRothAdditions(OwnerTypeEnum.Spouse);
+            var totalDeductibleAdditions = GetDeductibleAdditions(OwnerTypeEnum.Individual1) + GetDeductibleAdditions(OwnerTypeEnum.Individual2);
+            var totalEmployerRothAdditions = GetEmployerRothAdditions(OwnerTypeEnum.Individual1) + GetEmployerRothAdditions(OwnerTypeEnum.Individual2);
 
             // Deductible plan additions lower taxable wages, while employer Roth additions are
             // taxed as wages; the result is floored at zero, e.g. 100000 + 5000 - 20000 at 0.24
@@ -105,13 +105,13 @@ namespace CalcEngine.EasyMoney
 
             // Only positive qualified additions of the requested owner count; negative values are
             // ignored.
-            decimal GetDeductibleAdditions(OwnerTypeEnum t) => _preCalculation.PersonalAdditions[_year].Where(d => d.Type == AssetTypeCode.Qualified
+            decimal GetDeductibleAdditions(OwnerTypeEnum t) => _preCalculation.PersonalAdditions[_year].Where(d => d.Type == AssetTypeCode.RetirementPlan
                 && d.RetirementPlanArchaetype == RetirementPlanArchaetypes.Deductible
                 && d.OwnerType == t
                 && d.Value > 0)
                 .Sum(j => j.Value);
 
-            decimal GetEmployerRothAdditions(OwnerTypeEnum t) => _preCalculation.CompanyAdditions[_year].Where(k => k.Type == AssetTypeCode.Qualified
+            decimal GetEmployerRothAdditions(OwnerTypeEnum t) => _preCalculation.CompanyAdditions[_year].Where(k => k.Type == AssetTypeCode.RetirementPlan
                 && k.RetirementPlanArchaetype == RetirementPlanArchaetypes.Roth
                 && k.OwnerType == t
                 && k.Value > 0)

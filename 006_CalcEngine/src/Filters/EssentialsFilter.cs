@@ -74,7 +74,7 @@ namespace CalcEngine.Filters
 
             // Assets whose retirement plan is the savings plan type are removed before the
             // per-asset filters run.
-            var savingsToRemove = whatIf.ScenarioAssets.Where(t => t.RetirementPlan == RetirementPlanTypeCode.Savings).ToList();
+            var savingsToRemove = whatIf.ScenarioAssets.Where(t => t.RetirementPlan == RetirementPlanTypeCode.DefaultUnspecified).ToList();
             whatIf.ScenarioAssets = whatIf.ScenarioAssets.Except(savingsToRemove).ToList();
 
             whatIf.RealEstate.Clear();
@@ -113,7 +113,7 @@ namespace CalcEngine.Filters
                         // if the asset has a change date, create two age changes to reset the personal and company amt after (or between) age changes
                         // use the joint or company ages to determine if this asset started changing until retirement or end of asset. Otherwise it could have never been changing
                         // from zero if the start age was greater than the retirement age. The retirement age should be compared to job 2 because it could be greater than job 1.
-                        List<int?> jointOrCompanyAssetCodes = new[] { (int?)AssetOwnerTypeCode.Joint, (int?)AssetOwnerTypeCode.Company }.ToList();
+                        List<int?> jointOrCompanyAssetCodes = new[] { (int?)OwnerTypeEnum.Joint, (int?)OwnerTypeEnum.Other }.ToList();
                         // Joint and company assets are measured against the second person's ages,
                         // and all other owners against the first person's.
                         var jobTenure = jointOrCompanyAssetCodes.Contains(asset.OwnerTypeCode) ? whatIf.CurrentAge2 : whatIf.CurrentAge;
@@ -210,11 +210,11 @@ namespace CalcEngine.Filters
 
         private void FilterIncome(WhatIfScenario whatIf)
         {
-            const int EndOfJobIncomeCategory = (int)IncomeTypeCode.Salary1;
-            const int EndOfJobIncomeCategory2 = (int)IncomeTypeCode.Salary2;
+            const int EndOfJobIncomeCategory = (int)IncomeTypeCode.Indiv1SalaryAndWages;
+            const int EndOfJobIncomeCategory2 = (int)IncomeTypeCode.Indiv2SalaryAndWages;
 
-            var individual1EarningsCategories = new[] { (int)IncomeTypeCode.Salary1, (int)IncomeTypeCode.Bonus1 }.ToList();
-            var individual2EarningsCategories = new[] { (int)IncomeTypeCode.Salary2, (int)IncomeTypeCode.Bonus2 }.ToList();
+            var individual1EarningsCategories = new[] { (int)IncomeTypeCode.Indiv1SalaryAndWages, (int)IncomeTypeCode.Indiv1SelfEmployment }.ToList();
+            var individual2EarningsCategories = new[] { (int)IncomeTypeCode.Indiv2SalaryAndWages, (int)IncomeTypeCode.Indiv2SelfEmployment }.ToList();
 
             // remove any existing age changes from the income then zero out the income source
             var endOfJobIncome1 = whatIf.Income.FirstOrDefault(t => t.IncomeTypeCode == EndOfJobIncomeCategory);
@@ -242,9 +242,9 @@ namespace CalcEngine.Filters
             }
 
             // Clear out any age changes form social security (need to do now because entered a new start age and base case doesn't have an age change because was using the default social security ages)
-            foreach (var income in whatIf.Income.Where(t => t.IncomeTypeCode == (int)IncomeTypeCode.SocialSecurity1 || t.IncomeTypeCode == (int)IncomeTypeCode.SocialSecurity2))
+            foreach (var income in whatIf.Income.Where(t => t.IncomeTypeCode == (int)IncomeTypeCode.Indiv1SocialSecurity || t.IncomeTypeCode == (int)IncomeTypeCode.Indiv2SocialSecurity))
             {
-                var startAge = income.IncomeTypeCode == (int)IncomeTypeCode.SocialSecurity2 ? whatIf.TaxData.Indiv2SocialSecurityStartAge : whatIf.TaxData.Indiv1SocialSecurityStartAge;
+                var startAge = income.IncomeTypeCode == (int)IncomeTypeCode.Indiv2SocialSecurity ? whatIf.TaxData.Indiv2SocialSecurityStartAge : whatIf.TaxData.Indiv1SocialSecurityStartAge;
                 // Keeps only the social security age changes that fall exactly on the configured
                 // start age. If none matches, the income is left with no age changes.
                 var incomeAgeChangesToRemove = whatIf.IncomeAgeChanges.Where(t => t.IncomeID == income.IncomeID && t.StartAge != startAge).ToList();
@@ -384,7 +384,7 @@ namespace CalcEngine.Filters
             // Policy type codes 1 and 7 are treated here as term life. Other types besides the
             // estate-maintain type are left unchanged, apart from losing their age changes.
             var termLifeInsurances = whatIf.LifeInsurances.Where(policy => policy.InsurancePolicyTypeCode.GetValueOrDefault() == 1 || policy.InsurancePolicyTypeCode.GetValueOrDefault() == 7);
-            var permanentLifeInsurances = whatIf.LifeInsurances.Where(t => t.InsurancePolicyTypeCode == (int)ReferenceData.InsurancePolicyTypeCode.EstateAnalysisMaintainPolicy);
+            var permanentLifeInsurances = whatIf.LifeInsurances.Where(t => t.InsurancePolicyTypeCode == (int)ReferenceData.InsurancePolicyTypeCode.PermanentLife);
             foreach (var policy in permanentLifeInsurances)
             {
                 // Permanent policies carry the same cash value into retirement as before it.
@@ -411,7 +411,7 @@ namespace CalcEngine.Filters
         {
             // Filing status is forced to optimal and the state code cleared, so no state tax code
             // remains.
-            whatIf.TaxData.TaxFilingStatusCode = (int)TaxFilingStatusType.Optimal;
+            whatIf.TaxData.TaxFilingStatusCode = (int)TaxFilingStatusCode.Unspecified;
             whatIf.TaxData.FederalTaxIndexRate = TaxTableIndexRate;
             whatIf.TaxData.StateTaxStateCode = string.Empty;
             whatIf.TaxData.Over65Exeption = 0;
@@ -521,11 +521,11 @@ namespace CalcEngine.Filters
         private void FilterInvestment(Scenario_Asset asset, Scenario_AccountList accountList, Scenario_TaxData taxData)
         {
             asset.InterestRate = asset.DividendRate = asset.AppreciationRate = asset.CapitalGainRate = 0;
-            if (asset.AssetTypeCode.GetValueOrDefault() == (int)AssetType.Annuity)
+            if (asset.AssetTypeCode.GetValueOrDefault() == (int)AssetTypeCode.TaxDeferred)
             {
-                asset.AssetTypeCode = (int)AssetType.Savings;
+                asset.AssetTypeCode = (int)AssetTypeCode.Taxable;
             }
-            if (asset.AssetTypeCode.GetValueOrDefault() == (int)AssetType.Savings)
+            if (asset.AssetTypeCode.GetValueOrDefault() == (int)AssetTypeCode.Taxable)
             {
                 // Cost basis is a percentage of market value. Example: 10000 at 60 gives 6000.
                 // This runs after an annuity has been turned into savings, so former annuities get
@@ -548,16 +548,16 @@ namespace CalcEngine.Filters
         /// </summary>
         private double GetAssetAdditionsIncreaseRate(Scenario_Asset asset, Scenario_AccountList accountList)
         {
-            List<int> generalAssetAdditionsAssetTypes = new List<int>() { (int)AssetType.Savings, (int)AssetType.Stock, (int)AssetType.StockInRetirement };
+            List<int> generalAssetAdditionsAssetTypes = new List<int>() { (int)AssetTypeCode.Taxable, (int)AssetTypeCode.Other, (int)AssetTypeCode.RetirementPlan };
             var csAssetType = asset.AssetTypeCode.GetValueOrDefault(-1);
 
-            if (csAssetType == (int)AssetType.Deferred)
+            if (csAssetType == (int)AssetTypeCode.RetirementPlan)
             {
-                if (asset.OwnerTypeCode.GetValueOrDefault() == (int)AssetOwnerTypeCode.Job1)
+                if (asset.OwnerTypeCode.GetValueOrDefault() == (int)OwnerTypeEnum.Individual1)
                 {
                     return accountList.IncreaseRateOnAdditionsIndiv1Retirement;
                 }
-                else if (asset.OwnerTypeCode.GetValueOrDefault() == (int)AssetOwnerTypeCode.Job2)
+                else if (asset.OwnerTypeCode.GetValueOrDefault() == (int)OwnerTypeEnum.Individual2)
                 {
                     return accountList.IncreaseRateOnAdditionsIndiv2Retirement;
                 }
@@ -586,114 +586,92 @@ namespace CalcEngine.Filters
             {
                 switch (asset.AssetSubGroupCode.Value)
                 {
-                    case (int)AssetSubGroup.None:
+                    case (int)AssetSubGroupCode.Unspecified:
                         break;
 
-                    case (int)ReferenceData.AssetSubGroup.Cash:
-                    case (int)ReferenceData.AssetSubGroup.CustomGrowthCash:
-                        asset.AssetSubGroupCode = (int)ReferenceData.AssetSubGroup.Cash;
+                    case (int)ReferenceData.AssetSubGroupCode.CashOrEquivalent:
+                    case (int)ReferenceData.AssetSubGroupCode.MoneyMarket:
+                        asset.AssetSubGroupCode = (int)ReferenceData.AssetSubGroupCode.CashOrEquivalent;
                         return;
 
-                    case (int)ReferenceData.AssetSubGroup.Gold:
-                        asset.AssetSubGroupCode = (int)AssetSubGroup.Gold;
+                    case (int)ReferenceData.AssetSubGroupCode.PreciousMetals:
+                        asset.AssetSubGroupCode = (int)AssetSubGroupCode.PreciousMetals;
                         return;
 
-                    case (int)ReferenceData.AssetSubGroup.PreciousMetals:
-                        asset.AssetSubGroupCode = (int)AssetSubGroup.PreciousMetals;
+                        asset.AssetSubGroupCode = (int)AssetSubGroupCode.PreciousMetals;
                         return;
 
-                    case (int)ReferenceData.AssetSubGroup.EmployerStock:
-                        asset.AssetSubGroupCode = (int)AssetSubGroup.EmployerStock;
+                    case (int)ReferenceData.AssetSubGroupCode.CommonStock:
+                        asset.AssetSubGroupCode = (int)AssetSubGroupCode.CommonStock;
                         return;
 
-                    case (int)ReferenceData.AssetSubGroup.Immediate:
-                        asset.AssetSubGroupCode = (int)AssetSubGroup.Immediate;
+                    case (int)ReferenceData.AssetSubGroupCode.FixedAnnuity:
+                        asset.AssetSubGroupCode = (int)AssetSubGroupCode.FixedAnnuity;
                         return;
 
-                    case (int)ReferenceData.AssetSubGroup.LifeEstate:
-                        asset.AssetSubGroupCode = (int)AssetSubGroup.LifeEstate;
+                    case (int)ReferenceData.AssetSubGroupCode.RealEstate:
+                        asset.AssetSubGroupCode = (int)AssetSubGroupCode.RealEstate;
                         return;
 
-                    case (int)ReferenceData.AssetSubGroup.YoungerValueTBD:
-                        asset.AssetSubGroupCode = (int)AssetSubGroup.YoungerValueTBD;
+                    case (int)ReferenceData.AssetSubGroupCode.AssetGeneral:
+                        asset.AssetSubGroupCode = (int)AssetSubGroupCode.AssetGeneral;
                         return;
 
-                    case (int)ReferenceData.AssetSubGroup.Personal:
-                        asset.AssetSubGroupCode = (int)AssetSubGroup.Personal;
+                    case (int)ReferenceData.AssetSubGroupCode.PersonalProperty:
+                        asset.AssetSubGroupCode = (int)AssetSubGroupCode.PersonalProperty;
                         return;
 
-                    case (int)ReferenceData.AssetSubGroup.Boat:
-                    case (int)ReferenceData.AssetSubGroup.Car:
-                    case (int)ReferenceData.AssetSubGroup.RecreationalVehicle:
-                        asset.AssetSubGroupCode = (int)AssetSubGroup.Car;
+                    case (int)ReferenceData.AssetSubGroupCode.RV:
+                    case (int)ReferenceData.AssetSubGroupCode.Automobile:
+                        asset.AssetSubGroupCode = (int)AssetSubGroupCode.Automobile;
                         return;
 
-                    case (int)ReferenceData.AssetSubGroup.MortgagedHome:
-                    case (int)ReferenceData.AssetSubGroup.LifestyleHomeInHome:
-                    case (int)ReferenceData.AssetSubGroup.SecondHomeInHome:
-                    case (int)ReferenceData.AssetSubGroup.VacationHome:
-                        asset.AssetSubGroupCode = (int)AssetSubGroup.LifestyleHomeInHome;
+                    case (int)ReferenceData.AssetSubGroupCode.Residence:
+                        asset.AssetSubGroupCode = (int)AssetSubGroupCode.Residence;
                         return;
 
-                    case (int)ReferenceData.AssetSubGroup.Antiques:
-                    case (int)ReferenceData.AssetSubGroup.Art:
-                    case (int)ReferenceData.AssetSubGroup.Collectibles:
-                    case (int)ReferenceData.AssetSubGroup.Jewelry:
-                    case (int)ReferenceData.AssetSubGroup.HomeFurnishings:
-                    case (int)ReferenceData.AssetSubGroup.SportGamingCollectibles:
-                        asset.AssetSubGroupCode = (int)AssetSubGroup.HomeFurnishings;
+                    case (int)ReferenceData.AssetSubGroupCode.Antique:
+                    case (int)ReferenceData.AssetSubGroupCode.Collectables:
+                    case (int)ReferenceData.AssetSubGroupCode.Jewelry:
+                        asset.AssetSubGroupCode = (int)AssetSubGroupCode.PersonalProperty;
                         return;
 
-                    case (int)ReferenceData.AssetSubGroup.IraRoth1:
-                    case (int)ReferenceData.AssetSubGroup.IraRoth2:
-                    case (int)ReferenceData.AssetSubGroup.IraTraditional1:
-                    case (int)ReferenceData.AssetSubGroup.IraTraditional2:
-                    case (int)ReferenceData.AssetSubGroup.IraTraditionalConvertedRoth1:
-                    case (int)ReferenceData.AssetSubGroup.IraTraditionalConvertedRoth2:
-                        asset.AssetSubGroupCode = (int)AssetSubGroup.IraTraditional1;
+                    case (int)ReferenceData.AssetSubGroupCode.OtherTaxFree:
+                        asset.AssetSubGroupCode = (int)AssetSubGroupCode.OtherTaxDeferred;
                         return;
 
-                    case (int)ReferenceData.AssetSubGroup.Stocks:
-                        asset.AssetSubGroupCode = (int)AssetSubGroup.Stocks;
+                        asset.AssetSubGroupCode = (int)AssetSubGroupCode.CommonStock;
                         return;
 
-                    case (int)ReferenceData.AssetSubGroup.MutualFunds:
-                        asset.AssetSubGroupCode = (int)AssetSubGroup.MutualFunds;
+                    case (int)ReferenceData.AssetSubGroupCode.StockMutualFund:
+                        asset.AssetSubGroupCode = (int)AssetSubGroupCode.StockMutualFund;
                         return;
 
-                    case (int)ReferenceData.AssetSubGroup.Business:
-                        asset.AssetSubGroupCode = (int)AssetSubGroup.Business;
+                    case (int)ReferenceData.AssetSubGroupCode.OtherBusiness:
+                        asset.AssetSubGroupCode = (int)AssetSubGroupCode.OtherBusiness;
                         return;
 
-                    case (int)ReferenceData.AssetSubGroup.RentalProperty:
-                        asset.AssetSubGroupCode = (int)AssetSubGroup.RentalProperty;
+                    case (int)ReferenceData.AssetSubGroupCode.RealEstatePartnership:
+                        asset.AssetSubGroupCode = (int)AssetSubGroupCode.RealEstatePartnership;
                         return;
 
-                    case (int)ReferenceData.AssetSubGroup.HealthSavingsAccount:
-                        asset.AssetSubGroupCode = (int)AssetSubGroup.HealthSavingsAccount;
+                        asset.AssetSubGroupCode = (int)AssetSubGroupCode.OtherTaxFree;
                         return;
 
-                    case (int)ReferenceData.AssetSubGroup.TrustAccount:
-                        asset.AssetSubGroupCode = (int)AssetSubGroup.TrustAccount;
+                    case (int)ReferenceData.AssetSubGroupCode.OtherPersonalAsset:
+                        asset.AssetSubGroupCode = (int)AssetSubGroupCode.OtherPersonalAsset;
                         return;
 
-                    case (int)ReferenceData.AssetSubGroup.Annuity:
-                    case (int)ReferenceData.AssetSubGroup.BankAccount:
-                    case (int)ReferenceData.AssetSubGroup.Bonds:
-                    case (int)ReferenceData.AssetSubGroup.CollegeSaving529:
-                    case (int)ReferenceData.AssetSubGroup.Donations:
-                    case (int)ReferenceData.AssetSubGroup.Other:
-                    case (int)ReferenceData.AssetSubGroup.Pension:
-                    case (int)ReferenceData.AssetSubGroup.AngelRoth1:
-                    case (int)ReferenceData.AssetSubGroup.AngelRoth2:
-                    case (int)ReferenceData.AssetSubGroup.CertificatesOfDeposit:
-                    case (int)ReferenceData.AssetSubGroup.MoneyMarket:
-                    case (int)ReferenceData.AssetSubGroup.NotesReceivable:
-                        asset.AssetSubGroupCode = (int)AssetSubGroup.Other;
+                    case (int)ReferenceData.AssetSubGroupCode.VariableAnnuity:
+                    case (int)ReferenceData.AssetSubGroupCode.CheckingAccount:
+                    case (int)ReferenceData.AssetSubGroupCode.CorporateBond:
+                    case (int)ReferenceData.AssetSubGroupCode.CertificateOfDeposit:
+                    case (int)ReferenceData.AssetSubGroupCode.Note:
+                        asset.AssetSubGroupCode = (int)AssetSubGroupCode.OtherPersonalAsset;
                         return;
                 }
             }
-            asset.AssetSubGroupCode = (int)AssetSubGroup.None;
+            asset.AssetSubGroupCode = (int)AssetSubGroupCode.Unspecified;
         }
 
         /// <summary>
@@ -701,44 +679,44 @@ namespace CalcEngine.Filters
         /// </summary>
         private void FilterAssetRetirementPlan(Scenario_Asset asset)
         {
-            if (asset.AssetTypeCode.GetValueOrDefault() != (int)DataModels.UtilityClasses.ReferenceData.AssetType.Deferred)
+            if (asset.AssetTypeCode.GetValueOrDefault() != (int)DataModels.UtilityClasses.ReferenceData.AssetTypeCode.RetirementPlan)
             {
-                asset.QualifiedPlanTypeCode = (int)QualifiedPlanType.None;
+                asset.QualifiedPlanTypeCode = (int)RetirementPlanTypeCode.DefaultUnspecified;
                 return;
             }
 
             var plan = asset.RetirementPlan;
             switch (plan)
             {
-                case ReferenceData.RetirementPlanTypeCode.Traditional1:
-                case ReferenceData.RetirementPlanTypeCode.Traditional3:
-                case ReferenceData.RetirementPlanTypeCode.Traditional5:
-                case ReferenceData.RetirementPlanTypeCode.Traditional7:
-                case ReferenceData.RetirementPlanTypeCode.Traditional9:
-                    asset.QualifiedPlanTypeCode = (int)QualifiedPlanType.Contribution_401_403;
+                case ReferenceData.RetirementPlanTypeCode.Plan401K:
+                case ReferenceData.RetirementPlanTypeCode.TSA403b:
+                case ReferenceData.RetirementPlanTypeCode.SimpleIraOr401K:
+                case ReferenceData.RetirementPlanTypeCode.SEP:
+                case ReferenceData.RetirementPlanTypeCode.ProfitSharing:
+                    asset.QualifiedPlanTypeCode = (int)RetirementPlanTypeCode.Plan401K;
                     return;
 
-                case ReferenceData.RetirementPlanTypeCode.Traditional4:
-                case ReferenceData.RetirementPlanTypeCode.Traditional6:
-                case ReferenceData.RetirementPlanTypeCode.Traditional8:
-                case ReferenceData.RetirementPlanTypeCode.Traditional10:
-                    asset.QualifiedPlanTypeCode = (int)QualifiedPlanType.Contribution_457;
+                case ReferenceData.RetirementPlanTypeCode.DeferredCompansation457:
+                case ReferenceData.RetirementPlanTypeCode.Keogh:
+                case ReferenceData.RetirementPlanTypeCode.Ira:
+                case ReferenceData.RetirementPlanTypeCode.Other:
+                    asset.QualifiedPlanTypeCode = (int)RetirementPlanTypeCode.DeferredCompansation457;
                     return;
 
-                case ReferenceData.RetirementPlanTypeCode.Roth1:
-                    asset.QualifiedPlanTypeCode = (int)QualifiedPlanType.RothSeparate;
+                case ReferenceData.RetirementPlanTypeCode.RothIra:
+                    asset.QualifiedPlanTypeCode = (int)RetirementPlanTypeCode.RothIra;
                     return;
 
-                case ReferenceData.RetirementPlanTypeCode.Roth2:
-                case ReferenceData.RetirementPlanTypeCode.Roth4:
-                    asset.QualifiedPlanTypeCode = (int)QualifiedPlanType.Roth401k;
+                case ReferenceData.RetirementPlanTypeCode.Roth401k:
+                case ReferenceData.RetirementPlanTypeCode.Roth457:
+                    asset.QualifiedPlanTypeCode = (int)RetirementPlanTypeCode.Roth401k;
                     return;
 
-                case ReferenceData.RetirementPlanTypeCode.Roth3:
-                    asset.QualifiedPlanTypeCode = (int)QualifiedPlanType.Solo401kRoth;
+                case ReferenceData.RetirementPlanTypeCode.Unspecified:
+                    asset.QualifiedPlanTypeCode = (int)RetirementPlanTypeCode.Roth401k;
                     return;
             }
-            asset.QualifiedPlanTypeCode = (int)QualifiedPlanType.None;
+            asset.QualifiedPlanTypeCode = (int)RetirementPlanTypeCode.DefaultUnspecified;
         }
     }
 }

@@ -1,5 +1,5 @@
 using CalcEngine.Taxes;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using System;
 
 namespace CalcEngine.MelroLor

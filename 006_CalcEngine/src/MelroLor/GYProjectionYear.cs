@@ -2,14 +2,12 @@ using System;
 using DataModels;
 using System.Collections.Generic;
 using System.Linq;
-using CalcEngine.MelroLor.Calculators;
 using CalcEngine.PreCalculations;
 using CalcEngine.Results.Report;
 using CalcEngine.Taxes;
-using CalcEngine.Taxes.FederalTaxImpacts;
-using CalcEngine.Taxes.StateTaxes;
+using static CalcEngine.Taxes.FederalTaxImpacts;
 using CalcEngine.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using Excel.FinancialFunctions;
 
 namespace CalcEngine.MelroLor
@@ -141,7 +139,7 @@ namespace CalcEngine.MelroLor
             // left out.
             var totalExpense = (double)(
                                 precalculation.CompanyAdditions[year].Sum(ca => ca.Value) +
-                                modifiedPersonalAdditions.Where(a=>a.Type != AdditionCashFlowCode.CreditCard).Sum(pa => pa.Value) +
+                                modifiedPersonalAdditions.Where(a=>a.Type != AssetTypeCode.Unspecified).Sum(pa => pa.Value) +
                                 precalculation.IRAInheritences[year].Sum(ii => ii.Value) +
                                 precalculation.LumpSumPensionIRAAdditions[year].Sum(pen => pen.Value) -
                                 rmds.Sum(t => t.Cashflow.Value) +
@@ -211,12 +209,12 @@ namespace CalcEngine.MelroLor
         {
             var projectedRor = _preCalculation.Ror[_year].First(t => t.Match(asset));
             var netProjectedRor = new AssetRate(projectedRor);
-            var ignoreReductionPct = (asset.Type == AssetTypeCode.Cash || asset.Type == AssetTypeCode.Liquid)
+            var ignoreReductionPct = (asset.Type == AssetTypeCode.RetirementPlan || asset.Type == AssetTypeCode.Taxable)
                 ? _preCalculation.IgnorePreRetirementCashFlowReductionRates[_year]
                 : 0m;
             // The reduction applies only to cash and liquid assets that have a rate set for the
             // year, and never to pensions.
-            if (!ignoreReductionPct.HasValue || projectedRor.Type == AssetTypeCode.Pensions)
+            if (!ignoreReductionPct.HasValue || projectedRor.Type == AssetTypeCode.RetirementPlan)
             {
                 ignoreReductionPct = 0m;
             }
@@ -316,7 +314,7 @@ namespace CalcEngine.MelroLor
                     }
                     totalNetGrowth.Interest = interest;
                     break;
-                case AssetTypeCode.Liquid:
+                case AssetTypeCode.Taxable:
                     // The appreciation share of the starting value decides how a net outflow is
                     // split between principal and unrealized appreciation. A zero value gives 0
                     // and avoids dividing by zero.

@@ -4,7 +4,7 @@ using System.Linq;
 using CalcEngine.PreCalculations;
 using CalcEngine.Results.Report;
 using CalcEngine.Taxes;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.MelroLor
 {
@@ -187,26 +187,26 @@ namespace CalcEngine.MelroLor
         {
             // Withdrawals are negative, so subtracting their sum adds income. For example, a
             // payout of 1,000 and a -4,000 withdrawal give 5,000.
-            return _ignorePreRetirementCashFlow ? 0 : cashPayout - personalWithdrawals.Where(t => t.Type != AssetTypeCode.TraditionalRetirementAccount).Sum(z => z.Value);
+            return _ignorePreRetirementCashFlow ? 0 : cashPayout - personalWithdrawals.Where(t => t.Type != AssetTypeCode.RetirementPlan).Sum(z => z.Value);
         }
 
         private decimal GetRetirementAccountIncome(decimal retirementDistributions, List<Addition> personalAdditionsWithdrawals)
         {
             // This mirrors the investment split above, but for traditional retirement accounts
             // only, so each withdrawal is counted exactly once.
-            return _ignorePreRetirementCashFlow ? 0 : retirementDistributions - personalAdditionsWithdrawals.Where(t => t.Type == AssetTypeCode.TraditionalRetirementAccount).Sum(z => z.Value);
+            return _ignorePreRetirementCashFlow ? 0 : retirementDistributions - personalAdditionsWithdrawals.Where(t => t.Type == AssetTypeCode.RetirementPlan).Sum(z => z.Value);
         }
 
         private decimal GetInvestmentExpense(List<Addition> personalAdditions)
         {
             // Contributions are positive and are negated into an expense; only non-traditional
             // types are included here.
-            return _ignorePreRetirementCashFlow ? 0 : -personalAdditions.Where(t => t.Type != AssetTypeCode.TraditionalRetirementAccount).Sum(z => z.Value);
+            return _ignorePreRetirementCashFlow ? 0 : -personalAdditions.Where(t => t.Type != AssetTypeCode.RetirementPlan).Sum(z => z.Value);
         }
         
         private decimal GetRetirementContributionsExpense(List<Addition> personalAdditions)
         {
-            return _ignorePreRetirementCashFlow ? 0 : -personalAdditions.Where(t => t.Type == AssetTypeCode.TraditionalRetirementAccount).Sum(z => z.Value);
+            return _ignorePreRetirementCashFlow ? 0 : -personalAdditions.Where(t => t.Type == AssetTypeCode.RetirementPlan).Sum(z => z.Value);
         }
 
         private decimal GetOtherIncome(CashFlowDetail cashflowDetail)

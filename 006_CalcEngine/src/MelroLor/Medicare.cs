@@ -1,7 +1,7 @@
 using CalcEngine.Results.Report;
 using CalcEngine.PreCalculations;
 using CalcEngine.Taxes;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using DataModels;
 using System.Collections.Generic;
 using System;
@@ -13,7 +13,7 @@ namespace CalcEngine.MelroLor
    {
       public decimal CalculatePartBPremiums(decimal twoYearsPriorMAGI, TaxFilingStatusCode filingStatus, TaxConstants taxSettings, decimal indexRateForTaxes, decimal premiumInflationFactor, int year, bool isDead = false)
       {
-         var extractionMechanism = filingStatus == TaxFilingStatusCode.MarriedFilingJointly ? (Func<PartBPremiumBracket, decimal>)(t => t.Joint) : t => t.Single;
+         var extractionMechanism = filingStatus == TaxFilingStatusCode.Joint ? (Func<PartBPremiumBracket, decimal>)(t => t.Joint) : t => t.Single;
 
          var brackets = CalculateFuturePartBBrackets(taxSettings.MedicarePartB.ToList(), filingStatus, indexRateForTaxes, year);
 
@@ -32,7 +32,7 @@ namespace CalcEngine.MelroLor
 
       public decimal CalculatePartDIrmaa(decimal twoYearsPriorMAGI, TaxFilingStatusCode filingStatus, TaxConstants taxSettings, decimal indexRateForTaxes, decimal premiumInflationFactor, int year, bool isDead = false)
       {
-         var extractionMechanism = filingStatus == TaxFilingStatusCode.MarriedFilingJointly ? (Func<PartDBracket, decimal>)(t => t.Joint) : t => t.Single;
+         var extractionMechanism = filingStatus == TaxFilingStatusCode.Joint ? (Func<PartDBracket, decimal>)(t => t.Joint) : t => t.Single;
 
          var brackets = CalculateFuturePartDBrackets(taxSettings.MedicarePartD.ToList(), filingStatus, indexRateForTaxes, year);
 
@@ -108,9 +108,9 @@ namespace CalcEngine.MelroLor
          bool client1dead = scenario.CurrentAge + year > scenario.LifeExpectancy;
          bool client2dead = scenario.CurrentAge2 + year > scenario.LifeExpectancy2;
 
-         var client1Medicare = CalculateMedicarePartsForIndividual(precalc.ClientHasMedicare[year], filingstatus, precalc.TaxSetting[year], taxIndexRate, year, OwnerTypeEnum.Client1, client1dead, twoYearsPriorMAGI);
+         var client1Medicare = CalculateMedicarePartsForIndividual(precalc.ClientHasMedicare[year], filingstatus, precalc.TaxSetting[year], taxIndexRate, year, OwnerTypeEnum.Individual1, client1dead, twoYearsPriorMAGI);
          // Both spouses are priced on the same household MAGI and filing status.
-         var client2Medicare = CalculateMedicarePartsForIndividual(precalc.SpouseHasMedicare[year], filingstatus, precalc.TaxSetting[year], taxIndexRate, year, OwnerTypeEnum.Client2, client2dead, twoYearsPriorMAGI);
+         var client2Medicare = CalculateMedicarePartsForIndividual(precalc.SpouseHasMedicare[year], filingstatus, precalc.TaxSetting[year], taxIndexRate, year, OwnerTypeEnum.Individual2, client2dead, twoYearsPriorMAGI);
 
          return client1Medicare.Concat(client2Medicare).ToList();
       }

@@ -771,18 +771,18 @@ namespace CalcEngine.MonteCarlo
             var scenarioAccountList = scenario.AccountList;
             var rateLookup = new Dictionary<AssetTypeCode, double>
             {
-                [AssetTypeCode.OtherAssets] = scenarioAccountList.PreRetiredOtherRate,
-                [AssetTypeCode.NetWorthAccount] = scenarioAccountList.PreRetiredAccountsRate,
-                [AssetTypeCode.TaxableAccount] = scenarioAccountList.PreRetiredTaxableRate,
-                [AssetTypeCode.TaxDeferredAccount] = scenarioAccountList.PreRetiredTaxDeferredRate,
-                [AssetTypeCode.TaxFreeAccount] = scenarioAccountList.PreRetiredTaxFreeRate,
-                [AssetTypeCode.NullOrMissing] = scenarioAccountList.PreRetiredOtherRate
+                [AssetTypeCode.Other] = scenarioAccountList.PreRetiredOtherRate,
+                [AssetTypeCode.RetirementPlan] = scenarioAccountList.PreRetiredAccountsRate,
+                [AssetTypeCode.Taxable] = scenarioAccountList.PreRetiredTaxableRate,
+                [AssetTypeCode.TaxDeferred] = scenarioAccountList.PreRetiredTaxDeferredRate,
+                [AssetTypeCode.TaxFree] = scenarioAccountList.PreRetiredTaxFreeRate,
+                [AssetTypeCode.Unspecified] = scenarioAccountList.PreRetiredOtherRate
             };
             // Uses only assets marked for retirement use with known type and subgroup, and leaves
             // out net-worth subgroups.
             var rejectCodes = DataModels.UtilityClasses.ReferenceData.NetWorthAssetCodes.Distinct().ToList();
             var scenarioAssets = scenario.ScenarioAssets.Where(a =>
-                                    a.AssetTypeCode != null && a.AssetTypeCode != (int)AssetTypeCode.NullOrMissing
+                                    a.AssetTypeCode != null && a.AssetTypeCode != (int)AssetTypeCode.Unspecified
                                     && a.AssetSubGroupCode != null && a.UseInRetirement
                                     && !rejectCodes.Contains(a.AssetSubGroupCode.Value)).ToList();
             //Monte rate is the weighted rate of return based on quantity and price

@@ -169,12 +169,12 @@ namespace CalcEngine.PreCalculations
         {
             // accounts are allowed even when they are not marked for use in retirement
             if (!asset.AssetTypeCode.HasValue ||
-                asset.AssetTypeCode.Value == (int) ReferenceData.AssetTypeCode.NoMatch ||
-                !asset.UseInRetirement && asset.AssetTypeCode.Value != (int) ReferenceData.AssetTypeCode.Accounts ||
+                asset.AssetTypeCode.Value == (int) ReferenceData.AssetTypeCode.Unspecified ||
+                !asset.UseInRetirement && asset.AssetTypeCode.Value != (int) ReferenceData.AssetTypeCode.RetirementPlan ||
                 ReferenceData.IsPersonalAsset(asset.AssetSubGroupCode) ||
                 (asset.OwnerTypeCode == null ||
-                 (asset.OwnerTypeCode.Value == (int) ReferenceData.OwnerTypeEnum.NoMatch &&
-                  asset.AssetTypeCode.Value == (int) ReferenceData.AssetTypeCode.Accounts)))
+                 (asset.OwnerTypeCode.Value == (int) ReferenceData.OwnerTypeEnum.Undefined &&
+                  asset.AssetTypeCode.Value == (int) ReferenceData.AssetTypeCode.RetirementPlan)))
             {
                 return false;
             }
@@ -204,11 +204,11 @@ namespace CalcEngine.PreCalculations
                     var costBasis = (decimal)asset.CostBasis;
                     // declare where the affect needs to occur
 
-                    type = (DataModels.UtilityClasses.ReferenceData.AssetTypeCode?)asset.AssetTypeCode ?? ReferenceData.AssetTypeCode.NoMatch;
+                    type = (DataModels.UtilityClasses.ReferenceData.AssetTypeCode?)asset.AssetTypeCode ?? ReferenceData.AssetTypeCode.Unspecified;
                     owner = (DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum?)asset.OwnerTypeCode;
 
                     // accounts are only taken when they are owned by individual 1 or individual 2
-                    if (asset.AssetTypeCode != (int) ReferenceData.AssetTypeCode.Accounts || owner == DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1 || owner == DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2)
+                    if (asset.AssetTypeCode != (int) ReferenceData.AssetTypeCode.RetirementPlan || owner == DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1 || owner == DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2)
                     {
 
                         // an inherited ira has to keep its AssetID, so that the grouping that needs it can be matched later
@@ -216,7 +216,7 @@ namespace CalcEngine.PreCalculations
                         // Assets that are reported separately, or inherited from a spouse, keep
                         // their own AssetID so they form their own group. All others pool under a
                         // null ID per type, plan and owner.
-                        if (!asset.ReportSeparately && asset.QualifiedPlanTypeCode != (int)ReferenceData.RetirementPlanTypeCode.Inherited_from_Spouse)
+                        if (!asset.ReportSeparately && asset.QualifiedPlanTypeCode != (int)ReferenceData.RetirementPlanTypeCode.InheritedIRA)
                         {
                             id = null;
                         }
@@ -236,7 +236,7 @@ namespace CalcEngine.PreCalculations
                             // The check reads RetirementPlan here, but Match and the branch below
                             // read QualifiedPlanTypeCode. The cast to InheritedIra at line 237
                             // depends on the two agreeing.
-                            found = asset.RetirementPlan == ReferenceData.RetirementPlanTypeCode.Inherited_from_Spouse
+                            found = asset.RetirementPlan == ReferenceData.RetirementPlanTypeCode.InheritedIRA
                                 ? new InheritedIra(type, assetID, (DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum) owner, null)
                                 : new Asset(type, assetID, (DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum) owner, asset.RetirementPlan);
                             if (assetID != null) found.Description = asset.Name;
@@ -246,17 +246,17 @@ namespace CalcEngine.PreCalculations
 
                         // here is where we are going to assign the balances to a portfolio group
 
-                        if (type == ReferenceData.AssetTypeCode.Brokerage || type == ReferenceData.AssetTypeCode.TaxableSavingsInvestment)
+                        if (type == ReferenceData.AssetTypeCode.Other || type == ReferenceData.AssetTypeCode.Taxable)
                         {
                             // For brokerage and taxable savings, the principal is the cost basis,
                             // and the unrealized gain is carried in Details as appreciation.
                             var rate = new AssetRate(type, assetID, null, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1) { Appreciation = balance - costBasis };
                             found.Add(new Asset(costBasis, 0, type, assetID, (DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum)owner) { Details = rate, Description = asset.Name });
                         } 
-                        else if (type == ReferenceData.AssetTypeCode.Accounts) 
+                        else if (type == ReferenceData.AssetTypeCode.RetirementPlan) 
                         {
                             // an account inherited from a spouse carries its details on the balance group instead of a value
-                            if(asset.QualifiedPlanTypeCode == (int) ReferenceData.RetirementPlanTypeCode.Inherited_from_Spouse)
+                            if(asset.QualifiedPlanTypeCode == (int) ReferenceData.RetirementPlanTypeCode.InheritedIRA)
                             {
                                 // An account inherited from a spouse carries no cost basis or
                                 // addition here. Its value is added through the inheritance
@@ -304,15 +304,15 @@ namespace CalcEngine.PreCalculations
 
             // Traditional, inherited and Roth IRA groups are ensured for both individuals, even
             // when there is no asset of that kind.
-            foreach (var i in new List<ReferenceData.RetirementPlanTypeCode> { ReferenceData.RetirementPlanTypeCode.Traditional_IRA, ReferenceData.RetirementPlanTypeCode.Inherited_IRA, ReferenceData.RetirementPlanTypeCode.Roth_IRA })
+            foreach (var i in new List<ReferenceData.RetirementPlanTypeCode> { ReferenceData.RetirementPlanTypeCode.Ira, ReferenceData.RetirementPlanTypeCode.InheritedIRA, ReferenceData.RetirementPlanTypeCode.RothIra })
             {
-                if (balances.FirstOrDefault(b => b.Match(ReferenceData.AssetTypeCode.Accounts, null, i, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1)) == null)
+                if (balances.FirstOrDefault(b => b.Match(ReferenceData.AssetTypeCode.RetirementPlan, null, i, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1)) == null)
                 {
-                    balances.Add(new Asset(ReferenceData.AssetTypeCode.Accounts, null, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1, i));
+                    balances.Add(new Asset(ReferenceData.AssetTypeCode.RetirementPlan, null, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1, i));
                 }
-                if (balances.FirstOrDefault(b => b.Match(ReferenceData.AssetTypeCode.Accounts, null, i, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2)) == null)
+                if (balances.FirstOrDefault(b => b.Match(ReferenceData.AssetTypeCode.RetirementPlan, null, i, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2)) == null)
                 {
-                    balances.Add(new Asset(ReferenceData.AssetTypeCode.Accounts, null, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2, i));
+                    balances.Add(new Asset(ReferenceData.AssetTypeCode.RetirementPlan, null, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2, i));
                 }
             }
 
@@ -366,7 +366,7 @@ namespace CalcEngine.PreCalculations
                     {
                         // Brokerage keeps four separate components. Every other type folds the
                         // four rates into Interest alone.
-                        if (assetType == DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Brokerage)
+                        if (assetType == DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Other)
                         {
                             ratesOfReturn.Appreciation = (decimal) ratesChange.AppreciationRate/100;
                             ratesOfReturn.CapitalGains = (decimal) ratesChange.CapitalGainRate/100;
@@ -387,16 +387,16 @@ namespace CalcEngine.PreCalculations
                     {
                         switch(t.Type)
                         {
-                            case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Brokerage:
+                            case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Other:
                                 t.Interest = (decimal) rorOverride/4/100;
                                 t.Dividends = (decimal) rorOverride/4/100;
                                 t.CapitalGains = (decimal) rorOverride/4/100;
                                 t.Appreciation = (decimal) rorOverride/4/100;
                                 break;
-                            case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxableSavingsInvestment:
-                            case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxFreeSavingsInvestment:
-                            case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxDeferredSavingsInvestment:
-                            case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Accounts:
+                            case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Taxable:
+                            case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxFree:
+                            case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxDeferred:
+                            case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.RetirementPlan:
                                 t.SetTotalInterest((decimal)rorOverride / 100);
                                 break;
                         }
@@ -408,26 +408,26 @@ namespace CalcEngine.PreCalculations
                     foreach (var t in rangeOfReturns[i]) {
                         switch (t.Type) {
                             // note that the rates pickup the *100 representation on database insert
-                            case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxableSavingsInvestment: // 1
+                            case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Taxable: // 1
                                 t.SetTotalInterest((decimal) accountList.RetiredTaxableRate / 100);
                                 break;
 
-                            case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxFreeSavingsInvestment: // 3
+                            case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxFree: // 3
                                 t.SetTotalInterest((decimal) accountList.RetiredTaxFreeRate / 100);
                                 break;
 
-                            case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxDeferredSavingsInvestment: //2
+                            case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxDeferred: //2
                                 t.SetTotalInterest((decimal) accountList.RetiredTaxDeferredRate / 100);
                                 break;
 
-                            case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Brokerage:
+                            case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Other:
                                 t.Interest = (decimal) accountList.RetiredOtherRate / 4 / 100;
                                 t.Dividends = (decimal) accountList.RetiredOtherRate / 4 / 100;
                                 t.CapitalGains = (decimal) accountList.RetiredOtherRate / 4 / 100;
                                 t.Appreciation = (decimal) accountList.RetiredOtherRate / 4 / 100;
                                 break;
 
-                            case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Accounts:
+                            case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.RetirementPlan:
                                 t.SetTotalInterest((decimal) accountList.RetiredAccountsRate / 100);
                                 break;
                         }
@@ -473,10 +473,10 @@ namespace CalcEngine.PreCalculations
             {
                 var type = (DataModels.UtilityClasses.ReferenceData.AssetTypeCode)asset.AssetTypeCode;
                 var retirementPlanType = (ReferenceData.RetirementPlanTypeCode?)asset.QualifiedPlanTypeCode;
-                if (type != DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Accounts) retirementPlanType = null;
+                if (type != DataModels.UtilityClasses.ReferenceData.AssetTypeCode.RetirementPlan) retirementPlanType = null;
 
                 // declare where the affect needs to occur
-                var assetID = asset.ReportSeparately || retirementPlanType == ReferenceData.RetirementPlanTypeCode.Inherited_from_Spouse ? asset.AssetID : null;
+                var assetID = asset.ReportSeparately || retirementPlanType == ReferenceData.RetirementPlanTypeCode.InheritedIRA ? asset.AssetID : null;
 
                 // get existing rate match or assign new one
                 var initialReturn = ror.FirstOrDefault(t => t.Match(type, assetID, retirementPlanType, (DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum?)asset.OwnerTypeCode));
@@ -492,7 +492,7 @@ namespace CalcEngine.PreCalculations
                 var total = (double) balances.Where(t => t.Match(type, assetID, retirementPlanType, (DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum?)asset.OwnerTypeCode)).Sum(t => t.Value);
 
                 // due to a quirk of restructure - this was happening in restructure before creating the balances....
-                if (retirementPlanType == ReferenceData.RetirementPlanTypeCode.Inherited_from_Spouse)
+                if (retirementPlanType == ReferenceData.RetirementPlanTypeCode.InheritedIRA)
                 {
                     // For assets inherited from a spouse, the weight uses the asset's own value,
                     // because its group balance is zeroed.
@@ -503,7 +503,7 @@ namespace CalcEngine.PreCalculations
                 total = total == 0 ? 1 : total;
 
                 // reflect the percent weightme rate of return
-                if (asset.AssetTypeCode != null && asset.AssetTypeCode.Value == (int) ReferenceData.AssetTypeCode.Brokerage)
+                if (asset.AssetTypeCode != null && asset.AssetTypeCode.Value == (int) ReferenceData.AssetTypeCode.Other)
                 {   
                     initialReturn.Interest += (decimal)(asset.Price * asset.Quantity * asset.InterestRate / total / 100);
                     initialReturn.Appreciation += (decimal)(asset.Price * asset.Quantity * asset.AppreciationRate / total / 100);
@@ -537,15 +537,15 @@ namespace CalcEngine.PreCalculations
             }
 
 
-            foreach (var i in new List<ReferenceData.RetirementPlanTypeCode> { ReferenceData.RetirementPlanTypeCode.Traditional_IRA, ReferenceData.RetirementPlanTypeCode.Inherited_IRA, ReferenceData.RetirementPlanTypeCode.Roth_IRA })
+            foreach (var i in new List<ReferenceData.RetirementPlanTypeCode> { ReferenceData.RetirementPlanTypeCode.Ira, ReferenceData.RetirementPlanTypeCode.InheritedIRA, ReferenceData.RetirementPlanTypeCode.RothIra })
             {
-                if (ror.FirstOrDefault(b => b.Match(ReferenceData.AssetTypeCode.Accounts, null, i, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1)) == null)
+                if (ror.FirstOrDefault(b => b.Match(ReferenceData.AssetTypeCode.RetirementPlan, null, i, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1)) == null)
                 {
-                    ror.Add(new AssetRate(ReferenceData.AssetTypeCode.Accounts, null, i, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1));
+                    ror.Add(new AssetRate(ReferenceData.AssetTypeCode.RetirementPlan, null, i, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1));
                 }
-                if (ror.FirstOrDefault(b => b.Match(ReferenceData.AssetTypeCode.Accounts, null, i, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2)) == null)
+                if (ror.FirstOrDefault(b => b.Match(ReferenceData.AssetTypeCode.RetirementPlan, null, i, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2)) == null)
                 {
-                    ror.Add(new AssetRate(ReferenceData.AssetTypeCode.Accounts, null, i, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2));
+                    ror.Add(new AssetRate(ReferenceData.AssetTypeCode.RetirementPlan, null, i, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2));
                 }
             }
 
@@ -557,7 +557,7 @@ namespace CalcEngine.PreCalculations
                 var initialRate = 0.0m;
                 switch (initialReturn.Type)
                 {
-                    case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxableSavingsInvestment:
+                    case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Taxable:
                        // The comparison is strictly greater than, so at exactly the retirement age
                        // the pre-retired rate is used.
                        initialRate = currentAge > retirement && accountList.UseAssetTypeRatesWhenRetired
@@ -565,25 +565,25 @@ namespace CalcEngine.PreCalculations
                             : (decimal) accountList.PreRetiredTaxableRate;
                         break;
 
-                    case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Brokerage:
+                    case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Other:
                         initialRate = currentAge > retirement && accountList.UseAssetTypeRatesWhenRetired
                             ? (decimal)accountList.RetiredOtherRate
                             : (decimal)accountList.PreRetiredOtherRate;
                         break;
 
-                    case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxFreeSavingsInvestment:
+                    case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxFree:
                         initialRate = currentAge > retirement && accountList.UseAssetTypeRatesWhenRetired
                             ? (decimal)accountList.RetiredTaxFreeRate
                             : (decimal)accountList.PreRetiredTaxFreeRate;
                         break;
 
-                    case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxDeferredSavingsInvestment:
+                    case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxDeferred:
                         initialRate = currentAge > retirement && accountList.UseAssetTypeRatesWhenRetired
                            ? (decimal)accountList.RetiredTaxDeferredRate
                            : (decimal)accountList.PreRetiredTaxDeferredRate;
                         break;
 
-                    case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Accounts:
+                    case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.RetirementPlan:
                         initialRate = currentAge > retirement && accountList.UseAssetTypeRatesWhenRetired
                            ? (decimal)accountList.RetiredAccountsRate
                            : (decimal)accountList.PreRetiredAccountsRate;
@@ -594,7 +594,7 @@ namespace CalcEngine.PreCalculations
                 //  It seems that if we don't have anything for the given asset type, we need to apply an arbitrary value..so thats why
                 //  we generate the rates above.
                 // /div by 10^2 bc we are working with 5 and 6
-                if (initialReturn.Type == DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Brokerage)
+                if (initialReturn.Type == DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Other)
                 {
                     initialReturn.Appreciation = initialRate / 4 / 100m;
                     initialReturn.CapitalGains = initialRate / 4 / 100m;
@@ -614,31 +614,31 @@ namespace CalcEngine.PreCalculations
                 var initialRate = 0.0m;
                 switch (initialReturn.Type)
                 {
-                    case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxableSavingsInvestment:
+                    case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Taxable:
                         initialRate = currentAge > retirement && accountList.UseAssetTypeRatesWhenRetired
                             ? (decimal)accountList.RetiredTaxableRate
                             : (decimal)accountList.PreRetiredTaxableRate;
                         break;
 
-                    case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Brokerage:
+                    case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Other:
                         initialRate = currentAge > retirement && accountList.UseAssetTypeRatesWhenRetired
                             ? (decimal)accountList.RetiredOtherRate
                             : (decimal)accountList.PreRetiredOtherRate;
                         break;
 
-                    case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxFreeSavingsInvestment:
+                    case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxFree:
                         initialRate = currentAge > retirement && accountList.UseAssetTypeRatesWhenRetired
                             ? (decimal)accountList.RetiredTaxFreeRate
                             : (decimal)accountList.PreRetiredTaxFreeRate;
                         break;
 
-                    case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxDeferredSavingsInvestment:
+                    case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxDeferred:
                         initialRate = currentAge > retirement && accountList.UseAssetTypeRatesWhenRetired
                             ? (decimal)accountList.RetiredTaxDeferredRate
                             : (decimal)accountList.PreRetiredTaxDeferredRate;
                         break;
 
-                    case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Accounts:
+                    case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.RetirementPlan:
                         initialRate = currentAge > retirement && accountList.UseAssetTypeRatesWhenRetired
                             ? (decimal)accountList.RetiredAccountsRate
                             : (decimal)accountList.PreRetiredAccountsRate;
@@ -649,7 +649,7 @@ namespace CalcEngine.PreCalculations
                 //  It seems that if we don't have anything for the given asset type, we need to apply an arbitrary value..so thats why
                 //  we generate the rates above.
                 // /div by 10^2 bc we are working with 5 and 6
-                if (initialReturn.Type == DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Brokerage)
+                if (initialReturn.Type == DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Other)
                 {
                     initialReturn.Appreciation = initialRate / 4 / 100m;
                     initialReturn.CapitalGains = initialRate / 4 / 100m;
@@ -1189,7 +1189,7 @@ namespace CalcEngine.PreCalculations
                 // at the sale. It is recorded so it can be cleared in the sale year.
                 if (liability.Indiv1PayoffAge.GetValueOrDefault() == 0 || liability.Indiv1PayoffAge > residence.SoldAtIndiv1Age)
                 {
-                    if (liability.LiabilityTypeCode == (int) ReferenceData.LiabilityTypeCode.Mortgage)
+                    if (liability.LiabilityTypeCode == (int) ReferenceData.LiabilityTypeCode.HomeMortgage)
                     {
                         residenceSales.Add(new KeyValuePair<string, int?>(liability.LiabilityID, residence.SoldAtIndiv1Age));
                     }
@@ -1231,7 +1231,7 @@ namespace CalcEngine.PreCalculations
                             -liability.CurrentBalance, 0, PaymentDue.EndOfPeriod);
 
                     liability.InterestRate = residence.NewLiabilityRate;
-                    liability.LiabilityTypeCode = (int) ReferenceData.LiabilityTypeCode.Mortgage;
+                    liability.LiabilityTypeCode = (int) ReferenceData.LiabilityTypeCode.HomeMortgage;
                     liability.InterestTaxDeductable = true;
 
 
@@ -1302,7 +1302,7 @@ namespace CalcEngine.PreCalculations
                     
 
 
-                    if (t.LiabilityTypeCode == (int) ReferenceData.LiabilityTypeCode.Mortgage)
+                    if (t.LiabilityTypeCode == (int) ReferenceData.LiabilityTypeCode.HomeMortgage)
                     {
                         // Mortgages opened before a fixed cut-off also accumulate into
                         // PreCutOffMortgageBalance.
@@ -1383,7 +1383,7 @@ namespace CalcEngine.PreCalculations
                     {
                         piece.StudentLoanInterest += Math.Min(potentialInterestAmt, actualInterestAmt);
                     } 
-                    else if (t.LiabilityTypeCode == (int) ReferenceData.LiabilityTypeCode.Mortgage)
+                    else if (t.LiabilityTypeCode == (int) ReferenceData.LiabilityTypeCode.HomeMortgage)
                     {
                         piece.HomeMortgageDeductableInterest += Math.Min(potentialInterestAmt, actualInterestAmt);
                     }
@@ -1391,7 +1391,7 @@ namespace CalcEngine.PreCalculations
                     {
                          piece.OtherDeductableInterest += Math.Min(potentialInterestAmt, actualInterestAmt);
                     }
-                    if (t.LiabilityTypeCode == (int) ReferenceData.LiabilityTypeCode.Mortgage)
+                    if (t.LiabilityTypeCode == (int) ReferenceData.LiabilityTypeCode.HomeMortgage)
                     {
                         piece.HomeMortgageGrossInterest += potentialInterestAmt;
                     }
@@ -1499,8 +1499,8 @@ namespace CalcEngine.PreCalculations
                         }
 
                         // Disability and long-term-care premiums carry no pre-deductible amount.
-                        if (type == DataModels.UtilityClasses.ReferenceData.TaxDataItemTypeCode.Disability ||
-                            type == DataModels.UtilityClasses.ReferenceData.TaxDataItemTypeCode.Long_Term_Care_Premium)
+                        if (type == DataModels.UtilityClasses.ReferenceData.TaxDataItemTypeCode.OtherFederalTaxOrCredit ||
+                            type == DataModels.UtilityClasses.ReferenceData.TaxDataItemTypeCode.OtherStateTaxOrCredit)
                         {
                             preDeductable = 0;
                         }
@@ -1606,7 +1606,7 @@ namespace CalcEngine.PreCalculations
                 var asset = scenarioAssets.FirstOrDefault(t=>t.AssetID == ira.AssetID);
                 if (asset?.OwnerTypeCode == null || asset.AssetTypeCode == null) continue;
 
-                var balance = new Addition((DataModels.UtilityClasses.ReferenceData.AssetTypeCode) DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Accounts,
+                var balance = new Addition((DataModels.UtilityClasses.ReferenceData.AssetTypeCode) DataModels.UtilityClasses.ReferenceData.AssetTypeCode.RetirementPlan,
                     (DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum) asset.OwnerTypeCode.Value, asset.AssetID, (decimal)(asset.Price * asset.Quantity), asset.QualifiedPlanTypeCode, false, 0, false);
 
                 var age = asset.OwnerTypeCode == 1 ? indiv1Age : indiv2Age;
@@ -1662,7 +1662,7 @@ namespace CalcEngine.PreCalculations
         {
             var additions = new List<List<Addition>>(new List<Addition>[years]);
 
-            var scenarioIRAAssets = scenarioAssets.Where(x => x.RetirementPlan == DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.Rollover_IRA);
+            var scenarioIRAAssets = scenarioAssets.Where(x => x.RetirementPlan == DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.Ira);
 
             foreach (var pension in scenarioPensions)
             {
@@ -1679,7 +1679,7 @@ namespace CalcEngine.PreCalculations
                         OwnerTypeCode = pension.OwnerTypeCode,
                         Price = 0,
                         Quantity = 0,
-                        QualifiedPlanTypeCode = (int)DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.Rollover_IRA,
+                        QualifiedPlanTypeCode = (int)DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.Ira,
                         ReportSeparately = false
                     };
                 }
@@ -1690,7 +1690,7 @@ namespace CalcEngine.PreCalculations
                 // when in the future do you collect the pension payout
                 var dIndex = Math.Max(pension.StartAge - age, 0);
                 var amt = Financial.Fv(pension.IncreaseRate / 100, dIndex, 0, -pension.Amount, PaymentDue.EndOfPeriod);
-                var balance = new Addition(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Accounts,
+                var balance = new Addition(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.RetirementPlan,
                                         (DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum)asset.OwnerTypeCode.Value,
                                         assetId,
                                         (decimal)amt,
@@ -1835,16 +1835,16 @@ namespace CalcEngine.PreCalculations
             switch (assetGrouping.Type)
             {
 
-                case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxableSavingsInvestment:
+                case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Taxable:
                     return new AssetGrouping<bool>(assetGrouping, accountList.CashOutTaxable);
 
-                case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Brokerage:
+                case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Other:
                     return new AssetGrouping<bool>(assetGrouping, accountList.CashOutOther);
 
-                case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxFreeSavingsInvestment:
+                case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxFree:
                     return new AssetGrouping<bool>(assetGrouping, accountList.CashOutTaxFree);
 
-                case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxDeferredSavingsInvestment:
+                case DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxDeferred:
                     return new AssetGrouping<bool>(assetGrouping, accountList.CashOutTaxDeferred);
 
                 // Accounts and other types never cash out by default.
@@ -2001,12 +2001,12 @@ namespace CalcEngine.PreCalculations
             Predicate<DataModels.Scenario_Asset> nonResidenceOrPersonalPropertyFilter =
                 x =>
                     x.AssetSubGroupCode.GetValueOrDefault() != (int) ReferenceData.AssetSubGroupCode.Residence &&
-                    x.AssetSubGroupCode.GetValueOrDefault() != (int) ReferenceData.AssetSubGroupCode.Personal_Property;
+                    x.AssetSubGroupCode.GetValueOrDefault() != (int) ReferenceData.AssetSubGroupCode.PersonalProperty;
             
             var nonResidencePersonalPropertyAssets = includeRetirementPlans
                 ? scenarioAsset.FindAll(nonResidenceOrPersonalPropertyFilter)
                 : scenarioAsset.FindAll(x =>
-                    x.AssetTypeCode.GetValueOrDefault() != (int) ReferenceData.AssetTypeCode.Accounts && nonResidenceOrPersonalPropertyFilter(x));
+                    x.AssetTypeCode.GetValueOrDefault() != (int) ReferenceData.AssetTypeCode.RetirementPlan && nonResidenceOrPersonalPropertyFilter(x));
 
             // if at least one asset has an allocations we will assume that the rest of its brothers and sisters also have allocations
             var atLeastOneSuggestedAllocationNonZero = assetClasses.Exists(x => Math.Abs(x.ProposedAllocationPct) > 0.01);
@@ -2030,7 +2030,7 @@ namespace CalcEngine.PreCalculations
                 nonResidencePersonalPropertyAssets.FindAll(x => x.AssetClassID == z.AssetClassID).ForEach(asset =>
                 {
                     allocation.CurrentAllocation += asset.MarketValue;
-                    if (asset.AssetTypeCode.GetValueOrDefault() != (int)ReferenceData.AssetTypeCode.Accounts)
+                    if (asset.AssetTypeCode.GetValueOrDefault() != (int)ReferenceData.AssetTypeCode.RetirementPlan)
                     {
                         allocation.CurrentAllocationSavings += asset.MarketValue;
                     }
@@ -2090,19 +2090,19 @@ namespace CalcEngine.PreCalculations
             var suggestedAllocation = 0.0;
             switch (riskLevel)
             {
-                case DataModels.UtilityClasses.ReferenceData.RiskToleranceCode.Conservative:
+                case DataModels.UtilityClasses.ReferenceData.RiskToleranceCode.VeryConservative:
                     suggestedAllocation = assetClass.Risk1Pct;
                     break;
-                case DataModels.UtilityClasses.ReferenceData.RiskToleranceCode.Moderately_Conservative:
+                case DataModels.UtilityClasses.ReferenceData.RiskToleranceCode.Conservative:
                     suggestedAllocation = assetClass.Risk2Pct;
                     break;
                 case DataModels.UtilityClasses.ReferenceData.RiskToleranceCode.Moderate:
                     suggestedAllocation = assetClass.Risk3Pct;
                     break;
-                case DataModels.UtilityClasses.ReferenceData.RiskToleranceCode.Moderately_Aggressive:
+                case DataModels.UtilityClasses.ReferenceData.RiskToleranceCode.Aggressive:
                     suggestedAllocation = assetClass.Risk4Pct;
                     break;
-                case DataModels.UtilityClasses.ReferenceData.RiskToleranceCode.Aggressive:
+                case DataModels.UtilityClasses.ReferenceData.RiskToleranceCode.VeryAggressive:
                     // An unlisted risk level suggests 0.
                     suggestedAllocation = assetClass.Risk5Pct;
                     break;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DataModels;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using CalcEngine;
 using CalcEngine.Taxes;
 
@@ -37,11 +37,11 @@ namespace CalcEngine.PreCalculations
 				bool isProfitSharing = maximizeAdditions.QualifiedPlanTypeCode == (int) RetirementPlanTypeCode.ProfitSharing;
 				if (isProfitSharing && indiv1ContributesInYear && maximizeAdditions.MaximizeIndividual1)
 				{
-					ProcessProfitSharingAdditions(year, currentYearAdditions, OwnerTypeEnum.Client);
+					ProcessProfitSharingAdditions(year, currentYearAdditions, OwnerTypeEnum.Individual1);
 				}
 				if (isProfitSharing && indiv2ContributesInYear && maximizeAdditions.MaximizeIndividual2)
 				{
-					ProcessProfitSharingAdditions(year, currentYearAdditions, OwnerTypeEnum.Spouse);
+					ProcessProfitSharingAdditions(year, currentYearAdditions, OwnerTypeEnum.Individual2);
 				}
 			}
 		}
@@ -57,14 +57,14 @@ namespace CalcEngine.PreCalculations
 			if (indiv1MaxPlan == (int)RetirementPlanTypeCode.ProfitSharing && indiv1ContributesInYear)
 			{
 				Addition additionProfitShare = CreateRetirementProfitSharingAddition(TaxSettings[year],
-					TaxTableInflationFactors, OwnerTypeEnum.Client, year);
+					TaxTableInflationFactors, OwnerTypeEnum.Individual1, year);
 				currentYearAdditions.Add(additionProfitShare);
 			}
 
 			if (indiv2MaxPlan == (int) RetirementPlanTypeCode.ProfitSharing && indiv2ContributesInYear)
 			{
 				Addition additionProfitShare = CreateRetirementProfitSharingAddition(TaxSettings[year],
-					TaxTableInflationFactors, OwnerTypeEnum.Spouse, year);
+					TaxTableInflationFactors, OwnerTypeEnum.Individual2, year);
 				currentYearAdditions.Add(additionProfitShare);
 			}
 		}
@@ -99,7 +99,7 @@ namespace CalcEngine.PreCalculations
 				                                                            taxTableInflationFactors[year],
 						RetirementPlanTypeCode.ProfitSharing));
 
-			return new Addition(AssetTypeCode.Cash, ownerType, null, contributionLimit, (int)RetirementPlanTypeCode.ProfitSharing, false, 0m, false);
+			return new Addition(AssetTypeCode.RetirementPlan, ownerType, null, contributionLimit, (int)RetirementPlanTypeCode.ProfitSharing, false, 0m, false);
 		}
 
 		public override double SelectAgeChangeAmt(Scenario_Asset asset, Scenario_AssetAgeChange ageChange, double salary,

@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using CalcEngine.Resources;
 using CalcEngine.Results.Report;
 using CalcEngine.Taxes;
 using DataModels;
@@ -88,16 +87,16 @@ namespace CalcEngine.PreCalculations
                 bool talkenCareOfByAgeChanges = false;
                 // Person2 and Spouse use the second person's age and retirement age. Every other
                 // owner type uses the first person's.
-                int age = ownerType == OwnerTypeEnum.Person2 || ownerType == OwnerTypeEnum.Spouse
+                int age = ownerType == OwnerTypeEnum.Individual2 || ownerType == OwnerTypeEnum.Individual2
                     ? Scenario.CurrentAge2 + year
                     : Scenario.CurrentAge + year;
-                int retirementAge = ownerType == OwnerTypeEnum.Person2 || ownerType == OwnerTypeEnum.Spouse
+                int retirementAge = ownerType == OwnerTypeEnum.Individual2 || ownerType == OwnerTypeEnum.Individual2
                     ? Scenario.RetirementAge2
                     : Scenario.RetirementAge;
                 bool skipContribution = false;
-                if (asset.AssetTypeCode == (int)AssetTypeCode.AnnuityNQ)
+                if (asset.AssetTypeCode == (int)AssetTypeCode.TaxDeferred)
                 {
-                    skipContribution = ownerType == OwnerTypeEnum.Person2
+                    skipContribution = ownerType == OwnerTypeEnum.Individual2
                         ? IsDead.IsSpouseDeadYear(year)
                         : IsDead.IsClientDeadYear(year);
                 }
@@ -108,15 +107,15 @@ namespace CalcEngine.PreCalculations
 
                 // Salary is looked up only for Person1 and Person2. Other owners get 0 as their
                 // monthly income.
-                if (asset.OwnerTypeCode.Value == (int)OwnerTypeEnum.Person1 || asset.OwnerTypeCode.Value == (int)OwnerTypeEnum.Person2)
+                if (asset.OwnerTypeCode.Value == (int)OwnerTypeEnum.Individual1 || asset.OwnerTypeCode.Value == (int)OwnerTypeEnum.Individual2)
                 {
-                    Incomes[year].TryGetValue(asset.OwnerTypeCode.Value == (int)OwnerTypeEnum.Person1 ? WhatIfIncomeType.Client : WhatIfIncomeType.Spouse, out var valueTuple);
+                    Incomes[year].TryGetValue(asset.OwnerTypeCode.Value == (int)OwnerTypeEnum.Individual1 ? WhatIfIncomeType.Indiv1SalaryAndWages : WhatIfIncomeType.Indiv2SalaryAndWages, out var valueTuple);
                     if (valueTuple != null)
                     {
                         companyMonthlyIncome = (double)valueTuple.CashflowAmount / 12;
                     }
 
-                    Incomes[year].TryGetValue(asset.OwnerTypeCode.Value == (int)OwnerTypeEnum.Person1 ? WhatIfIncomeType.Client : WhatIfIncomeType.Spouse, out var valueTuple2);
+                    Incomes[year].TryGetValue(asset.OwnerTypeCode.Value == (int)OwnerTypeEnum.Individual1 ? WhatIfIncomeType.Indiv1SalaryAndWages : WhatIfIncomeType.Indiv2SalaryAndWages, out var valueTuple2);
                     if (valueTuple2 != null)
                     {
                         personalMonthlyIncome = (double)valueTuple.TodayDollarsCashflowAmount / 12;
@@ -138,7 +137,7 @@ namespace CalcEngine.PreCalculations
                         if (skipContribution && conAmt >= 0)
                             break;
 
-                        var newAssetType = (asset.UseInRetirement || asset.AssetTypeCode == (int)AssetTypeCode.AnnuityNQ)
+                        var newAssetType = (asset.UseInRetirement || asset.AssetTypeCode == (int)AssetTypeCode.TaxDeferred)
                             ? (AssetTypeCode) asset.AssetTypeCode.Value
                             : AssetTypeCode.Other;
 
@@ -177,7 +176,7 @@ namespace CalcEngine.PreCalculations
                 // age and while the annuity owner is alive.
                 if (!talkenCareOfByAgeChanges && age < retirementAge && !skipContribution)
                 {
-                    var newAssetType = (asset.UseInRetirement || asset.AssetTypeCode == (int)AssetTypeCode.AnnuityNQ)
+                    var newAssetType = (asset.UseInRetirement || asset.AssetTypeCode == (int)AssetTypeCode.TaxDeferred)
                         ? (AssetTypeCode) asset.AssetTypeCode.Value
                         : AssetTypeCode.Other;
 
@@ -278,11 +277,11 @@ namespace CalcEngine.PreCalculations
 
             switch (retirementPlanType)
             {
-                case RetirementPlanTypeCode._401k:
-                case RetirementPlanTypeCode._403b:
-                case RetirementPlanTypeCode._457GovProfit:
-                case RetirementPlanTypeCode._457GovPlan:
-                case RetirementPlanTypeCode._457NonGov:
+                case RetirementPlanTypeCode.Plan401K:
+                case RetirementPlanTypeCode.TSA403b:
+                case RetirementPlanTypeCode.DeferredCompansation457:
+                case RetirementPlanTypeCode.Roth401k:
+                case RetirementPlanTypeCode.Roth457:
                     // In the age 60 to 63 window only the inflation growth above the base amount
                     // is rounded down to a multiple of 500; the base itself stays exact. With a
                     // base of 11250 and a factor of 1.1, the growth is 1125, which rounds down to
@@ -299,8 +298,8 @@ namespace CalcEngine.PreCalculations
                     var fAmt = decimal.ToInt64(taxSettings.PlanMaximums.CatchupProvision.EmployerSponsered * inflationFactor);
                     var fRemainder = fAmt % 500;
                     return fAmt - fRemainder;
-                case RetirementPlanTypeCode.IRA:
-                case RetirementPlanTypeCode.RothIRA:
+                case RetirementPlanTypeCode.Ira:
+                case RetirementPlanTypeCode.RothIra:
                     // The IRA catch-up rounds down to a multiple of 100 from the threshold year
                     // onward and to a multiple of 500 before it. With a base of 1000 and a factor
                     // of 1.07, that gives 1000 in both cases.
@@ -308,7 +307,7 @@ namespace CalcEngine.PreCalculations
                     var iAmt = taxSettings.PlanMaximums.CatchupProvision.IRA * inflationFactor;
                     var iRemainder = iAmt % m;
                     return iAmt - iRemainder;
-                case RetirementPlanTypeCode.SIMPLE:
+                case RetirementPlanTypeCode.SimpleIraOr401K:
                     if (age >= 60 && age <= 63 && year >= 2025)
                     {
                         var amount = taxSettings.PlanMaximums.CatchupProvision.SimpleAgeSixtyThroughSixtyThree;
@@ -335,7 +334,7 @@ namespace CalcEngine.PreCalculations
         protected int GetProjectionYearIndexFromAge(int projectionAge, OwnerTypeEnum ownerType)
         {
             // Any owner type other than Person1 is measured against Individual2's birth date.
-            var personAge = ownerType == OwnerTypeEnum.Person1 
+            var personAge = ownerType == OwnerTypeEnum.Individual1 
                 ? Scenario.Individual1.BirthDate.CalculateAge() 
                 : Scenario.Individual2.BirthDate.CalculateAge();
 
@@ -349,26 +348,26 @@ namespace CalcEngine.PreCalculations
         {
             switch (retirementPlanType)
             {
-                case RetirementPlanTypeCode._401k:
-                case RetirementPlanTypeCode._403b:
-                case RetirementPlanTypeCode._457GovProfit:
-                case RetirementPlanTypeCode._457GovPlan:
-                case RetirementPlanTypeCode._457NonGov:
+                case RetirementPlanTypeCode.Plan401K:
+                case RetirementPlanTypeCode.TSA403b:
+                case RetirementPlanTypeCode.DeferredCompansation457:
+                case RetirementPlanTypeCode.Roth401k:
+                case RetirementPlanTypeCode.Roth457:
                     return taxSettings.PlanMaximums.EmployerSponsered;
 
-                case RetirementPlanTypeCode.Profit:
-                case RetirementPlanTypeCode.DefinedBenefit:
-                case RetirementPlanTypeCode.DefinedPlan:
-                case RetirementPlanTypeCode.BucketThirteen:
+                case RetirementPlanTypeCode.ProfitSharing:
+                case RetirementPlanTypeCode.Keogh:
+                case RetirementPlanTypeCode.SEP:
+                case RetirementPlanTypeCode.Other:
                     return taxSettings.PlanMaximums.Other;
-                case RetirementPlanTypeCode.IRA:
-                case RetirementPlanTypeCode.RothIRA:
+                case RetirementPlanTypeCode.Ira:
+                case RetirementPlanTypeCode.RothIra:
                     return taxSettings.PlanMaximums.IRA;
                 case RetirementPlanTypeCode.HSA:
                     return indiv2ExistsAndMarried
                         ? taxSettings.PlanMaximums.HSA.Family
                         : taxSettings.PlanMaximums.HSA.Single;
-                case RetirementPlanTypeCode.SIMPLE:
+                case RetirementPlanTypeCode.SimpleIraOr401K:
                     return taxSettings.PlanMaximums.Simple;
                 default:
                     return taxSettings.PlanMaximums.None;

@@ -79,7 +79,7 @@ namespace CalcEngine.PreCalculations
         {       
             //if not residence, then 0 is the ratio.
 
-            var homeAssets = _scenario.ScenarioAssets.Where(t => t.AssetSubGroupCode == (int?)AssetSubGroupCode.PrimaryResidence).ToList();
+            var homeAssets = _scenario.ScenarioAssets.Where(t => t.AssetSubGroupCode == (int?)AssetSubGroupCode.Residence).ToList();
 
             var total = homeAssets.Sum(t => t.Price * t.Quantity);
             var totalThisOwner = homeAssets.Where(t => t.OwnerTypeCode == (int?)ownership).Sum(t => t.Price * t.Quantity);
@@ -93,16 +93,16 @@ namespace CalcEngine.PreCalculations
 
         private void CalculateFinalExpenses()
         {
-            FinalExpenses.Add(OwnerTypeEnum.Owner1, CalculateIndividualFinalExpense(_scenario.ScenarioIndividual1));
-            FinalExpenses.Add(OwnerTypeEnum.Owner2, CalculateIndividualFinalExpense(_scenario.ScenarioIndividual2));
+            FinalExpenses.Add(OwnerTypeEnum.Individual1, CalculateIndividualFinalExpense(_scenario.ScenarioIndividual1));
+            FinalExpenses.Add(OwnerTypeEnum.Individual2, CalculateIndividualFinalExpense(_scenario.ScenarioIndividual2));
         }
 
         private void CalculateSurvivorNeeds()
         {
             var owner1 = CalculateIndividualSurvivorCashNeed(_scenario.ScenarioIndividual1);
             var owner2 = CalculateIndividualSurvivorCashNeed(_scenario.ScenarioIndividual2);
-            SurvivorCashNeeds.Add(OwnerTypeEnum.Owner1, owner1);
-            SurvivorCashNeeds.Add(OwnerTypeEnum.Owner2, owner2);
+            SurvivorCashNeeds.Add(OwnerTypeEnum.Individual1, owner1);
+            SurvivorCashNeeds.Add(OwnerTypeEnum.Individual2, owner2);
         }
 
         private List<decimal> CalculateIndividualSurvivorCashNeed(Scenario_ScenarioIndiv indiv)
@@ -148,7 +148,7 @@ namespace CalcEngine.PreCalculations
         /// </summary>
         private decimal OwnershipSplitNoBalance(OwnerTypeEnum owners)
         {
-            if (owners ==  OwnerTypeEnum.Owner1 && !_scenario.ClientData.IsMarried) { return 1; }
+            if (owners ==  OwnerTypeEnum.Individual1 && !_scenario.ClientData.IsMarried) { return 1; }
             if (owners == OwnerTypeEnum.Joint && _scenario.ClientData.IsMarried) { return 1; }
             return 0;
         }
@@ -172,7 +172,7 @@ namespace CalcEngine.PreCalculations
             // assets count.
             return asset.AssetTypeCode == (int)assetType 
                 && owners.Contains((OwnerTypeEnum)asset.OwnerTypeCode.GetValueOrDefault())
-                && asset.IsRetirementCapitalAsset();
+                && BasicPreCalculations.IsRetirementCapitalAsset(asset);
         }
 
         private decimal GetAssetValue(Scenario_Asset asset)

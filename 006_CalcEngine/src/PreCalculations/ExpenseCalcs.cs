@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using CalcEngine.UtilityClasses;
 using DataModels;
 using DataModels.UtilityClasses;
-using CalcEngine.DataContainers;
 
 namespace CalcEngine.PreCalculations
 {

@@ -460,8 +460,8 @@ namespace CalcEngine.PreCalculations
             // deductible.
             switch ((ReferenceData.InsurancePolicyTypeCode)(policy.InsurancePolicyTypeCode ?? 0))
             {
-                case ReferenceData.InsurancePolicyTypeCode.WholeLife:
-                case ReferenceData.InsurancePolicyTypeCode.TermLife:
+                case ReferenceData.InsurancePolicyTypeCode.PermanentLife:
+                case ReferenceData.InsurancePolicyTypeCode.PersonalTermLife:
                     result += premium;
                     break;
             }
@@ -477,7 +477,7 @@ namespace CalcEngine.PreCalculations
         /// <returns>Pretax premium</returns>
         public decimal GetPretaxPremium(Scenario_InsurancePolicy policy, decimal premium)
         {
-            if (!(policy.InsurancePolicyTypeCode == (int) ReferenceData.InsurancePolicyTypeCode.ACA)) return 0;
+            if (!(policy.InsurancePolicyTypeCode == (int) ReferenceData.InsurancePolicyTypeCode.Medical)) return 0;
 
             return premium;
         }

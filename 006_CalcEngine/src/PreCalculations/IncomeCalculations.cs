@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using CalcEngine.PreCalculations.SocialSecurityCalcs;
 using DataModels;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.PreCalculations
 {

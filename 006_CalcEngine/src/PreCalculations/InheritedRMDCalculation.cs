@@ -27,7 +27,7 @@ namespace CalcEngine.PreCalculations
 
             // The owner is the other individual of the account holder: Client2 for a Client-owned
             // account, Client for a Client2-owned one.
-            var owner = inheritedIra.OwnerType != ReferenceData.OwnerTypeEnum.Client2 ? new RMDClientInfo
+            var owner = inheritedIra.OwnerType != ReferenceData.OwnerTypeEnum.Individual2 ? new RMDClientInfo
             {
                 Age = scenario.CurrentAge2 + year,
                 DateOfBirth = scenario.Birthdate2
@@ -37,7 +37,7 @@ namespace CalcEngine.PreCalculations
                 DateOfBirth = scenario.Birthdate
             };
 
-            var beneficiary = inheritedIra.OwnerType != ReferenceData.OwnerTypeEnum.Client2 ? new RMDClientInfo
+            var beneficiary = inheritedIra.OwnerType != ReferenceData.OwnerTypeEnum.Individual2 ? new RMDClientInfo
             {
                 Age = scenario.CurrentAge + year,
                 DateOfBirth = scenario.Birthdate
@@ -76,7 +76,7 @@ namespace CalcEngine.PreCalculations
                         if (plan.DistributionType != 3 || (plan.DeathPriorTORBD != true && plan.IsRothIRA != true))
                         {
                             var beneficiaryIsPrimary = benefitType == 0;
-                            if (inheritedIra.OwnerType == ReferenceData.OwnerTypeEnum.Client2 && !scenario.Indiv2Exists() && beneficiaryIsPrimary)
+                            if (inheritedIra.OwnerType == ReferenceData.OwnerTypeEnum.Individual2 && !scenario.Indiv2Exists() && beneficiaryIsPrimary)
                             {
                                 if (plan.WithdrawalType != null && plan.WithdrawalType > 0 && plan.AgeAtOwnerDeath != null)
                                 {

@@ -30,7 +30,7 @@ namespace CalcEngine.PreCalculations
         /// </summary>
         public static List<List<MedicareDetails>> GetHasMedicare(WhatIfScenario scenario, TaxConstants taxSettings, int years, LifeTerm isDead, ReferenceData.InsuredTypeCode insured)
         {
-            var currentAge = insured == ReferenceData.InsuredTypeCode.Client ? scenario.CurrentAge : scenario.CurrentAge2;
+            var currentAge = insured == ReferenceData.InsuredTypeCode.Individual1 ? scenario.CurrentAge : scenario.CurrentAge2;
             return new MedicarePreCalcs(insured, taxSettings, currentAge).Calculate(scenario.MiscInsurances, scenario.MiscInsuranceAgeChanges, isDead, years);
         }
 
@@ -79,7 +79,7 @@ namespace CalcEngine.PreCalculations
 
         private bool DoesNotExist(LifeTerm lifeTerm, int year)
         {
-            if (_insured == ReferenceData.InsuredTypeCode.Client)
+            if (_insured == ReferenceData.InsuredTypeCode.Individual1)
             {
                 return lifeTerm.IsClientDeadAge(year);
             }

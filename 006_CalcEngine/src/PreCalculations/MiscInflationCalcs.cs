@@ -18,19 +18,19 @@ namespace CalcEngine.PreCalculations
         /// </summary>
         public readonly List<ReferenceData.InsurancePolicyTypeCode> TypesWithoutDefaultInflation = new List<ReferenceData.InsurancePolicyTypeCode>
         {
-            ReferenceData.InsurancePolicyTypeCode.IncomeAnnuity,
-            ReferenceData.InsurancePolicyTypeCode.DeferredAnnuity,
-            ReferenceData.InsurancePolicyTypeCode.TraditionalPermanent,
-            ReferenceData.InsurancePolicyTypeCode.LifeInsuranceMEC,
-            ReferenceData.InsurancePolicyTypeCode.IRR_PV
+            ReferenceData.InsurancePolicyTypeCode.Medicare,
+            ReferenceData.InsurancePolicyTypeCode.MedicalPayrollDeduction,
+            ReferenceData.InsurancePolicyTypeCode.PermanentLife,
+            ReferenceData.InsurancePolicyTypeCode.GroupTermLife,
+            ReferenceData.InsurancePolicyTypeCode.PersonalTermLife
         };
 
         public readonly List<ReferenceData.InsurancePolicyTypeCode> MiscPolicyList = new List<ReferenceData.InsurancePolicyTypeCode>
         {
-            ReferenceData.InsurancePolicyTypeCode.RentalAmount,
-            ReferenceData.InsurancePolicyTypeCode.DependentCareExpenses,
-            ReferenceData.InsurancePolicyTypeCode.IncomeAnnuity,
-            ReferenceData.InsurancePolicyTypeCode.DeferredAnnuity,
+            ReferenceData.InsurancePolicyTypeCode.Auto,
+            ReferenceData.InsurancePolicyTypeCode.Other,
+            ReferenceData.InsurancePolicyTypeCode.Medicare,
+            ReferenceData.InsurancePolicyTypeCode.MedicalPayrollDeduction,
             ReferenceData.InsurancePolicyTypeCode.LongTermCare
         };
 

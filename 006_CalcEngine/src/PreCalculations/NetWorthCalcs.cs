@@ -178,7 +178,7 @@ namespace CalcEngine.PreCalculations
 
             foreach (var asset in scenario.ScenarioAssets.Where(t =>
                 ReferenceData.IsPersonalAsset(t.AssetSubGroupCode)
-                && t.AssetSubGroupCode != (int) ReferenceData.AssetSubGroupCode.Wages
+                && t.AssetSubGroupCode != (int) ReferenceData.AssetSubGroupCode.Unspecified
                 && StillHasAsset(t, indiv1Age)
             )) {
                 // Compound growth on today's market value. Example: 1000 at 5% for 2 years gives
@@ -311,7 +311,7 @@ namespace CalcEngine.PreCalculations
             // Compares calendar years only, against the current system date shifted by the
             // projection year.
             var grantVested = grant.GrantDetails.SaleDate?.Year < DateTime.Now.Year + year;
-            if (!grantVested && grant.GrantDetails.ExerciseMethod == EmployeeStockOptionExerciseTypeCode.ON_VESTING) {
+            if (!grantVested && grant.GrantDetails.ExerciseMethod == EmployeeStockOptionExerciseTypeCode.SellShares) {
                 grantVested = grant.GrantDetails.ExerciseDate?.Year < DateTime.Now.Year + year;
             }
 

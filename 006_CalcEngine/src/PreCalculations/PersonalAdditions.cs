@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using DataModels;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using CalcEngine;
 using CalcEngine.Taxes;
 
@@ -41,7 +41,7 @@ namespace CalcEngine.PreCalculations
 				indiv1ContributesInYear && indiv1MaxPlan.GetValueOrDefault() != (int) RetirementPlanTypeCode.ProfitSharing)
 			{
 				currentYearAdditions.AddRange(CreateRetirementPlanMaxAdditions(year, (RetirementPlanTypeCode) indiv1MaxPlan,
-					OwnerTypeEnum.Client, TaxTableInflationFactors, TaxSettings,
+					OwnerTypeEnum.Individual1, TaxTableInflationFactors, TaxSettings,
 					Scenario.AccountList.Indiv1MaximizeRothIRAs));
 			}
 
@@ -49,7 +49,7 @@ namespace CalcEngine.PreCalculations
 				indiv2ContributesInYear && indiv2MaxPlan.GetValueOrDefault() != (int) RetirementPlanTypeCode.ProfitSharing)
 			{
 				currentYearAdditions.AddRange(CreateRetirementPlanMaxAdditions(year, (RetirementPlanTypeCode) indiv2MaxPlan,
-					OwnerTypeEnum.Spouse, TaxTableInflationFactors, TaxSettings,
+					OwnerTypeEnum.Individual2, TaxTableInflationFactors, TaxSettings,
 					Scenario.AccountList.Indiv2MaximizeRothIRAs));
 			}
 
@@ -57,14 +57,14 @@ namespace CalcEngine.PreCalculations
 			if (Scenario.AccountList.Indiv1MaximizeRothIRAs && indiv1ContributesInYear)
 			{
 				currentYearAdditions.AddRange(CreateRetirementPlanMaxAdditions(year,
-					RetirementPlanTypeCode.RothIRA, OwnerTypeEnum.Client, TaxTableInflationFactors, TaxSettings,
+					RetirementPlanTypeCode.RothIra, OwnerTypeEnum.Individual1, TaxTableInflationFactors, TaxSettings,
 					Scenario.AccountList.Indiv1MaximizeRothIRAs));
 			}
 
 			if (Scenario.AccountList.Indiv2MaximizeRothIRAs && indiv2ContributesInYear)
 			{
 				currentYearAdditions.AddRange(CreateRetirementPlanMaxAdditions(year,
-					RetirementPlanTypeCode.RothIRA, OwnerTypeEnum.Spouse, TaxTableInflationFactors, TaxSettings,
+					RetirementPlanTypeCode.RothIra, OwnerTypeEnum.Individual2, TaxTableInflationFactors, TaxSettings,
 					Scenario.AccountList.Indiv2MaximizeRothIRAs));
 			}
 		}
@@ -91,11 +91,11 @@ namespace CalcEngine.PreCalculations
 				}
 				if (maximizeAdditions.MaximizeIndividual1 && indiv1ContributesInYear)
 				{
-					ProcessAdditionForPlanType(year, currentYearAdditions, OwnerTypeEnum.Client, planType);
+					ProcessAdditionForPlanType(year, currentYearAdditions, OwnerTypeEnum.Individual1, planType);
 				}
 				if (maximizeAdditions.MaximizeIndividual2 && indiv2ContributesInYear)
 				{
-					ProcessAdditionForPlanType(year, currentYearAdditions, OwnerTypeEnum.Spouse, planType);
+					ProcessAdditionForPlanType(year, currentYearAdditions, OwnerTypeEnum.Individual2, planType);
 				}
 			}
 		}
@@ -104,7 +104,7 @@ namespace CalcEngine.PreCalculations
 			OwnerTypeEnum ownerType, RetirementPlanTypeCode qualifiedPlanType)
 		{
 			//Roth election for Roth IRA additions
-			bool electRothForCatchup = qualifiedPlanType == RetirementPlanTypeCode.RothIRA;
+			bool electRothForCatchup = qualifiedPlanType == RetirementPlanTypeCode.RothIra;
 			List<Addition> maxAdditions = CreateRetirementPlanMaxAdditions(year, qualifiedPlanType, ownerType,
 				TaxTableInflationFactors, TaxSettings, electRothForCatchup);
 
@@ -159,16 +159,16 @@ namespace CalcEngine.PreCalculations
 			IEnumerable<Addition> companyAdditionsHSACatchups = _companyAdditions[year].Where(x => x.QualifiedPlanTypeCode == 20);
 			//Total invested amount has to be compared here as we don't have a better way to compare company vs individual additions currently
 			decimal indiv1Invested =
-				personalAdditionsHSACatchups.Where(x => x.OwnerType == OwnerTypeEnum.Client).Sum(x => x.Value) +
-				companyAdditionsHSACatchups.Where(x => x.OwnerType == OwnerTypeEnum.Client).Sum(x => x.Value);
+				personalAdditionsHSACatchups.Where(x => x.OwnerType == OwnerTypeEnum.Individual1).Sum(x => x.Value) +
+				companyAdditionsHSACatchups.Where(x => x.OwnerType == OwnerTypeEnum.Individual1).Sum(x => x.Value);
 			decimal indiv2Invested =
-				personalAdditionsHSACatchups.Where(x => x.OwnerType == OwnerTypeEnum.Spouse).Sum(x => x.Value) +
-				companyAdditionsHSACatchups.Where(x => x.OwnerType == OwnerTypeEnum.Spouse).Sum(x => x.Value);
+				personalAdditionsHSACatchups.Where(x => x.OwnerType == OwnerTypeEnum.Individual2).Sum(x => x.Value) +
+				companyAdditionsHSACatchups.Where(x => x.OwnerType == OwnerTypeEnum.Individual2).Sum(x => x.Value);
 
 			decimal indiv1CatchupContribution = GetInflatedRoundedCatchUpAmount(RetirementPlanTypeCode.HSA,
-				Scenario.CurrentAge + year, TaxSettings[year], OwnerTypeEnum.Client, TaxTableInflationFactors[year]);
+				Scenario.CurrentAge + year, TaxSettings[year], OwnerTypeEnum.Individual1, TaxTableInflationFactors[year]);
 			decimal indiv2CatchupContribution = GetInflatedRoundedCatchUpAmount(RetirementPlanTypeCode.HSA,
-				Scenario.CurrentAge2 + year, TaxSettings[year], OwnerTypeEnum.Spouse, TaxTableInflationFactors[year]);
+				Scenario.CurrentAge2 + year, TaxSettings[year], OwnerTypeEnum.Individual2, TaxTableInflationFactors[year]);
 
 			decimal single = TaxSettings[year].PlanMaximums.HSA.Single;
 			decimal family = TaxSettings[year].PlanMaximums.HSA.Family;
@@ -220,11 +220,11 @@ namespace CalcEngine.PreCalculations
 			decimal inflationFactor = TaxTableInflationFactors[year];
 			if (maximizeIndividual1 && indiv1ContributesInYear)
 			{
-				AddOrModifyMaxHSAAddition(OwnerTypeEnum.Client, currentYearAdditions, Math.Round(indiv1MaxContribution), indiv1CatchupContribution, inflationFactor, Scenario.Individual1.BirthDate.CalculateAge() + year);
+				AddOrModifyMaxHSAAddition(OwnerTypeEnum.Individual1, currentYearAdditions, Math.Round(indiv1MaxContribution), indiv1CatchupContribution, inflationFactor, Scenario.Individual1.BirthDate.CalculateAge() + year);
 			}
 			if (maximizeIndividual2 && indiv2ContributesInYear)
 			{
-				AddOrModifyMaxHSAAddition(OwnerTypeEnum.Spouse, currentYearAdditions, Math.Round(indiv2MaxContribution), indiv2CatchupContribution, inflationFactor, Scenario.Individual2.BirthDate.CalculateAge() + year);
+				AddOrModifyMaxHSAAddition(OwnerTypeEnum.Individual2, currentYearAdditions, Math.Round(indiv2MaxContribution), indiv2CatchupContribution, inflationFactor, Scenario.Individual2.BirthDate.CalculateAge() + year);
 			}
 			return true;
 		}
@@ -315,10 +315,10 @@ namespace CalcEngine.PreCalculations
 			List<Addition> additionsCollection = new List<Addition>();
 			List<RetirementPlanTypeCode> catchupExemptions = new List<RetirementPlanTypeCode>()
 			{
-				RetirementPlanTypeCode.K403b,
-				RetirementPlanTypeCode.K401,
-				RetirementPlanTypeCode.RothIRA,
-				RetirementPlanTypeCode.SarsepSimple
+				RetirementPlanTypeCode.TSA403b,
+				RetirementPlanTypeCode.Plan401K,
+				RetirementPlanTypeCode.RothIra,
+				RetirementPlanTypeCode.SimpleIraOr401K
 			};
 			decimal indiv1MAGI = 0;
 			decimal indiv2MAGI = 0;
@@ -351,20 +351,20 @@ namespace CalcEngine.PreCalculations
 
 
 			bool maxExceedsThreshold =
-				((ownerType == OwnerTypeEnum.Spouse ? indiv2MAGI : indiv1MAGI) > catchupContributionIncomeLimit);
+				((ownerType == OwnerTypeEnum.Individual2 ? indiv2MAGI : indiv1MAGI) > catchupContributionIncomeLimit);
 			
-			int clientAge = ownerType == OwnerTypeEnum.Spouse ? Scenario.CurrentAge2 : Scenario.CurrentAge;
+			int clientAge = ownerType == OwnerTypeEnum.Individual2 ? Scenario.CurrentAge2 : Scenario.CurrentAge;
 			PlanContribution maxContribution = PlanContributionLimit(retirementPlanType, clientAge + year, taxTableInflationFactors[year], taxSettings[year], ownerType);
 			
 			//If income limit exceeds threshold & the account not exempt to catchup in Roth - defer all catchup expense while holding main contribution amount steady
 			if (maxExceedsThreshold && !catchupExemptions.Contains(retirementPlanType))
 			{
-				additionsCollection.Add(new Addition(AssetTypeCode.Cash, ownerType, null, maxContribution.Contribution, (int)retirementPlanType, maxRoth, maxContribution.Contribution, false));
-				additionsCollection.Add(new Addition(AssetTypeCode.Cash, ownerType, null, maxContribution.CatchupContribution, (int)RetirementPlanTypeCode.RothIRA, false, 0m, false));
+				additionsCollection.Add(new Addition(AssetTypeCode.RetirementPlan, ownerType, null, maxContribution.Contribution, (int)retirementPlanType, maxRoth, maxContribution.Contribution, false));
+				additionsCollection.Add(new Addition(AssetTypeCode.RetirementPlan, ownerType, null, maxContribution.CatchupContribution, (int)RetirementPlanTypeCode.RothIra, false, 0m, false));
 			}
 			else
 			{
-				additionsCollection.Add(new Addition(AssetTypeCode.Cash, ownerType, null, maxContribution.ContributionTotal, (int)retirementPlanType, maxRoth, maxContribution.ContributionTotal, false));
+				additionsCollection.Add(new Addition(AssetTypeCode.RetirementPlan, ownerType, null, maxContribution.ContributionTotal, (int)retirementPlanType, maxRoth, maxContribution.ContributionTotal, false));
 			}
 			return additionsCollection;
 		}
@@ -374,7 +374,7 @@ namespace CalcEngine.PreCalculations
 		{
 			int projectionYear = GetProjectionYearIndexFromAge(age, ownerType);
 			decimal value = PlanContributionLimit(retirementPlanType, contributionMaximum, catchupAmount, inflationFactor, projectionYear).ContributionTotal;
-			return new Addition(AssetTypeCode.Cash, ownerType, null, value, (int)retirementPlanType, maxRoth, value, false);
+			return new Addition(AssetTypeCode.RetirementPlan, ownerType, null, value, (int)retirementPlanType, maxRoth, value, false);
 		}
 		#endregion
 	}

@@ -101,12 +101,12 @@ namespace CalcEngine.PreCalculations
       p.UnIncreasedExpenses = BasicPreCalculations.GetUnIncreasedExpenses(p.Cashflow);
       // Medicare for both people uses the first year's tax constants; TaxSetting must not be
       // empty.
-      p.ClientHasMedicare = MedicarePreCalcs.GetHasMedicare(scenario, p.TaxSetting.First(), projYear, allDead, ReferenceData.InsuredTypeCode.Client);
-      p.SpouseHasMedicare = MedicarePreCalcs.GetHasMedicare(scenario, p.TaxSetting.First(), projYear, allDead, ReferenceData.InsuredTypeCode.PrimarySpouse);
+      p.ClientHasMedicare = MedicarePreCalcs.GetHasMedicare(scenario, p.TaxSetting.First(), projYear, allDead, ReferenceData.InsuredTypeCode.Individual1);
+      p.SpouseHasMedicare = MedicarePreCalcs.GetHasMedicare(scenario, p.TaxSetting.First(), projYear, allDead, ReferenceData.InsuredTypeCode.Individual2);
       p.QCDDetails = QCDPreCalcs.GetQCDDetails(scenario.ScenarioQcdAgeChanges, projYear, scenario.CurrentAge, scenario.CurrentAge2, scenario);
 
       // Static-data mode is taken from the configuration's calculation set.
-      p.OnePageSummarySubModules = OnePageSummaryPreCalcs.GetSubModuleData(scenario.OnePageModules, configuration.CalculationSet == ReferenceData.ReportModuleCode.StaticData);
+      p.OnePageSummarySubModules = OnePageSummaryPreCalcs.GetSubModuleData(scenario.OnePageModules, configuration.CalculationSet == ReferenceData.ReportModuleCode.EasyMoney);
       p.StockOptionBuilder = new StockOptionBuilder(scenario);
       p.PartnerSpecificDataBlobs = PartnerSpecificDataPreCalcs.GetPartnerSpecificData(scenario.PartnerSpecificData);
       p.RothConversion = new RothConversionCalcs(scenario, projYear).GetRothConversions();

@@ -1,4 +1,4 @@
-using CalcEngine.PreCalculations.SocialSecurityCalcs.SSS;
+using static CalcEngine.PreCalculations.SocialSecurityCalcs.SSS;
 using System;
 
 namespace CalcEngine.PreCalculations
@@ -16,7 +16,7 @@ namespace CalcEngine.PreCalculations
         /// Treats the EasyMoney report base type as the easyMoney flag, which selects the
         /// shorter-horizon cap; every other report type uses the other cap.
         /// </summary>
-        public ProjectionYears(int indiv1CurrentAge, int indiv2CurrentAge, int indiv1LifeExpectancy, int indiv2LifeExpectancy, bool isIndiv2Exists, DataModels.UtilityClasses.ReferenceData.ReportBaseTypeCode reportBaseType) : this(indiv1CurrentAge, indiv2CurrentAge, indiv1LifeExpectancy, indiv2LifeExpectancy, isIndiv2Exists, reportBaseType == DataModels.UtilityClasses.ReferenceData.ReportBaseTypeCode.EasyMoney)
+        public ProjectionYears(int indiv1CurrentAge, int indiv2CurrentAge, int indiv1LifeExpectancy, int indiv2LifeExpectancy, bool isIndiv2Exists, ReportBaseTypeCode reportBaseType) : this(indiv1CurrentAge, indiv2CurrentAge, indiv1LifeExpectancy, indiv2LifeExpectancy, isIndiv2Exists, reportBaseType == ReportBaseTypeCode.EasyMoney)
         {
 
         }

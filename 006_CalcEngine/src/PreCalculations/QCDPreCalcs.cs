@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using DataModels;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.PreCalculations
 {
@@ -45,7 +45,7 @@ namespace CalcEngine.PreCalculations
                 {
                     // Spouse buckets are aged by the spouse's age; every other owner type uses the
                     // client's age.
-                    var currentAge = bucket.OwnerType == DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Spouse
+                    var currentAge = bucket.OwnerType == DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2
                         ? spouseCurrentAge
                         : clientCurrentAge;
                     // Picks the change with the latest StartAge that has already been reached.

@@ -1,5 +1,5 @@
 using DataModels;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -8,7 +8,7 @@ namespace CalcEngine.PreCalculations
     public class RetirementPlanCalculations
     {
         private readonly List<Scenario_Asset> _rmdAssets;
-        private static readonly List<OwnerTypeEnum> RetirementPlanOwners = new List<OwnerTypeEnum> { OwnerTypeEnum.Client, OwnerTypeEnum.Spouse };
+        private static readonly List<OwnerTypeEnum> RetirementPlanOwners = new List<OwnerTypeEnum> { OwnerTypeEnum.Individual1, OwnerTypeEnum.Individual2 };
         public readonly Dictionary<OwnerTypeEnum, decimal> IRATotal;
         public readonly Dictionary<OwnerTypeEnum, decimal> RetirementPlanTotal;
         public readonly Dictionary<OwnerTypeEnum, decimal> RothRatio;
@@ -24,7 +24,7 @@ namespace CalcEngine.PreCalculations
                 x.QualifiedPlanTypeCode != (int)QualifiedPlanTypeCode.Roth401K &&
                 x.QualifiedPlanTypeCode != (int)QualifiedPlanTypeCode.RothAccount &&
                 x.QualifiedPlanTypeCode != (int)QualifiedPlanTypeCode.RothIRA &&
-                (x.OwnerTypeCode == (int)OwnerTypeEnum.Client || x.OwnerTypeCode == (int)OwnerTypeEnum.Spouse));
+                (x.OwnerTypeCode == (int)OwnerTypeEnum.Individual1 || x.OwnerTypeCode == (int)OwnerTypeEnum.Individual2));
             IRATotal = new Dictionary<OwnerTypeEnum, decimal>();
             RetirementPlanTotal = new Dictionary<OwnerTypeEnum, decimal>();
             RothRatio = new Dictionary<OwnerTypeEnum, decimal>();
@@ -72,7 +72,7 @@ namespace CalcEngine.PreCalculations
                                                t.QualifiedPlanTypeCode == (int)QualifiedPlanTypeCode.Roth401K ||
                                                t.QualifiedPlanTypeCode == (int)QualifiedPlanTypeCode.RothAccount).ToList();
             var rothIraAssets = assets.Where(t => t.QualifiedPlanTypeCode == (int)QualifiedPlanTypeCode.RothIRA).ToList();
-            var owners = new List<OwnerTypeEnum> { OwnerTypeEnum.Client, OwnerTypeEnum.Spouse };
+            var owners = new List<OwnerTypeEnum> { OwnerTypeEnum.Individual1, OwnerTypeEnum.Individual2 };
             foreach (var owner in owners)
             {
                 var sum1 = rothAssets.Where(t => t.OwnerTypeCode == (int)owner).Sum(a => a.Quantity * a.Price);

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using DataModels;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.PreCalculations
 {
@@ -38,7 +38,7 @@ namespace CalcEngine.PreCalculations
                     var changes = _scenario.ScenarioRothAgeChange.Where(t => CreateSourceBucketIdentity(t).Match(bucket))
                         .OrderByDescending(z => z.StartAge).ToList();
 
-                    var age = bucket.OwnerType == OwnerTypeEnum.Spouse
+                    var age = bucket.OwnerType == OwnerTypeEnum.Individual2
                         ? _scenario.CurrentAge2 + i
                         : _scenario.CurrentAge + i;
                     var change = changes.FirstOrDefault(t => t.StartAge <= age);

@@ -1,6 +1,5 @@
 using DataModels;
-using DataModels.UtilityClasses.Tax;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using ReferenceData = DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.PreCalculations {

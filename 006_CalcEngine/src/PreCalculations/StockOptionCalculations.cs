@@ -232,13 +232,13 @@ namespace CalcEngine.PreCalculations
             // The zero entries make sure Client, Spouse and Household keys always exist, even with
             // no grants, so callers can index the dictionary without a missing-key error.
             grandOrdinaryIncome.Add(
-                new KeyValuePair<ReferenceData.OwnerTypeEnum, decimal>(ReferenceData.OwnerTypeEnum.Client, 0)
+                new KeyValuePair<ReferenceData.OwnerTypeEnum, decimal>(ReferenceData.OwnerTypeEnum.Individual1, 0)
             );
             grandOrdinaryIncome.Add(
-                new KeyValuePair<ReferenceData.OwnerTypeEnum, decimal>(ReferenceData.OwnerTypeEnum.Spouse, 0)
+                new KeyValuePair<ReferenceData.OwnerTypeEnum, decimal>(ReferenceData.OwnerTypeEnum.Individual2, 0)
             );
             grandOrdinaryIncome.Add(
-                new KeyValuePair<ReferenceData.OwnerTypeEnum, decimal>(ReferenceData.OwnerTypeEnum.Household, 0)
+                new KeyValuePair<ReferenceData.OwnerTypeEnum, decimal>(ReferenceData.OwnerTypeEnum.Joint, 0)
             );
 
             return FlattenDictionaries(grandOrdinaryIncome);
@@ -263,14 +263,14 @@ namespace CalcEngine.PreCalculations
             // The zero entries make sure the IncentiveStockOption and ESPP keys always exist.
             exerciseValue.Add(
                 new KeyValuePair<ReferenceData.EmployeeStockOptionGrantTypeCode, decimal>(
-                    ReferenceData.EmployeeStockOptionGrantTypeCode.IncentiveStockOption,
+                    ReferenceData.EmployeeStockOptionGrantTypeCode.ISO,
                     0
                 )
             );
 
             exerciseValue.Add(
                 new KeyValuePair<ReferenceData.EmployeeStockOptionGrantTypeCode, decimal>(
-                    ReferenceData.EmployeeStockOptionGrantTypeCode.ESPP,
+                    ReferenceData.EmployeeStockOptionGrantTypeCode.RSU,
                     0
                 )
             );

@@ -4,7 +4,7 @@ using CalcEngine.PreCalculations;
 using CalcEngine.Results.Category;
 using DataModels;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.Results
 {
@@ -135,7 +135,7 @@ namespace CalcEngine.Results
 			{
 				case TaxFilingStatusCode.Single:
 					return "Single";
-				case TaxFilingStatusCode.Married:
+				case TaxFilingStatusCode.Joint:
 					return "Joint";
 				case TaxFilingStatusCode.HeadOfHousehold:
 					return "Head of H.";

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using CalcEngine.PreCalculations;
 using DataModels;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.Results
 {
@@ -51,7 +51,7 @@ namespace CalcEngine.Results
         /// <param name="type">Net worth item type.</param>
         /// <param name="year">Zero-based projection year.</param>
         /// <returns>Sum of values for matching net worth items.</returns>
-        public double GetNetWorthItemsValue(NetWorthType type, int year)
+        public double GetNetWorthItemsValue(PreCalculations.NetWorthType type, int year)
         {
             return (double)_engineResults.PreCalc.NetWorthItems[year].Where(z => z.Type == type).Sum(t => t.Value);
         }
@@ -84,13 +84,23 @@ namespace CalcEngine.Results
         }
 
         /// <summary>
+        /// Gets the savings and investment balance (every asset type but retirement plans) for a
+        /// projection year.
+        /// </summary>
+        /// <param name="year">Zero-based projection year.</param>
+        public double GetSavingsAccount(int year)
+        {
+            return _engineResults.AssetBase.GetTypeBalance(year, AssetTypeCode.Taxable, AssetTypeCode.TaxDeferred, AssetTypeCode.TaxFree, AssetTypeCode.Other);
+        }
+
+        /// <summary>
         /// Gets the retirement account balance for a projection year.
         /// </summary>
         /// <param name="year">Zero-based projection year.</param>
         /// <returns>Total value of IRA-like retirement assets.</returns>
         public double GetRetirementAccounts(int year)
         {
-            return _engineResults.AssetBase.GetTypeBalance(year, AssetTypeCode.IRA);
+            return _engineResults.AssetBase.GetTypeBalance(year, AssetTypeCode.RetirementPlan);
         }
 
         /// <summary>

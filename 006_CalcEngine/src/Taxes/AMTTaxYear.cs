@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using DataModels;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using CalcEngine.Taxes;
 
 namespace CalcEngine.Taxes

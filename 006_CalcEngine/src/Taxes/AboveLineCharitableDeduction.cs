@@ -6,7 +6,7 @@ namespace CalcEngine.Taxes
     /// The meaning of each amount depends on the calculation year. SunsetYear is read as a plain
     /// integer year.
     /// </summary>
-    public class AboveLineCharitableDeduction
+    public partial class AboveLineCharitableDeduction
     {
         /// <summary>
         /// On and after 2020

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using DataModels;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.Taxes
 {
@@ -46,7 +46,7 @@ namespace CalcEngine.Taxes
         /// </summary>
         public void Initialize()
         {
-            FilingStatus = TaxFilingStatusCode.SingleFilling;
+            FilingStatus = TaxFilingStatusCode.Single;
             Exemptions = 1;
             ExemptFromFICA = Tuple.Create(false, false);
             CalculatedStandardDeductionBoxes = 0;
@@ -83,7 +83,7 @@ namespace CalcEngine.Taxes
             TaxConstants taxSettings, 
             int year)
         {
-            FilingStatus = TaxFilingStatusCode.SingleFilling;
+            FilingStatus = TaxFilingStatusCode.Single;
             Married = client?.IsMarried ?? false;
             CalculatedExemptions = 1;
             if (dependents != null)
@@ -139,7 +139,7 @@ namespace CalcEngine.Taxes
 
             if (client != null && client.IsMarried && coupleIsPopulated && IndividualIsNotDead(lifeExpectancy1, individual1.BirthDate, year) && IndividualIsNotDead(lifeExpectancy2, individual2.BirthDate, year))
             {
-                FilingStatus = TaxFilingStatusCode.MarriedFilingJointly;
+                FilingStatus = TaxFilingStatusCode.Joint;
             }  
             else if (Dependents.Any(t => t.Item1 < t.Item2))
             {
@@ -147,7 +147,7 @@ namespace CalcEngine.Taxes
             }
             else
             {
-                FilingStatus = TaxFilingStatusCode.SingleFilling;
+                FilingStatus = TaxFilingStatusCode.Single;
             }
 
             // In year 0 a filing status override replaces the derived status and adds 2 exemptions
@@ -156,7 +156,7 @@ namespace CalcEngine.Taxes
             if (UseFilingStatusOverride(year, taxData?.TaxFilingStatusCode) && taxData != null && taxData.TaxFilingStatusCode != null)
             {
                 FilingStatus = (TaxFilingStatusCode) taxData.TaxFilingStatusCode;
-                if (FilingStatus == TaxFilingStatusCode.MarriedFilingJointly)
+                if (FilingStatus == TaxFilingStatusCode.Joint)
                 {
                     CalculatedExemptions += 2;
                 }
@@ -178,7 +178,7 @@ namespace CalcEngine.Taxes
                 CalculatedStandardDeductionBoxes++;
             }
 
-            var filingStatusAmount = FilingStatus == TaxFilingStatusCode.MarriedFilingJointly ? 2 : 1;
+            var filingStatusAmount = FilingStatus == TaxFilingStatusCode.Joint ? 2 : 1;
             // Age boxes are capped at 1, or 2 when filing jointly.
             CalculatedStandardDeductionBoxes = Math.Min(CalculatedStandardDeductionBoxes, filingStatusAmount);
 
@@ -199,7 +199,7 @@ namespace CalcEngine.Taxes
             if (year == 0)
             {
                 var filingStatusCode = (TaxFilingStatusCode?)filingStatus;
-                if (filingStatusCode != TaxFilingStatusCode.None)
+                if (filingStatusCode != TaxFilingStatusCode.Unspecified)
                 {
                     return true;
                 }

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.Taxes
 {

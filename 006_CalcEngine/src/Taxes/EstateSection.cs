@@ -1,12 +1,12 @@
 using System.Xml.Serialization;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.Taxes
 {
     /// <summary>
     /// Estate and trust exclusions. The indexer returns only the state lifetime amounts.
     /// </summary>
-    public class EstateSection
+    public partial class EstateSection
     {
         /// <summary>
         /// The value is valid for each spouse individually, so a married couple can double the amount

@@ -1,4 +1,4 @@
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using System;
 
 namespace CalcEngine.Taxes
@@ -20,9 +20,9 @@ namespace CalcEngine.Taxes
         public FICATaxImpacts(FederalTaxImpacts taxImpacts, ClientTaxImpacts clientTaxImpacts, FICASection settings)
         {
             // Social Security
-            var salaryIndi1 = taxImpacts.SalaryAndWagesIncomeIndiv1 + taxImpacts.Indiv1EmployerAfterTaxAdditions + (taxImpacts.StockOptionOrdinaryIncome?[OwnerTypeEnum.Client1] ?? decimal.Zero);
+            var salaryIndi1 = taxImpacts.SalaryAndWagesIncomeIndiv1 + taxImpacts.Indiv1EmployerAfterTaxAdditions + (taxImpacts.StockOptionOrdinaryIncome?[OwnerTypeEnum.Individual1] ?? decimal.Zero);
             
-            var salaryIndi2 = taxImpacts.SalaryAndWagesIncomeIndiv2 + taxImpacts.Indiv2EmployerAfterTaxAdditions + (taxImpacts.StockOptionOrdinaryIncome?[OwnerTypeEnum.Client2] ?? decimal.Zero);
+            var salaryIndi2 = taxImpacts.SalaryAndWagesIncomeIndiv2 + taxImpacts.Indiv2EmployerAfterTaxAdditions + (taxImpacts.StockOptionOrdinaryIncome?[OwnerTypeEnum.Individual2] ?? decimal.Zero);
 
             // Wages are capped at the inflated wage base before the rate applies; exempt
             // individuals pay nothing.
@@ -41,11 +41,11 @@ namespace CalcEngine.Taxes
             // Medicare
             MedicareIndiv1 = Math.Max(
                 0, //maximum of... otherwise FICA shows up as negative
-                CalculateMedicare(taxImpacts.SalaryAndWagesIncomeIndiv1, taxImpacts.StockOptionOrdinaryIncome?[OwnerTypeEnum.Client1])
+                CalculateMedicare(taxImpacts.SalaryAndWagesIncomeIndiv1, taxImpacts.StockOptionOrdinaryIncome?[OwnerTypeEnum.Individual1])
             );
             MedicareIndiv2 = Math.Max(
                 0, //maximum of... otherwise FICA shows up as negative
-                CalculateMedicare(taxImpacts.SalaryAndWagesIncomeIndiv2, taxImpacts.StockOptionOrdinaryIncome?[OwnerTypeEnum.Client2])
+                CalculateMedicare(taxImpacts.SalaryAndWagesIncomeIndiv2, taxImpacts.StockOptionOrdinaryIncome?[OwnerTypeEnum.Individual2])
             );
             MedicareSelfIndiv1 = !clientTaxImpacts.ExemptFromFICA.Item1 ? Math.Max(0, taxImpacts.SelfEmploymentIncomeIndiv1 * settings.SelfEmploymentIncomeMultiplier *
                                  settings.SelfEmployedMedicareRate) : decimal.Zero;
@@ -110,7 +110,7 @@ namespace CalcEngine.Taxes
             // Threshold amounts used below, by filing status
             switch (clientTaxImpacts.FilingStatus)
             {
-                case TaxFilingStatusCode.MarriedJoinly:
+                case TaxFilingStatusCode.Joint:
                     {
                         PiaSSBenefitLevel = fica.PIASSBenefitAIMELevels.Joint;
                         break;
@@ -133,11 +133,11 @@ namespace CalcEngine.Taxes
             // Unlike the constructor of FICATaxImpacts, the stock option dictionary is indexed
             // without a null check.
             decimal indiv1Income = fedTaxImpacts.SalaryAndWagesIncomeIndiv1 + fedTaxImpacts.SelfEmploymentIncomeIndiv1 +
-                                   fedTaxImpacts.Indiv1EmployerAfterTaxAdditions + fedTaxImpacts.StockOptionOrdinaryIncome[OwnerTypeEnum.Client1];
+                                   fedTaxImpacts.Indiv1EmployerAfterTaxAdditions + fedTaxImpacts.StockOptionOrdinaryIncome[OwnerTypeEnum.Individual1];
             decimal indiv2Income = fedTaxImpacts.SalaryAndWagesIncomeIndiv2 + fedTaxImpacts.SelfEmploymentIncomeIndiv2 +
-                                   fedTaxImpacts.Indiv2EmployerAfterTaxAdditions + fedTaxImpacts.StockOptionOrdinaryIncome[OwnerTypeEnum.Client2];
+                                   fedTaxImpacts.Indiv2EmployerAfterTaxAdditions + fedTaxImpacts.StockOptionOrdinaryIncome[OwnerTypeEnum.Individual2];
 
-            if (clientTaxImpacts.FilingStatus == TaxFilingStatusCode.MarriedJoinly)
+            if (clientTaxImpacts.FilingStatus == TaxFilingStatusCode.Joint)
             {
                 // Joint filers share one threshold across both incomes, so it is spread between
                 // them rather than taken from each.

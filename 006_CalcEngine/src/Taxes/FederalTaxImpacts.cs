@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using CalcEngine.PreCalculations;
 using DataModels;
-using static DataModels.UtilityClasses.TaxConstantsRefresh;
 
 using static DataModels.UtilityClasses.ReferenceData;
-using static CalcEngine.CashflowFunctions.CashflowFunctions;
 
 namespace CalcEngine.Taxes
 {
@@ -500,7 +498,7 @@ namespace CalcEngine.Taxes
             // premiums of health policies only.
             HSAQualifiedInsurancePremiums = MedicarePremiums +
                                             miscInsuranceDetails
-                                                .Where(t => t.PolicyTypeCode == InsurancePolicyTypeCode.Health)
+                                                .Where(t => t.PolicyTypeCode == InsurancePolicyTypeCode.Medical)
                                                 .Sum(z => z.AnnualPremium);
 
             AssetPersonalPropertySaleCapitalGain =
@@ -676,7 +674,7 @@ namespace CalcEngine.Taxes
 
                 switch (asset.Type)
                 {
-                    case AssetTypeCode.RetirementAccount:
+                    case AssetTypeCode.RetirementPlan:
                         if (asset.RetirementPlanArchaetype == RetirementPlanArchaetypes.HSA)
                         {
                             CalculateHSATax(asset, taxSettings, distributedCashFlow, personalAdditions, clientAge, spouseAge);
@@ -753,7 +751,7 @@ namespace CalcEngine.Taxes
                                   (withdrawal + additionFromWithdrawalForTaxPenalty)
                                 : 0;
                         break;
-                    case AssetTypeCode.CertificateOfDeposit:
+                    case AssetTypeCode.TaxDeferred:
                         var interest = asset.Interest + assetRate.Sum();
                         var investment = tmp - netAdds.CalculateFor(asset).PositiveAdditionsOnly;
                         var draw = 0.0M;
@@ -767,13 +765,13 @@ namespace CalcEngine.Taxes
                         OrdinaryIncome += draw;
                         TaxDeferredOrdinaryIncome += draw;
                         break;
-                    case AssetTypeCode.Savings:
+                    case AssetTypeCode.Taxable:
                         TaxableInterest += assetRate.Sum();
                         break;
-                    case AssetTypeCode.CheckingAccount:
+                    case AssetTypeCode.TaxFree:
                         TaxFreeInterest += assetRate.Sum();
                         break;
-                    case AssetTypeCode.NonTaxableAccounts:
+                    case AssetTypeCode.Other:
                         TaxableInterest += assetRate.Interest;
                         Dividends += assetRate.Dividends;
                         CapitalGainPreRental += assetRate.CapitalGains;
@@ -943,12 +941,12 @@ namespace CalcEngine.Taxes
             var roundedDownValue = catchupContributionAmount - (catchupContributionAmount % 100);
             var contributionAmount = federalTaxImpacts._taxSettings.PlanMaximums.IRA + roundedDownValue;
 
-            if (magiDeductionType == (int) ContributionDeductionType.FullyDeductible)
+            if (magiDeductionType == (int) IraDeductionType.Full)
             {
                 deductionFromTraditionalIRAContribution =
                     Math.Min(contributionAmount, iraAddition.Value);
             }
-            else if (magiDeductionType == (int) ContributionDeductionType.PartiallyDeductible)
+            else if (magiDeductionType == (int) IraDeductionType.Partial)
             {
                 var phaseOutStart = extractionMechanism(magiBracket);
                 // Reads the next bracket's threshold as the phase-out end. This depends on the
@@ -976,7 +974,7 @@ namespace CalcEngine.Taxes
             // Withdrawals recorded as negative additions are excluded.
             return personalAdditions
                 .Where(a =>
-                    a.Type == AssetTypeCode.RetirementAccount
+                    a.Type == AssetTypeCode.RetirementPlan
                     && a.OwnerType == ownerType
                     && (a.RetirementPlanArchaetype == RetirementPlanArchaetypes.Deductible || a.RetirementPlanArchaetype == RetirementPlanArchaetypes.HSA)
                     && a.Value > 0)
@@ -993,31 +991,31 @@ namespace CalcEngine.Taxes
             {
                 switch (key)
                 {
-                    case TaxDataItemTypeCode.ScheduleD:
+                    case TaxDataItemTypeCode.CapitalGain:
                         CapitalGainPreRental += taxDetail[key].Taxable;
                         break;
-                    case TaxDataItemTypeCode.ScheduleE:
+                    case TaxDataItemTypeCode.PassiveGain:
                         TaxDataScheduleE += taxDetail[key].Taxable;
                         break;
-                    case TaxDataItemTypeCode.Adjustment:
+                    case TaxDataItemTypeCode.FederalTaxableIncome:
                         Adjustments += taxDetail[key].Taxable;
                         break;
-                    case TaxDataItemTypeCode.OtherFederalIncomeTax:
+                    case TaxDataItemTypeCode.OtherFederalTaxOrCredit:
                         OtherFederalIncomeTax += taxDetail[key].Taxable;
                         break;
-                    case TaxDataItemTypeCode.OtherStateIncome:
+                    case TaxDataItemTypeCode.StateTaxableIncome:
                         StateTaxableIncomeAdjustment += taxDetail[key].Taxable;
                         break;
-                    case TaxDataItemTypeCode.OtherStateIncomeTax://OtherStateIncomeTax
+                    case TaxDataItemTypeCode.OtherStateTaxOrCredit://OtherStateIncomeTax
                         OtherStateIncomeTax += taxDetail[key].Taxable;
                         break;
-                    case TaxDataItemTypeCode.AMTPreferenceIncomeItem: //AMTPreferenceIncomeItems
+                    case TaxDataItemTypeCode.AMTPreferenceIncomeItems: //AMTPreferenceIncomeItems
                         AMTPreferenceIncomeItems += taxDetail[key].Taxable;
                         break;
-                    case TaxDataItemTypeCode.OtherOrdinaryIncome:
+                    case TaxDataItemTypeCode.OtherTaxableIncome:
                         OrdinaryIncome += taxDetail[key].Taxable;
                         break;
-                    case TaxDataItemTypeCode.QBIDeduction:
+                    case TaxDataItemTypeCode.QualifiedBusinessIncomeDeduction:
                         QbiDeduction += taxDetail[key].Taxable;
                         break;
                 }
@@ -1046,7 +1044,7 @@ namespace CalcEngine.Taxes
             }
             // Inherited IRAs with a set distribution type are exempt from the early withdrawal
             // penalty.
-            if (asset is InheritedIra ira && ira.DistributionTypeCode != InheritedIraDistributionTypeCode.None)
+            if (asset is InheritedIra ira && ira.DistributionTypeCode != InheritedIraDistributionTypeCode.Rollover)
             {
                 return false;
             }

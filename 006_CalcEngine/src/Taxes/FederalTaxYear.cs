@@ -1,4 +1,3 @@
-using DataModels.TransferModels;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -55,8 +55,8 @@ namespace CalcEngine.Taxes
 
             this.MedicalAndDentalExpenses = 0m;
 
-            if (this.itemizedDeductionSection.ContainsKey(ItemizedDeductionTypeCode.MedicalAndDentalExpenses))
-                this.MedicalAndDentalExpenses = this.itemizedDeductionSection[ItemizedDeductionTypeCode.MedicalAndDentalExpenses];
+            if (this.itemizedDeductionSection.ContainsKey(ItemizedDeductionTypeCode.MedicalExpenses))
+                this.MedicalAndDentalExpenses = this.itemizedDeductionSection[ItemizedDeductionTypeCode.MedicalExpenses];
 
             // Captured before premiums and HSA-funded expenses are applied.
             this.HSAEligibleMedicalExpense = MedicalAndDentalExpenses + fedTaxImpacts.HSAQualifiedInsurancePremiums;
@@ -80,14 +80,14 @@ namespace CalcEngine.Taxes
             this.StateTax = fedTaxImpacts.StateTaxItemizedOverride ?? Math.Max(stateTax, 0m);
 
             this.PersonalPropertyTaxes = 0m;
-            if (this.itemizedDeductionSection.ContainsKey(ItemizedDeductionTypeCode.PersonalPropertyTaxes))
-                this.PersonalPropertyTaxes = this.itemizedDeductionSection[ItemizedDeductionTypeCode.PersonalPropertyTaxes];
+            if (this.itemizedDeductionSection.ContainsKey(ItemizedDeductionTypeCode.PropertyTax))
+                this.PersonalPropertyTaxes = this.itemizedDeductionSection[ItemizedDeductionTypeCode.PropertyTax];
 
             const decimal realEstateTaxes = 0m;
 
             this.OtherItemizedTaxes = 0m;
-            if (this.itemizedDeductionSection.ContainsKey(ItemizedDeductionTypeCode.OtherTaxes))
-                this.OtherItemizedTaxes = this.itemizedDeductionSection[ItemizedDeductionTypeCode.OtherTaxes];
+            if (this.itemizedDeductionSection.ContainsKey(ItemizedDeductionTypeCode.OtherNonPropertyOrStateTax))
+                this.OtherItemizedTaxes = this.itemizedDeductionSection[ItemizedDeductionTypeCode.OtherNonPropertyOrStateTax];
 
             this.TaxesPaidGross = this.StateTax + realEstateTaxes + this.PersonalPropertyTaxes + this.OtherItemizedTaxes;
             // Must follow TaxesPaidGross, which the helper reads.
@@ -95,8 +95,8 @@ namespace CalcEngine.Taxes
 
             this.HomeMortgageInterestAndPoints = fedTaxImpacts.DeductableHomeMortgageInterest;
             this.OtherDeductibleInterest = fedTaxImpacts.OtherDeductableInterest;
-            if (this.itemizedDeductionSection.ContainsKey(ItemizedDeductionTypeCode.OtherInterest))
-                this.OtherDeductibleInterest += this.itemizedDeductionSection[ItemizedDeductionTypeCode.OtherInterest];
+            if (this.itemizedDeductionSection.ContainsKey(ItemizedDeductionTypeCode.OtherDeductableInterest))
+                this.OtherDeductibleInterest += this.itemizedDeductionSection[ItemizedDeductionTypeCode.OtherDeductableInterest];
 
             var stateAndLocalIncomeTax = 0;
             var salesTax = 0;
@@ -105,7 +105,7 @@ namespace CalcEngine.Taxes
             var totalInterest = HomeMortgageInterestAndPoints + OtherDeductibleInterest + stateAndLocalIncomeTax + salesTax + lifestyleRealEstateTaxes;
 
             this.GiftsCashCheck = decimal.Zero;
-            if (this.itemizedDeductionSection.ContainsKey(ItemizedDeductionTypeCode.GiftsByCashOrCheck))
+            if (this.itemizedDeductionSection.ContainsKey(ItemizedDeductionTypeCode.CharitableContributions))
             {
                 // In 2020 and 2021 cash gifts may reach 100% of AGI instead of the configured
                 // percentage.
@@ -114,7 +114,7 @@ namespace CalcEngine.Taxes
                     : settings.MaxCharitablePercentage;
 
                 // The above-line amount is subtracted so it isn't counted twice.
-                var charitableGross = this.itemizedDeductionSection[ItemizedDeductionTypeCode.GiftsByCashOrCheck]
+                var charitableGross = this.itemizedDeductionSection[ItemizedDeductionTypeCode.CharitableContributions]
                     + fedTaxImpacts.NonqualifiedCharitableDistribution - aboveLineCharity;
 
                 // From 2026 only the part above a share of AGI counts
@@ -132,7 +132,7 @@ namespace CalcEngine.Taxes
                 var maxCash = adjustedGrossIncome * charitableModifier;
                 this.GiftsCashCheck = Math.Min(charitableFloored, maxCash);
                 // The gross figure excludes the above-line charity subtraction.
-                this.GiftsCashCheckGross = this.itemizedDeductionSection[ItemizedDeductionTypeCode.GiftsByCashOrCheck]
+                this.GiftsCashCheckGross = this.itemizedDeductionSection[ItemizedDeductionTypeCode.CharitableContributions]
                                            + fedTaxImpacts.NonqualifiedCharitableDistribution;
             }
 
@@ -146,8 +146,8 @@ namespace CalcEngine.Taxes
             var casualtyTheft = 0;
 
             this.OtherItemizedExpenses = decimal.Zero;
-            if (this.itemizedDeductionSection.ContainsKey(ItemizedDeductionTypeCode.Other))
-                this.OtherItemizedExpenses = this.itemizedDeductionSection[ItemizedDeductionTypeCode.Other];
+            if (this.itemizedDeductionSection.ContainsKey(ItemizedDeductionTypeCode.Miscellaneous))
+                this.OtherItemizedExpenses = this.itemizedDeductionSection[ItemizedDeductionTypeCode.Miscellaneous];
 
             var totalMisc = gambling + casualtyTheft + OtherItemizedExpenses;
 

@@ -1,4 +1,4 @@
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 
@@ -73,8 +73,8 @@ namespace CalcEngine.Taxes
             _retired = retired;
             _ownerAges = new Dictionary<OwnerTypeEnum, int>
             {
-                {OwnerTypeEnum.Client1, clientAge},
-                {OwnerTypeEnum.Client2, spouseAge}
+                {OwnerTypeEnum.Individual1, clientAge},
+                {OwnerTypeEnum.Individual2, spouseAge}
             };
         }
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.Taxes
 {
@@ -157,7 +157,7 @@ namespace CalcEngine.Taxes
 		{
 			switch (taxFilingStatus)
 			{
-				case TaxFilingStatusCode.Married:
+				case TaxFilingStatusCode.Joint:
 					return Married;
 				case TaxFilingStatusCode.HeadOfHousehold:
 					return HeadofHousehold;
@@ -195,7 +195,7 @@ namespace CalcEngine.Taxes
 	}
 
 	[Serializable]
-	public class EstateSection
+	public partial class EstateSection
 	{
 		[XmlElement("GiftLimitation")]
 		public decimal GiftLimitation { get; set; }
@@ -238,7 +238,7 @@ namespace CalcEngine.Taxes
 		public decimal Rate;
 	}
 
-	public class StudentLoanSection
+	public partial class StudentLoanSection
 	{
 		[XmlElement("Maximum")]
 		public decimal Maximum { get; set; }
@@ -323,7 +323,7 @@ namespace CalcEngine.Taxes
 		public FilingTypes PhaseoutThreshold { get; set; }
 	}
 
-	public class AboveLineCharitableDeduction
+	public partial class AboveLineCharitableDeduction
     {
 	    [XmlElement]
 	    public FilingTypes Amount { get; set; }

@@ -49,7 +49,7 @@ namespace CalcEngine.Taxes
 
         public decimal StateCredit(int year)
         {
-            return (_cfg == null) ? 0 : _cfg.CreditPerTaxpayer * (_cfg.FilingStatus == ReferenceData.TaxFilingStatusCode.MarriedJointly ? 2 : 1) + _cfg.CreditPerDependent * GetNumDependents(_cfg, year);
+            return (_cfg == null) ? 0 : _cfg.CreditPerTaxpayer * (_cfg.FilingStatus == ReferenceData.TaxFilingStatusCode.Joint ? 2 : 1) + _cfg.CreditPerDependent * GetNumDependents(_cfg, year);
         }
 
         public decimal Calculate(FederalTaxYear federalTaxYear, decimal federalTaxAmount, decimal stateTaxAmount, FederalTaxImpacts fedTaxImpacts, Dictionary<ReferenceData.TaxDataItemTypeCode, TaxValue<decimal>> taxdetails)
@@ -57,7 +57,7 @@ namespace CalcEngine.Taxes
             if (_cfg == null) return 0;
             int numDependents = GetNumDependents(_cfg, fedTaxImpacts.CalendarYear);
             // Joint filers get two taxpayer exemptions.
-            StateExemption = _cfg.ExemptionPerTaxpayer * (_cfg.FilingStatus == ReferenceData.TaxFilingStatusCode.MarriedJointly ? 2 : 1) + _cfg.ExemptionPerDependent * numDependents;
+            StateExemption = _cfg.ExemptionPerTaxpayer * (_cfg.FilingStatus == ReferenceData.TaxFilingStatusCode.Joint ? 2 : 1) + _cfg.ExemptionPerDependent * numDependents;
 
             // Taxable Social Security is subtracted back out when the state does not tax it.
             decimal noTaxSocSec = _cfg.NoTaxOnSocialSecurity ? -federalTaxYear.TaxableSocialSecurity : 0;
@@ -120,7 +120,7 @@ namespace CalcEngine.Taxes
             {
                 switch (_cfg.EffectCode)
                 {
-                    case ReferenceData.StateTaxTableEffectCode.Agi:
+                    case ReferenceData.StateTaxTableEffectCode.AdjustedGrossIncome:
                         FederalTaxableAmount = federalTaxYear.AdjustedGrossIncome;
                         break;
                     case ReferenceData.StateTaxTableEffectCode.GrossIncome:
@@ -137,7 +137,7 @@ namespace CalcEngine.Taxes
                             }
                         }
                         break;
-                    case ReferenceData.StateTaxTableEffectCode.Participating:
+                    case ReferenceData.StateTaxTableEffectCode.None:
                         FederalTaxableAmount = federalTaxYear.TaxableIncome;
                         break;
                 }
@@ -146,8 +146,8 @@ namespace CalcEngine.Taxes
                 estimatedStateTax = CalculateWithBrackets(StateTaxableIncome);
             }
             EstimatedStateTaxBeforeCredits = estimatedStateTax;
-            OtherStateTaxOrCredit = taxdetails[ReferenceData.TaxDataItemTypeCode.OtherStateTaxes].Taxable;
-            StateTaxCredit = _cfg.CreditPerTaxpayer * (_cfg.FilingStatus == ReferenceData.TaxFilingStatusCode.MarriedJointly ? 2 : 1) + _cfg.CreditPerDependent * numDependents;
+            OtherStateTaxOrCredit = taxdetails[ReferenceData.TaxDataItemTypeCode.OtherStateTaxOrCredit].Taxable;
+            StateTaxCredit = _cfg.CreditPerTaxpayer * (_cfg.FilingStatus == ReferenceData.TaxFilingStatusCode.Joint ? 2 : 1) + _cfg.CreditPerDependent * numDependents;
 
             // Credits cannot exceed the tax plus any positive other-state tax, so they never
             // create a refund on their own.

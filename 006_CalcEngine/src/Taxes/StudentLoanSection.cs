@@ -5,7 +5,7 @@ namespace CalcEngine.Taxes
     /// <summary>
     /// Student loan interest deduction limits. MAGIThreshold varies by filing status.
     /// </summary>
-    public class StudentLoanSection
+    public partial class StudentLoanSection
     {
         [XmlElement]
         public FilingTypes MAGIThreshold { get; set; }

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Xml.Serialization;
 using CalcEngine.PreCalculations;
 using DataModels;
-using DataModels.ViewModels;
 
 namespace CalcEngine.Taxes
 {

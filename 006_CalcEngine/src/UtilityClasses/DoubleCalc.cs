@@ -81,7 +81,7 @@ namespace CalcEngine.UtilityClasses
         /// Rate is a whole percent. 0 starts the factor at 1, a positive factor compounds, and a
         /// negative factor is multiplied by (rate/100 - 1).
         /// </summary>
-        public static double IncreaseFactor(double factor, double rate)
+        public static double IncreaseFactor(this double factor, double rate)
         {
             // Since reiterating on projected factors, add support for reiterating projections, where the factor
             // could be greater than 0. This happens when we iterate on a Plan B and come back to the month 
@@ -142,8 +142,8 @@ namespace CalcEngine.UtilityClasses
         /// <returns>One standard deviation</returns>
         public static double MonteCarloStandardDeviation(double rate)
         {
-            // Rates above 8 get a power premium: 10 gives 10 + 2^1.2, about 12.30, which rounds to
-            // 12.5.
+            // Rates above 8 get a power premium: 10 gives 10 + 2^1.2, about 12.30, which is cut to
+            // 12.2 and snaps down to 12.
             double sd = 0.0;
 
             if ((rate - 8) > 0)

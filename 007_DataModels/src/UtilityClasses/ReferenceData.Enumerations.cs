@@ -549,7 +549,10 @@ namespace DataModels.UtilityClasses
             GoldenYears = 1,
             GoldenYearsSimplified = 2,
             Advise = 3,
-            Express = 15
+            Express = 15,
+            // Report layouts that list the one-page summary submodules (SummarySubmoduleAttribute.ReportType).
+            OnePageSummary = 16,
+            FullOverview = 17
         };
 
         public enum ReportPageTypeCode : int
@@ -666,7 +669,9 @@ namespace DataModels.UtilityClasses
         public enum SocialSecurityClaimOptions : int
         {
             Manual = 0,
-            Optimal = 1
+            Optimal = 1,
+            FullRetirementAge = 2,
+            OwnAtOwnLifeExpectancy = 3
         };
 
         public enum SocialSecurityPercentageTaxable : int
@@ -697,6 +702,15 @@ namespace DataModels.UtilityClasses
             GrossIncome = 1,
             AdjustedGrossIncome = 2,
             TaxableIncome = 3
+        }
+
+        /// <summary>
+        /// Which bracket table of a state a Ref_StateTaxTable row belongs to.
+        /// </summary>
+        public enum StateTaxTableTypeCode : int
+        {
+            Individual = 0,
+            MarriedJointly = 1
         }
 
         public enum SubModuleCategory : int
@@ -753,7 +767,9 @@ namespace DataModels.UtilityClasses
             Unspecified = 0,
             Single = 1,
             Joint = 2,
-            HeadOfHousehold = 3
+            HeadOfHousehold = 3,
+            MarriedFilingSeparately = 4,
+            Widow = 5
         };
 
         public enum UsageStatisticsTopic

@@ -4,32 +4,32 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.Common;
 using System.Diagnostics;
-using CalcBELLENO;
+using CalcTPS;
 using VistaDB.Provider;
 
-using BELLENO.Properties;
+using TPS.Properties;
 using UI_Utilities;
 using DataModels.UtilityClasses.Database;
 using DevExpress.XtraEditors.DXErrorProvider;
 
-namespace BELLENO
+namespace TPS
 {
 /// <summary>
 /// Shared database connection and the working and default datasets. The static constructor loads
 /// them on first use of the class.
 /// </summary>
-public static class BELLENOContext
+public static class TPSContext
 {
-	public static BELLENODataSet TPSdata;
+	public static TPSDataSet TPSdata;
 	public static DbConnection Connection { get; set; }
 
     public static DbDataAdapter TableAdapter { get; set; }
     
-    public static object BellenoDataLoading = new object();
+    public static object TpsDataLoading = new object();
 
-	public static BELLENODataSet TPSdefault;
+	public static TPSDataSet TPSdefault;
 
-	static BELLENOContext()
+	static TPSContext()
 	{
 		LoadBELLENOContext();
 	}
@@ -399,7 +399,7 @@ public static class BELLENOContext
     {
         try
         {
-            TPSdefault = new BELLENODataSet();
+            TPSdefault = new TPSDataSet();
 			Connection = DBManagerFactory.GetConnection(
                 Manager.CustomType,
                 "Data Source = " + Settings.Default.CurrentDatabase);
@@ -409,7 +409,7 @@ public static class BELLENOContext
 
             foreach (DataTable tempDt in TPSdefault.Tables)
             {
-				if (!BELLENODataSet.IsBellenoIgnoredTable(tempDt))
+				if (!TPSDataSet.IsTpsIgnoredTable(tempDt))
 				{
 					// Scenario tables without a ScenarioID column are left empty.
 					if (tempDt.TableName.StartsWith("Scenario"))
@@ -494,7 +494,7 @@ public static class BELLENOContext
     /// Single quotes are doubled so a client ID containing an apostrophe stays inside the SQL
     /// literal.
     /// </summary>
-    public static void FillScenarioTableByClientId(this BELLENODataSet.ScenarioListDataTable o, string clientId)
+    public static void FillScenarioTableByClientId(this TPSDataSet.ScenarioListDataTable o, string clientId)
     {
         FillTable(o, "WHERE ClientID='" + clientId?.Replace("'", "''") + "'");
     }

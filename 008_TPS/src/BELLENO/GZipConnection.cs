@@ -5,7 +5,7 @@ using System.IO.Compression;
 using System.Data;
 using CentricServices;
 
-namespace BELLENO
+namespace TPS
 {
 /// <summary>
 /// Imports a saved plan file into a Total3XDataset, choosing the format by the extension of
@@ -27,10 +27,10 @@ public class GZipConnection
 	/// MyFilePath is never read; the file comes from FilePath set in the constructor. An unknown
 	/// extension returns an empty dataset with no Password property.
 	/// </summary>
-	public BELLENO.Conversion.Total3XDataset ReadXml(string MyFilePath)
+	public TPS.Conversion.Total3XDataset ReadXml(string MyFilePath)
 	{
 		string fileExt = Path.GetExtension(FilePath);
-		var dsTotal = new BELLENO.Conversion.Total3XDataset();
+		var dsTotal = new TPS.Conversion.Total3XDataset();
 		try
 		{
 			string filepath = FilePath;

@@ -6,15 +6,14 @@ using System.Windows.Forms;
 using System.IO;
 using System.Threading;
 
-using BELLENO.Dialogs;
-using BELLENO.Properties;
+using TPS.Dialogs;
+using TPS.Properties;
 using UI_Utilities;
-using CalcBELLENO;
+using CalcTPS;
 using System.Drawing;
-using BELLENO.Dialogs.WinForms;
 using System.Timers;
 
-namespace BELLENO
+namespace TPS
 {
 /// <summary>
 /// Startup order: settings, splash, reference data, then licensing or database checks, a background
@@ -179,7 +178,7 @@ static class Program
 				mainForm = new xfrmNewMain();
 				InitMainFormThread.Join();
 				splash.ProgressText = "Initializing Login Form...";
-				var fLogin = new BELLENO.Dialogs.frmApplicationLogin();
+				var fLogin = new TPS.Dialogs.frmApplicationLogin();
 				// When no login screen is needed, the same post-login steps run without the
 				// dialog. Declining the security question ends startup without opening the main
 				// form.
@@ -247,7 +246,7 @@ static class Program
 	private static void InitMainForm()
 	{
         ReportSupport.ReadReportDataSet();
-		BELLENOContext.TPSdata = new BELLENODataSet();
+		TPSContext.TPSdata = new TPSDataSet();
 	}
 
 	private static void InitMainFormFirstRun()

@@ -6,7 +6,6 @@ using System.Diagnostics;
 using System.Data;
 using System.Linq;
 using System.Threading;
-using ExcelFinancialFunctions;
 
 namespace CalcTPS.PreCalcs
 {
@@ -85,16 +84,16 @@ namespace CalcTPS.PreCalcs
                         // column, or at zero for the first row.
                         switch (assetTypeTransferRow.AssetTypeCode)
                         {
-                            case (int)AssetTypeClassifications.Tax:
+                            case (int)DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Taxable:
                                 cellIndex = TAXIO_COL;
                                 break;
-                            case (int)AssetTypeClassifications.Other:
+                            case (int)DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Other:
                                 cellIndex = OTHERIO_COL;
                                 break;
-                            case (int)AssetTypeClassifications.TaxFree:
+                            case (int)DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxFree:
                                 cellIndex = TAXFREEIO_COL;
                                 break;
-                            case (int)AssetTypeClassifications.TaxDeferred:
+                            case (int)DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxDeferred:
                                 cellIndex = TAXDEFIO_COL;
                                 break;
                         }

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcTPS.PreCalcs;
 
@@ -34,22 +34,22 @@ public partial class PreCalcs
 		{
 			// Cash equivalents spread the default evenly over four rates. For example, a default
 			// of 0.04 gives 0.01 each to interest, dividends, capital gain and appreciation.
-			if (OrdinaryRatesZero() && FieldAssetTypeCode == AssetTypeCode.CashEquivalent)
+			if (OrdinaryRatesZero() && FieldAssetTypeCode == AssetTypeCode.Taxable)
 			{
 				UpdateOrdinaryInterest(defaultRate / 4.0);
 				UpdateOrdinaryDividends(defaultRate / 4.0);
 				UpdateOrdinaryCapGain(defaultRate / 4.0);
 				UpdateOrdinaryAppreciation(defaultRate / 4.0);
 			}
-			else if (OrdinaryRatesZero() && FieldAssetTypeCode != AssetTypeCode.QualifiedPlan)
+			else if (OrdinaryRatesZero() && FieldAssetTypeCode != AssetTypeCode.RetirementPlan)
 			{
 				UpdateOrdinaryInterest(defaultRate);
 			}
-			if (ClientRetirementRatesZero() && FieldAssetTypeCode == AssetTypeCode.QualifiedPlan)
+			if (ClientRetirementRatesZero() && FieldAssetTypeCode == AssetTypeCode.RetirementPlan)
 			{
 				UpdateIndiv1RetireInterest(defaultRate);
 			}
-			if (SpouseRetirementRatesZero() && FieldAssetTypeCode == AssetTypeCode.QualifiedPlan)
+			if (SpouseRetirementRatesZero() && FieldAssetTypeCode == AssetTypeCode.RetirementPlan)
 			{
 				UpdateIndiv2RetireInterest(defaultRate);
 			}
@@ -66,7 +66,7 @@ public partial class PreCalcs
 			}
 			// Qualified plans take the same rate change for both client and spouse. Other types
 			// take it on the ordinary rates.
-			if (FieldAssetTypeCode == AssetTypeCode.QualifiedPlan)
+			if (FieldAssetTypeCode == AssetTypeCode.RetirementPlan)
 			{
 				UpdateIndiv1RetireInterest(rateChange.InterestRate);
 				UpdateIndiv1RetireDividends(rateChange.DividendRate);

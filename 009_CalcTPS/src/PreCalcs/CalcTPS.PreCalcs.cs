@@ -1,7 +1,7 @@
 using DataModels;
 using DataModels.UtilityClasses;
 using System;
-using TPSDataSet = CalcTPS.Data.TPSDataSet;
+using TPSDataSet = CalcTPS.TPSDataSet;
 using ReferenceData = DataModels.UtilityClasses.ReferenceData;
 
 

@@ -6,10 +6,9 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using CalcSS;
-using DataModels.Exceptions;
 using DataModels.UtilityClasses;
 using SpreadsheetGear;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 namespace CalcTPS.PreCalcs
 {
     public partial class PreCalcs
@@ -132,7 +131,7 @@ namespace CalcTPS.PreCalcs
                                             // rate.
                                             switch (item.Value.ownerTypeCode)
                                             {
-                                                case ((int)OwnerTypeCode.Child):
+                                                case ((int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Child):
                                                     childMonthlyAmtIncreaseTotalAmt += itemMonthlyAmt;
 
                                                     insertQualifiedPlan.ChildAmt += item.Value.ExtendedPrice;
@@ -144,7 +143,7 @@ namespace CalcTPS.PreCalcs
                                                     insertQualifiedPlan.ChildPersonalSalaryPct += item.Value.PersonalSalaryPct;
                                                     insertQualifiedPlan.ChildPersonalSalaryPctAmt += item.Value.PersonalSalaryPctAmt;
                                                     break;
-                                                case ((int)OwnerTypeCode.CommunityProperty):
+                                                case ((int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.CommunityProperty):
                                                     communityPropertyMonthlyAmtIncreaseTotalAmt += itemMonthlyAmt;
 
                                                     insertQualifiedPlan.CommunityPropertyAmt += item.Value.ExtendedPrice;
@@ -156,7 +155,7 @@ namespace CalcTPS.PreCalcs
                                                     insertQualifiedPlan.CommunityPropertyPersonalSalaryPct += item.Value.PersonalSalaryPct;
                                                     insertQualifiedPlan.CommunityPropertyPersonalSalaryPctAmt += item.Value.PersonalSalaryPctAmt;
                                                     break;
-                                                case ((int)OwnerTypeCode.Individual1):
+                                                case ((int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1):
                                                     indiv1MonthlyAmtIncreaseTotalAmt += itemMonthlyAmt;
 
                                                     insertQualifiedPlan.Indiv1Amt += item.Value.ExtendedPrice;
@@ -176,7 +175,7 @@ namespace CalcTPS.PreCalcs
                                                     insertQualifiedPlan.Indiv1PersonalSalaryPct += item.Value.PersonalSalaryPct;
                                                     insertQualifiedPlan.Indiv1PersonalSalaryPctAmt += item.Value.PersonalSalaryPctAmt;
                                                     break;
-                                                case ((int)OwnerTypeCode.Individual2):
+                                                case ((int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2):
                                                     indiv2MonthlyAmtIncreaseTotalAmt += itemMonthlyAmt;
 
                                                     insertQualifiedPlan.Indiv2Amt += item.Value.ExtendedPrice;
@@ -193,7 +192,7 @@ namespace CalcTPS.PreCalcs
                                                     insertQualifiedPlan.Indiv2PersonalSalaryPct += item.Value.PersonalSalaryPct;
                                                     insertQualifiedPlan.Indiv2PersonalSalaryPctAmt += item.Value.PersonalSalaryPctAmt;
                                                     break;
-                                                case ((int)OwnerTypeCode.IrrevocableTrust):
+                                                case ((int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.IrrevocableTrust):
                                                     irrevocableTrustMonthlyAmtIncreaseTotalAmt += itemMonthlyAmt;
 
                                                     insertQualifiedPlan.IrrevocableTrustAmt += item.Value.ExtendedPrice;
@@ -205,7 +204,7 @@ namespace CalcTPS.PreCalcs
                                                     insertQualifiedPlan.IrrevocableTrustPersonalSalaryPct += item.Value.PersonalSalaryPct;
                                                     insertQualifiedPlan.IrrevocableTrustPersonalSalaryPctAmt += item.Value.PersonalSalaryPctAmt;
                                                     break;
-                                                case ((int)OwnerTypeCode.Joint):
+                                                case ((int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint):
                                                     jointMonthlyAmtIncreaseTotalAmt += itemMonthlyAmt;
 
                                                     insertQualifiedPlan.JointAmt += item.Value.ExtendedPrice;
@@ -217,7 +216,7 @@ namespace CalcTPS.PreCalcs
                                                     insertQualifiedPlan.JointPersonalSalaryPct += item.Value.PersonalSalaryPct;
                                                     insertQualifiedPlan.JointPersonalSalaryPctAmt += item.Value.PersonalSalaryPctAmt;
                                                     break;
-                                                case ((int)OwnerTypeCode.Other):
+                                                case ((int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Other):
                                                     otherMonthlyAmtIncreaseTotalAmt += itemMonthlyAmt;
 
                                                     insertQualifiedPlan.OtherAmt += item.Value.ExtendedPrice;
@@ -229,7 +228,7 @@ namespace CalcTPS.PreCalcs
                                                     insertQualifiedPlan.OtherPersonalSalaryPct += item.Value.PersonalSalaryPct;
                                                     insertQualifiedPlan.OtherPersonalSalaryPctAmt += item.Value.PersonalSalaryPctAmt;
                                                     break;
-                                                case ((int)OwnerTypeCode.Unspecified):
+                                                case ((int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Undefined):
                                                     unspecifiedMonthlyAmtIncreaseTotalAmt += itemMonthlyAmt;
 
                                                     insertQualifiedPlan.UnspecifiedAmt += item.Value.ExtendedPrice;
@@ -571,7 +570,7 @@ namespace CalcTPS.PreCalcs
 
                                                     switch (itemAsset.Value.ownerTypeCode)
                                                     {
-                                                        case ((int)OwnerTypeCode.Child):
+                                                        case ((int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Child):
                                                             childMonthlyAmtIncreaseTotalAmt += monthlyAmtIncreaseFactor;
 
                                                             insertAgeChange.ChildMonthlyAmtIncreaseRate += (monthlyAmtIncreaseFactor * itemAsset.Value.MonthlyAmtIncreaseRate);
@@ -584,7 +583,7 @@ namespace CalcTPS.PreCalcs
                                                             insertAgeChange.ChildPersonalSalaryPct += item.Value.PersonalSalaryPct;
                                                             insertAgeChange.ChildPersonalSalaryPctAmt += item.Value.PersonalSalaryPctAmt;
                                                             break;
-                                                        case ((int)OwnerTypeCode.CommunityProperty):
+                                                        case ((int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.CommunityProperty):
                                                             communityPropertyMonthlyAmtIncreaseTotalAmt += monthlyAmtIncreaseFactor;
 
                                                             insertAgeChange.CommunityPropertyMonthlyAmtIncreaseRate += (monthlyAmtIncreaseFactor * itemAsset.Value.MonthlyAmtIncreaseRate);
@@ -597,7 +596,7 @@ namespace CalcTPS.PreCalcs
                                                             insertAgeChange.CommunityPropertyPersonalSalaryPct += item.Value.PersonalSalaryPct;
                                                             insertAgeChange.CommunityPropertyPersonalSalaryPctAmt += item.Value.PersonalSalaryPctAmt;
                                                             break;
-                                                        case ((int)OwnerTypeCode.Individual1):
+                                                        case ((int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1):
                                                             indiv1MonthlyAmtIncreaseTotalAmt += monthlyAmtIncreaseFactor;
 
                                                             Indiv1TotalAmt += itemAmt;
@@ -631,7 +630,7 @@ namespace CalcTPS.PreCalcs
                                                             // factor-weighted ones.
                                                             indiv1SubAccountTotalAmt += itemMonthlyAmt;
                                                             break;
-                                                        case ((int)OwnerTypeCode.Individual2):
+                                                        case ((int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2):
                                                             indiv2MonthlyAmtIncreaseTotalAmt += monthlyAmtIncreaseFactor;
 
                                                             Indiv2TotalAmt += itemAmt;
@@ -660,7 +659,7 @@ namespace CalcTPS.PreCalcs
                                                             insertAgeChange.Indiv2PersonalSalaryPctAmt += item.Value.PersonalSalaryPctAmt;
                                                             indiv2SubAccountTotalAmt += itemMonthlyAmt;
                                                             break;
-                                                        case ((int)OwnerTypeCode.IrrevocableTrust):
+                                                        case ((int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.IrrevocableTrust):
                                                             irrevocableTrustMonthlyAmtIncreaseTotalAmt += monthlyAmtIncreaseFactor;
 
                                                             insertAgeChange.IrrevocableTrustMonthlyAmtIncreaseRate += (monthlyAmtIncreaseFactor * itemAsset.Value.MonthlyAmtIncreaseRate);
@@ -673,7 +672,7 @@ namespace CalcTPS.PreCalcs
                                                             insertAgeChange.IrrevocableTrustPersonalSalaryPct += item.Value.PersonalSalaryPct;
                                                             insertAgeChange.IrrevocableTrustPersonalSalaryPctAmt += item.Value.PersonalSalaryPctAmt;
                                                             break;
-                                                        case ((int)OwnerTypeCode.Joint):
+                                                        case ((int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint):
                                                             jointMonthlyAmtIncreaseTotalAmt += monthlyAmtIncreaseFactor;
 
                                                             insertAgeChange.JointMonthlyAmtIncreaseRate += (monthlyAmtIncreaseFactor * itemAsset.Value.MonthlyAmtIncreaseRate);
@@ -686,7 +685,7 @@ namespace CalcTPS.PreCalcs
                                                             insertAgeChange.JointPersonalSalaryPct += item.Value.PersonalSalaryPct;
                                                             insertAgeChange.JointPersonalSalaryPctAmt += item.Value.PersonalSalaryPctAmt;
                                                             break;
-                                                        case ((int)OwnerTypeCode.Other):
+                                                        case ((int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Other):
                                                             otherMonthlyAmtIncreaseTotalAmt += monthlyAmtIncreaseFactor;
 
                                                             insertAgeChange.OtherMonthlyAmtIncreaseRate += (monthlyAmtIncreaseFactor * itemAsset.Value.MonthlyAmtIncreaseRate);
@@ -699,7 +698,7 @@ namespace CalcTPS.PreCalcs
                                                             insertAgeChange.OtherPersonalSalaryPct += item.Value.PersonalSalaryPct;
                                                             insertAgeChange.OtherPersonalSalaryPctAmt += item.Value.PersonalSalaryPctAmt;
                                                             break;
-                                                        case ((int)OwnerTypeCode.Unspecified):
+                                                        case ((int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Undefined):
                                                             unspecifiedMonthlyAmtIncreaseTotalAmt += monthlyAmtIncreaseFactor;
 
                                                             insertAgeChange.UnspecifiedMonthlyAmtIncreaseRate += (monthlyAmtIncreaseFactor * itemAsset.Value.MonthlyAmtIncreaseRate);
@@ -898,7 +897,7 @@ namespace CalcTPS.PreCalcs
                             // Defaults and rate changes are always taken from the InheritedIRA
                             // asset type, whatever the plan type. Rate changes use the same age as
                             // this row.
-                            var assetTypeCode = AssetTypeCode.InheritedIRA;
+                            var assetTypeCode = AssetTypeCode.RetirementPlan;
                             var retirementPlanTypeDefaults = GetDefaultRates(assetTypeCode);
                             // Defaults are applied before the rate changes, and the row is written
                             // after both, so the worksheet holds the adjusted values.

@@ -2,7 +2,6 @@ namespace CalcTPS.PreCalcs
 {
 	using DataModels.UtilityClasses;
 
-	using static CalcEngine.ReferenceData;
 	/// <summary>
 	/// Handler signature for pre-calculation events; the event arguments are its only parameter.
 	/// </summary>

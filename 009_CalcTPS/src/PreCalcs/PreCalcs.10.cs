@@ -1,5 +1,4 @@
 using CalcEngine.UtilityClasses;
-using CalcTPS.PreCalcs.Claims;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -7,8 +6,6 @@ using System.Linq;
 using System.Threading;
 using CalcSS;
 using System.Data;
-using CalcTPS.Properties;
-using TelteTec.DataObjects;
 using TelteTec.Calculator;
 using DataModels.UtilityClasses;
 
@@ -289,7 +286,7 @@ namespace CalcTPS.PreCalcs
 
                         // Mortgage interest is always marked deductible here, whatever the row
                         // holds.
-                        if (rowL.LiabilityTypeCode == (int)LiabilityTypeCode_Enum.MORTGAGE)
+                        if (rowL.LiabilityTypeCode == (int)DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.HomeMortgage)
                         {
                             liabilityInput.InterestTaxDeductable = true;
                         }

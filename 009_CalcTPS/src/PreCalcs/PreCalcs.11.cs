@@ -215,10 +215,10 @@ namespace CalcTPS.PreCalcs
                     // Any type code outside the four named types is kept as otherexpense. With
                     // several such rows, the last one wins. Only the Other code is matched again
                     // below.
-                    if ((int)StaticData.Etemplate_RealEstateExpenseType.Management == expenseRows[index].ExpenseTypeCode) { managment = expenseRows[index]; }
-                    else if ((int)StaticData.Etemplate_RealEstateExpenseType.Maintenance == expenseRows[index].ExpenseTypeCode) { maintenance = expenseRows[index]; }
-                    else if ((int)StaticData.Etemplate_RealEstateExpenseType.Insurance == expenseRows[index].ExpenseTypeCode) { insurance = expenseRows[index]; }
-                    else if ((int)StaticData.Etemplate_RealEstateExpenseType.PropertyTaxes == expenseRows[index].ExpenseTypeCode) { propertytax = expenseRows[index]; }
+                    if ((int)DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.Management == expenseRows[index].ExpenseTypeCode) { managment = expenseRows[index]; }
+                    else if ((int)DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.RepairAndMaintenance == expenseRows[index].ExpenseTypeCode) { maintenance = expenseRows[index]; }
+                    else if ((int)DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.Insurance == expenseRows[index].ExpenseTypeCode) { insurance = expenseRows[index]; }
+                    else if ((int)DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.PropertyTax == expenseRows[index].ExpenseTypeCode) { propertytax = expenseRows[index]; }
                     else { otherexpense = expenseRows[index]; }
 
 
@@ -277,7 +277,7 @@ namespace CalcTPS.PreCalcs
                             q.Add(agerow.Age, agerow);
                             reExpenseAgeChangeType.Add(expenseRows[index].ExpenseTypeCode, q);
                         }
-                        if ((int)StaticData.Etemplate_RealEstateExpenseType.Management == expenseRows[index].ExpenseTypeCode)
+                        if ((int)DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.Management == expenseRows[index].ExpenseTypeCode)
                         {
                             // Rows come sorted by Age, so after this loop m_ageRow holds the
                             // latest change at or before the client's current age. That row is the
@@ -288,7 +288,7 @@ namespace CalcTPS.PreCalcs
                             }
 
                         }
-                        else if ((int)StaticData.Etemplate_RealEstateExpenseType.Maintenance == expenseRows[index].ExpenseTypeCode)
+                        else if ((int)DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.RepairAndMaintenance == expenseRows[index].ExpenseTypeCode)
                         {
                             if (agerow.Age <= clientage)
                             {
@@ -296,7 +296,7 @@ namespace CalcTPS.PreCalcs
                             }
 
                         }
-                        else if ((int)StaticData.Etemplate_RealEstateExpenseType.Insurance == expenseRows[index].ExpenseTypeCode)
+                        else if ((int)DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.Insurance == expenseRows[index].ExpenseTypeCode)
                         {
 
                             if (agerow.Age <= clientage)
@@ -304,7 +304,7 @@ namespace CalcTPS.PreCalcs
                                 ins_ageRow = agerow;
                             }
                         }
-                        else if ((int)StaticData.Etemplate_RealEstateExpenseType.PropertyTaxes == expenseRows[index].ExpenseTypeCode)
+                        else if ((int)DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.PropertyTax == expenseRows[index].ExpenseTypeCode)
                         {
 
                             if (agerow.Age <= clientage)
@@ -312,7 +312,7 @@ namespace CalcTPS.PreCalcs
                                 prop_ageRow = agerow;
                             }
                         }
-                        else if ((int)StaticData.Etemplate_RealEstateExpenseType.Other == expenseRows[index].ExpenseTypeCode)
+                        else if ((int)DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.Other == expenseRows[index].ExpenseTypeCode)
                         {
                             if (agerow.Age <= clientage)
                             {
@@ -345,13 +345,13 @@ namespace CalcTPS.PreCalcs
                     double othermonthly;
                     double otherannual;
 
-                    if (reExpenseAgeChangeType.ContainsKey((int)StaticData.Etemplate_RealEstateExpenseType.Management)
-                        && (reExpenseAgeChangeType[(int)StaticData.Etemplate_RealEstateExpenseType.Management].ContainsKey(reage.Age)))
+                    if (reExpenseAgeChangeType.ContainsKey((int)DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.Management)
+                        && (reExpenseAgeChangeType[(int)DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.Management].ContainsKey(reage.Age)))
                     {
                         // An age-change row whose age matches exactly replaces the current one.
                         // The replacement stays in force for every later q until another exact
                         // match, so a change keeps applying after its age.
-                        m_ageRow = reExpenseAgeChangeType[(int)StaticData.Etemplate_RealEstateExpenseType.Management][reage.Age];
+                        m_ageRow = reExpenseAgeChangeType[(int)DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.Management][reage.Age];
                     }
 
                     // When there is no age-change row, this falls back to the expense row of this
@@ -373,13 +373,13 @@ namespace CalcTPS.PreCalcs
                         rs.AnnualAmount = managementannual;
                         rs.MonthlyAmount = managementmonthly;
                         rs.IncreaseRate = reage.ManagementIncreaseRate;
-                        reAgeSummaryRow.Add((int)StaticData.Etemplate_RealEstateExpenseType.Management, rs);
+                        reAgeSummaryRow.Add((int)DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.Management, rs);
                     }
 
-                    if (reExpenseAgeChangeType.ContainsKey((int)StaticData.Etemplate_RealEstateExpenseType.Maintenance)
-                        && (reExpenseAgeChangeType[(int)StaticData.Etemplate_RealEstateExpenseType.Maintenance].ContainsKey(reage.Age)))
+                    if (reExpenseAgeChangeType.ContainsKey((int)DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.RepairAndMaintenance)
+                        && (reExpenseAgeChangeType[(int)DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.RepairAndMaintenance].ContainsKey(reage.Age)))
                     {
-                        main_ageRow = reExpenseAgeChangeType[(int)StaticData.Etemplate_RealEstateExpenseType.Maintenance][reage.Age];
+                        main_ageRow = reExpenseAgeChangeType[(int)DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.RepairAndMaintenance][reage.Age];
                     }
                     maintainmonthly = main_ageRow != null ? main_ageRow.MonthlyAmount : maintenance.MonthlyAmount;
                     maintainannual = main_ageRow != null ? main_ageRow.AnnualAmount : maintenance.AnnualAmount;
@@ -392,13 +392,13 @@ namespace CalcTPS.PreCalcs
                         rs.AnnualAmount = maintainannual;
                         rs.MonthlyAmount = maintainmonthly;
                         rs.IncreaseRate = reage.MaintIncreaseRate;
-                        reAgeSummaryRow.Add((int)StaticData.Etemplate_RealEstateExpenseType.Maintenance, rs);
+                        reAgeSummaryRow.Add((int)DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.RepairAndMaintenance, rs);
                     }
 
-                    if (reExpenseAgeChangeType.ContainsKey((int)StaticData.Etemplate_RealEstateExpenseType.Insurance)
-                        && (reExpenseAgeChangeType[(int)StaticData.Etemplate_RealEstateExpenseType.Insurance].ContainsKey(reage.Age)))
+                    if (reExpenseAgeChangeType.ContainsKey((int)DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.Insurance)
+                        && (reExpenseAgeChangeType[(int)DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.Insurance].ContainsKey(reage.Age)))
                     {
-                        ins_ageRow = reExpenseAgeChangeType[(int)StaticData.Etemplate_RealEstateExpenseType.Insurance][reage.Age];
+                        ins_ageRow = reExpenseAgeChangeType[(int)DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.Insurance][reage.Age];
                     }
                     intainmonthly = ins_ageRow != null ? ins_ageRow.MonthlyAmount : insurance.MonthlyAmount;
                     interannual = ins_ageRow != null ? ins_ageRow.AnnualAmount : insurance.AnnualAmount;
@@ -411,12 +411,12 @@ namespace CalcTPS.PreCalcs
                         rs.AnnualAmount = interannual;
                         rs.MonthlyAmount = intainmonthly;
                         rs.IncreaseRate = reage.InsuranceIncreaseRate;
-                        reAgeSummaryRow.Add((int)StaticData.Etemplate_RealEstateExpenseType.Insurance, rs);
+                        reAgeSummaryRow.Add((int)DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.Insurance, rs);
                     }
-                    if (reExpenseAgeChangeType.ContainsKey((int)StaticData.Etemplate_RealEstateExpenseType.PropertyTaxes)
-                        && (reExpenseAgeChangeType[(int)StaticData.Etemplate_RealEstateExpenseType.PropertyTaxes].ContainsKey(reage.Age)))
+                    if (reExpenseAgeChangeType.ContainsKey((int)DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.PropertyTax)
+                        && (reExpenseAgeChangeType[(int)DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.PropertyTax].ContainsKey(reage.Age)))
                     {
-                        prop_ageRow = reExpenseAgeChangeType[(int)StaticData.Etemplate_RealEstateExpenseType.PropertyTaxes][reage.Age];
+                        prop_ageRow = reExpenseAgeChangeType[(int)DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.PropertyTax][reage.Age];
                     }
                     prtaxmonthly = prop_ageRow != null ? prop_ageRow.MonthlyAmount : propertytax.MonthlyAmount;
                     proptasxannual = prop_ageRow != null ? prop_ageRow.AnnualAmount : propertytax.AnnualAmount;
@@ -429,13 +429,13 @@ namespace CalcTPS.PreCalcs
                         rs.AnnualAmount = proptasxannual;
                         rs.MonthlyAmount = prtaxmonthly;
                         rs.IncreaseRate = reage.PropertyTaxIncreaseRate;
-                        reAgeSummaryRow.Add((int)StaticData.Etemplate_RealEstateExpenseType.PropertyTaxes, rs);
+                        reAgeSummaryRow.Add((int)DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.PropertyTax, rs);
                     }
 
-                    if (reExpenseAgeChangeType.ContainsKey((int)StaticData.Etemplate_RealEstateExpenseType.Other)
-                        && (reExpenseAgeChangeType[(int)StaticData.Etemplate_RealEstateExpenseType.Other].ContainsKey(reage.Age)))
+                    if (reExpenseAgeChangeType.ContainsKey((int)DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.Other)
+                        && (reExpenseAgeChangeType[(int)DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.Other].ContainsKey(reage.Age)))
                     {
-                        other_ageRow = reExpenseAgeChangeType[(int)StaticData.Etemplate_RealEstateExpenseType.Other][reage.Age];
+                        other_ageRow = reExpenseAgeChangeType[(int)DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.Other][reage.Age];
                     }
                     othermonthly = other_ageRow != null ? other_ageRow.MonthlyAmount : otherexpense.MonthlyAmount;
                     otherannual = other_ageRow != null ? other_ageRow.AnnualAmount : otherexpense.AnnualAmount;
@@ -448,7 +448,7 @@ namespace CalcTPS.PreCalcs
                         rs.AnnualAmount = otherannual;
                         rs.MonthlyAmount = othermonthly;
                         rs.IncreaseRate = reage.OtherIncreaseRate;
-                        reAgeSummaryRow.Add((int)StaticData.Etemplate_RealEstateExpenseType.Other, rs);
+                        reAgeSummaryRow.Add((int)DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.Other, rs);
                     }
 
 

@@ -6,8 +6,7 @@ using System.Collections.Generic;
 using System.Threading;
 using SpreadsheetGear;
 using DataModels;
-using DataModels.UtilityClasses.ReferenceData;
-using CalcTPS.Models;
+using static DataModels.UtilityClasses.ReferenceData;
 using CalcEngine;
 
 namespace CalcTPS.PreCalcs

@@ -1,6 +1,4 @@
 using CalcEngine.UtilityClasses;
-using CalcTPS.PreCalcs.NamedRanges;
-using CalcTPS.Shared;
 using DataModels;
 using SpreadsheetGear;
 using System;

@@ -1,5 +1,4 @@
 using DataModels;
-using Entity.EntityModels;
 using TelteTec;
 using System;
 

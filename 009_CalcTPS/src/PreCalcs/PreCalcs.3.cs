@@ -4,13 +4,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.Linq;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using CalcEngine;
 using SpreadsheetGear;
-using DataModels.WholisticPlanning.TPS;
-using DataModels.WholisticPlanning.Enums;
-using CalcEngine.DataSets;
-using CalcEngine.CalculationSupport;
 using CalcSS;
 using System.Web.Util;
 using System.Web.UI;
@@ -90,68 +86,68 @@ namespace CalcTPS.PreCalcs
                                 // owner split, so the splits can total less than Amount.
                                 switch (oneAsset.Value.ownerTypeCode)
                                 {
-                                    case (Int32) OwnerTypeCodes.Child:
+                                    case (Int32) DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Child:
                                         myAssetSubGroup.ChildAmt += oneAssetExtendedPrice;
                                         break;
-                                    case (Int32) OwnerTypeCodes.Community_Property:
+                                    case (Int32) DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.CommunityProperty:
                                         myAssetSubGroup.CommunityPropertyAmt += oneAssetExtendedPrice;
                                         break;
-                                    case (Int32) OwnerTypeCodes.Indiv1:
-                                    case (Int32) OwnerTypeCodes.PrimaryFinancialPlanningClient:
+                                    case (Int32) DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1:
+                                    case (Int32) DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Indiv1RevocableTrust:
                                         myAssetSubGroup.Indiv1Amt += oneAssetExtendedPrice;
                                         break;
-                                    case (Int32) OwnerTypeCodes.Indiv2:
-                                    case (Int32) OwnerTypeCodes.SecondaryFinancialPlanningClient:
+                                    case (Int32) DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2:
+                                    case (Int32) DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Indiv2RevocableTrust:
                                         myAssetSubGroup.Indiv2Amt += oneAssetExtendedPrice;
                                         break;
-                                    case (Int32) OwnerTypeCodes.Irrevocable_Trust:
+                                    case (Int32) DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.IrrevocableTrust:
                                         myAssetSubGroup.IrrevocableTrustAmt += oneAssetExtendedPrice;
                                         break;
-                                    case (Int32) OwnerTypeCodes.Joint:
-                                    case (Int32) OwnerTypeCodes.ValueDynamicJoint:
+                                    case (Int32) DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint:
+                                    case (Int32) DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.JointRevocableTrust:
                                         myAssetSubGroup.JointAmt += oneAssetExtendedPrice;
                                         break;
-                                    case (Int32) OwnerTypeCodes.Other:
+                                    case (Int32) DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Other:
                                         myAssetSubGroup.OtherAmt += oneAssetExtendedPrice;
                                         break;
-                                    case (Int32) OwnerTypeCodes.Unspecified:
+                                    case (Int32) DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Undefined:
                                         myAssetSubGroup.UnspecifiedAmt += oneAssetExtendedPrice;
                                         break;
                                 }
 
                                 // Only DC plan and IRA rollover asset types count as
                                 // qualified-plan money. Their owner split mirrors the one above.
-                                if ((oneAsset.Value.assetTypeCode == (Int32) AssetTypeCodes.CommonQSubAssetTypes.DCPlan) ||
-                                    (oneAsset.Value.assetTypeCode == (Int32) AssetTypeCodes.CommonQSubAssetTypes.IRA_Rollover))
+                                if ((oneAsset.Value.assetTypeCode == (Int32) DataModels.UtilityClasses.ReferenceData.AssetTypeCode.RetirementPlan) ||
+                                    (oneAsset.Value.assetTypeCode == (Int32) DataModels.UtilityClasses.ReferenceData.AssetTypeCode.RetirementPlan))
                                 {
                                     myAssetSubGroup.QPlanAmount += oneAssetExtendedPrice;
                                     switch (oneAsset.Value.ownerTypeCode)
                                     {
-                                        case (Int32)OwnerTypeCodes.Child:
+                                        case (Int32)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Child:
                                             myAssetSubGroup.ChildQPlanAmt += oneAssetExtendedPrice;
                                             break;
-                                        case (Int32)OwnerTypeCodes.Community_Property:
+                                        case (Int32)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.CommunityProperty:
                                             myAssetSubGroup.CommunityPropertyQPlanAmt += oneAssetExtendedPrice;
                                             break;
-                                        case (Int32)OwnerTypeCodes.Indiv1:
-                                        case (Int32)OwnerTypeCodes.PrimaryFinancialPlanningClient:
+                                        case (Int32)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1:
+                                        case (Int32)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Indiv1RevocableTrust:
                                             myAssetSubGroup.Indiv1QPlanAmt += oneAssetExtendedPrice;
                                             break;
-                                        case (Int32)OwnerTypeCodes.Indiv2:
-                                        case (Int32)OwnerTypeCodes.SecondaryFinancialPlanningClient:
+                                        case (Int32)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2:
+                                        case (Int32)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Indiv2RevocableTrust:
                                             myAssetSubGroup.Indiv2QPlanAmt += oneAssetExtendedPrice;
                                             break;
-                                        case (Int32)OwnerTypeCodes.Irrevocable_Trust:
+                                        case (Int32)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.IrrevocableTrust:
                                             myAssetSubGroup.IrrevocableTrustQPlanAmt += oneAssetExtendedPrice;
                                             break;
-                                        case (Int32)OwnerTypeCodes.Joint:
-                                        case (Int32)OwnerTypeCodes.ValueDynamicJoint:
+                                        case (Int32)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint:
+                                        case (Int32)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.JointRevocableTrust:
                                             myAssetSubGroup.JointQPlanAmt += oneAssetExtendedPrice;
                                             break;
-                                        case (Int32)OwnerTypeCodes.Other:
+                                        case (Int32)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Other:
                                             myAssetSubGroup.OtherQPlanAmt += oneAssetExtendedPrice;
                                             break;
-                                        case (Int32)OwnerTypeCodes.Unspecified:
+                                        case (Int32)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Undefined:
                                             myAssetSubGroup.UnspecifiedQPlanAmt += oneAssetExtendedPrice;
                                             break;
                                     }

@@ -6,11 +6,8 @@ using System.Data.SqlClient;
 using System.Diagnostics;
 using System.Linq;
 using System.Threading;
-using DataModels.AccessLayerDTO;
-using DataModels.Importer;
-using DataModels.ModelsLayerDTO.ClosedForm;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using SpreadsheetGear;
 using SpreadsheetGear.Data;
 using SG = SpreadsheetGear;
@@ -114,10 +111,10 @@ namespace CalcTPS.PreCalcs
 
                         switch (varTypeSummary.code)
                         {
-                            case (int)AssetTypeCode.StockOptions:  //Other retirement
+                            case (int)AssetTypeCode.Other:  //Other retirement
                                 SetDatasheetCellBooleanInt("ScenarioInput", 12, "CashOutOther", chtDelta.CashOut); 
                                 break;
-                            case (int)AssetTypeCode.Brokerage:  //taxable
+                            case (int)AssetTypeCode.Taxable:  //taxable
                                 SetDatasheetCellBooleanInt("ScenarioInput", 12, "CashOutTaxable", chtDelta.CashOut); 
                                 break;
                             case (int)AssetTypeCode.TaxDeferred:  //Tax deferred
@@ -143,11 +140,11 @@ namespace CalcTPS.PreCalcs
                             // Pension section. If the sub-group cannot be found, the asset is
                             // kept.
                             if(sourceSubGroup!=null)
-                                if ((sourceSubGroup != null) && (Globals.Reference.AssetGroupLookup(sourceSubGroup.Code).Code == (int)AssetGroupCode.Pension))
+                                if ((sourceSubGroup != null) && (Globals.Reference.AssetGroupLookup(sourceSubGroup.Code).Code == (int)AssetGroupCode.Annuity))
                                     continue;  // Don't add pension here. They get added in the Pension section. 
                             // Qualified plans with these plan type codes are summed elsewhere, so
                             // leaving them out avoids counting them twice.
-                            if (((int)AssetTypeCode.QualifiedPlan == src.Value.assetTypeCode)
+                            if (((int)AssetTypeCode.RetirementPlan == src.Value.assetTypeCode)
                                 && separateQualifiedPlanTypeCodes.Contains(src.Value.qualifiedPlanTypeCode))
                                 continue;  // These qualified plan types are not summed in this section
 
@@ -200,13 +197,13 @@ namespace CalcTPS.PreCalcs
                                     // retirement-use rates. The other owners keep only an amount.
                                     switch (src.Value.ownerTypeCode)
                                     {
-                                        case (int)MtRefOwnerTypeCodes.Child:
+                                        case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Child:
                                             varTypeSummary.ChildUseInRetirementAmt += fTotalAmount;
                                             break;
-                                        case (int)MtRefOwnerTypeCodes.CommunityProperty:
+                                        case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.CommunityProperty:
                                             varTypeSummary.CommunityPropertyUseInRetirementAmt += fTotalAmount;
                                             break;
-                                        case (int)MtRefOwnerTypeCodes.Individual1:
+                                        case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1:
                                             fTotalIndiv1UseInRetirementAppreciationRateTotal += fItemAbs;
                                             varTypeSummary.Indiv1UseInRetirementAmt += fTotalAmount;
                                             varTypeSummary.Indiv1UseInRetirementAppreciationRate += (fItemAbs * src.Value.AppreciationRate);
@@ -214,10 +211,10 @@ namespace CalcTPS.PreCalcs
                                             varTypeSummary.Indiv1UseInRetirementDividendRate += (fItemAbs * src.Value.DividendRate);
                                             varTypeSummary.Indiv1UseInRetirementInterestRate += (fItemAbs * src.Value.InterestRate);
                                             break;
-                                        case (int)MtRefOwnerTypeCodes.Indiv1RevocableTrust:
+                                        case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Indiv1RevocableTrust:
                                             varTypeSummary.Indiv1RevocableTrustUseInRetirementAmt += fTotalAmount;
                                             break;
-                                        case (int)MtRefOwnerTypeCodes.Individual2:
+                                        case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2:
                                             fTotalIndiv2UseInRetirementAppreciationRateTotal += fItemAbs;
                                             varTypeSummary.Indiv2UseInRetirementAmt += fTotalAmount;
                                             varTypeSummary.Indiv2UseInRetirementAppreciationRate += (fItemAbs * src.Value.AppreciationRate);
@@ -225,22 +222,22 @@ namespace CalcTPS.PreCalcs
                                             varTypeSummary.Indiv2UseInRetirementDividendRate += (fItemAbs * src.Value.DividendRate);
                                             varTypeSummary.Indiv2UseInRetirementInterestRate += (fItemAbs * src.Value.InterestRate);
                                             break;
-                                        case (int)MtRefOwnerTypeCodes.Indiv2RevocableTrust:
+                                        case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Indiv2RevocableTrust:
                                             varTypeSummary.Indiv2RevocableTrustUseInRetirementAmt += fTotalAmount;
                                             break;
-                                        case (int)MtRefOwnerTypeCodes.IrrevocableTrust:
+                                        case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.IrrevocableTrust:
                                             varTypeSummary.IrrevocableTrustUseInRetirementAmt += fTotalAmount;
                                             break;
-                                        case (int)MtRefOwnerTypeCodes.Joint:
+                                        case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint:
                                             varTypeSummary.JointUseInRetirementAmt += fTotalAmount;
                                             break;
-                                        case (int)MtRefOwnerTypeCodes.JointRevocableTrust:
+                                        case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.JointRevocableTrust:
                                             varTypeSummary.JointRevocableTrustUseInRetirementAmt += fTotalAmount;
                                             break;
-                                        case (int)MtRefOwnerTypeCodes.Other:
+                                        case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Other:
                                             varTypeSummary.OtherUseInRetirementAmt += fTotalAmount;
                                             break;
-                                        case (int)MtRefOwnerTypeCodes.Unspecified:
+                                        case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Undefined:
                                             varTypeSummary.UnspecifiedUseInRetirementAmt += fTotalAmount;
                                             break;
                                         default:
@@ -262,7 +259,7 @@ namespace CalcTPS.PreCalcs
                                 // just in the retirement-use split above.
                                 switch (src.Value.ownerTypeCode)
                                 {
-                                    case (int)MtRefOwnerTypeCodes.Child:
+                                    case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Child:
                                         fTotalChildAppreciationRateTotal += fItemAbs;
                                         fTotalChildMonthlyAmtIncreaseRateTotal += fotalTotalChildAmount;
                                         varTypeSummary.ChildAmt += fTotalAmount;
@@ -278,7 +275,7 @@ namespace CalcTPS.PreCalcs
                                         varTypeSummary.ChildPersonalSalaryPct += src.Value.PersonalSalaryPct;
                                         varTypeSummary.ChildInterestRate += (fItemAbs * src.Value.InterestRate);
                                         break;
-                                    case (int)MtRefOwnerTypeCodes.CommunityProperty:
+                                    case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.CommunityProperty:
                                         fTotalCommunityPropertyAppreciationRateTotal += fItemAbs;
                                         fTotalCommunityPropertyMonthlyAmtIncreaseRateTotal += fotalTotalChildAmount;
                                         varTypeSummary.CommunityPropertyAmt += fTotalAmount;
@@ -294,7 +291,7 @@ namespace CalcTPS.PreCalcs
                                         varTypeSummary.CommunityPropertyPersonalSalaryPct += src.Value.PersonalSalaryPct;
                                         varTypeSummary.CommunityPropertyInterestRate += (fItemAbs * src.Value.InterestRate);
                                         break;
-                                    case (int)MtRefOwnerTypeCodes.Individual1:
+                                    case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1:
                                         fTotalIndiv1AppreciationRateTotal += fItemAbs;
                                         fTotalIndiv1MonthlyAmtIncreaseRateTotal += fotalTotalChildAmount;
                                         varTypeSummary.Indiv1Amt += fTotalAmount;
@@ -312,11 +309,11 @@ namespace CalcTPS.PreCalcs
                                         varTypeSummary.Indiv1PersonalSalaryPctAmt += src.Value.PersonalSalaryPctAmt;
                                         varTypeSummary.Indiv1InterestRate += (fItemAbs * src.Value.InterestRate);
                                         break;
-                                    case (int)MtRefOwnerTypeCodes.Indiv1RevocableTrust:
+                                    case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Indiv1RevocableTrust:
                                         fTotalIndiv1RevocableTrustAppreciationRateTotal += fItemAbs;
                                         fTotalIndiv1RevocableTrustMonthlyAmtIncreaseRateTotal += fotalTotalChildAmount;
                                         break;
-                                    case (int)MtRefOwnerTypeCodes.Individual2:
+                                    case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2:
                                         fTotalIndiv2AppreciationRateTotal += fItemAbs;
                                         fTotalIndiv2MonthlyAmtIncreaseRateTotal += fotalTotalChildAmount;
                                         varTypeSummary.Indiv2Amt += fTotalAmount;
@@ -334,11 +331,11 @@ namespace CalcTPS.PreCalcs
                                         varTypeSummary.Indiv2PersonalSalaryPctAmt += src.Value.PersonalSalaryPctAmt;
                                         varTypeSummary.Indiv2InterestRate += (fItemAbs * src.Value.InterestRate);
                                         break;
-                                    case (int)MtRefOwnerTypeCodes.Indiv2RevocableTrust:
+                                    case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Indiv2RevocableTrust:
                                         fTotalIndiv2RevocableTrustAppreciationRateTotal += fItemAbs;
                                         fTotalIndiv2RevocableTrustMonthlyAmtIncreaseRateTotal += fotalTotalChildAmount;
                                         break;
-                                    case (int)MtRefOwnerTypeCodes.IrrevocableTrust:
+                                    case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.IrrevocableTrust:
                                         fTotalIrrevocableTrustAppreciationRateTotal += fItemAbs;
                                         fTotalIrrevocableTrustMonthlyAmtIncreaseRateTotal += fotalTotalChildAmount;
                                         varTypeSummary.IrrevocableTrustAmt += fTotalAmount;
@@ -354,7 +351,7 @@ namespace CalcTPS.PreCalcs
                                         varTypeSummary.IrrevocableTrustPersonalSalaryPct += src.Value.PersonalSalaryPct;
                                         varTypeSummary.IrrevocableTrustInterestRate += (fItemAbs * src.Value.InterestRate);
                                         break;
-                                    case (int)MtRefOwnerTypeCodes.Joint:
+                                    case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint:
                                         fTotalJointAppreciationRateTotal += fItemAbs;
                                         fTotalJointMonthlyAmtIncreaseRateTotal += fotalTotalChildAmount;
                                         varTypeSummary.JointAmt += fTotalAmount;
@@ -370,11 +367,11 @@ namespace CalcTPS.PreCalcs
                                         varTypeSummary.JointPersonalSalaryPct += src.Value.PersonalSalaryPct;
                                         varTypeSummary.JointInterestRate += (fItemAbs * src.Value.InterestRate);
                                         break;
-                                    case (int)MtRefOwnerTypeCodes.JointRevocableTrust:
+                                    case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.JointRevocableTrust:
                                         fTotalJointRevocableTrustAppreciationRateTotal += fItemAbs;
                                         fTotalJointRevocableTrustMonthlyAmtIncreaseRateTotal += fotalTotalChildAmount;
                                         break;
-                                    case (int)MtRefOwnerTypeCodes.Other:
+                                    case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Other:
                                         fTotalOtherAppreciationRateTotal += fItemAbs;
                                         fTotalOtherMonthlyAmtIncreaseRateTotal += fotalTotalChildAmount;
                                         varTypeSummary.OtherAmt += fTotalAmount;
@@ -390,7 +387,7 @@ namespace CalcTPS.PreCalcs
                                         varTypeSummary.OtherPersonalSalaryPct += src.Value.PersonalSalaryPct;
                                         varTypeSummary.OtherInterestRate += (fItemAbs * src.Value.InterestRate);
                                         break;
-                                    case (int)MtRefOwnerTypeCodes.Unspecified:
+                                    case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Undefined:
                                         fTotalUnspecifiedAppreciationRateTotal += fItemAbs;
                                         fTotalUnspecifiedMonthlyAmtIncreaseRateTotal += fotalTotalChildAmount;
                                         varTypeSummary.UnspecifiedAmt += fTotalAmount;
@@ -719,13 +716,13 @@ namespace CalcTPS.PreCalcs
                         {
                              switch (varTypeSummary.code)
                             {
-                                case (int)AssetTypeCode.StockOptions:  //Other retirement
+                                case (int)AssetTypeCode.Other:  //Other retirement
                                     varTypeAgeChange.CashOut = accountRow.CashOutOther; 
                                     break;
-                                case (int)AssetTypeCode.QualifiedPlan:  //Other retirement
+                                case (int)AssetTypeCode.RetirementPlan:  //Other retirement
                                     varTypeAgeChange.CashOut = accountRow.CashOutQualifiedPlan; 
                                     break;
-                                case (int)AssetTypeCode.Brokerage:  //taxable
+                                case (int)AssetTypeCode.Taxable:  //taxable
                                     varTypeAgeChange.CashOut = accountRow.CashOutTaxable; 
                                     break;
                                 case (int)AssetTypeCode.TaxDeferred:  //Tax deferred
@@ -780,7 +777,7 @@ namespace CalcTPS.PreCalcs
 
                             DataModels.UtilityClasses.ReferenceData.AssetSubGroup sourceSubGroup = Globals.Reference.AssetSubGroupLookup(tgtAsset.Value.assetSubGroupCode);
                             if(sourceSubGroup!=null)
-                                if ((sourceSubGroup != null) && (Globals.Reference.AssetGroupLookup(sourceSubGroup.Code).Code == (int)AssetGroupCode.Pension))
+                                if ((sourceSubGroup != null) && (Globals.Reference.AssetGroupLookup(sourceSubGroup.Code).Code == (int)AssetGroupCode.Annuity))
                                     continue;  // Don't add pension here. They get added in the Pension section. 
 
                             // The yearly rows come from each asset's own age-change rows. Only the
@@ -847,7 +844,7 @@ namespace CalcTPS.PreCalcs
 
                                 switch (tgtAsset.Value.ownerTypeCode)
                                 {
-                                    case (int)MtRefOwnerTypeCodes.Child:
+                                    case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Child:
                                         fTotalChildMonthlyAmtIncreaseRateTotal += fotalTotalChildAmount;
                                         varTypeAgeChange.ChildCompanyMonthlyAmt += src.Value.CompanyMonthlyAmt;
                                         varTypeAgeChange.ChildCompanySalaryPct += src.Value.CompanySalaryPct;
@@ -862,7 +859,7 @@ namespace CalcTPS.PreCalcs
                                         varTypeAgeChange.ChildMonthlyAmtIncreaseFactor += (fotalTotalChildAmount * src.Value.MonthlyAmtIncreaseFactor);
                                         
                                         break;
-                                    case (int)MtRefOwnerTypeCodes.CommunityProperty:
+                                    case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.CommunityProperty:
                                         fTotalCommunityPropertyMonthlyAmtIncreaseRateTotal += fotalTotalChildAmount;
                                         varTypeAgeChange.CommunityPropertyCompanyMonthlyAmt += src.Value.CompanyMonthlyAmt;
                                         varTypeAgeChange.CommunityPropertyCompanySalaryPct += src.Value.CompanySalaryPct;
@@ -877,7 +874,7 @@ namespace CalcTPS.PreCalcs
                                         varTypeAgeChange.CommunityPropertyMonthlyAmtIncreaseFactor += (fotalTotalChildAmount * src.Value.MonthlyAmtIncreaseFactor);
                                         
                                         break;
-                                    case (int)MtRefOwnerTypeCodes.Individual1:
+                                    case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1:
                                         fTotalIndiv1MonthlyAmtIncreaseRateTotal += fotalTotalChildAmount;
                                         varTypeAgeChange.Indiv1CompanyMonthlyAmt += src.Value.CompanyMonthlyAmt;
                                         varTypeAgeChange.Indiv1CompanySalaryPct += src.Value.CompanySalaryPct;
@@ -895,7 +892,7 @@ namespace CalcTPS.PreCalcs
                                         varTypeAgeChange.Indiv1MonthlyAmtIncreaseFactor += (fotalTotalChildAmount * src.Value.MonthlyAmtIncreaseFactor);
                                         
                                         break;
-                                    case (int)MtRefOwnerTypeCodes.Individual2:
+                                    case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2:
                                         fTotalIndiv2MonthlyAmtIncreaseRateTotal += fotalTotalChildAmount;
                                         varTypeAgeChange.Indiv2CompanyMonthlyAmt += src.Value.CompanyMonthlyAmt;
                                         varTypeAgeChange.Indiv2CompanySalaryPct += src.Value.CompanySalaryPct;
@@ -914,7 +911,7 @@ namespace CalcTPS.PreCalcs
                                         
                                         break;
 
-                                    case (int)MtRefOwnerTypeCodes.IrrevocableTrust:
+                                    case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.IrrevocableTrust:
                                         fTotalIrrevocableTrustMonthlyAmtIncreaseRateTotal += fotalTotalChildAmount;
                                         varTypeAgeChange.IrrevocableTrustCompanyMonthlyAmt += src.Value.CompanyMonthlyAmt;
                                         varTypeAgeChange.IrrevocableTrustCompanySalaryPct += src.Value.CompanySalaryPct;
@@ -930,7 +927,7 @@ namespace CalcTPS.PreCalcs
                                         varTypeAgeChange.IrrevocableTrustMonthlyAmtIncreaseFactor += (fotalTotalChildAmount * src.Value.MonthlyAmtIncreaseFactor);
                                         
                                         break;
-                                    case (int)MtRefOwnerTypeCodes.Joint:
+                                    case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint:
                                         fTotalJointMonthlyAmtIncreaseRateTotal += fotalTotalChildAmount;
                                         varTypeAgeChange.JointCompanyMonthlyAmt += src.Value.CompanyMonthlyAmt;
                                         varTypeAgeChange.JointCompanySalaryPct += src.Value.CompanySalaryPct;
@@ -946,7 +943,7 @@ namespace CalcTPS.PreCalcs
                                         varTypeAgeChange.JointMonthlyAmtIncreaseFactor += (fotalTotalChildAmount * src.Value.MonthlyAmtIncreaseFactor);
                                         
                                         break;
-                                    case (int)MtRefOwnerTypeCodes.Other:
+                                    case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Other:
                                         fTotalOtherMonthlyAmtIncreaseRateTotal += fotalTotalChildAmount;
                                         varTypeAgeChange.OtherCompanyMonthlyAmt += src.Value.CompanyMonthlyAmt;
                                         varTypeAgeChange.OtherCompanySalaryPct += src.Value.CompanySalaryPct;
@@ -963,7 +960,7 @@ namespace CalcTPS.PreCalcs
                                         
                                         break;
 
-                                    case (int)MtRefOwnerTypeCodes.Unspecified:
+                                    case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Undefined:
                                         fTotalUnspecifiedMonthlyAmtIncreaseRateTotal += fotalTotalChildAmount;
                                         varTypeAgeChange.UnspecifiedCompanyMonthlyAmt += src.Value.CompanyMonthlyAmt;
                                         varTypeAgeChange.UnspecifiedCompanySalaryPct += src.Value.CompanySalaryPct;
@@ -994,14 +991,14 @@ namespace CalcTPS.PreCalcs
 
                                     switch (tgtAsset.Value.ownerTypeCode)
                                     {
-                                        case (int)MtRefOwnerTypeCodes.Individual1:
+                                        case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1:
                                             fTotalIndiv1UseInRetirementAppreciationRateTotal += fItemAmountAbs;
                                             varTypeAgeChange.Indiv1UseInRetirementAppreciationRate += (src.Value.AppreciationRate * fItemAmountAbs);
                                             varTypeAgeChange.Indiv1UseInRetirementCapitalGainRate += (src.Value.CapitalGainRate * fItemAmountAbs);
                                             varTypeAgeChange.Indiv1UseInRetirementDividendRate += (src.Value.DividendRate * fItemAmountAbs);
                                             varTypeAgeChange.Indiv1UseInRetirementInterestRate += (src.Value.InterestRate * fItemAmountAbs);
                                             break;
-                                        case (int)MtRefOwnerTypeCodes.Individual2:
+                                        case (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2:
                                             fTotalIndiv2UseInRetirementAppreciationRateTotal += fItemAmountAbs;
                                             varTypeAgeChange.Indiv2UseInRetirementAppreciationRate += (src.Value.AppreciationRate * fItemAmountAbs);
                                             varTypeAgeChange.Indiv2UseInRetirementCapitalGainRate += (src.Value.CapitalGainRate * fItemAmountAbs);

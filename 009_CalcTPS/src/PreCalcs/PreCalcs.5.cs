@@ -2,9 +2,6 @@ namespace CalcTPS.PreCalcs
 {
   using CalcEngine.UtilityClasses;
   using DataModels;
-  using DataModels.AIMAssumptions;
-  using DataModels.Reporting;
-  using DataModels.TimeStampModel;
   using DataModels.UtilityClasses;
   using Microsoft.VisualBasic;
   using TelteTec;
@@ -37,7 +34,7 @@ namespace CalcTPS.PreCalcs
         case ReferenceData.AssetTypeCode.Other: rate = rowAccountList?.PreRetiredOtherRate ?? 0; break;
         case ReferenceData.AssetTypeCode.TaxFree: rate = rowAccountList?.PreRetiredTaxFreeRate ?? 0; break;
         case ReferenceData.AssetTypeCode.TaxDeferred: rate = rowAccountList?.PreRetiredTaxDeferredRate ?? 0; break;
-        case ReferenceData.AssetTypeCode.Acounts: rate = rowAccountList?.PreRetiredAccountsRate ?? 0; break;
+        case ReferenceData.AssetTypeCode.RetirementPlan: rate = rowAccountList?.PreRetiredAccountsRate ?? 0; break;
       }
 
       return rate;

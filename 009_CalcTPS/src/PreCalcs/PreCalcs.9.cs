@@ -1,5 +1,4 @@
 using CalcEngine.UtilityClasses;
-using CalcTPS.Common;
 using CalcTPS.UtilityClasses;
 using DataModels.UtilityClasses;
 using System;

@@ -4,9 +4,9 @@ using System.Data;
 using System.Linq;
 using DataModels;
 using CalcEngine.PreCalculations.SocialSecurityCalcs;
-using CalcEngine.PreCalculations.SocialSecurityCalcs.SocialSecurityLogic;
+using static CalcEngine.PreCalculations.SocialSecurityCalcs.SocialSecurityLogic;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using SpreadsheetGear;
 using PIACalcs = CalcEngine.PreCalculations.PIACalcs;
 using ProjectionYears = CalcEngine.PreCalculations.ProjectionYears;
@@ -109,8 +109,8 @@ namespace CalcTPS.PreCalcs
 
 	        // Unlike the ID lookup below, a missing row here gives a benefit of 0 instead of an
 	        // exception.
-	        decimal client1FullRetirementAge108Benefit = incomeRow?.FirstOrDefault(t => t.IncomeTypeCode == (int)IncomeTypeCode.Client_SocSec)?.FullRetirementAgeSSBenefit ?? 0;
-	        decimal client2FullRetirementAge108Benefit = incomeRow?.FirstOrDefault(t => t.IncomeTypeCode == (int)IncomeTypeCode.Spouse_SocSec)?.FullRetirementAgeSSBenefit ?? 0;
+	        decimal client1FullRetirementAge108Benefit = incomeRow?.FirstOrDefault(t => t.IncomeTypeCode == (int)IncomeTypeCode.Indiv1SocialSecurity)?.FullRetirementAgeSSBenefit ?? 0;
+	        decimal client2FullRetirementAge108Benefit = incomeRow?.FirstOrDefault(t => t.IncomeTypeCode == (int)IncomeTypeCode.Indiv2SocialSecurity)?.FullRetirementAgeSSBenefit ?? 0;
 
 	        Indiv1ClaimOption = (SocialSecurityClaimOptions)taxData.SocialSecurityClaimOption1;
 	        Indiv2ClaimOption = (SocialSecurityClaimOptions)taxData.SocialSecurityClaimOption2;
@@ -118,13 +118,13 @@ namespace CalcTPS.PreCalcs
 	        // First throws if the scenario has no Client_SocSec or Spouse_SocSec income row. Both
 	        // rows are required even for a single client, because both IDs are later looked up
 	        // with First.
-	        var ssIncomeIdIndiv1 = incomeRow?.First(t => t.IncomeTypeCode == (int)IncomeTypeCode.Client_SocSec).IncomeID;
-	        var ssIncomeIdIndiv2 = incomeRow?.First(t => t.IncomeTypeCode == (int)IncomeTypeCode.Spouse_SocSec).IncomeID;
+	        var ssIncomeIdIndiv1 = incomeRow?.First(t => t.IncomeTypeCode == (int)IncomeTypeCode.Indiv1SocialSecurity).IncomeID;
+	        var ssIncomeIdIndiv2 = incomeRow?.First(t => t.IncomeTypeCode == (int)IncomeTypeCode.Indiv2SocialSecurity).IncomeID;
 
 	        // Only employment and business income count toward the gross income used for the PIA.
 	        // Other income types are excluded.
-	        var grossIncomeIndiv1 = (decimal)incomeRow.Where(t => t.IncomeTypeCode == (int)IncomeTypeCode.Client_Employment || t.IncomeTypeCode == (int)IncomeTypeCode.Client_Business).Sum(z => z.PreRetiredAnnualAmt);
-	        var grossIncomeIndiv2 = (decimal)incomeRow.Where(t => t.IncomeTypeCode == (int)IncomeTypeCode.Spouse_Employment || t.IncomeTypeCode == (int)IncomeTypeCode.Spouse_Business).Sum(z => z.PreRetiredAnnualAmt);
+	        var grossIncomeIndiv1 = (decimal)incomeRow.Where(t => t.IncomeTypeCode == (int)IncomeTypeCode.Indiv1SalaryAndWages || t.IncomeTypeCode == (int)IncomeTypeCode.Indiv1SelfEmployment).Sum(z => z.PreRetiredAnnualAmt);
+	        var grossIncomeIndiv2 = (decimal)incomeRow.Where(t => t.IncomeTypeCode == (int)IncomeTypeCode.Indiv2SalaryAndWages || t.IncomeTypeCode == (int)IncomeTypeCode.Indiv2SelfEmployment).Sum(z => z.PreRetiredAnnualAmt);
 			var pvDiscountRate = rowSL?.NetPresentValueDiscountRate ?? 0;
 
 	        // The second individual is treated as present only when a first name is set. This is
@@ -267,8 +267,8 @@ namespace CalcTPS.PreCalcs
             // leaves the shared ssCalcBuilder, and the later comparison runs that reuse it,
             // unchanged.
             var clone = (SocialSecurityLogicParams)ssCalcBuilder.Clone();
-            clone.ClientSocialSecurityClaimOption = SocialSecurityClaimOptions.Early;
-            clone.SpouseSocialSecurityClaimOptions = SocialSecurityClaimOptions.Early;
+            clone.ClientSocialSecurityClaimOption = SocialSecurityClaimOptions.Optimal;
+            clone.SpouseSocialSecurityClaimOptions = SocialSecurityClaimOptions.Optimal;
 
             var ssCalc = new SocialSecurityLogic(clone);
             var filterAgeClient = age1;

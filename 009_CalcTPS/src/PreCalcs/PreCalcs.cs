@@ -2,17 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using CalcTPS.Reporting;
-using CalcTPS.Utility;
 using TelteTec.Calculator;
-using TelteTec.Data;
 using SpreadsheetGear;
 using System.Linq;
-using TelteTec.Helpers;
 using DataModels.UtilityClasses;
 using Extensions = DataModels.UtilityClasses.Extensions;
 using CalcEngine;
-using TelteTec.Presentation;
-using CalcEngine.Economic;
 using Newtonsoft.Json;
 
 namespace CalcTPS.PreCalcs
@@ -53,8 +48,8 @@ namespace CalcTPS.PreCalcs
         {
             // Create a cloned builder that has the option to NOT RUN CLAIM (as if a situation where the user could just not take any SS)
             var noClaimBuilder = (CalcEngine.PreCalculations.SocialSecurityCalcs.SocialSecurityLogic.SocialSecurityLogicParams)ssCalcBuilder.Clone();
-            noClaimBuilder.ClientSocialSecurityClaimOption = DataModels.UtilityClasses.ReferenceData.SocialSecurityClaimOptions.NotRunClaim;
-            noClaimBuilder.SpouseSocialSecurityClaimOptions = DataModels.UtilityClasses.ReferenceData.SocialSecurityClaimOptions.NotRunClaim;
+            noClaimBuilder.ClientSocialSecurityClaimOption = DataModels.UtilityClasses.ReferenceData.SocialSecurityClaimOptions.Optimal;
+            noClaimBuilder.SpouseSocialSecurityClaimOptions = DataModels.UtilityClasses.ReferenceData.SocialSecurityClaimOptions.Optimal;
             
             // Create the ss logic and Claim off of the cloned object (we will be building our own filters)
             var ssClaim = new CalcEngine.PreCalculations.SocialSecurityCalcs.SocialSecurityLogic(noClaimBuilder);
@@ -65,7 +60,7 @@ namespace CalcTPS.PreCalcs
             // current age. The filter applies only when the original option was ApplyClaim. It
             // then restricts candidate results to those whose ClientFileAge equals that validated
             // earlier age.
-            if (preferredPersonClaimAge != null && ssCalcBuilder.ClientSocialSecurityClaimOption == DataModels.UtilityClasses.ReferenceData.SocialSecurityClaimOptions.ApplyClaim)
+            if (preferredPersonClaimAge != null && ssCalcBuilder.ClientSocialSecurityClaimOption == DataModels.UtilityClasses.ReferenceData.SocialSecurityClaimOptions.Manual)
             {
                 // The lambda captures preferredPersonClaimAge, which is non-null on this branch,
                 // so .Value is reached only after the null test above.
@@ -77,7 +72,7 @@ namespace CalcTPS.PreCalcs
             // This mirrors the client rule using the spouse's age changes, birthdate and claim
             // option. Each filter is added separately, so when both apply a result must match both
             // file ages.
-            if (spousePersonClaimAge != null && ssCalcBuilder.SpouseSocialSecurityClaimOptions == DataModels.UtilityClasses.ReferenceData.SocialSecurityClaimOptions.ApplyClaim)
+            if (spousePersonClaimAge != null && ssCalcBuilder.SpouseSocialSecurityClaimOptions == DataModels.UtilityClasses.ReferenceData.SocialSecurityClaimOptions.Manual)
             {
                 ssClaim.Filter.Add(t => t.Where(a => a.SpouseFileAge == CalcEngine.PreCalculations.SocialSecurityCalcs.SocialSecurityHelpers.ValidateSSAges(spousePersonClaimAge.Value)).ToList());
             }
@@ -94,12 +89,12 @@ namespace CalcTPS.PreCalcs
         {
             var rowMap = new Dictionary<Tuple<DataModels.UtilityClasses.ReferenceData.IncomeTypeCode, DataModels.UtilityClasses.ReferenceData.SocialSecurityType>, string>()
             {
-                { new Tuple<DataModels.UtilityClasses.ReferenceData.IncomeTypeCode, DataModels.UtilityClasses.ReferenceData.SocialSecurityType>(DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.AsFiled, DataModels.UtilityClasses.ReferenceData.SocialSecurityType.Self), "AE" },
-                { new Tuple<DataModels.UtilityClasses.ReferenceData.IncomeTypeCode, DataModels.UtilityClasses.ReferenceData.SocialSecurityType>(DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.AsFiled, DataModels.UtilityClasses.ReferenceData.SocialSecurityType.Survivor), "AF" },
-                { new Tuple<DataModels.UtilityClasses.ReferenceData.IncomeTypeCode, DataModels.UtilityClasses.ReferenceData.SocialSecurityType>(DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.AsFiled, DataModels.UtilityClasses.ReferenceData.SocialSecurityType.ExSpouse), "AG" },
-                { new Tuple<DataModels.UtilityClasses.ReferenceData.IncomeTypeCode, DataModels.UtilityClasses.ReferenceData.SocialSecurityType>(DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.FilingPlanOptimal, DataModels.UtilityClasses.ReferenceData.SocialSecurityType.Self), "AK" },
-                { new Tuple<DataModels.UtilityClasses.ReferenceData.IncomeTypeCode, DataModels.UtilityClasses.ReferenceData.SocialSecurityType>(DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.FilingPlanOptimal, DataModels.UtilityClasses.ReferenceData.SocialSecurityType.Survivor), "AL" },
-                { new Tuple<DataModels.UtilityClasses.ReferenceData.IncomeTypeCode, DataModels.UtilityClasses.ReferenceData.SocialSecurityType>(DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.FilingPlanOptimal, DataModels.UtilityClasses.ReferenceData.SocialSecurityType.ExSpouse), "AM" },
+                { new Tuple<DataModels.UtilityClasses.ReferenceData.IncomeTypeCode, DataModels.UtilityClasses.ReferenceData.SocialSecurityType>(DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv1SocialSecurity, DataModels.UtilityClasses.ReferenceData.SocialSecurityType.Retirement), "AE" },
+                { new Tuple<DataModels.UtilityClasses.ReferenceData.IncomeTypeCode, DataModels.UtilityClasses.ReferenceData.SocialSecurityType>(DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv1SocialSecurity, DataModels.UtilityClasses.ReferenceData.SocialSecurityType.Survivor), "AF" },
+                { new Tuple<DataModels.UtilityClasses.ReferenceData.IncomeTypeCode, DataModels.UtilityClasses.ReferenceData.SocialSecurityType>(DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv1SocialSecurity, DataModels.UtilityClasses.ReferenceData.SocialSecurityType.Disability), "AG" },
+                { new Tuple<DataModels.UtilityClasses.ReferenceData.IncomeTypeCode, DataModels.UtilityClasses.ReferenceData.SocialSecurityType>(DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv2SocialSecurity, DataModels.UtilityClasses.ReferenceData.SocialSecurityType.Retirement), "AK" },
+                { new Tuple<DataModels.UtilityClasses.ReferenceData.IncomeTypeCode, DataModels.UtilityClasses.ReferenceData.SocialSecurityType>(DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv2SocialSecurity, DataModels.UtilityClasses.ReferenceData.SocialSecurityType.Survivor), "AL" },
+                { new Tuple<DataModels.UtilityClasses.ReferenceData.IncomeTypeCode, DataModels.UtilityClasses.ReferenceData.SocialSecurityType>(DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv2SocialSecurity, DataModels.UtilityClasses.ReferenceData.SocialSecurityType.Disability), "AM" },
             };
 
             // Tuple equality compares its items by value, so a freshly built key finds the
@@ -171,117 +166,117 @@ namespace CalcTPS.PreCalcs
                     throw new ArgumentNullException("SourceData");
                 }
 
-                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.StartPreCalcsForContact;
+                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.Contact;
                 CalculateContact();  // Calculate the contact related pieces
                 if (m_ErrorDetected) return;
 
-                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.StartPreCalcsForScenario;
+                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.Scenario;
                 // Must follow CalculateContact because it uses the life-expectancy values that
                 // step produces.
                 CalculateScenario();  // Calculate the scenario related pieces, uses the LE values from contact's calculations
                 if (m_ErrorDetected) return;
 
-                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.StartPreCalcsForCompany;
+                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.Company;
                 CalculateCompany();
                 if (m_ErrorDetected) return;
 
-                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.StartPreCalcsForRisk;
+                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.Risk;
                 CalculateRisk();
                 if (m_ErrorDetected) return;
 
                 // Calculate all of the Yearly tables ====================================
-                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.StartPreCalcsForIncome;
+                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.Income;
                 // The steps from here to CalculateInsurance build the yearly tables. The row-based
                 // steps follow them.
                 CalculateIncome();
                 if (m_ErrorDetected) return;
 
-                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.StartPreCalcsForAsset;
+                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.Asset;
                 CalculateAsset();
                 if (m_ErrorDetected) return;
 
-                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.StartPreCalcsForAssetSubGroup;
+                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.AssetSubGroup;
                 CalculateAssetSubGroup();
                 if (m_ErrorDetected) return;
 
-                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.StartPreCalcsForCashFlowItem;
+                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.CashFlow;
                 CalculateCashFlowItem();
                 if (m_ErrorDetected) return;
 
-                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.StartPreCalcsForInsurance;
+                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.Insurance;
                 CalculateInsurance();
                 if (m_ErrorDetected) return;
 
                 // Calculate the Rows =====================================================
-                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.StartPreCalcsForAssetClass;
+                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.AssetClass;
                 CalculateAssetClass();
                 if (m_ErrorDetected) return;
 
-                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.StartPreCalcsForAssetLiability;
+                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.AssetLiability;
                 CalculateAssetLiability();
                 if (m_ErrorDetected) return;
 
-                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.StartPreCalcsForAssetLiquidity;
+                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.AssetLiquidity;
                 CalculateAssetLiquidity();
                 if (m_ErrorDetected) return;
 
-                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.StartPreCalcsForAssetQualifiedPlan;
+                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.AssetQualified;
                 CalculateAssetQualifiedPlan();
                 if (m_ErrorDetected) return;
 
-                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.StartPreCalcsForAssetType;
+                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.AssetType;
                 CalculateAssetType();
                 if (m_ErrorDetected) return;
 
-                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.StartPreCalcsForAssetTypeAgeTransfer;
+                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.AssetTypeAgeChange;
                 CalculateAssetTypeAgeTransfer();
                 if (m_ErrorDetected) return;
 
-                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.StartPreCalcsForDefinedBenefitPlan;
+                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.DefinedBenefit;
                 CalculateDefinedBenefitPlan();
                 if (m_ErrorDetected) return;
 
-                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.StartPreCalcsForDependent;
+                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.Dependent;
                 CalculateDependent();
                 if (m_ErrorDetected) return;
 
-                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.StartPreCalcsForEmployeeStockOption;
+                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.EmployeeStockOption;
                 CalculateEmployeeStockOption();
                 if (m_ErrorDetected) return;
 
-                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.StartPreCalcsForEstateCalc;
+                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.Estate;
                 CalculateEstateCalc();
                 if (m_ErrorDetected) return;
 
-                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.StartPreCalcsForFinancialGoal;
+                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.FinancialGoals;
                 CalculateFinancialGoal();
                 if (m_ErrorDetected) return;
 
-                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.StartPreCalcsForItemizedDeductions;
+                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.ItemizedDeductions;
                 CalculateItemizedDeductions();
                 if (m_ErrorDetected) return;
 
-                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.StartPreCalcsForLiability;
+                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.Liability;
                 CalculateLiability();
                 if (m_ErrorDetected) return;
 
-                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.StartPreCalcsForOtherIncomeExpense;
+                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.OtherIncomeExpense;
                 CalculateOtherIncomeExpense();
                 if (m_ErrorDetected) return;
 
-                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.StartPreCalcsForTaxDataItem;
+                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.TaxData;
                 CalculateTaxDataItem();
                 if (m_ErrorDetected) return;
 
-                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.StartPreCalcsForRealEstate;
+                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.RealEstate;
                 CalculateRealEstate();
                 if (m_ErrorDetected) return;
 
-                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.StartPreCalcsForStateTax;
+                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.StateTax;
                 CalculateStateTax();
                 if (m_ErrorDetected) return;
 
-                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.StartPreCalcsForSocialSecurity;
+                preCalcState = DataModels.UtilityClasses.ReferenceData.PreCalcStateCode.SocialSecurity;
                 CalculateSocialSecurity();
                 if (m_ErrorDetected) return;
             }
@@ -612,7 +607,7 @@ namespace CalcTPS.PreCalcs
             }
             // When the birth date is null, Indiv1Age keeps its prior value and life expectancy is
             // computed from that.
-            Indiv1LifeExpectancy = DataModels.UtilityClasses.LifeExpectancyCalc.LifeExpectancy(DataModels.UtilityClasses.ReferenceData.LifeExpectancyCode.Heuristic, Indiv1Age);
+            Indiv1LifeExpectancy = DataModels.UtilityClasses.LifeExpectancyCalc.LifeExpectancy(DataModels.UtilityClasses.ReferenceData.LifeExpectancyCode.TableV, Indiv1Age);
             Indiv1FirstName = rowClientIndiv1.FirstName;
 
             if (false == rowScenarioIndiv1.IsRetirementAgeNull())
@@ -639,7 +634,7 @@ namespace CalcTPS.PreCalcs
             {
                 Indiv2Age = DateTimeCalc.Age(rowClientIndiv2.BirthDate);
             }
-            Indiv2LifeExpectancy = DataModels.UtilityClasses.LifeExpectancyCalc.LifeExpectancy(DataModels.UtilityClasses.ReferenceData.LifeExpectancyCode.Heuristic, Indiv2Age);
+            Indiv2LifeExpectancy = DataModels.UtilityClasses.LifeExpectancyCalc.LifeExpectancy(DataModels.UtilityClasses.ReferenceData.LifeExpectancyCode.TableV, Indiv2Age);
             Indiv2FirstName = rowClientIndiv2.FirstName;
 
             if (false == rowScenarioIndiv2.IsRetirementAgeNull())

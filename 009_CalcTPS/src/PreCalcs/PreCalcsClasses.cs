@@ -1,13 +1,9 @@
-using DataModels.DataModelClasses;
-using DataModels.RowModelClasses;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using TelteTec;
-using TelteTec.Strings.Errors;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using static DataModels.RowModelClasses.RetirementPlanRow;
 
 namespace CalcTPS.PreCalcs
 {

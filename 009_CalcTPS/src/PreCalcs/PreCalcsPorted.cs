@@ -8,15 +8,8 @@ using System.Windows.Forms;
 using AutoMapper;
 using CalcEngine;
 using CalcSS;
-using CalcTPS.Presentation.DXReports2023;
-using CalcTPS.Presentation.Flowsheet;
-using CalcTPS.PreCalcs.ExcelFinanceFunctions;
-using CalcTPS.PreCalcs.ReportStructures;
-using DataModels.Utils;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.Misc;
-using DataModels.UtilityClasses.ReferenceData;
-using DevExpress.Data.Browsing.Design;
+using static DataModels.UtilityClasses.ReferenceData;
 using TelteTec;
 using SpreadsheetGear;
 

@@ -191,11 +191,11 @@ namespace CalcTPS.PreCalcs
 						}
 						if (tgtAsset.assetSubGroupCode != -1)
 						{
-							tgtAsset.AssetSubGroupAbbreviation = this.Globals.Reference.AssetSubGroupLookup(tgtAsset.assetSubGroupCode).Abbreviation;
-							tgtAsset.AssetSubGroupName = this.Globals.Reference.AssetSubGroupLookup(tgtAsset.assetSubGroupCode).Name;
-							tgtAsset.AssetSubGroupListOrder = this.Globals.Reference.AssetSubGroupLookup(tgtAsset.assetSubGroupCode).ListOrder;
-							DataModels.UtilityClasses.ReferenceData.AssetSubGroup lookupSG = this.Globals.Reference.AssetSubGroupLookup(tgtAsset.assetSubGroupCode);
-							if (DataModels.UtilityClasses.ReferenceData.AssetGroupCode.CashGroup == lookupSG.GroupCode)
+							tgtAsset.AssetSubGroupAbbreviation = Globals.Reference.AssetSubGroupLookup(tgtAsset.assetSubGroupCode).Abbreviation;
+							tgtAsset.AssetSubGroupName = Globals.Reference.AssetSubGroupLookup(tgtAsset.assetSubGroupCode).Name;
+							tgtAsset.AssetSubGroupListOrder = Globals.Reference.AssetSubGroupLookup(tgtAsset.assetSubGroupCode).ListOrder;
+							DataModels.UtilityClasses.ReferenceData.AssetSubGroup lookupSG = Globals.Reference.AssetSubGroupLookup(tgtAsset.assetSubGroupCode);
+							if (DataModels.UtilityClasses.ReferenceData.AssetGroupCode.CheckingAccount == lookupSG.GroupCode)
 							{
 								// Cash-group assets are never used in retirement. For asset types
 								// 6 and 7, UseInRetirement is forced back to true later.
@@ -209,8 +209,8 @@ namespace CalcTPS.PreCalcs
 							tgtAsset.ReportSeparately = false;
 							tgtAsset.MaximizeQualifiedPlanContributions = false;
 						}
-						tgtAsset.AssetTypeAbbreviation = this.Globals.Reference.AssetTypeLookup(tgtAsset.assetTypeCode).Abbreviation;
-						tgtAsset.AssetTypeName = this.Globals.Reference.AssetTypeLookup(tgtAsset.assetTypeCode).Name;
+						tgtAsset.AssetTypeAbbreviation = Globals.Reference.AssetTypeLookup(tgtAsset.assetTypeCode).Abbreviation;
+						tgtAsset.AssetTypeName = Globals.Reference.AssetTypeLookup(tgtAsset.assetTypeCode).Name;
 						if (6 == tgtAsset.assetTypeCode)
 						{
 							int localcode = tgtAsset.qualifiedPlanTypeCode;
@@ -259,16 +259,16 @@ namespace CalcTPS.PreCalcs
 						}
 						if (tgtAsset.assetLiquidityCode != -1)
 						{
-							tgtAsset.AssetLiquidityName = this.Globals.Reference.AssetLiquidityLookup(tgtAssetAssetRow.AssetLiquidityCode).Name;
-							tgtAsset.AssetLiquidityListOrder = this.Globals.Reference.AssetLiquidityLookup(tgtAssetAssetRow.AssetLiquidityCode).ListOrder;
+							tgtAsset.AssetLiquidityName = Globals.Reference.AssetLiquidityLookup(tgtAssetAssetRow.AssetLiquidityCode).Name;
+							tgtAsset.AssetLiquidityListOrder = Globals.Reference.AssetLiquidityLookup(tgtAssetAssetRow.AssetLiquidityCode).ListOrder;
 						}
 						if (tgtAsset.beneficiaryTypeCode != -1)
 						{
-							tgtAsset.BeneficiaryTypeName = this.Globals.Reference.BeneficiaryTypeLookup(tgtAsset.beneficiaryTypeCode).Name;
+							tgtAsset.BeneficiaryTypeName = Globals.Reference.BeneficiaryTypeLookup(tgtAsset.beneficiaryTypeCode).Name;
 						}
 						if (tgtAsset.qualifiedPlanTypeCode != -1)
 						{
-							tgtAsset.QualifiedPlanTypeName = this.Globals.Reference.RetirementPlanTypeLookup(tgtAsset.qualifiedPlanTypeCode).Name;
+							tgtAsset.QualifiedPlanTypeName = Globals.Reference.RetirementPlanTypeLookup(tgtAsset.qualifiedPlanTypeCode).Name;
 						}
 						if (1 == tgtAsset.ownerTypeCode)
 						{
@@ -284,13 +284,13 @@ namespace CalcTPS.PreCalcs
 						}
 						else if (-1 != tgtAsset.ownerTypeCode)
 						{
-							tgtAsset.OwnerTypeAbbreviation = this.Globals.Reference.OwnerTypeLookup(tgtAsset.ownerTypeCode).Name;
-							tgtAsset.OwnerTypeName = this.Globals.Reference.OwnerTypeLookup(tgtAsset.ownerTypeCode).Name;
-							tgtAsset.OwnerTypeListOrder = this.Globals.Reference.OwnerTypeLookup(tgtAsset.ownerTypeCode).ListOrder;
+							tgtAsset.OwnerTypeAbbreviation = Globals.Reference.OwnerTypeLookup(tgtAsset.ownerTypeCode).Name;
+							tgtAsset.OwnerTypeName = Globals.Reference.OwnerTypeLookup(tgtAsset.ownerTypeCode).Name;
+							tgtAsset.OwnerTypeListOrder = Globals.Reference.OwnerTypeLookup(tgtAsset.ownerTypeCode).ListOrder;
 						}
 						if (tgtAsset.reinvestmentTypeCode != -1)
 						{
-							tgtAsset.ReinvestmentTypeName = this.Globals.Reference.ReinvestmentTypeLookup(tgtAsset.reinvestmentTypeCode).Name;
+							tgtAsset.ReinvestmentTypeName = Globals.Reference.ReinvestmentTypeLookup(tgtAsset.reinvestmentTypeCode).Name;
 						}
 
 						// Uses the latest age change starting at or before the owner's current
@@ -313,7 +313,7 @@ namespace CalcTPS.PreCalcs
 
 						// Only subgroup 31 keeps its sale and replacement fields. A sale age
 						// earlier than Indiv1's current age is treated as no sale.
-						if (this.Globals.Reference.AssetSubGroupLookup(tgtAsset.assetSubGroupCode).Code == -1)
+						if (Globals.Reference.AssetSubGroupLookup(tgtAsset.assetSubGroupCode).Code == -1)
 						{
 							tgtAsset.CostOfSalePct = 0;
 							tgtAsset.NewLiabilityAmountFinancedPct = 0;
@@ -348,10 +348,10 @@ namespace CalcTPS.PreCalcs
 							tgtAsset.SoldAtIndiv1Age = 0;
 						}
 
-						var lookupSG2 = this.Globals.Reference.AssetSubGroupLookup(tgtAsset.assetSubGroupCode);
+						var lookupSG2 = Globals.Reference.AssetSubGroupLookup(tgtAsset.assetSubGroupCode);
 						if (lookupSG2 != null)
 						{
-							if (DataModels.UtilityClasses.ReferenceData.AssetGroupCode.CashGroup == lookupSG2.GroupCode)
+							if (DataModels.UtilityClasses.ReferenceData.AssetGroupCode.CheckingAccount == lookupSG2.GroupCode)
 							{
 								tgtAsset.CapitalGainRate = 0;
 								tgtAsset.DividendRate = 0;
@@ -409,7 +409,7 @@ namespace CalcTPS.PreCalcs
 						}
 						else
 						{
-							tgtAsset.AssetTypeListOrder = this.Globals.Reference.AssetTypeLookup(tgtAsset.assetTypeCode).ListOrder;
+							tgtAsset.AssetTypeListOrder = Globals.Reference.AssetTypeLookup(tgtAsset.assetTypeCode).ListOrder;
 						}
 
 						// Only type 6 keeps company contributions, and type 6 and type 7 keep

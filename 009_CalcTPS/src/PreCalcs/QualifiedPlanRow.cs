@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcTPS.PreCalcs;
 
@@ -223,7 +223,7 @@ public partial class PreCalcs
 		{
 			// Set here so the base-class checks route this row to the retirement-rate branches
 			// rather than the ordinary-rate branches.
-			FieldAssetTypeCode = AssetTypeCode.QualifiedPlan;
+			FieldAssetTypeCode = AssetTypeCode.RetirementPlan;
 		}
 
 		/// <summary>
@@ -232,7 +232,7 @@ public partial class PreCalcs
 		/// </summary>
 		public void ProcessDefaults(double defaultRate, Dictionary<int, AssetInputRow> assetInputRows)
 		{
-			var rothTypes = new List<int> {(int)QualifiedPlanTypeCode.RothRetirement, (int)QualifiedPlanTypeCode.RothDefined, (int)QualifiedPlanTypeCode.RothSarsep};
+			var rothTypes = new List<int> {(int)RetirementPlanTypeCode.RothIra, (int)RetirementPlanTypeCode.Roth401k, (int)RetirementPlanTypeCode.Roth457};
 			if (!rothTypes.Contains(qualifiedPlanTypeCode))
 			{
 				ProcessDefaults(defaultRate);
@@ -242,12 +242,12 @@ public partial class PreCalcs
 			// Roth holdings of each owner.
 			var rothRows = assetInputRows.Where(t => rothTypes.Contains(t.Value.qualifiedPlanTypeCode)).ToList();
 			// Only process clientOwnerTypeCode == 1 (Individual) to set the Indiv1 retirement rates.
-			var clientRothRows = rothRows.Where(k => k.Value.ownerTypeCode == (int)OwnerTypeEnum.Individual).SelectMany(z => new List<double> { z.Value.InterestRate, z.Value.DividendRate, z.Value.CapitalGainRate, z.Value.AppreciationRate}).ToList();
+			var clientRothRows = rothRows.Where(k => k.Value.ownerTypeCode == (int)OwnerTypeEnum.Individual1).SelectMany(z => new List<double> { z.Value.InterestRate, z.Value.DividendRate, z.Value.CapitalGainRate, z.Value.AppreciationRate}).ToList();
 			// With no client Roth rows the list is empty and counts as all zero, so the default is
 			// applied.
 			var clientRatesZero = RateListAllZero(clientRothRows);
 			// Only process spouseOwnerTypeCode == 2 (Spouse) to set the Indiv2 retirement rates.
-			var spouseRthRows = rothRows.Where(k => k.Value.ownerTypeCode == (int)OwnerTypeEnum.Spouse).SelectMany(z => new List<double> { z.Value.InterestRate, z.Value.DividendRate, z.Value.CapitalGainRate, z.Value.AppreciationRate }).ToList();
+			var spouseRthRows = rothRows.Where(k => k.Value.ownerTypeCode == (int)OwnerTypeEnum.Individual2).SelectMany(z => new List<double> { z.Value.InterestRate, z.Value.DividendRate, z.Value.CapitalGainRate, z.Value.AppreciationRate }).ToList();
 			var spouseRatesZero = RateListAllZero(spouseRthRows);
 			// Only interest gets the default. Dividend, capital gain and appreciation stay as they
 			// are.

@@ -4,13 +4,10 @@ namespace CalcTPS.PreCalcs
 
 	using CalcTPS.Reporting;
 
-	using DataModels.ExtensionMethods;
 
 	using static DataModels.UtilityClasses.Extensions;
 
-	using DataModels.Utilities;
 
-	using CalcEngine.Enums;
 
 	/// <summary>
 	/// Selects whether the retirement capital calculation uses the current rate or the revised

@@ -4,7 +4,7 @@ using CalcEngine;
 using CalcEngine.Results;
 using CalcEngine.Results.Report.Insurance;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcTPS.Reporting
 {
@@ -81,13 +81,13 @@ namespace CalcTPS.Reporting
             {
                 switch (situationType.GetValueOrDefault())
                 {
-                    case SurvivorSituationType.Client:
+                    case SurvivorSituationType.ClientSurvives:
                         // The survivor's name is appended only when one is present, so an empty
                         // name leaves the bare title.
                         return "Itemized Deduction Expenses" + (!string.IsNullOrEmpty(_results.Indiv1Name) ? " - " + _results.Indiv1Name + " Survives" : "");
-                    case SurvivorSituationType.Client2:
+                    case SurvivorSituationType.SpouseSurvives:
                         return "Itemized Deduction Expenses" + (!string.IsNullOrEmpty(_results.Indiv2Name) ? " - " + _results.Indiv2Name + " Survives" : "");
-                    case SurvivorSituationType.Dependants:
+                    case SurvivorSituationType.ChildrenSurvive:
                         return "Itemized Deduction Expenses - For Heirs";
                 }
             }
@@ -114,11 +114,11 @@ namespace CalcTPS.Reporting
                     PropertyValue = (double)propertyValue
                 };
 
-                WhatifItemizedDeduction charitableDeduction = this._results.TaxBase.DeductionForYear(ItemizedDeductionTypeCode.Charitable, year);
+                WhatifItemizedDeduction charitableDeduction = this._results.TaxBase.DeductionForYear(ItemizedDeductionTypeCode.CharitableContributions, year);
                 row.CharitablePct = (double)charitableDeduction.GetPercentComponent(grossIncome);
                 row.CharitableAmt = (double)charitableDeduction.GetHardAmountComponent();
 
-                WhatifItemizedDeduction medicalDeduction = this._results.TaxBase.DeductionForYear(ItemizedDeductionTypeCode.Medical, year);
+                WhatifItemizedDeduction medicalDeduction = this._results.TaxBase.DeductionForYear(ItemizedDeductionTypeCode.MedicalExpenses, year);
                 row.MedicalPct = (double)medicalDeduction.GetPercentComponent(grossIncome);
                 row.MedicalAmt = (double)medicalDeduction.GetHardAmountComponent();
 
@@ -128,15 +128,15 @@ namespace CalcTPS.Reporting
                 row.PropertyPct = (double)propertyDeduction.GetPercentComponent(propertyValue);
                 row.PropertyAmt = (double)propertyDeduction.GetHardAmountComponent();
 
-                WhatifItemizedDeduction otherDeduction = this._results.TaxBase.DeductionForYear(ItemizedDeductionTypeCode.OtherDeduction, year);
+                WhatifItemizedDeduction otherDeduction = this._results.TaxBase.DeductionForYear(ItemizedDeductionTypeCode.OtherNonPropertyOrStateTax, year);
                 row.OtherPct = (double)otherDeduction.GetPercentComponent(grossIncome);
                 row.OtherAmt = (double)otherDeduction.GetHardAmountComponent();
 
-                WhatifItemizedDeduction miscDeduction = this._results.TaxBase.DeductionForYear(ItemizedDeductionTypeCode.TaxPrepAndMisc, year);
+                WhatifItemizedDeduction miscDeduction = this._results.TaxBase.DeductionForYear(ItemizedDeductionTypeCode.Miscellaneous, year);
                 row.MiscPct = (double)miscDeduction.GetPercentComponent(grossIncome);
                 row.MiscAmt = (double)miscDeduction.GetHardAmountComponent();
 
-                WhatifItemizedDeduction otherDedInterestDeduction = this._results.TaxBase.DeductionForYear(ItemizedDeductionTypeCode.OtherDeductionsAndInterest, year);
+                WhatifItemizedDeduction otherDedInterestDeduction = this._results.TaxBase.DeductionForYear(ItemizedDeductionTypeCode.OtherDeductableInterest, year);
                 row.OtherDedIntPct = (double)otherDedInterestDeduction.GetPercentComponent(grossIncome);
                 row.OtherDedIntAmt = (double)otherDedInterestDeduction.GetHardAmountComponent();
 
@@ -158,8 +158,8 @@ namespace CalcTPS.Reporting
             // When the client survives, the survivor's other income comes from the OtherClient1
             // entry, and otherwise from OtherClient2.
             decimal client2Income = _clientSurvives
-                ? _results.PreCalc.Income[year][WhatIfIncomeType.OtherClient1].CashflowAmount
-                : _results.PreCalc.Income[year][WhatIfIncomeType.OtherClient2].CashflowAmount;
+                ? _results.PreCalc.Income[year][WhatIfIncomeType.Indiv1SalaryAndWages].CashflowAmount
+                : _results.PreCalc.Income[year][WhatIfIncomeType.Indiv2SalaryAndWages].CashflowAmount;
 
             if (_ezInsuranceResults != null)
             {
@@ -241,11 +241,11 @@ namespace CalcTPS.Reporting
             {
                 switch (situationType.GetValueOrDefault())
                 {
-                    case SurvivorSituationType.Client:
+                    case SurvivorSituationType.ClientSurvives:
                         return this._results.Indiv1Age;
-                    case SurvivorSituationType.Client2:
+                    case SurvivorSituationType.SpouseSurvives:
                         return this._results.Indiv2Age;
-                    case SurvivorSituationType.Dependants:
+                    case SurvivorSituationType.ChildrenSurvive:
                         // For heirs, the table follows the youngest dependent, since ordering by
                         // ascending age puts them first. With no dependents the start age falls
                         // back to 0.
@@ -265,12 +265,12 @@ namespace CalcTPS.Reporting
             // individual, then any dependent older than zero. Changing the order changes whose
             // table is produced.
             if (clientSurvives)
-                return SurvivorSituationType.Client;
+                return SurvivorSituationType.ClientSurvives;
             if (results.Indiv2Exists)
-                return SurvivorSituationType.Client2;
+                return SurvivorSituationType.SpouseSurvives;
             // Dependents whose calculated age is 0 do not make the table an heirs table.
             if (results.Scenario.Dependents.Any(x => x.Client_Individual.BirthDate.CalculateAge() > 0))
-                return SurvivorSituationType.Dependants;
+                return SurvivorSituationType.ChildrenSurvive;
 
             // Null means there is no identifiable survivor, which gives a plain title and a start
             // age of 0.

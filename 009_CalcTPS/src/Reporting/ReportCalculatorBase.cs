@@ -3,9 +3,8 @@ using CalcEngine;
 using CalcEngine.Taxes;
 using CalcTPS.DataSets;
 using DataModels;
-using DataModels.Serialization;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using DevExpress.XtraCharts;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
@@ -259,7 +258,7 @@ namespace CalcTPS.Reporting
         /// <param name="advisorId"></param>
         /// <param name="advisorScenarioList"></param>
         public ReportCalculatorBase(ReportBaseTypeCode reportBaseType, string assemblyName, ref TPSDataSet tpsdata, string scenarioId,
-            string advisorId, ref TPSDataSet tpsdefault, ScenarioList advisorScenarioList)
+            string advisorId, ref TPSDataSet tpsdefault, ScenarioList advisorScenarioList = null)
         {
             ReportAssemblyName = assemblyName;
             TPSdata = tpsdata;
@@ -285,14 +284,14 @@ namespace CalcTPS.Reporting
             {
                 switch (ReportBaseType)
                 {
-                    case ReportBaseTypeCode.Aspire:
+                    case ReportBaseTypeCode.EasyMoney:
                         return "Aspire";
-                    case ReportBaseTypeCode.AdvisorFlow:
+                    case ReportBaseTypeCode.AdviseReport:
                         return "Advise";
-                    case ReportBaseTypeCode.Perspective:
-                    case ReportBaseTypeCode.PerspectiveExpress:
+                    case ReportBaseTypeCode.GoldenYears:
+                    case ReportBaseTypeCode.GoldenYearsSimplified:
                         return "Prosper";
-                    case ReportBaseTypeCode.WealthCounselor:
+                    case ReportBaseTypeCode.PreviewReport:
                         return "Preview";
                     default:
                         return "TPS Report";
@@ -306,10 +305,10 @@ namespace CalcTPS.Reporting
             {
                 switch (ReportBaseType)
                 {
-                    case ReportBaseTypeCode.Aspire:
+                    case ReportBaseTypeCode.EasyMoney:
                         return "TPS.Resources.EZW32bit.ico";
-                    case ReportBaseTypeCode.Perspective:
-                    case ReportBaseTypeCode.PerspectiveExpress:
+                    case ReportBaseTypeCode.GoldenYears:
+                    case ReportBaseTypeCode.GoldenYearsSimplified:
                         return "TPS.Resources.GYW32bit.ico";
 
                     default:
@@ -1138,7 +1137,7 @@ namespace CalcTPS.Reporting
             Indiv1FirstName = rowCI1.FirstName;
             Indiv1LastName = rowCI1.LastName;
             Indiv1RetireAge = rowSL.Scenario_ScenarioIndivRowByFK_ScenarioList_Scenario_ScenarioIndiv1.RetirementAge;
-            Indiv1LifeExpectancy = LifeExpectancyCalc.LifeExpectancy(LifeExpectancyCode.Life_Expectancy, ageCI1);
+            Indiv1LifeExpectancy = LifeExpectancyCalc.LifeExpectancy(LifeExpectancyCode.TableV, ageCI1);
 
             Indiv1AlternateLifeExpectancy = (rowSL.Scenario_ScenarioIndivRowByFK_ScenarioList_Scenario_ScenarioIndiv1.IsAltLifeExpectancyNull()) ? 0 : rowSL.Scenario_ScenarioIndivRowByFK_ScenarioList_Scenario_ScenarioIndiv1.AltLifeExpectancy;
 
@@ -1146,7 +1145,7 @@ namespace CalcTPS.Reporting
             int ageCI2 = (!rowCI2.IsBirthDateNull()) ? TelteTec.Calculator.DateTimeCalc.Age(rowCI2.BirthDate) : 0;
             Indiv2FirstName = rowCI2.FirstName;
             Indiv2RetireAge = rowSL.Scenario_ScenarioIndivRowByFK_ScenarioList_Scenario_ScenarioIndiv2.RetirementAge;
-            Indiv2LifeExpectancy = LifeExpectancyCalc.LifeExpectancy(LifeExpectancyCode.Life_Expectancy, ageCI2);
+            Indiv2LifeExpectancy = LifeExpectancyCalc.LifeExpectancy(LifeExpectancyCode.TableV, ageCI2);
             Indiv2AlternateLifeExpectancy = (rowSL.Scenario_ScenarioIndivRowByFK_ScenarioList_Scenario_ScenarioIndiv2.IsAltLifeExpectancyNull()) ? 0 : rowSL.Scenario_ScenarioIndivRowByFK_ScenarioList_Scenario_ScenarioIndiv2.AltLifeExpectancy;
 
             int secondPersonLExpectancy = 0;
@@ -1701,11 +1700,11 @@ namespace CalcTPS.Reporting
             switch (this.ActiveReportStyleSheet.ReportMarginType)
             {
 
-                case ReportMarginType.Normal:
+                case ReportMarginType.Centered:
                     margins.Left = 63;
                     margins.Right = 63;
                     break;
-                case ReportMarginType.Wider:
+                case ReportMarginType.Binder:
                     margins.Left = 100;
                     margins.Right = 26;
                     break;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms.DataVisualization.Charting;
 using CalcTPS.PreCalcs.SocialSecurityCalcs;
-using DataModels.Resources;
 
 
 namespace CalcTPS.Reporting

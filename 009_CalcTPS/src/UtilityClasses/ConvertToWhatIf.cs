@@ -122,7 +122,7 @@ namespace CalcTPS.UtilityClasses
             whatIf.RetirementAge = whatIf.ScenarioIndividual1.RetirementAge ?? 0;
             whatIf.RetirementAge2 = whatIf.ScenarioIndividual2.RetirementAge ?? 0;
             whatIf.LifeExpectancy = whatIf.ScenarioIndividual1.AltLifeExpectancy ?? 0;
-            var lifeCode = ReferenceData.LifeExpectancyCode.Table;
+            var lifeCode = ReferenceData.LifeExpectancyCode.TableV;
             // A stored alternative life expectancy of 0 or null means no override, so it is looked
             // up in the reference table at the current age.
             if (whatIf.LifeExpectancy == 0)

@@ -1,6 +1,5 @@
 using System;
 using AutoMapper;
-using DataModels.Models;
 
 namespace CalcTPS.UtilityClasses
 {
@@ -43,14 +42,6 @@ namespace CalcTPS.UtilityClasses
             // Text that is neither a Guid nor an int falls back to the string's hash, which on
             // .NET Framework is stable only within one runtime; a null suspectId throws here.
             return suspectId.GetHashCode();
-        }
-
-
-
-        public DataSetToDataModelsProfile()
-        {
-           
-            
         }
     }
 }

@@ -10,6 +10,7 @@ namespace CalcTPS.UtilityClasses
         /// </summary>
         public DataSetToDataModelsProfile()
         {
+            Configure();
 
             CreateMap<TPSDataSet.Scenario_AccountListRow, DataModels.Scenario_AccountList>()
                 .ForMember(dst => dst.IncreaseRateOnAdditionsIndiv2Retirement, o => o.MapFrom(s => s.IsIncreaseRateOnAdditionsIndiv2RetirementNullish() ? 0 : s.IncreaseRateOnAdditionsIndiv2Retirement));

@@ -1,7 +1,7 @@
 using AutoMapper;
 using DataModels;
 using System;
-using TPSDataSet;
+using static CalcTPS.TPSDataSet;
 
 namespace CalcTPS.UtilityClasses
 {
@@ -16,7 +16,7 @@ namespace CalcTPS.UtilityClasses
         /// members. Members with no ForMember are matched by name, and their getters are read
         /// directly.
         /// </summary>
-        protected override void Configure()
+        private void Configure()
         {
             // The ignore flag keeps null when missing. Missing pre-retirement and retired annual
             // amounts become 0, so cash flow totals can add them without null checks.

@@ -5,7 +5,6 @@ using TelteTec.Security.Cryptography;
 
 namespace CalcTPS.UtilityClasses;
 
-using DataModels.CalcUtilityClasses;
 using System.Linq;
 
 public class MttpsUtility

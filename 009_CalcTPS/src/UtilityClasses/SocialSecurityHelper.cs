@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using DataModels.Enums;
 using SpreadsheetGear;
 using CalcEngine.Results;
 using System;

@@ -6,7 +6,7 @@ using CalcEngine.PreCalculations;
 using CalcEngine.Results;
 using CalcEngine.Results.Category;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcTPS.UtilityClasses
 {
@@ -36,15 +36,15 @@ namespace CalcTPS.UtilityClasses
             var contributions = Enumerable.Range(0, _ezResults.ProjectionYearCount).Select(x =>
                 _ezResults.Assets.AnnualAssetInfo.AllAssetsTotal.PersonalContributionTodaysDollars(x) +
                 _ezResults.PreCalc.ExpenseDetails[x].EducationExpenses.EducationAccountContribution);
-            var homeownerInsurancePremium = _ezResults.PreCalc.ExpenseDetails.Select(x => x.MiscInsuranceDetails.FindAll(z => z.PolicyTypeCode ==  InsurancePolicyTypeCode.Homeowners).Sum(y=>y.AnnualPremiumTodaysDollars));
-            var propertyAndCasualtyInsurancePremium = _ezResults.PreCalc.ExpenseDetails.Select(x => x.MiscInsuranceDetails.FindAll(z => z.PolicyTypeCode == InsurancePolicyTypeCode.AutoPropertyAndCasualty).Sum(y=>y.AnnualPremiumTodaysDollars));
-            var healthInsurancePremium = _ezResults.PreCalc.ExpenseDetails.Select(x => x.MiscInsuranceDetails.FindAll(z => z.PolicyTypeCode == InsurancePolicyTypeCode.Health).Sum(y => y.AnnualPremiumTodaysDollars));
+            var homeownerInsurancePremium = _ezResults.PreCalc.ExpenseDetails.Select(x => x.MiscInsuranceDetails.FindAll(z => z.PolicyTypeCode ==  InsurancePolicyTypeCode.Other).Sum(y=>y.AnnualPremiumTodaysDollars));
+            var propertyAndCasualtyInsurancePremium = _ezResults.PreCalc.ExpenseDetails.Select(x => x.MiscInsuranceDetails.FindAll(z => z.PolicyTypeCode == InsurancePolicyTypeCode.Auto).Sum(y=>y.AnnualPremiumTodaysDollars));
+            var healthInsurancePremium = _ezResults.PreCalc.ExpenseDetails.Select(x => x.MiscInsuranceDetails.FindAll(z => z.PolicyTypeCode == InsurancePolicyTypeCode.Medical).Sum(y => y.AnnualPremiumTodaysDollars));
             var miscInsurancePremium = _ezResults.PreCalc.ExpenseDetails.Select(x => x.MiscInsuranceDetails.FindAll(z => z.PolicyTypeCode == InsurancePolicyTypeCode.Other).Sum(y => y.AnnualPremiumTodaysDollars));
             var lifeInsurancePremium = _ezResults.PreCalc.ExpenseDetails.Select(x => x.LifeInsurancePremiumsTodaysDollars);
             // Loan payments are negated when summed, so a liability payment stored as a negative
             // number adds to expenses as a positive amount.
-            var mortgageWeb = Enumerable.Range(0, _ezResults.ProjectionYearCount).Select(x => _ezResults.PreCalc.Liabilities[x].FindAll(z=> z.LiabilityType == LiabilityTypeCode.MortgageHome).Sum(w=> -w.TotalPayment)).ToList();
-            var otherLoanPayments = Enumerable.Range(0, _ezResults.ProjectionYearCount).Select(x => _ezResults.PreCalc.Liabilities[x].FindAll(z=> z.LiabilityType != LiabilityTypeCode.MortgageHome).Sum(w=> -w.TotalPayment)).ToList();
+            var mortgageWeb = Enumerable.Range(0, _ezResults.ProjectionYearCount).Select(x => _ezResults.PreCalc.Liabilities[x].FindAll(z=> z.LiabilityType == LiabilityTypeCode.HomeMortgage).Sum(w=> -w.TotalPayment)).ToList();
+            var otherLoanPayments = Enumerable.Range(0, _ezResults.ProjectionYearCount).Select(x => _ezResults.PreCalc.Liabilities[x].FindAll(z=> z.LiabilityType != LiabilityTypeCode.HomeMortgage).Sum(w=> -w.TotalPayment)).ToList();
 
             // SumLists combines the component lists year by year; mortgage and other loans are
             // split only by the MortgageHome type, so together they cover every liability once.
@@ -65,15 +65,15 @@ namespace CalcTPS.UtilityClasses
             var itemizedDeductions = _ezResults.Taxes.TaxYears[year].ItemizedDeductionsTodaysDollarsEZ;
             var contributions = _ezResults.Assets.AnnualAssetInfo.AllAssetsTotal.PersonalContributionTodaysDollars(year) +
                                 _ezResults.PreCalc.ExpenseDetails[year].EducationExpenses.EducationAccountContribution;
-            var homeownerInsurancePremium = _ezResults.PreCalc.ExpenseDetails[year].MiscInsuranceDetails.FindAll(z => z.PolicyTypeCode == InsurancePolicyTypeCode.Homeowners).Sum(x=>x.AnnualPremiumTodaysDollars);
-            var propertyAndCasualtyInsurancePremium = _ezResults.PreCalc.ExpenseDetails[year].MiscInsuranceDetails.FindAll(z => z.PolicyTypeCode == InsurancePolicyTypeCode.AutoPropertyAndCasualty).Sum(x=>x.AnnualPremiumTodaysDollars);
-            var healthInsurancePremium = _ezResults.PreCalc.ExpenseDetails[year].MiscInsuranceDetails.FindAll(z => z.PolicyTypeCode == InsurancePolicyTypeCode.Health).Sum(x => x.AnnualPremiumTodaysDollars);
+            var homeownerInsurancePremium = _ezResults.PreCalc.ExpenseDetails[year].MiscInsuranceDetails.FindAll(z => z.PolicyTypeCode == InsurancePolicyTypeCode.Other).Sum(x=>x.AnnualPremiumTodaysDollars);
+            var propertyAndCasualtyInsurancePremium = _ezResults.PreCalc.ExpenseDetails[year].MiscInsuranceDetails.FindAll(z => z.PolicyTypeCode == InsurancePolicyTypeCode.Auto).Sum(x=>x.AnnualPremiumTodaysDollars);
+            var healthInsurancePremium = _ezResults.PreCalc.ExpenseDetails[year].MiscInsuranceDetails.FindAll(z => z.PolicyTypeCode == InsurancePolicyTypeCode.Medical).Sum(x => x.AnnualPremiumTodaysDollars);
             var miscInsurancePremium = _ezResults.PreCalc.ExpenseDetails[year].MiscInsuranceDetails.FindAll(z => z.PolicyTypeCode == InsurancePolicyTypeCode.Other).Sum(x => x.AnnualPremiumTodaysDollars);
             var lifeInsurancePremium = _ezResults.PreCalc.ExpenseDetails[year].LifeInsurancePremiumsTodaysDollars;
             // Negation is applied after summing, matching the per-item negation in GetExpenses;
             // for payments of -800 and -200 this adds 1000.
-            var mortgageWeb = -_ezResults.PreCalc.Liabilities[year].FindAll(z => z.LiabilityType == LiabilityTypeCode.MortgageHome).Sum(x => x.TotalPayment);
-            var otherLoanPayments = -_ezResults.PreCalc.Liabilities[year].FindAll(z => z.LiabilityType != LiabilityTypeCode.MortgageHome).Sum(x => x.TotalPayment);
+            var mortgageWeb = -_ezResults.PreCalc.Liabilities[year].FindAll(z => z.LiabilityType == LiabilityTypeCode.HomeMortgage).Sum(x => x.TotalPayment);
+            var otherLoanPayments = -_ezResults.PreCalc.Liabilities[year].FindAll(z => z.LiabilityType != LiabilityTypeCode.HomeMortgage).Sum(x => x.TotalPayment);
 
             return edExpenses + itemizedDeductions + contributions + homeownerInsurancePremium + propertyAndCasualtyInsurancePremium + healthInsurancePremium + miscInsurancePremium + lifeInsurancePremium + mortgageWeb + otherLoanPayments;
         }
@@ -111,10 +111,10 @@ namespace CalcTPS.UtilityClasses
 
             for (var year = 0; year < _ezResults.ProjectionYearCount; year++)
             {
-                result[year] = _ezResults.PreCalc.Income[year][WhatIfIncomeType.PrimaryEarnedIncome].TodayDollarsCashflowAmount
-                               + _ezResults.PreCalc.Income[year][WhatIfIncomeType.PrimaryPension].TodayDollarsCashflowAmount
-                               + _ezResults.PreCalc.Income[year][WhatIfIncomeType.SecondaryEarnedIncome].TodayDollarsCashflowAmount
-                               + _ezResults.PreCalc.Income[year][WhatIfIncomeType.SecondaryPension].TodayDollarsCashflowAmount;
+                result[year] = _ezResults.PreCalc.Income[year][WhatIfIncomeType.Indiv1SalaryAndWages].TodayDollarsCashflowAmount
+                               + _ezResults.PreCalc.Income[year][WhatIfIncomeType.Indiv1SelfEmployment].TodayDollarsCashflowAmount
+                               + _ezResults.PreCalc.Income[year][WhatIfIncomeType.Indiv2SalaryAndWages].TodayDollarsCashflowAmount
+                               + _ezResults.PreCalc.Income[year][WhatIfIncomeType.Indiv2SelfEmployment].TodayDollarsCashflowAmount;
             }
 
             return result.Skip(startAgeOffset).Take(Years).ToArray();

@@ -3,13 +3,14 @@ using System.Collections.Generic;
 using System.Linq;
 using CalcEngine;
 using CalcEngine.Results;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcTPS.UtilityClasses
 {
     public class SocialSecurityHelperGy : SocialSecurityHelper
     {
         private readonly GYResults _gyResults;
+        private readonly int _years;
 
         public SocialSecurityHelperGy(GYResults gyResults, int years)
         {
@@ -95,13 +96,13 @@ namespace CalcTPS.UtilityClasses
                 // A missing income type leaves the out value at its default, so it is expected to
                 // add nothing; any type left out of this list, such as supplemental, is never
                 // counted.
-                _gyResults.PreCalc.Income[i].TryGetValue(WhatIfIncomeType.PrimaryIncome, out var primaryIncome);
+                _gyResults.PreCalc.Income[i].TryGetValue(WhatIfIncomeType.Indiv1SalaryAndWages, out var primaryIncome);
                 output[i] += primaryIncome.TodayDollarsCashflowAmount;
-                _gyResults.PreCalc.Income[i].TryGetValue(WhatIfIncomeType.SecondaryIncome, out var secondaryIncome);
+                _gyResults.PreCalc.Income[i].TryGetValue(WhatIfIncomeType.Indiv2SalaryAndWages, out var secondaryIncome);
                 output[i] += secondaryIncome.TodayDollarsCashflowAmount;
-                _gyResults.PreCalc.Income[i].TryGetValue(WhatIfIncomeType.TraditionalPension, out var traditionalPension);
+                _gyResults.PreCalc.Income[i].TryGetValue(WhatIfIncomeType.Indiv1SelfEmployment, out var traditionalPension);
                 output[i] += traditionalPension.TodayDollarsCashflowAmount;
-                _gyResults.PreCalc.Income[i].TryGetValue(WhatIfIncomeType.MilitaryPension, out var militaryPension);
+                _gyResults.PreCalc.Income[i].TryGetValue(WhatIfIncomeType.Indiv2SelfEmployment, out var militaryPension);
                 output[i] += militaryPension.TodayDollarsCashflowAmount;
             }
 
@@ -127,15 +128,15 @@ namespace CalcTPS.UtilityClasses
         {
             var realEstate = _gyResults.PreCalc.OtherIncome.Select(t => t.OtherIncome.TodayDollarsCashflowAmount).ToList();
             var capitalGains = GetTaxDetailIncome(TaxDataItemTypeCode.CapitalGain);
-            var qualifiedDividend = GetTaxDetailIncome(TaxDataItemTypeCode.QualifiedDividend);
-            var taxableInterests = GetTaxDetailIncome(TaxDataItemTypeCode.TaxableInterest);
-            var qualifiedBusIncome = GetTaxDetailIncome(TaxDataItemTypeCode.IraTradBus);
-            var taxExemptInterest = GetTaxDetailIncome(TaxDataItemTypeCode.TaxExemptInterest);
-            var taxable = GetTaxDetailIncome(TaxDataItemTypeCode.Taxable);
-            var socialSec = GetTaxDetailIncome(TaxDataItemTypeCode.Socsec);
-            var ordinaryDividend = GetTaxDetailIncome(TaxDataItemTypeCode.OrdinaryDividend);
+            var qualifiedDividend = GetTaxDetailIncome(TaxDataItemTypeCode.PassiveGain);
+            var taxableInterests = GetTaxDetailIncome(TaxDataItemTypeCode.OtherTaxableIncome);
+            var qualifiedBusIncome = GetTaxDetailIncome(TaxDataItemTypeCode.QualifiedBusinessIncomeDeduction);
+            var taxExemptInterest = GetTaxDetailIncome(TaxDataItemTypeCode.OtherNoNTaxableIncome);
+            var taxable = GetTaxDetailIncome(TaxDataItemTypeCode.AMTPreferenceIncomeItems);
+            var socialSec = GetTaxDetailIncome(TaxDataItemTypeCode.FederalTaxableIncome);
+            var ordinaryDividend = GetTaxDetailIncome(TaxDataItemTypeCode.StateTaxableIncome);
             var residenceSale = _gyResults.PreCalc.Cashflow.Select(t => Math.Max(t.ResidenceSales, 0)).ToList();
-            var otherIncome = GetIncome(WhatIfIncomeType.OtherIncome);
+            var otherIncome = GetIncome(WhatIfIncomeType.InsurancePayout);
 
             // Years with a zero increase factor divide by 1, so those amounts stay undeflated and
             // no division by zero is thrown. Only the divisions below use this guarded factor; the

@@ -9,10 +9,9 @@ using System.Threading.Tasks;
 
 using CalcEngine;
 
-using VelleLix.Reporting;
-using VelleLix.UtilityClasses;
-using DataModels.SpecialLogic;
-using DataModels.UtilityClasses.ReferenceData;
+using CalcTPS.Reporting;
+using CalcTPS.UtilityClasses;
+using static DataModels.UtilityClasses.ReferenceData;
 
 using DevExpress.DataAccess;
 using DevExpress.XtraPrinting;
@@ -22,7 +21,7 @@ using DevExpress.XtraReports.UI;
 
 // ReSharper disable LocalizableElement
 
-namespace VelleLix
+namespace CalcTPS
 {
 	public class ReportSpec
 	{

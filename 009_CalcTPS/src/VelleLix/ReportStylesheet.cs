@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Reflection;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
-namespace VelleLix
+namespace CalcTPS
 {
 	public static class ReportStyling
 	{

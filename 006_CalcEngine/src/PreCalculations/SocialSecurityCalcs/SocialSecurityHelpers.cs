@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using DataModels.UtilityClasses;
 using ReferenceData = DataModels.UtilityClasses.ReferenceData;
-using static CalcEngine.Classes;
 
 namespace CalcEngine.PreCalculations.SocialSecurityCalcs
 {
@@ -92,8 +91,8 @@ namespace CalcEngine.PreCalculations.SocialSecurityCalcs
                                   decimal indiv1ManualBenefit = 0,
                                   decimal npvRate = 0,
                                   bool married = false,
-                                  ReferenceData.SocialSecurityClaimOptions  indiv1ClaimOption = ReferenceData.SocialSecurityClaimOptions.StartNow,
-                                  ReferenceData.SocialSecurityClaimOptions indiv2ClaimOption = ReferenceData.SocialSecurityClaimOptions.StartNow,
+                                  ReferenceData.SocialSecurityClaimOptions  indiv1ClaimOption = ReferenceData.SocialSecurityClaimOptions.Manual,
+                                  ReferenceData.SocialSecurityClaimOptions indiv2ClaimOption = ReferenceData.SocialSecurityClaimOptions.Manual,
                                   ProjectionYears projectionYears = null,
                                   bool indiv1Ineligibile = false,
                                   bool indiv2Inelgibile = false,

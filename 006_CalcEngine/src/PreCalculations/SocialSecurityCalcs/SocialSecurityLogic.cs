@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using CalcEngine.PreCalculations.SocialSecurityCalcs.SSS;
+using static CalcEngine.PreCalculations.SocialSecurityCalcs.SSS;
 using DataModels;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.PreCalculations.SocialSecurityCalcs
 {
@@ -68,8 +68,8 @@ namespace CalcEngine.PreCalculations.SocialSecurityCalcs
                 decimal indexRateForFederalTaxTable = 0m,
                 List<SocialSecurityAgeChange> clientAgeChanges = null, List<SocialSecurityAgeChange> spouseAgeChanges = null,
                 SocialSecurityClaimOptions clientSocialSecurityClaimOption =
-                    SocialSecurityClaimOptions.ManualEntry, SocialSecurityClaimOptions spouseSocialSecurityClaimOptions =
-                    SocialSecurityClaimOptions.ManualEntry, bool indiv1Disabled = false,
+                    SocialSecurityClaimOptions.Manual, SocialSecurityClaimOptions spouseSocialSecurityClaimOptions =
+                    SocialSecurityClaimOptions.Manual, bool indiv1Disabled = false,
                 bool indiv2Disabled = false,
                 List<Scenario_Dependent> dependentList = null, ProjectionYears projectionYears = null, decimal showOnReportPctIndiv1 = 1, decimal showOnReportPctIndiv2 = 1
             )
@@ -191,8 +191,8 @@ namespace CalcEngine.PreCalculations.SocialSecurityCalcs
             // The clone is shallow, so the lists and arrays are shared with the original. Only the
             // claim options are replaced on the copy.
             SocialSecurityLogicParams paramSet = (SocialSecurityLogicParams)ssCalcBuilder.Clone(); //Must clone to keep original
-            paramSet.ClientSocialSecurityClaimOption = SocialSecurityClaimOptions.ChooseForMe;
-            paramSet.SpouseSocialSecurityClaimOptions = SocialSecurityClaimOptions.ChooseForMe;
+            paramSet.ClientSocialSecurityClaimOption = SocialSecurityClaimOptions.Optimal;
+            paramSet.SpouseSocialSecurityClaimOptions = SocialSecurityClaimOptions.Optimal;
             SocialSecurityLogic ssCalcManuals = new SocialSecurityLogic(paramSet);
 
             int filterAgeClient = age1;
@@ -201,14 +201,14 @@ namespace CalcEngine.PreCalculations.SocialSecurityCalcs
             //Overloads for benefits already filed
             int? firstClientAgeChangeAge = ssCalcBuilder.ClientAgeChanges
                     .FirstOrDefault(t => t.StartAge < ssCalcBuilder.ClientBirthdate.Age())?.StartAge;
-            if (firstClientAgeChangeAge != null && ssCalcBuilder.ClientSocialSecurityClaimOption == SocialSecurityClaimOptions.ManualEntry)
+            if (firstClientAgeChangeAge != null && ssCalcBuilder.ClientSocialSecurityClaimOption == SocialSecurityClaimOptions.Manual)
             {
                 filterAgeClient = SocialSecurityHelpers.ValidateSSAges(firstClientAgeChangeAge.Value);
             }
 
             int? firstSpouseAgeChangeAge = ssCalcBuilder.SpouseAgeChanges
                     .FirstOrDefault(t => t.StartAge < ssCalcBuilder.SpouseBirthdate.Age())?.StartAge;
-            if (firstSpouseAgeChangeAge != null && ssCalcBuilder.SpouseSocialSecurityClaimOptions == SocialSecurityClaimOptions.ManualEntry)
+            if (firstSpouseAgeChangeAge != null && ssCalcBuilder.SpouseSocialSecurityClaimOptions == SocialSecurityClaimOptions.Manual)
             {
                 filterAgeSpouse = SocialSecurityHelpers.ValidateSSAges(firstSpouseAgeChangeAge.Value);
             }
@@ -224,15 +224,15 @@ namespace CalcEngine.PreCalculations.SocialSecurityCalcs
         public SocialSecurityWriteData CalculateOptimalForComparison(SocialSecurityWriteData baseStrategy, SocialSecurityLogicParams ssCalcBuilder)
         {
             SocialSecurityLogicParams paramSet = (SocialSecurityLogicParams)ssCalcBuilder.Clone(); //Must clone to keep original
-            paramSet.ClientSocialSecurityClaimOption = SocialSecurityClaimOptions.ChooseForMe;
-            paramSet.SpouseSocialSecurityClaimOptions = SocialSecurityClaimOptions.ChooseForMe;
+            paramSet.ClientSocialSecurityClaimOption = SocialSecurityClaimOptions.Optimal;
+            paramSet.SpouseSocialSecurityClaimOptions = SocialSecurityClaimOptions.Optimal;
             SocialSecurityLogic ssCalcManuals = new SocialSecurityLogic(paramSet);
 
             int? clientAlreadyFiledAge = ssCalcBuilder.ClientAgeChanges
                     .FirstOrDefault(t => t.StartAge < ssCalcBuilder.ClientBirthdate.Age())?.StartAge;
             // Only a manual-entry person who is already receiving benefits is pinned to their
             // actual filing age. Everyone else remains open to the optimal search.
-            if (clientAlreadyFiledAge != null && ssCalcBuilder.ClientSocialSecurityClaimOption == SocialSecurityClaimOptions.ManualEntry)
+            if (clientAlreadyFiledAge != null && ssCalcBuilder.ClientSocialSecurityClaimOption == SocialSecurityClaimOptions.Manual)
             {
                 ssCalcManuals.Filter.Add(t =>
                     t.Where(a => a.ClientFileAge == SocialSecurityHelpers.ValidateSSAges(clientAlreadyFiledAge.Value))
@@ -241,7 +241,7 @@ namespace CalcEngine.PreCalculations.SocialSecurityCalcs
 
             int? spouseAlreadyFiledAge = ssCalcBuilder.SpouseAgeChanges
                     .FirstOrDefault(t => t.StartAge < ssCalcBuilder.SpouseBirthdate.Age())?.StartAge;
-            if (spouseAlreadyFiledAge != null && ssCalcBuilder.SpouseSocialSecurityClaimOptions == SocialSecurityClaimOptions.ManualEntry)
+            if (spouseAlreadyFiledAge != null && ssCalcBuilder.SpouseSocialSecurityClaimOptions == SocialSecurityClaimOptions.Manual)
             {
                 ssCalcManuals.Filter.Add(t =>
                     t.Where(a => a.SpouseFileAge == SocialSecurityHelpers.ValidateSSAges(spouseAlreadyFiledAge.Value))
@@ -266,8 +266,8 @@ namespace CalcEngine.PreCalculations.SocialSecurityCalcs
         {
             (SocialSecurityBeneficiary recipient, IncomeTypeCode incomeType, SocialSecurityClaimOptions option)[] optimalTypeMap =
             {
-                (SocialSecurityBeneficiary.Client, IncomeTypeCode.Social_Security_Client, SocialSecurityClaimOption1), // Individual 1
-                (SocialSecurityBeneficiary.Spouse, IncomeTypeCode.Social_Security_Spouse, SocialSecurityClaimOption2)  // Individual 2
+                (SocialSecurityBeneficiary.Client, IncomeTypeCode.Indiv1SocialSecurity, SocialSecurityClaimOption1), // Individual 1
+                (SocialSecurityBeneficiary.Spouse, IncomeTypeCode.Indiv2SocialSecurity, SocialSecurityClaimOption2)  // Individual 2
             };
             var outcomeData = new SocialSecurityWriteData();
             //Calculate Optimal Scenarios (Individual 1 and Individual 2)
@@ -288,8 +288,8 @@ namespace CalcEngine.PreCalculations.SocialSecurityCalcs
         {
             (SocialSecurityBeneficiary recipient, IncomeTypeCode incomeType, SocialSecurityClaimOptions option)[] optimalTypeMap =
             {
-                (SocialSecurityBeneficiary.Client, IncomeTypeCode.Social_Security_Client, SocialSecurityClaimOption1), // Individual 1
-                (SocialSecurityBeneficiary.Spouse, IncomeTypeCode.Social_Security_Spouse, SocialSecurityClaimOption2)  // Individual 2
+                (SocialSecurityBeneficiary.Client, IncomeTypeCode.Indiv1SocialSecurity, SocialSecurityClaimOption1), // Individual 1
+                (SocialSecurityBeneficiary.Spouse, IncomeTypeCode.Indiv2SocialSecurity, SocialSecurityClaimOption2)  // Individual 2
             };
 
             List<ManualStrategies> manualStrategies = new List<ManualStrategies>(); // Will be passed to our optimal calcs
@@ -304,7 +304,7 @@ namespace CalcEngine.PreCalculations.SocialSecurityCalcs
             {
                 // A person who chose "choose for me" produces no manual strategy, so the optimal
                 // search for the other person is not limited by them.
-                if (livingPersonCalc.option == SocialSecurityClaimOptions.ChooseForMe) continue;
+                if (livingPersonCalc.option == SocialSecurityClaimOptions.Optimal) continue;
 
                 // An empty manual entry is recorded only as a marker. That person is then
                 // calculated in the optimal pass, with their filing age fixed at full retirement
@@ -349,7 +349,7 @@ namespace CalcEngine.PreCalculations.SocialSecurityCalcs
             {
                 // Both "choose for me" and empty manual entries are handled here. These run after
                 // all manual strategies are known, because they depend on them.
-                if (livingPersonCalc.option != SocialSecurityClaimOptions.ManualEntry ||
+                if (livingPersonCalc.option != SocialSecurityClaimOptions.Manual ||
                     IsEmptyManualStrategy(livingPersonCalc.recipient))
                 {
                     outcomeData.IncomeTypeCode = livingPersonCalc.incomeType;
@@ -416,7 +416,7 @@ namespace CalcEngine.PreCalculations.SocialSecurityCalcs
                     // The estimate is the manual PIA times the filing-age percentage, with the age
                     // capped at LastRA. Ages below FirstRA give 0.
                     decimal fullPia = startAge < SSS.SocialSecuritySettings.FirstRA ? 0 : SocialSecurityHelpers.CalculateFilingAgesOwnPercentage(piaCalcs.Fra)[Math.Min(startAge, SSS.SocialSecuritySettings.LastRA)];
-                    decimal estimatedPia = piaCalcs.CalculateManualPIA(1) * fullPia;
+                    decimal estimatedPia = piaCalcs.CalculateManualPIA(1, null, 0, null) * fullPia;
                     // Retirement
                     if (retirement == 0)
                     {
@@ -523,7 +523,7 @@ namespace CalcEngine.PreCalculations.SocialSecurityCalcs
         public SocialSecurityLogic.SocialSecurityStory CalculateManualIndivSocialSecurity(
             DataModels.UtilityClasses.ReferenceData.IncomeTypeCode incomeType, SocialSecurityType ssType)
         {
-            var indiv1 = incomeType == IncomeTypeCode.Social_Security_Client;
+            var indiv1 = incomeType == IncomeTypeCode.Indiv1SocialSecurity;
             decimal[] output = new decimal[ProjectionYears];
             decimal amt = new decimal();
             int age = indiv1 ? SocialSecurityData.Indiv1CurrentAge : SocialSecurityData.Indiv2CurrentAge,

@@ -11,7 +11,7 @@ namespace CalcEngine.PreCalculations.SocialSecurityCalcs
         private readonly SocialSecurityData _socialSecurityData;
         private readonly SurvivorDetails _survivorDetails;
         private readonly List<Scenario_Dependent> _dependentList;
-        private static ReferenceData.IncomeTypeCode[] IndividualCollection => new[] { ReferenceData.IncomeTypeCode.Individual1, ReferenceData.IncomeTypeCode.Individual2 };
+        private static ReferenceData.IncomeTypeCode[] IndividualCollection => new[] { ReferenceData.IncomeTypeCode.Indiv1SocialSecurity, ReferenceData.IncomeTypeCode.Indiv2SocialSecurity };
 
         public SocialSecuritySurvivorCalcs(SocialSecurityLogic ssLogic)
         {
@@ -57,7 +57,7 @@ namespace CalcEngine.PreCalculations.SocialSecurityCalcs
                 foreach (ReferenceData.SocialSecurityType ssType in Enum.GetValues(typeof(ReferenceData.SocialSecurityType)))
                 {
                     SurvivorBenefitCalcs survivorCalc;
-                    if (ssType == ReferenceData.SocialSecurityType.Insurance) 
+                    if (ssType == ReferenceData.SocialSecurityType.Survivor) 
                         survivorCalc = new SurvivorBenefitCalcsInsurance(_socialSecurityData, _survivorDetails, ssType, indiv);
                     else survivorCalc = new SurvivorBenefitCalcs(_socialSecurityData, _survivorDetails, ssType, indiv);
 
@@ -95,7 +95,7 @@ namespace CalcEngine.PreCalculations.SocialSecurityCalcs
         {
             for (var i = 0; i < _socialSecurityData.ProjectionYears; i++)
             {
-                var dependentSurvivorsOfIndividuals = socialSecurityResult?.Benefits?.Where(t => t.SocialSecurityType == ReferenceData.SocialSecurityType.Insurance).ToList();
+                var dependentSurvivorsOfIndividuals = socialSecurityResult?.Benefits?.Where(t => t.SocialSecurityType == ReferenceData.SocialSecurityType.Survivor).ToList();
 
                 if (dependentSurvivorsOfIndividuals != null)
                 {
@@ -104,7 +104,7 @@ namespace CalcEngine.PreCalculations.SocialSecurityCalcs
                             t.Client_Individual.BirthDate?.Age() + i < t.DependantTillAge);
                     foreach (var dependentSurvivors in dependentSurvivorsOfIndividuals)
                     {
-                        var isIndiv1 = dependentSurvivors.IncomeTypeCode == ReferenceData.IncomeTypeCode.Individual1;
+                        var isIndiv1 = dependentSurvivors.IncomeTypeCode == ReferenceData.IncomeTypeCode.Indiv1SocialSecurity;
                         // The child benefit is based on the other individual's PIA and added on
                         // top, grown by the index rate for year i.
                         dependentSurvivors.Benefits[i] = dependentSurvivors.Benefits[i] + 

@@ -2,9 +2,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using DataModels.UtilityClasses.ReferenceData;
-using SocialSecurityLogic;
-using SocialSecurityStrategy;
+using static DataModels.UtilityClasses.ReferenceData;
+using static CalcEngine.PreCalculations.SocialSecurityCalcs.SocialSecurityLogic;
+using static CalcEngine.PreCalculations.SocialSecurityCalcs.SocialSecurityStrategy;
 
 namespace CalcEngine.PreCalculations.SocialSecurityCalcs
 {
@@ -53,7 +53,7 @@ namespace CalcEngine.PreCalculations.SocialSecurityCalcs
                 // With no incomeTypeCode only Client and Spouse items count. The zip is only as
                 // long as the shortest matching series, and Aggregate throws if no item matches
                 // even though the list is not empty.
-                return _benefits.Where(t => (t.SocialSecurityType == socialSecurityType || socialSecurityType == null) && ((incomeTypeCode != null && t.IncomeTypeCode == incomeTypeCode) || (incomeTypeCode == null && ( t.IncomeTypeCode == IncomeTypeCode.Client || t.IncomeTypeCode == IncomeTypeCode.Spouse)))).Select(t => t.Benefits).Aggregate((t, k) => t.Zip(k, (l, m) => l + m).ToList());
+                return _benefits.Where(t => (t.SocialSecurityType == socialSecurityType || socialSecurityType == null) && ((incomeTypeCode != null && t.IncomeTypeCode == incomeTypeCode) || (incomeTypeCode == null && ( t.IncomeTypeCode == IncomeTypeCode.Indiv1SocialSecurity || t.IncomeTypeCode == IncomeTypeCode.Indiv2SocialSecurity)))).Select(t => t.Benefits).Aggregate((t, k) => t.Zip(k, (l, m) => l + m).ToList());
             }
             // An empty list only when nothing was ever added, not when the filter matches nothing.
             return new List<decimal>();
@@ -65,7 +65,7 @@ namespace CalcEngine.PreCalculations.SocialSecurityCalcs
             {
                 // Same filter and zip as the future-dollar sum, but over each item's deflated
                 // series; a filter with no match throws here too.
-                return _benefits.Where(t => (t.SocialSecurityType == socialSecurityType || socialSecurityType == null) && ((incomeTypeCode != null && t.IncomeTypeCode == incomeTypeCode) || (incomeTypeCode == null && (t.IncomeTypeCode == IncomeTypeCode.Client || t.IncomeTypeCode == IncomeTypeCode.Spouse)))).Select(t => t.TodaysBenefits).Aggregate((t, k) => t.Zip(k, (l, m) => l + m).ToList());
+                return _benefits.Where(t => (t.SocialSecurityType == socialSecurityType || socialSecurityType == null) && ((incomeTypeCode != null && t.IncomeTypeCode == incomeTypeCode) || (incomeTypeCode == null && (t.IncomeTypeCode == IncomeTypeCode.Indiv1SocialSecurity || t.IncomeTypeCode == IncomeTypeCode.Indiv2SocialSecurity)))).Select(t => t.TodaysBenefits).Aggregate((t, k) => t.Zip(k, (l, m) => l + m).ToList());
             }
             return new List<decimal>();
         }

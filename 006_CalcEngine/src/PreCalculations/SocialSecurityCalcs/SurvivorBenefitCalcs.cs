@@ -2,10 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
-using SocialSecurityLogic;
-using SocialSecurityStrategy;
-using SSS = SocialSecurityStrategy.SocialSecurityStrategy;
+using static DataModels.UtilityClasses.ReferenceData;
+using static CalcEngine.PreCalculations.SocialSecurityCalcs.SocialSecurityLogic;
+using static CalcEngine.PreCalculations.SocialSecurityCalcs.SocialSecurityStrategy;
 
 namespace CalcEngine.PreCalculations.SocialSecurityCalcs
 {
@@ -15,7 +14,7 @@ namespace CalcEngine.PreCalculations.SocialSecurityCalcs
     /// </summary>
     public class SurvivorBenefitCalcs
     {
-        private static IncomeTypeCode[] IndividualCollection => new[] { IncomeTypeCode.Client, IncomeTypeCode.Spouse };
+        private static IncomeTypeCode[] IndividualCollection => new[] { IncomeTypeCode.Indiv1SocialSecurity, IncomeTypeCode.Indiv2SocialSecurity };
         protected readonly SocialSecurityData SocialSecurityData;
         protected readonly SocialSecurityType SocialSecurityType;
         protected readonly IncomeTypeCode Indiv;
@@ -38,13 +37,13 @@ namespace CalcEngine.PreCalculations.SocialSecurityCalcs
             {
                 // The deceased's age changes come from the other slot: set 2 when Indiv is Client,
                 // set 1 otherwise.
-                return Indiv == IncomeTypeCode.Client ? SurvivorDetails.AgeChanges2 : SurvivorDetails.AgeChanges1;
+                return Indiv == IncomeTypeCode.Indiv1SocialSecurity ? SurvivorDetails.AgeChanges2 : SurvivorDetails.AgeChanges1;
             }
         }
-        protected SocialSecurityClaimOptions PassedFilingMethod => Indiv == IncomeTypeCode.Client ? SurvivorDetails.SocialSecurityClaimOption2 : SurvivorDetails.SocialSecurityClaimOption1;
+        protected SocialSecurityClaimOptions PassedFilingMethod => Indiv == IncomeTypeCode.Indiv1SocialSecurity ? SurvivorDetails.SocialSecurityClaimOption2 : SurvivorDetails.SocialSecurityClaimOption1;
 
-        protected SocialSecurityClaimOptions SurvivorFilingMethod => Indiv == IncomeTypeCode.Client ? SurvivorDetails.SocialSecurityClaimOption1 : SurvivorDetails.SocialSecurityClaimOption2;
-        protected List<SocialSecurityAgeChange> SurvivorAgeChanges => Indiv == IncomeTypeCode.Client ? SurvivorDetails.AgeChanges1 : SurvivorDetails.AgeChanges2;
+        protected SocialSecurityClaimOptions SurvivorFilingMethod => Indiv == IncomeTypeCode.Indiv1SocialSecurity ? SurvivorDetails.SocialSecurityClaimOption1 : SurvivorDetails.SocialSecurityClaimOption2;
+        protected List<SocialSecurityAgeChange> SurvivorAgeChanges => Indiv == IncomeTypeCode.Indiv1SocialSecurity ? SurvivorDetails.AgeChanges1 : SurvivorDetails.AgeChanges2;
         /// <summary>
         /// The survivor's age when the partner dies, plus one, but never below the widow benefit
         /// age. Ages 60 and 62 with partner life expectancy 80 give 80 - 62 + 60 + 1 = 79.
@@ -55,7 +54,7 @@ namespace CalcEngine.PreCalculations.SocialSecurityCalcs
         {
             // Inverting the data for Spouse keeps the survivor in the Indiv1 fields and the
             // deceased in Indiv2, so the rest of the code reads one layout.
-            SocialSecurityData = (indiv == IncomeTypeCode.Client) ? ssData : ssData.CreateInverse();
+            SocialSecurityData = (indiv == IncomeTypeCode.Indiv1SocialSecurity) ? ssData : ssData.CreateInverse();
             SurvivorDetails = survivorDetails;
             SocialSecurityType = ssType;
             Indiv = indiv;
@@ -187,7 +186,7 @@ namespace CalcEngine.PreCalculations.SocialSecurityCalcs
                         {
                             individualsBenefits.StoryPoints?.Add(
                                 new SocialSecurityStoryPoint(SocialSecurityData.Indiv1CurrentAge + year, Math.Round(highestEarnerAtTargetAge - highestEarnerInflation) / 12M, BenefitStyle.Survivor,
-                                    Indiv == IncomeTypeCode.Client, highestEarnerInflation / 12,
+                                    Indiv == IncomeTypeCode.Indiv1SocialSecurity, highestEarnerInflation / 12,
                                     false));
                         }
 

@@ -2,10 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
-using SocialSecurityLogic;
-using SocialSecurityStrategy;
-using SSS = SocialSecurityStrategy.SocialSecurityStrategy;
+using static DataModels.UtilityClasses.ReferenceData;
+using static CalcEngine.PreCalculations.SocialSecurityCalcs.SocialSecurityLogic;
+using static CalcEngine.PreCalculations.SocialSecurityCalcs.SocialSecurityStrategy;
 
 namespace CalcEngine.PreCalculations.SocialSecurityCalcs
 {
@@ -52,7 +51,7 @@ namespace CalcEngine.PreCalculations.SocialSecurityCalcs
 		            && filingAge >= SSS.SocialSecuritySettings.FirstRA && filingAge <= SSS.SocialSecuritySettings.LastRA)
 		        {
 			        SurvivorBenefitsOld =
-				        new SocialSecurityStrategyPart1(filingAge, 70, SocialSecurityData.Clone(ss2Le: Indiv2LifeExpectancy))
+				        new SocialSecurityStrategyPart1(filingAge, 70, SocialSecurityData.Clone(lifeExp2: Indiv2LifeExpectancy))
 					        .Calculate()[SocialSecurityBeneficiary.Client].Data;
 		        }
 		        else

@@ -1,5 +1,5 @@
-using DataModels.UtilityClasses.ReferenceData;
-using SocialSecurityLogic;
+using static DataModels.UtilityClasses.ReferenceData;
+using static CalcEngine.PreCalculations.SocialSecurityCalcs.SocialSecurityLogic;
 using System.Collections.Generic;
 
 namespace CalcEngine.PreCalculations.SocialSecurityCalcs

@@ -5,7 +5,6 @@ using CalcEngine.PreCalculations;
 using CalcEngine.Results.Report;
 using CalcEngine.Results.Report.AssetInformation;
 using DataModels;
-using DataModels.CommonSchemaClasses;
 using DataModels.UtilityClasses;
 using static DataModels.UtilityClasses.ReferenceData;
 
@@ -72,12 +71,12 @@ namespace CalcEngine.Results.Category
 
         public bool ClientHasHSA()
         {
-            return PreCalc.StartingBalances.Any(t => t.RetirementPlanArchaetype.GetValueOrDefault() == RetirementPlanArchaetypes.HSA && t.OwnerType == OwnerTypeEnum.Client);
+            return PreCalc.StartingBalances.Any(t => t.RetirementPlanArchaetype.GetValueOrDefault() == RetirementPlanArchaetypes.HSA && t.OwnerType == OwnerTypeEnum.Individual1);
         }
 
         public bool SpouseHasHSA()
         {
-            return PreCalc.StartingBalances.Any(t => t.RetirementPlanArchaetype.GetValueOrDefault() == RetirementPlanArchaetypes.HSA && t.OwnerType == OwnerTypeEnum.Spouse);
+            return PreCalc.StartingBalances.Any(t => t.RetirementPlanArchaetype.GetValueOrDefault() == RetirementPlanArchaetypes.HSA && t.OwnerType == OwnerTypeEnum.Individual2);
 
         }
 

@@ -5,7 +5,6 @@ using CalcEngine.MelroLor;
 using CalcEngine.PreCalculations;
 using CalcEngine.Results.Report;
 using DataModels;
-using DataModels.CommonSchemaClasses;
 using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.Results.Category

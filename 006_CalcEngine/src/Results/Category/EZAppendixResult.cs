@@ -1,11 +1,9 @@
 using CalcEngine.EasyMoney;
-using CalcEngine.Extensions;
 using CalcEngine.PreCalculations;
 using CalcEngine.Taxes;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using WhatIfOutcome.DataReader;
 
 namespace CalcEngine.Results.Category
 {

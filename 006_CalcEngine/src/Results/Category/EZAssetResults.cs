@@ -1,4 +1,3 @@
-using General.Functional;
 using System.Linq;
 using CalcEngine.Results.Report;
 using CalcEngine.Results.Report.AssetInformation;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using CalcEngine.Results.Report.Insurance;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using CalcEngine.EasyMoney;
 using CalcEngine.Taxes;
 
@@ -119,10 +119,10 @@ namespace CalcEngine.Results.Category
             public EZSurvivorIncomeExpenseDetail()
             {
                 // Ensure that the inner details exist.
-                OwnPension = new AfterTaxNumber();
-                SurvivorPension = new AfterTaxNumber();
-                EarnedIncome = new AfterTaxNumber();
-                SocialSecurity = new AfterTaxNumber();
+                OwnPension = new AfterTaxNumber(0, 0);
+                SurvivorPension = new AfterTaxNumber(0, 0);
+                EarnedIncome = new AfterTaxNumber(0, 0);
+                SocialSecurity = new AfterTaxNumber(0, 0);
             }
             public decimal PersonalExpenseItemDed { get; set; }
             /// <summary>

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using CalcEngine.EasyMoney;
 using CalcEngine.Taxes;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.Results.Category
 {
@@ -44,7 +44,7 @@ namespace CalcEngine.Results.Category
             // the joint-filing exclusion.
             return !_ezResults.Married
                 ? MarginalRates[0].TaxSettings.ResidenceExclusion[TaxFilingStatusCode.Single]
-                : MarginalRates[0].TaxSettings.ResidenceExclusion[TaxFilingStatusCode.MarriedFilingJointly];
+                : MarginalRates[0].TaxSettings.ResidenceExclusion[TaxFilingStatusCode.Joint];
         }
 
         public EZTaxResults(EngineResults commonResults) : base(commonResults)

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using CalcEngine.MelroLor;
 using CalcEngine.Taxes;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.Results.Category
 {
@@ -41,7 +41,7 @@ namespace CalcEngine.Results.Category
         public double GetRetirementActIncome(int year)
         {
             return (double)(Surplus[year].RetireRothIncome -
-                   GetSurplusAllocated(year, AssetTypeCode.RetirementAccount));
+                   GetSurplusAllocated(year, AssetTypeCode.RetirementPlan));
         }
     }
 }

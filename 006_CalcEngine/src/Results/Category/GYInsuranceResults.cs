@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using CalcEngine.MelroLor;
 using CalcEngine.Results.Report.Insurance;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.Results.Category
 {

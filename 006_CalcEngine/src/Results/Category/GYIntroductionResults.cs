@@ -1,10 +1,10 @@
 using System;
 using System.Linq;
 using CalcEngine.MelroLor;
-using DataModels.UtilityClasses.ReferenceData;
-using ReferenceData = DataModels.UtilityClasses.ReferenceData.Instance;
+using CalcEngine.Results.Report.AssetInformation;
+using ReferenceData = DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using static DataModels.UtilityClasses.ReferenceData.TaxDataItemTypeCode;
-using static DataModels.UtilityClasses.ReferenceData.TreatAsIncomeTypeCode;
 
 namespace CalcEngine.Results.Category
 {
@@ -65,7 +65,7 @@ namespace CalcEngine.Results.Category
         {
             // Only positive first-year additions count, and cash and equivalents are left out.
             return (double) _gyResults.PreCalc.PersonalAdditions[0].Where(t => t.Value > 0 &&
-                                                                               t.Type != AssetTypeCode.Cash_and_Equivalents)
+                                                                               t.Type != AssetTypeCode.Taxable)
                                                                     .Sum(z => z.Value);
         }
 
@@ -93,7 +93,7 @@ namespace CalcEngine.Results.Category
         public string GetFilingStatusText()
         {
             TaxFilingStatusCode filingStatus = _gyResults.Taxes.TaxYears[0].TaxImpacts.ClientTaxImpacts.FilingStatus;
-            return ReferenceData.TaxFilingStatusTypes.First(t => t.Code == (int) filingStatus).Name;
+            return ReferenceData.Instance.TaxFilingStatusTypes.First(t => t.Code == (int) filingStatus).Name;
         }
 
         /// <summary>

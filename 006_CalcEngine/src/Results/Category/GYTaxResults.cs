@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using CalcEngine.MelroLor;
 using CalcEngine.Taxes;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using static DataModels.UtilityClasses.ReferenceData.TaxDataItemTypeCode;
 
 namespace CalcEngine.Results.Category
@@ -144,7 +144,7 @@ namespace CalcEngine.Results.Category
         public decimal TaxableIncomeAdjustments(int year)
         {
             decimal others = TaxYears[year].FedTax.ScheduleEIncome +
-                             PreCalc.TaxDetails[year][Income].Taxable;
+                             PreCalc.TaxDetails[year][FederalTaxableIncome].Taxable;
 
             // Half of self-employment FICA is counted, matching its deductible portion.
             decimal ourAdjustments = TotalAnnualDeductibleContributions(year)
@@ -176,7 +176,7 @@ namespace CalcEngine.Results.Category
         public decimal CalculateTaxableAssetsAfterTaxRate(int year)
         {
             decimal taxableAssetsRor = PreCalc.Ror[year]
-                                         .First(t => t.Type == AssetTypeCode.Taxable_Assets)
+                                         .First(t => t.Type == AssetTypeCode.Taxable)
                                          .Sum();
 
             // Growth factor after tax. For example, a 6% return at a 20% rate gives 1 + 0.06 * 0.8

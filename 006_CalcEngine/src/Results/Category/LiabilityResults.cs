@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using CalcEngine.Extensions;
 using CalcEngine.PreCalculations;
-using CalcEngine.Results.Ordering;
 using ClosedXML.Excel;
 using DataModels;
 using DataModels.UtilityClasses;
@@ -111,17 +109,17 @@ namespace CalcEngine.Results.Category
 					PersonalLoanInterest = GetTypeInterest(year, results, _loanSets[1].Types[2].TypeCode),
 					PersonalLoanPrinciple = GetTypePrincipal(year, results, _loanSets[1].Types[2].TypeCode),
 
-					RealEstateInvestmentBalance = GetTypeBalance(year, results, LiabilityTypeCode.InvestmentRealEstate),
-					RealEstateInvestmentInterest = GetTypeInterest(year, results, LiabilityTypeCode.InvestmentRealEstate),
-					RealEstateInvestmentPrinciple = GetTypePrincipal(year, results, LiabilityTypeCode.InvestmentRealEstate),
+					RealEstateInvestmentBalance = GetTypeBalance(year, results, LiabilityTypeCode.RealEstateInvestment),
+					RealEstateInvestmentInterest = GetTypeInterest(year, results, LiabilityTypeCode.RealEstateInvestment),
+					RealEstateInvestmentPrinciple = GetTypePrincipal(year, results, LiabilityTypeCode.RealEstateInvestment),
 
-					OtherLiabilitiesBalance = GetTypeBalance(year, results, LiabilityTypeCode.Other),
-					OtherLiabilitiesInterest = GetTypeInterest(year, results, LiabilityTypeCode.Other),
-					OtherLiabilitiesPrinciple = GetTypePrincipal(year, results, LiabilityTypeCode.Other),
+					OtherLiabilitiesBalance = GetTypeBalance(year, results, LiabilityTypeCode.OtherLiability),
+					OtherLiabilitiesInterest = GetTypeInterest(year, results, LiabilityTypeCode.OtherLiability),
+					OtherLiabilitiesPrinciple = GetTypePrincipal(year, results, LiabilityTypeCode.OtherLiability),
 
-					StudentLoanBalance = GetTypeBalance(year, results, LiabilityTypeCode.Student),
-					StudentLoanInterest = GetTypeInterest(year, results, LiabilityTypeCode.Student),
-					StudentLoanPrinciple = GetTypePrincipal(year, results, LiabilityTypeCode.Student),
+					StudentLoanBalance = GetTypeBalance(year, results, LiabilityTypeCode.StudentLoan),
+					StudentLoanInterest = GetTypeInterest(year, results, LiabilityTypeCode.StudentLoan),
+					StudentLoanPrinciple = GetTypePrincipal(year, results, LiabilityTypeCode.StudentLoan),
 				};
 				rows.Add(row);
 			}
@@ -141,8 +139,8 @@ namespace CalcEngine.Results.Category
 						Audit = LiabilityViewCreator.Audit,
 						Types = new LoanSet.LoanType[]
 					{
-						new LoanSet.LoanType() {Name = "Residence Mortgage", TypeCode = LiabilityTypeCode.Residence},
-						new LoanSet.LoanType() {Name = "Auto",  TypeCode = LiabilityTypeCode.Auto},
+						new LoanSet.LoanType() {Name = "Residence Mortgage", TypeCode = LiabilityTypeCode.HomeMortgage},
+						new LoanSet.LoanType() {Name = "Auto",  TypeCode = LiabilityTypeCode.AutoLoan},
 						new LoanSet.LoanType() {Name = "Credit Card",  TypeCode = LiabilityTypeCode.CreditCard},
 					},
 					},
@@ -153,9 +151,9 @@ namespace CalcEngine.Results.Category
 						Audit = LiabilityViewCreator.Audit2,
 						Types = new LoanSet.LoanType[]
 					{
-						new LoanSet.LoanType() {Name = "Investment Loans",  TypeCode = LiabilityTypeCode.Investment},
-						new LoanSet.LoanType() {Name = "RV & Boat Loans",  TypeCode = LiabilityTypeCode.RVandBoat},
-						new LoanSet.LoanType() {Name = "Personal Loans",  TypeCode = LiabilityTypeCode.Personal},
+						new LoanSet.LoanType() {Name = "Investment Loans",  TypeCode = LiabilityTypeCode.InvestmentLoan},
+						new LoanSet.LoanType() {Name = "RV & Boat Loans",  TypeCode = LiabilityTypeCode.RVLoan},
+						new LoanSet.LoanType() {Name = "Personal Loans",  TypeCode = LiabilityTypeCode.PersonalLoan},
 					},
 					}
 				};
@@ -208,15 +206,15 @@ namespace CalcEngine.Results.Category
 		{
 			List<LoanTypeData> loanSummaryData = new List<LoanTypeData>
 			{
-				new LoanTypeData("Residence Mortgage", "Mortgage", LiabilityTypeCode.Residence),
-				new LoanTypeData("Auto Loans", "Auto", LiabilityTypeCode.Auto),
+				new LoanTypeData("Residence Mortgage", "Mortgage", LiabilityTypeCode.HomeMortgage),
+				new LoanTypeData("Auto Loans", "Auto", LiabilityTypeCode.AutoLoan),
 				new LoanTypeData("Credit Card", "Credit Card", LiabilityTypeCode.CreditCard),
-				new LoanTypeData("Investment Loans", "Invest", LiabilityTypeCode.Investment),
-				new LoanTypeData("RV & Boat Loans", "RV, Boat", LiabilityTypeCode.RVandBoat),
-				new LoanTypeData("Personal Loans", "Personal", LiabilityTypeCode.Personal),
-				new LoanTypeData("Student Loans", "Student", LiabilityTypeCode.Student),
-				new LoanTypeData("Other Liabilities", "Other", LiabilityTypeCode.Other),
-				new LoanTypeData("Investment Real Estate", "Real Estate", LiabilityTypeCode.InvestmentRealEstate),
+				new LoanTypeData("Investment Loans", "Invest", LiabilityTypeCode.InvestmentLoan),
+				new LoanTypeData("RV & Boat Loans", "RV, Boat", LiabilityTypeCode.RVLoan),
+				new LoanTypeData("Personal Loans", "Personal", LiabilityTypeCode.PersonalLoan),
+				new LoanTypeData("Student Loans", "Student", LiabilityTypeCode.StudentLoan),
+				new LoanTypeData("Other Liabilities", "Other", LiabilityTypeCode.OtherLiability),
+				new LoanTypeData("Investment Real Estate", "Real Estate", LiabilityTypeCode.RealEstateInvestment),
 			};
 
 			for(int year = 0; year < results.PreCalc.Liabilities.Count; year++)
@@ -234,7 +232,7 @@ namespace CalcEngine.Results.Category
 
 			// Puts Other last, since false sorts before true. The remaining types are sorted by
 			// largest BalanceTotal, and ties are broken alphabetically by FullName.
-			return loanSummaryData.OrderBy(x => x.LiabilityTypeCode == LiabilityTypeCode.Other).ThenByDescending(x => x.BalanceTotal).ThenBy(x => x.FullName).ToList();
+			return loanSummaryData.OrderBy(x => x.LiabilityTypeCode == LiabilityTypeCode.OtherLiability).ThenByDescending(x => x.BalanceTotal).ThenBy(x => x.FullName).ToList();
 		}
 	}
 }

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using CalcEngine.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 namespace CalcEngine.Results.Category
 {
     public class LoanTypeData

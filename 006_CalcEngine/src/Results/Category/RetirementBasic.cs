@@ -1,11 +1,9 @@
 using CalcEngine.Results.Category.EZ;
 using CalcEngine.PreCalculations.SocialSecurityCalcs;
 using CalcEngine.Results.Report.AssetInformation;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using System;
 using System.Linq;
-using CalcEngine.Solving.Optimization;
-using CalcEngine.Solving.Shortfall;
 using CalcEngine.Taxes;
 
 namespace CalcEngine.Results.Category
@@ -177,12 +175,12 @@ namespace CalcEngine.Results.Category
             // module taxes no gains.
             switch (_reportModuleCode)
             {
-                case ReportModuleCode.Holistic:
+                case ReportModuleCode.GoldenYears:
                     rothNotRecognized = rothFullRecognized.Concat(new[] { assetInformations.Taxable }).ToArray();
                     preTaxRecognized = new[] { assetInformations.EquityOther };
                     break;
 
-                case ReportModuleCode.Payout:
+                case ReportModuleCode.EasyMoney:
                     rothNotRecognized = rothFullRecognized;
                     preTaxRecognized = new[] { assetInformations.Taxable };
                     break;

@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using CalcEngine.PreCalculations.SocialSecurityCalcs;
-using CalcEngine.PreCalculations.SocialSecurityCalcs.SocialSecurityLogic;
+using static CalcEngine.PreCalculations.SocialSecurityCalcs.SocialSecurityLogic;
 using DataModels;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using CalcEngine.PreCalculations;
-using CalcEngine.PreCalculations.SocialSecurityCalcs.SocialSecurityHelpers;
+using static CalcEngine.PreCalculations.SocialSecurityCalcs.SocialSecurityHelpers;
 
 namespace CalcEngine.Results.Category
 {
@@ -43,14 +43,14 @@ namespace CalcEngine.Results.Category
         /// <returns></returns>
         public static int StartAge1(CalcResultObject result)
         {
-            if (IsSingle(result)) return SocialSecurityCalculator.EarliestRetirementAge;
+            if (IsSingle(result)) return SocialSecurityHelpers.MinSSAge;
             // A positive gap means individual 1 is older. Example: ages 60 and 64 give a gap of
             // -4, so with an earliest age of 62 individual 1 starts at 58, the age they are when
             // individual 2 reaches the earliest age.
             int ageGap = result.Scenario.CurrentAge - result.Scenario.CurrentAge2;
             if (ageGap <= 0)
-                return SocialSecurityCalculator.EarliestRetirementAge + ageGap;
-            return SocialSecurityCalculator.EarliestRetirementAge;
+                return SocialSecurityHelpers.MinSSAge + ageGap;
+            return SocialSecurityHelpers.MinSSAge;
         }
 
         /// <summary>
@@ -64,11 +64,11 @@ namespace CalcEngine.Results.Category
             if (IsSingle(result)) return 0;
             int ageGap = result.Scenario.CurrentAge - result.Scenario.CurrentAge2;
             if (ageGap <= 0)
-                return SocialSecurityCalculator.EarliestRetirementAge;
+                return SocialSecurityHelpers.MinSSAge;
             // When individual 1 is older, individual 2's grid starts younger by the gap. Example:
             // ages 66 and 63 give a gap of 3, so individual 2 starts at 59 if the earliest age is
             // 62.
-            return SocialSecurityCalculator.EarliestRetirementAge - ageGap;
+            return SocialSecurityHelpers.MinSSAge - ageGap;
         }
 
         /// <summary>

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using CalcEngine.PreCalculations;
 using CalcEngine.PreCalculations.SocialSecurityCalcs;
-using CalcEngine.PreCalculations.SocialSecurityCalcs.SocialSecurityHelpers;
-using CalcEngine.PreCalculations.SocialSecurityCalcs.SocialSecurityLogic;
-using DataModels.UtilityClasses.ReferenceData;
+using static CalcEngine.PreCalculations.SocialSecurityCalcs.SocialSecurityHelpers;
+using static CalcEngine.PreCalculations.SocialSecurityCalcs.SocialSecurityLogic;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.Results.Category
 {
@@ -44,13 +44,13 @@ namespace CalcEngine.Results.Category
             for (int i = year + 1; i < projectionYears; i++)
             {
                 model.CumulativeSocSecIncomeCurrent.Add(result.SocialSecurityResultManual
-                    .GetSocialSecurityBenefitsTodaysDollars(null, SocialSecurityType.Household).Take(i).Sum());
+                    .GetSocialSecurityBenefitsTodaysDollars(null, SocialSecurityType.Retirement).Take(i).Sum());
                 model.CumulativeSocSecIncomeOptimal.Add(result.SocialSecurityResultOptimal
-                    .GetSocialSecurityBenefitsTodaysDollars(null, SocialSecurityType.Household).Take(i).Sum());
+                    .GetSocialSecurityBenefitsTodaysDollars(null, SocialSecurityType.Retirement).Take(i).Sum());
                 model.CumulativeSocSecIncomeEarliestAge.Add(result.SocialSecurityResultForcedEarly
-                    .GetSocialSecurityBenefitsTodaysDollars(null, SocialSecurityType.Household).Take(i).Sum());
+                    .GetSocialSecurityBenefitsTodaysDollars(null, SocialSecurityType.Retirement).Take(i).Sum());
                 model.CumulativeSocSecIncomeFullRetirementAge.Add(result.SocialSecurityResultForcedFull
-                    .GetSocialSecurityBenefitsTodaysDollars(null, SocialSecurityType.Household).Take(i).Sum());
+                    .GetSocialSecurityBenefitsTodaysDollars(null, SocialSecurityType.Retirement).Take(i).Sum());
             }
 
             model.Indiv1CurrentAge = results.Scenario.CurrentAge;
@@ -156,7 +156,7 @@ namespace CalcEngine.Results.Category
             // Only household entries feed the story. Null story points are dropped, and entries
             // with none contribute nothing.
             return writeData.Where(t =>
-                    t.SocialSecurityType == SocialSecurityType.Household && t.StoryPoints != null &&
+                    t.SocialSecurityType == SocialSecurityType.Retirement && t.StoryPoints != null &&
                     t.StoryPoints.Any())
                 .SelectMany(t => t.StoryPoints.Where(k => k != null));
         }

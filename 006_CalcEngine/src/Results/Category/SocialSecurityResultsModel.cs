@@ -1,6 +1,6 @@
 using CalcEngine.PreCalculations;
 using CalcEngine.PreCalculations.SocialSecurityCalcs;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using System.Collections.Generic;
 
 namespace CalcEngine.Results.Category
@@ -38,7 +38,7 @@ namespace CalcEngine.Results.Category
         /// </summary>
         internal SocialSecurityWriteItem SocialSecurityIndiv1Manual => SocialSecurityResults
             .SocialSecurityResultManual.Benefits.Find(x =>
-                x.SocialSecurityType == SocialSecurityType.SocialSecurity &&
+                x.SocialSecurityType == SocialSecurityType.Retirement &&
                 x.IncomeTypeCode == IncomeTypeCode.Indiv1SocialSecurity);
 
         /// <summary>
@@ -47,17 +47,17 @@ namespace CalcEngine.Results.Category
         /// </summary>
         internal SocialSecurityWriteItem SocialSecurityInvid2Manual => SocialSecurityResults
             .SocialSecurityResultManual.Benefits.Find(x =>
-                x.SocialSecurityType == SocialSecurityType.SocialSecurity && x.IncomeTypeCode ==
+                x.SocialSecurityType == SocialSecurityType.Retirement && x.IncomeTypeCode ==
                 IncomeTypeCode.Indiv2SocialSecurity);
 
         internal SocialSecurityWriteItem SocialSecurityInvid1Optimal => SocialSecurityResults
             .SocialSecurityResultOptimal.Benefits.Find(x =>
-                x.SocialSecurityType == SocialSecurityType.SocialSecurity &&
+                x.SocialSecurityType == SocialSecurityType.Retirement &&
                 x.IncomeTypeCode == IncomeTypeCode.Indiv1SocialSecurity);
 
         internal SocialSecurityWriteItem SocialSecurityInvid2Optimal => SocialSecurityResults
             .SocialSecurityResultOptimal.Benefits.Find(x =>
-                x.SocialSecurityType == SocialSecurityType.SocialSecurity && x.IncomeTypeCode ==
+                x.SocialSecurityType == SocialSecurityType.Retirement && x.IncomeTypeCode ==
                 IncomeTypeCode.Indiv2SocialSecurity);
 
         /// <summary>
@@ -66,12 +66,12 @@ namespace CalcEngine.Results.Category
         /// </summary>
         internal SocialSecurityWriteItem SocialSecurityInvid1FullRetAge => SocialSecurityResults
             .SocialSecurityResultForcedFull.Benefits.Find(x =>
-                x.SocialSecurityType == SocialSecurityType.SocialSecurity &&
+                x.SocialSecurityType == SocialSecurityType.Retirement &&
                 x.IncomeTypeCode == IncomeTypeCode.Indiv1SocialSecurity);
 
         internal SocialSecurityWriteItem SocialSecurityInvid2FullRetAge => SocialSecurityResults
             .SocialSecurityResultForcedFull.Benefits.Find(x =>
-                x.SocialSecurityType == SocialSecurityType.SocialSecurity && x.IncomeTypeCode ==
+                x.SocialSecurityType == SocialSecurityType.Retirement && x.IncomeTypeCode ==
                 IncomeTypeCode.Indiv2SocialSecurity);
 
         /// <summary>
@@ -79,12 +79,12 @@ namespace CalcEngine.Results.Category
         /// </summary>
         internal SocialSecurityWriteItem SocialSecurityInvid1EarliestRetAge => SocialSecurityResults
             .SocialSecurityResultForcedEarly.Benefits.Find(x =>
-                x.SocialSecurityType == SocialSecurityType.SocialSecurity &&
+                x.SocialSecurityType == SocialSecurityType.Retirement &&
                 x.IncomeTypeCode == IncomeTypeCode.Indiv1SocialSecurity);
 
         internal SocialSecurityWriteItem SocialSecurityInvid2EarliestRetAge => SocialSecurityResults
             .SocialSecurityResultForcedEarly.Benefits.Find(x =>
-                x.SocialSecurityType == SocialSecurityType.SocialSecurity && x.IncomeTypeCode ==
+                x.SocialSecurityType == SocialSecurityType.Retirement && x.IncomeTypeCode ==
                 IncomeTypeCode.Indiv2SocialSecurity);
 
         public int StartAge { get; set; }

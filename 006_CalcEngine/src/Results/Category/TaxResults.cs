@@ -4,7 +4,7 @@ using System.Linq;
 using CalcEngine.PreCalculations;
 using CalcEngine.Taxes;
 using DataModels;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.Results.Category
 {
@@ -83,7 +83,7 @@ namespace CalcEngine.Results.Category
             // both individuals.
             return TaxYears[year].FedTax.ScheduleD.Unrecaptured1250Gain +
                    StockOptionsShortTermGains(year) +
-                   PreCalc.TaxDetails[year][TaxDataItemTypeCode.Indiv1CreditsOtherIncome].Taxable +
+                   PreCalc.TaxDetails[year][TaxDataItemTypeCode.OtherTaxableIncome].Taxable +
                    PreCalc.OtherIncome[year].TaxableAmount;
         }
 
@@ -91,8 +91,8 @@ namespace CalcEngine.Results.Category
         {
             return TaxYears[year].FedTax.ScheduleD.Unrecaptured1250Gain +
                    StockOptionsShortTermGains(year) +
-                   PreCalc.TaxDetails[year][TaxDataItemTypeCode.Indiv1CreditsOtherIncome].Taxable +
-                   PreCalc.TaxDetails[year][TaxDataItemTypeCode.Indiv2CreditsOtherIncome].Taxable+
+                   PreCalc.TaxDetails[year][TaxDataItemTypeCode.OtherTaxableIncome].Taxable +
+                   PreCalc.TaxDetails[year][TaxDataItemTypeCode.OtherNoNTaxableIncome].Taxable+
                    (PreCalc.OtherIncome[year].CashflowAmount > PreCalc.OtherIncome[year].TaxableAmount ? PreCalc.OtherIncome[year].CashflowAmount : PreCalc.OtherIncome[year].TaxableAmount );
         }
 

@@ -5,8 +5,7 @@ using CalcEngine.Results.Category.EZ;
 using CalcEngine.Results.Category;
 using CalcEngine.PreCalculations;
 using CalcEngine.Taxes;
-using DataModels.UtilityClasses.ReferenceData;
-using static CalcEngine.PreCalculations.PersonalCalcs;
+using static DataModels.UtilityClasses.ReferenceData;
 using DataModels;
 
 namespace CalcEngine.Results.Report
@@ -138,7 +137,7 @@ namespace CalcEngine.Results.Report
             // Investment Account Distributions. This keeps it from being counted twice. For
             // example, total interest 1,000 with 300 on cash gives Interest 700, and 300 is added
             // to distributions.
-            decimal interestCarryingForwardTotals = cashPayouts.Where(t => t.Type == AssetTypeCode.Cash).Sum(z => z.Interest);
+            decimal interestCarryingForwardTotals = cashPayouts.Where(t => t.Type == AssetTypeCode.RetirementPlan).Sum(z => z.Interest);
             var interestTotalSum = cashPayouts.Sum(t => t.Interest) - interestCarryingForwardTotals;
             var interestOverride = _preCalc.CurrentYearOverride.Interest;
 
@@ -171,7 +170,7 @@ namespace CalcEngine.Results.Report
             // Capital gains from payouts are combined with the capital gains tax-detail cash flow.
             // A negative total is still shown here as income and is also reported as a loss on the
             // expense side.
-            var causalGainAmount = cashPayouts.Sum(t => t.CapitalGains) + tax[TaxDataItemTypeCode.TitleIIICapitalGains].Cashflow;
+            var causalGainAmount = cashPayouts.Sum(t => t.CapitalGains) + tax[TaxDataItemTypeCode.CapitalGain].Cashflow;
             var causalGainOverride = _preCalc.CurrentYearOverride.CapitalGains;
 
             if (year == 0 && causalGainOverride.OverrideCashflow)
@@ -182,7 +181,7 @@ namespace CalcEngine.Results.Report
             new CashflowReportInfo(causalGainAmount, "Capital Gains / Losses (Sch D)", 5, CashFlowInfoCode.CapitalGain, !isEZ ? "C6a" : "H2")
             { AlternateDescription = "Capital Gains / Losses" }.AddToYear(reportInfo);
 
-            var income = tax[TaxDataItemTypeCode.TitleIVRemainingRoyaltyIncome].Cashflow;
+            var income = tax[TaxDataItemTypeCode.PassiveGain].Cashflow;
             CashflowReportInfo rentRoyaltyPartnerships = new CashflowReportInfo(income, "Rent, Royalty & Partnerships (Sch E)", 6, CashFlowInfoCode.RentRoyaltyPartnerships, !isEZ ? "B18a" : string.Empty)
             { AlternateDescription = "Rent Etc. (Sch E)" };
 
@@ -214,15 +213,15 @@ namespace CalcEngine.Results.Report
             // The four tax items are summed before flooring, so a loss in one offsets gains in the
             // others. Only a positive net is shown here; a negative net becomes "Other Taxable
             // Loss" on the expense side.
-            var otherTaxableIncomeAmount = tax[TaxDataItemTypeCode.RealizedSS].Cashflow + tax[TaxDataItemTypeCode.TitleIVOtherTaxableIncome].Cashflow +
-                tax[TaxDataItemTypeCode.TitleIVBusinessDevelopmentCorporation].Cashflow + tax[TaxDataItemTypeCode.SubchapterSIncomeLoss].Cashflow;
+            var otherTaxableIncomeAmount = tax[TaxDataItemTypeCode.FederalTaxableIncome].Cashflow + tax[TaxDataItemTypeCode.OtherTaxableIncome].Cashflow +
+                tax[TaxDataItemTypeCode.StateTaxableIncome].Cashflow + tax[TaxDataItemTypeCode.AMTPreferenceIncomeItems].Cashflow;
 
             otherTaxableIncomeAmount = Math.Max(0, otherTaxableIncomeAmount);
 
             CashflowReportInfo otherTaxableIncome = new CashflowReportInfo(otherTaxableIncomeAmount, "Other Taxable Income", 9, CashFlowInfoCode.OtherTaxableIncome, "");
             otherTaxableIncome.AddToYear(reportInfo);
 
-            var otherNonTaxableIncomeAmount = tax[TaxDataItemTypeCode.TitleIVTaxFree].Cashflow;
+            var otherNonTaxableIncomeAmount = tax[TaxDataItemTypeCode.OtherNoNTaxableIncome].Cashflow;
 
             otherNonTaxableIncomeAmount = Math.Max(0, otherNonTaxableIncomeAmount);
 
@@ -435,7 +434,7 @@ namespace CalcEngine.Results.Report
             selfEmploymentIncome.AddToYear(reportInfo);
             AddSurvivorTaxableIncome(year, isIndiv1, survivorSelfEmploymentIncome);
 
-            decimal interestCarryingForwardTotals = cashPayouts.Where(t => t.Type == AssetTypeCode.Cash).Sum(z => z.Interest);
+            decimal interestCarryingForwardTotals = cashPayouts.Where(t => t.Type == AssetTypeCode.RetirementPlan).Sum(z => z.Interest);
             var interestTotalSum = cashPayouts.Sum(t => t.Interest) - interestCarryingForwardTotals;
             var interestOverride = _preCalc.CurrentYearOverride.Interest;
 
@@ -464,8 +463,8 @@ namespace CalcEngine.Results.Report
 
             // Unlike the household view, only payouts owned by Indiv1 are counted, whichever
             // spouse the view is for.
-            var causalGainAmount = cashPayouts.Where(x => x.OwnerType == OwnerTypeEnum.Indiv1).Sum(t => t.CapitalGains) + 
-                                   tax[TaxDataItemTypeCode.TitleIIICapitalGains].Cashflow;
+            var causalGainAmount = cashPayouts.Where(x => x.OwnerType == OwnerTypeEnum.Individual1).Sum(t => t.CapitalGains) + 
+                                   tax[TaxDataItemTypeCode.CapitalGain].Cashflow;
             var causalGainOverride = _preCalc.CurrentYearOverride.CapitalGains;
 
             if (year == 0 && causalGainOverride.OverrideCashflow)
@@ -477,7 +476,7 @@ namespace CalcEngine.Results.Report
             { AlternateDescription = "Capital Gains / Losses" }.AddToYear(reportInfo);
             AddSurvivorCapGainIncome(year, isIndiv1, causalGainAmount);
 
-            var income = tax[TaxDataItemTypeCode.TitleIVRemainingRoyaltyIncome].Cashflow;
+            var income = tax[TaxDataItemTypeCode.PassiveGain].Cashflow;
             new CashflowReportInfo(income, "Rent, Royalty & Partnerships (Sch E)", 6, CashFlowInfoCode.RentRoyaltyPartnerships, !isEZ ? "B18a" : string.Empty)
             { AlternateDescription = "Rent Etc. (Sch E)" }.AddToYear(reportInfo);
             AddSurvivorTaxableIncome(year, isIndiv1, income);
@@ -506,8 +505,8 @@ namespace CalcEngine.Results.Report
             { AlternateDescription = "Other Income Items" }.AddToYear(reportInfo);
             AddSurvivorTaxableIncome(year, isIndiv1, otherTotal);
 
-            var otherTaxableIncomeAmount = tax[TaxDataItemTypeCode.RealizedSS].Cashflow + tax[TaxDataItemTypeCode.TitleIVOtherTaxableIncome].Cashflow +
-                tax[TaxDataItemTypeCode.TitleIVBusinessDevelopmentCorporation].Cashflow + tax[TaxDataItemTypeCode.SubchapterSIncomeLoss].Cashflow;
+            var otherTaxableIncomeAmount = tax[TaxDataItemTypeCode.FederalTaxableIncome].Cashflow + tax[TaxDataItemTypeCode.OtherTaxableIncome].Cashflow +
+                tax[TaxDataItemTypeCode.StateTaxableIncome].Cashflow + tax[TaxDataItemTypeCode.AMTPreferenceIncomeItems].Cashflow;
 
             otherTaxableIncomeAmount = Math.Max(0, otherTaxableIncomeAmount);
 
@@ -515,7 +514,7 @@ namespace CalcEngine.Results.Report
             otherTaxableIncome.AddToYear(reportInfo);
             AddSurvivorTaxableIncome(year, isIndiv1, otherTaxableIncomeAmount);
 
-            var otherNonTaxableIncomeAmount = tax[TaxDataItemTypeCode.TitleIVTaxFree].Cashflow;
+            var otherNonTaxableIncomeAmount = tax[TaxDataItemTypeCode.OtherNoNTaxableIncome].Cashflow;
             otherNonTaxableIncomeAmount = Math.Max(0, otherNonTaxableIncomeAmount);
             CashflowReportInfo otherNonTaxableIncome = new CashflowReportInfo(otherNonTaxableIncomeAmount, "Other Non-Taxable Income", 10, CashFlowInfoCode.OtherNonTaxableIncome, "");
             // Other non-taxable income is shown but deliberately not added to the survivor tax
@@ -708,49 +707,49 @@ namespace CalcEngine.Results.Report
             // Each loan type's audit reference depends on its position in the liability report
             // order. Positions 0–2, 3–5 and above 5 map to three references; a type that is
             // missing (-1) gets an empty string.
-            string r1 = GetLiabilityAudit(isEZ, _liabilityReportOrder.FindIndex(x => x.LiabilityTypeCode == LiabilityTypeCode.Mortgage));
+            string r1 = GetLiabilityAudit(isEZ, _liabilityReportOrder.FindIndex(x => x.LiabilityTypeCode == LiabilityTypeCode.HomeMortgage));
             string r2 = GetLiabilityAudit(isEZ, _liabilityReportOrder.FindIndex(x => x.LiabilityTypeCode == LiabilityTypeCode.AutoLoan));
-            string r3 = GetLiabilityAudit(isEZ, _liabilityReportOrder.FindIndex(x => x.LiabilityTypeCode == LiabilityTypeCode.CreditCardLoan));
+            string r3 = GetLiabilityAudit(isEZ, _liabilityReportOrder.FindIndex(x => x.LiabilityTypeCode == LiabilityTypeCode.CreditCard));
             string r4 = GetLiabilityAudit(isEZ, _liabilityReportOrder.FindIndex(x => x.LiabilityTypeCode == LiabilityTypeCode.InvestmentLoan));
-            string r5 = GetLiabilityAudit(isEZ, _liabilityReportOrder.FindIndex(x => x.LiabilityTypeCode == LiabilityTypeCode.RVBoatLoan));
+            string r5 = GetLiabilityAudit(isEZ, _liabilityReportOrder.FindIndex(x => x.LiabilityTypeCode == LiabilityTypeCode.RVLoan));
             string r6 = GetLiabilityAudit(isEZ, _liabilityReportOrder.FindIndex(x => x.LiabilityTypeCode == LiabilityTypeCode.PersonalLoan));
-            string r7 = GetLiabilityAudit(isEZ, _liabilityReportOrder.FindIndex(x => x.LiabilityTypeCode == LiabilityTypeCode.RealEstateLoan));
+            string r7 = GetLiabilityAudit(isEZ, _liabilityReportOrder.FindIndex(x => x.LiabilityTypeCode == LiabilityTypeCode.RealEstateInvestment));
             string r8 = GetLiabilityAudit(isEZ, _liabilityReportOrder.FindIndex(x => x.LiabilityTypeCode == LiabilityTypeCode.StudentLoan));
 
             // Liability payments are stored as negatives, so they are negated here to show as
             // positive expenses.
-            CashflowReportInfo primaryResidence = new CashflowReportInfo(liabilityYear.Where(t => t.LiabilityType == LiabilityTypeCode.Mortgage).Sum(u => -u.TotalPayment), "Residence Mortgage", 17, CashFlowInfoCode.ResidenceMortgage,  r1);
+            CashflowReportInfo primaryResidence = new CashflowReportInfo(liabilityYear.Where(t => t.LiabilityType == LiabilityTypeCode.HomeMortgage).Sum(u => -u.TotalPayment), "Residence Mortgage", 17, CashFlowInfoCode.ResidenceMortgage,  r1);
             primaryResidence.AddToYear(reportInfo);
 
             CashflowReportInfo autoLoans = new CashflowReportInfo(liabilityYear.Where(t => t.LiabilityType == LiabilityTypeCode.AutoLoan).Sum(u => -u.TotalPayment), "Auto Loans", 18, CashFlowInfoCode.AutoLoans, r2);
             autoLoans.AddToYear(reportInfo);
 
-            CashflowReportInfo creditCards = new CashflowReportInfo(liabilityYear.Where(t => t.LiabilityType == LiabilityTypeCode.CreditCardLoan).Sum(u => -u.TotalPayment), "Credit Cards", 19, CashFlowInfoCode.CreditCards, r3);
+            CashflowReportInfo creditCards = new CashflowReportInfo(liabilityYear.Where(t => t.LiabilityType == LiabilityTypeCode.CreditCard).Sum(u => -u.TotalPayment), "Credit Cards", 19, CashFlowInfoCode.CreditCards, r3);
             creditCards.AddToYear(reportInfo);
 
             CashflowReportInfo investmentLoans = new CashflowReportInfo(liabilityYear.Where(t => t.LiabilityType == LiabilityTypeCode.InvestmentLoan).Sum(u => -u.TotalPayment), "Investment Loans", 20, CashFlowInfoCode.InvestmentLoans, r4);
             investmentLoans.AddToYear(reportInfo);
 
-            CashflowReportInfo rvBoatLoans = new CashflowReportInfo(liabilityYear.Where(t => t.LiabilityType == LiabilityTypeCode.RVBoatLoan).Sum(u => -u.TotalPayment), "RV & Boat Loans", 21, CashFlowInfoCode.RVBoatLoans, r5);
+            CashflowReportInfo rvBoatLoans = new CashflowReportInfo(liabilityYear.Where(t => t.LiabilityType == LiabilityTypeCode.RVLoan).Sum(u => -u.TotalPayment), "RV & Boat Loans", 21, CashFlowInfoCode.RVBoatLoans, r5);
             rvBoatLoans.AddToYear(reportInfo);
 
             CashflowReportInfo personalLoans = new CashflowReportInfo(liabilityYear.Where(t => t.LiabilityType == LiabilityTypeCode.PersonalLoan).Sum(u => -u.TotalPayment), "Personal Loans", 22, CashFlowInfoCode.PersonalLoans, r6);
             personalLoans.AddToYear(reportInfo);
 
-            CashflowReportInfo investmentRealEstateLoans = new CashflowReportInfo(liabilityYear.Where(t => t.LiabilityType == LiabilityTypeCode.RealEstateLoan).Sum(u => -u.TotalPayment), "Investment Real Estate Loans", 23, CashFlowInfoCode.InvestmentRealEstateLoans, r7);
+            CashflowReportInfo investmentRealEstateLoans = new CashflowReportInfo(liabilityYear.Where(t => t.LiabilityType == LiabilityTypeCode.RealEstateInvestment).Sum(u => -u.TotalPayment), "Investment Real Estate Loans", 23, CashFlowInfoCode.InvestmentRealEstateLoans, r7);
             investmentRealEstateLoans.AddToYear(reportInfo);
 
             CashflowReportInfo investmentStudentLoans = new CashflowReportInfo(liabilityYear.Where(t => t.LiabilityType == LiabilityTypeCode.StudentLoan).Sum(u => -u.TotalPayment), "Student Loans", 23, CashFlowInfoCode.StudentLoans, r8);
             investmentStudentLoans.AddToYear(reportInfo);
 
-            CashflowReportInfo otherLiabilities = new CashflowReportInfo(liabilityYear.Where(t => t.LiabilityType == LiabilityTypeCode.OtherLoan).Sum(u => -u.TotalPayment), "Other Liabilities", 24, CashFlowInfoCode.OtherLiabilities, !isEZ? "B24b" : "K3");
+            CashflowReportInfo otherLiabilities = new CashflowReportInfo(liabilityYear.Where(t => t.LiabilityType == LiabilityTypeCode.OtherLiability).Sum(u => -u.TotalPayment), "Other Liabilities", 24, CashFlowInfoCode.OtherLiabilities, !isEZ? "B24b" : "K3");
             otherLiabilities.AddToYear(reportInfo);
 
             CashflowReportInfo lifeInsurance = new CashflowReportInfo(expenseDetailsYear.LifeInsurancePremiums, "Life Insurance Premiums", 25, CashFlowInfoCode.LifeInsurancePremiums, !isEZ ? "A7" : "J1");
             lifeInsurance.Audit = !isEZ ? year != 0 ? "B22" : "A7" : "J1";
             lifeInsurance.AddToYear(reportInfo);
 
-            CashflowReportInfo hoInsurance = new CashflowReportInfo(expenseDetailsYear.MiscInsuranceDetails.Where(t => t.PolicyTypeCode == InsurancePolicyTypeCode.Homeowners).Sum(t => t.AnnualPremium), "Homeowners & Other Insurance", 26, CashFlowInfoCode.HomeownersOtherInsurance, !isEZ? "A8" : "G21");
+            CashflowReportInfo hoInsurance = new CashflowReportInfo(expenseDetailsYear.MiscInsuranceDetails.Where(t => t.PolicyTypeCode == InsurancePolicyTypeCode.Other).Sum(t => t.AnnualPremium), "Homeowners & Other Insurance", 26, CashFlowInfoCode.HomeownersOtherInsurance, !isEZ? "A8" : "G21");
             hoInsurance.Audit = !isEZ ? year != 0 ? "B23" : "A8" : "G21";
             hoInsurance.AlternateDescription = "Homeowners & Other Ins.";
             hoInsurance.AddToYear(reportInfo);
@@ -763,7 +762,7 @@ namespace CalcEngine.Results.Report
             medicalLifeInsurance.Audit = !isEZ ? year != 0 ? "B23" : "A8" : "G21";
             medicalLifeInsurance.AddToYear(reportInfo);
 
-            CashflowReportInfo payroll = new CashflowReportInfo(expenseDetailsYear.MiscInsuranceDetails.Where(t => t.PolicyTypeCode == InsurancePolicyTypeCode.Payroll).Sum(z => z.AnnualPremium), "Pre-Tax Insurance Premiums", 28, CashFlowInfoCode.MedicalPayroll, "");
+            CashflowReportInfo payroll = new CashflowReportInfo(expenseDetailsYear.MiscInsuranceDetails.Where(t => t.PolicyTypeCode == InsurancePolicyTypeCode.MedicalPayrollDeduction).Sum(z => z.AnnualPremium), "Pre-Tax Insurance Premiums", 28, CashFlowInfoCode.MedicalPayroll, "");
             payroll.Audit = !isEZ ? year != 0 ? "B23" : "A8" : "G21";
             payroll.AddToYear(reportInfo);
 
@@ -779,7 +778,7 @@ namespace CalcEngine.Results.Report
 
             CashflowReportInfo savingInvestmentAdditions = new CashflowReportInfo(annualAssetInfo.EquityOther.PersonalContribution(year) + annualAssetInfo.Taxable.PersonalContribution(year) +
                 annualAssetInfo.TaxDeferred.PersonalContribution(year) + annualAssetInfo.TaxFree.PersonalContribution(year) +
-                _preCalc.PersonalAdditions[year].Where(t => t.Type == AdditionType.Cash).Sum(t => t.Value), "Saving and Investment Additions", 30, CashFlowInfoCode.SavingAndInvestmentAdditions,
+                _preCalc.PersonalAdditions[year].Where(t => t.Type == AssetTypeCode.RetirementPlan).Sum(t => t.Value), "Saving and Investment Additions", 30, CashFlowInfoCode.SavingAndInvestmentAdditions,
                 !isEZ ? "B8" : "G18")
             { AlternateDescription = "Investment Additions" };
 
@@ -820,7 +819,7 @@ namespace CalcEngine.Results.Report
             // In full mode, deductible interest already counted in liability payments is
             // subtracted, so it is not reported twice.
             CashflowReportInfo otherDeductibleInterest = new CashflowReportInfo(!isEZ ? itemizedDeductions.OtherDeductibleInterest - liabilityOtherDeductibleInterest :
-                                                                                _ezResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.OtherDeductibleInterest, year).GetTotalAmount(grossIncome),
+                                                                                _ezResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.OtherDeductableInterest, year).GetTotalAmount(grossIncome),
                                                                                 "Other Deductible Interest",
                                                                                 34,
                                                                                 CashFlowInfoCode.OtherDeductibleInterest,
@@ -829,7 +828,7 @@ namespace CalcEngine.Results.Report
             otherDeductibleInterest.AddToYear(reportInfo);
 
             CashflowReportInfo miscellaneousItemizedDeductions = new CashflowReportInfo(!isEZ ? itemizedDeductions.MiscellaneousDeductionsGross :
-                                                              _ezResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.MiscellaneousDeductions, year).GetTotalAmount(grossIncome),
+                                                              _ezResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.Miscellaneous, year).GetTotalAmount(grossIncome),
                                                               "Misc. Itemized Deductions", 
                                                               34,
                                                               CashFlowInfoCode.MiscItemizedDeductions, !isEZ ? "D10" : year == 0 ? "D3" : "G6");
@@ -837,7 +836,7 @@ namespace CalcEngine.Results.Report
             miscellaneousItemizedDeductions.AddToYear(reportInfo);
 
             CashflowReportInfo propertyTax = new CashflowReportInfo(!isEZ ? itemizedDeductions.PersonalPropertyTaxes :
-                                                                    _ezResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.PropertyTaxes, year).GetTotalAmount(residenceTaxBase),
+                                                                    _ezResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.PropertyTax, year).GetTotalAmount(residenceTaxBase),
                                                                     "Property Taxes", 
                                                                     35, 
                                                                     CashFlowInfoCode.PropertyTaxes, 
@@ -845,7 +844,7 @@ namespace CalcEngine.Results.Report
             propertyTax.AddToYear(reportInfo);
 
             CashflowReportInfo otherItemizedTax = new CashflowReportInfo(!isEZ ? itemizedDeductions.OtherItemizedTaxes :
-                                                                         _ezResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.OtherTaxes, year).GetTotalAmount(grossIncome),
+                                                                         _ezResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.OtherNonPropertyOrStateTax, year).GetTotalAmount(grossIncome),
                                                                          "Other Taxes", 
                                                                          36, 
                                                                          CashFlowInfoCode.OtherTaxes, 
@@ -853,7 +852,7 @@ namespace CalcEngine.Results.Report
             otherItemizedTax.AddToYear(reportInfo);
 
             CashflowReportInfo medicalExpenses = new CashflowReportInfo(!isEZ ? Math.Max(itemizedDeductions.MedicalUnrestrictedExcludingInsurancePremiums, 0) :
-                                                                        _ezResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.MedicalUnrestrictedExpenses, year).GetTotalAmount(grossIncome),
+                                                                        _ezResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.MedicalExpenses, year).GetTotalAmount(grossIncome),
                                                                         "Medical Expenses", 
                                                                         37, 
                                                                         CashFlowInfoCode.MedicalExpenses, 
@@ -908,8 +907,8 @@ namespace CalcEngine.Results.Report
 
             stockOptions.AddToYear(reportInfo);
 
-            var otherTaxableLossAmount = taxDetails[TaxDataItemTypeCode.RealizedSS].Cashflow + taxDetails[TaxDataItemTypeCode.TitleIVOtherTaxableIncome].Cashflow +
-                taxDetails[TaxDataItemTypeCode.TitleIVBusinessDevelopmentCorporation].Cashflow + taxDetails[TaxDataItemTypeCode.SubchapterSIncomeLoss].Cashflow;
+            var otherTaxableLossAmount = taxDetails[TaxDataItemTypeCode.FederalTaxableIncome].Cashflow + taxDetails[TaxDataItemTypeCode.OtherTaxableIncome].Cashflow +
+                taxDetails[TaxDataItemTypeCode.StateTaxableIncome].Cashflow + taxDetails[TaxDataItemTypeCode.AMTPreferenceIncomeItems].Cashflow;
 
             // This keeps only the negative net of the same four items that make up Other Taxable
             // Income. It is then negated, so exactly one side shows a non-zero amount.
@@ -918,7 +917,7 @@ namespace CalcEngine.Results.Report
             CashflowReportInfo otherTaxableLoss = new CashflowReportInfo(-otherTaxableLossAmount, "Other Taxable Loss", 41, CashFlowInfoCode.OtherTaxableLoss, "");
             otherTaxableLoss.AddToYear(reportInfo);
 
-            var otherNonTaxableLossAmount = taxDetails[TaxDataItemTypeCode.TitleIVTaxFree].Cashflow;
+            var otherNonTaxableLossAmount = taxDetails[TaxDataItemTypeCode.OtherNoNTaxableIncome].Cashflow;
             otherNonTaxableLossAmount = Math.Min(0, otherNonTaxableLossAmount);
 
             CashflowReportInfo otherNonTaxableLoss = new CashflowReportInfo(-otherNonTaxableLossAmount, "Other Non-Taxable Loss", 42, CashFlowInfoCode.OtherNonTaxableLoss, "");
@@ -926,7 +925,7 @@ namespace CalcEngine.Results.Report
 
             // A net capital loss is added as a positive expense row. The income side still carries
             // the same negative amount, so it is reflected on both sides.
-            decimal assetSale = cashPayouts.Sum(t => t.CapitalGains) + taxDetails[TaxDataItemTypeCode.TitleIIICapitalGains].Cashflow;
+            decimal assetSale = cashPayouts.Sum(t => t.CapitalGains) + taxDetails[TaxDataItemTypeCode.CapitalGain].Cashflow;
             var causalGainOverride = _preCalc.CurrentYearOverride.CapitalGains;
 
             if (year == 0 && causalGainOverride.OverrideCashflow)
@@ -940,7 +939,7 @@ namespace CalcEngine.Results.Report
                 { AlternateDescription = "Capital Gains / Losses" }.AddToYear(reportInfo);
             }
 
-            var sum = taxDetails[TaxDataItemTypeCode.TitleIVRemainingRoyaltyIncome].Cashflow;
+            var sum = taxDetails[TaxDataItemTypeCode.PassiveGain].Cashflow;
 
             if (sum < 0)
             {
@@ -1029,31 +1028,31 @@ namespace CalcEngine.Results.Report
             // for the matching or co-owner owner.
             decimal totalMortgage = 0;
 
-            var primaryResidence = liabilityYear.Where(x => x.LiabilityType == LiabilityTypeCode.Mortgage && x.PayOffAtDeath == LiabilityPayoffTypeCode.None);
-            var split = liabilityYear.Where(x => x.LiabilityType == LiabilityTypeCode.Mortgage && x.PayOffAtDeath == LiabilityPayoffTypeCode.Indiv1);
-            var survivor = liabilityYear.Where(x => x.LiabilityType == LiabilityTypeCode.Mortgage && x.PayOffAtDeath == LiabilityPayoffTypeCode.Indiv2);
-            var splitCoOwner = liabilityYear.Where(x => x.LiabilityType == LiabilityTypeCode.Mortgage && x.PayOffAtDeath == LiabilityPayoffTypeCode.CoOwner);
+            var primaryResidence = liabilityYear.Where(x => x.LiabilityType == LiabilityTypeCode.HomeMortgage && x.PayOffAtDeath == LiabilityPayoffTypeCode.No);
+            var split = liabilityYear.Where(x => x.LiabilityType == LiabilityTypeCode.HomeMortgage && x.PayOffAtDeath == LiabilityPayoffTypeCode.Individual1);
+            var survivor = liabilityYear.Where(x => x.LiabilityType == LiabilityTypeCode.HomeMortgage && x.PayOffAtDeath == LiabilityPayoffTypeCode.Individual2);
+            var splitCoOwner = liabilityYear.Where(x => x.LiabilityType == LiabilityTypeCode.HomeMortgage && x.PayOffAtDeath == LiabilityPayoffTypeCode.Both);
 
             totalMortgage += primaryResidence.Sum(x => -x.TotalPayment);
 
             if (isIndiv1)
             {
                 totalMortgage += split.Sum(u => -u.TotalPayment);
-                totalMortgage += splitCoOwner.Where(t => t.Owner == OwnerTypeEnum.Indiv1 || t.Owner == OwnerTypeEnum.CoOwner).Sum(u => -u.TotalPayment);
+                totalMortgage += splitCoOwner.Where(t => t.Owner == OwnerTypeEnum.Individual1 || t.Owner == OwnerTypeEnum.Joint).Sum(u => -u.TotalPayment);
             }
             else if(_results.Indiv2Exists)
             {
                 totalMortgage += survivor.Sum(u => -u.TotalPayment);
-                totalMortgage += splitCoOwner.Where(t => t.Owner == OwnerTypeEnum.Indiv2 || t.Owner == OwnerTypeEnum.CoOwner).Sum(u => -u.TotalPayment);
+                totalMortgage += splitCoOwner.Where(t => t.Owner == OwnerTypeEnum.Individual2 || t.Owner == OwnerTypeEnum.Joint).Sum(u => -u.TotalPayment);
             }
 
-            string r1 = GetLiabilityAudit(isEZ, _liabilityReportOrder.FindIndex(x => x.LiabilityTypeCode == LiabilityTypeCode.Mortgage));
+            string r1 = GetLiabilityAudit(isEZ, _liabilityReportOrder.FindIndex(x => x.LiabilityTypeCode == LiabilityTypeCode.HomeMortgage));
             string r2 = GetLiabilityAudit(isEZ, _liabilityReportOrder.FindIndex(x => x.LiabilityTypeCode == LiabilityTypeCode.AutoLoan));
-            string r3 = GetLiabilityAudit(isEZ, _liabilityReportOrder.FindIndex(x => x.LiabilityTypeCode == LiabilityTypeCode.CreditCardLoan));
+            string r3 = GetLiabilityAudit(isEZ, _liabilityReportOrder.FindIndex(x => x.LiabilityTypeCode == LiabilityTypeCode.CreditCard));
             string r4 = GetLiabilityAudit(isEZ, _liabilityReportOrder.FindIndex(x => x.LiabilityTypeCode == LiabilityTypeCode.InvestmentLoan));
-            string r5 = GetLiabilityAudit(isEZ, _liabilityReportOrder.FindIndex(x => x.LiabilityTypeCode == LiabilityTypeCode.RVBoatLoan));
+            string r5 = GetLiabilityAudit(isEZ, _liabilityReportOrder.FindIndex(x => x.LiabilityTypeCode == LiabilityTypeCode.RVLoan));
             string r6 = GetLiabilityAudit(isEZ, _liabilityReportOrder.FindIndex(x => x.LiabilityTypeCode == LiabilityTypeCode.PersonalLoan));
-            string r7 = GetLiabilityAudit(isEZ, _liabilityReportOrder.FindIndex(x => x.LiabilityTypeCode == LiabilityTypeCode.RealEstateLoan));
+            string r7 = GetLiabilityAudit(isEZ, _liabilityReportOrder.FindIndex(x => x.LiabilityTypeCode == LiabilityTypeCode.RealEstateInvestment));
             string r8 = GetLiabilityAudit(isEZ, _liabilityReportOrder.FindIndex(x => x.LiabilityTypeCode == LiabilityTypeCode.StudentLoan));
 
             CashflowReportInfo primaryResidence2 = new CashflowReportInfo(totalMortgage, "Residence Mortgage", 17, CashFlowInfoCode.ResidenceMortgage, r1);
@@ -1062,25 +1061,25 @@ namespace CalcEngine.Results.Report
             CashflowReportInfo autoLoans = new CashflowReportInfo(ComputeLiabilityExpense(isIndiv1, liabilityYear, LiabilityTypeCode.AutoLoan), "Auto Loans", 18, CashFlowInfoCode.AutoLoans, r2);
             autoLoans.AddToYear(reportInfo);
 
-            CashflowReportInfo creditCards = new CashflowReportInfo(ComputeLiabilityExpense(isIndiv1, liabilityYear, LiabilityTypeCode.CreditCardLoan), "Credit Cards", 19, CashFlowInfoCode.CreditCards, r3);
+            CashflowReportInfo creditCards = new CashflowReportInfo(ComputeLiabilityExpense(isIndiv1, liabilityYear, LiabilityTypeCode.CreditCard), "Credit Cards", 19, CashFlowInfoCode.CreditCards, r3);
             creditCards.AddToYear(reportInfo);
 
             CashflowReportInfo investmentLoans = new CashflowReportInfo(ComputeLiabilityExpense(isIndiv1, liabilityYear, LiabilityTypeCode.InvestmentLoan), "Investment Loans", 20, CashFlowInfoCode.InvestmentLoans, r4);
             investmentLoans.AddToYear(reportInfo);
 
-            CashflowReportInfo rvBoatLoans = new CashflowReportInfo(ComputeLiabilityExpense(isIndiv1, liabilityYear, LiabilityTypeCode.RVBoatLoan), "RV & Boat Loans", 21, CashFlowInfoCode.RVBoatLoans, r5);
+            CashflowReportInfo rvBoatLoans = new CashflowReportInfo(ComputeLiabilityExpense(isIndiv1, liabilityYear, LiabilityTypeCode.RVLoan), "RV & Boat Loans", 21, CashFlowInfoCode.RVBoatLoans, r5);
             rvBoatLoans.AddToYear(reportInfo);
 
             CashflowReportInfo personalLoans = new CashflowReportInfo(ComputeLiabilityExpense(isIndiv1, liabilityYear, LiabilityTypeCode.PersonalLoan), "Personal Loans", 22,  CashFlowInfoCode.PersonalLoans, r6);
             personalLoans.AddToYear(reportInfo);
 
-            CashflowReportInfo investmentRealEstateLoans = new CashflowReportInfo(ComputeLiabilityExpense(isIndiv1, liabilityYear, LiabilityTypeCode.RealEstateLoan), "Investment Real Estate Loans", 23, CashFlowInfoCode.InvestmentRealEstateLoans, r7);
+            CashflowReportInfo investmentRealEstateLoans = new CashflowReportInfo(ComputeLiabilityExpense(isIndiv1, liabilityYear, LiabilityTypeCode.RealEstateInvestment), "Investment Real Estate Loans", 23, CashFlowInfoCode.InvestmentRealEstateLoans, r7);
             investmentRealEstateLoans.AddToYear(reportInfo);
 
             CashflowReportInfo investmentStudentLoans = new CashflowReportInfo(ComputeLiabilityExpense(isIndiv1, liabilityYear, LiabilityTypeCode.StudentLoan), "Student Loans", 23, CashFlowInfoCode.StudentLoans, r8);
             investmentStudentLoans.AddToYear(reportInfo);
 
-            CashflowReportInfo otherLiabilities = new CashflowReportInfo(ComputeLiabilityExpense(isIndiv1, liabilityYear, LiabilityTypeCode.OtherLoan), "Other Liabilities", 24, CashFlowInfoCode.OtherLiabilities, !isEZ ? "B24b" : "K3");
+            CashflowReportInfo otherLiabilities = new CashflowReportInfo(ComputeLiabilityExpense(isIndiv1, liabilityYear, LiabilityTypeCode.OtherLiability), "Other Liabilities", 24, CashFlowInfoCode.OtherLiabilities, !isEZ ? "B24b" : "K3");
             otherLiabilities.AddToYear(reportInfo);
 
             decimal premiumAmount = 0;
@@ -1105,14 +1104,14 @@ namespace CalcEngine.Results.Report
 
             if (isIndiv1)
             {
-                insured = new InsuredTypeCode[] { InsuredTypeCode.Indiv1, InsuredTypeCode.Joint };
+                insured = new InsuredTypeCode[] { InsuredTypeCode.Individual1, InsuredTypeCode.Joint };
             }
             else if(_results.Indiv2Exists)
             {
-                insured = new InsuredTypeCode[] { InsuredTypeCode.Indiv2, InsuredTypeCode.Joint };
+                insured = new InsuredTypeCode[] { InsuredTypeCode.Individual2, InsuredTypeCode.Joint };
             }
 
-            CashflowReportInfo hoInsurance = new CashflowReportInfo(expenseDetailsYear.MiscInsuranceDetails.Where(t => insured.Contains(t.InsuredTypeCode) && t.PolicyTypeCode == InsurancePolicyTypeCode.Homeowners).Sum(t => t.AnnualPremium), "Homeowners & Other Insurance", 26, CashFlowInfoCode.HomeownersOtherInsurance, !isEZ ? "A8" : "G21");
+            CashflowReportInfo hoInsurance = new CashflowReportInfo(expenseDetailsYear.MiscInsuranceDetails.Where(t => insured.Contains(t.InsuredTypeCode) && t.PolicyTypeCode == InsurancePolicyTypeCode.Other).Sum(t => t.AnnualPremium), "Homeowners & Other Insurance", 26, CashFlowInfoCode.HomeownersOtherInsurance, !isEZ ? "A8" : "G21");
             hoInsurance.Audit = !isEZ ? year != 0 ? "B23" : "A8" : "G21";
             hoInsurance.AlternateDescription = "Homeowners & Other Ins.";
             hoInsurance.AddToYear(reportInfo);
@@ -1125,7 +1124,7 @@ namespace CalcEngine.Results.Report
             medicalLifeInsurance.Audit = !isEZ ? year != 0 ? "B23" : "A8" : "G21";
             medicalLifeInsurance.AddToYear(reportInfo);
 
-            var medicareOwner = isIndiv1 ? OwnerTypeEnum.Indiv1 : OwnerTypeEnum.Indiv2;
+            var medicareOwner = isIndiv1 ? OwnerTypeEnum.Individual1 : OwnerTypeEnum.Individual2;
 
             decimal medicarePremium = isEZ ?
                                       _ezResults.Cashflow.EzSurplus[year].SurplusPieces.MiscInsurancePremiumExpense.MedicarePremiumsDetail.Where(x => x.Owner == medicareOwner).Sum(x => -x.Amount) :
@@ -1142,12 +1141,12 @@ namespace CalcEngine.Results.Report
             // survivor contributions.
             Func<Addition, bool> IndivPredicate = delegate (Addition addition)
             {
-                return (isIndiv1 ? addition.OwnerType == OwnerTypeEnum.Indiv1 :
-                                   addition.OwnerType == OwnerTypeEnum.Indiv2) || addition.OwnerType == OwnerTypeEnum.CoOwner;
+                return (isIndiv1 ? addition.OwnerType == OwnerTypeEnum.Individual1 :
+                                   addition.OwnerType == OwnerTypeEnum.Individual2) || addition.OwnerType == OwnerTypeEnum.Joint;
             };
             CashflowReportInfo savingInvestmentAdditions = new CashflowReportInfo(annualAssetInfo.EquityOther.PersonalContributionIndivForInsurance(year, IndivPredicate) + annualAssetInfo.Taxable.PersonalContributionIndivForInsurance(year, IndivPredicate) +
                 annualAssetInfo.TaxDeferred.PersonalContributionIndivForInsurance(year, IndivPredicate) + annualAssetInfo.TaxFree.PersonalContributionIndivForInsurance(year, IndivPredicate) +
-                _preCalc.PersonalAdditions[year].Where(t => t.Type == AdditionType.Cash && IndivPredicate(t)).Sum(t => t.Value), "Saving and Investment Additions", 31, CashFlowInfoCode.SavingAndInvestmentAdditions,
+                _preCalc.PersonalAdditions[year].Where(t => t.Type == AssetTypeCode.RetirementPlan && IndivPredicate(t)).Sum(t => t.Value), "Saving and Investment Additions", 31, CashFlowInfoCode.SavingAndInvestmentAdditions,
                 !isEZ ? "B8" : "G18")
             { AlternateDescription = "Investment Additions" };
 
@@ -1185,14 +1184,14 @@ namespace CalcEngine.Results.Report
             // The miscellaneous deduction total is also divided by 12 here in both modes, unlike
             // the other deductions.
             CashflowReportInfo miscellaneousItemizedDeductions = new CashflowReportInfo((!isEZ ? itemizedDeductions.MiscellaneousDeductionsGross :
-                                                              _ezResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.MiscellaneousDeductions, year).GetTotalAmount(grossIncome)) / 12,
+                                                              _ezResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.Miscellaneous, year).GetTotalAmount(grossIncome)) / 12,
                                                               "Misc. Itemized Deductions",
                                                               36,
                                                               CashFlowInfoCode.MiscItemizedDeductions, !isEZ ? "D10" : year == 0 ? "D3" : "G6");
             miscellaneousItemizedDeductions.AddToYear(reportInfo);
 
             CashflowReportInfo propertyTax = new CashflowReportInfo(!isEZ ? itemizedDeductions.PersonalPropertyTaxes :
-                                                                    _ezResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.PropertyTaxes, year).GetTotalAmount(residenceTaxBase),
+                                                                    _ezResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.PropertyTax, year).GetTotalAmount(residenceTaxBase),
                                                                     "Property Taxes",
                                                                     37,
                                                                     CashFlowInfoCode.PropertyTaxes,
@@ -1200,7 +1199,7 @@ namespace CalcEngine.Results.Report
             propertyTax.AddToYear(reportInfo);
 
             CashflowReportInfo otherItemizedTax = new CashflowReportInfo(!isEZ ? itemizedDeductions.OtherItemizedTaxes :
-                                                                         _ezResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.OtherTaxes, year).GetTotalAmount(grossIncome),
+                                                                         _ezResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.OtherNonPropertyOrStateTax, year).GetTotalAmount(grossIncome),
                                                                          "Other Taxes",
                                                                          38,
                                                                          CashFlowInfoCode.OtherTaxes,
@@ -1208,7 +1207,7 @@ namespace CalcEngine.Results.Report
             otherItemizedTax.AddToYear(reportInfo);
 
             CashflowReportInfo medicalExpenses = new CashflowReportInfo(!isEZ ? Math.Max(itemizedDeductions.MedicalUnrestrictedExcludingInsurancePremiums, 0) :
-                                                                        _ezResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.MedicalUnrestrictedExpenses, year).GetTotalAmount(grossIncome),
+                                                                        _ezResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.MedicalExpenses, year).GetTotalAmount(grossIncome),
                                                                         "Medical Expenses",
                                                                         39,
                                                                         CashFlowInfoCode.MedicalExpenses,
@@ -1253,22 +1252,22 @@ namespace CalcEngine.Results.Report
 
             stockOptions.AddToYear(reportInfo);
 
-            var otherTaxableLossAmount = taxDetails[TaxDataItemTypeCode.RealizedSS].Cashflow + taxDetails[TaxDataItemTypeCode.TitleIVOtherTaxableIncome].Cashflow +
-                taxDetails[TaxDataItemTypeCode.TitleIVBusinessDevelopmentCorporation].Cashflow + taxDetails[TaxDataItemTypeCode.SubchapterSIncomeLoss].Cashflow;
+            var otherTaxableLossAmount = taxDetails[TaxDataItemTypeCode.FederalTaxableIncome].Cashflow + taxDetails[TaxDataItemTypeCode.OtherTaxableIncome].Cashflow +
+                taxDetails[TaxDataItemTypeCode.StateTaxableIncome].Cashflow + taxDetails[TaxDataItemTypeCode.AMTPreferenceIncomeItems].Cashflow;
 
             otherTaxableLossAmount = Math.Min(0, otherTaxableLossAmount);
 
             CashflowReportInfo otherTaxableLoss = new CashflowReportInfo(-otherTaxableLossAmount, "Other Taxable Loss", 42, CashFlowInfoCode.OtherTaxableLoss, "");
             otherTaxableLoss.AddToYear(reportInfo);
 
-            var otherNonTaxableLossAmount = taxDetails[TaxDataItemTypeCode.TitleIVTaxFree].Cashflow;
+            var otherNonTaxableLossAmount = taxDetails[TaxDataItemTypeCode.OtherNoNTaxableIncome].Cashflow;
 
             otherNonTaxableLossAmount = Math.Min(0, otherNonTaxableLossAmount);
 
             CashflowReportInfo otherNonTaxableLoss = new CashflowReportInfo(-otherNonTaxableLossAmount, "Other Non-Taxable Loss", 43, CashFlowInfoCode.OtherNonTaxableLoss, "");
             otherNonTaxableLoss.AddToYear(reportInfo);
 
-            decimal assetSale = cashPayouts.Sum(t => t.CapitalGains) + taxDetails[TaxDataItemTypeCode.TitleIIICapitalGains].Cashflow;
+            decimal assetSale = cashPayouts.Sum(t => t.CapitalGains) + taxDetails[TaxDataItemTypeCode.CapitalGain].Cashflow;
 
             var causalGainOverride = _preCalc.CurrentYearOverride.CapitalGains;
 
@@ -1283,7 +1282,7 @@ namespace CalcEngine.Results.Report
                 { AlternateDescription = "Capital Gains / Losses" }.AddToYear(reportInfo);
             }
 
-            decimal sum = taxDetails[TaxDataItemTypeCode.TitleIVRemainingRoyaltyIncome].Cashflow;
+            decimal sum = taxDetails[TaxDataItemTypeCode.PassiveGain].Cashflow;
 
             if (sum < 0)
             {
@@ -1313,22 +1312,22 @@ namespace CalcEngine.Results.Report
         private decimal ComputeLiabilityExpense(bool isIndiv1, List<LiabilityParts> liabilityYear, LiabilityTypeCode liabilityCode)
         {
             decimal expense = default;
-            var continueOn = liabilityYear.Where(x => x.LiabilityType == liabilityCode && x.PayOffAtDeath == LiabilityPayoffTypeCode.None);
-            var split = liabilityYear.Where(x => x.LiabilityType == liabilityCode && x.PayOffAtDeath == LiabilityPayoffTypeCode.Indiv1);
-            var survivor = liabilityYear.Where(x => x.LiabilityType == liabilityCode && x.PayOffAtDeath == LiabilityPayoffTypeCode.Indiv2);
-            var splitCoOwner = liabilityYear.Where(x => x.LiabilityType == liabilityCode && x.PayOffAtDeath == LiabilityPayoffTypeCode.CoOwner);
+            var continueOn = liabilityYear.Where(x => x.LiabilityType == liabilityCode && x.PayOffAtDeath == LiabilityPayoffTypeCode.No);
+            var split = liabilityYear.Where(x => x.LiabilityType == liabilityCode && x.PayOffAtDeath == LiabilityPayoffTypeCode.Individual1);
+            var survivor = liabilityYear.Where(x => x.LiabilityType == liabilityCode && x.PayOffAtDeath == LiabilityPayoffTypeCode.Individual2);
+            var splitCoOwner = liabilityYear.Where(x => x.LiabilityType == liabilityCode && x.PayOffAtDeath == LiabilityPayoffTypeCode.Both);
 
             expense += continueOn.Sum(x => -x.TotalPayment);
 
             if (isIndiv1)
             {
                 expense += split.Sum(u => -u.TotalPayment);
-                expense += splitCoOwner.Where(t => t.Owner == OwnerTypeEnum.Indiv1 || t.Owner == OwnerTypeEnum.CoOwner).Sum(u => -u.TotalPayment);
+                expense += splitCoOwner.Where(t => t.Owner == OwnerTypeEnum.Individual1 || t.Owner == OwnerTypeEnum.Joint).Sum(u => -u.TotalPayment);
             }
             else if(_results.Indiv2Exists)
             {
                 expense += survivor.Sum(u => -u.TotalPayment);
-                expense += splitCoOwner.Where(t => t.Owner == OwnerTypeEnum.Indiv2 || t.Owner == OwnerTypeEnum.CoOwner).Sum(u => -u.TotalPayment);
+                expense += splitCoOwner.Where(t => t.Owner == OwnerTypeEnum.Individual2 || t.Owner == OwnerTypeEnum.Joint).Sum(u => -u.TotalPayment);
             }
 
             return expense;

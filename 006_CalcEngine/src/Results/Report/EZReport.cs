@@ -1,9 +1,6 @@
-using CalcEngine.Personal;
 using CalcEngine.PreCalculations;
 using CalcEngine.Results.Category;
-using DataModels.UtilityClasses.Engine;
-using DataModels.UtilityClasses.ReferenceData;
-using ExcelFinancialFunctions;
+using static DataModels.UtilityClasses.ReferenceData;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -143,7 +140,7 @@ namespace CalcEngine.Results.Report
             // Balances marked as paid off when either holder dies are added to those for the given
             // death type. A debt carrying both marks is not counted twice, because each debt has a
             // single PayOffAtDeath value.
-            debtTypes.AddRange(GetSurvivorPayoffs(LiabilityPayoffTypeCode.AccountResidualRolloverHolderDies,year));
+            debtTypes.AddRange(GetSurvivorPayoffs(LiabilityPayoffTypeCode.Both,year));
 
             return (double)(debtTypes.Where(t=>t.LiabilityType == type).Sum(z => z.TotalBalance));
         }
@@ -158,7 +155,7 @@ namespace CalcEngine.Results.Report
         {
             // Keeps debts that survive the death, which means everything except those paid off on
             // the given death and those paid off when either holder dies.
-            return _results.PreCalc.Liabilities[year].Where(t=> !(t.PayOffAtDeath == LiabilityPayoffTypeCode.AccountResidualRolloverHolderDies) && !(t.PayOffAtDeath==deceasedPayoffCode)).ToList();
+            return _results.PreCalc.Liabilities[year].Where(t=> !(t.PayOffAtDeath == LiabilityPayoffTypeCode.Both) && !(t.PayOffAtDeath==deceasedPayoffCode)).ToList();
         }
 
         public double GetTypeSurvivorBalance(int year, LiabilityTypeCode type, LiabilityPayoffTypeCode predeceasingPayoffCode)
@@ -222,11 +219,11 @@ namespace CalcEngine.Results.Report
             CashReservesAll = reservedTotal + cashvalue;
             CashReservesWorking = reservedWorkingTotal + cashvalue;
 
-            (reservedTotal, reservedWorkingTotal) = assets.GetLiquidAssetTotals(AssetLiquidityCode.InvestmentQuickMarketable);
+            (reservedTotal, reservedWorkingTotal) = assets.GetLiquidAssetTotals(AssetLiquidityCode.Liquid);
             LiquidInvestmentsAll = reservedTotal;
             LiquidInvestmentsWorking = reservedWorkingTotal;
 
-            (reservedTotal, reservedWorkingTotal) = assets.GetLiquidAssetTotals(AssetLiquidityCode.InvestmentNotQuickMarketable);
+            (reservedTotal, reservedWorkingTotal) = assets.GetLiquidAssetTotals(AssetLiquidityCode.NonLiquid);
             var realEstateAllTotal = networthReportValues.RealEstateAssets[0].TotalBalance;
             // Index 1 is the working total; index 0 is the all-assets total used above. Personal
             // assets are added only to NonLiquidAll, never to the working figure.
@@ -234,7 +231,7 @@ namespace CalcEngine.Results.Report
             NonLiquidAll = reservedTotal + networthReportValues.PersonalAssets.Sum(t => t.TotalBalance) + realEstateAllTotal;
             NonLiquidWorking = reservedWorkingTotal +  realEstateWorkingTotal;
 
-            (reservedTotal, reservedWorkingTotal) = assets.GetLiquidAssetTotals(AssetLiquidityCode.NotAnAssetFinancial);
+            (reservedTotal, reservedWorkingTotal) = assets.GetLiquidAssetTotals(AssetLiquidityCode.Other);
             OtherAssetsAll = reservedTotal;
             OtherAssetsWorking = reservedWorkingTotal;
 

@@ -4,7 +4,7 @@ using System.Linq;
 using CalcEngine.PreCalculations;
 using DataModels;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.Results.Report
 {
@@ -270,7 +270,7 @@ namespace CalcEngine.Results.Report
         {
             // Policies count as loans when their policy type code equals the Liability category
             // value.
-            return (from scenarioLifeLoan in _scenario.LifeInsurances.Where(t => t.InsurancePolicyTypeCode == (int)AssetOrLiabilityCategoryCode.Liability)
+            return (from scenarioLifeLoan in _scenario.LifeInsurances.Where(t => t.InsurancePolicyTypeCode == (int)InsurancePolicyTypeCode.PermanentLife)
                     select new NetworthGroupInfo(_scenario, t => t.InsurancePolicyID == scenarioLifeLoan.InsurancePolicyID, scenarioLifeLoan.Description))
                     .ToList();
         }
@@ -474,24 +474,24 @@ namespace CalcEngine.Results.Report
         public static bool Indiv1Owner(int? ownerCode)
         {
             // Each person's own code and that person's Ira code both count as that person.
-            return ownerCode == (int)OwnerTypeEnum.Individual1 || ownerCode == (int)OwnerTypeEnum.Individual1Ira;
+            return ownerCode == (int)OwnerTypeEnum.Individual1 || ownerCode == (int)OwnerTypeEnum.Indiv1RevocableTrust;
         }
 
         public static bool Indiv2Owner(int? ownerCode)
         {
-            return ownerCode == (int)OwnerTypeEnum.Individual2 || ownerCode == (int)OwnerTypeEnum.Individual2Ira;
+            return ownerCode == (int)OwnerTypeEnum.Individual2 || ownerCode == (int)OwnerTypeEnum.Indiv2RevocableTrust;
         }
 
         public static bool JointOwner(int? ownerCode)
         {
             // The Null enum value counts as joint. A missing (null) code does not, since null
             // never equals an int here.
-            return ownerCode == (int)OwnerTypeEnum.Jointly || ownerCode == (int)OwnerTypeEnum.Null
+            return ownerCode == (int)OwnerTypeEnum.Joint || ownerCode == (int)OwnerTypeEnum.Undefined
                        ? true
-                       : ownerCode == (int)OwnerTypeEnum.JointlyIra;
+                       : ownerCode == (int)OwnerTypeEnum.JointRevocableTrust;
         }
 
-        public static bool OtherOwner(int? ownerCode) { return ownerCode == (int)OwnerTypeEnum.Other1 || ownerCode == (int)OwnerTypeEnum.Other2; }
+        public static bool OtherOwner(int? ownerCode) { return ownerCode == (int)OwnerTypeEnum.Other || ownerCode == (int)OwnerTypeEnum.Other; }
 
         /// <summary>
         /// Matches every code, including null, so rates include assets of any owner.

@@ -2,7 +2,7 @@ using DataModels;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.Results.Report
 {
@@ -553,20 +553,20 @@ namespace CalcEngine.Results.Report
         {
             BankStyleLoans = new List<NetworthGroupInfo>
             {
-                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.Auto,
+                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.AutoLoan,
                                                             "Automobile loans"),
-                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.Personal,
+                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.PersonalLoan,
                                                             "Personal loans"),
-                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.Investment,
+                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.InvestmentLoan,
                                                             "Investment loans"),
                 new NetworthGroupInfo(_scenario, _preCalc, l => false, "Life insurance loans")
                                 .AddInsuranceLoanBalances(),
-                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.RVBoat,
+                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.RVLoan,
                                                             "RV and Boat loans"),
-                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.Student,
+                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.StudentLoan,
                                                             "Student loans"),
 
-                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.Other,
+                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.OtherLiability,
                                                             "Other liabilities")
             };
         }
@@ -579,13 +579,13 @@ namespace CalcEngine.Results.Report
         {
             BankStyleMortgages = new List<NetworthGroupInfo>
             {
-                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.Mortgage,
+                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.HomeMortgage,
                                                             "Residence Mortgage"),
 
                 new NetworthGroupInfo(_scenario, _preCalc, l => false, "Rental real estate")
                                 .AddRentalRealEstateLoanAmounts(),
 
-                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.RealEstate,
+                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.RealEstateInvestment,
                                                             "Investment real estate")
             };
         }
@@ -792,25 +792,25 @@ namespace CalcEngine.Results.Report
         {
             Liabilities = new List<NetworthGroupInfo>
             {
-                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.Mortgage,
+                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.HomeMortgage,
                                                             "Residence Mortgage"),
-                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.Investment,
+                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.InvestmentLoan,
                                                             "Investment loans"),
-                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.Auto,
+                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.AutoLoan,
                                                             "Auto loans"),
-                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.RVBoat,
+                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.RVLoan,
                                                             "RV and Boat loans"),
                 new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.CreditCard,
                                                             "Credit Cards"),
                 new NetworthGroupInfo(_scenario, _preCalc, l => false, "Life insurance loans")
                                 .AddInsuranceLoanBalances(),
-                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.Personal,
+                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.PersonalLoan,
                                                             "Personal loans"),
-                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.Student,
+                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.StudentLoan,
                                                             "Student loans"),
-                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.Other,
+                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.OtherLiability,
                                                             "Other liabilities"),
-                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.RealEstate,
+                new NetworthGroupInfo(_scenario, _preCalc, l => l.LiabilityType == LiabilityTypeCode.RealEstateInvestment,
                                                             "Investment real estate"),
 
                 new NetworthGroupInfo(_scenario, _preCalc, l => false, "Rental real estate")
@@ -825,21 +825,21 @@ namespace CalcEngine.Results.Report
         /// </summary>
         private void SetDetailedLiabilities()
         {
-            HomeMortgageLoans = new NetworthGroupInfo(_scenario, _preCalc, (Scenario_Liability l) => l.LiabilityType == LiabilityTypeCode.Mortgage).GetAllLiabilitiesByGroup();
-            InvestmentLoans = new NetworthGroupInfo(_scenario, _preCalc, (Scenario_Liability l) => l.LiabilityType == LiabilityTypeCode.Investment).GetAllLiabilitiesByGroup();
-            AutoLoans = new NetworthGroupInfo(_scenario, _preCalc, (Scenario_Liability l) => l.LiabilityType == LiabilityTypeCode.Auto).GetAllLiabilitiesByGroup();
-            RVBoatLoans = new NetworthGroupInfo(_scenario, _preCalc, (Scenario_Liability l) => l.LiabilityType == LiabilityTypeCode.RVBoat).GetAllLiabilitiesByGroup();
+            HomeMortgageLoans = new NetworthGroupInfo(_scenario, _preCalc, (Scenario_Liability l) => l.LiabilityType == LiabilityTypeCode.HomeMortgage).GetAllLiabilitiesByGroup();
+            InvestmentLoans = new NetworthGroupInfo(_scenario, _preCalc, (Scenario_Liability l) => l.LiabilityType == LiabilityTypeCode.InvestmentLoan).GetAllLiabilitiesByGroup();
+            AutoLoans = new NetworthGroupInfo(_scenario, _preCalc, (Scenario_Liability l) => l.LiabilityType == LiabilityTypeCode.AutoLoan).GetAllLiabilitiesByGroup();
+            RVBoatLoans = new NetworthGroupInfo(_scenario, _preCalc, (Scenario_Liability l) => l.LiabilityType == LiabilityTypeCode.RVLoan).GetAllLiabilitiesByGroup();
             CreditCardLoans = new NetworthGroupInfo(_scenario, _preCalc, (Scenario_Liability l) => l.LiabilityType == LiabilityTypeCode.CreditCard).GetAllLiabilitiesByGroup();
-            PersonaLoans = new NetworthGroupInfo(_scenario, _preCalc, (Scenario_Liability l) => l.LiabilityType == LiabilityTypeCode.Personal).GetAllLiabilitiesByGroup();
-            StudentLoans = new NetworthGroupInfo(_scenario, _preCalc, (Scenario_Liability l) => l.LiabilityType == LiabilityTypeCode.Student).GetAllLiabilitiesByGroup();
-            OtherLiabilities = new NetworthGroupInfo(_scenario, _preCalc, (Scenario_Liability l) => l.LiabilityType == LiabilityTypeCode.Other).GetAllLiabilitiesByGroup();
-            InvestmentRealEstateLoans = new NetworthGroupInfo(_scenario, _preCalc, (Scenario_Liability l) => l.LiabilityType == LiabilityTypeCode.RealEstate).GetAllLiabilitiesByGroup();
+            PersonaLoans = new NetworthGroupInfo(_scenario, _preCalc, (Scenario_Liability l) => l.LiabilityType == LiabilityTypeCode.PersonalLoan).GetAllLiabilitiesByGroup();
+            StudentLoans = new NetworthGroupInfo(_scenario, _preCalc, (Scenario_Liability l) => l.LiabilityType == LiabilityTypeCode.StudentLoan).GetAllLiabilitiesByGroup();
+            OtherLiabilities = new NetworthGroupInfo(_scenario, _preCalc, (Scenario_Liability l) => l.LiabilityType == LiabilityTypeCode.OtherLiability).GetAllLiabilitiesByGroup();
+            InvestmentRealEstateLoans = new NetworthGroupInfo(_scenario, _preCalc, (Scenario_Liability l) => l.LiabilityType == LiabilityTypeCode.RealEstateInvestment).GetAllLiabilitiesByGroup();
             // The predicate matches no liability record. This list is filled only from rental real
             // estate loans.
             RentalRealEstateLoans = new NetworthGroupInfo(_scenario, _preCalc, (Scenario_Liability l) => false).GetAllRentalRealEstateLoans();
 
             // Only whole life policies are searched for loans here.
-            LifeInsuranceLoans = new NetworthGroupInfo(_scenario, l => l.InsurancePolicyTypeCode==(int)InsurancePolicyTypeCode.WholeLife ).GetAllLifeInsuranceLoans();
+            LifeInsuranceLoans = new NetworthGroupInfo(_scenario, l => l.InsurancePolicyTypeCode==(int)InsurancePolicyTypeCode.PermanentLife ).GetAllLifeInsuranceLoans();
         }
     }
 }

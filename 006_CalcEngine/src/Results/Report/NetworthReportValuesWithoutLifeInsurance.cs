@@ -1,7 +1,7 @@
 namespace CalcEngine.Results.Report
 {
     using DataModels;
-    using DataModels.UtilityClasses.ReferenceData;
+    using static DataModels.UtilityClasses.ReferenceData;
     using System.Collections.Generic;
 
     /// <summary>

@@ -1,6 +1,6 @@
 using DataModels;
 using System;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using System.Collections.Generic;
 
 namespace CalcEngine.Results.Report
@@ -35,12 +35,12 @@ namespace CalcEngine.Results.Report
         public decimal AssetValue { get; set; }
         public DateTime CreatedDate { get; set; }
 
-        public ReportAssetDetail(decimal principle, decimal interest, AssetTypeCode type, string projectionID, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum owner = DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.PrimaryOrJoint, RetirementPlanTypeCode? retirementPlanType = null,
+        public ReportAssetDetail(decimal principle, decimal interest, AssetTypeCode type, string projectionID, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum owner = DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1, RetirementPlanTypeCode? retirementPlanType = null,
             string assetID = "") :
             base(principle, interest, type, projectionID, owner, retirementPlanType)
         {
             // The rate details are always built as PrimaryOrJoint, whatever owner is passed in.
-            this.Details = new AssetRate(type, projectionID, retirementPlanType, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.PrimaryOrJoint);
+            this.Details = new AssetRate(type, projectionID, retirementPlanType, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1);
             this.Principle = principle;
             this.Interest = interest;
             this.Type = type;
@@ -74,7 +74,7 @@ namespace CalcEngine.Results.Report
 
                 // For retirement assets with qualified plan type 12, basis and gain are both
                 // zeroed while AssetValue keeps price × quantity.
-                if (assetTypeCode == AssetTypeCode.Retirement && asset.QualifiedPlanTypeCode == 12)
+                if (assetTypeCode == AssetTypeCode.RetirementPlan && asset.QualifiedPlanTypeCode == 12)
                 {
                     interest = 0;
                     appreciation = 0;
@@ -123,7 +123,7 @@ namespace CalcEngine.Results.Report
             assetDetail.ReportInterestRate = (decimal)asset.InterestRate;
 
             // Check if there are asset-specific rates
-            if (assetDetail.Type == AssetTypeCode.Retirement && assetDetail.ReportAppreciationRate == 0 && assetDetail.ReportInterestRate > 0)
+            if (assetDetail.Type == AssetTypeCode.RetirementPlan && assetDetail.ReportAppreciationRate == 0 && assetDetail.ReportInterestRate > 0)
             {
                 // Set under appreciation because QDIA only has appreciation to recognize cost bias
                 assetDetail.ReportAppreciationRate = assetDetail.ReportInterestRate;
@@ -155,7 +155,7 @@ namespace CalcEngine.Results.Report
                 case AssetTypeCode.TaxDeferred:
                     rateOfReturn = isRetired ? (decimal)accountList.RetiredTaxDeferredRate : (decimal)accountList.PreRetiredTaxDeferredRate;
                     break;
-                case AssetTypeCode.Retirement:
+                case AssetTypeCode.RetirementPlan:
                     rateOfReturn = isRetired ? (decimal)accountList.RetiredAccountsRate : (decimal)accountList.PreRetiredAccountsRate;
                     break;
             }
@@ -167,7 +167,7 @@ namespace CalcEngine.Results.Report
                 assetDetail.ReportDividendRate = rateOfReturn / 4;
                 assetDetail.ReportInterestRate = rateOfReturn / 4;
             }
-            else if (assetDetail.Type == AssetTypeCode.Retirement)
+            else if (assetDetail.Type == AssetTypeCode.RetirementPlan)
             {
                 assetDetail.ReportInterestRate = 0;
                 assetDetail.ReportCapitalGainRate = 0;

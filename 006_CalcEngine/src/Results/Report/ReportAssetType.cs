@@ -1,10 +1,9 @@
 using System.Collections.Generic;
 using System.Linq;
-using CalcEngine.Contracts;
 
 namespace CalcEngine.Results.Report
 {
-    using DataModels.UtilityClasses.ReferenceData;
+    using static DataModels.UtilityClasses.ReferenceData;
 
     /// <summary>
     /// Provides asset type categorization.
@@ -125,7 +124,7 @@ namespace CalcEngine.Results.Report
 
         public static bool NonQualified(AssetGrouping assetGroup)
         {
-            return assetGroup.Type != AssetTypeCode.Retirement && (int)assetGroup.Type != -1;
+            return assetGroup.Type != AssetTypeCode.RetirementPlan && (int)assetGroup.Type != -1;
         }
 
         /// <summary>
@@ -133,46 +132,46 @@ namespace CalcEngine.Results.Report
         /// </summary>
         public static bool IsIndiv1NonRothRetirement(AssetGrouping assetGroup)
         {
-            return assetGroup.Type == AssetTypeCode.Retirement && assetGroup.OwnerType == OwnerTypeEnum.PrimaryOrJoint
+            return assetGroup.Type == AssetTypeCode.RetirementPlan && assetGroup.OwnerType == OwnerTypeEnum.Individual1
                         && !assetGroup.IsRoth()
                         && assetGroup.RetirementPlanArchaetype != RetirementPlanArchaetypes.HSA;
         }
 
         public static bool IsIndiv2NonRothRetirement(AssetGrouping assetGroup)
         {
-            return assetGroup.Type == AssetTypeCode.Retirement && assetGroup.OwnerType == OwnerTypeEnum.Secondary
+            return assetGroup.Type == AssetTypeCode.RetirementPlan && assetGroup.OwnerType == OwnerTypeEnum.Individual2
                         && !assetGroup.IsRoth()
                         && assetGroup.RetirementPlanArchaetype != RetirementPlanArchaetypes.HSA;
         }
 
         public static bool IsNonRothRetirement(AssetGrouping assetGroup)
         {
-            return assetGroup.Type == AssetTypeCode.Retirement
+            return assetGroup.Type == AssetTypeCode.RetirementPlan
                         && !assetGroup.IsRoth()
                         && assetGroup.RetirementPlanArchaetype != RetirementPlanArchaetypes.HSA;
         }
 
         public static bool IsRetirement(AssetGrouping assetGrouping)
         {
-            return assetGrouping.Type == AssetTypeCode.Retirement;
+            return assetGrouping.Type == AssetTypeCode.RetirementPlan;
         }
 
         public static bool IsRetirementNotHSA(AssetGrouping assetGrouping)
         {
-            return assetGrouping.Type == AssetTypeCode.Retirement
+            return assetGrouping.Type == AssetTypeCode.RetirementPlan
                      && assetGrouping.RetirementPlanArchaetype != RetirementPlanArchaetypes.HSA;
         }
 
         public static bool IsIndiv1DeductibleRetirement(AssetGrouping assetGroup)
         {
-            return assetGroup.Type == AssetTypeCode.Retirement && assetGroup.OwnerType == OwnerTypeEnum.PrimaryOrJoint
+            return assetGroup.Type == AssetTypeCode.RetirementPlan && assetGroup.OwnerType == OwnerTypeEnum.Individual1
                      && assetGroup.RetirementPlanArchaetype == RetirementPlanArchaetypes.Deductible
                      && string.IsNullOrEmpty(assetGroup.ProjectionID);
         }
 
         public static bool IsIndiv2DeductibleRetirement(AssetGrouping assetGroup)
         {
-            return assetGroup.Type == AssetTypeCode.Retirement && assetGroup.OwnerType == OwnerTypeEnum.Secondary
+            return assetGroup.Type == AssetTypeCode.RetirementPlan && assetGroup.OwnerType == OwnerTypeEnum.Individual2
                      && assetGroup.RetirementPlanArchaetype == RetirementPlanArchaetypes.Deductible
                      && string.IsNullOrEmpty(assetGroup.ProjectionID);
         }
@@ -184,7 +183,7 @@ namespace CalcEngine.Results.Report
         public static bool IsRothRetirement(AssetGrouping assetGroup, List<Asset> inheritedIras)
         {
             return inheritedIras.Where(t => (t as InheritedIra)?.IsInheritedRoth ?? false).Any(t => t.Match(assetGroup))
-                || assetGroup.Type == AssetTypeCode.Retirement
+                || assetGroup.Type == AssetTypeCode.RetirementPlan
                      && (assetGroup.IsRoth() || assetGroup.RetirementPlanArchaetype == RetirementPlanArchaetypes.HSA);
         }
 
@@ -193,13 +192,13 @@ namespace CalcEngine.Results.Report
         /// </summary>
         public static bool IsIndiv1RothRetirement(AssetGrouping assetGroup)
         {
-            return assetGroup.Type == AssetTypeCode.Retirement && assetGroup.OwnerType == OwnerTypeEnum.PrimaryOrJoint
+            return assetGroup.Type == AssetTypeCode.RetirementPlan && assetGroup.OwnerType == OwnerTypeEnum.Individual1
                      && (assetGroup.IsRoth() || assetGroup.RetirementPlanArchaetype == RetirementPlanArchaetypes.HSA);
         }
 
         public static bool IsIndiv2RothRetirement(AssetGrouping assetGroup)
         {
-            return assetGroup.Type == AssetTypeCode.Retirement && assetGroup.OwnerType == OwnerTypeEnum.Secondary
+            return assetGroup.Type == AssetTypeCode.RetirementPlan && assetGroup.OwnerType == OwnerTypeEnum.Individual2
                      && ( assetGroup.IsRoth() || assetGroup.RetirementPlanArchaetype == RetirementPlanArchaetypes.HSA);
         }
 
@@ -208,13 +207,13 @@ namespace CalcEngine.Results.Report
         /// </summary>
         public static bool IsIndiv1InheritedRetirement(AssetGrouping assetGroup)
         {
-            return assetGroup.Type == AssetTypeCode.Retirement && assetGroup.OwnerType == OwnerTypeEnum.PrimaryOrJoint
+            return assetGroup.Type == AssetTypeCode.RetirementPlan && assetGroup.OwnerType == OwnerTypeEnum.Individual1
                      && assetGroup.RetirementPlanArchaetype == RetirementPlanArchaetypes.Inherited;
         }
 
         public static bool IsIndiv2InheritedRetirement(AssetGrouping assetGroup)
         {
-            return assetGroup.Type == AssetTypeCode.Retirement && assetGroup.OwnerType == OwnerTypeEnum.Secondary
+            return assetGroup.Type == AssetTypeCode.RetirementPlan && assetGroup.OwnerType == OwnerTypeEnum.Individual2
                      && assetGroup.RetirementPlanArchaetype == RetirementPlanArchaetypes.Inherited;
         }
     }

@@ -2,7 +2,7 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
-namespace BELLENO.Dialogs
+namespace TPS.Dialogs
 {
     public partial class frmReportStyleBuilder : XtraForm
     {

@@ -104,7 +104,7 @@ namespace CalcTPS.PreCalcs.SocialSecurityCalcs
 				var fraColor = point.IsIndividual1 ? ReportDataWinChart.ColorPalette.BlueColor : ReportDataWinChart.ColorPalette.GreenColor;
 
 				bool isManual = point.IsManual;
-				bool isMaximize = point.BenefitStyle == BenefitStyle.MaximizeMax || point.BenefitStyle == BenefitStyle.Survivor;
+				bool isMaximize = point.BenefitStyle == BenefitStyle.Widow || point.BenefitStyle == BenefitStyle.Survivor;
 
 				List<ComparisonData> cdlist = new List<ComparisonData>();
 				string early;
@@ -126,20 +126,20 @@ namespace CalcTPS.PreCalcs.SocialSecurityCalcs
 				string word3 = "retirement benefits";
 				switch (point.BenefitStyle)
 				{
-					case BenefitStyle.FilingRestricted:
+					case BenefitStyle.Restricted:
 						word1 = "files restricted for";
 						early += " spousal";
 						word3 = "benefits";
 						cdlist.Add(ComparisonData.CreateBulletPoint($"Filing Restricted allows {name}’s own retirement benefit to grow at 8% per year while providing some income", fraColor, false));
 						break;
 
-					case BenefitStyle.SpousalOnly:
+					case BenefitStyle.Spouse:
 						word1 = "files for";
 						early += " spousal";
 						word3 = "benefits";
 						break;
 
-					case BenefitStyle.SpousalWithFilingRestricted:
+					case BenefitStyle.OwnAndSpouse:
 						word1 = "claims";
 						early += " spousal";
 						word3 = "benefits";
@@ -147,7 +147,7 @@ namespace CalcTPS.PreCalcs.SocialSecurityCalcs
 						break;
 
 					case BenefitStyle.Survivor:
-					case BenefitStyle.MaximizeMax:
+					case BenefitStyle.Widow:
 						word1 = "claims";
 						// Survivor-style points replace the timing word entirely rather than
 						// appending to it.
@@ -186,7 +186,7 @@ namespace CalcTPS.PreCalcs.SocialSecurityCalcs
 
 		private static bool IsSpousalBenefit(BenefitStyle benefitStyle)
 		{
-			return (benefitStyle == BenefitStyle.SpousalOnly || benefitStyle == BenefitStyle.SpousalWithFilingRestricted);
+			return (benefitStyle == BenefitStyle.Spouse || benefitStyle == BenefitStyle.OwnAndSpouse);
 		}
 	}
 }

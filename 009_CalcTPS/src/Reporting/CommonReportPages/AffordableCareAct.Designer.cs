@@ -28,14 +28,14 @@ namespace CalcTPS.Reporting.CommonReportPages
 		/// </summary>
 		public void InitializeComponent()
 		{
-			this.lblTitle = new CalcTPS.Reporting.MTXRLabel();
-			this.lblParagraph1 = new CalcTPS.Reporting.MTXRLabel();
-			this.lblAudit = new CalcTPS.Reporting.MTXRLabel();
-			this.lblScenarioName = new CalcTPS.Reporting.MTXRLabel();
-			this.lblSubTitle1 = new CalcTPS.Reporting.MTXRLabel();
-			this.lblParagraph2 = new CalcTPS.Reporting.MTXRLabel();
+			this.lblTitle = new CalcTPS.MTXRLabel();
+			this.lblParagraph1 = new CalcTPS.MTXRLabel();
+			this.lblAudit = new CalcTPS.MTXRLabel();
+			this.lblScenarioName = new CalcTPS.MTXRLabel();
+			this.lblSubTitle1 = new CalcTPS.MTXRLabel();
+			this.lblParagraph2 = new CalcTPS.MTXRLabel();
 			this.xrSubreport1 = new DevExpress.XtraReports.UI.XRSubreport();
-			this.lblSummaryMessage = new CalcTPS.Reporting.MTXRLabel();
+			this.lblSummaryMessage = new CalcTPS.MTXRLabel();
 			((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
 			// 
 			// Detail
@@ -81,9 +81,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 			this.lblTitle.SizeF = new System.Drawing.SizeF(625F, 31F);
 			this.lblTitle.StyleCaptionPrefix = null;
 			this.lblTitle.StyleDollarSignOnce = true;
-			this.lblTitle.StyleFormat = CalcTPS.Reporting.MTXRLabel.StyleFormatCode.None;
-			this.lblTitle.StyleLevel = CalcTPS.Reporting.MTXRLabel.StyleLevelCode.PageTitle;
-			this.lblTitle.StyleOverrideBoldItalic = CalcTPS.Reporting.MTXRLabel.StyleOverrideCode.None;
+			this.lblTitle.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+			this.lblTitle.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.PageTitle;
+			this.lblTitle.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
 			this.lblTitle.StyleOverrideColor = System.Drawing.Color.Transparent;
 			this.lblTitle.StyleOverrideFontSize = 0F;
 			this.lblTitle.StylePriority.UseForeColor = false;
@@ -105,9 +105,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 			this.lblParagraph1.SizeF = new System.Drawing.SizeF(673F, 72.66667F);
 			this.lblParagraph1.StyleCaptionPrefix = null;
 			this.lblParagraph1.StyleDollarSignOnce = true;
-			this.lblParagraph1.StyleFormat = CalcTPS.Reporting.MTXRLabel.StyleFormatCode.None;
-			this.lblParagraph1.StyleLevel = CalcTPS.Reporting.MTXRLabel.StyleLevelCode.BodyMultiLine;
-			this.lblParagraph1.StyleOverrideBoldItalic = CalcTPS.Reporting.MTXRLabel.StyleOverrideCode.None;
+			this.lblParagraph1.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+			this.lblParagraph1.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyMultiLine;
+			this.lblParagraph1.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
 			this.lblParagraph1.StyleOverrideColor = System.Drawing.Color.Transparent;
 			this.lblParagraph1.StyleOverrideFontSize = 0F;
 			this.lblParagraph1.StyleShowZeroAsBlank = true;
@@ -127,9 +127,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 			this.lblAudit.SizeF = new System.Drawing.SizeF(25F, 15F);
 			this.lblAudit.StyleCaptionPrefix = "";
 			this.lblAudit.StyleDollarSignOnce = true;
-			this.lblAudit.StyleFormat = CalcTPS.Reporting.MTXRLabel.StyleFormatCode.None;
-			this.lblAudit.StyleLevel = CalcTPS.Reporting.MTXRLabel.StyleLevelCode.AuditTrailAnchor;
-			this.lblAudit.StyleOverrideBoldItalic = CalcTPS.Reporting.MTXRLabel.StyleOverrideCode.None;
+			this.lblAudit.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+			this.lblAudit.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.AuditTrailAnchor;
+			this.lblAudit.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
 			this.lblAudit.StyleOverrideColor = System.Drawing.Color.Transparent;
 			this.lblAudit.StyleOverrideFontSize = 0F;
 			this.lblAudit.StyleShowZeroAsBlank = true;
@@ -150,9 +150,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 			this.lblScenarioName.SizeF = new System.Drawing.SizeF(625F, 19F);
 			this.lblScenarioName.StyleCaptionPrefix = null;
 			this.lblScenarioName.StyleDollarSignOnce = true;
-			this.lblScenarioName.StyleFormat = CalcTPS.Reporting.MTXRLabel.StyleFormatCode.None;
-			this.lblScenarioName.StyleLevel = CalcTPS.Reporting.MTXRLabel.StyleLevelCode.BodySingleLine;
-			this.lblScenarioName.StyleOverrideBoldItalic = CalcTPS.Reporting.MTXRLabel.StyleOverrideCode.None;
+			this.lblScenarioName.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+			this.lblScenarioName.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodySingleLine;
+			this.lblScenarioName.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
 			this.lblScenarioName.StyleOverrideColor = System.Drawing.Color.Transparent;
 			this.lblScenarioName.StyleOverrideFontSize = 0F;
 			this.lblScenarioName.StyleShowZeroAsBlank = true;
@@ -172,9 +172,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 			this.lblSubTitle1.SizeF = new System.Drawing.SizeF(623F, 19F);
 			this.lblSubTitle1.StyleCaptionPrefix = "";
 			this.lblSubTitle1.StyleDollarSignOnce = true;
-			this.lblSubTitle1.StyleFormat = CalcTPS.Reporting.MTXRLabel.StyleFormatCode.None;
-			this.lblSubTitle1.StyleLevel = CalcTPS.Reporting.MTXRLabel.StyleLevelCode.Subheading;
-			this.lblSubTitle1.StyleOverrideBoldItalic = CalcTPS.Reporting.MTXRLabel.StyleOverrideCode.None;
+			this.lblSubTitle1.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+			this.lblSubTitle1.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.Subheading;
+			this.lblSubTitle1.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
 			this.lblSubTitle1.StyleOverrideColor = System.Drawing.Color.Transparent;
 			this.lblSubTitle1.StyleOverrideFontSize = 0F;
 			this.lblSubTitle1.StyleShowZeroAsBlank = true;
@@ -192,9 +192,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 			this.lblParagraph2.SizeF = new System.Drawing.SizeF(672F, 73F);
 			this.lblParagraph2.StyleCaptionPrefix = "";
 			this.lblParagraph2.StyleDollarSignOnce = true;
-			this.lblParagraph2.StyleFormat = CalcTPS.Reporting.MTXRLabel.StyleFormatCode.None;
-			this.lblParagraph2.StyleLevel = CalcTPS.Reporting.MTXRLabel.StyleLevelCode.BodyMultiLine;
-			this.lblParagraph2.StyleOverrideBoldItalic = CalcTPS.Reporting.MTXRLabel.StyleOverrideCode.None;
+			this.lblParagraph2.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+			this.lblParagraph2.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyMultiLine;
+			this.lblParagraph2.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
 			this.lblParagraph2.StyleOverrideColor = System.Drawing.Color.Transparent;
 			this.lblParagraph2.StyleOverrideFontSize = 0F;
 			this.lblParagraph2.StyleShowZeroAsBlank = true;
@@ -219,9 +219,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 			this.lblSummaryMessage.SizeF = new System.Drawing.SizeF(672F, 19F);
 			this.lblSummaryMessage.StyleCaptionPrefix = "";
 			this.lblSummaryMessage.StyleDollarSignOnce = true;
-			this.lblSummaryMessage.StyleFormat = CalcTPS.Reporting.MTXRLabel.StyleFormatCode.None;
-			this.lblSummaryMessage.StyleLevel = CalcTPS.Reporting.MTXRLabel.StyleLevelCode.Quote;
-			this.lblSummaryMessage.StyleOverrideBoldItalic = CalcTPS.Reporting.MTXRLabel.StyleOverrideCode.None;
+			this.lblSummaryMessage.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+			this.lblSummaryMessage.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.Quote;
+			this.lblSummaryMessage.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
 			this.lblSummaryMessage.StyleOverrideColor = System.Drawing.Color.Transparent;
 			this.lblSummaryMessage.StyleOverrideFontSize = 0F;
 			this.lblSummaryMessage.StyleShowZeroAsBlank = true;

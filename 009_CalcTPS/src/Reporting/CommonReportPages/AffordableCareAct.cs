@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using DataModels.Enums;
 using CalcEngine.Results;
 using DevExpress.Drawing;
 

@@ -14,7 +14,7 @@ namespace CalcTPS.Reporting.CommonReportPages
 {
     public class AffordableCareAct_Aptc : DevExpress.XtraReports.UI.XtraReport
     {
-        private AffordableCareAct _aca;
+        private CalcEngine.Taxes.AffordableCareAct _aca;
         private ReportCalculatorBase _rcb;
 
         private System.ComponentModel.IContainer components;

@@ -9,7 +9,6 @@ using DevExpress.XtraReports.UI;
 using CalcEngine;
 using CalcEngine.Results.Category;
 
-using CalcTPS.Reporting.Components.Charts;
 
 using DataModels;
 

@@ -1,24 +1,19 @@
 using System.ComponentModel;
-using DevExpress.DataAccess.ConnectionParameters;
-using DevExpress.DataAccess.Sql;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraCharts;
 using System.Drawing;
 using DevExpress.XtraPrinting;
-using CalcStatic;
 using CalcEngine;
 using DataModels;
 using SpreadsheetGear;
-using MTStatic.WebServices;
-using DevExpress.XtraCharts.Native;
 using TelteTec;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 
 namespace CalcTPS.Reporting.CommonReportPages
 {
-    public partial class Education_SeparateAccounts : CalcTPS.Reporting.CommonReportPages.MasterReportPage
+    public partial class Education_SeparateAccounts : CalcTPS.MasterReportPage
     {
         private void InitializeComponent()
         {

@@ -4,7 +4,6 @@ using System.Linq;
 using Microsoft.VisualBasic;
 
 using CalcEngine;
-using CalcTPS.CalcResultCom;
 
 using System.Collections.Generic;
 using CalcEngine.Results;

@@ -1,8 +1,7 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using CalcTPS.Reporting.Utilities;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using DevExpress.XtraReports.UI;
 
 namespace CalcTPS.Reporting.CommonReportPages

@@ -5,7 +5,6 @@ using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 using CalcEngine.Results.Report.Insurance;
-using CalcTPS.Code;
 using DataModels.UtilityClasses;
 using DevExpress.XtraReports.UI;
 
@@ -110,22 +109,22 @@ namespace CalcTPS.Reporting.CommonReportPages
 						   {
 							   new
 							   {
-								   situationType = SurvivorSituationType.SurvivingSpouse,
+								   situationType = SurvivorSituationType.SpouseSurvives,
 								   age = EngineResults.Indiv2Age
 							   },
 							   new
 							   {
-								   situationType = SurvivorSituationType.SurvivingClient,
+								   situationType = SurvivorSituationType.ClientSurvives,
 								   age = EngineResults.Indiv1Age
 							   },
 							   new
 							   {
-								   situationType = SurvivorSituationType.ForDependents,
+								   situationType = SurvivorSituationType.ChildrenSurvive,
 								   age = childrenSurvivorAges == null ? 0 : childrenSurvivorAges.Client_Individual.BirthDate.CalculateAge()
 							   },
 							   new
 							   {
-								   situationType = SurvivorSituationType.OtherAssets,
+								   situationType = SurvivorSituationType.Estate,
 								   age = 0
 							   }
 						   }
@@ -137,7 +136,7 @@ namespace CalcTPS.Reporting.CommonReportPages
 				{
 					var row = new SurvivorCapitalEstimateRow
 							  {
-								  Age = situationType == SurvivorSituationType.OtherAssets ? 0 : (set.age + year)
+								  Age = situationType == SurvivorSituationType.Estate ? 0 : (set.age + year)
 							  };
 					values.Add(row);
 
@@ -168,7 +167,7 @@ namespace CalcTPS.Reporting.CommonReportPages
 				// ages continue without a gap.
 				AddRowAfterLifeEx(values, year => new SurvivorCapitalEstimateRow
 												  {
-													  Age = situationType == SurvivorSituationType.OtherAssets ? 0 : (set.age + year)
+													  Age = situationType == SurvivorSituationType.Estate ? 0 : (set.age + year)
 												  });
 
 				// The detail band is sized from the final row count, so this must run after every
@@ -195,7 +194,7 @@ namespace CalcTPS.Reporting.CommonReportPages
 			// When the client is not the survivor, the two names are swapped. After that,
 			// spouseName holds the deceased, which the insurance header shows, and clientName
 			// holds the survivor, whose life expectancy the footnote names.
-			if (situationType != SurvivorSituationType.SurvivingClient)
+			if (situationType != SurvivorSituationType.ClientSurvives)
 			{
 				clientName = EngineResults.Indiv2Name;
 				spouseName = EngineResults.Indiv1Name;
@@ -262,7 +261,7 @@ namespace CalcTPS.Reporting.CommonReportPages
 			// The discount rate is stored as a whole percent, so 5 becomes 0.05 before it is
 			// formatted.
 			footnote += "* NPV calculated with " + _RCB.ToPercentFormat(EngineResults.Scenario.ScenarioData.NetPresentValueDiscountRate / 100, false) + " discount rate from cash flow on " + items.incomeExpenseColumn + ".";
-			if (situationType == SurvivorSituationType.SurvivingClient || situationType == SurvivorSituationType.SurvivingSpouse)
+			if (situationType == SurvivorSituationType.ClientSurvives || situationType == SurvivorSituationType.SpouseSurvives)
 				footnote += " Calculation occurs from designated age to " + clientName + "'s life expectancy";
 
 			// The cast depends on EZ results always carrying an EZSurvivorDetail. Any other detail
@@ -293,16 +292,16 @@ namespace CalcTPS.Reporting.CommonReportPages
 			string title;
 			switch (situation)
 			{
-				case SurvivorSituationType.ForDependents:
+				case SurvivorSituationType.ChildrenSurvive:
 					title = "For Children";
 					break;
-				case SurvivorSituationType.OtherAssets:
+				case SurvivorSituationType.Estate:
 					title = "For Estate";
 					break;
-				case SurvivorSituationType.SurvivingClient:
+				case SurvivorSituationType.ClientSurvives:
 					title = "- " + _RCB.Indiv1FirstName + " Survives";
 					break;
-				case SurvivorSituationType.SurvivingSpouse:
+				case SurvivorSituationType.SpouseSurvives:
 					title = "- " + _RCB.Indiv2FirstName + " Survives";
 					break;
 				// Any situation type without a title throws, which the caller's catch logs.
@@ -327,44 +326,44 @@ namespace CalcTPS.Reporting.CommonReportPages
 		private void InitializeComponent()
 		{
 			var resources = new ComponentResourceManager(typeof(Insurance_CapitalEstimate));
-            this.lblTitle = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
-            this.lblFootnote = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
-            this.lblAuditF6 = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
+            this.lblTitle = new CalcTPS.MTXRLabel();
+            this.lblFootnote = new CalcTPS.MTXRLabel();
+            this.lblAuditF6 = new CalcTPS.MTXRLabel();
             this.GroupHeader1 = new DevExpress.XtraReports.UI.GroupHeaderBand();
-            this.mtxrLabel11 = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
-            this.mtxrLabel12 = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
-            this.mtxrLabel10 = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
-            this.mtxrLabel9 = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
-            this.mtxrLabel8 = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
-            this.lblNpvCashFlow2 = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
-            this.lblNpvCashFlow = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
-            this.lblImmedCashNeeds = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
-            this.lblImmedCashNeeds2 = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
-            this.lblLifeInsurance = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
-            this.lblLifeInsurance2 = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
-            this.mtxrLabel3 = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
-            this.mtxrLabel4 = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
-            this.mtxrLabel1 = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
-            this.mtxrLabel2 = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
-            this.lblScenarioName = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
-            this.lblHeaderAge = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
+            this.mtxrLabel11 = new CalcTPS.MTXRLabel();
+            this.mtxrLabel12 = new CalcTPS.MTXRLabel();
+            this.mtxrLabel10 = new CalcTPS.MTXRLabel();
+            this.mtxrLabel9 = new CalcTPS.MTXRLabel();
+            this.mtxrLabel8 = new CalcTPS.MTXRLabel();
+            this.lblNpvCashFlow2 = new CalcTPS.MTXRLabel();
+            this.lblNpvCashFlow = new CalcTPS.MTXRLabel();
+            this.lblImmedCashNeeds = new CalcTPS.MTXRLabel();
+            this.lblImmedCashNeeds2 = new CalcTPS.MTXRLabel();
+            this.lblLifeInsurance = new CalcTPS.MTXRLabel();
+            this.lblLifeInsurance2 = new CalcTPS.MTXRLabel();
+            this.mtxrLabel3 = new CalcTPS.MTXRLabel();
+            this.mtxrLabel4 = new CalcTPS.MTXRLabel();
+            this.mtxrLabel1 = new CalcTPS.MTXRLabel();
+            this.mtxrLabel2 = new CalcTPS.MTXRLabel();
+            this.lblScenarioName = new CalcTPS.MTXRLabel();
+            this.lblHeaderAge = new CalcTPS.MTXRLabel();
             this.xrLine3 = new DevExpress.XtraReports.UI.XRLine();
             this.GroupFooter1 = new DevExpress.XtraReports.UI.GroupFooterBand();
-            this.lblAuditC8 = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
-            this.lblAuditC6 = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
-            this.lblAuditJ4 = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
+            this.lblAuditC8 = new CalcTPS.MTXRLabel();
+            this.lblAuditC6 = new CalcTPS.MTXRLabel();
+            this.lblAuditJ4 = new CalcTPS.MTXRLabel();
             this.xrCrossBandLine3 = new DevExpress.XtraReports.UI.XRCrossBandLine();
-            this.txtAccountBalance_Amount = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
-            this.lblDetailAge = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
+            this.txtAccountBalance_Amount = new CalcTPS.MTXRLabel();
+            this.lblDetailAge = new CalcTPS.MTXRLabel();
             this.xrCrossBandLine8 = new DevExpress.XtraReports.UI.XRCrossBandLine();
-            this.lblDetailNpv = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
-            this.lblDetailNetAssets = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
-            this.lblDetailCapitalNeeded = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
-            this.lblDetailImmediateCashNeeds = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
+            this.lblDetailNpv = new CalcTPS.MTXRLabel();
+            this.lblDetailNetAssets = new CalcTPS.MTXRLabel();
+            this.lblDetailCapitalNeeded = new CalcTPS.MTXRLabel();
+            this.lblDetailImmediateCashNeeds = new CalcTPS.MTXRLabel();
             this.xrCrossBandLine6 = new DevExpress.XtraReports.UI.XRCrossBandLine();
             this.xrCrossBandBox1 = new DevExpress.XtraReports.UI.XRCrossBandBox();
             this.xrCrossBandLine1 = new DevExpress.XtraReports.UI.XRCrossBandLine();
-            this.mtxrLabel14 = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
+            this.mtxrLabel14 = new CalcTPS.MTXRLabel();
             ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             // 
             // Detail
@@ -409,9 +408,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblTitle.SizeF = new System.Drawing.SizeF(625F, 31F);
             this.lblTitle.StyleCaptionPrefix = "";
             this.lblTitle.StyleDollarSignOnce = true;
-            this.lblTitle.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.None;
-            this.lblTitle.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.PageTitle;
-            this.lblTitle.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.lblTitle.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblTitle.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.PageTitle;
+            this.lblTitle.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblTitle.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblTitle.StyleOverrideFontSize = 0F;
             this.lblTitle.StylePriority.UseFont = false;
@@ -435,9 +434,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblFootnote.SizeF = new System.Drawing.SizeF(708F, 45F);
             this.lblFootnote.StyleCaptionPrefix = "";
             this.lblFootnote.StyleDollarSignOnce = true;
-            this.lblFootnote.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.None;
-            this.lblFootnote.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.Footnote;
-            this.lblFootnote.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.lblFootnote.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblFootnote.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.Footnote;
+            this.lblFootnote.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblFootnote.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblFootnote.StyleOverrideFontSize = 0F;
             this.lblFootnote.StylePriority.UseFont = false;
@@ -459,9 +458,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblAuditF6.SizeF = new System.Drawing.SizeF(24F, 15F);
             this.lblAuditF6.StyleCaptionPrefix = "";
             this.lblAuditF6.StyleDollarSignOnce = true;
-            this.lblAuditF6.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.None;
-            this.lblAuditF6.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.AuditTrailAnchor;
-            this.lblAuditF6.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.lblAuditF6.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblAuditF6.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.AuditTrailAnchor;
+            this.lblAuditF6.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblAuditF6.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblAuditF6.StyleOverrideFontSize = 0F;
             this.lblAuditF6.StyleShowZeroAsBlank = true;
@@ -506,9 +505,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.mtxrLabel11.SizeF = new System.Drawing.SizeF(95.78412F, 14F);
             this.mtxrLabel11.StyleCaptionPrefix = "";
             this.mtxrLabel11.StyleDollarSignOnce = true;
-            this.mtxrLabel11.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.None;
-            this.mtxrLabel11.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.mtxrLabel11.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.mtxrLabel11.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.mtxrLabel11.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.mtxrLabel11.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.mtxrLabel11.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.mtxrLabel11.StyleOverrideFontSize = 9F;
             this.mtxrLabel11.StylePriority.UseFont = false;
@@ -529,9 +528,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.mtxrLabel12.SizeF = new System.Drawing.SizeF(95.78412F, 14F);
             this.mtxrLabel12.StyleCaptionPrefix = "";
             this.mtxrLabel12.StyleDollarSignOnce = true;
-            this.mtxrLabel12.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.None;
-            this.mtxrLabel12.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.mtxrLabel12.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.mtxrLabel12.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.mtxrLabel12.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.mtxrLabel12.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.mtxrLabel12.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.mtxrLabel12.StyleOverrideFontSize = 9F;
             this.mtxrLabel12.StylePriority.UseFont = false;
@@ -552,9 +551,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.mtxrLabel10.SizeF = new System.Drawing.SizeF(71.1F, 14F);
             this.mtxrLabel10.StyleCaptionPrefix = "";
             this.mtxrLabel10.StyleDollarSignOnce = true;
-            this.mtxrLabel10.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.None;
-            this.mtxrLabel10.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.mtxrLabel10.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.mtxrLabel10.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.mtxrLabel10.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.mtxrLabel10.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.mtxrLabel10.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.mtxrLabel10.StyleOverrideFontSize = 9F;
             this.mtxrLabel10.StylePriority.UseFont = false;
@@ -575,9 +574,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.mtxrLabel9.SizeF = new System.Drawing.SizeF(71.1F, 14F);
             this.mtxrLabel9.StyleCaptionPrefix = "";
             this.mtxrLabel9.StyleDollarSignOnce = true;
-            this.mtxrLabel9.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.None;
-            this.mtxrLabel9.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.mtxrLabel9.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.mtxrLabel9.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.mtxrLabel9.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.mtxrLabel9.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.mtxrLabel9.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.mtxrLabel9.StyleOverrideFontSize = 9F;
             this.mtxrLabel9.StylePriority.UseFont = false;
@@ -598,9 +597,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.mtxrLabel8.SizeF = new System.Drawing.SizeF(71.1F, 14F);
             this.mtxrLabel8.StyleCaptionPrefix = "";
             this.mtxrLabel8.StyleDollarSignOnce = true;
-            this.mtxrLabel8.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.None;
-            this.mtxrLabel8.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.mtxrLabel8.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.mtxrLabel8.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.mtxrLabel8.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.mtxrLabel8.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.mtxrLabel8.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.mtxrLabel8.StyleOverrideFontSize = 9F;
             this.mtxrLabel8.StylePriority.UseFont = false;
@@ -621,9 +620,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblNpvCashFlow2.SizeF = new System.Drawing.SizeF(90.57083F, 14F);
             this.lblNpvCashFlow2.StyleCaptionPrefix = "";
             this.lblNpvCashFlow2.StyleDollarSignOnce = true;
-            this.lblNpvCashFlow2.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.None;
-            this.lblNpvCashFlow2.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.lblNpvCashFlow2.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.lblNpvCashFlow2.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblNpvCashFlow2.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.lblNpvCashFlow2.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblNpvCashFlow2.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblNpvCashFlow2.StyleOverrideFontSize = 9F;
             this.lblNpvCashFlow2.StylePriority.UseFont = false;
@@ -644,9 +643,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblNpvCashFlow.SizeF = new System.Drawing.SizeF(90.82124F, 14F);
             this.lblNpvCashFlow.StyleCaptionPrefix = "";
             this.lblNpvCashFlow.StyleDollarSignOnce = true;
-            this.lblNpvCashFlow.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.None;
-            this.lblNpvCashFlow.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.lblNpvCashFlow.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.lblNpvCashFlow.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblNpvCashFlow.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.lblNpvCashFlow.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblNpvCashFlow.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblNpvCashFlow.StyleOverrideFontSize = 9F;
             this.lblNpvCashFlow.StylePriority.UseFont = false;
@@ -667,9 +666,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblImmedCashNeeds.SizeF = new System.Drawing.SizeF(93.98288F, 14F);
             this.lblImmedCashNeeds.StyleCaptionPrefix = "";
             this.lblImmedCashNeeds.StyleDollarSignOnce = true;
-            this.lblImmedCashNeeds.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.None;
-            this.lblImmedCashNeeds.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.lblImmedCashNeeds.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.lblImmedCashNeeds.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblImmedCashNeeds.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.lblImmedCashNeeds.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblImmedCashNeeds.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblImmedCashNeeds.StyleOverrideFontSize = 9F;
             this.lblImmedCashNeeds.StylePriority.UseFont = false;
@@ -690,9 +689,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblImmedCashNeeds2.SizeF = new System.Drawing.SizeF(93.48209F, 14F);
             this.lblImmedCashNeeds2.StyleCaptionPrefix = "";
             this.lblImmedCashNeeds2.StyleDollarSignOnce = true;
-            this.lblImmedCashNeeds2.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.None;
-            this.lblImmedCashNeeds2.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.lblImmedCashNeeds2.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.lblImmedCashNeeds2.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblImmedCashNeeds2.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.lblImmedCashNeeds2.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblImmedCashNeeds2.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblImmedCashNeeds2.StyleOverrideFontSize = 9F;
             this.lblImmedCashNeeds2.StylePriority.UseFont = false;
@@ -713,9 +712,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblLifeInsurance.SizeF = new System.Drawing.SizeF(97.7373F, 14F);
             this.lblLifeInsurance.StyleCaptionPrefix = "";
             this.lblLifeInsurance.StyleDollarSignOnce = true;
-            this.lblLifeInsurance.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.None;
-            this.lblLifeInsurance.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.lblLifeInsurance.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.lblLifeInsurance.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblLifeInsurance.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.lblLifeInsurance.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblLifeInsurance.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblLifeInsurance.StyleOverrideFontSize = 9F;
             this.lblLifeInsurance.StylePriority.UseFont = false;
@@ -736,9 +735,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblLifeInsurance2.SizeF = new System.Drawing.SizeF(97.08624F, 14F);
             this.lblLifeInsurance2.StyleCaptionPrefix = "";
             this.lblLifeInsurance2.StyleDollarSignOnce = true;
-            this.lblLifeInsurance2.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.None;
-            this.lblLifeInsurance2.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.lblLifeInsurance2.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.lblLifeInsurance2.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblLifeInsurance2.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.lblLifeInsurance2.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblLifeInsurance2.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblLifeInsurance2.StyleOverrideFontSize = 9F;
             this.lblLifeInsurance2.StylePriority.UseFont = false;
@@ -760,9 +759,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.mtxrLabel3.SizeF = new System.Drawing.SizeF(71.1F, 14F);
             this.mtxrLabel3.StyleCaptionPrefix = "";
             this.mtxrLabel3.StyleDollarSignOnce = true;
-            this.mtxrLabel3.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.None;
-            this.mtxrLabel3.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.mtxrLabel3.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.mtxrLabel3.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.mtxrLabel3.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.mtxrLabel3.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.mtxrLabel3.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.mtxrLabel3.StyleOverrideFontSize = 9F;
             this.mtxrLabel3.StylePriority.UseFont = false;
@@ -784,9 +783,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.mtxrLabel4.SizeF = new System.Drawing.SizeF(71.1F, 14F);
             this.mtxrLabel4.StyleCaptionPrefix = "";
             this.mtxrLabel4.StyleDollarSignOnce = true;
-            this.mtxrLabel4.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.None;
-            this.mtxrLabel4.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.mtxrLabel4.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.mtxrLabel4.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.mtxrLabel4.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.mtxrLabel4.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.mtxrLabel4.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.mtxrLabel4.StyleOverrideFontSize = 9F;
             this.mtxrLabel4.StylePriority.UseFont = false;
@@ -808,9 +807,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.mtxrLabel1.SizeF = new System.Drawing.SizeF(71.1F, 14F);
             this.mtxrLabel1.StyleCaptionPrefix = "";
             this.mtxrLabel1.StyleDollarSignOnce = true;
-            this.mtxrLabel1.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.None;
-            this.mtxrLabel1.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.mtxrLabel1.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.mtxrLabel1.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.mtxrLabel1.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.mtxrLabel1.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.mtxrLabel1.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.mtxrLabel1.StyleOverrideFontSize = 9F;
             this.mtxrLabel1.StylePriority.UseFont = false;
@@ -832,9 +831,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.mtxrLabel2.SizeF = new System.Drawing.SizeF(71.1F, 14F);
             this.mtxrLabel2.StyleCaptionPrefix = "";
             this.mtxrLabel2.StyleDollarSignOnce = true;
-            this.mtxrLabel2.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.None;
-            this.mtxrLabel2.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.mtxrLabel2.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.mtxrLabel2.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.mtxrLabel2.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.mtxrLabel2.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.mtxrLabel2.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.mtxrLabel2.StyleOverrideFontSize = 9F;
             this.mtxrLabel2.StylePriority.UseFont = false;
@@ -856,9 +855,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblScenarioName.SizeF = new System.Drawing.SizeF(623.1389F, 19F);
             this.lblScenarioName.StyleCaptionPrefix = "";
             this.lblScenarioName.StyleDollarSignOnce = true;
-            this.lblScenarioName.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.None;
-            this.lblScenarioName.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.BodySingleLine;
-            this.lblScenarioName.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.lblScenarioName.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblScenarioName.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodySingleLine;
+            this.lblScenarioName.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblScenarioName.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblScenarioName.StyleOverrideFontSize = 8F;
             this.lblScenarioName.StylePriority.UseFont = false;
@@ -879,9 +878,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblHeaderAge.SizeF = new System.Drawing.SizeF(61.1F, 14F);
             this.lblHeaderAge.StyleCaptionPrefix = "";
             this.lblHeaderAge.StyleDollarSignOnce = true;
-            this.lblHeaderAge.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.None;
-            this.lblHeaderAge.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.lblHeaderAge.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.lblHeaderAge.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblHeaderAge.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.lblHeaderAge.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblHeaderAge.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblHeaderAge.StyleOverrideFontSize = 9F;
             this.lblHeaderAge.StylePriority.UseFont = false;
@@ -918,9 +917,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblAuditC8.SizeF = new System.Drawing.SizeF(24F, 15F);
             this.lblAuditC8.StyleCaptionPrefix = "";
             this.lblAuditC8.StyleDollarSignOnce = true;
-            this.lblAuditC8.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.None;
-            this.lblAuditC8.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.AuditTrailReference;
-            this.lblAuditC8.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.lblAuditC8.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblAuditC8.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.AuditTrailReference;
+            this.lblAuditC8.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblAuditC8.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblAuditC8.StyleOverrideFontSize = 0F;
             this.lblAuditC8.StyleShowZeroAsBlank = true;
@@ -939,9 +938,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblAuditC6.SizeF = new System.Drawing.SizeF(24F, 15F);
             this.lblAuditC6.StyleCaptionPrefix = "";
             this.lblAuditC6.StyleDollarSignOnce = true;
-            this.lblAuditC6.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.None;
-            this.lblAuditC6.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.AuditTrailReference;
-            this.lblAuditC6.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.lblAuditC6.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblAuditC6.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.AuditTrailReference;
+            this.lblAuditC6.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblAuditC6.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblAuditC6.StyleOverrideFontSize = 0F;
             this.lblAuditC6.StyleShowZeroAsBlank = true;
@@ -960,9 +959,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblAuditJ4.SizeF = new System.Drawing.SizeF(24F, 15F);
             this.lblAuditJ4.StyleCaptionPrefix = "";
             this.lblAuditJ4.StyleDollarSignOnce = true;
-            this.lblAuditJ4.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.None;
-            this.lblAuditJ4.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.AuditTrailReference;
-            this.lblAuditJ4.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.lblAuditJ4.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblAuditJ4.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.AuditTrailReference;
+            this.lblAuditJ4.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblAuditJ4.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblAuditJ4.StyleOverrideFontSize = 0F;
             this.lblAuditJ4.StyleShowZeroAsBlank = true;
@@ -991,9 +990,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.txtAccountBalance_Amount.SizeF = new System.Drawing.SizeF(71.1F, 15F);
             this.txtAccountBalance_Amount.StyleCaptionPrefix = "";
             this.txtAccountBalance_Amount.StyleDollarSignOnce = true;
-            this.txtAccountBalance_Amount.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.Currency0;
-            this.txtAccountBalance_Amount.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.TableValue;
-            this.txtAccountBalance_Amount.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.txtAccountBalance_Amount.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Currency0;
+            this.txtAccountBalance_Amount.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableValue;
+            this.txtAccountBalance_Amount.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.txtAccountBalance_Amount.StyleOverrideColor = System.Drawing.Color.LightYellow;
             this.txtAccountBalance_Amount.StyleOverrideFontSize = 9F;
             this.txtAccountBalance_Amount.StylePriority.UseBackColor = false;
@@ -1015,9 +1014,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblDetailAge.SizeF = new System.Drawing.SizeF(61.1F, 15F);
             this.lblDetailAge.StyleCaptionPrefix = "";
             this.lblDetailAge.StyleDollarSignOnce = true;
-            this.lblDetailAge.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.None;
-            this.lblDetailAge.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.TableValue;
-            this.lblDetailAge.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.lblDetailAge.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblDetailAge.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableValue;
+            this.lblDetailAge.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblDetailAge.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblDetailAge.StyleOverrideFontSize = 9F;
             this.lblDetailAge.StylePriority.UseTextAlignment = false;
@@ -1047,9 +1046,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblDetailNpv.SizeF = new System.Drawing.SizeF(88.62271F, 15F);
             this.lblDetailNpv.StyleCaptionPrefix = "";
             this.lblDetailNpv.StyleDollarSignOnce = true;
-            this.lblDetailNpv.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.Currency0;
-            this.lblDetailNpv.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.TableValue;
-            this.lblDetailNpv.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.lblDetailNpv.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Currency0;
+            this.lblDetailNpv.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableValue;
+            this.lblDetailNpv.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblDetailNpv.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblDetailNpv.StyleOverrideFontSize = 9F;
             this.lblDetailNpv.StylePriority.UseBackColor = false;
@@ -1071,9 +1070,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblDetailNetAssets.SizeF = new System.Drawing.SizeF(96.43524F, 15F);
             this.lblDetailNetAssets.StyleCaptionPrefix = "";
             this.lblDetailNetAssets.StyleDollarSignOnce = true;
-            this.lblDetailNetAssets.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.Currency0;
-            this.lblDetailNetAssets.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.TableValue;
-            this.lblDetailNetAssets.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.lblDetailNetAssets.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Currency0;
+            this.lblDetailNetAssets.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableValue;
+            this.lblDetailNetAssets.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblDetailNetAssets.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblDetailNetAssets.StyleOverrideFontSize = 9F;
             this.lblDetailNetAssets.StylePriority.UseBackColor = false;
@@ -1095,9 +1094,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblDetailCapitalNeeded.SizeF = new System.Drawing.SizeF(96.43515F, 15F);
             this.lblDetailCapitalNeeded.StyleCaptionPrefix = "";
             this.lblDetailCapitalNeeded.StyleDollarSignOnce = true;
-            this.lblDetailCapitalNeeded.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.Currency0;
-            this.lblDetailCapitalNeeded.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.TableValue;
-            this.lblDetailCapitalNeeded.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.lblDetailCapitalNeeded.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Currency0;
+            this.lblDetailCapitalNeeded.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableValue;
+            this.lblDetailCapitalNeeded.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblDetailCapitalNeeded.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblDetailCapitalNeeded.StyleOverrideFontSize = 9F;
             this.lblDetailCapitalNeeded.StylePriority.UseBackColor = false;
@@ -1119,9 +1118,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblDetailImmediateCashNeeds.SizeF = new System.Drawing.SizeF(94.78416F, 15F);
             this.lblDetailImmediateCashNeeds.StyleCaptionPrefix = "";
             this.lblDetailImmediateCashNeeds.StyleDollarSignOnce = true;
-            this.lblDetailImmediateCashNeeds.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.Currency0;
-            this.lblDetailImmediateCashNeeds.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.TableValue;
-            this.lblDetailImmediateCashNeeds.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.lblDetailImmediateCashNeeds.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Currency0;
+            this.lblDetailImmediateCashNeeds.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableValue;
+            this.lblDetailImmediateCashNeeds.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblDetailImmediateCashNeeds.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblDetailImmediateCashNeeds.StyleOverrideFontSize = 9F;
             this.lblDetailImmediateCashNeeds.StylePriority.UseBackColor = false;
@@ -1174,9 +1173,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.mtxrLabel14.SizeF = new System.Drawing.SizeF(71.1F, 15F);
             this.mtxrLabel14.StyleCaptionPrefix = "";
             this.mtxrLabel14.StyleDollarSignOnce = true;
-            this.mtxrLabel14.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.Currency0;
-            this.mtxrLabel14.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.TableValue;
-            this.mtxrLabel14.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.mtxrLabel14.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Currency0;
+            this.mtxrLabel14.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableValue;
+            this.mtxrLabel14.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.mtxrLabel14.StyleOverrideColor = System.Drawing.Color.LightYellow;
             this.mtxrLabel14.StyleOverrideFontSize = 9F;
             this.mtxrLabel14.StylePriority.UseBackColor = false;

@@ -107,16 +107,16 @@ namespace CalcTPS.Reporting.CommonReportPages
 		{
 			switch (incExp.Situation)
 			{
-					case CalcEngine.Results.Report.Insurance.SurvivorSituationType.AssumeFirstDies:
+					case CalcEngine.Results.Report.Insurance.SurvivorSituationType.ClientSurvives:
 					lblAge.Text = incExp.Results.Indiv1Name + "'s Age";
 					break;
-					case CalcEngine.Results.Report.Insurance.SurvivorSituationType.AssumeSecondDies:
+					case CalcEngine.Results.Report.Insurance.SurvivorSituationType.SpouseSurvives:
 					lblAge.Text = incExp.Results.Indiv2Name + "'s Age";
 					break;
-					case CalcEngine.Results.Report.Insurance.SurvivorSituationType.AssumeBothDie:
+					case CalcEngine.Results.Report.Insurance.SurvivorSituationType.ChildrenSurvive:
 					lblAge.Text = @"Youngest Child's Age";
 					break;
-					case CalcEngine.Results.Report.Insurance.SurvivorSituationType.AssumeEstate:
+					case CalcEngine.Results.Report.Insurance.SurvivorSituationType.Estate:
 					lblAge.Text = @"Estate";
 					break;
 			}
@@ -131,26 +131,26 @@ namespace CalcTPS.Reporting.CommonReportPages
 		{
 			switch (incExp.Situation)
 			{
-					case CalcEngine.Results.Report.Insurance.SurvivorSituationType.AssumeFirstDies:
+					case CalcEngine.Results.Report.Insurance.SurvivorSituationType.ClientSurvives:
 					txtAge1.Text = (incExp.Results.Indiv1Age + incExp.AgesShown[0]).ToString();
 					txtAge2.Text = (incExp.Results.Indiv1Age + incExp.AgesShown[1]).ToString();
 					txtAge3.Text = (incExp.Results.Indiv1Age + incExp.AgesShown[2]).ToString();
 					txtAge4.Text = (incExp.Results.Indiv1Age + incExp.AgesShown[3]).ToString();
 					break;
-					case CalcEngine.Results.Report.Insurance.SurvivorSituationType.AssumeSecondDies:
+					case CalcEngine.Results.Report.Insurance.SurvivorSituationType.SpouseSurvives:
 					txtAge1.Text = (incExp.Results.Indiv2Age + incExp.AgesShown[0]).ToString();
 					txtAge2.Text = (incExp.Results.Indiv2Age + incExp.AgesShown[1]).ToString();
 					txtAge3.Text = (incExp.Results.Indiv2Age + incExp.AgesShown[2]).ToString();
 					txtAge4.Text = (incExp.Results.Indiv2Age + incExp.AgesShown[3]).ToString();
 					break;
-					case CalcEngine.Results.Report.Insurance.SurvivorSituationType.AssumeBothDie:
+					case CalcEngine.Results.Report.Insurance.SurvivorSituationType.ChildrenSurvive:
 					var yc = BasicPreCalculations.YoungestChild(incExp.Results.Scenario);
 					txtAge1.Text = (yc + incExp.AgesShown[0]).ToString();
 					txtAge2.Text = (yc + incExp.AgesShown[1]).ToString();
 					txtAge3.Text = (yc + incExp.AgesShown[2]).ToString();
 					txtAge4.Text = (yc + incExp.AgesShown[3]).ToString();
 					break;
-					case CalcEngine.Results.Report.Insurance.SurvivorSituationType.AssumeEstate:
+					case CalcEngine.Results.Report.Insurance.SurvivorSituationType.Estate:
 					// The estate has no base age, so the offsets are shown as they are.
 					txtAge1.Text = (incExp.AgesShown[0] + 0).ToString();
 					txtAge2.Text = (incExp.AgesShown[1] + 0).ToString();

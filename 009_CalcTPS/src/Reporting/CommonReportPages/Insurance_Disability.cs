@@ -84,9 +84,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 
             var additionCashFlowCodes = new List<CashFlowInfoCode>()
                 {
-                    CashFlowInfoCode.SpendableAdd,
-                    CashFlowInfoCode.SpouseAdd,
-                    CashFlowInfoCode.NonSpendableAdd
+                    CashFlowInfoCode.SavingAndInvestmentAdditions,
+                    CashFlowInfoCode.RetirementAdditions,
+                    CashFlowInfoCode.EducationFundDeposits
                 };
             // Only the first expense year is summed, and only its three addition codes count
             // toward the "present annual additions" figure; an empty ExpenseYears list throws

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using static CalcTPS.ReportCalculatorBase;
+using static CalcTPS.Reporting.ReportCalculatorBase;
 
 namespace CalcTPS.Reporting.CommonReportPages
 {

@@ -93,7 +93,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             // amounts.
             if (this.SpreadsheetRange.ToLower().Equals(Insurance_ImmediateCashNeeds.ClientSurvivesRange.ToLower()))
             {
-                survSituation = CalcEngine.Results.Report.Insurance.SurvivorSituationType.IndividualSurvives;
+                survSituation = CalcEngine.Results.Report.Insurance.SurvivorSituationType.ClientSurvives;
                 this.lblTitle.Text = title + " - " + this.EngineResults.Indiv1Name + " Survives";
                 this.lblHeaderFinalExpensesValue.ValueAsDouble = this.EngineResults.Scenario.ScenarioIndividual1.FinalExpenseAmt;
                 this.lblHeaderCashReservesValue.ValueAsDouble = this.EngineResults.Scenario.ScenarioIndividual1.EmergencyFundAmt;
@@ -111,16 +111,16 @@ namespace CalcTPS.Reporting.CommonReportPages
                 if (this.EngineResults.Indiv2Exists)
                 {
                     this.lblTitle.Text = title + " - " + this.EngineResults.Indiv2Name + " Survives";
-                    survSituation = CalcEngine.Results.Report.Insurance.SurvivorSituationType.ChildrenorExSpouseBenefit;
+                    survSituation = CalcEngine.Results.Report.Insurance.SurvivorSituationType.SpouseSurvives;
                 }
                 else if (this.EngineResults.Scenario.Dependents.Any(x => x.Client_Individual.BirthDate.CalculateAge() > 0))
                 {
-                    survSituation = CalcEngine.Results.Report.Insurance.SurvivorSituationType.ChildrenorDependents;
+                    survSituation = CalcEngine.Results.Report.Insurance.SurvivorSituationType.ChildrenSurvive;
                 }
                 else
                 {
                     //  neither dependants nor spouse
-                    survSituation = CalcEngine.Results.Report.Insurance.SurvivorSituationType.FailuretoSecure;
+                    survSituation = CalcEngine.Results.Report.Insurance.SurvivorSituationType.Estate;
                 }
             }
 
@@ -135,19 +135,19 @@ namespace CalcTPS.Reporting.CommonReportPages
             int firstYearAge = 0;
             switch (survSituation)
             {
-                case CalcEngine.Results.Report.Insurance.SurvivorSituationType.IndividualSurvives:
+                case CalcEngine.Results.Report.Insurance.SurvivorSituationType.ClientSurvives:
                     firstYearAge = this.EngineResults.Indiv1Age;
                     break;
 
-                case CalcEngine.Results.Report.Insurance.SurvivorSituationType.ChildrenorExSpouseBenefit:
+                case CalcEngine.Results.Report.Insurance.SurvivorSituationType.SpouseSurvives:
                     firstYearAge = this.EngineResults.Indiv2Age;
                     break;
 
-                case CalcEngine.Results.Report.Insurance.SurvivorSituationType.ChildrenorDependents:
+                case CalcEngine.Results.Report.Insurance.SurvivorSituationType.ChildrenSurvive:
                     firstYearAge = youngestDependent == null ? 0 : youngestDependent.Client_Individual.BirthDate.CalculateAge();
                     break;
 
-                case CalcEngine.Results.Report.Insurance.SurvivorSituationType.FailuretoSecure:
+                case CalcEngine.Results.Report.Insurance.SurvivorSituationType.Estate:
                     break;
 
                 default:

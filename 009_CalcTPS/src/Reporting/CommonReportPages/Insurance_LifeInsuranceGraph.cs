@@ -42,8 +42,8 @@ namespace CalcTPS.Reporting.CommonReportPages
 			// named ones is captioned as children surviving.
 			switch (EngineResults.InsuranceBase.GetSurvivorSituationType())
 			{
-				case CalcEngine.Results.Report.Insurance.SurvivorSituationType.BothSurvive: break;
-				case CalcEngine.Results.Report.Insurance.SurvivorSituationType.Indiv1Survives:
+				case CalcEngine.Results.Report.Insurance.SurvivorSituationType.Estate: break;
+				case CalcEngine.Results.Report.Insurance.SurvivorSituationType.SpouseSurvives:
 					survivorText = $"{EngineResults.Indiv2Name} Survives";
 					break;
 				default:

@@ -4,7 +4,6 @@ using DevExpress.Drawing;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using Obreno.ExtensionMethods;
 using TelteTec;
 using System;
 using System.ComponentModel;
@@ -111,13 +110,13 @@ namespace CalcTPS.Reporting.CommonReportPages
                     case SurvivorSituationType.ClientSurvives:
                         lblAA.Text = "Assets available**";
                         break;
-                    case SurvivorSituationType.OtherSurvives:
+                    case SurvivorSituationType.SpouseSurvives:
                         lblAA.Text = "Assets available**";
                         break;
                     case SurvivorSituationType.ChildrenSurvive:
                         lblAA.Text = "Assets available**";
                         break;
-                    case SurvivorSituationType.EstateCapitalNeeded:
+                    case SurvivorSituationType.Estate:
                         lblAA.Text = "Assets and insurance available**";
                         break;
                     default:
@@ -425,7 +424,7 @@ namespace CalcTPS.Reporting.CommonReportPages
                     lblThird.Text = (EngineResults.Indiv1Age + AgesShown[2]).ToString();
                     lblFourth.Text = (EngineResults.Indiv1Age + AgesShown[3]).ToString();
                     break;
-                case SurvivorSituationType.OtherSurvives:
+                case SurvivorSituationType.SpouseSurvives:
                     lblFirst.Text = (EngineResults.Indiv2Age + AgesShown[0]).ToString();
                     lblSecond.Text = (EngineResults.Indiv2Age + AgesShown[1]).ToString();
                     lblThird.Text = (EngineResults.Indiv2Age + AgesShown[2]).ToString();
@@ -440,7 +439,7 @@ namespace CalcTPS.Reporting.CommonReportPages
                     lblThird.Text = (young + AgesShown[2]).ToString();
                     lblFourth.Text = (young + AgesShown[3]).ToString();
                     break;
-                case SurvivorSituationType.EstateCapitalNeeded:
+                case SurvivorSituationType.Estate:
                     lblFirst.Text = AgesShown[0].ToString();
                     lblSecond.Text = AgesShown[1].ToString();
                     lblThird.Text = AgesShown[2].ToString();
@@ -461,12 +460,12 @@ namespace CalcTPS.Reporting.CommonReportPages
             switch (survivorSituation)
             {
                 case SurvivorSituationType.ClientSurvives:
-                case SurvivorSituationType.OtherSurvives:
+                case SurvivorSituationType.SpouseSurvives:
                     return string.Format(AgeDescription, SurvivorName, DeceasedName);
 
                 case SurvivorSituationType.ChildrenSurvive:
                     return "Youngest childs age";
-                case SurvivorSituationType.EstateCapitalNeeded:
+                case SurvivorSituationType.Estate:
                     return "Estate settlement analysis:";
                 default:
                     throw new ArgumentOutOfRangeException();
@@ -480,12 +479,12 @@ namespace CalcTPS.Reporting.CommonReportPages
             {
                 case SurvivorSituationType.ClientSurvives:
                     return EngineResults.Indiv1Name;
-                case SurvivorSituationType.OtherSurvives:
+                case SurvivorSituationType.SpouseSurvives:
                     return EngineResults.Indiv2Name;
                 case SurvivorSituationType.ChildrenSurvive:
                     return "Children";
 
-                case SurvivorSituationType.EstateCapitalNeeded:
+                case SurvivorSituationType.Estate:
                     return "Estate";
                 default:
                     throw new ArgumentOutOfRangeException();
@@ -500,11 +499,11 @@ namespace CalcTPS.Reporting.CommonReportPages
             {
                 case SurvivorSituationType.ClientSurvives:
                     return EngineResults.Indiv1Age;
-                case SurvivorSituationType.OtherSurvives:
+                case SurvivorSituationType.SpouseSurvives:
                     return EngineResults.Indiv2Age;
                 case SurvivorSituationType.ChildrenSurvive:
                     return CalcEngine.PreCalculations.BasicPreCalculations.YoungestChild(EngineResults.Scenario);
-                case SurvivorSituationType.EstateCapitalNeeded:
+                case SurvivorSituationType.Estate:
                     return AgesShown[0];
 
                 default:
@@ -523,8 +522,8 @@ namespace CalcTPS.Reporting.CommonReportPages
             {
                 case SurvivorSituationType.ClientSurvives:
                     return EngineResults.Indiv2Name;
-                case SurvivorSituationType.OtherSurvives:
-                case SurvivorSituationType.EstateCapitalNeeded:
+                case SurvivorSituationType.SpouseSurvives:
+                case SurvivorSituationType.Estate:
                 case SurvivorSituationType.ChildrenSurvive:
 
                     return EngineResults.Indiv1Name;
@@ -547,7 +546,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             switch (survivorSituation)
             {
                 case SurvivorSituationType.ClientSurvives:
-                case SurvivorSituationType.OtherSurvives:
+                case SurvivorSituationType.SpouseSurvives:
                     // Years figure is the projection length minus the largest offset shown. For
                     // example, 40 minus 35 gives 5.
                     var yearsShown = EngineResults.InsuranceBase.SurvivorProjectionLength(survivorSituation) - agesShown.Max();
@@ -556,7 +555,7 @@ namespace CalcTPS.Reporting.CommonReportPages
                 case SurvivorSituationType.ChildrenSurvive:
                     return string.Format(Paragraph1NoSpouse,DeceasedName);
 
-                case SurvivorSituationType.EstateCapitalNeeded:
+                case SurvivorSituationType.Estate:
                     return Paragraph1NoSpouseNoChildren;
 
                 default:

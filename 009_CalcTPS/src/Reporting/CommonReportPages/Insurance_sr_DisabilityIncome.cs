@@ -6,7 +6,7 @@ using System.Drawing;
 
 using System.ComponentModel;
 using DevExpress.XtraReports.UI;
-using CalcEngine.Results.Category.InsuranceResults;
+using static CalcEngine.Results.Category.InsuranceResults;
 using CalcEngine.Results;
 using CalcEngine.UtilityClasses;
 

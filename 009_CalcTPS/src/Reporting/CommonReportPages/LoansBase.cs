@@ -1,6 +1,6 @@
 using System;
 using CalcEngine.Results.Report;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcTPS.Reporting.CommonReportPages
 {

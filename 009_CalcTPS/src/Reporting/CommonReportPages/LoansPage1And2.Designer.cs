@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using ReportResources.Components;
 namespace CalcTPS.Reporting.CommonReportPages {
     partial class LoansPage1And2 {
         /// <summary>

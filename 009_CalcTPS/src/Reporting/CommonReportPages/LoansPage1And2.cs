@@ -1,7 +1,5 @@
 using CalcEngine.Results.Category;
-using CalcTPS.Report.Base;
 using DevExpress.XtraReports.UI;
-using ReportResources.Components;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -108,7 +108,7 @@ namespace CalcTPS.Reporting.CommonReportPages
       {
         // Any failure while filling the page is logged at Information level and printing goes on
         // with the designer placeholders.
-        this.ErrorRecorder.LogError(ex, "5521A6D3-4CC0-4225-9234-1364F6968FB3", EventLogEntryType.Information);
+        ErrorRecorder.LogError(ex, "5521A6D3-4CC0-4225-9234-1364F6968FB3", EventLogEntryType.Information);
       }
     }
 
@@ -144,7 +144,7 @@ namespace CalcTPS.Reporting.CommonReportPages
     {
       // First throws if no entry has the Other type code; the exception is caught and logged by
       // the BeforePrint handler, leaving the page unfilled.
-      LoanTypeData loanTypeData = this._loanData.First<LoanTypeData>((Func<LoanTypeData, bool>) (x => x.LiabilityTypeCode == ReferenceData.LiabilityTypeCode.Other));
+      LoanTypeData loanTypeData = this._loanData.First<LoanTypeData>((Func<LoanTypeData, bool>) (x => x.LiabilityTypeCode == ReferenceData.LiabilityTypeCode.OtherLiability));
       // The range starts at index 6 and stops two short of the end, so with Count = 12 it takes
       // indices 6..9; Count below 8 makes GetRange throw. Index 6 is also the first column, so its
       // values are added into the Other column as well as shown on their own.

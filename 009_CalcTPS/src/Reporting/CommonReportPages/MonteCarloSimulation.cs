@@ -1,5 +1,5 @@
 using CalcEngine;
-using CalcEngine.PreCalculations.SocialSecurityCalcs.SSS;
+using static CalcEngine.PreCalculations.SocialSecurityCalcs.SSS;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

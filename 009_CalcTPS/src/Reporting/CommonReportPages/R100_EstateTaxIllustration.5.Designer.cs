@@ -1,7 +1,6 @@
 using System.Drawing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using MTSS;
 
 namespace CalcTPS.Reporting.CommonReportPages
 {

@@ -82,10 +82,10 @@ namespace CalcTPS.Reporting.CommonReportPages
                 // Other proceeds also take in every entry of AssetSaleIncome for the year, with no
                 // filter by subgroup.
                 row.OtherProceeds =
-                            Convert.ToDouble(personal_prop_list.Where(x => x.AssetSubGroupCode == ReferenceData.AssetSubGroupCode.OtherAsset).Sum(x => x.PriceAtSale)) +
+                            Convert.ToDouble(personal_prop_list.Where(x => x.AssetSubGroupCode == ReferenceData.AssetSubGroupCode.OtherPersonalAsset).Sum(x => x.PriceAtSale)) +
                             Convert.ToDouble(real_estate_sales_list.Sum(z => z.ValueAtSale));
                 row.PropertyProceeds =      Convert.ToDouble(personal_prop_list.Where(x => x.AssetSubGroupCode == ReferenceData.AssetSubGroupCode.RealEstate).Sum(x => x.PriceAtSale));
-                row.RvProceeds =            Convert.ToDouble(personal_prop_list.Where(x => x.AssetSubGroupCode == ReferenceData.AssetSubGroupCode.RecreationalVehicle).Sum(x => x.PriceAtSale));
+                row.RvProceeds =            Convert.ToDouble(personal_prop_list.Where(x => x.AssetSubGroupCode == ReferenceData.AssetSubGroupCode.RV).Sum(x => x.PriceAtSale));
 
                 report_data.Add(row);
             }

@@ -1,4 +1,4 @@
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using CalcTPS.PreCalcs.SocialSecurityCalcs;
 using CalcEngine.Results;
 using DevExpress.XtraReports.UI;
@@ -8,7 +8,7 @@ using System.Linq;
 
 namespace CalcTPS.Reporting.CommonReportPages
 {
-    public class SocialSecurityTerminology : MasterReportPage
+    public partial class SocialSecurityTerminology : MasterReportPage
     {
         public const string Range = "ssterminology";
         #region Initialization
@@ -23,12 +23,12 @@ namespace CalcTPS.Reporting.CommonReportPages
 			if (EngineResults is EZResults)
 			{
 				var socialSecurity = (EngineResults as EZResults).PreCalc.SocialSecurityResultData.SocialSecurityResultManual;
-				return socialSecurity.GetSocialSecurityBenefitsTodaysDollars(null, SocialSecurityType.OwnRetirement).All(x => x == 0) || SocialSecurityHelpers.AllIndividualsOverMaxSSAge(_RCB);
+				return socialSecurity.GetSocialSecurityBenefitsTodaysDollars(null, SocialSecurityType.Retirement).All(x => x == 0) || SocialSecurityHelpers.AllIndividualsOverMaxSSAge(_RCB);
 			}
 			else
 			{
 				var socialSecurity = (EngineResults as GYResults).PreCalc.SocialSecurityResultData.SocialSecurityResultManual;
-				return socialSecurity.GetSocialSecurityBenefitsTodaysDollars(null, SocialSecurityType.OwnRetirement).All(d => d == 0) || SocialSecurityHelpers.AllIndividualsOverMaxSSAge(_RCB);
+				return socialSecurity.GetSocialSecurityBenefitsTodaysDollars(null, SocialSecurityType.Retirement).All(d => d == 0) || SocialSecurityHelpers.AllIndividualsOverMaxSSAge(_RCB);
 			}
 		}
         #endregion

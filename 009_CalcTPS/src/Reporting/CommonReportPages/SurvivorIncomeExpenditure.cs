@@ -33,7 +33,7 @@ namespace CalcTPS.Reporting.CommonReportPages {
             var yearsShown = results.InsuranceBase.CalculateYearsShown(situation);
             // Only the FirstQuarter scenario sets this flag; every other scenario passes false to
             // the cash-flow report calls.
-            bool isFQSituation = situation == SurvivorSituationType.FirstQuarter ? true : false;
+            bool isFQSituation = situation == SurvivorSituationType.ClientSurvives ? true : false;
 
             List<List<CalcEngine.Results.Report.CashflowReportInfo>> allYearExpenditures = new List<List<CalcEngine.Results.Report.CashflowReportInfo>>();
 
@@ -114,7 +114,7 @@ namespace CalcTPS.Reporting.CommonReportPages {
 
         List<SurvivorIncome> GetIncomes(EngineResults results, SurvivorSituationType situation) {
             var yearsShown = results.InsuranceBase.CalculateYearsShown(situation);
-            bool isFQSituation = situation == SurvivorSituationType.FirstQuarter ? true : false;
+            bool isFQSituation = situation == SurvivorSituationType.ClientSurvives ? true : false;
 
             List<List<CalcEngine.Results.Report.CashflowReportInfo>> allYearIncomes = new List<List<CalcEngine.Results.Report.CashflowReportInfo>>();
 

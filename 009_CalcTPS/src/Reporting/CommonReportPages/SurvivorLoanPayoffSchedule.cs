@@ -38,14 +38,14 @@ namespace CalcTPS.Reporting.CommonReportPages
             var values = new List<double>();
             for (int i = 0; i < _RCB.CalcResultObject.PreCalc.Liabilities.Count; i++)
             {
-                values.Add(GetSurvivorPayoffBalance(ReferenceData.LiabilityPayoffTypeCode.Survivor1Only, i));
-                values.Add(GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.Survivor1Only, i));
-                values.Add(GetSurvivorPayoffBalance(ReferenceData.LiabilityPayoffTypeCode.Survivor2Only, i));
-                values.Add(GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.Survivor2Only, i));
-                values.Add(GetSurvivorPayoffBalance(ReferenceData.LiabilityPayoffTypeCode.Survivor1Or2, i));
-                values.Add(GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.Survivor1Or2, i));
-                values.Add(GetSurvivorPayoffBalance(ReferenceData.LiabilityPayoffTypeCode.PayoffMortgageAndPayOtherLiabWithIncome, i) + GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.PayoffMortgageNoPayoffNonMortgageDebt, i));
-                values.Add(GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.PayoffMortgageAndPayOtherLiabWithIncome, i) + GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.PayoffMortgageNoPayoffNonMortgageDebt, i));
+                values.Add(GetSurvivorPayoffBalance(ReferenceData.LiabilityPayoffTypeCode.Individual1, i));
+                values.Add(GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.Individual1, i));
+                values.Add(GetSurvivorPayoffBalance(ReferenceData.LiabilityPayoffTypeCode.Individual2, i));
+                values.Add(GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.Individual2, i));
+                values.Add(GetSurvivorPayoffBalance(ReferenceData.LiabilityPayoffTypeCode.Both, i));
+                values.Add(GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.Both, i));
+                values.Add(GetSurvivorPayoffBalance(ReferenceData.LiabilityPayoffTypeCode.No, i) + GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.Unspecified, i));
+                values.Add(GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.No, i) + GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.Unspecified, i));
 
 
                 // The list keeps every year checked so far, so this looks at all of them. It stops
@@ -102,14 +102,14 @@ namespace CalcTPS.Reporting.CommonReportPages
                     {
                         Indiv1Age = _RCB.CalcResultObject.Scenario.CurrentAge + i,
                         Indiv2Age = requiredAge == 0 ? 0 : requiredAge + i,
-                        Indiv1Payoff_Mortgage = GetSurvivorPayoffBalance(ReferenceData.LiabilityPayoffTypeCode.Survivor1Only, i),
-                        Indiv1Payoff_LoanPayments = GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.Survivor1Only, i),
-                        Indiv2Payoff_Mortgage = GetSurvivorPayoffBalance(ReferenceData.LiabilityPayoffTypeCode.Survivor2Only, i),
-                        Indiv2Payoff_LoanPayments = GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.Survivor2Only, i),
-                        BothPayoff_Mortgage = GetSurvivorPayoffBalance(ReferenceData.LiabilityPayoffTypeCode.Survivor1Or2, i),
-                        BothPayoff_LoanPayments = GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.Survivor1Or2, i),
-                        NoPayoff_Mortgage = GetSurvivorPayoffBalance(ReferenceData.LiabilityPayoffTypeCode.PayoffMortgageAndPayOtherLiabWithIncome, i) + GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.PayoffMortgageNoPayoffNonMortgageDebt, i),
-                        NoPayoff_LoanPayments = GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.PayoffMortgageAndPayOtherLiabWithIncome, i) + GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.PayoffMortgageNoPayoffNonMortgageDebt, i)
+                        Indiv1Payoff_Mortgage = GetSurvivorPayoffBalance(ReferenceData.LiabilityPayoffTypeCode.Individual1, i),
+                        Indiv1Payoff_LoanPayments = GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.Individual1, i),
+                        Indiv2Payoff_Mortgage = GetSurvivorPayoffBalance(ReferenceData.LiabilityPayoffTypeCode.Individual2, i),
+                        Indiv2Payoff_LoanPayments = GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.Individual2, i),
+                        BothPayoff_Mortgage = GetSurvivorPayoffBalance(ReferenceData.LiabilityPayoffTypeCode.Both, i),
+                        BothPayoff_LoanPayments = GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.Both, i),
+                        NoPayoff_Mortgage = GetSurvivorPayoffBalance(ReferenceData.LiabilityPayoffTypeCode.No, i) + GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.Unspecified, i),
+                        NoPayoff_LoanPayments = GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.No, i) + GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.Unspecified, i)
                     };
                     loanPayoffObjects.Add(reportRow);
                 }

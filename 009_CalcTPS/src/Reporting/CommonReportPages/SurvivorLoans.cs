@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
-using CalcTPS.UI.ObrenoControls;
 using DataModels;
 using DataModels.UtilityClasses;
 using DevExpress.XtraReports.UI;
@@ -173,7 +172,7 @@ namespace CalcTPS.Reporting.CommonReportPages
 
         private List<LoanTypeData> GetLoanDataForPage(int age)
         {
-            LiabilityPayoffTypeCode survivingIndiv = Indiv1Survives ? LiabilityPayoffTypeCode.Indiv1 : LiabilityPayoffTypeCode.Indiv2;
+            LiabilityPayoffTypeCode survivingIndiv = Indiv1Survives ? LiabilityPayoffTypeCode.Individual1 : LiabilityPayoffTypeCode.Individual2;
             List<LoanTypeData> loanTypeData = GetSurvivorLoanRows(survivingIndiv, age);
             if(FirstPage)
             {
@@ -196,7 +195,7 @@ namespace CalcTPS.Reporting.CommonReportPages
         private LoanTypeData GetOtherColumn(List<LoanTypeData> loanTypeData)
         {
             // only merge other column that has value
-            LoanTypeData requestedLoanTypeData = loanTypeData.FirstOrDefault(x => x.LiabilityTypeCode == LiabilityTypeCode.Other);
+            LoanTypeData requestedLoanTypeData = loanTypeData.FirstOrDefault(x => x.LiabilityTypeCode == LiabilityTypeCode.OtherLiability);
             if(requestedLoanTypeData == null)
             {
                 return null;

@@ -8,7 +8,6 @@ using System.Windows;
 using DevExpress.XtraReports.UI;
 using DataModels;
 using DataModels.UtilityClasses;
-using TelteTec.Resources;
 using CalcEngine.Results;
 using CalcEngine.Results.Report;
 
@@ -61,15 +60,15 @@ namespace CalcTPS.Reporting.CommonReportPages {
 
             private string GetDescription(ReferenceData.LiabilityTypeCode liabilityTypeCode) {
                 switch (liabilityTypeCode) {
-                    case ReferenceData.LiabilityTypeCode.ResidenceMortgage: return "Residence Mortgage";
+                    case ReferenceData.LiabilityTypeCode.HomeMortgage: return "Residence Mortgage";
                     case ReferenceData.LiabilityTypeCode.AutoLoan: return "Auto Loans";
                     case ReferenceData.LiabilityTypeCode.CreditCard: return "Credit Card";
                     case ReferenceData.LiabilityTypeCode.InvestmentLoan: return "Investment Loans";
-                    case ReferenceData.LiabilityTypeCode.RecreationalVehicleLoan: return "RV & Boat Loans";
-                    case ReferenceData.LiabilityTypeCode.LineOfCredit: return "Personal Loans";
+                    case ReferenceData.LiabilityTypeCode.RVLoan: return "RV & Boat Loans";
+                    case ReferenceData.LiabilityTypeCode.PersonalLoan: return "Personal Loans";
                     case ReferenceData.LiabilityTypeCode.StudentLoan: return "Student Loans";
-                    case ReferenceData.LiabilityTypeCode.Other: return "Other Loans";
-                    case ReferenceData.LiabilityTypeCode.InvestmentRealEstate: return "Investment Real Estate";
+                    case ReferenceData.LiabilityTypeCode.OtherLiability: return "Other Loans";
+                    case ReferenceData.LiabilityTypeCode.RealEstateInvestment: return "Investment Real Estate";
                     // Codes not listed get an empty description, which sorts ahead of the others
                     // when totals tie.
                     default:
@@ -86,15 +85,15 @@ namespace CalcTPS.Reporting.CommonReportPages {
         protected List<LoanTypeData> GetSurvivorLoanRows(ReferenceData.LiabilityPayoffTypeCode predeceasingPayoffCode, int age) {
             List<LoanTypeData> loanTypeDataList = new List<LoanTypeData>
             {
-                new LoanTypeData(ReferenceData.LiabilityTypeCode.ResidenceMortgage),
+                new LoanTypeData(ReferenceData.LiabilityTypeCode.HomeMortgage),
                 new LoanTypeData(ReferenceData.LiabilityTypeCode.AutoLoan),
                 new LoanTypeData(ReferenceData.LiabilityTypeCode.CreditCard),
                 new LoanTypeData(ReferenceData.LiabilityTypeCode.InvestmentLoan),
-                new LoanTypeData(ReferenceData.LiabilityTypeCode.RecreationalVehicleLoan),
-                new LoanTypeData(ReferenceData.LiabilityTypeCode.LineOfCredit),
+                new LoanTypeData(ReferenceData.LiabilityTypeCode.RVLoan),
+                new LoanTypeData(ReferenceData.LiabilityTypeCode.PersonalLoan),
                 new LoanTypeData(ReferenceData.LiabilityTypeCode.StudentLoan),
-                new LoanTypeData(ReferenceData.LiabilityTypeCode.Other),
-                new LoanTypeData(ReferenceData.LiabilityTypeCode.InvestmentRealEstate)
+                new LoanTypeData(ReferenceData.LiabilityTypeCode.OtherLiability),
+                new LoanTypeData(ReferenceData.LiabilityTypeCode.RealEstateInvestment)
             };
 
             // Each list gets exactly one entry per year, so the index equals the year offset; with
@@ -118,7 +117,7 @@ namespace CalcTPS.Reporting.CommonReportPages {
             }
             // Other loans always go last (false sorts before true), then the rest by largest total
             // balance, then alphabetically by description.
-            return loanTypeDataList.OrderBy(x => x.LiabilityTypeCode == ReferenceData.LiabilityTypeCode.Other).ThenByDescending(x => x.BalanceTotal).ThenBy(x => x.Description).ToList();
+            return loanTypeDataList.OrderBy(x => x.LiabilityTypeCode == ReferenceData.LiabilityTypeCode.OtherLiability).ThenByDescending(x => x.BalanceTotal).ThenBy(x => x.Description).ToList();
         }
     }
 }

@@ -24,9 +24,9 @@ namespace CalcTPS.Reporting.CommonReportPages {
         /// </summary>
         private void InitializeComponent() {
             this.components = new System.ComponentModel.Container();
-            this.lblTitle = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
-            this.lblScenarioName = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
-            this.lblAudit = new CalcTPS.Reporting.CommonReportPages.MTXRLabel();
+            this.lblTitle = new CalcTPS.MTXRLabel();
+            this.lblScenarioName = new CalcTPS.MTXRLabel();
+            this.lblAudit = new CalcTPS.MTXRLabel();
             this.bindingSource1 = new System.Windows.Forms.BindingSource(this.components);
             this.SubBand1 = new DevExpress.XtraReports.UI.SubBand();
             this.xrSubreport1 = new DevExpress.XtraReports.UI.XRSubreport();
@@ -74,9 +74,9 @@ namespace CalcTPS.Reporting.CommonReportPages {
             this.lblTitle.SizeF = new System.Drawing.SizeF(625F, 31F);
             this.lblTitle.StyleCaptionPrefix = "";
             this.lblTitle.StyleDollarSignOnce = true;
-            this.lblTitle.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.None;
-            this.lblTitle.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.PageTitle;
-            this.lblTitle.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.lblTitle.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblTitle.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.PageTitle;
+            this.lblTitle.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblTitle.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblTitle.StyleOverrideFontSize = 0F;
             this.lblTitle.StylePriority.UseTextAlignment = false;
@@ -98,9 +98,9 @@ namespace CalcTPS.Reporting.CommonReportPages {
             this.lblScenarioName.SizeF = new System.Drawing.SizeF(695.8334F, 19F);
             this.lblScenarioName.StyleCaptionPrefix = "";
             this.lblScenarioName.StyleDollarSignOnce = true;
-            this.lblScenarioName.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.None;
-            this.lblScenarioName.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.BodySingleLine;
-            this.lblScenarioName.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.lblScenarioName.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblScenarioName.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodySingleLine;
+            this.lblScenarioName.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblScenarioName.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblScenarioName.StyleOverrideFontSize = 0F;
             this.lblScenarioName.Tag = null;
@@ -120,9 +120,9 @@ namespace CalcTPS.Reporting.CommonReportPages {
             this.lblAudit.SizeF = new System.Drawing.SizeF(24.20831F, 15F);
             this.lblAudit.StyleCaptionPrefix = null;
             this.lblAudit.StyleDollarSignOnce = true;
-            this.lblAudit.StyleFormat = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleFormatCode.None;
-            this.lblAudit.StyleLevel = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleLevelCode.AuditTrailAnchor;
-            this.lblAudit.StyleOverrideBoldItalic = CalcTPS.Reporting.CommonReportPages.MTXRLabel.StyleOverrideCode.None;
+            this.lblAudit.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblAudit.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.AuditTrailAnchor;
+            this.lblAudit.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblAudit.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblAudit.StyleOverrideFontSize = 0F;
             this.lblAudit.Text = "F12";

@@ -8,8 +8,6 @@ using System.Data;
 using System.Windows;
 using DevExpress.XtraReports.UI;
 using DataModels;
-using TelteTec.Resources;
-using static CalcEngine.Results.Report.WhatIf;
 using CalcEngine.Results;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Drawing.Imaging;

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using DevExpress.XtraReports.UI;
-using CalcTPS.Utilities.UserSettings;
 using System.Collections.Generic;
 
 namespace CalcTPS.Reporting.CommonReportPages

@@ -1,6 +1,4 @@
 using DevExpress.XtraReports.UI;
-using MTSessionValues;
-using CalcTPS.Controller;
 
 namespace CalcTPS.Reporting.CommonReportPages {
     partial class r008_ER_sr_NetWorthLiabilities {

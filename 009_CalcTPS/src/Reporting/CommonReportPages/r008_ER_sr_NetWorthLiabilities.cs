@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using DevExpress.XtraReports.UI;
-using MTSessionValues;
-using CalcTPS.Controller;
 
 namespace CalcTPS.Reporting.CommonReportPages {
     public partial class r008_ER_sr_NetWorthLiabilities : DevExpress.XtraReports.UI.XtraReport {

@@ -6,7 +6,6 @@ namespace CalcTPS.Reporting.CommonReportPages
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Linq;
-    using SOLVITRAReports;
 
     public class r008_NetWorth1 : MasterReportPage
     {
@@ -48,7 +47,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             }
             catch (Exception ex)
             {
-                this.ErrorRecorder.LogError(ex, "ED627CA5-884F-4B36-B930-C6F8DD0FFC33", EventLogEntryType.Information);
+                ErrorRecorder.LogError(ex, "ED627CA5-884F-4B36-B930-C6F8DD0FFC33", EventLogEntryType.Information);
             }
         }
 
@@ -78,19 +77,19 @@ namespace CalcTPS.Reporting.CommonReportPages
         /// </summary>
         private void InitializeComponent()
         {
-            this.lblTitle = new SOLVITRAReports.MTXRLabel();
-            this.lblAudit = new SOLVITRAReports.MTXRLabel();
+            this.lblTitle = new CalcTPS.MTXRLabel();
+            this.lblAudit = new CalcTPS.MTXRLabel();
             this.xrSubreportAssets = new DevExpress.XtraReports.UI.XRSubreport();
             this.GroupFooter1 = new DevExpress.XtraReports.UI.GroupFooterBand();
             this.xrLine1 = new DevExpress.XtraReports.UI.XRLine();
-            this.lblFooterTotalNetWorth = new SOLVITRAReports.MTXRLabel();
-            this.lblFooterNetWorth = new SOLVITRAReports.MTXRLabel();
+            this.lblFooterTotalNetWorth = new CalcTPS.MTXRLabel();
+            this.lblFooterNetWorth = new CalcTPS.MTXRLabel();
             this.xrSubreportLiabilities = new DevExpress.XtraReports.UI.XRSubreport();
-            this.lblScenarioName = new SOLVITRAReports.MTXRLabel();
-            this.lblAssets = new SOLVITRAReports.MTXRLabel();
-            this.lblTotalAssetAmount = new SOLVITRAReports.MTXRLabel();
-            this.lblTotalAssetPercent = new SOLVITRAReports.MTXRLabel();
-            this.lblTotalAssetsCaption = new SOLVITRAReports.MTXRLabel();
+            this.lblScenarioName = new CalcTPS.MTXRLabel();
+            this.lblAssets = new CalcTPS.MTXRLabel();
+            this.lblTotalAssetAmount = new CalcTPS.MTXRLabel();
+            this.lblTotalAssetPercent = new CalcTPS.MTXRLabel();
+            this.lblTotalAssetsCaption = new CalcTPS.MTXRLabel();
             this.xrLine2 = new DevExpress.XtraReports.UI.XRLine();
             this.xrLine3 = new DevExpress.XtraReports.UI.XRLine();
             ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
@@ -141,9 +140,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblTitle.SizeF = new System.Drawing.SizeF(625F, 31F);
             this.lblTitle.StyleCaptionPrefix = null;
             this.lblTitle.StyleDollarSignOnce = true;
-            this.lblTitle.StyleFormat = SOLVITRAReports.MTXRLabel.StyleFormatCode.None;
-            this.lblTitle.StyleLevel = SOLVITRAReports.MTXRLabel.StyleLevelCode.PageTitle;
-            this.lblTitle.StyleOverrideBoldItalic = SOLVITRAReports.MTXRLabel.StyleOverrideCode.None;
+            this.lblTitle.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblTitle.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.PageTitle;
+            this.lblTitle.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblTitle.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblTitle.StyleOverrideFontSize = 0F;
             this.lblTitle.StylePriority.UseForeColor = false;
@@ -164,9 +163,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblAudit.SizeF = new System.Drawing.SizeF(19F, 15F);
             this.lblAudit.StyleCaptionPrefix = null;
             this.lblAudit.StyleDollarSignOnce = true;
-            this.lblAudit.StyleFormat = SOLVITRAReports.MTXRLabel.StyleFormatCode.None;
-            this.lblAudit.StyleLevel = SOLVITRAReports.MTXRLabel.StyleLevelCode.AuditTrailAnchor;
-            this.lblAudit.StyleOverrideBoldItalic = SOLVITRAReports.MTXRLabel.StyleOverrideCode.None;
+            this.lblAudit.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblAudit.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.AuditTrailAnchor;
+            this.lblAudit.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblAudit.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblAudit.StyleOverrideFontSize = 0F;
             this.lblAudit.StyleShowZeroAsBlank = true;
@@ -211,9 +210,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblFooterTotalNetWorth.SizeF = new System.Drawing.SizeF(120F, 19F);
             this.lblFooterTotalNetWorth.StyleCaptionPrefix = null;
             this.lblFooterTotalNetWorth.StyleDollarSignOnce = true;
-            this.lblFooterTotalNetWorth.StyleFormat = SOLVITRAReports.MTXRLabel.StyleFormatCode.Currency0;
-            this.lblFooterTotalNetWorth.StyleLevel = SOLVITRAReports.MTXRLabel.StyleLevelCode.BodyValue;
-            this.lblFooterTotalNetWorth.StyleOverrideBoldItalic = SOLVITRAReports.MTXRLabel.StyleOverrideCode.Bold;
+            this.lblFooterTotalNetWorth.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Currency0;
+            this.lblFooterTotalNetWorth.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyValue;
+            this.lblFooterTotalNetWorth.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.Bold;
             this.lblFooterTotalNetWorth.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblFooterTotalNetWorth.StyleOverrideFontSize = 0F;
             this.lblFooterTotalNetWorth.StylePriority.UseBorders = false;
@@ -236,9 +235,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblFooterNetWorth.SizeF = new System.Drawing.SizeF(311F, 19F);
             this.lblFooterNetWorth.StyleCaptionPrefix = null;
             this.lblFooterNetWorth.StyleDollarSignOnce = true;
-            this.lblFooterNetWorth.StyleFormat = SOLVITRAReports.MTXRLabel.StyleFormatCode.None;
-            this.lblFooterNetWorth.StyleLevel = SOLVITRAReports.MTXRLabel.StyleLevelCode.Subheading;
-            this.lblFooterNetWorth.StyleOverrideBoldItalic = SOLVITRAReports.MTXRLabel.StyleOverrideCode.None;
+            this.lblFooterNetWorth.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblFooterNetWorth.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.Subheading;
+            this.lblFooterNetWorth.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblFooterNetWorth.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblFooterNetWorth.StyleOverrideFontSize = 0F;
             this.lblFooterNetWorth.StylePriority.UseTextAlignment = false;
@@ -265,9 +264,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblScenarioName.SizeF = new System.Drawing.SizeF(625F, 19F);
             this.lblScenarioName.StyleCaptionPrefix = "";
             this.lblScenarioName.StyleDollarSignOnce = true;
-            this.lblScenarioName.StyleFormat = SOLVITRAReports.MTXRLabel.StyleFormatCode.None;
-            this.lblScenarioName.StyleLevel = SOLVITRAReports.MTXRLabel.StyleLevelCode.BodySingleLine;
-            this.lblScenarioName.StyleOverrideBoldItalic = SOLVITRAReports.MTXRLabel.StyleOverrideCode.None;
+            this.lblScenarioName.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblScenarioName.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodySingleLine;
+            this.lblScenarioName.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblScenarioName.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblScenarioName.StyleOverrideFontSize = 0F;
             this.lblScenarioName.StyleShowZeroAsBlank = true;
@@ -287,9 +286,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblAssets.SizeF = new System.Drawing.SizeF(175F, 19F);
             this.lblAssets.StyleCaptionPrefix = null;
             this.lblAssets.StyleDollarSignOnce = true;
-            this.lblAssets.StyleFormat = SOLVITRAReports.MTXRLabel.StyleFormatCode.None;
-            this.lblAssets.StyleLevel = SOLVITRAReports.MTXRLabel.StyleLevelCode.Subheading;
-            this.lblAssets.StyleOverrideBoldItalic = SOLVITRAReports.MTXRLabel.StyleOverrideCode.None;
+            this.lblAssets.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblAssets.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.Subheading;
+            this.lblAssets.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblAssets.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblAssets.StyleOverrideFontSize = 0F;
             this.lblAssets.StylePriority.UseForeColor = false;
@@ -315,9 +314,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblTotalAssetAmount.SizeF = new System.Drawing.SizeF(120F, 18F);
             this.lblTotalAssetAmount.StyleCaptionPrefix = null;
             this.lblTotalAssetAmount.StyleDollarSignOnce = true;
-            this.lblTotalAssetAmount.StyleFormat = SOLVITRAReports.MTXRLabel.StyleFormatCode.Currency0;
-            this.lblTotalAssetAmount.StyleLevel = SOLVITRAReports.MTXRLabel.StyleLevelCode.BodyValue;
-            this.lblTotalAssetAmount.StyleOverrideBoldItalic = SOLVITRAReports.MTXRLabel.StyleOverrideCode.Bold;
+            this.lblTotalAssetAmount.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Currency0;
+            this.lblTotalAssetAmount.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyValue;
+            this.lblTotalAssetAmount.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.Bold;
             this.lblTotalAssetAmount.StyleOverrideColor = System.Drawing.Color.LightYellow;
             this.lblTotalAssetAmount.StyleOverrideFontSize = 0F;
             this.lblTotalAssetAmount.StylePriority.UseBorders = false;
@@ -343,9 +342,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblTotalAssetPercent.SizeF = new System.Drawing.SizeF(120F, 18F);
             this.lblTotalAssetPercent.StyleCaptionPrefix = null;
             this.lblTotalAssetPercent.StyleDollarSignOnce = true;
-            this.lblTotalAssetPercent.StyleFormat = SOLVITRAReports.MTXRLabel.StyleFormatCode.Percentage2;
-            this.lblTotalAssetPercent.StyleLevel = SOLVITRAReports.MTXRLabel.StyleLevelCode.BodyValue;
-            this.lblTotalAssetPercent.StyleOverrideBoldItalic = SOLVITRAReports.MTXRLabel.StyleOverrideCode.Bold;
+            this.lblTotalAssetPercent.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Percentage2;
+            this.lblTotalAssetPercent.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyValue;
+            this.lblTotalAssetPercent.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.Bold;
             this.lblTotalAssetPercent.StyleOverrideColor = System.Drawing.Color.LightYellow;
             this.lblTotalAssetPercent.StyleOverrideFontSize = 0F;
             this.lblTotalAssetPercent.StylePriority.UseBorders = false;
@@ -370,9 +369,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblTotalAssetsCaption.SizeF = new System.Drawing.SizeF(311F, 19F);
             this.lblTotalAssetsCaption.StyleCaptionPrefix = null;
             this.lblTotalAssetsCaption.StyleDollarSignOnce = true;
-            this.lblTotalAssetsCaption.StyleFormat = SOLVITRAReports.MTXRLabel.StyleFormatCode.Currency0;
-            this.lblTotalAssetsCaption.StyleLevel = SOLVITRAReports.MTXRLabel.StyleLevelCode.TableLineHeader;
-            this.lblTotalAssetsCaption.StyleOverrideBoldItalic = SOLVITRAReports.MTXRLabel.StyleOverrideCode.None;
+            this.lblTotalAssetsCaption.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Currency0;
+            this.lblTotalAssetsCaption.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableLineHeader;
+            this.lblTotalAssetsCaption.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblTotalAssetsCaption.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblTotalAssetsCaption.StyleOverrideFontSize = 0F;
             this.lblTotalAssetsCaption.StylePriority.UseTextAlignment = false;

@@ -1,10 +1,5 @@
 using System.Drawing;
 using DevExpress.XtraReports.UI;
-using SOLVITRA.Drawing;
-using SOLVITRA.Finance;
-using SOLVITRA.Markup;
-using SOLVITRA.Printing;
-using SOLVITRA.Utility;
 using DataModels;
 namespace CalcTPS.Reporting.CommonReportPages
 {

@@ -6,7 +6,6 @@ namespace CalcTPS.Reporting.CommonReportPages
     using System.Diagnostics;
     using System.Drawing;
     using System.Web;
-    using CalcConstants;
     using CalcEngine.Results;
     using DevExpress.XtraReports.UI;
 

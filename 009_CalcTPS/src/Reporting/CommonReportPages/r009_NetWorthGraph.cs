@@ -8,7 +8,6 @@ using CalcEngine;
 using CalcEngine.Results;
 using CalcEngine.Results.Report;
 using DevExpress.XtraReports.UI;
-using static CalcTPS.Reporting.CommonReportPages.r009_NetWorthGraph_BackUp;
 #endregion
 
 namespace CalcTPS.Reporting.CommonReportPages

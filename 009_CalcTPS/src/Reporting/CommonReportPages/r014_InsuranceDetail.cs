@@ -5,7 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using CalcEngine.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using System.Diagnostics;
 using System.Linq;
 
@@ -84,7 +84,7 @@ namespace CalcTPS.Reporting.CommonReportPages
                     InsuranceDetail insurance = EngineResults.PreCalc.ExpenseDetails[0].LifeInsuranceDetails.OrderBy(x => x.InsuredTypeCode).ThenBy(y => y.Description).ToArray()[i];
                     // Indiv1, Joint and the raw code -1 print under Indiv1's name. Every other
                     // code prints under Indiv2's name, even when no second individual exists.
-                    var insured = (insurance.InsuredTypeCode == InsuredTypeCode.Indiv1 || (int)insurance.InsuredTypeCode == -1 || insurance.InsuredTypeCode == InsuredTypeCode.Joint) ? EngineResults.Indiv1Name : EngineResults.Indiv2Name;
+                    var insured = (insurance.InsuredTypeCode == InsuredTypeCode.Individual1 || (int)insurance.InsuredTypeCode == -1 || insurance.InsuredTypeCode == InsuredTypeCode.Joint) ? EngineResults.Indiv1Name : EngineResults.Indiv2Name;
 
                     lifeInsuranceRow.Description = insurance.Description;
                     lifeInsuranceRow.Insured = insured;
@@ -104,7 +104,7 @@ namespace CalcTPS.Reporting.CommonReportPages
                 DataSource = _lifeInsuranceRows;
 
                 //--- Footer
-                var sumIndiv1 = EngineResults.PreCalc.ExpenseDetails[0].LifeInsuranceDetails.FindAll(z => z.InsuredTypeCode != InsuredTypeCode.Indiv2);
+                var sumIndiv1 = EngineResults.PreCalc.ExpenseDetails[0].LifeInsuranceDetails.FindAll(z => z.InsuredTypeCode != InsuredTypeCode.Individual2);
                 lblFooterIndiv1.Text = EngineResults.Indiv1Name;
                 lblFooterIndiv1FaceAmount.ValueAsDouble = sumIndiv1.Sum(z => (double)z.FaceAmount);
                 lblFooterIndiv1AnnualPremium.ValueAsDouble = sumIndiv1.Sum(z => (double)z.AnnualPremium);
@@ -115,7 +115,7 @@ namespace CalcTPS.Reporting.CommonReportPages
                 // zeros. Its labels keep their designer text of a single space.
                 if (EngineResults.Indiv2Exists)
                 {
-                    var sumIndiv2 = EngineResults.PreCalc.ExpenseDetails[0].LifeInsuranceDetails.FindAll(z => z.InsuredTypeCode == InsuredTypeCode.Indiv2);
+                    var sumIndiv2 = EngineResults.PreCalc.ExpenseDetails[0].LifeInsuranceDetails.FindAll(z => z.InsuredTypeCode == InsuredTypeCode.Individual2);
                     lblFooterIndiv2.Text = EngineResults.Indiv2Name;
                     lblFooterIndiv2FaceAmount.ValueAsDouble = sumIndiv2.Sum(z => (double)z.FaceAmount);
                     lblFooterIndiv2AnnualPremium.ValueAsDouble = sumIndiv2.Sum(z => (double)z.AnnualPremium);
@@ -161,16 +161,16 @@ namespace CalcTPS.Reporting.CommonReportPages
             // for the type, not a person's name. Any unlisted code prints blank.
             switch (insuranceDetail.BeneficiaryTypeCode)
             {
-                case BeneficiaryTypeCode.Indiv1:
+                case BeneficiaryTypeCode.Individual1:
                     return EngineResults.Indiv1Name;
-                case BeneficiaryTypeCode.Indiv2:
+                case BeneficiaryTypeCode.Individual2:
                     return EngineResults.Indiv2Name;
-                case BeneficiaryTypeCode.ILIT:
+                case BeneficiaryTypeCode.IrrevocableTrust:
                     return "ILIT";
-                case BeneficiaryTypeCode.Entity:
-                    return Globals.Reference.BeneficiaryTypeLookup((int)BeneficiaryTypeCode.Entity).Name;
-                case BeneficiaryTypeCode.OtherIndividual:
-                    return Globals.Reference.BeneficiaryTypeLookup((int)BeneficiaryTypeCode.OtherIndividual).Name;
+                case BeneficiaryTypeCode.Other:
+                    return Globals.Reference.BeneficiaryTypeLookup((int)BeneficiaryTypeCode.Other).Name;
+                case BeneficiaryTypeCode.Child:
+                    return Globals.Reference.BeneficiaryTypeLookup((int)BeneficiaryTypeCode.Child).Name;
                 default:
                     return string.Empty;
             }
@@ -181,14 +181,14 @@ namespace CalcTPS.Reporting.CommonReportPages
             // owner types print blank.
             switch (insuranceDetail.OwnerType)
             {
-                case OwnerTypeEnum.Indiv1:
+                case OwnerTypeEnum.Individual1:
                     return EngineResults.Indiv1Name;
-                case OwnerTypeEnum.Indiv2:
+                case OwnerTypeEnum.Individual2:
                     return EngineResults.Indiv2Name;
-                case OwnerTypeEnum.ILIT:
+                case OwnerTypeEnum.IrrevocableTrust:
                     return "ILIT";
-                case OwnerTypeEnum.OtherEntity:
-                    return Globals.Reference.OwnerTypeLookup((int)OwnerTypeEnum.OtherEntity).Name;
+                case OwnerTypeEnum.Other:
+                    return Globals.Reference.OwnerTypeLookup((int)OwnerTypeEnum.Other).Name;
                 default:
                     return string.Empty;
             }

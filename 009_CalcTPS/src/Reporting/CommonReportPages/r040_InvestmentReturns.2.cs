@@ -1,4 +1,3 @@
-using DevExpress.Data.Linq;
 using DevExpress.XtraReports.UI;
 using System;
 using System.Collections.Generic;
@@ -9,8 +8,6 @@ using DevExpress.Utils;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using CalcTPS.Services.Printing;
-using CalcTPS.DataAccess.CommonData;
 
 namespace CalcTPS.Reporting.CommonReportPages
 {

@@ -1,24 +1,9 @@
-using NPV.ViewModels.OptionData;
-using DataModels.AssetClass;
-using DataModels.BenchMark;
-using DataModels.GcmDataModels;
-using DataModels.GlobalAssetClass;
-using DataModels.Portfolio;
-using DataModels.RiskTolerance;
-using DataModels.ScenarioData;
-using DbUtilities;
-using DevExpress.DataAccess.Sql;
 using DevExpress.XtraCharts;
 using DevExpress.XtraReports.UI;
 using Microsoft.VisualBasic;
-using NPV.ExtensionMethods;
-using OptionsModule;
-using Reporting.Charting;
 using System.Runtime.CompilerServices;
-using OMC = Reporting.Charting.ObjectModelCreator;
 using AutoMapper;
 using CalcEngine;
-using Equities;
 using Newtonsoft.Json;
 using System.Windows.Forms;
 

@@ -5,9 +5,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms.DataVisualization.Charting;
-using CalcTPS.Domain;
 using DevExpress.XtraReports.UI;
-using Renvetro.MTDataModel;
 
 namespace CalcTPS.Reporting.CommonReportPages
 {

@@ -1,7 +1,4 @@
 #region Using
-using CalcTPS.Reports.CommonReportPages;
-using CalcTPS.Reports.PrintMenu;
-using CalcTPS.Reports.PrintMenu.CLIENT;
 using DataModels;
 using DevExpress.XtraReports.UI;
 #endregion

@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using Validation;
 
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraCharts;
@@ -10,16 +9,8 @@ using DevExpress.XtraReports;
 
 
 using CalcTPS;
-using CalcTPS.Classes.BusinessObjects;
-using CalcTPS.Classes.Security;
 using CalcTPS.DataSets;
-using Globals;
-using CalcTPS.Classes.ConstantsAndEnums;
-using CalcTPS.Classes.FormsHelpers;
 using System.Windows.Forms;
-using CalcTPS.BusinessProcessModel;
-using CalcTPS.Reporting.Controls;
-using CalcTPS.Interfaces;
 
 namespace CalcTPS.Reporting.CommonReportPages
 {

@@ -1,7 +1,6 @@
 namespace CalcTPS.Reporting.CommonReportPages
 {
     using CalcEngine;
-    using CalcEngine.Results.Estate.Report;
     using CalcEngine.Results.Report;
     using CalcEngine.Results.Report.Estate;
     using CalcEngine.UtilityClasses;

@@ -1,13 +1,8 @@
 using System.Drawing;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.Parameters;
-using ObrenoModels.Client;
-using ObrenoModels.unvers;
-using ObrenoModels.Code;
-using ObrenoModels.Reporting;
 using DevExpress.XtraPrinting;
-using ObrenoModels;
-using static ObrenoModels.Reporting.MTXRLabel;
+using static CalcTPS.MTXRLabel;
 namespace CalcTPS.Reporting.CommonReportPages
 {
     public partial class r100_EstateTaxIllustration : MasterReportPage

@@ -1,16 +1,11 @@
 using System.Drawing;
 using System.Windows.Forms;
 using CalcEngine;
-using DataModels.Models;
-using DataModels.Models.InputModels;
-using DevExpress.Data.Helpers;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Shape;
 using DevExpress.XtraReports.UI;
 using TelteTec;
-using static DataModels.Models.ReportingModels.InsuranceAmountsModel;
-using static DataModels.Models.ReportingModels.TrustAmountsModel;
 namespace CalcTPS.Reporting.CommonReportPages
 {
     public partial class r601_EstateTaxesCurrent

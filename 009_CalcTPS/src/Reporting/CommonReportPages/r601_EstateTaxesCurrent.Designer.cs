@@ -355,7 +355,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblReceivedFromIndiv2Value.StyleCaptionPrefix = "";
             this.lblReceivedFromIndiv2Value.StyleDollarSignOnce = true;
             this.lblReceivedFromIndiv2Value.StyleFormat = MTXRLabel.StyleFormatCode.Number0;
-            this.lblReceivedFromIndiv2Value.StyleLevel = CalcTPS.Reporting.MTXRLabel.StyleLevelCode.BodyValue;
+            this.lblReceivedFromIndiv2Value.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyValue;
             this.lblReceivedFromIndiv2Value.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
             this.lblReceivedFromIndiv2Value.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblReceivedFromIndiv2Value.StyleOverrideFontSize = 0F;
@@ -427,7 +427,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblIndiv2TotalAssetsValue.StyleCaptionPrefix = "";
             this.lblIndiv2TotalAssetsValue.StyleDollarSignOnce = true;
             this.lblIndiv2TotalAssetsValue.StyleFormat = MTXRLabel.StyleFormatCode.Currency0;
-            this.lblIndiv2TotalAssetsValue.StyleLevel = CalcTPS.Reporting.MTXRLabel.StyleLevelCode.BodyValue;
+            this.lblIndiv2TotalAssetsValue.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyValue;
             this.lblIndiv2TotalAssetsValue.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
             this.lblIndiv2TotalAssetsValue.StyleOverrideColor = System.Drawing.Color.LightYellow;
             this.lblIndiv2TotalAssetsValue.StyleOverrideFontSize = 0F;
@@ -451,7 +451,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblIndiv2LessDebtAndExpensesValue.StyleCaptionPrefix = "";
             this.lblIndiv2LessDebtAndExpensesValue.StyleDollarSignOnce = true;
             this.lblIndiv2LessDebtAndExpensesValue.StyleFormat = MTXRLabel.StyleFormatCode.Number0;
-            this.lblIndiv2LessDebtAndExpensesValue.StyleLevel = CalcTPS.Reporting.MTXRLabel.StyleLevelCode.BodyValue;
+            this.lblIndiv2LessDebtAndExpensesValue.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyValue;
             this.lblIndiv2LessDebtAndExpensesValue.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
             this.lblIndiv2LessDebtAndExpensesValue.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblIndiv2LessDebtAndExpensesValue.StyleOverrideFontSize = 0F;
@@ -475,7 +475,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblIndiv2TotalAssets.StyleCaptionPrefix = "";
             this.lblIndiv2TotalAssets.StyleDollarSignOnce = true;
             this.lblIndiv2TotalAssets.StyleFormat = MTXRLabel.StyleFormatCode.None;
-            this.lblIndiv2TotalAssets.StyleLevel = CalcTPS.Reporting.MTXRLabel.StyleLevelCode.BodyValue;
+            this.lblIndiv2TotalAssets.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyValue;
             this.lblIndiv2TotalAssets.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.Bold;
             this.lblIndiv2TotalAssets.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblIndiv2TotalAssets.StyleOverrideFontSize = 0F;
@@ -499,7 +499,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblIndiv2LessDebts.StyleCaptionPrefix = "";
             this.lblIndiv2LessDebts.StyleDollarSignOnce = true;
             this.lblIndiv2LessDebts.StyleFormat = MTXRLabel.StyleFormatCode.None;
-            this.lblIndiv2LessDebts.StyleLevel = CalcTPS.Reporting.MTXRLabel.StyleLevelCode.BodyValue;
+            this.lblIndiv2LessDebts.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyValue;
             this.lblIndiv2LessDebts.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
             this.lblIndiv2LessDebts.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblIndiv2LessDebts.StyleOverrideFontSize = 0F;
@@ -524,7 +524,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblIndiv2AmountLeft.StyleCaptionPrefix = "";
             this.lblIndiv2AmountLeft.StyleDollarSignOnce = true;
             this.lblIndiv2AmountLeft.StyleFormat = MTXRLabel.StyleFormatCode.Number0;
-            this.lblIndiv2AmountLeft.StyleLevel = CalcTPS.Reporting.MTXRLabel.StyleLevelCode.BodyValue;
+            this.lblIndiv2AmountLeft.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyValue;
             this.lblIndiv2AmountLeft.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
             this.lblIndiv2AmountLeft.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblIndiv2AmountLeft.StyleOverrideFontSize = 0F;
@@ -549,7 +549,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblIndiv2GrossEstate.StyleCaptionPrefix = "";
             this.lblIndiv2GrossEstate.StyleDollarSignOnce = true;
             this.lblIndiv2GrossEstate.StyleFormat = MTXRLabel.StyleFormatCode.None;
-            this.lblIndiv2GrossEstate.StyleLevel = CalcTPS.Reporting.MTXRLabel.StyleLevelCode.BodyValue;
+            this.lblIndiv2GrossEstate.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyValue;
             this.lblIndiv2GrossEstate.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.Bold;
             this.lblIndiv2GrossEstate.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblIndiv2GrossEstate.StyleOverrideFontSize = 0F;
@@ -575,7 +575,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblIndiv2DiesFirst.StyleCaptionPrefix = "";
             this.lblIndiv2DiesFirst.StyleDollarSignOnce = true;
             this.lblIndiv2DiesFirst.StyleFormat = MTXRLabel.StyleFormatCode.None;
-            this.lblIndiv2DiesFirst.StyleLevel = CalcTPS.Reporting.MTXRLabel.StyleLevelCode.Subheading;
+            this.lblIndiv2DiesFirst.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.Subheading;
             this.lblIndiv2DiesFirst.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
             this.lblIndiv2DiesFirst.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblIndiv2DiesFirst.StyleOverrideFontSize = 10.5F;
@@ -597,7 +597,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblIndiv1sPropIns.StyleCaptionPrefix = "";
             this.lblIndiv1sPropIns.StyleDollarSignOnce = true;
             this.lblIndiv1sPropIns.StyleFormat = MTXRLabel.StyleFormatCode.None;
-            this.lblIndiv1sPropIns.StyleLevel = CalcTPS.Reporting.MTXRLabel.StyleLevelCode.BodyValue;
+            this.lblIndiv1sPropIns.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyValue;
             this.lblIndiv1sPropIns.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
             this.lblIndiv1sPropIns.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblIndiv1sPropIns.StyleOverrideFontSize = 0F;
@@ -620,7 +620,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblReceivedFromIndiv2.StyleCaptionPrefix = "";
             this.lblReceivedFromIndiv2.StyleDollarSignOnce = true;
             this.lblReceivedFromIndiv2.StyleFormat = MTXRLabel.StyleFormatCode.None;
-            this.lblReceivedFromIndiv2.StyleLevel = CalcTPS.Reporting.MTXRLabel.StyleLevelCode.BodyValue;
+            this.lblReceivedFromIndiv2.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyValue;
             this.lblReceivedFromIndiv2.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
             this.lblReceivedFromIndiv2.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblReceivedFromIndiv2.StyleOverrideFontSize = 0F;
@@ -643,7 +643,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblIndiv1RetirementAcctsValue.StyleCaptionPrefix = "";
             this.lblIndiv1RetirementAcctsValue.StyleDollarSignOnce = true;
             this.lblIndiv1RetirementAcctsValue.StyleFormat = MTXRLabel.StyleFormatCode.Number0;
-            this.lblIndiv1RetirementAcctsValue.StyleLevel = CalcTPS.Reporting.MTXRLabel.StyleLevelCode.BodyValue;
+            this.lblIndiv1RetirementAcctsValue.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyValue;
             this.lblIndiv1RetirementAcctsValue.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
             this.lblIndiv1RetirementAcctsValue.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblIndiv1RetirementAcctsValue.StyleOverrideFontSize = 0F;
@@ -667,7 +667,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblIndiv1sPropInsValue.StyleCaptionPrefix = "";
             this.lblIndiv1sPropInsValue.StyleDollarSignOnce = true;
             this.lblIndiv1sPropInsValue.StyleFormat = MTXRLabel.StyleFormatCode.Number0;
-            this.lblIndiv1sPropInsValue.StyleLevel = CalcTPS.Reporting.MTXRLabel.StyleLevelCode.BodyValue;
+            this.lblIndiv1sPropInsValue.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyValue;
             this.lblIndiv1sPropInsValue.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
             this.lblIndiv1sPropInsValue.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblIndiv1sPropInsValue.StyleOverrideFontSize = 0F;
@@ -691,7 +691,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblIndiv1RetirementAccts.StyleCaptionPrefix = "";
             this.lblIndiv1RetirementAccts.StyleDollarSignOnce = true;
             this.lblIndiv1RetirementAccts.StyleFormat = MTXRLabel.StyleFormatCode.None;
-            this.lblIndiv1RetirementAccts.StyleLevel = CalcTPS.Reporting.MTXRLabel.StyleLevelCode.BodyValue;
+            this.lblIndiv1RetirementAccts.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyValue;
             this.lblIndiv1RetirementAccts.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
             this.lblIndiv1RetirementAccts.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblIndiv1RetirementAccts.StyleOverrideFontSize = 0F;
@@ -714,7 +714,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblIndiv2LessInsOutsideValue.StyleCaptionPrefix = "";
             this.lblIndiv2LessInsOutsideValue.StyleDollarSignOnce = true;
             this.lblIndiv2LessInsOutsideValue.StyleFormat = MTXRLabel.StyleFormatCode.Currency0;
-            this.lblIndiv2LessInsOutsideValue.StyleLevel = CalcTPS.Reporting.MTXRLabel.StyleLevelCode.BodyValue;
+            this.lblIndiv2LessInsOutsideValue.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyValue;
             this.lblIndiv2LessInsOutsideValue.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
             this.lblIndiv2LessInsOutsideValue.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblIndiv2LessInsOutsideValue.StyleOverrideFontSize = 0F;
@@ -737,7 +737,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblIndiv2LessInsOutside.StyleCaptionPrefix = "";
             this.lblIndiv2LessInsOutside.StyleDollarSignOnce = true;
             this.lblIndiv2LessInsOutside.StyleFormat = MTXRLabel.StyleFormatCode.None;
-            this.lblIndiv2LessInsOutside.StyleLevel = CalcTPS.Reporting.MTXRLabel.StyleLevelCode.BodySingleLine;
+            this.lblIndiv2LessInsOutside.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodySingleLine;
             this.lblIndiv2LessInsOutside.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
             this.lblIndiv2LessInsOutside.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblIndiv2LessInsOutside.StyleOverrideFontSize = 0F;
@@ -779,7 +779,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblIndiv2Caption3.StyleCaptionPrefix = "";
             this.lblIndiv2Caption3.StyleDollarSignOnce = true;
             this.lblIndiv2Caption3.StyleFormat = MTXRLabel.StyleFormatCode.None;
-            this.lblIndiv2Caption3.StyleLevel = CalcTPS.Reporting.MTXRLabel.StyleLevelCode.BodyValue;
+            this.lblIndiv2Caption3.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyValue;
             this.lblIndiv2Caption3.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
             this.lblIndiv2Caption3.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblIndiv2Caption3.StyleOverrideFontSize = 0F;
@@ -802,7 +802,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblIndiv2Value2.StyleCaptionPrefix = "";
             this.lblIndiv2Value2.StyleDollarSignOnce = true;
             this.lblIndiv2Value2.StyleFormat = MTXRLabel.StyleFormatCode.Number0;
-            this.lblIndiv2Value2.StyleLevel = CalcTPS.Reporting.MTXRLabel.StyleLevelCode.BodyValue;
+            this.lblIndiv2Value2.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyValue;
             this.lblIndiv2Value2.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
             this.lblIndiv2Value2.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblIndiv2Value2.StyleOverrideFontSize = 0F;
@@ -826,7 +826,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblIndiv2Value3.StyleCaptionPrefix = "";
             this.lblIndiv2Value3.StyleDollarSignOnce = true;
             this.lblIndiv2Value3.StyleFormat = MTXRLabel.StyleFormatCode.Currency0;
-            this.lblIndiv2Value3.StyleLevel = CalcTPS.Reporting.MTXRLabel.StyleLevelCode.BodyValue;
+            this.lblIndiv2Value3.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyValue;
             this.lblIndiv2Value3.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
             this.lblIndiv2Value3.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblIndiv2Value3.StyleOverrideFontSize = 0F;

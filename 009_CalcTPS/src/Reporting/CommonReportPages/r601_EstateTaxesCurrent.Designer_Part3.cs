@@ -2,15 +2,11 @@ using System.Xml.Serialization;
 using DataModels;
 using DevExpress.Drawing;
 using DevExpress.Utils;
-using DevExpress.XtraCharts.Native;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.BarCode;
-using DevExpress.XtraPrinting.Localization;
 using DevExpress.XtraPrinting.Native;
 using DevExpress.XtraPrinting.Shape;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.Parameters;
-using DevExpress.XtraReports.Serialization;
 using DevExpress.XtraReports.UI;
 
 
@@ -20,7 +16,6 @@ namespace CalcTPS.Reporting.CommonReportPages
     using System.Windows.Forms;
     using DevExpress.XtraCharts;
     using DevExpress.XtraReports.UI;
-    using DevExpress.XtraPrinting.BarCode;
     using DevExpress.XtraPrinting;
     using CalcEngine;
     using Newtonsoft.Json;

@@ -1,6 +1,5 @@
 using System.Drawing;
 using DevExpress.XtraPrinting.Shape;
-using DevExpress.XtraPrinting.Shape.Native;
 using DevExpress.Drawing;
 using DevExpress.XtraReports.UI;
 

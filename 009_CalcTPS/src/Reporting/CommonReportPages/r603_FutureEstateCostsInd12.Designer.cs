@@ -1,6 +1,5 @@
 #region Using Directives
 
-using CalcTPS.Reporting.Core;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,7 +10,7 @@ namespace CalcTPS.Reporting.CommonReportPages
 {
     using DevExpress.XtraReports.UI;
     
-    public class r603_FutureEstateCostsInd12 : CalcTPS.Reporting.Core.MasterReportPage
+    public class r603_FutureEstateCostsInd12 : CalcTPS.MasterReportPage
     {
         private System.ComponentModel.IContainer components = null;
         
@@ -142,10 +141,10 @@ namespace CalcTPS.Reporting.CommonReportPages
 
                 var firstEstateType = CalcEngine.Results.Report.Estate.EstateSet.GetEstateType(EngineResults);
                 var secondEstateType = marriedAndExists
-                    ? CalcEngine.Results.Report.Estate.E7EstateTypes.CreditShelter
+                    ? CalcEngine.Results.Report.Estate.E7EstateTypes.CoupleTrust
                     : _RCB.Indiv2Exists
-                        ? CalcEngine.Results.Report.Estate.E7EstateTypes.OutrightJointMarried
-                        : CalcEngine.Results.Report.Estate.E7EstateTypes.OutrightSingle;
+                        ? CalcEngine.Results.Report.Estate.E7EstateTypes.NonMarriedCoupleTrust
+                        : CalcEngine.Results.Report.Estate.E7EstateTypes.SingleTrust;
 
                 var estateData = new[]
                 {
@@ -278,60 +277,60 @@ namespace CalcTPS.Reporting.CommonReportPages
 
         private void InitializeComponent()
         {
-            this.lblTitle = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.lblFootnote2 = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.lblAuditE7 = new CalcTPS.Reporting.Core.MTXRLabel();
+            this.lblTitle = new CalcTPS.MTXRLabel();
+            this.lblFootnote2 = new CalcTPS.MTXRLabel();
+            this.lblAuditE7 = new CalcTPS.MTXRLabel();
             this.GroupHeader1 = new DevExpress.XtraReports.UI.GroupHeaderBand();
-            this.lblBequests = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.lblNetOf = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.lblCST = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.mtxrLabel7 = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.mtxrLabel6 = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.mtxrLabel5 = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.lblDeaths = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.mtxrLabel3 = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.mtxrLabel2 = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.lblTrusts = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.lblScenarioName = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.lblAges = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.lblCurrentSituation = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.lblCreditShelterTrust = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.lblNetCash = new CalcTPS.Reporting.Core.MTXRLabel();
+            this.lblBequests = new CalcTPS.MTXRLabel();
+            this.lblNetOf = new CalcTPS.MTXRLabel();
+            this.lblCST = new CalcTPS.MTXRLabel();
+            this.mtxrLabel7 = new CalcTPS.MTXRLabel();
+            this.mtxrLabel6 = new CalcTPS.MTXRLabel();
+            this.mtxrLabel5 = new CalcTPS.MTXRLabel();
+            this.lblDeaths = new CalcTPS.MTXRLabel();
+            this.mtxrLabel3 = new CalcTPS.MTXRLabel();
+            this.mtxrLabel2 = new CalcTPS.MTXRLabel();
+            this.lblTrusts = new CalcTPS.MTXRLabel();
+            this.lblScenarioName = new CalcTPS.MTXRLabel();
+            this.lblAges = new CalcTPS.MTXRLabel();
+            this.lblCurrentSituation = new CalcTPS.MTXRLabel();
+            this.lblCreditShelterTrust = new CalcTPS.MTXRLabel();
+            this.lblNetCash = new CalcTPS.MTXRLabel();
             this.xrLine3 = new DevExpress.XtraReports.UI.XRLine();
             this.xrLine13 = new DevExpress.XtraReports.UI.XRLine();
-            this.lblAssetsInsurance = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.lblDebtsExpenses = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.lblNetEstate = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.lblCS_EstateTax = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.lblCS_ToHeirs = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.lblCST_EstateTax = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.lblCST_ToHeirs = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.lblSubtitle = new CalcTPS.Reporting.Core.MTXRLabel();
+            this.lblAssetsInsurance = new CalcTPS.MTXRLabel();
+            this.lblDebtsExpenses = new CalcTPS.MTXRLabel();
+            this.lblNetEstate = new CalcTPS.MTXRLabel();
+            this.lblCS_EstateTax = new CalcTPS.MTXRLabel();
+            this.lblCS_ToHeirs = new CalcTPS.MTXRLabel();
+            this.lblCST_EstateTax = new CalcTPS.MTXRLabel();
+            this.lblCST_ToHeirs = new CalcTPS.MTXRLabel();
+            this.lblSubtitle = new CalcTPS.MTXRLabel();
             this.GroupFooter1 = new DevExpress.XtraReports.UI.GroupFooterBand();
-            this.lblFootnote8 = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.lblFootnote6 = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.lblFootnote5 = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.lblFootnote7 = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.lblFootnote4 = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.lblFootnote1 = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.lblFootnote3 = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.lblAuditI6_1 = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.lblAuditI6_2 = new CalcTPS.Reporting.Core.MTXRLabel();
+            this.lblFootnote8 = new CalcTPS.MTXRLabel();
+            this.lblFootnote6 = new CalcTPS.MTXRLabel();
+            this.lblFootnote5 = new CalcTPS.MTXRLabel();
+            this.lblFootnote7 = new CalcTPS.MTXRLabel();
+            this.lblFootnote4 = new CalcTPS.MTXRLabel();
+            this.lblFootnote1 = new CalcTPS.MTXRLabel();
+            this.lblFootnote3 = new CalcTPS.MTXRLabel();
+            this.lblAuditI6_1 = new CalcTPS.MTXRLabel();
+            this.lblAuditI6_2 = new CalcTPS.MTXRLabel();
             this.xrCrossBandLine2 = new DevExpress.XtraReports.UI.XRCrossBandLine();
             this.xrCrossBandLine4 = new DevExpress.XtraReports.UI.XRCrossBandLine();
             this.xrCrossBandLine5 = new DevExpress.XtraReports.UI.XRCrossBandLine();
             this.xrCrossBandLine6 = new DevExpress.XtraReports.UI.XRCrossBandLine();
-            this.txtAgeHi = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.txtAssetsInsurance = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.txtCS_ToHeirs = new CalcTPS.Reporting.Core.MTXRLabel();
+            this.txtAgeHi = new CalcTPS.MTXRLabel();
+            this.txtAssetsInsurance = new CalcTPS.MTXRLabel();
+            this.txtCS_ToHeirs = new CalcTPS.MTXRLabel();
             this.xrCrossBandBox1 = new DevExpress.XtraReports.UI.XRCrossBandBox();
-            this.txtAgeLo = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.txtDebtsExpenses = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.txtNetEstate = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.txtCS_EstateTax = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.txtCST_EstateTax = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.txtGainWithTrusts = new CalcTPS.Reporting.Core.MTXRLabel();
-            this.txtCST_ToHeirs = new CalcTPS.Reporting.Core.MTXRLabel();
+            this.txtAgeLo = new CalcTPS.MTXRLabel();
+            this.txtDebtsExpenses = new CalcTPS.MTXRLabel();
+            this.txtNetEstate = new CalcTPS.MTXRLabel();
+            this.txtCS_EstateTax = new CalcTPS.MTXRLabel();
+            this.txtCST_EstateTax = new CalcTPS.MTXRLabel();
+            this.txtGainWithTrusts = new CalcTPS.MTXRLabel();
+            this.txtCST_ToHeirs = new CalcTPS.MTXRLabel();
             ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             // 
             // Detail
@@ -379,9 +378,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblTitle.SizeF = new System.Drawing.SizeF(625F, 31F);
             this.lblTitle.StyleCaptionPrefix = "";
             this.lblTitle.StyleDollarSignOnce = true;
-            this.lblTitle.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.lblTitle.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.PageTitle;
-            this.lblTitle.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.lblTitle.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblTitle.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.PageTitle;
+            this.lblTitle.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblTitle.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblTitle.StyleOverrideFontSize = 0F;
             this.lblTitle.StylePriority.UseFont = false;
@@ -405,9 +404,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblFootnote2.SizeF = new System.Drawing.SizeF(688.4167F, 12F);
             this.lblFootnote2.StyleCaptionPrefix = "";
             this.lblFootnote2.StyleDollarSignOnce = true;
-            this.lblFootnote2.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.lblFootnote2.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.Footnote;
-            this.lblFootnote2.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.lblFootnote2.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblFootnote2.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.Footnote;
+            this.lblFootnote2.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblFootnote2.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblFootnote2.StyleOverrideFontSize = 6F;
             this.lblFootnote2.StylePriority.UseTextAlignment = false;
@@ -428,9 +427,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblAuditE7.SizeF = new System.Drawing.SizeF(24F, 15F);
             this.lblAuditE7.StyleCaptionPrefix = "";
             this.lblAuditE7.StyleDollarSignOnce = true;
-            this.lblAuditE7.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.lblAuditE7.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.AuditTrailAnchor;
-            this.lblAuditE7.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.lblAuditE7.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblAuditE7.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.AuditTrailAnchor;
+            this.lblAuditE7.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblAuditE7.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblAuditE7.StyleOverrideFontSize = 0F;
             this.lblAuditE7.StyleShowZeroAsBlank = true;
@@ -483,9 +482,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblBequests.SizeF = new System.Drawing.SizeF(65.99998F, 13F);
             this.lblBequests.StyleCaptionPrefix = "";
             this.lblBequests.StyleDollarSignOnce = true;
-            this.lblBequests.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.lblBequests.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.lblBequests.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.lblBequests.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblBequests.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.lblBequests.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblBequests.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblBequests.StyleOverrideFontSize = 8F;
             this.lblBequests.StylePriority.UseFont = false;
@@ -506,9 +505,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblNetOf.SizeF = new System.Drawing.SizeF(65.99998F, 13F);
             this.lblNetOf.StyleCaptionPrefix = "";
             this.lblNetOf.StyleDollarSignOnce = true;
-            this.lblNetOf.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.lblNetOf.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.lblNetOf.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.lblNetOf.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblNetOf.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.lblNetOf.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblNetOf.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblNetOf.StyleOverrideFontSize = 8F;
             this.lblNetOf.StylePriority.UseFont = false;
@@ -529,9 +528,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblCST.SizeF = new System.Drawing.SizeF(66.00002F, 13F);
             this.lblCST.StyleCaptionPrefix = "";
             this.lblCST.StyleDollarSignOnce = true;
-            this.lblCST.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.lblCST.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.lblCST.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.lblCST.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblCST.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.lblCST.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblCST.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblCST.StyleOverrideFontSize = 8F;
             this.lblCST.StylePriority.UseFont = false;
@@ -553,9 +552,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.mtxrLabel7.SizeF = new System.Drawing.SizeF(65.99998F, 13F);
             this.mtxrLabel7.StyleCaptionPrefix = "";
             this.mtxrLabel7.StyleDollarSignOnce = true;
-            this.mtxrLabel7.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.mtxrLabel7.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.mtxrLabel7.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.mtxrLabel7.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.mtxrLabel7.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.mtxrLabel7.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.mtxrLabel7.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.mtxrLabel7.StyleOverrideFontSize = 8F;
             this.mtxrLabel7.StylePriority.UseFont = false;
@@ -577,9 +576,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.mtxrLabel6.SizeF = new System.Drawing.SizeF(66F, 13F);
             this.mtxrLabel6.StyleCaptionPrefix = "";
             this.mtxrLabel6.StyleDollarSignOnce = true;
-            this.mtxrLabel6.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.mtxrLabel6.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.mtxrLabel6.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.mtxrLabel6.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.mtxrLabel6.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.mtxrLabel6.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.mtxrLabel6.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.mtxrLabel6.StyleOverrideFontSize = 8F;
             this.mtxrLabel6.StylePriority.UseFont = false;
@@ -601,9 +600,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.mtxrLabel5.SizeF = new System.Drawing.SizeF(66F, 13F);
             this.mtxrLabel5.StyleCaptionPrefix = "";
             this.mtxrLabel5.StyleDollarSignOnce = true;
-            this.mtxrLabel5.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.mtxrLabel5.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.mtxrLabel5.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.mtxrLabel5.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.mtxrLabel5.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.mtxrLabel5.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.mtxrLabel5.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.mtxrLabel5.StyleOverrideFontSize = 8F;
             this.mtxrLabel5.StylePriority.UseFont = false;
@@ -625,9 +624,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblDeaths.SizeF = new System.Drawing.SizeF(69.00002F, 13F);
             this.lblDeaths.StyleCaptionPrefix = "";
             this.lblDeaths.StyleDollarSignOnce = true;
-            this.lblDeaths.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.lblDeaths.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.lblDeaths.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.lblDeaths.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblDeaths.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.lblDeaths.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblDeaths.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblDeaths.StyleOverrideFontSize = 8F;
             this.lblDeaths.StylePriority.UseFont = false;
@@ -649,9 +648,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.mtxrLabel3.SizeF = new System.Drawing.SizeF(69F, 13F);
             this.mtxrLabel3.StyleCaptionPrefix = "";
             this.mtxrLabel3.StyleDollarSignOnce = true;
-            this.mtxrLabel3.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.mtxrLabel3.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.mtxrLabel3.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.mtxrLabel3.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.mtxrLabel3.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.mtxrLabel3.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.mtxrLabel3.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.mtxrLabel3.StyleOverrideFontSize = 8F;
             this.mtxrLabel3.StylePriority.UseFont = false;
@@ -673,9 +672,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.mtxrLabel2.SizeF = new System.Drawing.SizeF(69F, 13F);
             this.mtxrLabel2.StyleCaptionPrefix = "";
             this.mtxrLabel2.StyleDollarSignOnce = true;
-            this.mtxrLabel2.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.mtxrLabel2.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.mtxrLabel2.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.mtxrLabel2.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.mtxrLabel2.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.mtxrLabel2.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.mtxrLabel2.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.mtxrLabel2.StyleOverrideFontSize = 8F;
             this.mtxrLabel2.StylePriority.UseFont = false;
@@ -697,9 +696,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblTrusts.SizeF = new System.Drawing.SizeF(67.41669F, 16.99998F);
             this.lblTrusts.StyleCaptionPrefix = "";
             this.lblTrusts.StyleDollarSignOnce = true;
-            this.lblTrusts.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.lblTrusts.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.lblTrusts.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.Bold;
+            this.lblTrusts.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblTrusts.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.lblTrusts.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.Bold;
             this.lblTrusts.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblTrusts.StyleOverrideFontSize = 8F;
             this.lblTrusts.StylePriority.UseFont = false;
@@ -721,9 +720,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblScenarioName.SizeF = new System.Drawing.SizeF(624.9999F, 20.99998F);
             this.lblScenarioName.StyleCaptionPrefix = "";
             this.lblScenarioName.StyleDollarSignOnce = true;
-            this.lblScenarioName.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.lblScenarioName.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.lblScenarioName.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.lblScenarioName.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblScenarioName.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.lblScenarioName.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblScenarioName.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblScenarioName.StyleOverrideFontSize = 0F;
             this.lblScenarioName.StylePriority.UseFont = false;
@@ -744,9 +743,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblAges.SizeF = new System.Drawing.SizeF(61F, 25.00002F);
             this.lblAges.StyleCaptionPrefix = "";
             this.lblAges.StyleDollarSignOnce = true;
-            this.lblAges.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.lblAges.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.lblAges.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.lblAges.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblAges.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.lblAges.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblAges.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblAges.StyleOverrideFontSize = 8F;
             this.lblAges.StylePriority.UseFont = false;
@@ -767,9 +766,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblCurrentSituation.SizeF = new System.Drawing.SizeF(164F, 19F);
             this.lblCurrentSituation.StyleCaptionPrefix = "";
             this.lblCurrentSituation.StyleDollarSignOnce = true;
-            this.lblCurrentSituation.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.lblCurrentSituation.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.lblCurrentSituation.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.Bold;
+            this.lblCurrentSituation.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblCurrentSituation.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.lblCurrentSituation.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.Bold;
             this.lblCurrentSituation.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblCurrentSituation.StyleOverrideFontSize = 8F;
             this.lblCurrentSituation.StylePriority.UseFont = false;
@@ -791,9 +790,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblCreditShelterTrust.SizeF = new System.Drawing.SizeF(155F, 30F);
             this.lblCreditShelterTrust.StyleCaptionPrefix = "";
             this.lblCreditShelterTrust.StyleDollarSignOnce = true;
-            this.lblCreditShelterTrust.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.lblCreditShelterTrust.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.lblCreditShelterTrust.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.Bold;
+            this.lblCreditShelterTrust.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblCreditShelterTrust.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.lblCreditShelterTrust.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.Bold;
             this.lblCreditShelterTrust.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblCreditShelterTrust.StyleOverrideFontSize = 8F;
             this.lblCreditShelterTrust.StylePriority.UseFont = false;
@@ -815,9 +814,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblNetCash.SizeF = new System.Drawing.SizeF(67.41669F, 16.99998F);
             this.lblNetCash.StyleCaptionPrefix = "";
             this.lblNetCash.StyleDollarSignOnce = true;
-            this.lblNetCash.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.lblNetCash.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.lblNetCash.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.Bold;
+            this.lblNetCash.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblNetCash.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.lblNetCash.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.Bold;
             this.lblNetCash.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblNetCash.StyleOverrideFontSize = 8F;
             this.lblNetCash.StylePriority.UseFont = false;
@@ -851,9 +850,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblAssetsInsurance.SizeF = new System.Drawing.SizeF(65.99998F, 13F);
             this.lblAssetsInsurance.StyleCaptionPrefix = "";
             this.lblAssetsInsurance.StyleDollarSignOnce = true;
-            this.lblAssetsInsurance.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.lblAssetsInsurance.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.lblAssetsInsurance.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.lblAssetsInsurance.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblAssetsInsurance.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.lblAssetsInsurance.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblAssetsInsurance.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblAssetsInsurance.StyleOverrideFontSize = 8F;
             this.lblAssetsInsurance.StylePriority.UseFont = false;
@@ -875,9 +874,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblDebtsExpenses.SizeF = new System.Drawing.SizeF(69.00002F, 13.00003F);
             this.lblDebtsExpenses.StyleCaptionPrefix = "";
             this.lblDebtsExpenses.StyleDollarSignOnce = true;
-            this.lblDebtsExpenses.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.lblDebtsExpenses.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.lblDebtsExpenses.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.lblDebtsExpenses.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblDebtsExpenses.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.lblDebtsExpenses.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblDebtsExpenses.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblDebtsExpenses.StyleOverrideFontSize = 8F;
             this.lblDebtsExpenses.StylePriority.UseFont = false;
@@ -899,9 +898,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblNetEstate.SizeF = new System.Drawing.SizeF(66F, 13F);
             this.lblNetEstate.StyleCaptionPrefix = "";
             this.lblNetEstate.StyleDollarSignOnce = true;
-            this.lblNetEstate.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.lblNetEstate.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.lblNetEstate.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.lblNetEstate.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblNetEstate.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.lblNetEstate.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblNetEstate.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblNetEstate.StyleOverrideFontSize = 8F;
             this.lblNetEstate.StylePriority.UseFont = false;
@@ -922,9 +921,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblCS_EstateTax.SizeF = new System.Drawing.SizeF(66F, 19F);
             this.lblCS_EstateTax.StyleCaptionPrefix = "";
             this.lblCS_EstateTax.StyleDollarSignOnce = true;
-            this.lblCS_EstateTax.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.lblCS_EstateTax.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.lblCS_EstateTax.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.lblCS_EstateTax.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblCS_EstateTax.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.lblCS_EstateTax.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblCS_EstateTax.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblCS_EstateTax.StyleOverrideFontSize = 8F;
             this.lblCS_EstateTax.StylePriority.UseFont = false;
@@ -945,9 +944,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblCS_ToHeirs.SizeF = new System.Drawing.SizeF(66F, 19F);
             this.lblCS_ToHeirs.StyleCaptionPrefix = "";
             this.lblCS_ToHeirs.StyleDollarSignOnce = true;
-            this.lblCS_ToHeirs.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.lblCS_ToHeirs.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.lblCS_ToHeirs.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.lblCS_ToHeirs.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblCS_ToHeirs.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.lblCS_ToHeirs.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblCS_ToHeirs.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblCS_ToHeirs.StyleOverrideFontSize = 8F;
             this.lblCS_ToHeirs.StylePriority.UseFont = false;
@@ -968,9 +967,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblCST_EstateTax.SizeF = new System.Drawing.SizeF(66F, 19F);
             this.lblCST_EstateTax.StyleCaptionPrefix = "";
             this.lblCST_EstateTax.StyleDollarSignOnce = true;
-            this.lblCST_EstateTax.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.lblCST_EstateTax.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.lblCST_EstateTax.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.lblCST_EstateTax.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblCST_EstateTax.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.lblCST_EstateTax.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblCST_EstateTax.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblCST_EstateTax.StyleOverrideFontSize = 8F;
             this.lblCST_EstateTax.StylePriority.UseFont = false;
@@ -991,9 +990,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblCST_ToHeirs.SizeF = new System.Drawing.SizeF(66F, 19F);
             this.lblCST_ToHeirs.StyleCaptionPrefix = "";
             this.lblCST_ToHeirs.StyleDollarSignOnce = true;
-            this.lblCST_ToHeirs.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.lblCST_ToHeirs.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableColumnHeader;
-            this.lblCST_ToHeirs.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.lblCST_ToHeirs.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblCST_ToHeirs.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableColumnHeader;
+            this.lblCST_ToHeirs.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblCST_ToHeirs.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblCST_ToHeirs.StyleOverrideFontSize = 8F;
             this.lblCST_ToHeirs.StylePriority.UseFont = false;
@@ -1014,9 +1013,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblSubtitle.SizeF = new System.Drawing.SizeF(663.5833F, 19F);
             this.lblSubtitle.StyleCaptionPrefix = "";
             this.lblSubtitle.StyleDollarSignOnce = true;
-            this.lblSubtitle.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.lblSubtitle.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.Subheading;
-            this.lblSubtitle.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.Bold;
+            this.lblSubtitle.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblSubtitle.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.Subheading;
+            this.lblSubtitle.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.Bold;
             this.lblSubtitle.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblSubtitle.StyleOverrideFontSize = 9F;
             this.lblSubtitle.StylePriority.UseFont = false;
@@ -1056,9 +1055,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblFootnote8.SizeF = new System.Drawing.SizeF(688.4167F, 12F);
             this.lblFootnote8.StyleCaptionPrefix = "";
             this.lblFootnote8.StyleDollarSignOnce = true;
-            this.lblFootnote8.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.lblFootnote8.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.Footnote;
-            this.lblFootnote8.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.lblFootnote8.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblFootnote8.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.Footnote;
+            this.lblFootnote8.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblFootnote8.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblFootnote8.StyleOverrideFontSize = 6F;
             this.lblFootnote8.StylePriority.UseTextAlignment = false;
@@ -1080,9 +1079,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblFootnote6.SizeF = new System.Drawing.SizeF(688.4167F, 11.99999F);
             this.lblFootnote6.StyleCaptionPrefix = "";
             this.lblFootnote6.StyleDollarSignOnce = true;
-            this.lblFootnote6.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.lblFootnote6.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.Footnote;
-            this.lblFootnote6.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.lblFootnote6.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblFootnote6.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.Footnote;
+            this.lblFootnote6.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblFootnote6.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblFootnote6.StyleOverrideFontSize = 6F;
             this.lblFootnote6.StylePriority.UseTextAlignment = false;
@@ -1104,9 +1103,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblFootnote5.SizeF = new System.Drawing.SizeF(688.4167F, 11.99999F);
             this.lblFootnote5.StyleCaptionPrefix = "";
             this.lblFootnote5.StyleDollarSignOnce = true;
-            this.lblFootnote5.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.lblFootnote5.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.Footnote;
-            this.lblFootnote5.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.lblFootnote5.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblFootnote5.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.Footnote;
+            this.lblFootnote5.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblFootnote5.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblFootnote5.StyleOverrideFontSize = 6F;
             this.lblFootnote5.StylePriority.UseTextAlignment = false;
@@ -1129,9 +1128,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblFootnote7.SizeF = new System.Drawing.SizeF(688.4167F, 12F);
             this.lblFootnote7.StyleCaptionPrefix = "";
             this.lblFootnote7.StyleDollarSignOnce = true;
-            this.lblFootnote7.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.lblFootnote7.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.Footnote;
-            this.lblFootnote7.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.Bold;
+            this.lblFootnote7.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblFootnote7.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.Footnote;
+            this.lblFootnote7.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.Bold;
             this.lblFootnote7.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblFootnote7.StyleOverrideFontSize = 6F;
             this.lblFootnote7.StylePriority.UseTextAlignment = false;
@@ -1154,9 +1153,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblFootnote4.SizeF = new System.Drawing.SizeF(688.4167F, 11.99999F);
             this.lblFootnote4.StyleCaptionPrefix = "";
             this.lblFootnote4.StyleDollarSignOnce = true;
-            this.lblFootnote4.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.lblFootnote4.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.Footnote;
-            this.lblFootnote4.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.lblFootnote4.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblFootnote4.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.Footnote;
+            this.lblFootnote4.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblFootnote4.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblFootnote4.StyleOverrideFontSize = 6F;
             this.lblFootnote4.StylePriority.UseTextAlignment = false;
@@ -1179,9 +1178,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblFootnote1.SizeF = new System.Drawing.SizeF(688.4167F, 12F);
             this.lblFootnote1.StyleCaptionPrefix = "";
             this.lblFootnote1.StyleDollarSignOnce = true;
-            this.lblFootnote1.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.lblFootnote1.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.Footnote;
-            this.lblFootnote1.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.lblFootnote1.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblFootnote1.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.Footnote;
+            this.lblFootnote1.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblFootnote1.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblFootnote1.StyleOverrideFontSize = 6F;
             this.lblFootnote1.StylePriority.UseTextAlignment = false;
@@ -1204,9 +1203,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblFootnote3.SizeF = new System.Drawing.SizeF(688.4167F, 12F);
             this.lblFootnote3.StyleCaptionPrefix = "";
             this.lblFootnote3.StyleDollarSignOnce = true;
-            this.lblFootnote3.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.lblFootnote3.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.Footnote;
-            this.lblFootnote3.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.lblFootnote3.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblFootnote3.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.Footnote;
+            this.lblFootnote3.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblFootnote3.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblFootnote3.StyleOverrideFontSize = 6F;
             this.lblFootnote3.StylePriority.UseTextAlignment = false;
@@ -1227,9 +1226,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblAuditI6_1.SizeF = new System.Drawing.SizeF(38.58334F, 15F);
             this.lblAuditI6_1.StyleCaptionPrefix = "";
             this.lblAuditI6_1.StyleDollarSignOnce = true;
-            this.lblAuditI6_1.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.lblAuditI6_1.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.AuditTrailReference;
-            this.lblAuditI6_1.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.lblAuditI6_1.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblAuditI6_1.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.AuditTrailReference;
+            this.lblAuditI6_1.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblAuditI6_1.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblAuditI6_1.StyleOverrideFontSize = 0F;
             this.lblAuditI6_1.StyleShowZeroAsBlank = true;
@@ -1248,9 +1247,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblAuditI6_2.SizeF = new System.Drawing.SizeF(43.79166F, 15F);
             this.lblAuditI6_2.StyleCaptionPrefix = "";
             this.lblAuditI6_2.StyleDollarSignOnce = true;
-            this.lblAuditI6_2.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.None;
-            this.lblAuditI6_2.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.AuditTrailReference;
-            this.lblAuditI6_2.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.lblAuditI6_2.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+            this.lblAuditI6_2.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.AuditTrailReference;
+            this.lblAuditI6_2.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblAuditI6_2.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblAuditI6_2.StyleOverrideFontSize = 0F;
             this.lblAuditI6_2.StyleShowZeroAsBlank = true;
@@ -1313,9 +1312,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.txtAgeHi.SizeF = new System.Drawing.SizeF(25F, 16F);
             this.txtAgeHi.StyleCaptionPrefix = "";
             this.txtAgeHi.StyleDollarSignOnce = true;
-            this.txtAgeHi.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.WholeNumber;
-            this.txtAgeHi.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableValue;
-            this.txtAgeHi.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.txtAgeHi.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.WholeNumber;
+            this.txtAgeHi.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableValue;
+            this.txtAgeHi.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.txtAgeHi.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.txtAgeHi.StyleOverrideFontSize = 8F;
             this.txtAgeHi.StylePriority.UseTextAlignment = false;
@@ -1335,9 +1334,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.txtAssetsInsurance.SizeF = new System.Drawing.SizeF(68.99998F, 16F);
             this.txtAssetsInsurance.StyleCaptionPrefix = "";
             this.txtAssetsInsurance.StyleDollarSignOnce = true;
-            this.txtAssetsInsurance.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.Currency0;
-            this.txtAssetsInsurance.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableValue;
-            this.txtAssetsInsurance.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.txtAssetsInsurance.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Currency0;
+            this.txtAssetsInsurance.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableValue;
+            this.txtAssetsInsurance.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.txtAssetsInsurance.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.txtAssetsInsurance.StyleOverrideFontSize = 8F;
             this.txtAssetsInsurance.StylePriority.UseTextAlignment = false;
@@ -1357,9 +1356,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.txtCS_ToHeirs.SizeF = new System.Drawing.SizeF(82.00003F, 16.00001F);
             this.txtCS_ToHeirs.StyleCaptionPrefix = "";
             this.txtCS_ToHeirs.StyleDollarSignOnce = true;
-            this.txtCS_ToHeirs.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.Currency0;
-            this.txtCS_ToHeirs.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableValue;
-            this.txtCS_ToHeirs.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.txtCS_ToHeirs.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Currency0;
+            this.txtCS_ToHeirs.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableValue;
+            this.txtCS_ToHeirs.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.txtCS_ToHeirs.StyleOverrideColor = System.Drawing.Color.LightYellow;
             this.txtCS_ToHeirs.StyleOverrideFontSize = 8F;
             this.txtCS_ToHeirs.StylePriority.UseBackColor = false;
@@ -1393,9 +1392,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.txtAgeLo.SizeF = new System.Drawing.SizeF(25F, 16F);
             this.txtAgeLo.StyleCaptionPrefix = "";
             this.txtAgeLo.StyleDollarSignOnce = true;
-            this.txtAgeLo.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.WholeNumber;
-            this.txtAgeLo.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableValue;
-            this.txtAgeLo.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.txtAgeLo.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.WholeNumber;
+            this.txtAgeLo.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableValue;
+            this.txtAgeLo.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.txtAgeLo.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.txtAgeLo.StyleOverrideFontSize = 8F;
             this.txtAgeLo.StylePriority.UseTextAlignment = false;
@@ -1415,9 +1414,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.txtDebtsExpenses.SizeF = new System.Drawing.SizeF(69F, 16F);
             this.txtDebtsExpenses.StyleCaptionPrefix = "";
             this.txtDebtsExpenses.StyleDollarSignOnce = true;
-            this.txtDebtsExpenses.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.Currency0;
-            this.txtDebtsExpenses.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableValue;
-            this.txtDebtsExpenses.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.txtDebtsExpenses.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Currency0;
+            this.txtDebtsExpenses.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableValue;
+            this.txtDebtsExpenses.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.txtDebtsExpenses.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.txtDebtsExpenses.StyleOverrideFontSize = 8F;
             this.txtDebtsExpenses.StylePriority.UseTextAlignment = false;
@@ -1437,9 +1436,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.txtNetEstate.SizeF = new System.Drawing.SizeF(68.99998F, 16F);
             this.txtNetEstate.StyleCaptionPrefix = "";
             this.txtNetEstate.StyleDollarSignOnce = true;
-            this.txtNetEstate.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.Currency0;
-            this.txtNetEstate.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableValue;
-            this.txtNetEstate.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.txtNetEstate.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Currency0;
+            this.txtNetEstate.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableValue;
+            this.txtNetEstate.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.txtNetEstate.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.txtNetEstate.StyleOverrideFontSize = 8F;
             this.txtNetEstate.StylePriority.UseTextAlignment = false;
@@ -1459,9 +1458,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.txtCS_EstateTax.SizeF = new System.Drawing.SizeF(68.99997F, 16F);
             this.txtCS_EstateTax.StyleCaptionPrefix = "";
             this.txtCS_EstateTax.StyleDollarSignOnce = true;
-            this.txtCS_EstateTax.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.Currency0;
-            this.txtCS_EstateTax.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableValue;
-            this.txtCS_EstateTax.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.txtCS_EstateTax.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Currency0;
+            this.txtCS_EstateTax.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableValue;
+            this.txtCS_EstateTax.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.txtCS_EstateTax.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.txtCS_EstateTax.StyleOverrideFontSize = 8F;
             this.txtCS_EstateTax.StylePriority.UseTextAlignment = false;
@@ -1481,9 +1480,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.txtCST_EstateTax.SizeF = new System.Drawing.SizeF(69F, 16F);
             this.txtCST_EstateTax.StyleCaptionPrefix = "";
             this.txtCST_EstateTax.StyleDollarSignOnce = true;
-            this.txtCST_EstateTax.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.Currency0;
-            this.txtCST_EstateTax.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableValue;
-            this.txtCST_EstateTax.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.txtCST_EstateTax.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Currency0;
+            this.txtCST_EstateTax.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableValue;
+            this.txtCST_EstateTax.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.txtCST_EstateTax.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.txtCST_EstateTax.StyleOverrideFontSize = 8F;
             this.txtCST_EstateTax.StylePriority.UseTextAlignment = false;
@@ -1503,9 +1502,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.txtGainWithTrusts.SizeF = new System.Drawing.SizeF(69F, 16F);
             this.txtGainWithTrusts.StyleCaptionPrefix = "";
             this.txtGainWithTrusts.StyleDollarSignOnce = true;
-            this.txtGainWithTrusts.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.Currency0;
-            this.txtGainWithTrusts.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableValue;
-            this.txtGainWithTrusts.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.txtGainWithTrusts.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Currency0;
+            this.txtGainWithTrusts.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableValue;
+            this.txtGainWithTrusts.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.txtGainWithTrusts.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.txtGainWithTrusts.StyleOverrideFontSize = 8F;
             this.txtGainWithTrusts.StylePriority.UseTextAlignment = false;
@@ -1525,9 +1524,9 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.txtCST_ToHeirs.SizeF = new System.Drawing.SizeF(76.99988F, 16F);
             this.txtCST_ToHeirs.StyleCaptionPrefix = "";
             this.txtCST_ToHeirs.StyleDollarSignOnce = true;
-            this.txtCST_ToHeirs.StyleFormat = CalcTPS.Reporting.Core.MTXRLabel.StyleFormatCode.Currency0;
-            this.txtCST_ToHeirs.StyleLevel = CalcTPS.Reporting.Core.MTXRLabel.StyleLevelCode.TableValue;
-            this.txtCST_ToHeirs.StyleOverrideBoldItalic = CalcTPS.Reporting.Core.MTXRLabel.StyleOverrideCode.None;
+            this.txtCST_ToHeirs.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Currency0;
+            this.txtCST_ToHeirs.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableValue;
+            this.txtCST_ToHeirs.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.txtCST_ToHeirs.StyleOverrideColor = System.Drawing.Color.LightYellow;
             this.txtCST_ToHeirs.StyleOverrideFontSize = 8F;
             this.txtCST_ToHeirs.StylePriority.UseBackColor = false;

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Linq;
 using CalcEngine.Results.Report.Estate;
 using CalcEngine.Taxes;
-using CalcTPS.Reporting.Common;
-using CalcTPS.Reporting.Common.Core.Metadata.SpreadSheet;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using CalcEngine.Results.Report;
@@ -91,16 +89,16 @@ namespace CalcTPS.Reporting.CommonReportPages
 				// individual-1-dies types, and a single person uses the plain individual types.
 				// The T variants are used for the with-trusts figures.
 				var estateType = indiv2Married
-					? E7EstateTypes.Husband1Dies
+					? E7EstateTypes.Couple
 					: (this._RCB.Indiv2Exists
-						? E7EstateTypes.Individual1Dies
-						: E7EstateTypes.Individual);
+						? E7EstateTypes.NonMarriedCouple
+						: E7EstateTypes.Single);
 
 				var estateTypeT = indiv2Married
-					? E7EstateTypes.Husband1DiesT
+					? E7EstateTypes.CoupleTrust
 					: (this._RCB.Indiv2Exists
-						? E7EstateTypes.Individual1DiesT
-						: E7EstateTypes.IndividualT);
+						? E7EstateTypes.NonMarriedCoupleTrust
+						: E7EstateTypes.SingleTrust);
 
 				var titleMore = "Future Estate Taxes - " +
 							 (isFirstFutureCost ? _RCB.Indiv1FirstName : _RCB.Indiv2FirstName) + " Dies First";
@@ -259,31 +257,31 @@ namespace CalcTPS.Reporting.CommonReportPages
 		{
 			this.GroupHeader1 = new DevExpress.XtraReports.UI.GroupHeaderBand();
 			this.XRPB = new DevExpress.XtraReports.UI.XRPictureBox();
-			this.mtxrLabel9 = new CalcTPS.Reporting.Common.MTXRLabel();
-			this.mtxrLabel8 = new CalcTPS.Reporting.Common.MTXRLabel();
-			this.mtxrLabel7 = new CalcTPS.Reporting.Common.MTXRLabel();
-			this.mtxrLabel6 = new CalcTPS.Reporting.Common.MTXRLabel();
-			this.mtxrLabel5 = new CalcTPS.Reporting.Common.MTXRLabel();
-			this.mtxrLabel4 = new CalcTPS.Reporting.Common.MTXRLabel();
-			this.mtxrLabel3 = new CalcTPS.Reporting.Common.MTXRLabel();
-			this.mtxrLabel2 = new CalcTPS.Reporting.Common.MTXRLabel();
-			this.mtxrLabel1 = new CalcTPS.Reporting.Common.MTXRLabel();
-			this.lblScenarioName = new CalcTPS.Reporting.Common.MTXRLabel();
-			this.lblDeathsInSameYear = new CalcTPS.Reporting.Common.MTXRLabel();
-			this.lblAge = new CalcTPS.Reporting.Common.MTXRLabel();
-			this.blbRetirementCapital = new CalcTPS.Reporting.Common.MTXRLabel();
-			this.lblAnEstimateOfYour = new CalcTPS.Reporting.Common.MTXRLabel();
-			this.lblAudit = new CalcTPS.Reporting.Common.MTXRLabel();
-			this.lblPara2 = new CalcTPS.Reporting.Common.MTXRLabel();
-			this.lblTitle = new CalcTPS.Reporting.Common.MTXRLabel();
-			this.txtAge = new CalcTPS.Reporting.Common.MTXRLabel();
-			this.txtRetirementCapital = new CalcTPS.Reporting.Common.MTXRLabel();
-			this.txtDebtsExpenses = new CalcTPS.Reporting.Common.MTXRLabel();
-			this.txtNetTaxableEstate = new CalcTPS.Reporting.Common.MTXRLabel();
-			this.txtExclusionAmounts = new CalcTPS.Reporting.Common.MTXRLabel();
-			this.txtEstimatedEstateTax = new CalcTPS.Reporting.Common.MTXRLabel();
+			this.mtxrLabel9 = new CalcTPS.MTXRLabel();
+			this.mtxrLabel8 = new CalcTPS.MTXRLabel();
+			this.mtxrLabel7 = new CalcTPS.MTXRLabel();
+			this.mtxrLabel6 = new CalcTPS.MTXRLabel();
+			this.mtxrLabel5 = new CalcTPS.MTXRLabel();
+			this.mtxrLabel4 = new CalcTPS.MTXRLabel();
+			this.mtxrLabel3 = new CalcTPS.MTXRLabel();
+			this.mtxrLabel2 = new CalcTPS.MTXRLabel();
+			this.mtxrLabel1 = new CalcTPS.MTXRLabel();
+			this.lblScenarioName = new CalcTPS.MTXRLabel();
+			this.lblDeathsInSameYear = new CalcTPS.MTXRLabel();
+			this.lblAge = new CalcTPS.MTXRLabel();
+			this.blbRetirementCapital = new CalcTPS.MTXRLabel();
+			this.lblAnEstimateOfYour = new CalcTPS.MTXRLabel();
+			this.lblAudit = new CalcTPS.MTXRLabel();
+			this.lblPara2 = new CalcTPS.MTXRLabel();
+			this.lblTitle = new CalcTPS.MTXRLabel();
+			this.txtAge = new CalcTPS.MTXRLabel();
+			this.txtRetirementCapital = new CalcTPS.MTXRLabel();
+			this.txtDebtsExpenses = new CalcTPS.MTXRLabel();
+			this.txtNetTaxableEstate = new CalcTPS.MTXRLabel();
+			this.txtExclusionAmounts = new CalcTPS.MTXRLabel();
+			this.txtEstimatedEstateTax = new CalcTPS.MTXRLabel();
 			this.GroupFooter1 = new DevExpress.XtraReports.UI.GroupFooterBand();
-			this.lblFootnote = new CalcTPS.Reporting.Common.MTXRLabel();
+			this.lblFootnote = new CalcTPS.MTXRLabel();
 			((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
 			// 
 			// Detail
@@ -362,9 +360,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 			this.mtxrLabel9.SizeF = new System.Drawing.SizeF(82.99998F, 16F);
 			this.mtxrLabel9.StyleCaptionPrefix = "";
 			this.mtxrLabel9.StyleDollarSignOnce = true;
-			this.mtxrLabel9.StyleFormat = Common.MTXRLabel.StyleFormatCode.None;
-			this.mtxrLabel9.StyleLevel = Common.MTXRLabel.StyleLevelCode.BodyValue;
-			this.mtxrLabel9.StyleOverrideBoldItalic = Common.MTXRLabel.StyleOverrideCode.None;
+			this.mtxrLabel9.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+			this.mtxrLabel9.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyValue;
+			this.mtxrLabel9.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
 			this.mtxrLabel9.StyleOverrideColor = System.Drawing.Color.Transparent;
 			this.mtxrLabel9.StyleOverrideFontSize = 9.5F;
 			this.mtxrLabel9.StyleOverrideForeColor = null;
@@ -388,9 +386,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 			this.mtxrLabel8.SizeF = new System.Drawing.SizeF(82.99998F, 16F);
 			this.mtxrLabel8.StyleCaptionPrefix = "";
 			this.mtxrLabel8.StyleDollarSignOnce = true;
-			this.mtxrLabel8.StyleFormat = Common.MTXRLabel.StyleFormatCode.None;
-			this.mtxrLabel8.StyleLevel = Common.MTXRLabel.StyleLevelCode.BodyValue;
-			this.mtxrLabel8.StyleOverrideBoldItalic = Common.MTXRLabel.StyleOverrideCode.None;
+			this.mtxrLabel8.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+			this.mtxrLabel8.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyValue;
+			this.mtxrLabel8.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
 			this.mtxrLabel8.StyleOverrideColor = System.Drawing.Color.Transparent;
 			this.mtxrLabel8.StyleOverrideFontSize = 9.5F;
 			this.mtxrLabel8.StyleOverrideForeColor = null;
@@ -414,9 +412,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 			this.mtxrLabel7.SizeF = new System.Drawing.SizeF(82.99998F, 16F);
 			this.mtxrLabel7.StyleCaptionPrefix = "";
 			this.mtxrLabel7.StyleDollarSignOnce = true;
-			this.mtxrLabel7.StyleFormat = Common.MTXRLabel.StyleFormatCode.None;
-			this.mtxrLabel7.StyleLevel = Common.MTXRLabel.StyleLevelCode.BodyValue;
-			this.mtxrLabel7.StyleOverrideBoldItalic = Common.MTXRLabel.StyleOverrideCode.None;
+			this.mtxrLabel7.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+			this.mtxrLabel7.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyValue;
+			this.mtxrLabel7.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
 			this.mtxrLabel7.StyleOverrideColor = System.Drawing.Color.Transparent;
 			this.mtxrLabel7.StyleOverrideFontSize = 9.5F;
 			this.mtxrLabel7.StyleOverrideForeColor = null;
@@ -440,9 +438,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 			this.mtxrLabel6.SizeF = new System.Drawing.SizeF(82.99998F, 16F);
 			this.mtxrLabel6.StyleCaptionPrefix = "";
 			this.mtxrLabel6.StyleDollarSignOnce = true;
-			this.mtxrLabel6.StyleFormat = Common.MTXRLabel.StyleFormatCode.None;
-			this.mtxrLabel6.StyleLevel = Common.MTXRLabel.StyleLevelCode.BodyValue;
-			this.mtxrLabel6.StyleOverrideBoldItalic = Common.MTXRLabel.StyleOverrideCode.None;
+			this.mtxrLabel6.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+			this.mtxrLabel6.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyValue;
+			this.mtxrLabel6.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
 			this.mtxrLabel6.StyleOverrideColor = System.Drawing.Color.Transparent;
 			this.mtxrLabel6.StyleOverrideFontSize = 9.5F;
 			this.mtxrLabel6.StyleOverrideForeColor = null;
@@ -466,9 +464,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 			this.mtxrLabel5.SizeF = new System.Drawing.SizeF(82.99998F, 16F);
 			this.mtxrLabel5.StyleCaptionPrefix = "";
 			this.mtxrLabel5.StyleDollarSignOnce = true;
-			this.mtxrLabel5.StyleFormat = Common.MTXRLabel.StyleFormatCode.None;
-			this.mtxrLabel5.StyleLevel = Common.MTXRLabel.StyleLevelCode.BodyValue;
-			this.mtxrLabel5.StyleOverrideBoldItalic = Common.MTXRLabel.StyleOverrideCode.None;
+			this.mtxrLabel5.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+			this.mtxrLabel5.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyValue;
+			this.mtxrLabel5.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
 			this.mtxrLabel5.StyleOverrideColor = System.Drawing.Color.Transparent;
 			this.mtxrLabel5.StyleOverrideFontSize = 9.5F;
 			this.mtxrLabel5.StyleOverrideForeColor = null;
@@ -492,9 +490,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 			this.mtxrLabel4.SizeF = new System.Drawing.SizeF(82.99998F, 16F);
 			this.mtxrLabel4.StyleCaptionPrefix = "";
 			this.mtxrLabel4.StyleDollarSignOnce = true;
-			this.mtxrLabel4.StyleFormat = Common.MTXRLabel.StyleFormatCode.None;
-			this.mtxrLabel4.StyleLevel = Common.MTXRLabel.StyleLevelCode.BodyValue;
-			this.mtxrLabel4.StyleOverrideBoldItalic = Common.MTXRLabel.StyleOverrideCode.None;
+			this.mtxrLabel4.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+			this.mtxrLabel4.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyValue;
+			this.mtxrLabel4.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
 			this.mtxrLabel4.StyleOverrideColor = System.Drawing.Color.Transparent;
 			this.mtxrLabel4.StyleOverrideFontSize = 9.5F;
 			this.mtxrLabel4.StyleOverrideForeColor = null;
@@ -518,9 +516,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 			this.mtxrLabel3.SizeF = new System.Drawing.SizeF(82.99998F, 16F);
 			this.mtxrLabel3.StyleCaptionPrefix = "";
 			this.mtxrLabel3.StyleDollarSignOnce = true;
-			this.mtxrLabel3.StyleFormat = Common.MTXRLabel.StyleFormatCode.None;
-			this.mtxrLabel3.StyleLevel = Common.MTXRLabel.StyleLevelCode.BodyValue;
-			this.mtxrLabel3.StyleOverrideBoldItalic = Common.MTXRLabel.StyleOverrideCode.None;
+			this.mtxrLabel3.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+			this.mtxrLabel3.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyValue;
+			this.mtxrLabel3.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
 			this.mtxrLabel3.StyleOverrideColor = System.Drawing.Color.Transparent;
 			this.mtxrLabel3.StyleOverrideFontSize = 9.5F;
 			this.mtxrLabel3.StyleOverrideForeColor = null;
@@ -544,9 +542,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 			this.mtxrLabel2.SizeF = new System.Drawing.SizeF(82.99998F, 16F);
 			this.mtxrLabel2.StyleCaptionPrefix = "";
 			this.mtxrLabel2.StyleDollarSignOnce = true;
-			this.mtxrLabel2.StyleFormat = Common.MTXRLabel.StyleFormatCode.None;
-			this.mtxrLabel2.StyleLevel = Common.MTXRLabel.StyleLevelCode.BodyValue;
-			this.mtxrLabel2.StyleOverrideBoldItalic = Common.MTXRLabel.StyleOverrideCode.None;
+			this.mtxrLabel2.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+			this.mtxrLabel2.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyValue;
+			this.mtxrLabel2.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
 			this.mtxrLabel2.StyleOverrideColor = System.Drawing.Color.Transparent;
 			this.mtxrLabel2.StyleOverrideFontSize = 9.5F;
 			this.mtxrLabel2.StyleOverrideForeColor = null;
@@ -570,9 +568,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 			this.mtxrLabel1.SizeF = new System.Drawing.SizeF(82.99998F, 16F);
 			this.mtxrLabel1.StyleCaptionPrefix = "";
 			this.mtxrLabel1.StyleDollarSignOnce = true;
-			this.mtxrLabel1.StyleFormat = Common.MTXRLabel.StyleFormatCode.None;
-			this.mtxrLabel1.StyleLevel = Common.MTXRLabel.StyleLevelCode.BodyValue;
-			this.mtxrLabel1.StyleOverrideBoldItalic = Common.MTXRLabel.StyleOverrideCode.None;
+			this.mtxrLabel1.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+			this.mtxrLabel1.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyValue;
+			this.mtxrLabel1.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
 			this.mtxrLabel1.StyleOverrideColor = System.Drawing.Color.Transparent;
 			this.mtxrLabel1.StyleOverrideFontSize = 9.5F;
 			this.mtxrLabel1.StyleOverrideForeColor = null;
@@ -594,9 +592,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 			this.lblScenarioName.SizeF = new System.Drawing.SizeF(624.9999F, 19F);
 			this.lblScenarioName.StyleCaptionPrefix = "";
 			this.lblScenarioName.StyleDollarSignOnce = true;
-			this.lblScenarioName.StyleFormat = Common.MTXRLabel.StyleFormatCode.None;
-			this.lblScenarioName.StyleLevel = Common.MTXRLabel.StyleLevelCode.BodySingleLine;
-			this.lblScenarioName.StyleOverrideBoldItalic = Common.MTXRLabel.StyleOverrideCode.None;
+			this.lblScenarioName.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+			this.lblScenarioName.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodySingleLine;
+			this.lblScenarioName.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
 			this.lblScenarioName.StyleOverrideColor = System.Drawing.Color.Transparent;
 			this.lblScenarioName.StyleOverrideFontSize = 0F;
 			this.lblScenarioName.StyleOverrideForeColor = null;
@@ -618,9 +616,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 			this.lblDeathsInSameYear.SizeF = new System.Drawing.SizeF(625F, 19F);
 			this.lblDeathsInSameYear.StyleCaptionPrefix = "";
 			this.lblDeathsInSameYear.StyleDollarSignOnce = true;
-			this.lblDeathsInSameYear.StyleFormat = Common.MTXRLabel.StyleFormatCode.None;
-			this.lblDeathsInSameYear.StyleLevel = Common.MTXRLabel.StyleLevelCode.Subheading;
-			this.lblDeathsInSameYear.StyleOverrideBoldItalic = Common.MTXRLabel.StyleOverrideCode.None;
+			this.lblDeathsInSameYear.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+			this.lblDeathsInSameYear.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.Subheading;
+			this.lblDeathsInSameYear.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
 			this.lblDeathsInSameYear.StyleOverrideColor = System.Drawing.Color.Transparent;
 			this.lblDeathsInSameYear.StyleOverrideFontSize = 0F;
 			this.lblDeathsInSameYear.StyleOverrideForeColor = null;
@@ -645,9 +643,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 			this.lblAge.SizeF = new System.Drawing.SizeF(44F, 21F);
 			this.lblAge.StyleCaptionPrefix = "";
 			this.lblAge.StyleDollarSignOnce = true;
-			this.lblAge.StyleFormat = Common.MTXRLabel.StyleFormatCode.Percentage2;
-			this.lblAge.StyleLevel = Common.MTXRLabel.StyleLevelCode.BodyValue;
-			this.lblAge.StyleOverrideBoldItalic = Common.MTXRLabel.StyleOverrideCode.None;
+			this.lblAge.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Percentage2;
+			this.lblAge.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyValue;
+			this.lblAge.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
 			this.lblAge.StyleOverrideColor = System.Drawing.Color.Transparent;
 			this.lblAge.StyleOverrideFontSize = 9.5F;
 			this.lblAge.StyleOverrideForeColor = null;
@@ -671,9 +669,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 			this.blbRetirementCapital.SizeF = new System.Drawing.SizeF(82.99998F, 16F);
 			this.blbRetirementCapital.StyleCaptionPrefix = "";
 			this.blbRetirementCapital.StyleDollarSignOnce = true;
-			this.blbRetirementCapital.StyleFormat = Common.MTXRLabel.StyleFormatCode.None;
-			this.blbRetirementCapital.StyleLevel = Common.MTXRLabel.StyleLevelCode.BodyValue;
-			this.blbRetirementCapital.StyleOverrideBoldItalic = Common.MTXRLabel.StyleOverrideCode.None;
+			this.blbRetirementCapital.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+			this.blbRetirementCapital.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyValue;
+			this.blbRetirementCapital.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
 			this.blbRetirementCapital.StyleOverrideColor = System.Drawing.Color.Transparent;
 			this.blbRetirementCapital.StyleOverrideFontSize = 9.5F;
 			this.blbRetirementCapital.StyleOverrideForeColor = null;
@@ -696,9 +694,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 			this.lblAnEstimateOfYour.SizeF = new System.Drawing.SizeF(505F, 19F);
 			this.lblAnEstimateOfYour.StyleCaptionPrefix = "";
 			this.lblAnEstimateOfYour.StyleDollarSignOnce = true;
-			this.lblAnEstimateOfYour.StyleFormat = Common.MTXRLabel.StyleFormatCode.None;
-			this.lblAnEstimateOfYour.StyleLevel = Common.MTXRLabel.StyleLevelCode.BodySingleLine;
-			this.lblAnEstimateOfYour.StyleOverrideBoldItalic = Common.MTXRLabel.StyleOverrideCode.BoldUnderline;
+			this.lblAnEstimateOfYour.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+			this.lblAnEstimateOfYour.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodySingleLine;
+			this.lblAnEstimateOfYour.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.BoldUnderline;
 			this.lblAnEstimateOfYour.StyleOverrideColor = System.Drawing.Color.Transparent;
 			this.lblAnEstimateOfYour.StyleOverrideFontSize = 0F;
 			this.lblAnEstimateOfYour.StyleOverrideForeColor = null;
@@ -718,9 +716,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 			this.lblAudit.SizeF = new System.Drawing.SizeF(48.08331F, 15F);
 			this.lblAudit.StyleCaptionPrefix = null;
 			this.lblAudit.StyleDollarSignOnce = true;
-			this.lblAudit.StyleFormat = Common.MTXRLabel.StyleFormatCode.None;
-			this.lblAudit.StyleLevel = Common.MTXRLabel.StyleLevelCode.AuditTrailAnchor;
-			this.lblAudit.StyleOverrideBoldItalic = Common.MTXRLabel.StyleOverrideCode.None;
+			this.lblAudit.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+			this.lblAudit.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.AuditTrailAnchor;
+			this.lblAudit.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
 			this.lblAudit.StyleOverrideColor = System.Drawing.Color.Transparent;
 			this.lblAudit.StyleOverrideFontSize = 0F;
 			this.lblAudit.StyleOverrideForeColor = null;
@@ -741,9 +739,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 			this.lblPara2.SizeF = new System.Drawing.SizeF(672.2918F, 130.2917F);
 			this.lblPara2.StyleCaptionPrefix = "";
 			this.lblPara2.StyleDollarSignOnce = true;
-			this.lblPara2.StyleFormat = Common.MTXRLabel.StyleFormatCode.None;
-			this.lblPara2.StyleLevel = Common.MTXRLabel.StyleLevelCode.BodyMultiLine;
-			this.lblPara2.StyleOverrideBoldItalic = Common.MTXRLabel.StyleOverrideCode.None;
+			this.lblPara2.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+			this.lblPara2.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.BodyMultiLine;
+			this.lblPara2.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
 			this.lblPara2.StyleOverrideColor = System.Drawing.Color.Transparent;
 			this.lblPara2.StyleOverrideFontSize = 0F;
 			this.lblPara2.StyleOverrideForeColor = null;
@@ -765,9 +763,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 			this.lblTitle.SizeF = new System.Drawing.SizeF(625F, 31F);
 			this.lblTitle.StyleCaptionPrefix = null;
 			this.lblTitle.StyleDollarSignOnce = true;
-			this.lblTitle.StyleFormat = Common.MTXRLabel.StyleFormatCode.None;
-			this.lblTitle.StyleLevel = Common.MTXRLabel.StyleLevelCode.PageTitle;
-			this.lblTitle.StyleOverrideBoldItalic = Common.MTXRLabel.StyleOverrideCode.None;
+			this.lblTitle.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+			this.lblTitle.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.PageTitle;
+			this.lblTitle.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
 			this.lblTitle.StyleOverrideColor = System.Drawing.Color.Transparent;
 			this.lblTitle.StyleOverrideFontSize = 0F;
 			this.lblTitle.StyleOverrideForeColor = null;
@@ -791,9 +789,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 			this.txtAge.SizeF = new System.Drawing.SizeF(36F, 18F);
 			this.txtAge.StyleCaptionPrefix = null;
 			this.txtAge.StyleDollarSignOnce = true;
-			this.txtAge.StyleFormat = Common.MTXRLabel.StyleFormatCode.None;
-			this.txtAge.StyleLevel = Common.MTXRLabel.StyleLevelCode.TableValue;
-			this.txtAge.StyleOverrideBoldItalic = Common.MTXRLabel.StyleOverrideCode.None;
+			this.txtAge.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+			this.txtAge.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableValue;
+			this.txtAge.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
 			this.txtAge.StyleOverrideColor = System.Drawing.Color.Transparent;
 			this.txtAge.StyleOverrideFontSize = 9.5F;
 			this.txtAge.StyleOverrideForeColor = null;
@@ -818,9 +816,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 			this.txtRetirementCapital.SizeF = new System.Drawing.SizeF(97F, 18F);
 			this.txtRetirementCapital.StyleCaptionPrefix = null;
 			this.txtRetirementCapital.StyleDollarSignOnce = true;
-			this.txtRetirementCapital.StyleFormat = Common.MTXRLabel.StyleFormatCode.Currency0;
-			this.txtRetirementCapital.StyleLevel = Common.MTXRLabel.StyleLevelCode.TableValue;
-			this.txtRetirementCapital.StyleOverrideBoldItalic = Common.MTXRLabel.StyleOverrideCode.None;
+			this.txtRetirementCapital.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Currency0;
+			this.txtRetirementCapital.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableValue;
+			this.txtRetirementCapital.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
 			this.txtRetirementCapital.StyleOverrideColor = System.Drawing.Color.Transparent;
 			this.txtRetirementCapital.StyleOverrideFontSize = 9.5F;
 			this.txtRetirementCapital.StyleOverrideForeColor = null;
@@ -845,9 +843,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 			this.txtDebtsExpenses.SizeF = new System.Drawing.SizeF(82.99997F, 17.99999F);
 			this.txtDebtsExpenses.StyleCaptionPrefix = null;
 			this.txtDebtsExpenses.StyleDollarSignOnce = true;
-			this.txtDebtsExpenses.StyleFormat = Common.MTXRLabel.StyleFormatCode.Currency0;
-			this.txtDebtsExpenses.StyleLevel = Common.MTXRLabel.StyleLevelCode.TableValue;
-			this.txtDebtsExpenses.StyleOverrideBoldItalic = Common.MTXRLabel.StyleOverrideCode.None;
+			this.txtDebtsExpenses.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Currency0;
+			this.txtDebtsExpenses.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableValue;
+			this.txtDebtsExpenses.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
 			this.txtDebtsExpenses.StyleOverrideColor = System.Drawing.Color.Transparent;
 			this.txtDebtsExpenses.StyleOverrideFontSize = 9.5F;
 			this.txtDebtsExpenses.StyleOverrideForeColor = null;
@@ -871,9 +869,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 			this.txtNetTaxableEstate.SizeF = new System.Drawing.SizeF(91.00003F, 17.99999F);
 			this.txtNetTaxableEstate.StyleCaptionPrefix = null;
 			this.txtNetTaxableEstate.StyleDollarSignOnce = true;
-			this.txtNetTaxableEstate.StyleFormat = Common.MTXRLabel.StyleFormatCode.Currency0;
-			this.txtNetTaxableEstate.StyleLevel = Common.MTXRLabel.StyleLevelCode.TableValue;
-			this.txtNetTaxableEstate.StyleOverrideBoldItalic = Common.MTXRLabel.StyleOverrideCode.None;
+			this.txtNetTaxableEstate.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Currency0;
+			this.txtNetTaxableEstate.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableValue;
+			this.txtNetTaxableEstate.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
 			this.txtNetTaxableEstate.StyleOverrideColor = System.Drawing.Color.Transparent;
 			this.txtNetTaxableEstate.StyleOverrideFontSize = 9.5F;
 			this.txtNetTaxableEstate.StyleOverrideForeColor = null;
@@ -897,9 +895,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 			this.txtExclusionAmounts.SizeF = new System.Drawing.SizeF(87.00006F, 17.99999F);
 			this.txtExclusionAmounts.StyleCaptionPrefix = null;
 			this.txtExclusionAmounts.StyleDollarSignOnce = true;
-			this.txtExclusionAmounts.StyleFormat = Common.MTXRLabel.StyleFormatCode.Currency0;
-			this.txtExclusionAmounts.StyleLevel = Common.MTXRLabel.StyleLevelCode.TableValue;
-			this.txtExclusionAmounts.StyleOverrideBoldItalic = Common.MTXRLabel.StyleOverrideCode.None;
+			this.txtExclusionAmounts.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Currency0;
+			this.txtExclusionAmounts.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableValue;
+			this.txtExclusionAmounts.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
 			this.txtExclusionAmounts.StyleOverrideColor = System.Drawing.Color.Transparent;
 			this.txtExclusionAmounts.StyleOverrideFontSize = 9.5F;
 			this.txtExclusionAmounts.StyleOverrideForeColor = null;
@@ -923,9 +921,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 			this.txtEstimatedEstateTax.SizeF = new System.Drawing.SizeF(82.99994F, 17.99999F);
 			this.txtEstimatedEstateTax.StyleCaptionPrefix = null;
 			this.txtEstimatedEstateTax.StyleDollarSignOnce = true;
-			this.txtEstimatedEstateTax.StyleFormat = Common.MTXRLabel.StyleFormatCode.Currency0;
-			this.txtEstimatedEstateTax.StyleLevel = Common.MTXRLabel.StyleLevelCode.TableValue;
-			this.txtEstimatedEstateTax.StyleOverrideBoldItalic = Common.MTXRLabel.StyleOverrideCode.None;
+			this.txtEstimatedEstateTax.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Currency0;
+			this.txtEstimatedEstateTax.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableValue;
+			this.txtEstimatedEstateTax.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
 			this.txtEstimatedEstateTax.StyleOverrideColor = System.Drawing.Color.Transparent;
 			this.txtEstimatedEstateTax.StyleOverrideFontSize = 9.5F;
 			this.txtEstimatedEstateTax.StyleOverrideForeColor = null;
@@ -957,9 +955,9 @@ namespace CalcTPS.Reporting.CommonReportPages
 			this.lblFootnote.SizeF = new System.Drawing.SizeF(698F, 20F);
 			this.lblFootnote.StyleCaptionPrefix = "";
 			this.lblFootnote.StyleDollarSignOnce = true;
-			this.lblFootnote.StyleFormat = Common.MTXRLabel.StyleFormatCode.None;
-			this.lblFootnote.StyleLevel = Common.MTXRLabel.StyleLevelCode.Footnote;
-			this.lblFootnote.StyleOverrideBoldItalic = Common.MTXRLabel.StyleOverrideCode.None;
+			this.lblFootnote.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.None;
+			this.lblFootnote.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.Footnote;
+			this.lblFootnote.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
 			this.lblFootnote.StyleOverrideColor = System.Drawing.Color.Transparent;
 			this.lblFootnote.StyleOverrideFontSize = 0F;
 			this.lblFootnote.StyleOverrideForeColor = null;

@@ -1,6 +1,5 @@
 using System.Web;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.Configuration;
 using DevExpress.XtraReports.UI;
 
 namespace CalcTPS.Reporting.CommonReportPages

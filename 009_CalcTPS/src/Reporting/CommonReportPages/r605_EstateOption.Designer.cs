@@ -1,6 +1,5 @@
 namespace CalcTPS.Reporting.CommonReportPages {
     using CalcEngine;
-    using CalcEngine.Elements;
     using DevExpress.XtraPrinting;
 
     public partial class r605_EstateOption : MasterReportPage {

@@ -9,9 +9,7 @@ using DataModels;
 using DevExpress.XtraPrinting;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;
-using CalcTPS.Classes;
 using CalcSS;
-using CalcTPS.Comparer;
 using DevExpress.XtraPrinting.Drawing;
 
 namespace CalcTPS.Reporting.CommonReportPages

@@ -1,5 +1,4 @@
 using CalcEngine;
-using CalcEngine.Results.ClassesForXML;
 using CalcEngine.Results.Report.Estate;
 using CalcEngine.UtilityClasses;
 using DataModels;
@@ -175,7 +174,6 @@ namespace CalcTPS.Reporting.CommonReportPages
         private MTXRLabel lblIndiv2_InsufficientFunds;
         private MTXRLabel lblPD_Percent;
 
-        public static readonly string Audit;
 
         public r605_EstateOption()
         {

@@ -1,9 +1,7 @@
 using System;
 using DevExpress.XtraReports.UI;
 using CalcEngine.Results;
-using ErrorRecorder = DataModels.Utilities.ErrorRecorder;
-using static CalcTPS.Reporting.ReportCreatorBase;
-using TPSWEB.Common;
+using ErrorRecorder = CalcTPS.ErrorRecorder;
 using DataModels.UtilityClasses;
 using CalcTPS.Reporting;
 

@@ -1,10 +1,7 @@
-using CalcEngine.Results.Report.Common;
 using CalcEngine.Results.Report.Estate;
-using CalcTPS.Reporting.CommonReportPages.ColorSchemes;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using DataModels;
-using Obreno.DAL.Common;
 
 namespace CalcTPS.Reporting.CommonReportPages
 {

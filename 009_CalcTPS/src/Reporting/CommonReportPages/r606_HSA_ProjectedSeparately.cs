@@ -36,7 +36,7 @@ namespace CalcTPS.Reporting.CommonReportPages
         /// The owner is taken from the asset's grouping; only an Owner1 grouping counts as the
         /// first individual.
         /// </summary>
-        public override bool IsIndiv1 => _asset.AssetGrouping.OwnerType == DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Owner1;
+        public override bool IsIndiv1 => _asset.AssetGrouping.OwnerType == DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1;
         protected override AnnualInformationHSA HSAAssetInfo()
         {
             return _asset;

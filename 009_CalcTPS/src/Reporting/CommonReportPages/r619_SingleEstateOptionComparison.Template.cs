@@ -25,30 +25,30 @@ namespace CalcTPS.Reporting.CommonReportPages
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(r619_SingleEstateOptionComparison));
-            this.lblTitle = new CalcTPS.Reporting.MTXRLabel();
-            this.lblAuditE23 = new CalcTPS.Reporting.MTXRLabel();
-            this.lblScenarioName = new CalcTPS.Reporting.MTXRLabel();
-            this.lblPara1 = new CalcTPS.Reporting.MTXRLabel();
+            this.lblTitle = new CalcTPS.MTXRLabel();
+            this.lblAuditE23 = new CalcTPS.MTXRLabel();
+            this.lblScenarioName = new CalcTPS.MTXRLabel();
+            this.lblPara1 = new CalcTPS.MTXRLabel();
             this.XRPB = new DevExpress.XtraReports.UI.XRPictureBox();
             this.xrSubreport1 = new DevExpress.XtraReports.UI.XRSubreport();
-            this.lblTTAB_GTC = new CalcTPS.Reporting.MTXRLabel();
-            this.lblTTAB_LIT = new CalcTPS.Reporting.MTXRLabel();
-            this.lblTTAB_AO = new CalcTPS.Reporting.MTXRLabel();
-            this.lblTTH_GTC = new CalcTPS.Reporting.MTXRLabel();
-            this.lblTTH_AO = new CalcTPS.Reporting.MTXRLabel();
-            this.lblTTH_LIT = new CalcTPS.Reporting.MTXRLabel();
-            this.lblEAR_AO = new CalcTPS.Reporting.MTXRLabel();
-            this.lblEAR_LIT = new CalcTPS.Reporting.MTXRLabel();
-            this.lblEAR_GTC = new CalcTPS.Reporting.MTXRLabel();
-            this.lblDetailText = new CalcTPS.Reporting.MTXRLabel();
-            this.lblTTAB = new CalcTPS.Reporting.MTXRLabel();
-            this.lblTTH = new CalcTPS.Reporting.MTXRLabel();
-            this.lblNoteTheMonthly1 = new CalcTPS.Reporting.MTXRLabel();
-            this.lblEAR = new CalcTPS.Reporting.MTXRLabel();
-            this.lblNoteTheMonthly2 = new CalcTPS.Reporting.MTXRLabel();
-            this.lblTTAB_CP = new CalcTPS.Reporting.MTXRLabel();
-            this.lblTTH_CP = new CalcTPS.Reporting.MTXRLabel();
-            this.lblEAR_CP = new CalcTPS.Reporting.MTXRLabel();
+            this.lblTTAB_GTC = new CalcTPS.MTXRLabel();
+            this.lblTTAB_LIT = new CalcTPS.MTXRLabel();
+            this.lblTTAB_AO = new CalcTPS.MTXRLabel();
+            this.lblTTH_GTC = new CalcTPS.MTXRLabel();
+            this.lblTTH_AO = new CalcTPS.MTXRLabel();
+            this.lblTTH_LIT = new CalcTPS.MTXRLabel();
+            this.lblEAR_AO = new CalcTPS.MTXRLabel();
+            this.lblEAR_LIT = new CalcTPS.MTXRLabel();
+            this.lblEAR_GTC = new CalcTPS.MTXRLabel();
+            this.lblDetailText = new CalcTPS.MTXRLabel();
+            this.lblTTAB = new CalcTPS.MTXRLabel();
+            this.lblTTH = new CalcTPS.MTXRLabel();
+            this.lblNoteTheMonthly1 = new CalcTPS.MTXRLabel();
+            this.lblEAR = new CalcTPS.MTXRLabel();
+            this.lblNoteTheMonthly2 = new CalcTPS.MTXRLabel();
+            this.lblTTAB_CP = new CalcTPS.MTXRLabel();
+            this.lblTTH_CP = new CalcTPS.MTXRLabel();
+            this.lblEAR_CP = new CalcTPS.MTXRLabel();
             ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             // 
             // Detail

@@ -6,102 +6,12 @@ using System.Drawing;
 using System.Text;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using ObreNo;
-using Resources;
 using DevExpress.Drawing;
 
 namespace CalcTPS.Reporting.CommonReportPages
 {
   public partial class r620_EstateOptionAssm: MasterReportPage, ISharedReportPage
   {
-    #region Fields
-
-    private DataRow m_dataRow;
-
-    #endregion
-
-    #region Constructors
-
-    public r620_EstateOptionAssm()
-    {
-    }
-
-    #endregion
-
-    #region Public Methods
-
-    public void BindData(DataRow a_dataRow, Dictionary<string, string> a_dictLabels)
-    {
-      try
-      {
-        //  Save the data row
-        m_dataRow = a_dataRow;
-
-        InitializeComponent();
-
-        //  Let the base class handle common properties
-        BindDataImpl(ref m_dataRow, this, a_dictLabels);
-
-        //  Set individualized settings
-
-        BindCalculatedData();
-
-      }
-      catch(System.NullReferenceException exc)
-      {
-#if DEBUG
-        Diagnostics.TypicalHandler(exc);
-        throw exc;
-#endif
-      }
-      catch(Exception exc)
-      {
-        Diagnostics.TypicalHandler(exc);
-        throw exc;
-      }
-    }
-
-    #endregion
-
-    #region Private Methods
-
-    private void BindCalculatedData()
-    {
-      string IndivMaster = Views.r570_FamilyPosition.GetMasterSShh(m_dataRow);
-      switch (IndivMaster)
-      {
-        case "IndivLeft":
-          lblIndiv2Age63.Text = "Joint\r\nage 63";
-          lblIndiv2Age63_1.Text = "Joint\r\nage 63";
-          lblIndiv1Age.Text = "Indiv1's\r\nage 65";
-          lblIndiv1Age_1.Text = "Indiv1's\r\nage 65";
-          lblIndiv1Age_2.Text = "Indiv1's\r\nage 65";
-          lblIndiv2Age63_2.Text = "Joint\r\nage 63";
-          t27Note.Visible = false;
-          break;
-        case "IndivRight":
-          lblIndiv2Age63.Text = "Indiv1's\r\nage 63";
-          lblIndiv2Age63_1.Text = "Indiv1's\r\nage 63";
-          lblIndiv1Age.Text = "Indiv2's\r\nage 65";
-          lblIndiv1Age_1.Text = "Indiv2's\r\nage 65";
-          lblIndiv1Age_2.Text = "Indiv2's\r\nage 65";
-          lblIndiv2Age63_2.Text = "Indiv1's\r\nage 63";
-          t27Note.Visible = true;
-          break;
-        default:
-          lblIndiv2Age63.Text = "";
-          lblIndiv2Age63_1.Text = "";
-          lblIndiv1Age.Text = "";
-          lblIndiv1Age_1.Text = "";
-          lblIndiv1Age_2.Text = "";
-          lblIndiv2Age63_2.Text = "";
-          t27Note.Visible = false;
-          break;
-      }
-    }
-
-    #endregion
-
     #region Initialization
 
     private void InitializeComponent()

@@ -1,7 +1,4 @@
 using CalcEngine;
-using CalcTPS.DALPActuarialMort;
-using CalcTPS.ExcelFinancialFunctions;
-using CalcTPS.Forms;
 using DataModels;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;

@@ -1,6 +1,5 @@
 using CalcTPS.Reporting.CommonReportPages;
 using DataModels;
-using HelperLib;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,13 +7,7 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 
 using SpreadsheetGear;
-using ManageProjectionServices;
-using DataModels.BDC_Integrations;
 using Newtonsoft.Json;
-using LibraryMT;
-using DataModels.BDC_Integrations.JSON_MappingClasses2022;
-using static DataModels.ObreNoConstants;
-using JM_TPR_CalcEngine;
 using System.Security;
 
 namespace CalcTPS.Reporting.CommonReportPages

@@ -38,6 +38,11 @@ namespace CalcTPS.Reporting.CommonReportPages
             InitializeComponent();
         }
 
+        public void SetAuditValues()
+        {
+            lblAuditE24.Text = "E24";
+        }
+
         #region Overrides
 
         /// <summary>

@@ -7,11 +7,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
-using CalcEngine.Results.Report.ClientInformation;
-using CalcEngine.Results.Report.SummaryInformation;
 using CalcEngine.Results.Report.Estate;
 using CalcEngine.Results.Report.AssetInformation;
-using CalcEngine.Results.Report.Preferences;
 using CalcEngine.Results.Report;
 using DevExpress.Data.Filtering;
 using AssetTypeCode = DataModels.UtilityClasses.ReferenceData.AssetTypeCode;
@@ -122,7 +119,7 @@ namespace CalcTPS.Reporting.CommonReportPages
                 // The ownership ratio is a fraction. The header shows it times 100, so a ratio of
                 // 0.25 prints as 25.
                 lblHeaderTaxableValue.ValueAsDouble = estateDetails.GetAssetRatio(AssetTypeCode.Taxable) * 100;
-                lblHeaderEquityValue.ValueAsDouble = estateDetails.GetAssetRatio(AssetTypeCode.EquityOther) * 100;
+                lblHeaderEquityValue.ValueAsDouble = estateDetails.GetAssetRatio(AssetTypeCode.Other) * 100;
                 lblHeaderTaxFreeValue.ValueAsDouble = estateDetails.GetAssetRatio(AssetTypeCode.TaxFree) * 100;
                 lblHeaderTaxDeferredValue.ValueAsDouble = estateDetails.GetAssetRatio(AssetTypeCode.TaxDeferred) * 100;
 
@@ -142,7 +139,7 @@ namespace CalcTPS.Reporting.CommonReportPages
                         PersonalProperty = estateDetails.GetOwnersPersonalProperty(x) + estateDetails.GetOwnerResidenceValue(x),
 
                         Taxable = (double)assetInfo.Taxable.BeginningYearTotalValue(x) * estateDetails.GetAssetRatio(AssetTypeCode.Taxable),
-                        Equity = (double)assetInfo.EquityOther.BeginningYearTotalValue(x) * estateDetails.GetAssetRatio(AssetTypeCode.EquityOther),
+                        Equity = (double)assetInfo.EquityOther.BeginningYearTotalValue(x) * estateDetails.GetAssetRatio(AssetTypeCode.Other),
                         TaxFree = (double)assetInfo.TaxFree.BeginningYearTotalValue(x) * estateDetails.GetAssetRatio(AssetTypeCode.TaxFree),
                         TaxDeferred = (double)assetInfo.TaxDeferred.BeginningYearTotalValue(x) * estateDetails.GetAssetRatio(AssetTypeCode.TaxDeferred),
                         Retire = estateDetails.RetirementTotal(x),

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 using Microsoft.VisualBasic;
 
@@ -82,7 +82,7 @@ namespace CalcTPS.Reporting.CommonReportPages
           Indiv2Age = EngineResults.Indiv2Age + i,
           PersonalProperty = estateDetails.GetOwnersPersonalProperty(i) + estateDetails.GetOwnerResidenceValue(i),
           Taxable = AssetInfo.Taxable.BeginningYearTotalValue(i) * estateDetails.GetAssetRatio(AssetTypeCode.Taxable),
-          Equity = AssetInfo.EquityOther.BeginningYearTotalValue(i) * estateDetails.GetAssetRatio(AssetTypeCode.EquityOther),
+          Equity = AssetInfo.EquityOther.BeginningYearTotalValue(i) * estateDetails.GetAssetRatio(AssetTypeCode.Other),
           TaxFree = AssetInfo.TaxFree.BeginningYearTotalValue(i) * estateDetails.GetAssetRatio(AssetTypeCode.TaxFree),
           TaxDeferred = AssetInfo.TaxDeferred.BeginningYearTotalValue(i) * estateDetails.GetAssetRatio(AssetTypeCode.TaxDeferred),
           RentalRealEstate = estateDetails.GetOwnersRentals(i),
@@ -109,7 +109,7 @@ namespace CalcTPS.Reporting.CommonReportPages
 
       // The ratio is scaled by 100 for display, so a ratio of 0.5 shows as 50.00%.
       this.lblHeaderTaxablePct.ValueAsDouble = estateDetails.GetAssetRatio(AssetTypeCode.Taxable) * 100;
-      this.lblHeaderEquityPct.ValueAsDouble = estateDetails.GetAssetRatio(AssetTypeCode.EquityOther) * 100;
+      this.lblHeaderEquityPct.ValueAsDouble = estateDetails.GetAssetRatio(AssetTypeCode.Other) * 100;
       this.lblHeaderTaxFreePct.ValueAsDouble = estateDetails.GetAssetRatio(AssetTypeCode.TaxFree) * 100;
       this.lblHeaderTaxDeferredPct.ValueAsDouble = estateDetails.GetAssetRatio(AssetTypeCode.TaxDeferred) * 100;
       #endregion

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using DevExpress.Drawing;
 
 namespace CalcTPS.Reporting.CommonReportPages {
@@ -85,7 +85,7 @@ namespace CalcTPS.Reporting.CommonReportPages {
                 // The ratio is this owner's share of the asset class. Multiplying by 100 makes a
                 // ratio of 0.25 show as 25.00% in the Percentage2 header.
                 lblHeaderTaxablePct.ValueAsDouble       =  ownerDetails.GetAssetRatio(AssetTypeCode.Taxable      ) * 100;
-                lblHeaderEquityPct.ValueAsDouble        =  ownerDetails.GetAssetRatio(AssetTypeCode.EquityOther  ) * 100;
+                lblHeaderEquityPct.ValueAsDouble        =  ownerDetails.GetAssetRatio(AssetTypeCode.Other  ) * 100;
                 lblHeaderTaxFreePct.ValueAsDouble       =  ownerDetails.GetAssetRatio(AssetTypeCode.TaxFree      ) * 100;
                 lblHeaderTaxDeferredPct.ValueAsDouble   =  ownerDetails.GetAssetRatio(AssetTypeCode.TaxDeferred  ) * 100;
                 var detailRows = new List<TrustRow>();
@@ -102,7 +102,7 @@ namespace CalcTPS.Reporting.CommonReportPages {
                         Indiv2Age           = EngineResults.Indiv2Age + year,
                         PersonalProperty    = ownerDetails.GetOwnersPersonalProperty(year) + ownerDetails.GetOwnerResidenceValue(year),
                         Taxable             = assetInfo.Taxable.BeginningYearTotalValue(year)              * ownerDetails.GetAssetRatio(AssetTypeCode.Taxable),
-                        Equity              = assetInfo.EquityOther.BeginningYearTotalValue(year)          * ownerDetails.GetAssetRatio(AssetTypeCode.EquityOther),
+                        Equity              = assetInfo.EquityOther.BeginningYearTotalValue(year)          * ownerDetails.GetAssetRatio(AssetTypeCode.Other),
                         TaxFree             = assetInfo.TaxFree.BeginningYearTotalValue(year)              * ownerDetails.GetAssetRatio(AssetTypeCode.TaxFree),
                         TaxDeferred         = assetInfo.TaxDeferred.BeginningYearTotalValue(year)          * ownerDetails.GetAssetRatio(AssetTypeCode.TaxDeferred),
                         RentalRealEstate    = ownerDetails.GetOwnersRentals(year),
@@ -127,7 +127,7 @@ namespace CalcTPS.Reporting.CommonReportPages {
             } catch (Exception ex) {
                 // A failure is logged at Information level and not rethrown. The page then prints
                 // with whatever was set before the failure.
-                this.ErrorRecorder.LogError(ex, "C14EA0B3-4291-4385-BE58-B2D5CDCFBDCB", EventLogEntryType.Information);
+                ErrorRecorder.LogError(ex, "C14EA0B3-4291-4385-BE58-B2D5CDCFBDCB", EventLogEntryType.Information);
             }
         }
 

@@ -9,11 +9,9 @@ using System.Drawing;
 
 using CalcEngine;
 using CalcEngine.Results.Report;
-using CalcEngine.Functions.Excel;
 using CalcEngine.Results.Report.AssetInformation;
 using CalcEngine.Results.Report.Estate;
-using CalcTPS.Reporting.Helpers;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcTPS.Reporting.CommonReportPages
 {
@@ -239,9 +237,9 @@ namespace CalcTPS.Reporting.CommonReportPages
       // Pool totals are cast to double before scaling. Example: a 200,000 taxable pool with ratio
       // 0.5 contributes 100,000.
       var taxableValue = (double)assetInfo.Taxable.BeginningYearTotalValue(year) * estateDetailsIndiv.GetAssetRatio(AssetTypeCode.Taxable);
-      var equityOtherValue = (double)assetInfo.EquityOther.BeginningYearTotalValue(year) * estateDetailsIndiv.GetAssetRatio(AssetTypeCode.EquityOther);
+      var equityOtherValue = (double)assetInfo.EquityOther.BeginningYearTotalValue(year) * estateDetailsIndiv.GetAssetRatio(AssetTypeCode.Other);
       // The tax-free pool is scaled by the Roth ratio, not a TaxFree code.
-      var taxFree = (double)assetInfo.TaxFree.BeginningYearTotalValue(year) * estateDetailsIndiv.GetAssetRatio(AssetTypeCode.Roth);
+      var taxFree = (double)assetInfo.TaxFree.BeginningYearTotalValue(year) * estateDetailsIndiv.GetAssetRatio(AssetTypeCode.TaxFree);
       var taxDeferredValue = (double)assetInfo.TaxDeferred.BeginningYearTotalValue(year) * estateDetailsIndiv.GetAssetRatio(AssetTypeCode.TaxDeferred);
       var retirementTotal = estateDetailsIndiv.RetirementTotal(year);
       var RentalValue = estateDetailsIndiv.GetOwnersRentals(year);

@@ -1,6 +1,4 @@
 using DevExpress.XtraReports.UI;
-using ObrenoObjects.Reports.InterimResults;
-using MTExtensions;
 
 namespace CalcTPS.Reporting.CommonReportPages
 {

@@ -3,8 +3,6 @@ using System.Diagnostics;
 using System.Linq;
 using CalcEngine.PreCalculations;
 using DevExpress.XtraReports.UI;
-using ObrenoObjects.Reports.InterimResults;
-using MTExtensions;
 
 namespace CalcTPS.Reporting.CommonReportPages
 {

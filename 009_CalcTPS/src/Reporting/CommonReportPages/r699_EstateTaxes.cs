@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms.DataVisualization.Charting;
 using CalcEngine.Results.Report.Estate;
-using CalcTPS.Reporting.Enums;
 
 namespace CalcTPS.Reporting.CommonReportPages
 {

@@ -15,7 +15,7 @@ namespace CalcEngine.Results.Category.EZ
 
             // Each pair couples one annual asset total with its report code; this array order sets
             // the order of the returned rows, and a pair whose row is all zero is left out.
-            foreach ((AnnualInformationBase type, ReportAssetTypeCode reportCode) in new[]
+            foreach ((AnnualInformationBase type, ReportAssetTypeCode reportCode) in new (AnnualInformationBase, ReportAssetTypeCode)[]
             {
                 (annualAssetInfo.Taxable, ReportAssetTypeCode.Taxable),
                 (annualAssetInfo.EquityOther, ReportAssetTypeCode.Other),
@@ -74,7 +74,7 @@ namespace CalcEngine.Results.Category.EZ
         {
             AssetTypeDescription = GetReportAssetTypeDescription(reportCode, results);
             CurrentYearAdditions = CalculateNetAdditionsToAssetType(results, reportCode);
-            CurrentValue = type.BeginningYearTotalValue();
+            CurrentValue = type.BeginningYearTotalValue(0);
             // Sums every retirement-year beginning value whose grouping belongs to this report
             // code, so a code with no matching groupings gives zero.
             RetirementValue =
@@ -90,13 +90,13 @@ namespace CalcEngine.Results.Category.EZ
             // as 5.
             if (type is AnnualInformationTotal annualInformationTotal)
             {
-                RateOfReturn = annualInformationTotal.WeightedAverageRor();
-                RorAfterTax = annualInformationTotal.AfterTaxWeightedRateOfReturn();
+                RateOfReturn = annualInformationTotal.WeightedAverageRor(0);
+                RorAfterTax = annualInformationTotal.AfterTaxWeightedRateOfReturn(0);
             }
             else
             {
-                RateOfReturn = type.RawRatesOfReturn().Sum() * 100;
-                RorAfterTax = type.AfterTaxRateOfReturn().Sum() * 100;
+                RateOfReturn = type.RawRatesOfReturn(0).Sum() * 100;
+                RorAfterTax = type.AfterTaxRateOfReturn(0).Sum() * 100;
             }
         }
 
@@ -111,7 +111,7 @@ namespace CalcEngine.Results.Category.EZ
                    .Sum(z => z.PositiveAdditionsOnly);
 
         decimal PersonalContributionsToAssetType(AnnualInformationBase type)
-            => type.PersonalContribution();
+            => type.PersonalContribution(0);
 
         private string GetReportAssetTypeDescription(ReportAssetTypeCode typeCode, EngineResults results)
         {

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using System.Linq;
 
 namespace CalcEngine.Results.Report.AssetInformation
@@ -147,7 +147,7 @@ namespace CalcEngine.Results.Report.AssetInformation
                 results,
                 new AssetGrouping
                 {
-                    Type = AssetTypeCode.EquityOther
+                    Type = AssetTypeCode.Other
                 }
             );
 
@@ -167,12 +167,12 @@ namespace CalcEngine.Results.Report.AssetInformation
                 }
             );
 
-            Indiv1DeductibleRetirement = new AnnualInformationDeductible(results, GetDeductibleRetirementGrouping(OwnerTypeEnum.Indiv1));
-            Indiv2DeductibleRetirement = new AnnualInformationDeductible(results, GetDeductibleRetirementGrouping(OwnerTypeEnum.Indiv2));
-            Indiv1Roth = new AnnualInformationRoth(results, GetRothGrouping(OwnerTypeEnum.Indiv1));
-            Indiv2Roth = new AnnualInformationRoth(results, GetRothGrouping(OwnerTypeEnum.Indiv2));
-            Indiv1HSA = new AnnualInformationHSA(results, GetHSAGrouping(OwnerTypeEnum.Indiv1));
-            Indiv2HSA = new AnnualInformationHSA(results, GetHSAGrouping(OwnerTypeEnum.Indiv2));
+            Indiv1DeductibleRetirement = new AnnualInformationDeductible(results, GetDeductibleRetirementGrouping(OwnerTypeEnum.Individual1));
+            Indiv2DeductibleRetirement = new AnnualInformationDeductible(results, GetDeductibleRetirementGrouping(OwnerTypeEnum.Individual2));
+            Indiv1Roth = new AnnualInformationRoth(results, GetRothGrouping(OwnerTypeEnum.Individual1));
+            Indiv2Roth = new AnnualInformationRoth(results, GetRothGrouping(OwnerTypeEnum.Individual2));
+            Indiv1HSA = new AnnualInformationHSA(results, GetHSAGrouping(OwnerTypeEnum.Individual1));
+            Indiv2HSA = new AnnualInformationHSA(results, GetHSAGrouping(OwnerTypeEnum.Individual2));
 
             InheritedIras = new List<AnnualInformationInheritedIra>();
             PopulateInheritedIra(results);
@@ -198,7 +198,7 @@ namespace CalcEngine.Results.Report.AssetInformation
         private List<Asset> GetInheritedIras(EngineResults results)
         {
             return results.PreCalc.StartingBalances
-                .Where(t => t.RetirementPlanArchaetype.GetValueOrDefault() == RetirementPlanArchaetypes.Inherited && t.Type == AssetTypeCode.DeferredRetirement).ToList();
+                .Where(t => t.RetirementPlanArchaetype.GetValueOrDefault() == RetirementPlanArchaetypes.Inherited && t.Type == AssetTypeCode.RetirementPlan).ToList();
         }
 
         private AssetGrouping GetRothGrouping(OwnerTypeEnum owner)
@@ -208,7 +208,7 @@ namespace CalcEngine.Results.Report.AssetInformation
                 OwnerType = owner,
                 ProjectionID = null,
                 RetirementPlanArchaetype = RetirementPlanArchaetypes.Roth,
-                Type = AssetTypeCode.DeferredRetirement
+                Type = AssetTypeCode.RetirementPlan
             };
         }
 
@@ -223,7 +223,7 @@ namespace CalcEngine.Results.Report.AssetInformation
                 OwnerType = owner,
                 ProjectionID = null,
                 RetirementPlanArchaetype = RetirementPlanArchaetypes.HSA,
-                Type = AssetTypeCode.DeferredRetirement
+                Type = AssetTypeCode.RetirementPlan
             };
         }
 
@@ -234,7 +234,7 @@ namespace CalcEngine.Results.Report.AssetInformation
                 OwnerType = owner,
                 ProjectionID = null,
                 RetirementPlanArchaetype = RetirementPlanArchaetypes.Deductible,
-                Type = AssetTypeCode.DeferredRetirement
+                Type = AssetTypeCode.RetirementPlan
             };
         }
 

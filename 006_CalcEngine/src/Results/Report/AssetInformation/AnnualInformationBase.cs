@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using DataModels;
 using CalcEngine.EasyMoney;
 using CalcEngine.Results;
@@ -131,7 +131,7 @@ namespace CalcEngine.Results.Report.AssetInformation {
 			// assets. All other cases get the raw rates.
 			if (year < this.CommonResults.RetirementYearIndex &&
 				this.Scenario.CashflowList.IgnorePreRetirementCashFlow.GetValueOrDefault() &&
-				(ror.Type == AssetTypeCode.Taxable || ror.Type == AssetTypeCode.NonQual))
+				(ror.Type == AssetTypeCode.Taxable || ror.Type == AssetTypeCode.Taxable))
 			{
 				return new AssetRate(ror)
 				{
@@ -149,7 +149,7 @@ namespace CalcEngine.Results.Report.AssetInformation {
 			var ror = this.RawRatesOfReturn(year);
 			// Assets that are not taxable, and results that are not EZResults, have no marginal
 			// rates here, so the raw rates are returned.
-			if (!(ror.Type == AssetTypeCode.Taxable || ror.Type == AssetTypeCode.NonQual) ||
+			if (!(ror.Type == AssetTypeCode.Taxable || ror.Type == AssetTypeCode.Taxable) ||
 			!(this.CommonResults is EZResults ezResult))
 			{
 				return ror;

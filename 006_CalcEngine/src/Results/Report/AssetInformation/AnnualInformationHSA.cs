@@ -1,5 +1,4 @@
 using System.Linq;
-using CalcEngine.Calculations;
 
 namespace CalcEngine.Results.Report.AssetInformation
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using CalcEngine.Taxes;
-using CalcEngine.Utilities;
 using DataModels.UtilityClasses;
 using static DataModels.UtilityClasses.ReferenceData;
 
@@ -107,7 +106,7 @@ namespace CalcEngine.Results.Report.AssetInformation
                 decimal value = assets.FirstOrDefault(t => t.Match(ror))?.Value ?? 0;
                 decimal weight = value / total;
                 // All other asset types enter at their gross rate, unchanged by tax.
-                if (ror.Type != AssetTypeCode.Deferred && ror.Type != AssetTypeCode.Taxable)
+                if (ror.Type != AssetTypeCode.TaxDeferred && ror.Type != AssetTypeCode.Taxable)
                 {
                     weightedAverage += value != 0 ? weight * ror.Sum() : 0;
                     continue;

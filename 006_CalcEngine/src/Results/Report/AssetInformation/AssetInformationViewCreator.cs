@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using DataModels;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using CalcEngine.Results.Report.AssetInformation;
 
 namespace CalcEngine.Results.Report.AssetInformation

@@ -133,7 +133,7 @@ namespace CalcEngine.Results.Report.Estate
             }
             // The annual limit is indexed yearly by the federal index rate from the current year;
             // at 2% and year 3 it is limit × 1.02³.
-            return _results.Estate.AnnualGiftLimitation * Math.Pow(1 + (_results.Scenario.TaxData.FederalTaxIndexRate / 100), year);
+            return (double)_results.Estate.AnnualGiftLimitation * Math.Pow(1 + (_results.Scenario.TaxData.FederalTaxIndexRate / 100), year);
         }
 
         protected double GetScheduledGift(int year)

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using DataModels;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.Results.Report.Estate
 {
@@ -57,21 +57,21 @@ namespace CalcEngine.Results.Report.Estate
             new[]
             {
                 OwnerTypeEnum.Individual1,
-                OwnerTypeEnum.Individual1Ira.AsOwnerTypeEnum(),
-                OwnerTypeEnum.Individual1RetirementPlan.AsOwnerTypeEnum()
+                OwnerTypeEnum.Indiv1RevocableTrust,
+                OwnerTypeEnum.Individual1
             };
         protected override InsuredTypeCode[] Insured => new[] { InsuredTypeCode.Individual1 };
         protected override BeneficiaryTypeCode[] Beneficiary =>
             new[] { BeneficiaryTypeCode.Individual2, };
         protected override BeneficiaryTypeCode[] Heirs =>
-            new[] { BeneficiaryTypeCode.AllChildren, BeneficiaryTypeCode.SplitAmongChildren, };
+            new[] { BeneficiaryTypeCode.Child, BeneficiaryTypeCode.Child, };
 
         public override Func<int, double> RetirementTotal => t =>
             (double)EngineResults.AssetBase.AnnualAssetInfo.Indiv1ExRothTotal.BeginningYearTotalValue(t) +
             (double)EngineResults.AssetBase.AnnualAssetInfo.Indiv1RothHSATotal.BeginningYearTotalValue(t);
 
         public override Func<int, double> RetirementTotalPerYear { get; set; }
-        public override int CurrentAge => EngineResults.Scenario.ScenarioIndividual1.AgeCurrent;
-        protected override int RetirementAge => EngineResults.Scenario.ScenarioIndividual1.RetirementAge;
+        public override int CurrentAge => EngineResults.Scenario.CurrentAge;
+        protected override int RetirementAge => EngineResults.Scenario.ScenarioIndividual1.RetirementAge ?? 0;
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using DataModels;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.Results.Report.Estate
 {
@@ -55,19 +55,19 @@ namespace CalcEngine.Results.Report.Estate
             new[]
             {
                 OwnerTypeEnum.Individual2,
-                OwnerTypeEnum.Individual2Ira.AsOwnerTypeEnum(),
-                OwnerTypeEnum.Individual2RetirementPlan.AsOwnerTypeEnum()
+                OwnerTypeEnum.Indiv2RevocableTrust,
+                OwnerTypeEnum.Individual2
             };
         protected override InsuredTypeCode[] Insured => new[] { InsuredTypeCode.Individual2 };
         protected override BeneficiaryTypeCode[] Beneficiary =>
            new[] { BeneficiaryTypeCode.Individual2 };
         protected override BeneficiaryTypeCode[] Heirs =>
-            new[] { BeneficiaryTypeCode.AllChildren, BeneficiaryTypeCode.SplitAmongChildren, };
+            new[] { BeneficiaryTypeCode.Child, BeneficiaryTypeCode.Child, };
 
         public override Func<int, double> RetirementTotal => t =>
             (double)EngineResults.AssetBase.AnnualAssetInfo.Indiv2ExRothTotal.BeginningYearTotalValue(t) +
             (double)EngineResults.AssetBase.AnnualAssetInfo.Indiv2RothHSATotal.BeginningYearTotalValue(t);
-        public override int CurrentAge => EngineResults.Scenario.ScenarioIndividual2.AgeCurrent;
-        protected override int RetirementAge => EngineResults.Scenario.ScenarioIndividual2.RetirementAge;
+        public override int CurrentAge => EngineResults.Scenario.CurrentAge2;
+        protected override int RetirementAge => EngineResults.Scenario.ScenarioIndividual2.RetirementAge ?? 0;
     }
 }

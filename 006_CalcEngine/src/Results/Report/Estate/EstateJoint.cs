@@ -1,6 +1,6 @@
 using System;
 using DataModels;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.Results.Report.Estate
 {
@@ -17,14 +17,14 @@ namespace CalcEngine.Results.Report.Estate
         protected override OwnerTypeEnum[] OwnerTypeCodes =>
             new []
             {
-                OwnerTypeEnum.JointlyOwnedBetweenTwoIndividuals,
-                OwnerTypeEnum.JointlyOwnedByOneIndividual,
+                OwnerTypeEnum.Joint,
+                OwnerTypeEnum.JointRevocableTrust,
             };
         /// <summary>
         /// Joint ownership is matched to policies insuring both individuals together.
         /// </summary>
         protected override InsuredTypeCode[] Insured =>
-            new[] { InsuredTypeCode.Individual1i2};
+            new[] { InsuredTypeCode.Joint};
         protected override BeneficiaryTypeCode[] Beneficiary =>
             new BeneficiaryTypeCode[0];
             

@@ -57,7 +57,7 @@ namespace CalcEngine.Results.Report.Estate
             // policies are left out because GetIlits counts them.
             return EngineResults.PreCalc.ExpenseDetails.Count <= year ? 0 :
                 EngineResults.PreCalc.ExpenseDetails[year].LifeInsuranceDetails
-                .Where(t => Insured.Contains(t.InsuredTypeCode) && t.OwnerType != OwnerTypeEnum.NonShmTrust).ToList().EstateValue();
+                .Where(t => Insured.Contains(t.InsuredTypeCode) && t.OwnerType != OwnerTypeEnum.IrrevocableTrust).ToList().EstateValue();
         }
         public double GetOwnerProperty(int year)
         {
@@ -69,7 +69,7 @@ namespace CalcEngine.Results.Report.Estate
 
             return 0
                 + (double)(assetInfo.Taxable.BeginningYearTotalValue(year) * GetTypeOwnershipRatio(AssetTypeCode.Taxable))
-                + (double)(assetInfo.EquityOther.BeginningYearTotalValue(year) * GetTypeOwnershipRatio(AssetTypeCode.EFAsset))
+                + (double)(assetInfo.EquityOther.BeginningYearTotalValue(year) * GetTypeOwnershipRatio(AssetTypeCode.Other))
                 + (double)(assetInfo.TaxFree.BeginningYearTotalValue(year) * GetTypeOwnershipRatio(AssetTypeCode.TaxFree))
                 + (double)(assetInfo.TaxDeferred.BeginningYearTotalValue(year) * GetTypeOwnershipRatio(AssetTypeCode.TaxDeferred))
                 + GetOwnersPersonalProperty(year)
@@ -131,7 +131,7 @@ namespace CalcEngine.Results.Report.Estate
             // and not by a NonShmTrust, and whose beneficiary is not this group.
             return EngineResults.PreCalc.ExpenseDetails[year].LifeInsuranceDetails
                 .Where(t => Insured.Contains(t.InsuredTypeCode)).ToList()
-                .Where(t => (!(OwnerTypeCodes.Contains(t.OwnerType) || t.OwnerType == OwnerTypeEnum.Joint || t.OwnerType == OwnerTypeEnum.NonShmTrust || Beneficiary.Contains(t.BeneficiaryTypeCode)))).ToList();
+                .Where(t => (!(OwnerTypeCodes.Contains(t.OwnerType) || t.OwnerType == OwnerTypeEnum.Joint || t.OwnerType == OwnerTypeEnum.IrrevocableTrust || Beneficiary.Contains(t.BeneficiaryTypeCode)))).ToList();
         }
         public double InsuranceBypassingSpouse(int year)
         {
@@ -143,7 +143,7 @@ namespace CalcEngine.Results.Report.Estate
 
             // Trust-owned policies are added for any insured, not only this group's.
             var trustInsurance = EngineResults.PreCalc.ExpenseDetails[year].LifeInsuranceDetails
-                .Where(t => t.OwnerType == OwnerTypeEnum.NonShmTrust || t.OwnerType == OwnerTypeEnum.SpousalTrust).ToList();
+                .Where(t => t.OwnerType == OwnerTypeEnum.IrrevocableTrust || t.OwnerType == OwnerTypeEnum.IrrevocableTrust).ToList();
 
             return spouseNotIncluded.Concat(trustInsurance).EstateValue();
         }
@@ -166,7 +166,7 @@ namespace CalcEngine.Results.Report.Estate
         private List<InsuranceDetail> GetAllIlits(int year)
         {
             return EngineResults.PreCalc.ExpenseDetails[year].LifeInsuranceDetails
-                .Where(t => t.OwnerType == OwnerTypeEnum.NonShmTrust).ToList();
+                .Where(t => t.OwnerType == OwnerTypeEnum.IrrevocableTrust).ToList();
         }
         private decimal GetPersonalPropertyOwnershipRatio(AssetSubGroupCode group)
         {

@@ -4,8 +4,7 @@ using System.Linq;
 using CalcEngine.PreCalculations;
 using CalcEngine.Results.Category;
 using DataModels;
-using DataModels.DataConversion;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.Results.Report.Estate
 {
@@ -49,7 +48,7 @@ namespace CalcEngine.Results.Report.Estate
             List<InsuranceDetail> lifeInsurancePolicies) =>
                 lifeInsurancePolicies
                     .Where(t => OwnerTypeCodes.Contains(t.OwnerType) ||
-                                t.OwnerType == OwnerTypeEnum.JointlyOwnedBetweenTwoIndividuals).ToList();
+                                t.OwnerType == OwnerTypeEnum.Joint).ToList();
 
         public abstract double OtherSurvivorCashNeed { get; }
         protected abstract BeneficiaryTypeCode[] Heirs { get; }
@@ -75,7 +74,7 @@ namespace CalcEngine.Results.Report.Estate
                 EngineResults.PreCalc.ExpenseDetails[year].LifeInsuranceDetails.
                     Where(t => Insured.Contains(t.InsuredTypeCode)).ToList();
 
-            var pfl = policies.Where(t => t.PolicyTypeCode == InsurancePolicyTypeCode.CloselyHeldCoLimitedPaymentPFL)
+            var pfl = policies.Where(t => t.PolicyTypeCode == InsurancePolicyTypeCode.PermanentLife)
                 .ToList();
             // Every bucket except GroupToHeirs intersects with this set, so a limited-payment
             // policy is counted once, in GroupToHeirs, and never again in the owner/heir buckets.

@@ -2,7 +2,6 @@ namespace CalcEngine.Results.Report.Estate
 {
     using System;
     using System.Linq;
-    using DataModels.Category.Estate.OptionsOutput;
 
     /// <summary>
     /// Before-planning and after-planning view for a single person; built once in the constructor.

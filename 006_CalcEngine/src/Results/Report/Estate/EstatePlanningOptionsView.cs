@@ -1,6 +1,5 @@
 namespace CalcEngine.Results.Report.Estate
 {
-    using DataModels.Category.Estate.OptionsOutput;
 
     /// <summary>
     /// Holds both couple views; amounts that reduce the estate are stored as negative numbers so

@@ -1,6 +1,6 @@
 using System;
 using DataModels;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.Results.Report.Estate
 {
@@ -16,7 +16,7 @@ namespace CalcEngine.Results.Report.Estate
         protected override OwnerTypeEnum[] OwnerTypeCodes =>
             new[]
             {
-                OwnerTypeEnum.Trust,
+                OwnerTypeEnum.IrrevocableTrust,
             };
         protected override InsuredTypeCode[] Insured =>
             new InsuredTypeCode[0];

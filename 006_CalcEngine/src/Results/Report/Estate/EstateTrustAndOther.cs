@@ -1,6 +1,6 @@
 using System;
 using DataModels;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.Results.Report.Estate
 {
@@ -17,8 +17,8 @@ namespace CalcEngine.Results.Report.Estate
         protected override OwnerTypeEnum[] OwnerTypeCodes =>
             new[]
             {
-                OwnerTypeEnum.Trust,
-                OwnerTypeEnum.CharitableRemainderTrust,
+                OwnerTypeEnum.IrrevocableTrust,
+                OwnerTypeEnum.Other,
 
             };
         protected override InsuredTypeCode[] Insured =>

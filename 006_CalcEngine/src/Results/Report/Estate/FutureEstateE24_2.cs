@@ -1,7 +1,6 @@
 #nullable enable
 using System;
 using CalcEngine.Results.Category;
-using CalcEngine.Results.Category.Estate;
 using DataModels;
 
 namespace CalcEngine.Results.Report.Estate

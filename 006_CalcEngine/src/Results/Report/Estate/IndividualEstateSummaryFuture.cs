@@ -2,7 +2,6 @@
 using System;
 using System.Linq;
 using CalcEngine.Results.Category;
-using CalcEngine.Results.Category.Estate;
 using DataModels;
 
 namespace CalcEngine.Results.Report.Estate

@@ -1,9 +1,7 @@
 #nullable enable
 using System;
 using System.Linq;
-using CalcEngine.Adapters;
 using CalcEngine.Results.Category;
-using CalcEngine.Results.Category.Estate;
 using CalcEngine.Results.Report.AssetInformation;
 using DataModels;
 

@@ -4,11 +4,11 @@ using System.Linq;
 using CalcEngine.PreCalculations;
 using CalcEngine.PreCalculations.SocialSecurityCalcs;
 using CalcEngine.Results.Category;
-using CalcEngine.Results.Category.InsuranceResults;
+using static CalcEngine.Results.Category.InsuranceResults;
 using CalcEngine.Taxes;
 using CalcEngine.MelroLor;
 using DataModels;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.Results.Report.Insurance
 {
@@ -53,20 +53,20 @@ namespace CalcEngine.Results.Report.Insurance
             ret.PersonalLivingExpenses = (double)(_gyResults.PreCalc.ExpenseDetails[Year].PersonalExpenses * _gyResults.PreCalc.ExpenseDetails[Year].DisabilityPercent);
             // The sign is flipped on the surplus value.
             ret.ItemizedDeductions = (double)(-surplus.ItemizedDeductionExpense);
-            ret.HomeMortgage = liabilityCategorizer.GetTypePayment(Year, LiabilityTypeCode.FirstMortgages);
+            ret.HomeMortgage = liabilityCategorizer.GetTypePayment(Year, LiabilityTypeCode.HomeMortgage);
             // Every liability type except first mortgages, which are reported separately as
             // HomeMortgage. The values are cast to nullable to match the argument type
             // GetTypePayment takes.
             ret.LoanPayments = liabilityCategorizer.GetTypePayment(Year, Enum.GetValues(typeof(LiabilityTypeCode)).Cast<LiabilityTypeCode?>().ToList()
-                .Except(new List<LiabilityTypeCode?>{LiabilityTypeCode.FirstMortgages}).ToArray());
+                .Except(new List<LiabilityTypeCode?>{LiabilityTypeCode.HomeMortgage}).ToArray());
             ret.InsurancePremiumPayments = (double)InsurancePremiums(disabled);
             var interestDetails = GetReturnsTaxValue(preCalcOverrides.Interest, assetResults.GrossDisabilityInterestForYear(Year), assetResults.TaxableInterestForYear(Year));
             // Taxable dividends are floored at -3000. For example, -5000 is taxed as -3000, while
             // the cash flow keeps the full -5000.
             var dividendDetails = GetReturnsTaxValue(preCalcOverrides.Dividends, taxYear.FedTax.QualifiedDividends, Math.Max(-3000, taxYear.FedTax.QualifiedDividends));
-            var capitalGainDetails = GetReturnsTaxValue(preCalcOverrides.CapitalGains, taxValues[TaxDataItemTypeCode.QualifiedLongTermCapitalGains], taxValues[TaxDataItemTypeCode.QualifiedLongTermCapitalGains]);
-            var scheduleEDetails = taxValues[TaxDataItemTypeCode.SupportedScheduleEInc];
-            var miscNonTaxableIncome = taxValues[TaxDataItemTypeCode.OtherIncomeOrLossToBalance];
+            var capitalGainDetails = GetReturnsTaxValue(preCalcOverrides.CapitalGains, taxValues[TaxDataItemTypeCode.CapitalGain], taxValues[TaxDataItemTypeCode.CapitalGain]);
+            var scheduleEDetails = taxValues[TaxDataItemTypeCode.PassiveGain];
+            var miscNonTaxableIncome = taxValues[TaxDataItemTypeCode.OtherTaxableIncome];
             var workingIncome = GetIncome(employmentIncomeTypes.ToArray());
 
             ret.WagesAndSelfEmployment = (double) workingIncome;
@@ -74,7 +74,7 @@ namespace CalcEngine.Results.Report.Insurance
             ret.DividendIncome = (double) dividendDetails.Cashflow;
             ret.CapitalGainIncome = (double) capitalGainDetails.Cashflow;
             ret.OtherNetIncomeExpense = (double) (surplus.OtherExpense + surplus.OtherIncome);
-            ret.OtherNonTaxableIncome = (double) taxValues[TaxDataItemTypeCode.AllNonTaxableIncomeNotCoveredInBalance];
+            ret.OtherNonTaxableIncome = (double) taxValues[TaxDataItemTypeCode.OtherNoNTaxableIncome];
             ret.ScheduleE = (double) scheduleEDetails;
             ret.PensionIncome = (double) _gyResults.PreCalc.Pensions.Details[Year].Pension;
             ret.OtherTaxableIncomeLoss = (double) miscNonTaxableIncome;
@@ -92,13 +92,13 @@ namespace CalcEngine.Results.Report.Insurance
             return year0.ExpenseItems.LifeInsurancePremiums 
                    + year0.ExpenseItems.MiscInsuranceDetails.Sum(x => x.AnnualPremium)
                    + _surplusPieces[Year].InsuranceComponentMedicareTotal.Sum(x => x.Amount) 
-                   - _gyResults.PreCalc.Cashflow[Year].ExpenseItems.MiscInsuranceDetails.Where(x => x.PolicyTypeCode == InsurancePolicyTypeCode.DisabilityInsurance
+                   - _gyResults.PreCalc.Cashflow[Year].ExpenseItems.MiscInsuranceDetails.Where(x => x.PolicyTypeCode == InsurancePolicyTypeCode.Disability
                                                                                                    && x.InsuredTypeCode == disabled).Sum(x => x.AnnualPremium);
         }
 
         public decimal CalculateSocialSecurityDisability(InsuredTypeCode disabled)
         {
-            var incomeTypeCode = disabled.Equals(InsuredTypeCode.Client) ? IncomeTypeCode.SSDIncomeClient : IncomeTypeCode.SSDIncomeSpouse;
+            var incomeTypeCode = disabled.Equals(InsuredTypeCode.Individual1) ? IncomeTypeCode.Indiv1SocialSecurity : IncomeTypeCode.Indiv2SocialSecurity;
             // Throws when no manual disability result exists for the disabled person, because
             // FirstOrDefault returns null and Benefits is then read. Only the first benefit entry
             // is used. Client maps to the client's SSD income and every other code, Both included,
@@ -118,12 +118,12 @@ namespace CalcEngine.Results.Report.Insurance
             // Wages and self-employment income are zeroed only for the disabled earner(s). Both
             // clears both individuals. This must happen after Build and before TaxesForYear, or
             // the tax would still include the lost pay.
-            if (disabled == InsuredTypeCode.Client || disabled == InsuredTypeCode.Both)
+            if (disabled == InsuredTypeCode.Individual1 || disabled == InsuredTypeCode.Joint)
             {
                 taxImpacts.FederalTaxImpacts.SalaryAndWagesIncomeIndiv1 = decimal.Zero;
                 taxImpacts.FederalTaxImpacts.SelfEmploymentIncomeIndiv1 = decimal.Zero;
             }
-            if (disabled == InsuredTypeCode.Spouse || disabled == InsuredTypeCode.Both)
+            if (disabled == InsuredTypeCode.Individual2 || disabled == InsuredTypeCode.Joint)
             {
                 taxImpacts.FederalTaxImpacts.SalaryAndWagesIncomeIndiv2 = decimal.Zero;
                 taxImpacts.FederalTaxImpacts.SelfEmploymentIncomeIndiv2 = decimal.Zero;

@@ -1,14 +1,14 @@
 using CalcEngine.EasyMoney;
 using CalcEngine.PreCalculations;
 using CalcEngine.Results.Category;
-using CalcEngine.Results.Category.EZInsuranceResults;
-using CalcEngine.Results.Category.InsuranceResults;
+using static CalcEngine.Results.Category.EZInsuranceResults;
+using static CalcEngine.Results.Category.InsuranceResults;
 using CalcEngine.Results.Report.AssetInformation;
 using CalcEngine.Results.Report.Estate;
 using CalcEngine.Taxes;
 using CalcEngine.UtilityClasses;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -106,7 +106,7 @@ namespace CalcEngine.Results.Report.Insurance
             detail.CashReserves = CashReserves(_ezResults) * growthFactorOneTime;
             // Debts paid off at the deceased's death, or marked for interactive payoff, are
             // counted as a lump sum here.
-            detail.MortgageAndDebts = liabilityCategorizor.GetSurvivorPayoffBalance(DeceasedLiabilityPayoffType(), year) + liabilityCategorizor.GetSurvivorPayoffBalance(LiabilityPayoffTypeCode.InteractiveValues, year);
+            detail.MortgageAndDebts = liabilityCategorizor.GetSurvivorPayoffBalance(DeceasedLiabilityPayoffType(), year) + liabilityCategorizor.GetSurvivorPayoffBalance(LiabilityPayoffTypeCode.Both, year);
             // Negative estate settlement costs are floored at 0.
             detail.EstateSettlement = Math.Max(GetEstateAdminCosts(FirstToPass(_ezResults), SecondToPass(_ezResults), year), 0);
             detail.OtherSurvivorCash = OtherSurvivorCash(_ezResults);
@@ -340,7 +340,7 @@ namespace CalcEngine.Results.Report.Insurance
         {
             // Only liabilities left in place after the death keep their annual payments. This is
             // the complement of the payoff balances in CashNeedsView, so no debt is counted twice.
-            return _ezResults.PreCalc.Liabilities[year].Where(t => t.PayOffAtDeath != LiabilityPayoffTypeCode.InteractiveValues && t.PayOffAtDeath != liabilityPayoffType).Sum(z => z.TotalPayment);
+            return _ezResults.PreCalc.Liabilities[year].Where(t => t.PayOffAtDeath != LiabilityPayoffTypeCode.Both && t.PayOffAtDeath != liabilityPayoffType).Sum(z => z.TotalPayment);
         }
 
         private decimal MiscInsuranceExpense(int year, InsuredTypeCode[] insuredTypes)
@@ -350,14 +350,14 @@ namespace CalcEngine.Results.Report.Insurance
 
             // Medicare premium amounts are stored as negatives and are negated here to add to the
             // premium expense. Null entries are skipped by the owner test.
-            if (insuredTypes.Contains(InsuredTypeCode.Indiv1))
+            if (insuredTypes.Contains(InsuredTypeCode.Individual1))
             {
-                expense += _ezResults.Cashflow.EzSurplus[year].SurplusPieces.MiscInsurancePremiumExpense.MedicarePremiumsDetail.Where(t => t?.Owner == OwnerTypeEnum.Indiv1).Sum(z => -z.Amount);
+                expense += _ezResults.Cashflow.EzSurplus[year].SurplusPieces.MiscInsurancePremiumExpense.MedicarePremiumsDetail.Where(t => t?.Owner == OwnerTypeEnum.Individual1).Sum(z => -z.Amount);
             }
 
-            if (insuredTypes.Contains(InsuredTypeCode.Indiv2))
+            if (insuredTypes.Contains(InsuredTypeCode.Individual2))
             {
-                expense = _ezResults.Cashflow.EzSurplus[year].SurplusPieces.MiscInsurancePremiumExpense.MedicarePremiumsDetail.Where(t => t?.Owner == OwnerTypeEnum.Indiv2).Sum(z => -z.Amount);
+                expense = _ezResults.Cashflow.EzSurplus[year].SurplusPieces.MiscInsurancePremiumExpense.MedicarePremiumsDetail.Where(t => t?.Owner == OwnerTypeEnum.Individual2).Sum(z => -z.Amount);
             }
 
             return miscInsPreCalc + expense;
@@ -379,7 +379,7 @@ namespace CalcEngine.Results.Report.Insurance
             var annualAssetInformation = _ezResults.Assets.AnnualAssetInfo;
             // Loans, additions owned by the deceased and non-positive values are left out, since
             // only the survivor's continuing savings count as expense.
-            var scheduledAdditions = _scheduledAdditions[year].Where(t => t.Type != AssetTypeCode.Loan && t.OwnerType != Deceased() && t.Value > 0).Sum(z => z.Value);
+            var scheduledAdditions = _scheduledAdditions[year].Where(t => t.Type != AssetTypeCode.Unspecified && t.OwnerType != Deceased() && t.Value > 0).Sum(z => z.Value);
 
             return _surplusPieces[year].EducationContributionExpense + scheduledAdditions + RetirementContributions(annualAssetInformation, year);
         }

@@ -44,27 +44,27 @@ namespace CalcEngine.Results.Report.Insurance
             result.PersonalLivingExpenses =
                 (double) (_ezResults.PreCalc.ExpenseDetails[Year].PersonalExpenses * _ezResults.PreCalc.ExpenseDetails[Year].DisabilityPercent);
             result.ItemizedDeductions = (double) surplus.ItemizedDeductionExpense;
-            result.HomeMortgage = categorizor.GetTypePayment(Year, DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.Mortgage);
+            result.HomeMortgage = categorizor.GetTypePayment(Year, DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.HomeMortgage);
             // Every liability type except Mortgage, so mortgage payments go only to HomeMortgage
             // and are not counted twice in LoanPayments.
             var homeReset = Enum.GetValues(typeof(DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode)).Cast<DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode?>().ToList()
-                .Except(new List<DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode?>() { DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.Mortgage });
+                .Except(new List<DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode?>() { DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.HomeMortgage });
             result.LoanPayments = categorizor.GetTypePayment(Year, homeReset.ToArray());
             result.InsurancePremiumPayments = (double) InsurancePremiums(surplus, disabled);
             var interestTax = GetReturnsTaxValue(overrides.Interest, assets.GrossDisabilityInterestForYear(Year), assets.TaxableInterestForYear(Year));
             // The taxable dividend figure is floored at -3,000, so a loss of -5,000 counts as
             // -3,000 while the cash flow keeps -5,000.
             var dividendTax = GetReturnsTaxValue(overrides.Dividends, year0Tax.FedTax.QualifiedDividends, Math.Max(-3000, year0Tax.FedTax.QualifiedDividends));
-            var capGainTax = GetReturnsTaxValue(overrides.CapitalGains, disabilityTax[DataModels.UtilityClasses.ReferenceData.TaxDataItemTypeCode.NetLongTermGain], disabilityTax[DataModels.UtilityClasses.ReferenceData.TaxDataItemTypeCode.NetLongTermGain]);
-            var scheduleETax = disabilityTax[DataModels.UtilityClasses.ReferenceData.TaxDataItemTypeCode.PartnershipsNet];
-            var otherTaxableIncomeLoss = disabilityTax[DataModels.UtilityClasses.ReferenceData.TaxDataItemTypeCode.OtherTaxableInc];
+            var capGainTax = GetReturnsTaxValue(overrides.CapitalGains, disabilityTax[DataModels.UtilityClasses.ReferenceData.TaxDataItemTypeCode.CapitalGain], disabilityTax[DataModels.UtilityClasses.ReferenceData.TaxDataItemTypeCode.CapitalGain]);
+            var scheduleETax = disabilityTax[DataModels.UtilityClasses.ReferenceData.TaxDataItemTypeCode.PassiveGain];
+            var otherTaxableIncomeLoss = disabilityTax[DataModels.UtilityClasses.ReferenceData.TaxDataItemTypeCode.OtherTaxableIncome];
             var wages = GetIncome(employmentIncomeTypes.ToArray());
             result.WagesAndSelfEmployment = (double) wages;
             result.InterestIncome = (double) interestTax.Cashflow;
             result.DividendIncome = (double) dividendTax.Cashflow;
             result.CapitalGainIncome = (double) capGainTax.Cashflow;
             result.OtherNetIncomeExpense = (double) CalculateOtherNetIncomeExpense();
-            result.OtherNonTaxableIncome = (double)disabilityTax[DataModels.UtilityClasses.ReferenceData.TaxDataItemTypeCode.OtherNonTaxableInc];
+            result.OtherNonTaxableIncome = (double)disabilityTax[DataModels.UtilityClasses.ReferenceData.TaxDataItemTypeCode.OtherNoNTaxableIncome];
             result.ScheduleE = (double) scheduleETax;
             result.PensionIncome = (double) surplus.PensionIncome.PreTax;
             result.OtherTaxableIncomeLoss = (double) otherTaxableIncomeLoss;
@@ -95,14 +95,14 @@ namespace CalcEngine.Results.Report.Insurance
         /// </summary>
         public decimal CalculateSocialSecurityDisability(DataModels.UtilityClasses.ReferenceData.InsuredTypeCode disabled)
         {
-            var incomeTyoe = disabled.Equals(DataModels.UtilityClasses.ReferenceData.InsuredTypeCode.Primary)
-                ? DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.SSDIPrimary
-                : DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.SSDISecondary;
+            var incomeTyoe = disabled.Equals(DataModels.UtilityClasses.ReferenceData.InsuredTypeCode.Individual1)
+                ? DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv1SocialSecurity
+                : DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv2SocialSecurity;
 
             return _ezResults.PreCalc.SocialSecurityResultData.SocialSecurityResultManual
                 .FirstOrDefault(x => x.IncomeTypeCode == incomeTyoe &&
                                      x.SocialSecurityType ==
-                                     DataModels.UtilityClasses.ReferenceData.SocialSecurityType.Income)
+                                     DataModels.UtilityClasses.ReferenceData.SocialSecurityType.Disability)
                 .Benefits[Year];
         }
 

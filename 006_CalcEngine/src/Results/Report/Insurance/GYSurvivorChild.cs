@@ -5,7 +5,7 @@ using CalcEngine.Results.Category;
 using CalcEngine.Results.Report.AssetInformation;
 using DataModels;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.Results.Report.Insurance
 {
@@ -29,11 +29,11 @@ namespace CalcEngine.Results.Report.Insurance
             var ageClient2 = results.Indiv2Age + year;
 
             // Each parent's plans are tested against that parent's own projected age.
-            var clientSum = (decimal)results.Scenario.BenefitPlans.Where(x => x.LumpSum && x.OwnerType == OwnerTypeEnum.Client_Individual1 && ageClient < x.StartAge).Sum(x => x.CurrentMonthlySurvivorAmt);
+            var clientSum = (decimal)results.Scenario.BenefitPlans.Where(x => x.LumpSum && x.OwnerType == OwnerTypeEnum.Individual1 && ageClient < x.StartAge).Sum(x => x.CurrentMonthlySurvivorAmt);
             // Individual2's plans are added only when Individual2 exists; otherwise that part is
             // zero.
             var client2Sum = results.Indiv2Exists
-                ? (decimal)results.Scenario.BenefitPlans.Where(x => x.LumpSum && x.OwnerType == OwnerTypeEnum.Client_Individual2 && ageClient2 < x.StartAge)
+                ? (decimal)results.Scenario.BenefitPlans.Where(x => x.LumpSum && x.OwnerType == OwnerTypeEnum.Individual2 && ageClient2 < x.StartAge)
                     .Sum(x => x.CurrentMonthlySurvivorAmt)
                 : 0;
 
@@ -73,7 +73,7 @@ namespace CalcEngine.Results.Report.Insurance
 
         protected override OwnerTypeEnum Survivor()
         {
-            return OwnerTypeEnum.Client_Dependent;
+            return OwnerTypeEnum.Child;
         }
 
         /// <summary>
@@ -90,12 +90,12 @@ namespace CalcEngine.Results.Report.Insurance
 
         protected override OwnerTypeEnum Deceased()
         {
-            return OwnerTypeEnum.Client_Individual1;
+            return OwnerTypeEnum.Individual1;
         }
 
         protected override LiabilityPayoffTypeCode DeceasedLiabilityPayoffType()
         {
-            return LiabilityPayoffTypeCode.Insured1;
+            return LiabilityPayoffTypeCode.Individual1;
         }
 
         protected override double FinalExpenses(EngineResults results)

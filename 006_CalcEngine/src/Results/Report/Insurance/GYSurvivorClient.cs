@@ -6,7 +6,7 @@ using CalcEngine.Results.Report.AssetInformation;
 using CalcEngine.Results.Report.Estate;
 using DataModels;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.Results.Report.Insurance
 {
@@ -30,7 +30,7 @@ namespace CalcEngine.Results.Report.Insurance
             var age = results.Indiv2Age + year;
 
             // A plan is excluded once Individual2's projected age reaches its start age.
-            return (decimal)results.Scenario.BenefitPlans.Where(x => x.LumpSum && x.OwnerType == OwnerTypeEnum.Client_Individual2 && age < x.StartAge).Sum(x => x.CurrentMonthlySurvivorAmt) + iraCut;
+            return (decimal)results.Scenario.BenefitPlans.Where(x => x.LumpSum && x.OwnerType == OwnerTypeEnum.Individual2 && age < x.StartAge).Sum(x => x.CurrentMonthlySurvivorAmt) + iraCut;
         }
 
         protected override decimal RetirementContributions(AnnualAssetInformation annualAssetInfo, int year)
@@ -66,12 +66,12 @@ namespace CalcEngine.Results.Report.Insurance
         /// </summary>
         protected override InsuredTypeCode[] SurvivorInsuredType()
         {
-            return new[] { InsuredTypeCode.Insured2, InsuredTypeCode.Unknown};
+            return new[] { InsuredTypeCode.Individual2, InsuredTypeCode.Unspecified};
         }
 
         protected override OwnerTypeEnum Survivor()
         {
-            return OwnerTypeEnum.Client_Individual1;
+            return OwnerTypeEnum.Individual1;
         }
 
         /// <summary>
@@ -85,12 +85,12 @@ namespace CalcEngine.Results.Report.Insurance
 
         protected override OwnerTypeEnum Deceased()
         {
-            return OwnerTypeEnum.Client_Individual2;
+            return OwnerTypeEnum.Individual2;
         }
 
         protected override LiabilityPayoffTypeCode DeceasedLiabilityPayoffType()
         {
-            return LiabilityPayoffTypeCode.Insured2;
+            return LiabilityPayoffTypeCode.Individual2;
         }
 
         protected override double FinalExpenses(EngineResults results)

@@ -3,19 +3,15 @@ namespace CalcEngine.Results.Report.Insurance
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;
-	using Calc.XMLInput;
 	using CalcEngine.Results.Category;
-	using CalcEngine.Results.Category.InsuranceResults;
+	using static CalcEngine.Results.Category.InsuranceResults;
 	using CalcEngine.Results.Report;
 	using CalcEngine.Results.Report.AssetInformation;
 	using CalcEngine.Results.Report.Estate;
 	using CalcEngine.Taxes;
-	using DataModels.UtilityClasses.DataAccess;
-	using DataModels.UtilityClasses.ReferenceData;
-	using DataModels.Global;
+	using static DataModels.UtilityClasses.ReferenceData;
 	using PreCalculations;
 	using CalcEngine.MelroLor;
-	using CalcEngine.Results.Category.RetirementResults;
 	public abstract class GYSurvivorDetail : ISurvivorDetail
 	{
 		#region Private Variables
@@ -120,7 +116,7 @@ namespace CalcEngine.Results.Report.Insurance
 			// payoff on any death.
 			view.MortgageAndDebts =
 				liabilityCategorizor.GetSurvivorPayoffBalance(DeceasedLiabilityPayoffType(), year)
-				+ liabilityCategorizor.GetSurvivorPayoffBalance(LiabilityPayoffTypeCode.All, year);
+				+ liabilityCategorizor.GetSurvivorPayoffBalance(LiabilityPayoffTypeCode.Both, year);
 			// Negative estate administration costs are clamped to zero.
 			view.EstateSettlement = Math.Max(GetEstateAdminCosts(FirstToPass(_gyResults), SecondToPass(_gyResults), year), 0);
 			view.OtherSurvivorCash = OtherSurvivorCash(_gyResults);
@@ -159,12 +155,12 @@ namespace CalcEngine.Results.Report.Insurance
 				.Build(ref previousYearCarriedCapitalLoss, ref previousYearCarriedPassiveLoss, new GYScheduleE(_gyResults.PreCalc.RentalRealEstate[year], false));
 			// The deceased's wages and self-employment income are cleared so that only the
 			// survivor's earnings are taxed.
-			if (Deceased() == OwnerTypeEnum.Client)
+			if (Deceased() == OwnerTypeEnum.Individual1)
 			{
 				taxImpact.FederalTaxImpacts.SalaryAndWagesIncomeIndiv1 = 0;
 				taxImpact.FederalTaxImpacts.SelfEmploymentIncomeIndiv1 = 0;
 			}
-			if (Deceased() == OwnerTypeEnum.Spouse)
+			if (Deceased() == OwnerTypeEnum.Individual2)
 			{
 				taxImpact.FederalTaxImpacts.SalaryAndWagesIncomeIndiv2 = 0;
 				taxImpact.FederalTaxImpacts.SelfEmploymentIncomeIndiv2 = 0;
@@ -286,7 +282,7 @@ namespace CalcEngine.Results.Report.Insurance
 			// Debts paid off at death are left out, so only the payments the survivor still makes
 			// are counted.
 			return _gyResults.PreCalc.Liabilities[year]
-				.Where(t => t.PayOffAtDeath != LiabilityPayoffTypeCode.All && t.PayOffAtDeath != liabilityPayoffType)
+				.Where(t => t.PayOffAtDeath != LiabilityPayoffTypeCode.Both && t.PayOffAtDeath != liabilityPayoffType)
 				.Sum(z => z.TotalPayment);
 		}
 		private decimal MiscInsuranceExpense(int year, InsuredTypeCode[] insuredTypes)
@@ -295,13 +291,13 @@ namespace CalcEngine.Results.Report.Insurance
 				.Where(t => insuredTypes.Contains(t.InsuredTypeCode))
 				.Sum(z => z.AnnualPremium);
 			var relevantOwnerTypes = new List<OwnerTypeEnum>();
-			if (insuredTypes.Contains(InsuredTypeCode.Client))
+			if (insuredTypes.Contains(InsuredTypeCode.Individual1))
 			{
-				relevantOwnerTypes.Add(OwnerTypeEnum.Client);
+				relevantOwnerTypes.Add(OwnerTypeEnum.Individual1);
 			}
-			if (insuredTypes.Contains(InsuredTypeCode.Spouse))
+			if (insuredTypes.Contains(InsuredTypeCode.Individual2))
 			{
-				relevantOwnerTypes.Add(OwnerTypeEnum.Spouse);
+				relevantOwnerTypes.Add(OwnerTypeEnum.Individual2);
 			}
 			// Medicare amounts are stored negative and flipped to positive so they add to the
 			// premiums; only the owners matching the given insured types are included.
@@ -321,7 +317,7 @@ namespace CalcEngine.Results.Report.Insurance
 		{
 			var detErtm = _gyResults.Assets.AnnualAssetInfo;
 			return _gyResults.PreCalc.Cashflow[year].ExpenseItems.EducationExpenses.EducationAccountContribution +
-					_scheduledAdditions[year].Where(t => t.Type != AssetTypeCode.Education &&
+					_scheduledAdditions[year].Where(t => t.Type != AssetTypeCode.Unspecified &&
 							t.OwnerType != Deceased() && t.Value > 0).Sum(z => z.Value) +
 					RetirementContributions(detErtm, year);
 		}

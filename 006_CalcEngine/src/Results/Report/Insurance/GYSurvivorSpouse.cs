@@ -5,7 +5,7 @@ using CalcEngine.Results.Category;
 using CalcEngine.Results.Report.AssetInformation;
 using DataModels;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcEngine.Results.Report.Insurance
 {
@@ -35,7 +35,7 @@ namespace CalcEngine.Results.Report.Insurance
 
             // A plan whose start age equals this age is already excluded, since the test is
             // strictly less than.
-            return (decimal) results.Scenario.BenefitPlans.Where(x => x.LumpSum && x.OwnerType == OwnerTypeEnum.Client_Individual1 && age < x.StartAge).Sum(x => x.CurrentMonthlySurvivorAmt) + iraCut;
+            return (decimal) results.Scenario.BenefitPlans.Where(x => x.LumpSum && x.OwnerType == OwnerTypeEnum.Individual1 && age < x.StartAge).Sum(x => x.CurrentMonthlySurvivorAmt) + iraCut;
         }
 
         protected override decimal RetirementContributions(AnnualAssetInformation annualAssetInfo, int year)
@@ -70,12 +70,12 @@ namespace CalcEngine.Results.Report.Insurance
         /// </summary>
         protected override InsuredTypeCode[] SurvivorInsuredType()
         {
-            return new[] {InsuredTypeCode.Insured2, InsuredTypeCode.Mutual};
+            return new[] {InsuredTypeCode.Individual2, InsuredTypeCode.Joint};
         }
 
         protected override OwnerTypeEnum Survivor()
         {
-            return OwnerTypeEnum.Client_Individual2;
+            return OwnerTypeEnum.Individual2;
         }
 
         /// <summary>
@@ -89,12 +89,12 @@ namespace CalcEngine.Results.Report.Insurance
 
         protected override OwnerTypeEnum Deceased()
         {
-            return OwnerTypeEnum.Client_Individual1;
+            return OwnerTypeEnum.Individual1;
         }
 
         protected override LiabilityPayoffTypeCode DeceasedLiabilityPayoffType()
         {
-            return LiabilityPayoffTypeCode.Insured1;
+            return LiabilityPayoffTypeCode.Individual1;
         }
 
         protected override double FinalExpenses(EngineResults results)

@@ -1,5 +1,4 @@
-using CalcEngine.Results.Category.InsuranceResults;
-using CalcEngine.Results.Report.Category.Insurance;
+using static CalcEngine.Results.Category.InsuranceResults;
 using DataModels;
 using System;
 using System.Collections.Generic;

@@ -36,13 +36,13 @@ namespace CalcEngine.Results.Report.Insurance
             var indiv2ProjectedAge = results.Indiv2Age + year;
             
             var currentClientDefinedBenefitPlansInHand = (decimal)results.Scenario.BenefitPlans
-                .Where(x => x.LumpSum && (x.OwnerType == OwnerTypeEnum.Indiv1) && indiv1ProjectedAge < x.StartAge)
+                .Where(x => x.LumpSum && (x.OwnerType == OwnerTypeEnum.Individual1) && indiv1ProjectedAge < x.StartAge)
                 .Sum(x => x.CurrentMonthlySurvivorAmt);
                 
             // Indiv2's plans are added only when Indiv2 exists; otherwise this part is zero.
             var currentClientDefinedBenefitPlansInHand2 = (results.Indiv2Exists ?
                 (decimal)results.Scenario.BenefitPlans
-                    .Where(x => x.LumpSum && (x.OwnerType == OwnerTypeEnum.Indiv2)
+                    .Where(x => x.LumpSum && (x.OwnerType == OwnerTypeEnum.Individual2)
                                 && indiv2ProjectedAge < x.StartAge)
                     .Sum(x => x.CurrentMonthlySurvivorAmt) : 0);
             
@@ -86,7 +86,7 @@ namespace CalcEngine.Results.Report.Insurance
 
         protected override OwnerTypeEnum Survivor()
         {
-            return OwnerTypeEnum.Balance;
+            return OwnerTypeEnum.Child;
         }
 
         public override bool SurvivorIsOlderThanLifeExpectancy(EngineResults results, int year)
@@ -107,12 +107,12 @@ namespace CalcEngine.Results.Report.Insurance
 
         protected override OwnerTypeEnum Deceased()
         {
-            return OwnerTypeEnum.Indiv1;
+            return OwnerTypeEnum.Individual1;
         }
 
         protected override LiabilityPayoffTypeCode DeceasedLiabilityPayoffType()
         {
-            return LiabilityPayoffTypeCode.PayoffOnFirstDeath;
+            return LiabilityPayoffTypeCode.Individual1;
         }
 
         protected override double FinalExpenses(EngineResults results)

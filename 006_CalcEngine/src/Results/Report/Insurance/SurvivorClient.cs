@@ -36,7 +36,7 @@ namespace CalcEngine.Results.Report.Insurance
             // Only the deceased Indiv2's lump-sum plans that have not reached their start age
             // count. Their monthly survivor amounts are summed unchanged.
             var currentClientDefinedBenefitPlansInHand = (decimal)results.Scenario.BenefitPlans
-                .Where(x => x.LumpSum && x.OwnerType == OwnerTypeEnum.Indiv2
+                .Where(x => x.LumpSum && x.OwnerType == OwnerTypeEnum.Individual2
                             && indiv2ProjectedAge < x.StartAge)
                 .Sum(x => x.CurrentMonthlySurvivorAmt);
             
@@ -74,12 +74,12 @@ namespace CalcEngine.Results.Report.Insurance
         {
             // The second entry is the enum default, not Client, so the list differs from the
             // spouse case.
-            return new[] { InsuredTypeCode.Spouse, default(InsuredTypeCode) };
+            return new[] { InsuredTypeCode.Individual2, default(InsuredTypeCode) };
         }
 
         protected override OwnerTypeEnum Survivor()
         {
-            return OwnerTypeEnum.Indiv1;
+            return OwnerTypeEnum.Individual1;
         }
 
         /// <summary>
@@ -92,13 +92,13 @@ namespace CalcEngine.Results.Report.Insurance
 
         protected override OwnerTypeEnum Deceased()
         {
-            return OwnerTypeEnum.Indiv2;
+            return OwnerTypeEnum.Individual2;
         }
 
         protected override LiabilityPayoffTypeCode DeceasedLiabilityPayoffType()
         {
             // Uses payoff on second death, unlike the spouse case, which uses first death.
-            return LiabilityPayoffTypeCode.PayoffOnSecondDeath;
+            return LiabilityPayoffTypeCode.Individual2;
         }
 
         protected override double FinalExpenses(EngineResults results)

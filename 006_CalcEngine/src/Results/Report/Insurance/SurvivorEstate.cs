@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using CalcEngine.EasyMoney;
 using CalcEngine.Results.Category;
-using CalcEngine.Results.Category.EZInsuranceResults;
+using static CalcEngine.Results.Category.EZInsuranceResults;
 using CalcEngine.Results.Report.AssetInformation;
 using CalcEngine.Results.Report.Estate;
 using CalcEngine.Taxes;
@@ -38,12 +38,12 @@ namespace CalcEngine.Results.Report.Insurance
             var indiv2ProjectedAge = results.Indiv2Age + year;
             
             var currentClientDefinedBenefitPlansInHand = (decimal)results.Scenario.BenefitPlans
-                .Where(x => x.LumpSum && (x.OwnerType == OwnerTypeEnum.Indiv1) && indiv1ProjectedAge < x.StartAge)
+                .Where(x => x.LumpSum && (x.OwnerType == OwnerTypeEnum.Individual1) && indiv1ProjectedAge < x.StartAge)
                 .Sum(x => x.CurrentMonthlySurvivorAmt);
                 
             var currentClientDefinedBenefitPlansInHand2 = (results.Indiv2Exists ?
                 (decimal)results.Scenario.BenefitPlans
-                    .Where(x => x.LumpSum && (x.OwnerType == OwnerTypeEnum.Indiv2)
+                    .Where(x => x.LumpSum && (x.OwnerType == OwnerTypeEnum.Individual2)
                                 && indiv2ProjectedAge < x.StartAge)
                     .Sum(x => x.CurrentMonthlySurvivorAmt) : 0);
             
@@ -84,7 +84,7 @@ namespace CalcEngine.Results.Report.Insurance
 
         protected override OwnerTypeEnum Survivor()
         {
-            return OwnerTypeEnum.Balance;
+            return OwnerTypeEnum.Child;
         }
         /// <summary>
         /// Never true, so the estate case has no end year of its own.
@@ -96,12 +96,12 @@ namespace CalcEngine.Results.Report.Insurance
 
         protected override OwnerTypeEnum Deceased()
         {
-            return OwnerTypeEnum.Indiv1;
+            return OwnerTypeEnum.Individual1;
         }
 
         protected override LiabilityPayoffTypeCode DeceasedLiabilityPayoffType()
         {
-            return LiabilityPayoffTypeCode.PayoffOnFirstDeath;
+            return LiabilityPayoffTypeCode.Individual1;
         }
 
         protected override double FinalExpenses(EngineResults results)

@@ -33,7 +33,7 @@ namespace CalcEngine.Results.Report.Insurance
             // plan already past its start age no longer pays a lump sum. The survivor amount is a
             // monthly figure summed as is, and the double total is cast to decimal.
             var currentClientDefinedBenefitPlansInHand = (decimal)results.Scenario.BenefitPlans
-                .Where(x => x.LumpSum && (x.OwnerType == OwnerTypeEnum.Indiv1) && indiv1ProjectedAge < x.StartAge)
+                .Where(x => x.LumpSum && (x.OwnerType == OwnerTypeEnum.Individual1) && indiv1ProjectedAge < x.StartAge)
                 .Sum(x => x.CurrentMonthlySurvivorAmt);
             
             var sum = currentClientDefinedBenefitPlansInHand + scheduledAdditionalPensionIRALumpSums;
@@ -69,12 +69,12 @@ namespace CalcEngine.Results.Report.Insurance
         protected override InsuredTypeCode[] SurvivorInsuredType()
         {
             // Both Spouse and Client policies are counted for this case.
-            return new[] { InsuredTypeCode.Spouse, InsuredTypeCode.Client };
+            return new[] { InsuredTypeCode.Individual2, InsuredTypeCode.Individual1 };
         }
 
         protected override OwnerTypeEnum Survivor()
         {
-            return OwnerTypeEnum.Indiv2;
+            return OwnerTypeEnum.Individual2;
         }
         /// <summary>
         /// Strictly greater, so the year the survivor reaches the life expectancy age still counts
@@ -87,14 +87,14 @@ namespace CalcEngine.Results.Report.Insurance
 
         protected override OwnerTypeEnum Deceased()
         {
-            return OwnerTypeEnum.Indiv1;
+            return OwnerTypeEnum.Individual1;
         }
 
         protected override LiabilityPayoffTypeCode DeceasedLiabilityPayoffType()
         {
             // Indiv1 dies first here, so only liabilities flagged for payoff on first death are
             // settled.
-            return LiabilityPayoffTypeCode.PayoffOnFirstDeath;
+            return LiabilityPayoffTypeCode.Individual1;
         }
 
         protected override double FinalExpenses(EngineResults results)

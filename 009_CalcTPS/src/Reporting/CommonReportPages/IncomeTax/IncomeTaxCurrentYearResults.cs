@@ -5,7 +5,7 @@ using CalcEngine.PreCalculations;
 using CalcEngine.Results;
 using CalcEngine.Results.Category;
 using CalcEngine.Taxes;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcTPS.Reporting.CommonReportPages.IncomeTax
 {
@@ -210,8 +210,8 @@ namespace CalcTPS.Reporting.CommonReportPages.IncomeTax
             AddToIncomeRows(incomeRows, workingIncomeRows);
 
             // Schedule C
-            var scheduleC = income[WhatIfIncomeType.IncomeScheduleC] +
-                income[WhatIfIncomeType.IncomeScheduleF];
+            var scheduleC = income[WhatIfIncomeType.Indiv1SelfEmployment] +
+                income[WhatIfIncomeType.Indiv2SelfEmployment];
 
             workingIncomeRows = new IncomeRow
             {
@@ -256,8 +256,8 @@ namespace CalcTPS.Reporting.CommonReportPages.IncomeTax
             AddToIncomeRows(incomeRows, workingIncomeRows);
 
             // Social Security
-            var socialSecurity = income[WhatIfIncomeType.IncomeIndiv1SocialSecurity] +
-                income[WhatIfIncomeType.IncomeIndiv2SocialSecurity];
+            var socialSecurity = income[WhatIfIncomeType.Indiv1SocialSecurity] +
+                income[WhatIfIncomeType.Indiv2SocialSecurity];
 
             workingIncomeRows = new IncomeRow
             {
@@ -381,7 +381,7 @@ namespace CalcTPS.Reporting.CommonReportPages.IncomeTax
                 Name = "Alimony and other adjustments",
                 Gross = 0,
                 Taxable =
-                    year.TaxImpacts.TaxDetail[TaxDataItemTypeCode.Alimony].Taxable -
+                    year.TaxImpacts.TaxDetail[TaxDataItemTypeCode.OtherTaxableIncome].Taxable -
                         preCalc.Alimony[0],
                 Audit = _auditFinder.GetAudit(TaxableAdjustmentType.Alimony)
             };

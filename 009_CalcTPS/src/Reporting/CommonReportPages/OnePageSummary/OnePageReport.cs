@@ -11,11 +11,6 @@ using System.Linq;
 using System.Drawing;
 using System.ComponentModel;
 using CalcTPS.Reporting.CommonReportPages.OnePageSummary;
-using TPSApplication.Reporting.StandardReportPages.OnePageSummary;
-using TPSApplication.Reporting.OnePageSummary.PreCalculations;
-using TPSApplication.Reporting.CommonReportPages.Modules.TaxMinimization;
-using TPSApplication.Reporting.CommonReportPages.OnePageSummary;
-using TPSApplication.Infrastructure.CustomConfigurations.BaseClass;
 namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary
 {
     public class OnePageReport : MasterReportPage
@@ -214,7 +209,7 @@ namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary
             foreach (var code in subModuleCodes)
             {
                 // A Blank code is kept as null so that its grid slot stays empty.
-                if (code == SubModuleCode.Blank)
+                if (code == SubModuleCode.None)
                 {
                     output.Add(null);
                     continue;

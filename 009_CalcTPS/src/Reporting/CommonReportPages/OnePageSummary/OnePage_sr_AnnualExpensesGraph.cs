@@ -5,11 +5,10 @@ using System.Drawing;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Linq;
 using DevExpress.XtraReports.UI;
-using ReportsConstructionBase;
 using CalcEngine;
 using CalcEngine.Results;
 using CalcEngine.Results.Category;
-using static CalcTPS.ReportCalculatorBase;
+using static CalcTPS.Reporting.ReportCalculatorBase;
 using static DataModels.UtilityClasses.ReferenceData;
 
 namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary {

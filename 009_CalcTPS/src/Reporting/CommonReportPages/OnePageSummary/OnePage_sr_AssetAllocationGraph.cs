@@ -1,4 +1,3 @@
-using ReportsConstructionBase;
 using CalcEngine;
 using CalcEngine.Results;
 using DataModels.UtilityClasses;
@@ -9,7 +8,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms.DataVisualization.Charting;
 using DevExpress.XtraReports.UI;
-using static CalcTPS.ReportCalculatorBase;
+using static CalcTPS.Reporting.ReportCalculatorBase;
 
 namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary {
     /// <summary>

@@ -132,7 +132,7 @@ namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary
 
                 // Items whose type code or option casts to Unknown are skipped and leave no gap in
                 // the layout.
-                if (financialWellnessTypeCode != FinancialWellnessTypeCode.Unknown && financialWellnessOption != FinancialWellnessOptions.Unknown)
+                if (financialWellnessTypeCode != FinancialWellnessTypeCode.Undefined && financialWellnessOption != FinancialWellnessOptions.None)
                 {
                     // A stored name wins, and an empty one falls back to the standard name for the
                     // type code.

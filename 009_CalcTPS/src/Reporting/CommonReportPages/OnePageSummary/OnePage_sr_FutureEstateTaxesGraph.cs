@@ -65,10 +65,10 @@ namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary
             bool married = engineResults.Indiv2Exists && engineResults.Married;
 
             //Combined Estate Type.
-            E7EstateTypes estateType = married ? E7EstateTypes.Married : RCB.Indiv2Exists ? E7EstateTypes.SingleIndiv2 : E7EstateTypes.SingleIndiv1;
+            E7EstateTypes estateType = married ? E7EstateTypes.Couple : RCB.Indiv2Exists ? E7EstateTypes.NonMarriedCouple : E7EstateTypes.Single;
             // The trust type mirrors the plain estate type, so the two tax series compare the same
             // household with and without trusts.
-            E7EstateTypes estateTrustType =  married ? E7EstateTypes.MarriedWithTrusts : RCB.Indiv2Exists ? E7EstateTypes.SingleIndiv2WithTrusts : E7EstateTypes.SingleIndiv1WithTrusts;
+            E7EstateTypes estateTrustType =  married ? E7EstateTypes.CoupleTrust : RCB.Indiv2Exists ? E7EstateTypes.NonMarriedCoupleTrust : E7EstateTypes.SingleTrust;
 
             var indiv1 = engineResults.Estate.Individual1;
             var indiv2 = engineResults.Estate.Individual2;

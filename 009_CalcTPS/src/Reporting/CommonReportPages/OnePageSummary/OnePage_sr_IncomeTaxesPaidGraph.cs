@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms.DataVisualization.Charting;
 using DataModels;
-using CalcTPS.CommonSettings;
 
 namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary
 {

@@ -1,5 +1,5 @@
 using CalcEngine.Results;
-using CalcEngine.Results.Category.InsuranceResults;
+using static CalcEngine.Results.Category.InsuranceResults;
 
 namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary
 {

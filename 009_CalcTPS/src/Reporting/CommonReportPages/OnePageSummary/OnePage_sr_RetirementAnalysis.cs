@@ -8,7 +8,7 @@ namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary
     using CalcEngine;
     using CalcEngine.Results;
     using CalcEngine.Results.Category;
-    using DataModels.UtilityClasses.ReferenceData;
+    using static DataModels.UtilityClasses.ReferenceData;
     using DevExpress.XtraReports.UI;
 
     public partial class OnePage_sr_RetirementAnalysis : XtraReport, IOnePageSubModule
@@ -42,9 +42,9 @@ namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary
                 accumulatedData = this.BuildAvailableSection(gy, depletionAge, hasShortfall);
                 accumulatedData.AddRange(this.BuildNeedSection(gy, isAlreadyRetired, hasShortfall));
                 // The three sections are appended in display order: available, need, solutions.
-                // The plan result set uses ReportModuleCode.Plan and the EZ result set uses
+                // The plan result set uses ReportModuleCode.GoldenYears and the EZ result set uses
                 // Income.
-                accumulatedData.AddRange(this.BuildSolutionSection(gy, ReportModuleCode.Plan, hasShortfall));
+                accumulatedData.AddRange(this.BuildSolutionSection(gy, ReportModuleCode.GoldenYears, hasShortfall));
             }
             else
             {
@@ -56,7 +56,7 @@ namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary
 
                     accumulatedData = this.BuildAvailableSection(ez, depletionAge, hasShortfall);
                     accumulatedData.AddRange(this.BuildNeedSection(ez, isAlreadyRetired, hasShortfall));
-                    accumulatedData.AddRange(this.BuildSolutionSection(ez, ReportModuleCode.Income, hasShortfall));
+                    accumulatedData.AddRange(this.BuildSolutionSection(ez, ReportModuleCode.EasyMoney, hasShortfall));
                 }
             }
 

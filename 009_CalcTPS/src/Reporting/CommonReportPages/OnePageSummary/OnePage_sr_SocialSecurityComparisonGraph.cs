@@ -5,9 +5,9 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms.DataVisualization.Charting;
 using CalcEngine.PreCalculations;
-using CalcEngine.PreCalculations.SocialSecurityCalcs.SocialSecurityLogic;
-using CalcEngine.PreCalculations.SocialSecurityCalcs.SocialSecurityStrategy;
-using DataModels.UtilityClasses.ReferenceData;
+using static CalcEngine.PreCalculations.SocialSecurityCalcs.SocialSecurityLogic;
+using static CalcEngine.PreCalculations.SocialSecurityCalcs.SocialSecurityStrategy;
+using static DataModels.UtilityClasses.ReferenceData;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
@@ -54,7 +54,7 @@ namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary
 
             var results = RCB.CalcResultObject.EngineResults.PreCalc.SocialSecurityResultData;
 
-            var individual1Benefit = new RetirementSocialSecurityBenefits(results, IncomeTypeCode.SocialSecurity_1);
+            var individual1Benefit = new RetirementSocialSecurityBenefits(results, IncomeTypeCode.Indiv1SocialSecurity);
 
             AddSeries(chart, individual1Benefit, RCB.Indiv1FirstName, _individual1barColor);
 
@@ -62,7 +62,7 @@ namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary
             // has one bar per category.
             if (RCB.CalcResultObject.EngineResults.Indiv2Exists)
             {
-                var individual2Benefit = new RetirementSocialSecurityBenefits(results, IncomeTypeCode.SocialSecurity_2);
+                var individual2Benefit = new RetirementSocialSecurityBenefits(results, IncomeTypeCode.Indiv2SocialSecurity);
                 
                 AddSeries(chart, individual2Benefit, RCB.Indiv2FirstName, _individual2barColor);
             }
@@ -119,8 +119,8 @@ namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary
             // matching point yield null, which the next lines skip.
             var individual1Stories = optimalBenefits.Select(benefit =>
                 benefit.StoryPoints.FirstOrDefault(storyPoint =>
-                    storyPoint.BenefitStyle == BenefitStyle.SpousalToPrimary ||
-                    storyPoint.BenefitStyle == BenefitStyle.SpousalToPrimaryAndInheritOtherPrimary));
+                    storyPoint.BenefitStyle == BenefitStyle.Own ||
+                    storyPoint.BenefitStyle == BenefitStyle.OwnAndSpouse));
             var individual1Age = individual1Stories?.FirstOrDefault(benefit => benefit != null && benefit.IsIndividual1)?.Age;
             var individual2Age = individual1Stories?.FirstOrDefault(benefit => benefit != null && benefit.IsIndividual1 == false)?.Age;
 

@@ -1,0 +1,225 @@
+// Stand-in for the report library's data side: bindings, summaries, grouping, styles and rules as plain holders, and row lookup.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using DevExpress.XtraPrinting;
+
+namespace DevExpress.XtraReports.UI
+{
+	/// <summary>Binds a control property to a field of the current data row.</summary>
+	public class XRBinding
+	{
+		public XRBinding(string propertyName, object dataSource, string dataMember) : this(propertyName, dataSource, dataMember, null) { }
+		public XRBinding(string propertyName, object dataSource, string dataMember, string formatString)
+		{
+			PropertyName = propertyName;
+			DataSource = dataSource;
+			DataMember = dataMember;
+			FormatString = formatString;
+		}
+
+		public string PropertyName { get; }
+		public object DataSource { get; }
+		public string DataMember { get; }
+		public string FormatString { get; set; }
+	}
+
+	public class XRBindingCollection : List<XRBinding>
+	{
+		public XRBinding Add(string propertyName, object dataSource, string dataMember) => Add(propertyName, dataSource, dataMember, null);
+		public XRBinding Add(string propertyName, object dataSource, string dataMember, string formatString)
+		{
+			var binding = new XRBinding(propertyName, dataSource, dataMember, formatString);
+			Add(binding);
+			return binding;
+		}
+
+		public XRBinding this[string propertyName] => this.FirstOrDefault(b => b.PropertyName == propertyName);
+	}
+
+	public enum SummaryRunning { None, Group, Page, Report }
+
+	/// <summary>Adds up a label's bound field over the rows of a group or the report.</summary>
+	public class XRSummary
+	{
+		readonly List<object> _values = new List<object>();
+
+		public SummaryRunning Running { get; set; }
+		public string FormatString { get; set; }
+		public bool IgnoreNullValues { get; set; }
+
+		internal void Add(object value)
+		{
+			if (value != null && value != DBNull.Value || !IgnoreNullValues)
+				_values.Add(value);
+		}
+
+		internal void Reset() => _values.Clear();
+
+		internal string Result(string textFormat) =>
+			DataHelper.Format(FormatString ?? textFormat, _values.Sum(v => DataHelper.ToDouble(v)));
+	}
+
+	public enum XRColumnSortOrder { None, Ascending, Descending }
+
+	/// <summary>A field rows are grouped or sorted by.</summary>
+	public class GroupField
+	{
+		public GroupField() { }
+		public GroupField(string fieldName) : this(fieldName, XRColumnSortOrder.Ascending) { }
+		public GroupField(string fieldName, XRColumnSortOrder sortOrder)
+		{
+			FieldName = fieldName;
+			SortOrder = sortOrder;
+		}
+
+		public string FieldName { get; set; }
+		public XRColumnSortOrder SortOrder { get; set; } = XRColumnSortOrder.Ascending;
+	}
+
+	public class GroupFieldCollection : List<GroupField> { }
+
+	/// <summary>A named look that controls can take.</summary>
+	public class XRControlStyle : BrickStyle
+	{
+		public XRControlStyle() { }
+		public string Name { get; set; }
+		public StylePriority StylePriority { get; } = new StylePriority();
+	}
+
+	public class XRControlStyleSheet : List<XRControlStyle>
+	{
+		public XRControlStyle this[string name] => this.FirstOrDefault(s => s.Name == name);
+	}
+
+	/// <summary>A look applied when a condition holds; kept, not evaluated.</summary>
+	public class FormattingRule : Component
+	{
+		public string Name { get; set; }
+		public string Condition { get; set; }
+		public string DataMember { get; set; }
+		public object DataSource { get; set; }
+		public Formatting Formatting { get; } = new Formatting();
+	}
+
+	public class Formatting : BrickStyle
+	{
+		public DevExpress.Utils.DefaultBoolean Visible { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
+	}
+
+	public class FormattingRuleSheet : List<FormattingRule> { }
+
+	/// <summary>Reads rows and fields from the data sources a report can have.</summary>
+	static class DataHelper
+	{
+		/// <summary>The rows of a source: a data set table, a table, a view or a list; a lone object is one row.</summary>
+		public static List<object> GetRows(object source, string member)
+		{
+			if (source == null)
+				return null;
+			if (source is DataSet set)
+			{
+				string table = (member ?? "").Split('.')[0];
+				source = table.Length > 0 && set.Tables.Contains(table) ? set.Tables[table] : set.Tables.Count > 0 ? set.Tables[0] : null;
+			}
+			else if (!string.IsNullOrEmpty(member))
+			{
+				object owner = source is IEnumerable list && !(source is string) ? list.Cast<object>().FirstOrDefault() : source;
+				if (owner is DataRowView view && view.DataView.Table.ChildRelations.Contains(member.Split('.').Last()))
+					return view.CreateChildView(member.Split('.').Last()).Cast<object>().ToList();
+				if (owner != null && HasMember(owner, member))
+					source = GetValue(owner, member);
+			}
+			switch (source)
+			{
+				case null: return new List<object>();
+				case DataTable table: return table.DefaultView.Cast<object>().ToList();
+				case IListSource listSource: return listSource.GetList().Cast<object>().ToList();
+				case IEnumerable items when !(source is string): return items.Cast<object>().ToList();
+				default: return new List<object> { source };
+			}
+		}
+
+		public static bool HasMember(object row, string field)
+		{
+			if (row == null || string.IsNullOrEmpty(field))
+				return false;
+			if (row is DataRowView view)
+				return view.DataView.Table.Columns.Contains(field);
+			if (row is IDictionary dictionary)
+				return dictionary.Contains(field);
+			object current = row;
+			foreach (string part in field.Split('.'))
+			{
+				PropertyInfo property = current?.GetType().GetProperty(part);
+				FieldInfo member = property == null ? current?.GetType().GetField(part) : null;
+				if (property == null && member == null)
+					return false;
+				current = property != null ? property.GetValue(current) : member.GetValue(current);
+			}
+			return true;
+		}
+
+		/// <summary>A field of a row: a column of a data row view, a key of a dictionary, or a property path.</summary>
+		public static object GetValue(object row, string field)
+		{
+			if (row == null || string.IsNullOrEmpty(field))
+				return null;
+			if (row is DataRowView view)
+			{
+				DataColumnCollection columns = view.DataView.Table.Columns;
+				if (!columns.Contains(field) && field.Contains('.'))
+					field = field.Split('.').Last();
+				return columns.Contains(field) ? view[field] : null;
+			}
+			if (row is IDictionary dictionary)
+				return dictionary[field];
+			object current = row;
+			foreach (string part in field.Split('.'))
+			{
+				if (current == null)
+					return null;
+				PropertyInfo property = current.GetType().GetProperty(part);
+				FieldInfo member = property == null ? current.GetType().GetField(part) : null;
+				current = property?.GetValue(current) ?? member?.GetValue(current);
+			}
+			return current;
+		}
+
+		public static string Format(string format, object value)
+		{
+			if (value == null || value == DBNull.Value)
+				return "";
+			if (string.IsNullOrEmpty(format))
+				return Convert.ToString(value, CultureInfo.CurrentCulture);
+			return format.Contains("{") ? string.Format(format, value) : string.Format("{0:" + format + "}", value);
+		}
+
+		public static double ToDouble(object value)
+		{
+			try
+			{
+				return value == null || value == DBNull.Value ? 0 : Convert.ToDouble(value, CultureInfo.CurrentCulture);
+			}
+			catch (FormatException)
+			{
+				return 0;
+			}
+		}
+
+		public static void SetProperty(object target, string name, object value)
+		{
+			PropertyInfo property = target.GetType().GetProperty(name);
+			if (property == null || !property.CanWrite)
+				return;
+			Type type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+			property.SetValue(target, value == null || value == DBNull.Value || type.IsInstanceOfType(value) ? value
+				: type == typeof(string) ? Format(null, value) : Convert.ChangeType(value, type, CultureInfo.CurrentCulture));
+		}
+	}
+}

@@ -1,0 +1,675 @@
+// Stand-in for the screen library's editors and containers: thin subclasses of the Windows Forms controls they resemble.
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public enum ImageLocation { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }
+    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+    public enum LineLocation { Default, Left, Top, Right, Bottom, Center }
+    public enum LabelLineOrientation { Default, Horizontal, Vertical }
+    public enum SplitFixedPanel { None, Panel1, Panel2 }
+    public enum SplitPanelVisibility { Both, Panel1, Panel2 }
+
+    public class XtraForm : Form
+    {
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+    }
+
+    public class XtraUserControl : UserControl
+    {
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+    }
+
+    public class XtraScrollableControl : Panel
+    {
+        public XtraScrollableControl() { AutoScroll = true; }
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+    }
+
+    public class PanelControl : Panel, ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+        public new BorderStyles BorderStyle { get; set; }
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+    }
+
+    /// <summary>A titled frame; with ShowCaption off the frame shows no title.</summary>
+    public class GroupControl : GroupBox, ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+        string caption = ""; bool showCaption = true;
+        public override string Text { get => caption; set { caption = value ?? ""; base.Text = showCaption ? caption : ""; } }
+        public bool ShowCaption { get => showCaption; set { showCaption = value; Text = caption; } }
+        public BorderStyles BorderStyle { get; set; }
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+    }
+    public enum Locations { Default, Top, Bottom, Left, Right }
+
+    public class SplitContainerControl : SplitContainer
+    {
+        public new BorderStyles BorderStyle { get; set; }
+        public bool Horizontal { get => Orientation == Orientation.Vertical; set => Orientation = value ? Orientation.Vertical : Orientation.Horizontal; }
+        public int SplitterPosition { get => SplitterDistance; set { if (value > 0) SplitterDistance = value; } }
+        public new SplitFixedPanel FixedPanel { get => (SplitFixedPanel)base.FixedPanel; set => base.FixedPanel = (FixedPanel)value; }
+        public SplitPanelVisibility PanelVisibility { get => Panel1Collapsed ? SplitPanelVisibility.Panel2 : Panel2Collapsed ? SplitPanelVisibility.Panel1 : SplitPanelVisibility.Both; set { Panel1Collapsed = value == SplitPanelVisibility.Panel2; Panel2Collapsed = value == SplitPanelVisibility.Panel1; } }
+        public bool Collapsed { get; set; }
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+    }
+
+    /// <summary>Common part of the label: border style, look and feel, tooltips.</summary>
+    public class BaseControl : Label
+    {
+        public new BorderStyles BorderStyle { get; set; }
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public string ToolTip { get; set; }
+        public SuperToolTip SuperTip { get; set; }
+        public ToolTipController ToolTipController { get; set; }
+    }
+
+    public class LabelControl : BaseControl
+    {
+        LabelAutoSizeMode autoSizeMode;
+        public LabelControl() { AutoSize = true; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public LabelAutoSizeMode AutoSizeMode { get => autoSizeMode; set { autoSizeMode = value; AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal; } }
+        public LineLocation LineLocation { get; set; }
+        public Color LineColor { get; set; }
+        public bool LineVisible { get; set; }
+        public LabelLineOrientation LineOrientation { get; set; }
+        public ImageAlignToText ImageAlignToText { get; set; }
+    }
+    public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
+
+    public class HyperlinkLabelControl : LabelControl
+    {
+        public HyperlinkLabelControl() { Cursor = Cursors.Hand; ForeColor = Color.Blue; }
+        public event HyperlinkClickEventHandler HyperlinkClick;
+        public bool LinkVisited { get; set; }
+        protected override void OnClick(EventArgs e) { base.OnClick(e); HyperlinkClick?.Invoke(this, new HyperlinkClickEventArgs { Link = Text, Text = Text }); }
+    }
+
+    public class SimpleButtonImageOptions { public Image Image { get; set; } public ImageLocation Location { get; set; } public object ImageList { get; set; } public int ImageIndex { get; set; } = -1; }
+
+    public class SimpleButton : Button
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
+        public ImageLocation ImageLocation { get => ImageOptions.Location; set => ImageOptions.Location = value; }
+        public BorderStyles ButtonStyle { get; set; }
+        public bool AllowFocus { get; set; } = true;
+        public string ToolTip { get; set; }
+        public string ToolTipTitle { get; set; }
+        public SuperToolTip SuperTip { get; set; }
+        public ToolTipController ToolTipController { get; set; }
+    }
+
+    public class DropDownButton : SimpleButton
+    {
+        public object DropDownControl { get; set; }
+        public object MenuManager { get; set; }
+        public bool ActAsDropDown { get; set; }
+        public void ShowDropDown() { if (DropDownControl is DevExpress.XtraBars.PopupMenu menu) menu.ShowPopup(PointToScreen(new Point(0, Height))); }
+        protected override void OnClick(EventArgs e) { base.OnClick(e); ShowDropDown(); }
+    }
+
+    /// <summary>
+    /// Editor base: a text box whose value (EditValue) is kept apart from its text. Out of focus it shows the
+    /// display text; in focus the edit text; typed text is parsed back into EditValue as it changes.
+    /// </summary>
+    public class BaseEdit : TextBox
+    {
+        RepositoryItem properties; object editValue; bool settingText;
+        protected virtual RepositoryItem CreateRepositoryItem() => new RepositoryItemTextEdit();
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItem Properties { get { if (properties == null) { properties = CreateRepositoryItem(); properties.Changed = OnPropertiesChanged; } return properties; } }
+        public event EventHandler EditValueChanged;
+        public event ChangingEventHandler EditValueChanging;
+        public event InvalidValueExceptionEventHandler InvalidValue;
+        public new event EventHandler Modified;
+        public bool EnterMoveNextControl { get; set; }
+        public bool IsModified { get; set; }
+        public string ErrorText { get; set; }
+        public new BorderStyles BorderStyle { get; set; }
+        public string ToolTip { get; set; }
+        public SuperToolTip SuperTip { get; set; }
+        public ToolTipController ToolTipController { get; set; }
+        public object MenuManager { get; set; }
+        public UserLookAndFeel LookAndFeel => Properties.LookAndFeel;
+
+        [Bindable(true)]
+        public virtual object EditValue { get => editValue; set => SetEditValue(value, true); }
+        protected bool SettingText => settingText;
+
+        void SetEditValue(object value, bool updateText)
+        {
+            if (Equals(editValue, value)) { if (updateText) UpdateText(); return; }
+            var e = new ChangingEventArgs(editValue, value);
+            OnEditValueChanging(e);
+            if (e.Cancel) { if (updateText) UpdateText(); return; }
+            editValue = e.NewValue;
+            IsModified = true;
+            if (updateText) UpdateText();
+            OnEditValueChanged();
+        }
+        protected virtual void OnEditValueChanging(ChangingEventArgs e) { EditValueChanging?.Invoke(this, e); Properties.RaiseEditValueChanging(this, e); }
+        protected virtual void OnEditValueChanged() { EditValueChanged?.Invoke(this, EventArgs.Empty); Properties.RaiseEditValueChanged(this); }
+
+        /// <summary>The text shown while the editor has the focus.</summary>
+        protected virtual string GetEditText()
+        {
+            if (EditValue == null || EditValue is DBNull) return "";
+            return Properties.EditFormat.FormatType == FormatType.None || string.IsNullOrEmpty(Properties.EditFormat.FormatString) ? Convert.ToString(EditValue, CultureInfo.CurrentCulture) : Properties.EditFormat.GetDisplayText(EditValue);
+        }
+        /// <summary>Turns typed text into a value; throws FormatException when it is not one.</summary>
+        protected virtual object ParseEditValue(string text) => text;
+        protected void UpdateText()
+        {
+            settingText = true;
+            try { base.Text = Focused && !ReadOnly ? GetEditText() : Properties.GetDisplayText(EditValue); }
+            finally { settingText = false; }
+        }
+        protected override void OnTextChanged(EventArgs e)
+        {
+            if (!settingText) { Modified?.Invoke(this, EventArgs.Empty); try { SetEditValue(ParseEditValue(base.Text), false); } catch (FormatException) { } catch (OverflowException) { } }
+            base.OnTextChanged(e);
+        }
+        protected virtual void OnPropertiesChanged()
+        {
+            base.ReadOnly = Properties.ReadOnly;
+            if (Properties is RepositoryItemTextEdit t)
+            {
+                MaxLength = t.MaxLength > 0 ? t.MaxLength : 32767; PasswordChar = t.PasswordChar; UseSystemPasswordChar = t.UseSystemPasswordChar; CharacterCasing = t.CharacterCasing;
+                if (t is RepositoryItemButtonEdit b && b.TextEditStyle != TextEditStyles.Standard) base.ReadOnly = true;
+            }
+            UpdateText();
+        }
+        public override void Refresh() { UpdateText(); base.Refresh(); }
+        /// <summary>Called once the editor is created and its settings are in place.</summary>
+        protected virtual void OnLoaded() { }
+        protected override void OnCreateControl() { base.OnCreateControl(); OnLoaded(); }
+        protected override void OnEnter(EventArgs e) { UpdateText(); base.OnEnter(e); }
+        protected override void OnLeave(EventArgs e) { base.OnLeave(e); UpdateText(); }
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            Properties.RaiseKeyDown(this, e);
+            base.OnKeyDown(e);
+            if (!e.Handled && e.KeyCode == Keys.Enter && EnterMoveNextControl && !Multiline) { e.Handled = e.SuppressKeyPress = true; Parent?.SelectNextControl(this, true, true, true, true); }
+        }
+        protected override void OnKeyPress(KeyPressEventArgs e) { Properties.RaiseKeyPress(this, e); base.OnKeyPress(e); }
+        protected override void OnClick(EventArgs e) { base.OnClick(e); Properties.RaiseClick(this); }
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            if (Focused && !ReadOnly && !settingText)
+            {
+                try { SetEditValue(ParseEditValue(base.Text), false); }
+                catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+                {
+                    var args = new InvalidValueExceptionEventArgs(ex.Message, base.Text);
+                    InvalidValue?.Invoke(this, args);
+                    if (args.ExceptionMode == ExceptionMode.NoAction || args.ExceptionMode == ExceptionMode.Ignore) UpdateText();
+                    else { ErrorText = args.ErrorText; e.Cancel = true; }
+                }
+            }
+            base.OnValidating(e);
+        }
+        /// <summary>Runs the editor's validation as leaving it would; true when the value is accepted.</summary>
+        public bool DoValidate() { var e = new CancelEventArgs(); OnValidating(e); if (!e.Cancel) OnValidated(EventArgs.Empty); return !e.Cancel; }
+        public void Reset() { EditValue = null; }
+        public void SendKey(Keys key) { }
+    }
+
+    public class TextEdit : BaseEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTextEdit();
+        public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
+    }
+
+    public class MemoEdit : TextEdit
+    {
+        public MemoEdit() { Multiline = true; AcceptsReturn = true; ScrollBars = ScrollBars.Vertical; }
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemMemoEdit();
+        public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
+        protected override void OnPropertiesChanged() { base.OnPropertiesChanged(); ScrollBars = Properties.ScrollBars; WordWrap = Properties.WordWrap; }
+    }
+
+    /// <summary>A text editor with buttons at its right side; a click raises ButtonClick with the button.</summary>
+    public class ButtonEdit : TextEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemButtonEdit();
+        public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
+        public event ButtonPressedEventHandler ButtonClick;
+        public event ButtonPressedEventHandler ButtonPressed;
+        public void PerformClick(EditorButton button) => OnClickButton(button);
+        protected virtual void OnClickButton(EditorButton button)
+        {
+            var e = new ButtonPressedEventArgs(button);
+            ButtonPressed?.Invoke(this, e); ButtonClick?.Invoke(this, e); Properties.RaiseButtonClick(this, button);
+        }
+        protected override void OnPropertiesChanged() { base.OnPropertiesChanged(); CreateButtons(); }
+        protected override void OnLoaded() { CreateButtons(); base.OnLoaded(); }
+        public override void Refresh() { CreateButtons(); base.Refresh(); }
+        void CreateButtons()
+        {
+            Controls.Clear();
+            foreach (EditorButton b in Properties.Buttons)
+            {
+                if (!b.Visible) continue;
+                var btn = new Button { Dock = b.IsLeft ? DockStyle.Left : DockStyle.Right, Width = b.Width > 0 ? b.Width : 18, Text = string.IsNullOrEmpty(b.Caption) ? GlyphText(b.Kind) : b.Caption, Enabled = b.Enabled, Cursor = Cursors.Default, TabStop = false, FlatStyle = FlatStyle.Flat, Image = b.Image };
+                btn.Click += (s, e) => OnClickButton(b);
+                Controls.Add(btn);
+            }
+        }
+        static string GlyphText(ButtonPredefines kind)
+        {
+            switch (kind)
+            {
+                case ButtonPredefines.Combo: case ButtonPredefines.DropDown: case ButtonPredefines.Down: return "v";
+                case ButtonPredefines.Ellipsis: return "...";
+                case ButtonPredefines.Plus: return "+";
+                case ButtonPredefines.Minus: return "-";
+                case ButtonPredefines.Delete: case ButtonPredefines.Close: case ButtonPredefines.Clear: return "x";
+                case ButtonPredefines.Up: return "^";
+                case ButtonPredefines.OK: return "OK";
+                default: return "";
+            }
+        }
+    }
+
+    public class HyperLinkEdit : ButtonEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemHyperLinkEdit();
+        public new RepositoryItemHyperLinkEdit Properties => (RepositoryItemHyperLinkEdit)base.Properties;
+    }
+
+    /// <summary>An editor with a drop-down; ShowPopup asks QueryPopUp first, then opens the list the editor makes.</summary>
+    public class PopupBaseEdit : ButtonEdit
+    {
+        ToolStripDropDown popup;
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPopupBase();
+        public new RepositoryItemPopupBase Properties => (RepositoryItemPopupBase)base.Properties;
+        public event CancelEventHandler QueryPopUp;
+        public event EventHandler Popup;
+        public event EventHandler Closed;
+        public bool IsPopupOpen => popup != null && popup.Visible;
+        /// <summary>The drop-down of this editor, or null when it has none.</summary>
+        protected virtual ToolStripDropDown CreatePopup() => null;
+        public virtual void ShowPopup()
+        {
+            if (Properties.ReadOnly || IsPopupOpen) return;
+            var e = new CancelEventArgs();
+            QueryPopUp?.Invoke(this, e);
+            if (e.Cancel || !Properties.RaiseQueryPopUp(this)) return;
+            popup = CreatePopup();
+            if (popup == null) return;
+            popup.Closed += (s, a) => Closed?.Invoke(this, EventArgs.Empty);
+            popup.Show(this, new Point(0, Height));
+            Popup?.Invoke(this, EventArgs.Empty);
+        }
+        public virtual void ClosePopup() { if (IsPopupOpen) popup.Close(); }
+        public void CancelPopup() => ClosePopup();
+        protected override void OnClickButton(EditorButton button)
+        {
+            base.OnClickButton(button);
+            if (button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.DropDown) ShowPopup();
+        }
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.F4 || (e.Alt && e.KeyCode == Keys.Down)) { base.OnKeyDown(e); if (!e.Handled) ShowPopup(); e.Handled = true; return; }
+            base.OnKeyDown(e);
+        }
+        protected override void OnClick(EventArgs e) { base.OnClick(e); if (Properties.ShowDropDown == ShowDropDown.SingleClick && Properties.TextEditStyle != TextEditStyles.Standard) ShowPopup(); }
+        protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); if (Properties.ShowDropDown == ShowDropDown.DoubleClick) ShowPopup(); }
+        /// <summary>A drop-down list of texts; picking one hands its index to pick.</summary>
+        protected ToolStripDropDown CreateListPopup(IList texts, Action<int> pick)
+        {
+            var menu = new ContextMenuStrip();
+            for (int i = 0; i < texts.Count; i++) { int index = i; menu.Items.Add(Convert.ToString(texts[i]), null, (s, a) => pick(index)); }
+            return menu;
+        }
+    }
+
+    /// <summary>A number editor; EditValue is a decimal.</summary>
+    public class CalcEdit : PopupBaseEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemCalcEdit();
+        public new RepositoryItemCalcEdit Properties => (RepositoryItemCalcEdit)base.Properties;
+        public decimal Value { get => EditValue == null || EditValue is DBNull ? 0m : Convert.ToDecimal(EditValue, CultureInfo.CurrentCulture); set => EditValue = value; }
+        public event EventHandler ValueChanged;
+        protected override void OnEditValueChanged() { base.OnEditValueChanged(); ValueChanged?.Invoke(this, EventArgs.Empty); }
+        protected override object ParseEditValue(string text) => ParseNumber(text);
+        internal static decimal ParseNumber(string text)
+        {
+            var nf = CultureInfo.CurrentCulture.NumberFormat;
+            text = (text ?? "").Replace(nf.CurrencySymbol, "").Replace(nf.PercentSymbol, "").Trim();
+            if (text.Length == 0 || text == "-" || text == nf.NumberDecimalSeparator) return 0m;
+            return decimal.Parse(text, NumberStyles.Any, CultureInfo.CurrentCulture);
+        }
+    }
+
+    public class SpinEdit : ButtonEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemSpinEdit();
+        public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)base.Properties;
+        public decimal Value { get => EditValue == null || EditValue is DBNull ? 0m : Convert.ToDecimal(EditValue, CultureInfo.CurrentCulture); set => EditValue = Clamp(value); }
+        decimal Clamp(decimal v) => Properties.MaxValue > Properties.MinValue ? Math.Min(Properties.MaxValue, Math.Max(Properties.MinValue, v)) : v;
+        protected override object ParseEditValue(string text) => Clamp(CalcEdit.ParseNumber(text));
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down) { Value += e.KeyCode == Keys.Up ? Properties.Increment : -Properties.Increment; e.Handled = true; }
+            base.OnKeyDown(e);
+        }
+    }
+
+    /// <summary>A date editor; EditValue is a DateTime (or null), the drop-down a month calendar.</summary>
+    public class DateEdit : PopupBaseEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemDateEdit();
+        public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
+        public DateTime DateTime { get => EditValue is DateTime d ? d : DateTime.MinValue; set => EditValue = value; }
+        public event EventHandler DateTimeChanged;
+        protected override void OnEditValueChanged() { base.OnEditValueChanged(); DateTimeChanged?.Invoke(this, EventArgs.Empty); }
+        protected override object ParseEditValue(string text) => string.IsNullOrWhiteSpace(text) ? (object)null : DateTime.Parse(text, CultureInfo.CurrentCulture);
+        protected override ToolStripDropDown CreatePopup()
+        {
+            var calendar = new MonthCalendar { MaxSelectionCount = 1 };
+            if (EditValue is DateTime d && d >= calendar.MinDate && d <= calendar.MaxDate) calendar.SetDate(d);
+            var drop = new ToolStripDropDown();
+            drop.Items.Add(new ToolStripControlHost(calendar));
+            calendar.DateSelected += (s, a) => { EditValue = a.Start.Date; drop.Close(); };
+            return drop;
+        }
+    }
+
+    public class ColorEdit : PopupBaseEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemColorEdit();
+        public new RepositoryItemColorEdit Properties => (RepositoryItemColorEdit)base.Properties;
+        public Color Color { get => EditValue is Color c ? c : Color.Empty; set => EditValue = value; }
+        public event EventHandler ColorChanged;
+        protected override void OnEditValueChanged() { base.OnEditValueChanged(); ColorChanged?.Invoke(this, EventArgs.Empty); Properties.RaiseColorChanged(this); }
+        protected override object ParseEditValue(string text) => string.IsNullOrWhiteSpace(text) ? Color.Empty : Color.FromName(text.Trim());
+        public override void ShowPopup() { using (var dlg = new ColorDialog { Color = Color }) if (dlg.ShowDialog(this) == DialogResult.OK) Color = dlg.Color; }
+    }
+
+    /// <summary>A text editor with a list of items; EditValue is the chosen item (or typed text).</summary>
+    public class ComboBoxEdit : PopupBaseEdit
+    {
+        int lastIndex = -1;
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemComboBox();
+        public new RepositoryItemComboBox Properties => (RepositoryItemComboBox)base.Properties;
+        public int SelectedIndex { get => Properties.Items.IndexOf(EditValue); set => EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; }
+        public object SelectedItem { get => SelectedIndex >= 0 ? EditValue : null; set => EditValue = value; }
+        public event EventHandler SelectedIndexChanged;
+        public event EventHandler SelectedValueChanged;
+        protected override void OnEditValueChanged()
+        {
+            base.OnEditValueChanged();
+            int index = SelectedIndex;
+            if (index != lastIndex) { lastIndex = index; SelectedIndexChanged?.Invoke(this, EventArgs.Empty); SelectedValueChanged?.Invoke(this, EventArgs.Empty); Properties.RaiseSelectedIndexChanged(this); }
+        }
+        protected override object ParseEditValue(string text)
+        {
+            foreach (var item in Properties.Items) if (string.Equals(Convert.ToString(item), text, StringComparison.CurrentCulture)) return item;
+            return text;
+        }
+        protected override ToolStripDropDown CreatePopup() => CreateListPopup(Properties.Items, i => SelectedIndex = i);
+    }
+
+    public class ImageComboBoxEdit : ComboBoxEdit { }
+
+    /// <summary>Picks a row of Properties.DataSource: EditValue is its ValueMember, the text its DisplayMember.</summary>
+    public class LookUpEditBase : PopupBaseEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemLookUpEdit();
+        public new RepositoryItemLookUpEditBase Properties => (RepositoryItemLookUpEditBase)base.Properties;
+        protected override string GetEditText() => Properties.GetDisplayText(EditValue);
+        protected override object ParseEditValue(string text)
+        {
+            if (string.IsNullOrEmpty(text)) return null;
+            var key = Properties.GetKeyValueByDisplayText(text);
+            if (key == null) throw new FormatException("'" + text + "' is not in the list.");
+            return key;
+        }
+        public int ItemIndex { get => Properties.GetIndexByKeyValue(EditValue); set { var rows = Properties.GetRows(); EditValue = value >= 0 && value < rows.Count ? RepositoryItemLookUpEditBase.GetMember(rows[value], Properties.ValueMember) : null; } }
+        public object GetSelectedDataRow() => Properties.GetDataSourceRowByKeyValue(EditValue);
+        public object GetColumnValue(string fieldName) => RepositoryItemLookUpEditBase.GetMember(GetSelectedDataRow(), fieldName);
+        protected override ToolStripDropDown CreatePopup()
+        {
+            var texts = new ArrayList();
+            foreach (var row in Properties.GetRows()) texts.Add(RepositoryItemLookUpEditBase.GetMember(row, Properties.DisplayMember));
+            return CreateListPopup(texts, i => ItemIndex = i);
+        }
+    }
+
+    public class LookUpEdit : LookUpEditBase
+    {
+        public new RepositoryItemLookUpEdit Properties => (RepositoryItemLookUpEdit)base.Properties;
+    }
+
+    /// <summary>A check box; EditValue is Properties.ValueChecked or ValueUnchecked.</summary>
+    public class CheckEdit : CheckBox
+    {
+        RepositoryItemCheckEdit properties;
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemCheckEdit Properties { get { if (properties == null) { properties = new RepositoryItemCheckEdit(); properties.Changed = () => { base.Text = properties.Caption; AutoCheck = !properties.ReadOnly; }; } return properties; } }
+        public override string Text { get => base.Text; set => Properties.Caption = value; }
+        public event EventHandler EditValueChanged;
+        public event ChangingEventHandler EditValueChanging;
+        public bool EnterMoveNextControl { get; set; }
+        public bool IsModified { get; set; }
+        public string ErrorText { get; set; }
+        public bool ReadOnly { get => Properties.ReadOnly; set => Properties.ReadOnly = value; }
+        public new BorderStyles BorderStyle { get; set; }
+        public UserLookAndFeel LookAndFeel => Properties.LookAndFeel;
+        public string ToolTip { get; set; }
+        public SuperToolTip SuperTip { get; set; }
+        [Bindable(true)]
+        public object EditValue
+        {
+            get => CheckState == CheckState.Indeterminate ? Properties.ValueGrayed : Checked ? Properties.ValueChecked : Properties.ValueUnchecked;
+            set => CheckState = Same(value, Properties.ValueChecked) ? CheckState.Checked : Same(value, Properties.ValueUnchecked) || !Properties.AllowGrayed ? CheckState.Unchecked : CheckState.Indeterminate;
+        }
+        static bool Same(object a, object b) => Equals(a, b) || (a != null && b != null && string.Equals(a.ToString(), b.ToString(), StringComparison.OrdinalIgnoreCase));
+        protected override void OnCheckStateChanged(EventArgs e)
+        {
+            base.OnCheckStateChanged(e);
+            IsModified = true;
+            EditValueChanged?.Invoke(this, EventArgs.Empty); Properties.RaiseEditValueChanged(this); Properties.RaiseCheckedChanged(this);
+        }
+        public bool DoValidate() { var e = new CancelEventArgs(); OnValidating(e); if (!e.Cancel) OnValidated(EventArgs.Empty); return !e.Cancel; }
+        protected virtual void OnLoaded() { }
+        protected override void OnCreateControl() { base.OnCreateControl(); OnLoaded(); }
+    }
+
+    /// <summary>A set of radio buttons, one per item of Properties.Items; EditValue is the chosen item's Value.</summary>
+    public class RadioGroup : Panel
+    {
+        RepositoryItemRadioGroup properties; int selectedIndex = -1; object pendingValue;
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemRadioGroup Properties { get { if (properties == null) { properties = new RepositoryItemRadioGroup(); properties.Changed = BuildButtons; } return properties; } }
+        public event EventHandler EditValueChanged;
+        public event EventHandler SelectedIndexChanged;
+        public event ChangingEventHandler EditValueChanging;
+        public bool EnterMoveNextControl { get; set; }
+        public UserLookAndFeel LookAndFeel => Properties.LookAndFeel;
+        public new BorderStyles BorderStyle { get; set; }
+        [Bindable(true)]
+        public object EditValue { get => selectedIndex >= 0 && selectedIndex < Properties.Items.Count ? Properties.Items[selectedIndex].Value : pendingValue; set { pendingValue = value; SelectedIndex = Properties.Items.GetItemIndexByValue(value); } }
+        public int SelectedIndex
+        {
+            get => selectedIndex;
+            set
+            {
+                if (value == selectedIndex) return;
+                var e = new ChangingEventArgs(EditValue, value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null);
+                EditValueChanging?.Invoke(this, e);
+                if (e.Cancel) return;
+                selectedIndex = value;
+                for (int i = 0; i < Controls.Count; i++) ((RadioButton)Controls[i]).Checked = i == value;
+                SelectedIndexChanged?.Invoke(this, EventArgs.Empty); Properties.RaiseSelectedIndexChanged(this);
+                EditValueChanged?.Invoke(this, EventArgs.Empty); Properties.RaiseEditValueChanged(this);
+            }
+        }
+        void BuildButtons()
+        {
+            Controls.Clear();
+            int n = Properties.Items.Count, columns = Properties.Columns > 0 ? Properties.Columns : Math.Max(n, 1), rows = (n + columns - 1) / columns;
+            for (int i = 0; i < n; i++)
+            {
+                int index = i;
+                var rb = new RadioButton { Text = Properties.Items[i].Description, Enabled = Properties.Items[i].Enabled && !Properties.ReadOnly, Checked = i == selectedIndex, AutoCheck = false };
+                rb.Click += (s, a) => SelectedIndex = index;
+                Controls.Add(rb);
+            }
+            if (selectedIndex < 0 && pendingValue != null) SelectedIndex = Properties.Items.GetItemIndexByValue(pendingValue);
+            LayoutButtons();
+        }
+        void LayoutButtons()
+        {
+            int n = Controls.Count; if (n == 0) return;
+            int columns = Properties.Columns > 0 ? Properties.Columns : n, rows = (n + columns - 1) / columns;
+            int w = Math.Max(1, ClientSize.Width / columns), h = Math.Max(1, ClientSize.Height / rows);
+            for (int i = 0; i < n; i++) Controls[i].Bounds = new Rectangle(i % columns * w, i / columns * h, w, h);
+        }
+        protected override void OnResize(EventArgs e) { base.OnResize(e); LayoutButtons(); }
+        /// <summary>Size that shows all items: one row per Columns items, each as wide as its text.</summary>
+        public Size CalcBestSize()
+        {
+            int n = Math.Max(1, Properties.Items.Count), columns = Properties.Columns > 0 ? Properties.Columns : n, rows = (n + columns - 1) / columns, w = 0;
+            foreach (var item in Properties.Items) w = Math.Max(w, TextRenderer.MeasureText(item.Description ?? "", Font).Width + 24);
+            return new Size(w * columns, rows * (Font.Height + 8));
+        }
+    }
+
+    public class PictureEdit : PictureBox
+    {
+        RepositoryItemPictureEdit properties; object editValue;
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemPictureEdit Properties { get { if (properties == null) { properties = new RepositoryItemPictureEdit(); properties.Changed = () => SizeMode = properties.SizeMode == PictureSizeMode.Clip ? PictureBoxSizeMode.Normal : properties.SizeMode == PictureSizeMode.Zoom || properties.SizeMode == PictureSizeMode.Squeeze ? PictureBoxSizeMode.Zoom : PictureBoxSizeMode.StretchImage; } return properties; } }
+        public event EventHandler EditValueChanged;
+        [Bindable(true)]
+        public object EditValue
+        {
+            get => editValue;
+            set
+            {
+                editValue = value;
+                if (value is Image img) Image = img;
+                else if (value is byte[] bytes && bytes.Length > 0) using (var ms = new System.IO.MemoryStream(bytes)) Image = new Bitmap(Image.FromStream(ms));
+                else Image = null;
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+    }
+
+    public class BaseListBoxControl : ListBox, ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public new BorderStyles BorderStyle { get; set; }
+        public object GetItemValue(int index) => FilterItemValue(index);
+        object FilterItemValue(int index) { if (index < 0 || index >= Items.Count) return null; var item = Items[index]; return string.IsNullOrEmpty(ValueMember) ? item : FilterItemOnProperty(item, ValueMember); }
+    }
+    public class ListBoxControl : BaseListBoxControl { }
+    public class ImageListBoxControl : BaseListBoxControl { public object ImageList { get; set; } public string ImageIndexMember { get; set; } }
+
+    /// <summary>A list of check boxes; ItemCheck passes the item's index and new state.</summary>
+    public class BaseCheckedListBoxControl : CheckedListBox, ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+        public BaseCheckedListBoxControl() { CheckOnClick = true; Items = new CheckedListBoxItemCollection(this); base.ItemCheck += (s, e) => ItemCheck?.Invoke(this, new Controls.ItemCheckEventArgs(e.Index, e.NewValue)); }
+        public new CheckedListBoxItemCollection Items { get; }
+        internal ObjectCollection BaseItems => base.Items;
+        public new event Controls.ItemCheckEventHandler ItemCheck;
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public new BorderStyles BorderStyle { get; set; }
+        public void CheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, true); }
+        public void UnCheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, false); }
+    }
+    public class CheckedListBoxControl : BaseCheckedListBoxControl { }
+
+    public class ProgressBarControl : ProgressBar
+    {
+        RepositoryItemProgressBar properties;
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemProgressBar Properties { get { if (properties == null) { properties = new RepositoryItemProgressBar(); properties.Changed = () => { Minimum = properties.Minimum; Maximum = properties.Maximum; Step = properties.Step; }; } return properties; } }
+        public int Position { get => Value; set => Value = Math.Max(Minimum, Math.Min(Maximum, value)); }
+        public object EditValue { get => Value; set => Position = Convert.ToInt32(value); }
+    }
+
+    public class MarqueeProgressBarControl : ProgressBar
+    {
+        public MarqueeProgressBarControl() { Style = ProgressBarStyle.Marquee; }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemMarqueeProgressBar Properties { get; } = new RepositoryItemMarqueeProgressBar();
+        public object EditValue { get; set; }
+    }
+
+    /// <summary>Message box of the screen library: the Windows Forms message box.</summary>
+    public static class XtraMessageBox
+    {
+        public static DialogResult Show(string text) => MessageBox.Show(text);
+        public static DialogResult Show(string text, string caption) => MessageBox.Show(text, caption);
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) => MessageBox.Show(text, caption, buttons);
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(text, caption, buttons, icon);
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) => MessageBox.Show(text, caption, buttons, icon, defaultButton);
+        public static DialogResult Show(IWin32Window owner, string text) => MessageBox.Show(owner, text);
+        public static DialogResult Show(IWin32Window owner, string text, string caption) => MessageBox.Show(owner, text, caption);
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons) => MessageBox.Show(owner, text, caption, buttons);
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(owner, text, caption, buttons, icon);
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) => MessageBox.Show(owner, text, caption, buttons, icon, defaultButton);
+        public static DialogResult Show(UserLookAndFeel lookAndFeel, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(text, caption, buttons, icon);
+    }
+}
+
+namespace DevExpress.XtraEditors.DXErrorProvider
+{
+    public enum ErrorType { None, Default, Information, Warning, Critical, User1, User2, User3, User4, User5, User6, User7, User8, User9 }
+    public enum ValidationMode { Auto, Manual, Default }
+
+    /// <summary>Error icons next to controls: the Windows Forms error provider, with the error type kept per control.</summary>
+    public class DXErrorProvider : ErrorProvider
+    {
+        readonly System.Collections.Generic.Dictionary<Control, ErrorType> types = new System.Collections.Generic.Dictionary<Control, ErrorType>();
+        public DXErrorProvider() { }
+        public DXErrorProvider(IContainer container) : base(container) { }
+        public void SetError(Control control, string errorText, ErrorType errorType) { SetError(control, errorText); if (string.IsNullOrEmpty(errorText)) types.Remove(control); else types[control] = errorType; }
+        public ErrorType GetErrorType(Control control) => types.TryGetValue(control, out var t) ? t : ErrorType.None;
+        public bool HasErrors { get { foreach (var c in types.Keys) if (!string.IsNullOrEmpty(GetError(c))) return true; return false; } }
+        public void ClearErrors() { foreach (var c in new System.Collections.Generic.List<Control>(types.Keys)) SetError(c, ""); types.Clear(); Clear(); }
+        public static Image GetErrorIconInternal(ErrorType errorType) => new Bitmap(16, 16);
+    }
+
+    public class DXValidationProvider : Component, ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+        public DXValidationProvider() { }
+        public DXValidationProvider(IContainer container) { container.Add(this); }
+        public ValidationMode ValidationMode { get; set; }
+        public bool Validate() => true;
+    }
+}

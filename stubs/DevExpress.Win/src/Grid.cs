@@ -1,0 +1,826 @@
+// Stand-in for the screen library's grid: a DataGridView shown through grid views, columns, bands and summaries.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Data;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+
+namespace DevExpress.XtraGrid
+{
+    public enum ColumnSortMode { Default, Value, DisplayText, Custom }
+    public enum ColumnFilterMode { Value, DisplayText }
+    public enum FormatConditionEnum { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
+
+    /// <summary>
+    /// The grid: a DataGridView bound to DataSource/DataMember. Its MainView decides the columns it shows;
+    /// row handles are positions in the bound list (the order the grid shows).
+    /// </summary>
+    public class GridControl : DataGridView
+    {
+        public const int InvalidRowHandle = int.MinValue;
+        public const int NewItemRowHandle = int.MinValue + 1;
+        public const int AutoFilterRowHandle = int.MinValue + 2;
+        BaseView mainView;
+        public GridControl() { AutoGenerateColumns = false; AllowUserToAddRows = false; AllowUserToDeleteRows = false; SelectionMode = DataGridViewSelectionMode.FullRowSelect; MultiSelect = false; DataError += (s, e) => e.ThrowException = false; }
+        public new object DataSource { get => base.DataSource; set { base.DataSource = value; SyncView(); } }
+        public new string DataMember { get => base.DataMember; set { base.DataMember = value ?? ""; SyncView(); } }
+        public BaseView MainView { get => mainView; set { mainView = value; if (!ViewCollection.Contains(value)) ViewCollection.Add(value); value?.SetGridControl(this); SyncView(); } }
+        public BaseView DefaultView => mainView;
+        public BaseView FocusedView { get => mainView; set { } }
+        public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+        public bool ShowOnlyPredefinedDetails { get; set; }
+        public object MenuManager { get; set; }
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public EmbeddedNavigator EmbeddedNavigator { get; } = new EmbeddedNavigator();
+        public event KeyPressEventHandler EditorKeyPress;
+        internal void RaiseEditorKeyPress(object sender, KeyPressEventArgs e) => EditorKeyPress?.Invoke(sender, e);
+        public void ForceInitialize() => SyncView();
+        public void RefreshDataSource() { (BindingContextManager() as CurrencyManager)?.Refresh(); Refresh(); }
+        public void BeginUpdate() { }
+        public void EndUpdate() => SyncView();
+        internal BindingManagerBase BindingContextManager() => DataSource != null && BindingContext != null ? BindingContext[DataSource, DataMember] : null;
+        internal void SyncView() { (mainView as GridView)?.SyncColumns(); }
+        protected override void OnBindingContextChanged(EventArgs e) { base.OnBindingContextChanged(e); SyncView(); }
+    }
+
+    public class EmbeddedNavigator { public NavigatorButtons Buttons { get; } = new NavigatorButtons(); public Padding Margin { get; set; } }
+    public class NavigatorButtons { public NavigatorButton Append { get; } = new NavigatorButton(); public NavigatorButton Remove { get; } = new NavigatorButton(); public NavigatorButton Edit { get; } = new NavigatorButton(); public NavigatorButton EndEdit { get; } = new NavigatorButton(); public NavigatorButton CancelEdit { get; } = new NavigatorButton(); }
+    public class NavigatorButton { public bool Visible { get; set; } = true; public bool Enabled { get; set; } = true; }
+
+    public class ViewRepositoryCollection : CollectionBase
+    {
+        public BaseView this[int index] => (BaseView)List[index];
+        public int Add(BaseView view) => List.Add(view);
+        public void AddRange(BaseView[] views) { foreach (var v in views) if (!List.Contains(v)) List.Add(v); }
+        public bool Contains(BaseView view) => view == null || List.Contains(view);
+    }
+
+    public class GridLevelNode { public List<GridLevelNode> Nodes { get; } = new List<GridLevelNode>(); }
+
+    /// <summary>A summary of one field over the rows: sum, count, min, max or average.</summary>
+    public class GridSummaryItem
+    {
+        public GridSummaryItem() { }
+        public GridSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat) { SummaryType = summaryType; FieldName = fieldName; DisplayFormat = displayFormat; }
+        public SummaryItemType SummaryType { get; set; } = SummaryItemType.None;
+        public string FieldName { get; set; }
+        public string DisplayFormat { get; set; }
+        public object Tag { get; set; }
+        public GridColumn ShowInGroupColumnFooter { get; set; }
+        internal ColumnView View { get; set; }
+        public object SummaryValue => View == null ? null : View.CalcSummary(SummaryType, FieldName);
+        public string GetDisplayText(object value, bool isFooter) => string.IsNullOrEmpty(DisplayFormat) ? Convert.ToString(value) : string.Format(DisplayFormat, value);
+    }
+    public class GridColumnSummaryItem : GridSummaryItem
+    {
+        public GridColumnSummaryItem() { }
+        public GridColumnSummaryItem(SummaryItemType summaryType) { SummaryType = summaryType; }
+        public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat) : base(summaryType, fieldName, displayFormat) { }
+        public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat, object tag) : base(summaryType, fieldName, displayFormat) { Tag = tag; }
+    }
+    public class GridGroupSummaryItem : GridSummaryItem
+    {
+        public GridGroupSummaryItem() { }
+        public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInColumn, string displayFormat) : base(summaryType, fieldName, displayFormat) { ShowInGroupColumnFooter = showInColumn; }
+    }
+    public class GridSummaryItemCollection : CollectionBase
+    {
+        public GridSummaryItem this[int index] => (GridSummaryItem)List[index];
+        public int Add(GridSummaryItem item) => List.Add(item);
+        public void AddRange(GridSummaryItem[] items) { foreach (var i in items) List.Add(i); }
+    }
+
+    /// <summary>A rule that gives cells (or whole rows) an appearance when their value meets a condition.</summary>
+    public class StyleFormatCondition
+    {
+        public StyleFormatCondition() { }
+        public StyleFormatCondition(FormatConditionEnum condition) { Condition = condition; }
+        public StyleFormatCondition(FormatConditionEnum condition, GridColumn column, object tag, object value1) { Condition = condition; Column = column; Tag = tag; Value1 = value1; }
+        public StyleFormatCondition(FormatConditionEnum condition, GridColumn column, object tag, object value1, object value2) : this(condition, column, tag, value1) { Value2 = value2; }
+        public StyleFormatCondition(FormatConditionEnum condition, GridColumn column, object tag, object value1, object value2, bool applyToRow) : this(condition, column, tag, value1, value2) { ApplyToRow = applyToRow; }
+        public StyleFormatCondition(FormatConditionEnum condition, object tag, AppearanceDefault appearanceDefault, object value1, object value2, GridColumn column, bool applyToRow) : this(condition, column, tag, value1, value2, applyToRow) { }
+        public FormatConditionEnum Condition { get; set; }
+        public GridColumn Column { get; set; }
+        public object Tag { get; set; }
+        public object Value1 { get; set; }
+        public object Value2 { get; set; }
+        public bool ApplyToRow { get; set; }
+        public bool Enabled { get; set; } = true;
+        public string Expression { get; set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        /// <summary>True when a cell value meets the condition (number and text comparisons).</summary>
+        public bool Check(object value)
+        {
+            int Cmp(object other) { try { return Comparer.Default.Compare(Convert.ChangeType(value, other.GetType()), other); } catch { return string.CompareOrdinal(Convert.ToString(value), Convert.ToString(other)); } }
+            if (!Enabled || value == null || value is DBNull || Value1 == null) return false;
+            switch (Condition)
+            {
+                case FormatConditionEnum.Equal: return Cmp(Value1) == 0;
+                case FormatConditionEnum.NotEqual: return Cmp(Value1) != 0;
+                case FormatConditionEnum.Less: return Cmp(Value1) < 0;
+                case FormatConditionEnum.Greater: return Cmp(Value1) > 0;
+                case FormatConditionEnum.LessOrEqual: return Cmp(Value1) <= 0;
+                case FormatConditionEnum.GreaterOrEqual: return Cmp(Value1) >= 0;
+                case FormatConditionEnum.Between: return Value2 != null && Cmp(Value1) >= 0 && Cmp(Value2) <= 0;
+                case FormatConditionEnum.NotBetween: return Value2 != null && (Cmp(Value1) < 0 || Cmp(Value2) > 0);
+                default: return false;
+            }
+        }
+    }
+    public class AppearanceDefault { }
+    public class StyleFormatConditionCollection : CollectionBase
+    {
+        public StyleFormatCondition this[int index] => (StyleFormatCondition)List[index];
+        public int Add(StyleFormatCondition condition) => List.Add(condition);
+        public void AddRange(StyleFormatCondition[] conditions) { foreach (var c in conditions) List.Add(c); }
+    }
+}
+
+namespace DevExpress.XtraGrid.Columns
+{
+    public enum FixedStyle { None, Left, Right }
+
+    public class OptionsColumn
+    {
+        public bool AllowEdit { get; set; } = true;
+        public bool ReadOnly { get; set; }
+        public bool AllowFocus { get; set; } = true;
+        public bool AllowSize { get; set; } = true;
+        public bool AllowMove { get; set; } = true;
+        public DefaultBoolean AllowSort { get; set; }
+        public bool AllowGroup { get; set; } = true;
+        public bool FixedWidth { get; set; }
+        public bool ShowCaption { get; set; } = true;
+        public bool ShowInCustomizationForm { get; set; } = true;
+        public bool TabStop { get; set; } = true;
+        public bool AllowIncrementalSearch { get; set; } = true;
+        public bool ImmediateUpdateRowPosition { get; set; }
+    }
+    public class OptionsColumnFilter { public bool AllowFilter { get; set; } = true; public bool AllowAutoFilter { get; set; } = true; public DevExpress.XtraGrid.Columns.AutoFilterCondition AutoFilterCondition { get; set; } }
+    public enum AutoFilterCondition { Default, Like, Equals, Contains }
+
+    /// <summary>A column of a grid view: the bound field, its caption, width, editor and format.</summary>
+    public class GridColumn
+    {
+        bool visible = true; int visibleIndex = -1; string caption;
+        internal ColumnView View { get; set; }
+        void Changed() => View?.OnColumnChanged();
+        public string Name { get; set; }
+        public string FieldName { get; set; }
+        public string Caption { get => caption ?? FieldName; set { caption = value; Changed(); } }
+        public bool Visible { get => visible; set { visible = value; if (value && visibleIndex < 0 && View != null) visibleIndex = View.Columns.Count; if (!value) visibleIndex = -1; Changed(); } }
+        public int VisibleIndex { get => visibleIndex; set { visibleIndex = value; visible = value >= 0; Changed(); } }
+        public int Width { get; set; } = 75;
+        public int MinWidth { get; set; } = 20;
+        public RepositoryItem ColumnEdit { get; set; }
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+        public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+        public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
+        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
+        public ColumnSortOrder SortOrder { get; set; }
+        public ColumnSortMode SortMode { get; set; }
+        public ColumnFilterMode FilterMode { get; set; }
+        public int GroupIndex { get; set; } = -1;
+        public FixedStyle Fixed { get; set; }
+        public UnboundColumnType UnboundType { get; set; }
+        public string ToolTip { get; set; }
+        public object Tag { get; set; }
+        public string FieldNameSortGroup { get; set; }
+        public ShowButtonModeEnum ShowButtonMode { get; set; }
+        public ColumnView.GridColumnSummaryCollection Summary { get; } = new ColumnView.GridColumnSummaryCollection();
+        public GridColumnSummaryItem SummaryItem { get { if (Summary.Count == 0) Summary.Add(new GridColumnSummaryItem { FieldName = FieldName }); var s = Summary[0]; s.View = View; if (s.FieldName == null) s.FieldName = FieldName; return s; } }
+        public string SummaryText => SummaryItem.GetDisplayText(SummaryItem.SummaryValue, true);
+        public void BestFit() { }
+        public override string ToString() => Caption;
+    }
+
+    public class GridColumnCollection : CollectionBase
+    {
+        readonly ColumnView view;
+        public GridColumnCollection(ColumnView view) { this.view = view; }
+        public GridColumn this[int index] => (GridColumn)List[index];
+        public GridColumn this[string fieldName] => ColumnByFieldName(fieldName);
+        public int Add(GridColumn column) => List.Add(column);
+        public GridColumn Add() { var c = new GridColumn(); Add(c); return c; }
+        public GridColumn AddField(string fieldName) { var c = new GridColumn { FieldName = fieldName, Name = "col" + fieldName }; Add(c); c.VisibleIndex = Count - 1; return c; }
+        public GridColumn AddVisible(string fieldName) => AddField(fieldName);
+        public GridColumn AddVisible(string fieldName, string caption) { var c = AddField(fieldName); c.Caption = caption; return c; }
+        public void AddRange(GridColumn[] columns) { foreach (var c in columns) List.Add(c); }
+        public void Remove(GridColumn column) => List.Remove(column);
+        public int IndexOf(GridColumn column) => List.IndexOf(column);
+        public bool Contains(GridColumn column) => List.Contains(column);
+        public GridColumn ColumnByFieldName(string fieldName) => List.Cast<GridColumn>().FirstOrDefault(c => c.FieldName == fieldName);
+        public GridColumn ColumnByName(string name) => List.Cast<GridColumn>().FirstOrDefault(c => c.Name == name);
+        protected override void OnInsertComplete(int index, object value) { ((GridColumn)value).View = view; view.OnColumnChanged(); }
+        protected override void OnRemoveComplete(int index, object value) { ((GridColumn)value).View = null; view.OnColumnChanged(); }
+        protected override void OnClearComplete() => view.OnColumnChanged();
+    }
+
+    public class GridColumnSortInfo
+    {
+        public GridColumnSortInfo() { }
+        public GridColumnSortInfo(GridColumn column, ColumnSortOrder sortOrder) { Column = column; SortOrder = sortOrder; }
+        public GridColumn Column { get; set; }
+        public ColumnSortOrder SortOrder { get; set; }
+    }
+    public class GridColumnSortInfoCollection : List<GridColumnSortInfo>
+    {
+        public void ClearAndAddRange(GridColumnSortInfo[] infos) { Clear(); AddRange(infos); }
+        public void AddRange(GridColumnSortInfo[] infos, int groupCount) => AddRange(infos);
+    }
+}
+
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRow, ShowForFocusedCell, ShowOnlyInEditor }
+    public enum ShowFilterPanelMode { Default, ShowAlways, Never }
+
+    public class FocusedRowChangedEventArgs : EventArgs { public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle) { PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle; } public int PrevFocusedRowHandle { get; } public int FocusedRowHandle { get; } }
+    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
+    public class CellValueChangedEventArgs : EventArgs { public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value) { RowHandle = rowHandle; Column = column; Value = value; } public int RowHandle { get; } public GridColumn Column { get; } public object Value { get; } }
+    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
+    public class RowObjectEventArgs : EventArgs { public RowObjectEventArgs(int rowHandle, object row) { RowHandle = rowHandle; Row = row; } public int RowHandle { get; } public object Row { get; } }
+    public class ValidateRowEventArgs : RowObjectEventArgs { public ValidateRowEventArgs(int rowHandle, object row) : base(rowHandle, row) { } public bool Valid { get; set; } = true; public string ErrorText { get; set; } = ""; }
+    public delegate void ValidateRowEventHandler(object sender, ValidateRowEventArgs e);
+    public class InvalidRowExceptionEventArgs : RowObjectEventArgs
+    {
+        public InvalidRowExceptionEventArgs(int rowHandle, object row, string errorText) : base(rowHandle, row) { ErrorText = errorText; }
+        public string ErrorText { get; set; }
+        public string WindowCaption { get; set; } = "Error";
+        public ExceptionMode ExceptionMode { get; set; } = ExceptionMode.DisplayError;
+        public Exception Exception { get; set; }
+    }
+    public delegate void InvalidRowExceptionEventHandler(object sender, InvalidRowExceptionEventArgs e);
+    public class CustomColumnDisplayTextEventArgs : EventArgs
+    {
+        public CustomColumnDisplayTextEventArgs(GridColumn column, object value, string displayText, int listSourceRowIndex) { Column = column; Value = value; DisplayText = displayText; ListSourceRowIndex = listSourceRowIndex; }
+        public GridColumn Column { get; } public object Value { get; } public string DisplayText { get; set; } public int ListSourceRowIndex { get; }
+    }
+    public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
+    public class CustomColumnDataEventArgs : EventArgs
+    {
+        public CustomColumnDataEventArgs(GridColumn column, int listSourceRowIndex, object row, bool isGetData) { Column = column; ListSourceRowIndex = listSourceRowIndex; Row = row; IsGetData = isGetData; }
+        public GridColumn Column { get; } public int ListSourceRowIndex { get; } public object Row { get; } public bool IsGetData { get; } public object Value { get; set; }
+    }
+    public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
+
+    public class ColumnViewOptionsBehavior { public bool Editable { get; set; } = true; public bool ReadOnly { get; set; } public DefaultBoolean AllowDeleteRows { get; set; } public DefaultBoolean AllowAddRows { get; set; } public bool KeepGroupExpandedOnSorting { get; set; } = true; public EditorShowMode EditorShowMode { get; set; } public bool AllowIncrementalSearch { get; set; } public bool ImmediateUpdateRowPosition { get; set; } = true; public bool AutoUpdateTotalSummary { get; set; } = true; }
+
+    /// <summary>Base of the views: owner grid, name, appearance and the plain control events.</summary>
+    public class BaseView : Component, ISupportInitialize
+    {
+        GridControl grid;
+        public GridControl GridControl { get => grid; set { if (value != null && value.MainView == null) value.MainView = this; else SetGridControl(value); } }
+        internal virtual void SetGridControl(GridControl grid) { this.grid = grid; }
+        public string Name { get; set; }
+        public object Tag { get; set; }
+        public string ViewCaption { get; set; }
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public bool IsFocusedView => GridControl != null && GridControl.ContainsFocus;
+        public event EventHandler Click;
+        public event EventHandler DoubleClick;
+        public event KeyEventHandler KeyDown;
+        public event KeyPressEventHandler KeyPress;
+        public event MouseEventHandler MouseDown;
+        public event EventHandler LostFocus;
+        internal void RaiseClick(EventArgs e) => Click?.Invoke(this, e);
+        internal void RaiseDoubleClick(EventArgs e) => DoubleClick?.Invoke(this, e);
+        internal void RaiseKeyDown(KeyEventArgs e) => KeyDown?.Invoke(this, e);
+        internal void RaiseKeyPress(KeyPressEventArgs e) => KeyPress?.Invoke(this, e);
+        internal void RaiseMouseDown(MouseEventArgs e) => MouseDown?.Invoke(this, e);
+        internal void RaiseLostFocus(EventArgs e) => LostFocus?.Invoke(this, e);
+        public virtual void RefreshData() { GridControl?.RefreshDataSource(); }
+        public void LayoutChanged() { GridControl?.SyncView(); }
+        public void Focus() { GridControl?.Focus(); }
+        public void Invalidate() { GridControl?.Invalidate(); }
+        public virtual void BeginUpdate() { }
+        public virtual void EndUpdate() { GridControl?.SyncView(); }
+        public void BeginDataUpdate() { }
+        public void EndDataUpdate() { RefreshData(); }
+        public virtual void BeginInit() { }
+        public virtual void EndInit() { GridControl?.SyncView(); }
+        public virtual void ExportToXls(string fileName) { }
+    }
+
+    /// <summary>A view with columns over the grid's rows: reads and writes cells, moves the focused row, validates rows.</summary>
+    public class ColumnView : BaseView
+    {
+        public class GridColumnSummaryCollection : GridSummaryItemCollection { public new GridColumnSummaryItem this[int index] => (GridColumnSummaryItem)base[index]; }
+        int lastFocused = GridControl.InvalidRowHandle, newRowHandle = GridControl.InvalidRowHandle, storedFocus;
+        public ColumnView() { Columns = new GridColumnCollection(this); }
+        public GridColumnCollection Columns { get; }
+        public GridColumnSortInfoCollection SortInfo { get; } = new GridColumnSortInfoCollection();
+        public StyleFormatConditionCollection FormatConditions { get; } = new StyleFormatConditionCollection();
+        public ColumnViewOptionsBehavior OptionsBehavior { get; } = new ColumnViewOptionsBehavior();
+        public ColumnViewOptionsFilter OptionsFilter { get; } = new ColumnViewOptionsFilter();
+        public ActiveFilter ActiveFilter { get; } = new ActiveFilter();
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event CellValueChangedEventHandler CellValueChanged;
+        public event CellValueChangedEventHandler CellValueChanging;
+        public event ValidateRowEventHandler ValidateRow;
+        public event InvalidRowExceptionEventHandler InvalidRowException;
+        public event InvalidValueExceptionEventHandler InvalidValueException;
+        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
+        public event CustomColumnDataEventHandler CustomUnboundColumnData;
+        public event EventHandler ColumnFilterChanged;
+        public event EventHandler StartSorting;
+        public event KeyPressEventHandler EditorKeyPress;
+        public event EventHandler RowCountChanged;
+        public event CustomSummaryEventHandler CustomSummaryCalculate;
+        internal virtual void OnColumnChanged() { GridControl?.SyncView(); }
+
+        DataGridView Grid => GridControl;
+        internal IList List
+        {
+            get
+            {
+                if (GridControl?.DataSource == null) return null;
+                var manager = GridControl.BindingContextManager() as CurrencyManager;
+                return manager != null ? manager.List : ListBindingHelper.GetList(GridControl.DataSource, GridControl.DataMember) as IList;
+            }
+        }
+        CurrencyManager Manager => GridControl?.BindingContextManager() as CurrencyManager;
+
+        public int RowCount => List?.Count ?? 0;
+        public int DataRowCount => RowCount;
+        public bool IsDataRow(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
+        public bool IsValidRowHandle(int rowHandle) => IsDataRow(rowHandle) || (rowHandle == GridControl.NewItemRowHandle && newRowHandle >= 0);
+        public bool IsNewItemRow(int rowHandle) => rowHandle == GridControl.NewItemRowHandle || (rowHandle >= 0 && rowHandle == newRowHandle);
+        public bool IsGroupRow(int rowHandle) => false;
+        public bool IsFirstRow => FocusedRowHandle == 0;
+        public bool IsLastRow => FocusedRowHandle == RowCount - 1;
+        int Handle(int rowHandle) => rowHandle == GridControl.NewItemRowHandle ? newRowHandle : rowHandle;
+
+        public object GetRow(int rowHandle) { var list = List; rowHandle = Handle(rowHandle); return list != null && rowHandle >= 0 && rowHandle < list.Count ? list[rowHandle] : null; }
+        public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
+        public object GetFocusedRow() => GetRow(FocusedRowHandle);
+        public DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
+        public int GetDataSourceRowIndex(int rowHandle) => Handle(rowHandle);
+        public int GetRowHandle(int dataSourceIndex) => dataSourceIndex;
+        public int GetVisibleIndex(int rowHandle) => rowHandle;
+        public int GetVisibleRowHandle(int visibleIndex) => visibleIndex;
+        public int GetNextVisibleRow(int rowHandle) => rowHandle + 1 < RowCount ? rowHandle + 1 : GridControl.InvalidRowHandle;
+        public int GetPrevVisibleRow(int rowHandle) => rowHandle > 0 ? rowHandle - 1 : GridControl.InvalidRowHandle;
+
+        public int FocusedRowHandle
+        {
+            get { if (Grid == null || Manager == null) return RowCount > 0 ? Math.Min(storedFocus, RowCount - 1) : GridControl.InvalidRowHandle; return Manager.Count == 0 ? GridControl.InvalidRowHandle : Manager.Position; }
+            set
+            {
+                value = Handle(value);
+                if (value < 0 || value >= RowCount) return;
+                if (Manager == null) { int prev = storedFocus; storedFocus = value; if (prev != value) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, value)); return; }
+                Manager.Position = value;
+                if (Grid.Rows.Count > value && Grid.Columns.Count > 0) { var col = Grid.CurrentCell?.ColumnIndex ?? FirstVisibleColumn(); if (col >= 0) Grid.CurrentCell = Grid.Rows[value].Cells[col]; }
+                CheckFocusedRow();
+            }
+        }
+        int FirstVisibleColumn() { foreach (DataGridViewColumn c in Grid.Columns) if (c.Visible) return c.Index; return -1; }
+        internal void CheckFocusedRow()
+        {
+            int current = FocusedRowHandle;
+            if (current == lastFocused) return;
+            int prev = lastFocused; lastFocused = current;
+            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, current));
+        }
+        public GridColumn FocusedColumn
+        {
+            get => Grid?.CurrentCell == null ? null : Grid.Columns[Grid.CurrentCell.ColumnIndex].Tag as GridColumn;
+            set { if (Grid == null || value == null) return; foreach (DataGridViewColumn c in Grid.Columns) if (c.Tag == value && Grid.CurrentCell != null && c.Visible) Grid.CurrentCell = Grid.Rows[Grid.CurrentCell.RowIndex].Cells[c.Index]; }
+        }
+
+        PropertyDescriptor Property(object row, string fieldName) => row == null || fieldName == null ? null : TypeDescriptor.GetProperties(row).Find(fieldName, true);
+        public object GetRowCellValue(int rowHandle, string fieldName)
+        {
+            var row = GetRow(rowHandle);
+            var column = Columns.ColumnByFieldName(fieldName);
+            if (column != null && column.UnboundType != UnboundColumnType.Bound && CustomUnboundColumnData != null)
+            { var e = new CustomColumnDataEventArgs(column, Handle(rowHandle), row, true); CustomUnboundColumnData(this, e); return e.Value; }
+            return Property(row, fieldName)?.GetValue(row);
+        }
+        public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
+        public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
+        public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(FocusedRowHandle, column);
+        public string GetRowCellDisplayText(int rowHandle, GridColumn column)
+        {
+            var value = GetRowCellValue(rowHandle, column);
+            string text = column?.ColumnEdit != null ? column.ColumnEdit.GetDisplayText(value) : column?.DisplayFormat.GetDisplayText(value) ?? Convert.ToString(value);
+            if (CustomColumnDisplayText == null || column == null) return text;
+            var e = new CustomColumnDisplayTextEventArgs(column, value, text, Handle(rowHandle)); CustomColumnDisplayText(this, e); return e.DisplayText;
+        }
+        public string GetRowCellDisplayText(int rowHandle, string fieldName) => GetRowCellDisplayText(rowHandle, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName });
+        public string GetFocusedRowCellDisplayText(GridColumn column) => GetRowCellDisplayText(FocusedRowHandle, column);
+        public string GetFocusedRowCellDisplayText(string fieldName) => GetRowCellDisplayText(FocusedRowHandle, fieldName);
+        public string GetFocusedDisplayText() => FocusedColumn == null ? "" : GetRowCellDisplayText(FocusedRowHandle, FocusedColumn);
+
+        /// <summary>Writes a cell of the bound row and raises CellValueChanged.</summary>
+        public void SetRowCellValue(int rowHandle, string fieldName, object value)
+        {
+            var row = GetRow(rowHandle);
+            var p = Property(row, fieldName);
+            if (p == null) return;
+            p.SetValue(row, value ?? DBNull.Value);
+            GridControl?.InvalidateRow(Handle(rowHandle) < GridControl.Rows.Count ? Math.Max(0, Handle(rowHandle)) : 0);
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName }, value));
+        }
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value) => SetRowCellValue(rowHandle, column.FieldName, value);
+        public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(FocusedRowHandle, fieldName, value);
+        public void SetFocusedRowCellValue(GridColumn column, object value) => SetRowCellValue(FocusedRowHandle, column, value);
+        public void SetFocusedValue(object value) { if (FocusedColumn != null) SetFocusedRowCellValue(FocusedColumn, value); }
+
+        public int LocateByValue(string fieldName, object value) => LocateByValue(0, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName }, value);
+        public int LocateByValue(int startRowHandle, GridColumn column, object value)
+        {
+            for (int i = Math.Max(0, startRowHandle); i < RowCount; i++)
+            {
+                var v = GetRowCellValue(i, column);
+                if (Equals(v, value) || (v != null && value != null && !(v is DBNull) && Convert.ToString(v) == Convert.ToString(value))) return i;
+            }
+            return GridControl.InvalidRowHandle;
+        }
+
+        /// <summary>Adds a row to the bound list, focuses it and raises InitNewRow for it.</summary>
+        public virtual void AddNewRow()
+        {
+            if (Manager == null) return;
+            Grid.EndEdit();
+            Manager.AddNew();
+            newRowHandle = Manager.Position;
+            CheckFocusedRow();
+            OnInitNewRow(newRowHandle);
+        }
+        internal virtual void OnInitNewRow(int rowHandle) { }
+        internal void UserAddedRow(int rowHandle) { newRowHandle = rowHandle; OnInitNewRow(rowHandle); }
+        public void DeleteRow(int rowHandle)
+        {
+            var row = GetRow(rowHandle);
+            if (row is DataRowView drv) drv.Delete(); else if (row != null && List is IList list && !list.IsFixedSize) list.Remove(row);
+            if (Handle(rowHandle) == newRowHandle) newRowHandle = GridControl.InvalidRowHandle;
+            CheckFocusedRow();
+        }
+        public void DeleteSelectedRows() { foreach (int h in GetSelectedRows().OrderByDescending(h => h)) DeleteRow(h); }
+        public bool UpdateCurrentRow()
+        {
+            if (Manager == null) return true;
+            if (!PostRow(FocusedRowHandle)) return false;
+            Grid.EndEdit(); Manager.EndCurrentEdit(); newRowHandle = GridControl.InvalidRowHandle; return true;
+        }
+        public void CancelUpdateCurrentRow() { if (Manager == null) return; Grid.CancelEdit(); Manager.CancelCurrentEdit(); newRowHandle = GridControl.InvalidRowHandle; CheckFocusedRow(); }
+        public void CloseEditor() { Grid?.EndEdit(); }
+        public bool PostEditor() => Grid == null || Grid.EndEdit();
+        public void ShowEditor() { Grid?.BeginEdit(true); }
+        public void HideEditor() { Grid?.CancelEdit(); }
+        public void RefreshRow(int rowHandle) { if (Grid != null && rowHandle >= 0 && rowHandle < Grid.Rows.Count) Grid.InvalidateRow(rowHandle); }
+        public void MoveFirst() => FocusedRowHandle = 0;
+        public void MoveLast() => FocusedRowHandle = RowCount - 1;
+        public void MoveNext() => FocusedRowHandle = FocusedRowHandle + 1;
+        public void MovePrev() => FocusedRowHandle = FocusedRowHandle - 1;
+        public void MakeRowVisible(int rowHandle) { if (Grid != null && rowHandle >= 0 && rowHandle < Grid.Rows.Count && Grid.Rows[rowHandle].Visible) Grid.FirstDisplayedScrollingRowIndex = rowHandle; }
+        public void MakeRowVisible(int rowHandle, bool invalidate) => MakeRowVisible(rowHandle);
+        public void ClearSelection() { Grid?.ClearSelection(); }
+        public void SelectRow(int rowHandle) { if (Grid != null && rowHandle >= 0 && rowHandle < Grid.Rows.Count) Grid.Rows[rowHandle].Selected = true; }
+        public void UnselectRow(int rowHandle) { if (Grid != null && rowHandle >= 0 && rowHandle < Grid.Rows.Count) Grid.Rows[rowHandle].Selected = false; }
+        public void SelectAll() { Grid?.SelectAll(); }
+        public int[] GetSelectedRows() => Grid == null ? new int[0] : Grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).Concat(Grid.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex)).Distinct().OrderBy(i => i).ToArray();
+        public int SelectedRowsCount => GetSelectedRows().Length;
+        public void ClearColumnsFilter() { ActiveFilter.Clear(); ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
+        public void ClearSorting() { SortInfo.Clear(); }
+        public void PopulateColumns() { var row = List != null && List.Count > 0 ? List[0] : null; if (row == null) return; Columns.Clear(); foreach (PropertyDescriptor p in TypeDescriptor.GetProperties(row)) Columns.AddField(p.Name); }
+        public void BestFitColumns() { }
+        public void SetColumnError(GridColumn column, string errorText) => SetColumnError(column, errorText, DevExpress.XtraEditors.DXErrorProvider.ErrorType.Default);
+        public void SetColumnError(GridColumn column, string errorText, DevExpress.XtraEditors.DXErrorProvider.ErrorType errorType)
+        {
+            if (Grid == null || Grid.CurrentCell == null) return;
+            var row = Grid.Rows[Grid.CurrentCell.RowIndex];
+            if (column == null) { row.ErrorText = errorText; return; }
+            foreach (DataGridViewColumn c in Grid.Columns) if (c.Tag == column) row.Cells[c.Index].ErrorText = errorText;
+        }
+        public void ClearColumnErrors() { if (Grid?.CurrentCell == null) return; var row = Grid.Rows[Grid.CurrentCell.RowIndex]; row.ErrorText = ""; foreach (DataGridViewCell c in row.Cells) c.ErrorText = ""; }
+        public void UpdateTotalSummary() { }
+        public GridHitInfoBase CalcHitInfo(Point point) => new GridHitInfoBase();
+
+        /// <summary>Sum, count, min, max or average of a field over the rows.</summary>
+        internal object CalcSummary(SummaryItemType type, string fieldName)
+        {
+            var values = Enumerable.Range(0, RowCount).Select(i => GetRowCellValue(i, fieldName)).Where(v => v != null && !(v is DBNull)).ToList();
+            switch (type)
+            {
+                case SummaryItemType.Count: return values.Count;
+                case SummaryItemType.Sum: return values.Sum(v => Convert.ToDecimal(v));
+                case SummaryItemType.Min: return values.Count == 0 ? null : values.Min();
+                case SummaryItemType.Max: return values.Count == 0 ? null : values.Max();
+                case SummaryItemType.Average: return values.Count == 0 ? (object)null : values.Average(v => Convert.ToDecimal(v));
+                case SummaryItemType.Custom:
+                    var e = new CustomSummaryEventArgs { SummaryProcess = CustomSummaryProcess.Start };
+                    CustomSummaryCalculate?.Invoke(this, e);
+                    for (int i = 0; i < RowCount; i++) { e.SummaryProcess = CustomSummaryProcess.Calculate; e.RowHandle = i; CustomSummaryCalculate?.Invoke(this, e); }
+                    e.SummaryProcess = CustomSummaryProcess.Finalize; CustomSummaryCalculate?.Invoke(this, e);
+                    return e.TotalValue;
+                default: return null;
+            }
+        }
+
+        // Hooks from the grid control.
+        internal bool PostRow(int rowHandle)
+        {
+            if (rowHandle < 0 || ValidateRow == null) return true;
+            var e = new ValidateRowEventArgs(rowHandle, GetRow(rowHandle));
+            ValidateRow(this, e);
+            if (e.Valid) return true;
+            var ie = new InvalidRowExceptionEventArgs(rowHandle, e.Row, e.ErrorText);
+            InvalidRowException?.Invoke(this, ie);
+            switch (ie.ExceptionMode)
+            {
+                case ExceptionMode.Ignore: CancelUpdateCurrentRow(); return true;
+                case ExceptionMode.ThrowException: throw new InvalidOperationException(ie.ErrorText);
+                case ExceptionMode.NoAction: return false;
+                default: MessageBox.Show(ie.ErrorText, ie.WindowCaption); return false;
+            }
+        }
+        internal void RaiseCellValueChanged(int rowHandle, GridColumn column, object value) => CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+        internal void RaiseCellValueChanging(int rowHandle, GridColumn column, object value) => CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+        internal void RaiseEditorKeyPress(KeyPressEventArgs e) => EditorKeyPress?.Invoke(this, e);
+        internal void RaiseRowCountChanged() => RowCountChanged?.Invoke(this, EventArgs.Empty);
+        internal void RaiseStartSorting() => StartSorting?.Invoke(this, EventArgs.Empty);
+        /// <summary>A typed value the cell cannot take: InvalidValueException decides whether the edit is kept (to correct) or dropped.</summary>
+        internal bool KeepInvalidValue(object value, string errorText)
+        {
+            var e = new InvalidValueExceptionEventArgs(errorText, value);
+            InvalidValueException?.Invoke(this, e);
+            if (e.ExceptionMode == ExceptionMode.DisplayError || e.ExceptionMode == ExceptionMode.Default) MessageBox.Show(e.ErrorText, e.WindowCaption);
+            return e.ExceptionMode != ExceptionMode.Ignore;
+        }
+        internal string FormatCell(GridColumn column, object value, string text, int rowHandle)
+        {
+            if (CustomColumnDisplayText == null) return text;
+            var e = new CustomColumnDisplayTextEventArgs(column, value, text, rowHandle); CustomColumnDisplayText(this, e); return e.DisplayText;
+        }
+    }
+
+    public class ColumnViewOptionsFilter { public bool AllowFilterEditor { get; set; } = true; public bool AllowColumnMRUFilterList { get; set; } = true; public bool AllowMRUFilterList { get; set; } = true; public bool ShowAllTableValuesInFilterPopup { get; set; } }
+    public class ActiveFilter { public void Clear() { } public bool IsEmpty => true; }
+    public class GridHitInfoBase { public int RowHandle { get; set; } = GridControl.InvalidRowHandle; public GridColumn Column { get; set; } public bool InRow => RowHandle >= 0; }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public enum NewItemRowPosition { None, Top, Bottom }
+    public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
+    public enum GroupFooterShowMode { Hidden, VisibleIfExpanded, VisibleAlways }
+
+    public class InitNewRowEventArgs : EventArgs { public InitNewRowEventArgs(int rowHandle) { RowHandle = rowHandle; } public int RowHandle { get; } }
+    public delegate void InitNewRowEventHandler(object sender, InitNewRowEventArgs e);
+    public class RowClickEventArgs : MouseEventArgs { public RowClickEventArgs(MouseEventArgs e, int rowHandle) : base(e.Button, e.Clicks, e.X, e.Y, e.Delta) { RowHandle = rowHandle; } public int RowHandle { get; } public bool Handled { get; set; } }
+    public delegate void RowClickEventHandler(object sender, RowClickEventArgs e);
+    public class FooterCellCustomDrawEventArgs : EventArgs { public FooterCellCustomDrawEventArgs(Graphics graphics, Rectangle bounds, GridColumn column) { Graphics = graphics; Bounds = bounds; Column = column; Info.Bounds = bounds; Painter = new FooterCellPainter(this); } public FooterCellPainter Painter { get; } public Graphics Graphics { get; } public Rectangle Bounds { get; } public GridColumn Column { get; } public bool Handled { get; set; } public AppearanceObject Appearance { get; } = new AppearanceObject(); public GridFooterCellInfoArgs Info { get; } = new GridFooterCellInfoArgs(); }
+    public class GridFooterCellInfoArgs { public string DisplayText { get; set; } public object Value { get; set; } public Rectangle Bounds { get; set; } }
+    /// <summary>Draws a footer cell's display text in its bounds.</summary>
+    public class FooterCellPainter { readonly FooterCellCustomDrawEventArgs args; internal FooterCellPainter(FooterCellCustomDrawEventArgs args) { this.args = args; } public void DrawObject(GridFooterCellInfoArgs info) => args.Appearance.DrawString(new DevExpress.Utils.Drawing.GraphicsCache(args.Graphics), info.DisplayText ?? "", info.Bounds); }
+    public delegate void FooterCellCustomDrawEventHandler(object sender, FooterCellCustomDrawEventArgs e);
+    public class CustomRowCellEditEventArgs : EventArgs { public CustomRowCellEditEventArgs(int rowHandle, GridColumn column, RepositoryItem item) { RowHandle = rowHandle; Column = column; RepositoryItem = item; } public int RowHandle { get; } public GridColumn Column { get; } public RepositoryItem RepositoryItem { get; set; } }
+    public delegate void CustomRowCellEditEventHandler(object sender, CustomRowCellEditEventArgs e);
+    public class RowCellStyleEventArgs : EventArgs { public RowCellStyleEventArgs(int rowHandle, GridColumn column, AppearanceObject appearance) { RowHandle = rowHandle; Column = column; Appearance = appearance; } public int RowHandle { get; } public GridColumn Column { get; } public AppearanceObject Appearance { get; } }
+    public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
+
+    public class GridOptionsView
+    {
+        public bool ShowGroupPanel { get; set; } = true;
+        public bool ShowIndicator { get; set; } = true;
+        public bool ShowFooter { get; set; }
+        public bool ShowColumnHeaders { get; set; } = true;
+        public bool ColumnAutoWidth { get; set; } = true;
+        public NewItemRowPosition NewItemRowPosition { get; set; }
+        public bool EnableAppearanceEvenRow { get; set; }
+        public bool EnableAppearanceOddRow { get; set; }
+        public bool ShowAutoFilterRow { get; set; }
+        public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
+        public bool ShowDetailButtons { get; set; } = true;
+        public ShowButtonModeEnum ShowButtonMode { get; set; }
+        public bool ShowPreview { get; set; }
+        public bool ShowChildrenInGroupPanel { get; set; }
+        public bool ShowGroupExpandCollapseButtons { get; set; } = true;
+        public GroupFooterShowMode GroupFooterShowMode { get; set; }
+    }
+    public class GridOptionsCustomization { public bool AllowColumnMoving { get; set; } = true; public bool AllowColumnResizing { get; set; } = true; public bool AllowFilter { get; set; } = true; public bool AllowGroup { get; set; } = true; public bool AllowSort { get; set; } = true; public bool AllowQuickHideColumns { get; set; } = true; public bool AllowBandMoving { get; set; } = true; }
+    public class GridOptionsMenu { public bool EnableColumnMenu { get; set; } = true; public bool EnableFooterMenu { get; set; } = true; public bool EnableGroupPanelMenu { get; set; } = true; }
+    public class GridOptionsDetail { public bool EnableMasterViewMode { get; set; } = true; public bool ShowDetailTabs { get; set; } = true; public bool AllowExpandEmptyDetails { get; set; } public bool SmartDetailExpand { get; set; } = true; public bool AllowZoomDetail { get; set; } = true; }
+    public class GridOptionsSelection { public bool MultiSelect { get; set; } public GridMultiSelectMode MultiSelectMode { get; set; } public bool EnableAppearanceFocusedCell { get; set; } = true; }
+    public class GridOptionsNavigation { public bool AutoFocusNewRow { get; set; } public bool EnterMoveNextColumn { get; set; } }
+    public class GridOptionsHint { public bool ShowColumnHeaderHints { get; set; } = true; }
+    public class GridOptionsPrint { public bool AutoWidth { get; set; } = true; public bool EnableAppearanceEvenRow { get; set; } public bool EnableAppearanceOddRow { get; set; } }
+
+    /// <summary>Appearance of the parts of a grid view; plain holders.</summary>
+    public class GridViewAppearances
+    {
+        public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
+        public AppearanceObject Row { get; } = new AppearanceObject();
+        public AppearanceObject SelectedRow { get; } = new AppearanceObject();
+        public AppearanceObject EvenRow { get; } = new AppearanceObject();
+        public AppearanceObject FooterPanel { get; } = new AppearanceObject();
+        public AppearanceObject GroupFooter { get; } = new AppearanceObject();
+        public AppearanceObject Empty { get; } = new AppearanceObject();
+        public AppearanceObject Preview { get; } = new AppearanceObject();
+        public AppearanceObject ViewCaption { get; } = new AppearanceObject();
+    }
+
+    /// <summary>The table view: puts its columns on the grid control and turns the grid's events into view events.</summary>
+    public class GridView : ColumnView
+    {
+        GridControl hooked; bool syncing;
+        public GridView() { }
+        public GridView(GridControl grid) { grid.MainView = this; }
+        public GridOptionsView OptionsView { get; } = new GridOptionsView();
+        public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
+        public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
+        public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
+        public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+        public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
+        public GridOptionsHint OptionsHint { get; } = new GridOptionsHint();
+        public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
+        public GridViewAppearances Appearance { get; } = new GridViewAppearances();
+        public GridViewAppearances AppearancePrint { get; } = new GridViewAppearances();
+        public int DetailHeight { get; set; } = 350;
+        public int ColumnPanelRowHeight { get; set; } = -1;
+        public int RowHeight { get; set; } = -1;
+        public Rectangle CustomizationFormBounds { get; set; }
+        public ShowButtonModeEnum ShowButtonMode { get; set; }
+        public event InitNewRowEventHandler InitNewRow;
+        public event RowClickEventHandler RowClick;
+        public event FooterCellCustomDrawEventHandler CustomDrawFooterCell;
+        public event CustomRowCellEditEventHandler CustomRowCellEdit;
+        internal override void OnInitNewRow(int rowHandle) => InitNewRow?.Invoke(this, new InitNewRowEventArgs(rowHandle));
+        public void ExpandAllGroups() { }
+        public void CollapseAllGroups() { }
+        public new GridHitInfo CalcHitInfo(Point point)
+        {
+            var info = new GridHitInfo();
+            var hit = GridControl?.HitTest(point.X, point.Y);
+            if (hit != null && hit.RowIndex >= 0) { info.RowHandle = hit.RowIndex; if (hit.ColumnIndex >= 0) info.Column = GridControl.Columns[hit.ColumnIndex].Tag as GridColumn; }
+            return info;
+        }
+        public void SelectCell(int rowHandle, GridColumn column) { if (GridControl == null || rowHandle < 0 || rowHandle >= GridControl.Rows.Count) return; foreach (DataGridViewColumn c in GridControl.Columns) if (c.Tag == column) GridControl.Rows[rowHandle].Cells[c.Index].Selected = true; }
+        public void ShowCustomization() { }
+        public void HideCustomization() { }
+
+        internal override void SetGridControl(GridControl grid)
+        {
+            base.SetGridControl(grid);
+            if (hooked == grid) return;
+            hooked = grid;
+            grid.CurrentCellChanged += (s, e) => CheckFocusedRow();
+            grid.DataBindingComplete += (s, e) => CheckFocusedRow();
+            grid.CellValueChanged += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0) RaiseCellValueChanged(e.RowIndex, grid.Columns[e.ColumnIndex].Tag as GridColumn, GetRowCellValue(e.RowIndex, grid.Columns[e.ColumnIndex].Tag as GridColumn)); };
+            grid.CurrentCellDirtyStateChanged += (s, e) => { var c = grid.CurrentCell; if (c != null && grid.IsCurrentCellDirty) RaiseCellValueChanging(c.RowIndex, grid.Columns[c.ColumnIndex].Tag as GridColumn, c.EditedFormattedValue); };
+            grid.RowValidating += (s, e) => { if (!syncing && (grid.IsCurrentRowDirty || IsNewItemRow(e.RowIndex)) && !PostRow(e.RowIndex)) e.Cancel = true; };
+            grid.DataError += (s, e) => { if (e.Context.HasFlag(DataGridViewDataErrorContexts.Commit) && grid.IsCurrentCellInEditMode && KeepInvalidValue(grid.CurrentCell.EditedFormattedValue, e.Exception.Message)) e.Cancel = true; else grid.CancelEdit(); };
+            grid.CellEndEdit += (s, e) => grid.Rows[e.RowIndex].ErrorText = "";
+            grid.UserAddedRow += (s, e) => UserAddedRow(e.Row.Index - 1);
+            grid.RowsAdded += (s, e) => RaiseRowCountChanged();
+            grid.RowsRemoved += (s, e) => RaiseRowCountChanged();
+            grid.Sorted += (s, e) => RaiseStartSorting();
+            grid.CellMouseClick += (s, e) => { if (e.RowIndex >= 0) RowClick?.Invoke(this, new RowClickEventArgs(e, e.RowIndex)); };
+            grid.CellContentClick += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && grid.Columns[e.ColumnIndex] is DataGridViewButtonColumn && (grid.Columns[e.ColumnIndex].Tag as GridColumn)?.ColumnEdit is RepositoryItemButtonEdit b && b.Buttons.Count > 0) { FocusedRowHandle = e.RowIndex; b.RaiseButtonClick(this, b.Buttons[0]); b.RaiseClick(this); } };
+            grid.CellFormatting += (s, e) => FormatCell(e);
+            grid.EditingControlShowing += (s, e) => { e.Control.KeyPress -= EditorKeyPressed; e.Control.KeyPress += EditorKeyPressed; };
+            grid.Click += (s, e) => RaiseClick(e);
+            grid.DoubleClick += (s, e) => RaiseDoubleClick(e);
+            grid.KeyDown += (s, e) => RaiseKeyDown(e);
+            grid.KeyPress += (s, e) => RaiseKeyPress(e);
+            grid.MouseDown += (s, e) => RaiseMouseDown(e);
+            grid.LostFocus += (s, e) => RaiseLostFocus(e);
+        }
+        void EditorKeyPressed(object sender, KeyPressEventArgs e) { RaiseEditorKeyPress(e); GridControl?.RaiseEditorKeyPress(GridControl, e); }
+        void FormatCell(DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(GridControl.Columns[e.ColumnIndex].Tag is GridColumn column) || GridControl.Columns[e.ColumnIndex] is DataGridViewButtonColumn || GridControl.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) return;
+            string text = column.ColumnEdit is RepositoryItemLookUpEditBase || column.ColumnEdit is RepositoryItemTextEdit t && !string.IsNullOrEmpty(t.DisplayFormat.FormatString) ? column.ColumnEdit.GetDisplayText(e.Value) : column.DisplayFormat.GetDisplayText(e.Value);
+            e.Value = FormatCell(column, e.Value, text, e.RowIndex);
+            e.FormattingApplied = true;
+            foreach (StyleFormatCondition c in FormatConditions)
+                if ((c.Column == column || c.ApplyToRow) && c.Check(c.Column == column ? e.Value is string ? GetRowCellValue(e.RowIndex, column) : e.Value : GetRowCellValue(e.RowIndex, c.Column)))
+                { if (!c.Appearance.ForeColor.IsEmpty) e.CellStyle.ForeColor = c.Appearance.ForeColor; if (!c.Appearance.BackColor.IsEmpty) e.CellStyle.BackColor = c.Appearance.BackColor; }
+        }
+
+        /// <summary>Puts the view's options and columns (shown in VisibleIndex order) on the grid control.</summary>
+        internal void SyncColumns()
+        {
+            var grid = GridControl;
+            if (grid == null || syncing) return;
+            syncing = true;
+            try
+            {
+                bool readOnly = OptionsBehavior.ReadOnly || !OptionsBehavior.Editable;
+                grid.ReadOnly = readOnly;
+                grid.AllowUserToAddRows = OptionsView.NewItemRowPosition != NewItemRowPosition.None && !readOnly && OptionsBehavior.AllowAddRows != DefaultBoolean.False;
+                grid.AllowUserToDeleteRows = OptionsBehavior.AllowDeleteRows == DefaultBoolean.True;
+                grid.RowHeadersVisible = OptionsView.ShowIndicator;
+                grid.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
+                grid.MultiSelect = OptionsSelection.MultiSelect;
+                grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+                grid.AutoGenerateColumns = Columns.Count == 0;
+                if (Columns.Count > 0) SyncColumns(grid, readOnly);
+            }
+            catch (InvalidOperationException) { if (grid.IsHandleCreated) grid.BeginInvoke(new Action(SyncColumns)); }
+            finally { syncing = false; }
+        }
+        void SyncColumns(GridControl grid, bool readOnly)
+        {
+            foreach (var stale in grid.Columns.Cast<DataGridViewColumn>().Where(c => !(c.Tag is GridColumn gc) || !Columns.Contains(gc)).ToList()) grid.Columns.Remove(stale);
+            int order = 0;
+            foreach (var column in Columns.Cast<GridColumn>().OrderBy(c => c.Visible && c.VisibleIndex >= 0 ? c.VisibleIndex : int.MaxValue).ToList())
+            {
+                var kind = column.ColumnEdit is RepositoryItemCheckEdit ? typeof(DataGridViewCheckBoxColumn) : column.ColumnEdit is RepositoryItemButtonEdit b && b.TextEditStyle == TextEditStyles.HideTextEditor && b.Buttons.Count > 0 ? typeof(DataGridViewButtonColumn) : typeof(DataGridViewTextBoxColumn);
+                var dc = grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == column);
+                if (dc != null && dc.GetType() != kind) { grid.Columns.Remove(dc); dc = null; }
+                if (dc == null)
+                {
+                    dc = (DataGridViewColumn)Activator.CreateInstance(kind);
+                    if (dc is DataGridViewButtonColumn bc) { var first = ((RepositoryItemButtonEdit)column.ColumnEdit).Buttons[0]; bc.Text = string.IsNullOrEmpty(first.Caption) ? first.Kind.ToString() : first.Caption; bc.UseColumnTextForButtonValue = true; }
+                    dc.Tag = column;
+                    grid.Columns.Add(dc);
+                }
+                dc.Name = column.Name ?? column.FieldName;
+                dc.DataPropertyName = column.FieldName;
+                dc.HeaderText = column.OptionsColumn.ShowCaption ? column.Caption : "";
+                dc.Width = Math.Max(column.Width, 5);
+                dc.Visible = column.Visible && column.VisibleIndex >= 0;
+                dc.DisplayIndex = order++;
+                dc.ReadOnly = readOnly || !column.OptionsColumn.AllowEdit || column.OptionsColumn.ReadOnly || (column.ColumnEdit?.ReadOnly ?? false);
+                dc.SortMode = OptionsCustomization.AllowSort && column.OptionsColumn.AllowSort != DefaultBoolean.False ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
+            }
+            var sort = SortInfo.FirstOrDefault(s => s.SortOrder != ColumnSortOrder.None) ?? Columns.Cast<GridColumn>().Where(c => c.SortOrder != ColumnSortOrder.None).Select(c => new GridColumnSortInfo(c, c.SortOrder)).FirstOrDefault();
+            var sortColumn = sort == null ? null : grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == sort.Column);
+            var direction = sort?.SortOrder == ColumnSortOrder.Descending ? ListSortDirection.Descending : ListSortDirection.Ascending;
+            if (sortColumn != null && grid.DataSource != null && List is IBindingList bl && bl.SupportsSorting && (grid.SortedColumn != sortColumn || grid.SortOrder != (direction == ListSortDirection.Ascending ? SortOrder.Ascending : SortOrder.Descending)))
+                grid.Sort(sortColumn, direction);
+        }
+    }
+    public enum ScrollVisibility { Auto, Never, Always }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
+{
+    public class GridHitInfo : DevExpress.XtraGrid.Views.Base.GridHitInfoBase { }
+}
+
+namespace DevExpress.XtraGrid.Views.BandedGrid
+{
+    public class GridBandAppearances { public AppearanceObject Header { get; } = new AppearanceObject(); }
+    public class OptionsBand { public bool AllowMove { get; set; } = true; public bool AllowSize { get; set; } = true; public bool FixedWidth { get; set; } public bool ShowCaption { get; set; } = true; public bool ShowInCustomizationForm { get; set; } = true; }
+
+    /// <summary>A band: a caption over a group of columns; bands may hold child bands.</summary>
+    public class GridBand
+    {
+        public string Name { get; set; }
+        public string Caption { get; set; }
+        public int Width { get; set; }
+        public int MinWidth { get; set; }
+        public int VisibleIndex { get; set; }
+        public bool Visible { get; set; } = true;
+        public int RowCount { get; set; } = 1;
+        public object Tag { get; set; }
+        public DevExpress.XtraGrid.Columns.FixedStyle Fixed { get; set; }
+        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
+        public OptionsBand OptionsBand { get; } = new OptionsBand();
+        public GridBandColumnCollection Columns { get; }
+        public GridBandCollection Children { get; } = new GridBandCollection();
+        public GridBand() { Columns = new GridBandColumnCollection(this); }
+    }
+    public class GridBandCollection : List<GridBand> { public GridBand AddBand(string caption) { var b = new GridBand { Caption = caption }; Add(b); return b; } }
+    public class GridBandColumnCollection : List<BandedGridColumn>
+    {
+        readonly GridBand band;
+        public GridBandColumnCollection(GridBand band) { this.band = band; }
+        public new void Add(BandedGridColumn column) { column.OwnerBand = band; base.Add(column); }
+    }
+
+    public class BandedGridColumn : GridColumn
+    {
+        public GridBand OwnerBand { get; set; }
+        public int RowIndex { get; set; }
+        public int RowCount { get; set; } = 1;
+    }
+
+    public class BandedGridView : GridView
+    {
+        public BandedGridView() { }
+        public BandedGridView(GridControl grid) : base(grid) { }
+        public GridBandCollection Bands { get; } = new GridBandCollection();
+    }
+    public class AdvBandedGridView : BandedGridView { }
+}
