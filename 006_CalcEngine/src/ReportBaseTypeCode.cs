@@ -17,6 +17,9 @@ namespace CalcEngine
 
         /// <summary>Encoded into URLs to the FAP app when requesting a preview of a custom report before
         /// the report has been saved.</summary>
-        PreviewReport = 8
+        PreviewReport = 8,
+
+        /// <summary>Report sets whose pages are generated on several threads at once.</summary>
+        AutoInflation = 9
     }
 }

@@ -8,18 +8,13 @@ using System.IO;
 using CalcTPS;
 using CalcTPS.UtilityClasses;
 using System.Linq;
-using TPS.TaskWindows;
 using System.Windows.Forms;
 using static TPS.TPSContext;
 using System.Data.Common;
-using TPS.CalcTimelines;
-using TPS.Views;
 using System.Web.UI.WebControls;
 using CalcEngine;
 using System.Security.Cryptography;
-using TPS.Views.PDFViews;
 using System.Web;
-using TPS.Views.Printable;
 
 
 #endregion

@@ -10,7 +10,6 @@ using TelteTec.Security.Cryptography;
 using TPS.Properties;
 using System.Xml.Serialization;
 using DataModels;
-using TPS.Databases;
 
 namespace TPS
 {
@@ -19,7 +18,7 @@ namespace TPS
     /// the loaded rows, so they describe the client last passed to LoadClient or CreateClient and
     /// are shared by the whole process.
     /// </summary>
-    public static class Client
+    public static partial class Client
     {
         // Private Variables
         private static string m_ClientID = DEFAULT_CLIENT_FIRST_NAME;
@@ -755,14 +754,6 @@ namespace TPS
         }
         #endregion
 
-        /// <summary>
-        /// Doubles single quotes so a value can sit inside a '...' SQL literal. It returns null for
-        /// null input.
-        /// </summary>
-        private static string EscapeSql(string value)
-        {
-            return value?.Replace("'", "''");
-        }
 
     }
 }

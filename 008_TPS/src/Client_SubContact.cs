@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using TPSContext = CalcTPS.TPSDataSetTableAdapters.TPSContext;
-using TAM = CalcTPS.TPSDataSetTableAdapters.TableAdapterManager;
 using System.Collections;
 using CalcTPS;
 using TPS;

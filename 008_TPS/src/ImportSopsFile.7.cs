@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using CalcTPS;
 using DataModels.UtilityClasses;
-using DataModels.TPSDataSetTableAdapters;
 using TPS.Conversion;
 
 namespace TPS

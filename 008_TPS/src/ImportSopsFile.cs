@@ -6,18 +6,11 @@ using System.IO;
 using System.Linq;
 using System.Xml;
 using CalcEngine;
-using CalculationOutput_NS;
-using CalculationOutput_NS.Statics.Attributes;
 using CentricServices;
 using DataModels;
-using DataModels.DataService.CalculationOutput;
-using DataModels.DataService.CalculationOutput.CalculationResultTypes.Assets;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using TPS.Conversion;
-using TPS.StaticClasses.Resources;
-using TPS.UserControl_TPS;
-using TPS.UserControl_TPS.AssetInformation;
 using CalcTPS.Utilities;
 namespace TPS
 {

@@ -2,10 +2,8 @@ using System;
 using System.Windows.Forms;
 using DevExpress.Export;
 using DevExpress.Utils;
-using WinUtility;
 using CalcTPS;
 
-using Global = CalcTPS.Global;
 using CalcEZ;
 using DevExpress.XtraBars;
 using DevExpress.Utils.Menu;

@@ -5,7 +5,7 @@ using System.Data;
 using CalcTPS;
 using CalcEngine.PreCalculations;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace TPS
 {

@@ -1,11 +1,8 @@
 using CalcTPS;
 using System.Windows.Forms;
 
-using absDB = TPS.ADOHelper;
-using DataModels.Cashflow;
 using DataModels.UtilityClasses;
 
-using DataModels.Occupation;
 
 
 namespace TPS

@@ -5,11 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Drawing.Drawing2D;
 
-using CentricSecurity;
-using MoneyTree;
-using CentricCore;
-using LanviTia;
-using CentricUI.ExceptionManager;
 
 using CalcTPS;
 

@@ -1,5 +1,4 @@
 using System;
-using CalcTPS.TPSDataSetSQLTableAdapters;
 
 namespace TPS
 {
@@ -15,7 +14,6 @@ namespace TPS
 
         static private bool m_ScenarioModified = false;
 
-        public static CalcTPS.TPSDataSet.ScenarioListRow ScenarioRow;
         #endregion
         #region Accessors
 

@@ -7,8 +7,6 @@ namespace TPS
 {
     public static partial class Scenario
     {
-        public static string ScenarioID { get; set; }
-        public static string DefaultScenarioID { get; set; }
 
         /// <summary>
         /// Copies every row of tb matching OriginalScenarioFilter into new rows of the same table

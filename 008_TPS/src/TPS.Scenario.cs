@@ -5,7 +5,6 @@ using System.ComponentModel.Design;
 using CalcTPS;
 using CalcEngine;
 using CalcEZ;
-using CDK;
 using DataModels;
 using VistaDB;
 using VistaDB.Provider;

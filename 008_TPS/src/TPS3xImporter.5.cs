@@ -1,6 +1,5 @@
 using TPS.Conversion;
 using CalcTPS;
-using CalcTPS.TPSDataSetTableAdapters;
 using System;
 using System.Data;
 using System.Data.OleDb;

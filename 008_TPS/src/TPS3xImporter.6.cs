@@ -4,7 +4,6 @@ using System.Linq;
 using CalcTPS;
 using CalcEZ;
 using DataModels;
-using OldTPSDataSetTableAdapters;
 using VistaDB.Provider;
 using TalbeRel;
 using CalcEngine;

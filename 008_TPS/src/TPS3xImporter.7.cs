@@ -4,7 +4,6 @@ namespace TPS
     using System.Linq;
     using System.Runtime.InteropServices;
 
-    using CalcTPS.TPSDataSetTableAdapters;
     using System.Data;
     using VistaDB.Provider;
     using DataModels;

@@ -300,13 +300,6 @@ namespace TPS
         return "DEFAULTO" + guid.Remove(0, 8);
     }
 
-        public int ScenarioCount
-        {
-            get
-            {
-                return numberOfScenarios;
-            }
-        }
 
         public void Convert(string oldFilePath, string newConnection, out TimeSpan convertTime, out int AssetCount, out int ScenarioCount)
         {

@@ -7,8 +7,6 @@ using System.Configuration;
 using System.Diagnostics;
 using System.Windows.Forms;
 
-using CalcTPS.ValidationClasses;
-using CalcTPS.TPSDataSetTableAdapters;
 using TPS.Dialogs;
 
 using DevExpress.Utils;

@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using Dundas.Charting.WinControl;
 using DataModels;
 
-using DornenoServices;
 using GridColumn = DevExpress.XtraGrid.Columns.GridColumn;
 using TextBox = System.Windows.Forms.TextBox;
 using ToolTip = System.Windows.Forms.ToolTip;

@@ -7,8 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraTreeList.StyleFormatConditions;
-using CalcTPS.Enums;
-using CalcTPS.Helpers;
 
 namespace TPS
 {

@@ -1,5 +1,5 @@
 using CalcTPS;
-using CalcTPS.Globals;
+using static CalcTPS.Globals;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
@@ -15,29 +15,6 @@ using static DevExpress.XtraEditors.Mask.MaskSettings;
 
 namespace TPS {
     public partial class ctlAssetInfo : TPS.ctlBaseControl {
-        private class AssetAllocationRow {
-            public string AssetClassID { get; private set; }
-            public decimal PresentAllocation { get; set; }
-            public decimal ProposedAllocation { get; set; }
-            /// <summary>
-            /// The grid binds to this wrapper so users enter whole percentages while
-            /// ProposedAllocation keeps a fraction. Entering 25 stores 0.25, and 0.25 displays as
-            /// 25.
-            /// </summary>
-            public decimal DispProposedAllocation {
-                get {
-                    return (ProposedAllocation * 100);
-                }
-                set {
-                    ProposedAllocation = value / 100;
-                }
-            }
-            public AssetAllocationRow(string assetClassID, decimal present, decimal proposed) {
-                AssetClassID = assetClassID;
-                PresentAllocation = present;
-                ProposedAllocation = proposed;
-            }
-        }
 
         private bool bLoadingAccountInfo=false;
         private BindingSource bsAssetTypeRateChange = null;

@@ -3,16 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using DataModels.AppData.ClientData;
-using DataModels.EntryValidation;
-using DataModels.UtilityClasses.CentricsDBCalls;
 using DevExpress.XtraTab;
-using GlobalResources.Logging;
-using GlobalResources.Messaging;
 using TPS.Controls.Form_Controls;
-using SourceInterfaces.Resources.Enumerations;
-using DataModels.UtilityClasses.ReferenceData;
-using TPS.Windows;
+using static DataModels.UtilityClasses.ReferenceData;
 
 namespace TPS
 {

@@ -12,7 +12,7 @@ using DevExpress.XtraGrid.Views.Base;
 using CalcTPS;
 using DevExpress.XtraNavBar;
 using System.Data.Common;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 
 
 

@@ -1,8 +1,4 @@
 using DevExpress.XtraEditors;
-using FPSDataObjects;
-using FPSSecurity;
-using FPSStartup;
-using FPSUtilities;
 using System;
 
 namespace TPS

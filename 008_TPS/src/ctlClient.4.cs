@@ -3,20 +3,9 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 
-using DataModels.AppData.ClientData;
 using TPS.Controls.Form_Controls;
-using TPS.EventHandling;
-using DataModels.EntryValidation;
-using DataModels.CentricsAPIConnection.LocalData;
-using DataModels.UtilityClasses.ReferenceData;
-using DataModels.UtilityClasses.CentricsDBCalls;
-using DataModels.CentricsAPIConnection.LocalData.GlobalDataObjects;
+using static DataModels.UtilityClasses.ReferenceData;
 
-using Log = GlobalResources.Logging.LogInterface;
-using Msg = GlobalResources.Messaging.Message;
-using NR = TPS.Windows.frmProfileNote;
-using static TPS.Source.Resources.Constants.ConstantsScenario;
-using static TPS.Source.Resources.Constants.ConstantsTables;
 
 namespace TPS
 {

@@ -12,8 +12,7 @@ using System.Windows.Forms;
 using CalcTPS;
 using CentricServices;
 using DataModels;
-using DataModels.Dashboard;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using DevExpress;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -24,8 +23,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
-using static CalcTPS.TPSAppObjects;
-using DataModels.Currency;
 using System.Data.OleDb;
 using CalcTPS.UtilityClasses;
 using TPS.Dialogs;

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using CalcTPS;
 using DataModels.UtilityClasses;
-using SystemInformation = CalcTPS.SystemInformation;
 using ErrorRecorder = CalcTPS.ErrorRecorder;
 using TPS.Dialogs;
 using DevExpress.Skins;

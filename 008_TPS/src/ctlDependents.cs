@@ -13,7 +13,6 @@ using DevExpress.XtraEditors.Controls;
 using System.IO;
 using System.Collections.Generic;
 using DevExpress.XtraReports.UI;
-using DataModels.XMLProcesses;
 using DataModels.UtilityClasses;
 
 namespace TPS

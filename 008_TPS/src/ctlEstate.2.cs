@@ -2,11 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using CalcEngine;
-using DataObjects;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
-using FinancialCtrls;
-using Results;
 
 namespace TPS
 {

@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using System.Collections.Generic;
-using Timeline;
-using static fcConsoleHelper.clsFormatter;
 using Newtonsoft.Json;
 using DevExpress.XtraEditors.ViewInfo;
 using System.Web.UI;

@@ -1,8 +1,6 @@
 namespace TPS
 {
     using CalcTPS;
-    using CalcTPS.Data;
-    using CalcTPS.HelperDataForControls;
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.DXErrorProvider;
@@ -22,8 +20,6 @@ namespace TPS
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using System.Windows.Forms.DataVisualization.Charting;
-    using CalcTPS.Data.BLL;
-    using CalcTPS.Data.DAL;
 
     public partial class ctlInsurance : ctlBaseControl
     {

@@ -1,5 +1,5 @@
 using CalcTPS;
-using CalcTPS.Globals;
+using static CalcTPS.Globals;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using System;

@@ -1,9 +1,6 @@
-using CalcEZ.DataAccess;
 using DataModels;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using fCalc;
-using fCalc.Core;
 using System.Collections.Generic;
 
 namespace TPS {

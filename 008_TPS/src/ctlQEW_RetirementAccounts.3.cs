@@ -2,11 +2,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
-using DataAccessLayer;
 using DataModels;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using Utilities;
 
 namespace TPS
 {

@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Mask;
-using fcOverrides;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;

@@ -2,11 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Utilities;
 using DevExpress.XtraGrid.Columns;
-using Utilities.Extensions;
-using Utilities.Helpers;
-using DataModels.Models.RealEstate;
 
 namespace TPS
 {

@@ -5,7 +5,6 @@ using CalcTPS;
 using System.Data;
 using System.Diagnostics;
 using DevExpress.XtraGrid.Views.Grid;
-using WK_Shared_Code;
 using System.Linq.Expressions;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.Data;
-using CoreDLL;
 using DevExpress.XtraTab;
 using DevExpress.Utils;
 

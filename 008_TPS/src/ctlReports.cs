@@ -12,7 +12,6 @@ using DevExpress.Skins;
 using CalcEZ;
 using TalbeRel;
 
-using Quipu;
 using DataModels;
 using SpreadsheetGear;
 using SpreadsheetGear.Collections;

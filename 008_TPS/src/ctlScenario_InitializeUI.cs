@@ -10,8 +10,6 @@ using DevExpress.Utils;
 using DevExpress.Utils.Menu;
 
 using VistaDB.DDA;
-using VistaDB.Engine;
-using VistaDB.Engine.Internal;
 using VistaDB.Provider;
 
 using DataModels;

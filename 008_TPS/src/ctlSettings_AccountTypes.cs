@@ -8,16 +8,8 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Card;
 using CalcTPS;
-using CalcTPS.TPSDataSetTableAdapters;
-using CalcTPS.TPSDataSetPortfolioTableAdapters;
-using CalcTPS.TPSDataSetProfilesTableAdapters;
-using CalcEngine.DALDataSetTableAdapters;
-using CalcEngine.TPSDataDevTableAdapters;
-using CalcTPS.TPSDataSetFinancialGoalsTableAdapters;
-using TPS.PortfolioClasses;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors;
-using TPS.HelperClasses;
 
 namespace TPS
 {

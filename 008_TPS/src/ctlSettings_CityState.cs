@@ -9,10 +9,9 @@ namespace TPS
 
   using CalcTPS;
 
-  using CalcTPS.Globals;
+using static CalcTPS.Globals;
   using System.Data;
-  using CalcTPS.TPSDataSet;
-  using TPS.Globals;
+using static CalcTPS.TPSDataSet;
   using DevExpress.XtraEditors.Mask;
   using System;
 

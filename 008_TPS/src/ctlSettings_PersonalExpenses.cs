@@ -5,7 +5,6 @@ namespace TPS
     using DevExpress.XtraGrid.Views.Base;
     using System.Data;
     using System.Windows.Forms;
-    using TPS.NET.UTIL;
     using CalcTPS;
     using System.Collections.Generic;
     using System.ComponentModel;

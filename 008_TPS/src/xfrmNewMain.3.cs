@@ -8,17 +8,14 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 using CalcTPS.DataSets;
-using CalcTPS.BusinessObjects;
 
-using DataModels.DataInterface;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using TPS.Dialogs;
-using UI_Utilities;
-using Manager = CalcTPS.Manager;
+using static TPS.UI_Utilities;
 using DevExpress.XtraReports.UI;
 
 namespace TPS

@@ -6,19 +6,16 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using CalcTPS.DataSets;
 using TPS.Dialogs;
-using UI_Utilities;
 using SpreadsheetGear;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using System.Data.OleDb;
 using System.Data;
-using TotalMoneyManagement;
 using DataModels.UtilityClasses;
 using CalcEngine;
 using DevExpress.XtraReports.UI;
 using TalbeRel;
 
-using Manager = UI_Utilities.UIManager;
 
 namespace TPS
 {

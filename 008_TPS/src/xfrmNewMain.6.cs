@@ -5,8 +5,6 @@ using TPS.Conversion;
 using System.IO;
 using TPS.Properties;
 using System.Security.Cryptography;
-using CalcEngine.Exceptions;
-using ObreNo.StateTracking;
 using DevExpress.XtraBars;
 using Microsoft.Win32;
 using System.Threading;
@@ -16,14 +14,12 @@ using System.Diagnostics;
 using System.Data;
 using System.Linq;
 using System.Text;
-using TPS.Utils;
 using System.Web;
 using DevExpress.XtraEditors;
 using DataModels.UtilityClasses;
 using CalcEngine;
 using System.ComponentModel;
 using System.Xml.Linq;
-using DataModels.GraphCompatability;
 using DevExpress.XtraReports.Expressions;
 namespace TPS
 {

@@ -6,7 +6,7 @@ using System.IO.Compression;
 using System.Linq;
 using System.Windows.Forms;
 using CalcTPS;
-using CalcTPS.Globals;
+using static CalcTPS.Globals;
 using CentricServices.Licensing;
 using DataModels.UtilityClasses;
 using DevExpress.Skins;
@@ -14,13 +14,10 @@ using DevExpress.UserSkins;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using ICSharpCode.SharpZipLib.Zip;
 using TPS.Conversion;
 using TPS.Dialogs;
 using TPS.Properties;
-using Manager = TPS.Context.Manager;
 using MessageBox = System.Windows.Forms.MessageBox;
-using TPSContext = TPS.Context.Context;
 
 namespace TPS
 {
@@ -59,7 +56,6 @@ namespace TPS
 
         #region " DESIGNER FIELDS "
 
-        private System.ComponentModel.IContainer components;
         private BarManager barManager;
         private Bar barMainMenu;
         private Bar barStatus;

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
-// Typed tables and rows of TPSDataSet, written in a compact form: one table class and one row
-// class per database table, one line per column.
+// The data set itself: public constructor, table and relation fields, table properties, the
+// bases of the compact tables and rows (TPSDataSet.Tables*.cs) and IsTpsIgnoredTable.
 namespace CalcTPS {
     using System;
     using System.Data;
@@ -405,6 +405,25 @@ namespace CalcTPS {
                 return (T)value;
             }
             protected bool IsNullish(string column) => !this.Table.Columns.Contains(column) || this.IsNull(column);
+        }
+
+        /// <summary>
+        /// The schema type XmlSerializer uses for the data set (XmlSchemaProvider on the class): any
+        /// content of the data set's namespace, described by the data set's own schema.
+        /// </summary>
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            TPSDataSet ds = new TPSDataSet();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if (!xs.Contains(dsSchema.TargetNamespace)) {
+                xs.Add(dsSchema);
+            }
+            return type;
         }
 
         /// <summary>

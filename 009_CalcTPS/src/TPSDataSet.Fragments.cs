@@ -1,6 +1,6 @@
 #pragma warning disable 1591
-// Typed tables and rows of TPSDataSet, written in a compact form: one table class and one row
-// class per database table, one line per column.
+// The members missing from the five tables whose generated code survives in the
+// TPSDataSet.*.Designer.cs files: column fields and properties, constructors, typed events.
 namespace CalcTPS {
     using System;
     using System.Data;

@@ -1,6 +1,7 @@
 #pragma warning disable 1591
-// Typed tables and rows of TPSDataSet, written in a compact form: one table class and one row
-// class per database table, one line per column.
+// Typed tables and rows of TPSDataSet in a compact form: one table class and one row class per
+// database table, one line per column. Tables whose generated code survives in the
+// TPSDataSet.*.Designer.cs files get only their row class here.
 namespace CalcTPS {
     using System;
     using System.Data;
@@ -762,18 +763,23 @@ namespace CalcTPS {
                 "ScenarioID", typeof(string),
                 "Option1MonthlyIncome", typeof(double),
                 "CostOfLivingAdjustmentRate", typeof(double),
+                "YearsToExtendIncPastIndiv1LifeExp", typeof(int),
                 "InterestRate", typeof(double),
                 "Option2MonthlyIncome", typeof(double),
                 "Option2SurvivorRate", typeof(double),
                 "Option3MonthlyIncome", typeof(double),
                 "Option3SurvivorRate", typeof(double),
+                "YearsOfCoveredService", typeof(int),
                 "CurrentCoveredSalary", typeof(double),
                 "PayIncreaseRate", typeof(double),
+                "HighestAvgSalaryYearQty", typeof(int),
                 "SalaryPerYearOfServicePct", typeof(double),
+                "MaximumCreditableYearsOfService", typeof(int),
                 "Option2MaxBenefitPct", typeof(double),
                 "Option3MaxBenefitPct", typeof(double),
                 "PremiumAmt", typeof(double),
                 "PolicyFee", typeof(double),
+                "YearsToPayPremiumQty", typeof(int),
                 "Year1CashValueAmt", typeof(double),
                 "Year2CashValueAmt", typeof(double),
                 "Year3CashValueAmt", typeof(double),
@@ -781,12 +787,7 @@ namespace CalcTPS {
                 "Year5CashValueAmt", typeof(double),
                 "Year10CashValueAmt", typeof(double),
                 "Year15CashValueAmt", typeof(double),
-                "Year20CashValueAmt", typeof(double),
-                "HighestAvgSalaryYearQty", typeof(int),
-                "MaximumCreditableYearsOfService", typeof(int),
-                "YearsOfCoveredService", typeof(int),
-                "YearsToExtendIncPastIndiv1LifeExp", typeof(int),
-                "YearsToPayPremiumQty", typeof(int)) { }
+                "Year20CashValueAmt", typeof(double)) { }
             internal Scenario_PenDimCalcDataTable(DataTable table) : base(table) { }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new Scenario_PenDimCalcRow(builder);
             public DataColumn ScenarioIDColumn => Columns["ScenarioID"];
@@ -799,18 +800,23 @@ namespace CalcTPS {
             public string ScenarioID { get => Get<string>("ScenarioID"); set => this["ScenarioID"] = value; }
             public double Option1MonthlyIncome { get => Get<double>("Option1MonthlyIncome"); set => this["Option1MonthlyIncome"] = value; }
             public double CostOfLivingAdjustmentRate { get => Get<double>("CostOfLivingAdjustmentRate"); set => this["CostOfLivingAdjustmentRate"] = value; }
+            public int YearsToExtendIncPastIndiv1LifeExp { get => Get<int>("YearsToExtendIncPastIndiv1LifeExp"); set => this["YearsToExtendIncPastIndiv1LifeExp"] = value; }
             public double InterestRate { get => Get<double>("InterestRate"); set => this["InterestRate"] = value; }
             public double Option2MonthlyIncome { get => Get<double>("Option2MonthlyIncome"); set => this["Option2MonthlyIncome"] = value; }
             public double Option2SurvivorRate { get => Get<double>("Option2SurvivorRate"); set => this["Option2SurvivorRate"] = value; }
             public double Option3MonthlyIncome { get => Get<double>("Option3MonthlyIncome"); set => this["Option3MonthlyIncome"] = value; }
             public double Option3SurvivorRate { get => Get<double>("Option3SurvivorRate"); set => this["Option3SurvivorRate"] = value; }
+            public int YearsOfCoveredService { get => Get<int>("YearsOfCoveredService"); set => this["YearsOfCoveredService"] = value; }
             public double CurrentCoveredSalary { get => Get<double>("CurrentCoveredSalary"); set => this["CurrentCoveredSalary"] = value; }
             public double PayIncreaseRate { get => Get<double>("PayIncreaseRate"); set => this["PayIncreaseRate"] = value; }
+            public int HighestAvgSalaryYearQty { get => Get<int>("HighestAvgSalaryYearQty"); set => this["HighestAvgSalaryYearQty"] = value; }
             public double SalaryPerYearOfServicePct { get => Get<double>("SalaryPerYearOfServicePct"); set => this["SalaryPerYearOfServicePct"] = value; }
+            public int MaximumCreditableYearsOfService { get => Get<int>("MaximumCreditableYearsOfService"); set => this["MaximumCreditableYearsOfService"] = value; }
             public double Option2MaxBenefitPct { get => Get<double>("Option2MaxBenefitPct"); set => this["Option2MaxBenefitPct"] = value; }
             public double Option3MaxBenefitPct { get => Get<double>("Option3MaxBenefitPct"); set => this["Option3MaxBenefitPct"] = value; }
             public double PremiumAmt { get => Get<double>("PremiumAmt"); set => this["PremiumAmt"] = value; }
             public double PolicyFee { get => Get<double>("PolicyFee"); set => this["PolicyFee"] = value; }
+            public int YearsToPayPremiumQty { get => Get<int>("YearsToPayPremiumQty"); set => this["YearsToPayPremiumQty"] = value; }
             public double Year1CashValueAmt { get => Get<double>("Year1CashValueAmt"); set => this["Year1CashValueAmt"] = value; }
             public double Year2CashValueAmt { get => Get<double>("Year2CashValueAmt"); set => this["Year2CashValueAmt"] = value; }
             public double Year3CashValueAmt { get => Get<double>("Year3CashValueAmt"); set => this["Year3CashValueAmt"] = value; }
@@ -819,11 +825,6 @@ namespace CalcTPS {
             public double Year10CashValueAmt { get => Get<double>("Year10CashValueAmt"); set => this["Year10CashValueAmt"] = value; }
             public double Year15CashValueAmt { get => Get<double>("Year15CashValueAmt"); set => this["Year15CashValueAmt"] = value; }
             public double Year20CashValueAmt { get => Get<double>("Year20CashValueAmt"); set => this["Year20CashValueAmt"] = value; }
-            public int HighestAvgSalaryYearQty { get => Get<int>("HighestAvgSalaryYearQty"); set => this["HighestAvgSalaryYearQty"] = value; }
-            public int MaximumCreditableYearsOfService { get => Get<int>("MaximumCreditableYearsOfService"); set => this["MaximumCreditableYearsOfService"] = value; }
-            public int YearsOfCoveredService { get => Get<int>("YearsOfCoveredService"); set => this["YearsOfCoveredService"] = value; }
-            public int YearsToExtendIncPastIndiv1LifeExp { get => Get<int>("YearsToExtendIncPastIndiv1LifeExp"); set => this["YearsToExtendIncPastIndiv1LifeExp"] = value; }
-            public int YearsToPayPremiumQty { get => Get<int>("YearsToPayPremiumQty"); set => this["YearsToPayPremiumQty"] = value; }
             public bool IsScenarioIDNull() => IsNull("ScenarioID");
             public ScenarioListRow ScenarioListRow { get => (ScenarioListRow)GetParentRow(Table.DataSet.Relations["FK_Scenario_PenDimCalc_ScenarioList"]); set => SetParentRow(value, Table.DataSet.Relations["FK_Scenario_PenDimCalc_ScenarioList"]); }
         }
@@ -833,15 +834,15 @@ namespace CalcTPS {
                 "ScenarioID", typeof(string),
                 "PreRetiredTaxRate", typeof(double),
                 "RetiredTaxRate", typeof(double),
+                "TaxFilingStatusCode", typeof(int),
                 "PersonalAnnualAmt", typeof(double),
                 "CompanyAnnualAmt", typeof(double),
                 "IncreaseRate", typeof(double),
                 "PlanRate", typeof(double),
                 "NoPlanRate", typeof(double),
-                "PrePlanAdjustedGrossIncomeAmt", typeof(double),
                 "QualifiedPlanRecipient", typeof(bool),
-                "QualifiedPlanTypeCode", typeof(int),
-                "TaxFilingStatusCode", typeof(int)) { }
+                "PrePlanAdjustedGrossIncomeAmt", typeof(double),
+                "QualifiedPlanTypeCode", typeof(int)) { }
             internal Scenario_QualifiedPlanCalcDataTable(DataTable table) : base(table) { }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new Scenario_QualifiedPlanCalcRow(builder);
             public DataColumn ScenarioIDColumn => Columns["ScenarioID"];
@@ -854,19 +855,19 @@ namespace CalcTPS {
             public string ScenarioID { get => Get<string>("ScenarioID"); set => this["ScenarioID"] = value; }
             public double PreRetiredTaxRate { get => Get<double>("PreRetiredTaxRate"); set => this["PreRetiredTaxRate"] = value; }
             public double RetiredTaxRate { get => Get<double>("RetiredTaxRate"); set => this["RetiredTaxRate"] = value; }
+            public int TaxFilingStatusCode { get => Get<int>("TaxFilingStatusCode"); set => this["TaxFilingStatusCode"] = value; }
             public double PersonalAnnualAmt { get => Get<double>("PersonalAnnualAmt"); set => this["PersonalAnnualAmt"] = value; }
             public double CompanyAnnualAmt { get => Get<double>("CompanyAnnualAmt"); set => this["CompanyAnnualAmt"] = value; }
             public double IncreaseRate { get => Get<double>("IncreaseRate"); set => this["IncreaseRate"] = value; }
             public double PlanRate { get => Get<double>("PlanRate"); set => this["PlanRate"] = value; }
             public double NoPlanRate { get => Get<double>("NoPlanRate"); set => this["NoPlanRate"] = value; }
-            public double PrePlanAdjustedGrossIncomeAmt { get => Get<double>("PrePlanAdjustedGrossIncomeAmt"); set => this["PrePlanAdjustedGrossIncomeAmt"] = value; }
             public bool QualifiedPlanRecipient { get => Get<bool>("QualifiedPlanRecipient"); set => this["QualifiedPlanRecipient"] = value; }
+            public double PrePlanAdjustedGrossIncomeAmt { get => Get<double>("PrePlanAdjustedGrossIncomeAmt"); set => this["PrePlanAdjustedGrossIncomeAmt"] = value; }
             public int QualifiedPlanTypeCode { get => Get<int>("QualifiedPlanTypeCode"); set => this["QualifiedPlanTypeCode"] = value; }
-            public int TaxFilingStatusCode { get => Get<int>("TaxFilingStatusCode"); set => this["TaxFilingStatusCode"] = value; }
             public bool IsScenarioIDNull() => IsNull("ScenarioID");
+            public bool IsTaxFilingStatusCodeNull() => IsNull("TaxFilingStatusCode");
             public bool IsIncreaseRateNull() => IsNull("IncreaseRate");
             public bool IsQualifiedPlanTypeCodeNull() => IsNull("QualifiedPlanTypeCode");
-            public bool IsTaxFilingStatusCodeNull() => IsNull("TaxFilingStatusCode");
             public ScenarioListRow ScenarioListRow { get => (ScenarioListRow)GetParentRow(Table.DataSet.Relations["FK_Scenario_QualifiedPlanCalc_ScenarioList"]); set => SetParentRow(value, Table.DataSet.Relations["FK_Scenario_QualifiedPlanCalc_ScenarioList"]); }
         }
         public partial class Scenario_RealEstateDataTable : TPSDataTable<Scenario_RealEstateRow> {
@@ -1513,7 +1514,8 @@ namespace CalcTPS {
                 "ScenarioAccessID", typeof(string),
                 "ScenarioID", typeof(string),
                 "PlannerID", typeof(string),
-                "PermissionLevelCode", typeof(string)) { }
+                "Owner", typeof(bool),
+                "PermissionLevelCode", typeof(int)) { }
             internal ScenarioAccessDataTable(DataTable table) : base(table) { }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new ScenarioAccessRow(builder);
             public DataColumn ScenarioIDColumn => Columns["ScenarioID"];
@@ -1525,7 +1527,8 @@ namespace CalcTPS {
             public string ScenarioAccessID { get => Get<string>("ScenarioAccessID"); set => this["ScenarioAccessID"] = value; }
             public string ScenarioID { get => Get<string>("ScenarioID"); set => this["ScenarioID"] = value; }
             public string PlannerID { get => Get<string>("PlannerID"); set => this["PlannerID"] = value; }
-            public string PermissionLevelCode { get => Get<string>("PermissionLevelCode"); set => this["PermissionLevelCode"] = value; }
+            public bool Owner { get => Get<bool>("Owner"); set => this["Owner"] = value; }
+            public int PermissionLevelCode { get => Get<int>("PermissionLevelCode"); set => this["PermissionLevelCode"] = value; }
             public bool IsScenarioIDNull() => IsNull("ScenarioID");
             public bool IsPlannerIDNull() => IsNull("PlannerID");
             public Advisor_PlannerRow Advisor_PlannerRow { get => (Advisor_PlannerRow)GetParentRow(Table.DataSet.Relations["FK_ScenarioAccess_Advisor_Planner"]); set => SetParentRow(value, Table.DataSet.Relations["FK_ScenarioAccess_Advisor_Planner"]); }
@@ -1539,7 +1542,7 @@ namespace CalcTPS {
                 "StartAge", typeof(int),
                 "CashFlowAmt", typeof(double),
                 "AnnualAmt", typeof(double),
-                "IncreaseRate", typeof(int),
+                "IncreaseRate", typeof(double),
                 "DisabilityAmt", typeof(double)) { }
             internal Scenario_TaxDataItemAgeChangeDataTable(DataTable table) : base(table) { }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new Scenario_TaxDataItemAgeChangeRow(builder);
@@ -1558,7 +1561,7 @@ namespace CalcTPS {
             public int StartAge { get => Get<int>("StartAge"); set => this["StartAge"] = value; }
             public double CashFlowAmt { get => Get<double>("CashFlowAmt"); set => this["CashFlowAmt"] = value; }
             public double AnnualAmt { get => Get<double>("AnnualAmt"); set => this["AnnualAmt"] = value; }
-            public int IncreaseRate { get => Get<int>("IncreaseRate"); set => this["IncreaseRate"] = value; }
+            public double IncreaseRate { get => Get<double>("IncreaseRate"); set => this["IncreaseRate"] = value; }
             public double DisabilityAmt { get => Get<double>("DisabilityAmt"); set => this["DisabilityAmt"] = value; }
             public bool IsScenarioIDNull() => IsNull("ScenarioID");
             public bool IsStartAgeNull() => IsNull("StartAge");
@@ -2039,7 +2042,7 @@ namespace CalcTPS {
                 "StartAge", typeof(int),
                 "AnnualAmount", typeof(double),
                 "PercentBalance", typeof(double),
-                "IncreaseRate", typeof(int)) { }
+                "IncreaseRate", typeof(double)) { }
             internal Scenario_RothAgeChangeDataTable(DataTable table) : base(table) { }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new Scenario_RothAgeChangeRow(builder);
             public DataColumn AssetIDColumn => Columns["AssetID"];
@@ -2054,7 +2057,7 @@ namespace CalcTPS {
             public int StartAge { get => Get<int>("StartAge"); set => this["StartAge"] = value; }
             public double AnnualAmount { get => Get<double>("AnnualAmount"); set => this["AnnualAmount"] = value; }
             public double PercentBalance { get => Get<double>("PercentBalance"); set => this["PercentBalance"] = value; }
-            public int IncreaseRate { get => Get<int>("IncreaseRate"); set => this["IncreaseRate"] = value; }
+            public double IncreaseRate { get => Get<double>("IncreaseRate"); set => this["IncreaseRate"] = value; }
             public bool IsScenarioIDNull() => IsNull("ScenarioID");
             public bool IsAssetIDNull() => IsNull("AssetID");
             public void SetAssetIDNull() => this["AssetID"] = Convert.DBNull;

@@ -1,6 +1,7 @@
 #pragma warning disable 1591
-// Typed tables and rows of TPSDataSet, written in a compact form: one table class and one row
-// class per database table, one line per column.
+// Typed tables and rows of TPSDataSet in a compact form: one table class and one row class per
+// database table, one line per column. Tables whose generated code survives in the
+// TPSDataSet.*.Designer.cs files get only their row class here.
 namespace CalcTPS {
     using System;
     using System.Data;
@@ -8,7 +9,7 @@ namespace CalcTPS {
     public partial class TPSDataSet {
 
         public partial class Advisor_ClientDataTable : TPSDataTable<Advisor_ClientRow> {
-            public Advisor_ClientDataTable() : base("Advisor_Client", "ClientID",
+            public Advisor_ClientDataTable() : base("Advisor_Client", "PlannerID",
                 "PlannerID", typeof(string),
                 "ClientID", typeof(string)) { }
             internal Advisor_ClientDataTable(DataTable table) : base(table) { }
@@ -17,7 +18,7 @@ namespace CalcTPS {
             public DataColumn ClientIDColumn => Columns["ClientID"];
             public Advisor_ClientRow NewAdvisor_ClientRow() => (Advisor_ClientRow)NewRow();
             public void AddAdvisor_ClientRow(Advisor_ClientRow row) => Rows.Add(row);
-            public Advisor_ClientRow FindByClientID(string ClientID) => (Advisor_ClientRow)Rows.Find(ClientID);
+            public Advisor_ClientRow FindByPlannerID(string PlannerID) => (Advisor_ClientRow)Rows.Find(PlannerID);
         }
         public partial class Advisor_ClientRow : TPSDataRow {
             internal Advisor_ClientRow(DataRowBuilder rb) : base(rb) { }
@@ -418,14 +419,14 @@ namespace CalcTPS {
         }
         public partial class Company_PermissionLevelDataTable : TPSDataTable<Company_PermissionLevelRow> {
             public Company_PermissionLevelDataTable() : base("Company_PermissionLevel", "PermissionLevelCode",
-                "PermissionLevelCode", typeof(string)) { }
+                "PermissionLevelCode", typeof(int)) { }
             internal Company_PermissionLevelDataTable(DataTable table) : base(table) { }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new Company_PermissionLevelRow(builder);
             public DataColumn PermissionLevelCodeColumn => Columns["PermissionLevelCode"];
         }
         public partial class Company_PermissionLevelRow : TPSDataRow {
             internal Company_PermissionLevelRow(DataRowBuilder rb) : base(rb) { }
-            public string PermissionLevelCode { get => Get<string>("PermissionLevelCode"); set => this["PermissionLevelCode"] = value; }
+            public int PermissionLevelCode { get => Get<int>("PermissionLevelCode"); set => this["PermissionLevelCode"] = value; }
         }
         public partial class ClientListDataTable : TPSDataTable<ClientListRow> {
             public ClientListDataTable() : base("ClientList", "ClientID",
@@ -489,14 +490,14 @@ namespace CalcTPS {
         }
         public partial class Company_PlannerLevelDataTable : TPSDataTable<Company_PlannerLevelRow> {
             public Company_PlannerLevelDataTable() : base("Company_PlannerLevel", "PlannerLevelCode",
-                "PlannerLevelCode", typeof(string)) { }
+                "PlannerLevelCode", typeof(int)) { }
             internal Company_PlannerLevelDataTable(DataTable table) : base(table) { }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new Company_PlannerLevelRow(builder);
             public DataColumn PlannerLevelCodeColumn => Columns["PlannerLevelCode"];
         }
         public partial class Company_PlannerLevelRow : TPSDataRow {
             internal Company_PlannerLevelRow(DataRowBuilder rb) : base(rb) { }
-            public string PlannerLevelCode { get => Get<string>("PlannerLevelCode"); set => this["PlannerLevelCode"] = value; }
+            public int PlannerLevelCode { get => Get<int>("PlannerLevelCode"); set => this["PlannerLevelCode"] = value; }
         }
         public partial class Company_SettingDataTable : TPSDataTable<Company_SettingRow> {
             public Company_SettingDataTable() : base("Company_Setting", "SettingID",
@@ -527,8 +528,8 @@ namespace CalcTPS {
         }
         public partial class Company_TableColumnPermissionsDataTable : TPSDataTable<Company_TableColumnPermissionsRow> {
             public Company_TableColumnPermissionsDataTable() : base("Company_TableColumnPermissions", null,
-                "PermissionLevelCode", typeof(string),
-                "PlannerLevelCode", typeof(string)) { }
+                "PermissionLevelCode", typeof(int),
+                "PlannerLevelCode", typeof(int)) { }
             internal Company_TableColumnPermissionsDataTable(DataTable table) : base(table) { }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new Company_TableColumnPermissionsRow(builder);
             public DataColumn PermissionLevelCodeColumn => Columns["PermissionLevelCode"];
@@ -536,8 +537,8 @@ namespace CalcTPS {
         }
         public partial class Company_TableColumnPermissionsRow : TPSDataRow {
             internal Company_TableColumnPermissionsRow(DataRowBuilder rb) : base(rb) { }
-            public string PermissionLevelCode { get => Get<string>("PermissionLevelCode"); set => this["PermissionLevelCode"] = value; }
-            public string PlannerLevelCode { get => Get<string>("PlannerLevelCode"); set => this["PlannerLevelCode"] = value; }
+            public int PermissionLevelCode { get => Get<int>("PermissionLevelCode"); set => this["PermissionLevelCode"] = value; }
+            public int PlannerLevelCode { get => Get<int>("PlannerLevelCode"); set => this["PlannerLevelCode"] = value; }
         }
         public partial class Ref_StateDataTable : TPSDataTable<Ref_StateRow> {
             public Ref_StateDataTable() : base("Ref_State", "StateCode",
@@ -1426,7 +1427,7 @@ namespace CalcTPS {
                 "CollegeAddPercentTuition", typeof(bool),
                 "CollegeID", typeof(string),
                 "CollegeInStateTuition", typeof(bool),
-                "CollegeOtherExpenses", typeof(int),
+                "CollegeOtherExpenses", typeof(double),
                 "CollegePercentTuition", typeof(int),
                 "CollegeState", typeof(string)) { }
             internal Scenario_DependentDataTable(DataTable table) : base(table) { }
@@ -1459,7 +1460,7 @@ namespace CalcTPS {
             public bool CollegeAddPercentTuition { get => Get<bool>("CollegeAddPercentTuition"); set => this["CollegeAddPercentTuition"] = value; }
             public string CollegeID { get => Get<string>("CollegeID"); set => this["CollegeID"] = value; }
             public bool CollegeInStateTuition { get => Get<bool>("CollegeInStateTuition"); set => this["CollegeInStateTuition"] = value; }
-            public int CollegeOtherExpenses { get => Get<int>("CollegeOtherExpenses"); set => this["CollegeOtherExpenses"] = value; }
+            public double CollegeOtherExpenses { get => Get<double>("CollegeOtherExpenses"); set => this["CollegeOtherExpenses"] = value; }
             public int CollegePercentTuition { get => Get<int>("CollegePercentTuition"); set => this["CollegePercentTuition"] = value; }
             public string CollegeState { get => Get<string>("CollegeState"); set => this["CollegeState"] = value; }
             public bool IsContactIDNull() => IsNull("ContactID");

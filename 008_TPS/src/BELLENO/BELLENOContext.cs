@@ -8,7 +8,6 @@ using CalcTPS;
 using VistaDB.Provider;
 
 using TPS.Properties;
-using UI_Utilities;
 using DataModels.UtilityClasses.Database;
 using DevExpress.XtraEditors.DXErrorProvider;
 
@@ -218,7 +217,7 @@ public static class TPSContext
 										"BEGIN CATCH ALTER TABLE Ref_StateTaxData" +
 										" ADD NoTaxOnRetirementAccountWithdrawals BIT DEFAULT '0' NOT NULL; " +
 										"END CATCH";
-		success = UI_Utilities.UI_Utilities.ExecuteNonQuery(myConnection, RefStateTaxDataFieldQuery) && success;
+		success = UI_Utilities.ExecuteNonQuery(myConnection, RefStateTaxDataFieldQuery) && success;
 
 		string ScenarioListSql = "BEGIN TRY " +
 							   "SELECT ShowPresentValueOnRetirementCapitalGraph FROM ScenarioList; " +
@@ -227,7 +226,7 @@ public static class TPSContext
 							   "ALTER TABLE ScenarioList" +
 							   " ADD ShowPresentValueOnRetirementCapitalGraph BIT DEFAULT '0' NOT NULL; " +
 							   "END CATCH";
-		success = UI_Utilities.UI_Utilities.ExecuteNonQuery(myConnection, ScenarioListSql) && success;
+		success = UI_Utilities.ExecuteNonQuery(myConnection, ScenarioListSql) && success;
 
 		string detailTable = "BEGIN TRY " +
 							   "SELECT AgeForFutureDetailedCashFlow FROM ScenarioList; " +
@@ -236,7 +235,7 @@ public static class TPSContext
 							   "ALTER TABLE ScenarioList" +
 							   " ADD AgeForFutureDetailedCashFlow INT NULL; " +
 							   "END CATCH";
-		success = UI_Utilities.UI_Utilities.ExecuteNonQuery(myConnection, detailTable) && success;
+		success = UI_Utilities.ExecuteNonQuery(myConnection, detailTable) && success;
 		string ACABenchmarkPremiumSql = "BEGIN TRY " +
 								"SELECT ACABenchmarkPremium FROM Scenario_TaxData; " +
 								"END TRY " +
@@ -244,11 +243,11 @@ public static class TPSContext
 								"ALTER TABLE Scenario_TaxData" +
 								" ADD ACABenchmarkPremium FLOAT DEFAULT '0' NOT NULL; " +
 								"END CATCH";
-		success = UI_Utilities.UI_Utilities.ExecuteNonQuery(myConnection, ACABenchmarkPremiumSql) && success;
+		success = UI_Utilities.ExecuteNonQuery(myConnection, ACABenchmarkPremiumSql) && success;
 
 		// These steps join with &&, so the first failure skips all the rest in the chain; they run
 		// again on the next attempt.
-		success = (UI_Utilities.UI_Utilities.ExecuteNonQuery(myConnection,
+		success = (UI_Utilities.ExecuteNonQuery(myConnection,
 							"BEGIN TRY " +
 								"SELECT FederalTaxExempt FROM Scenario_DefinedBenefitPlan;" +
 							"END TRY " +
@@ -256,7 +255,7 @@ public static class TPSContext
 								"ALTER TABLE [Scenario_DefinedBenefitPlan]" +
 								" ADD FederalTaxExempt bit NULL;" +
 							"END CATCH")
-				&& UI_Utilities.UI_Utilities.ExecuteNonQuery(myConnection,
+				&& UI_Utilities.ExecuteNonQuery(myConnection,
 							"BEGIN TRY " +
 								"SELECT FullRetirementAgeSSBenefit FROM Scenario_Income;" +
 							"END TRY " +
@@ -264,7 +263,7 @@ public static class TPSContext
 								"ALTER TABLE [Scenario_Income]" +
 								" ADD FullRetirementAgeSSBenefit float NOT NULL DEFAULT 0;" +
 							"END CATCH")
-				&& UI_Utilities.UI_Utilities.ExecuteNonQuery(myConnection,
+				&& UI_Utilities.ExecuteNonQuery(myConnection,
 							"BEGIN TRY " +
 								"SELECT AdvancedEstimationAgeChangeID FROM Scenario_Income;" +
 							"END TRY " +
@@ -272,7 +271,7 @@ public static class TPSContext
 								"ALTER TABLE [Scenario_Income]" +
 								" ADD AdvancedEstimationAgeChangeID VARCHAR(50) NULL;" +
 							"END CATCH")
-				&& UI_Utilities.UI_Utilities.ExecuteNonQuery(myConnection,
+				&& UI_Utilities.ExecuteNonQuery(myConnection,
 						"BEGIN TRY " +
 							"SELECT AdvancedEstimationChoice FROM Scenario_Income;" +
 						"END TRY " +
@@ -280,7 +279,7 @@ public static class TPSContext
 							"ALTER TABLE [Scenario_Income]" +
 							" ADD AdvancedEstimationChoice INT NOT NULL DEFAULT 0;" +
 						"END CATCH")
-				&& UI_Utilities.UI_Utilities.ExecuteNonQuery(myConnection,
+				&& UI_Utilities.ExecuteNonQuery(myConnection,
 							"BEGIN TRY " +
 								"SELECT SocialSecurityClaimOption1 FROM Scenario_TaxData;" +
 							"END TRY " +
@@ -288,7 +287,7 @@ public static class TPSContext
 								"ALTER TABLE [Scenario_TaxData]" +
 								" ADD SocialSecurityClaimOption1 int NOT NULL DEFAULT 0;" +
 							"END CATCH")
-				&& UI_Utilities.UI_Utilities.ExecuteNonQuery(myConnection,
+				&& UI_Utilities.ExecuteNonQuery(myConnection,
 							"BEGIN TRY " +
 								"SELECT SocialSecurityClaimOption2 FROM Scenario_TaxData;" +
 							"END TRY " +
@@ -296,7 +295,7 @@ public static class TPSContext
 								"ALTER TABLE [Scenario_TaxData]" +
 								" ADD SocialSecurityClaimOption2 int NOT NULL DEFAULT 0;" +
 							"END CATCH")
-				&& UI_Utilities.UI_Utilities.ExecuteNonQuery(myConnection,
+				&& UI_Utilities.ExecuteNonQuery(myConnection,
 							"BEGIN TRY " +
 								"SELECT EstimateFromIncomeOnZero FROM Scenario_IncomeAgeChange;" +
 							"END TRY " +
@@ -304,7 +303,7 @@ public static class TPSContext
 								"ALTER TABLE [Scenario_IncomeAgeChange]" +
 								" ADD EstimateFromIncomeOnZero bit NOT NULL DEFAULT 1;" +
 							"END CATCH")
-				&& UI_Utilities.UI_Utilities.ExecuteNonQuery(myConnection,
+				&& UI_Utilities.ExecuteNonQuery(myConnection,
 							"BEGIN TRY " +
 								"SELECT Amount FROM Scenario_DefinedBenefitPlan;" +
 							"END TRY " +
@@ -312,7 +311,7 @@ public static class TPSContext
 								"ALTER TABLE [Scenario_DefinedBenefitPlan]" +
 								" ADD Amount float NOT NULL DEFAULT 0;" +
 							"END CATCH")
-				&& UI_Utilities.UI_Utilities.ExecuteNonQuery(myConnection,
+				&& UI_Utilities.ExecuteNonQuery(myConnection,
 							"BEGIN TRY " +
 								"SELECT LongTermCareInflationRate FROM Scenario_Insurance;" +
 							"END TRY " +
@@ -321,7 +320,7 @@ public static class TPSContext
 								" ADD LongTermCareInflationRate float NOT NULL DEFAULT 0;" +
 							"END CATCH")
 				// Drops SSN from Client_Individual
-				&& UI_Utilities.UI_Utilities.ExecuteNonQuery(myConnection,
+				&& UI_Utilities.ExecuteNonQuery(myConnection,
                     "DECLARE @tablepresent as bit;" +
                     "SET @tablepresent = " +
                     "SELECT EXISTS(" +
@@ -347,7 +346,7 @@ public static class TPSContext
 		{
 			// Rows whose version already starts with the assembly version are left as they are.
 			// The result of this update does not affect the return value.
-			UI_Utilities.UI_Utilities.ExecuteNonQuery(myConnection,
+			UI_Utilities.ExecuteNonQuery(myConnection,
 				"UPDATE Company_SystemInfo SET DatabaseVersion='" + dotnetAssyVersion + "' " +
 				"WHERE DatabaseVersion NOT LIKE '" + dotnetAssyVersion + "%'");
 		}

@@ -8,7 +8,7 @@ using System.Threading;
 
 using TPS.Dialogs;
 using TPS.Properties;
-using UI_Utilities;
+using static TPS.UI_Utilities;
 using CalcTPS;
 using System.Drawing;
 using System.Timers;

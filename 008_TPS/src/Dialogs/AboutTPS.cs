@@ -4,7 +4,6 @@ using System.Management;
 using System.Reflection;
 using System.Drawing;
 using DevExpress.XtraEditors;
-using LanviTia.Licensing;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 using TPS.Properties;

@@ -1,5 +1,4 @@
 using CalcTPS;
-using CalcTPS.TPSDataSetTableAdapters;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using System;

@@ -8,11 +8,10 @@ using System.Data.Common;
 using System.Reflection;
 using TPS.Utilities;
 using DataModels.UtilityClasses;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using CalcTPS; 
 using DevExpress.LookAndFeel;
 using DevExpress.Skins; 
-using TPSDataSetTableAdapters;
 using DevExpress.XtraEditors;
 
 namespace TPS.Dialogs

@@ -7,7 +7,6 @@ using System.IO;
 using System.IO.Compression;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using SwiftReference;
 using CalcTPS;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 
-using fcControls;
 
 namespace TPS.Dialogs
 {

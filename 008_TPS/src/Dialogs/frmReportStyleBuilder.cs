@@ -310,7 +310,6 @@ namespace TPS.Dialogs
         private fcImageButton btnExportCustomStyle;
         private fcImageButton btnImportCustomStyle;
         private fcReferenceDataCombo cboFontChoice;
-        private Color DISPLAY_BACKCOLOR;
 
         #region RadioButton handling
 

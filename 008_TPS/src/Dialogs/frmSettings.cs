@@ -11,14 +11,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraNavBar.Events;
 using DevExpress.XtraNavBar.ViewInfo;
-using TPS.Controls.Settings;
 using System.Drawing.Drawing2D;
-using TPS.ActionLog.client;
-using LibraryData;
 
-using Model.Support;
 
-using TPS.Extract.Client.Cash;
 
 namespace TPS.Dialogs
 {

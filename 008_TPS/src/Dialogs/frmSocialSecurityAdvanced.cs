@@ -1,5 +1,5 @@
 using CalcEngine.PreCalculations.SocialSecurityCalcs;
-using CalcTPS.TPSDataSet;
+using static CalcTPS.TPSDataSet;
 using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ using System;
 using System.Linq;
 using CalcEngine;
 using DataModels.UtilityClasses;
-using TPS.DisplayForms;
 using CalcTPS;
 using static DataModels.UtilityClasses.ReferenceData;
 

@@ -8,7 +8,6 @@ using CalcEngine;
 using CalcTPS;
 using CalcTPS.UtilityClasses;
 using DataModels;
-using DataModels.SOPSModel;
 
 #endregion
 

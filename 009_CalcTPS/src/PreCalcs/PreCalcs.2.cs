@@ -629,7 +629,7 @@ namespace CalcTPS.PreCalcs
                     var sectionRefId = 102;
 
                     foreach (var liabilityType in Globals.Reference.LiabilityTypes.OrderBy(srcIndivRetirement =>
-                        srcIndivRetirement.ListOrder))
+                        srcIndivRetirement.Code))
                     {
                         for (var ageNdx = 0; ageNdx < selectedAgeAdd; ageNdx++)
                         {

@@ -213,7 +213,7 @@ namespace CalcTPS.PreCalcs
                                 {
                                     // Every age-change row linked to an asset in this subgroup
                                     // adds to this age row.
-                                    foreach (KeyValuePair<int, AssetAgeChangeRow> oneAssetAgeChangeRow in this.AssetAgeChangeRows.Where(agr => agr.Value.assetId == oneAsset.Value.id))
+                                    foreach (KeyValuePair<int, AssetAgeChangeRow> oneAssetAgeChangeRow in this.AssetAgeChangeRows.Where(agr => agr.Value.assetRefId == oneAsset.Value.id))
                                     {
                                         var csr = oneAssetAgeChangeRow.Value;
 

@@ -79,7 +79,7 @@ namespace CalcTPS.PreCalcs
       {
         // Sets the error flag and logs the failure at Information level rather than rethrowing it.
         m_ErrorDetected = true;
-        DataModels.ErrorRecorder.LogError(ex, "D3B48EAD-ADD3-4DAB-B6E9-8DBFC265C806", EventLogEntryType.Information);
+        ErrorRecorder.LogError(ex, "D3B48EAD-ADD3-4DAB-B6E9-8DBFC265C806", EventLogEntryType.Information);
       }
     }
 

@@ -232,7 +232,7 @@ namespace CalcTPS.PreCalcs
 
                 // Current income is written only after all income rows are merged, as a single row
                 // of the IncomeInput sheet.
-                WriteToDatasheet(tgtWSname, 2, tgtIncome);
+                WriteToDatasheet(tgtWSname, 2, tgtIncome, 0);
 
                 IncomeTypeAgeChangeRow lastRow = null;
                 IncomeTypeAgeChangeRow rowIncomeTAC = null;

@@ -109,8 +109,8 @@ namespace CalcTPS.PreCalcs
 
 	        // Unlike the ID lookup below, a missing row here gives a benefit of 0 instead of an
 	        // exception.
-	        decimal client1FullRetirementAge108Benefit = incomeRow?.FirstOrDefault(t => t.IncomeTypeCode == (int)IncomeTypeCode.Indiv1SocialSecurity)?.FullRetirementAgeSSBenefit ?? 0;
-	        decimal client2FullRetirementAge108Benefit = incomeRow?.FirstOrDefault(t => t.IncomeTypeCode == (int)IncomeTypeCode.Indiv2SocialSecurity)?.FullRetirementAgeSSBenefit ?? 0;
+	        decimal client1FullRetirementAge108Benefit = (decimal)(incomeRow?.FirstOrDefault(t => t.IncomeTypeCode == (int)IncomeTypeCode.Indiv1SocialSecurity)?.FullRetirementAgeSSBenefit ?? 0);
+	        decimal client2FullRetirementAge108Benefit = (decimal)(incomeRow?.FirstOrDefault(t => t.IncomeTypeCode == (int)IncomeTypeCode.Indiv2SocialSecurity)?.FullRetirementAgeSSBenefit ?? 0);
 
 	        Indiv1ClaimOption = (SocialSecurityClaimOptions)taxData.SocialSecurityClaimOption1;
 	        Indiv2ClaimOption = (SocialSecurityClaimOptions)taxData.SocialSecurityClaimOption2;
@@ -206,7 +206,7 @@ namespace CalcTPS.PreCalcs
 
 	        // Take the SocialSecurityResult that's been returned and write the chosen
 	        // scenario benefits to the Calcsheet. Ready for PreCalcs to run.
-	        foreach (var writeItem in SocialSecurityResult)
+	        foreach (SocialSecurityWriteItem writeItem in SocialSecurityResult)
 	        {
 		        WriteBenefitsToSpreadsheet(writeItem.IncomeTypeCode,writeItem.SocialSecurityType, writeItem.TodaysBenefits);
 	        }

@@ -66,8 +66,6 @@ namespace DevExpress.XtraReports.UI
 				Insert(Math.Min(index, Count), control);
 		}
 
-		public XRControl this[string name] => this.FirstOrDefault(c => c.Name == name);
-
 		protected override void InsertItem(int index, XRControl item)
 		{
 			item.Parent = _owner;
@@ -84,11 +82,8 @@ namespace DevExpress.XtraReports.UI
 
 		IEnumerable<T> Items => _controls.OfType<T>();
 		public int Count => Items.Count();
-		public T this[int index] => Items.ElementAt(index);
 		public void Add(T item) => _controls.Add(item);
 		public void AddRange(IEnumerable<T> items) => _controls.AddRange(items);
-		public void Remove(T item) => _controls.Remove(item);
-		public int IndexOf(T item) => Items.ToList().IndexOf(item);
 		public IEnumerator<T> GetEnumerator() => Items.GetEnumerator();
 		IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 	}
@@ -238,7 +233,7 @@ namespace DevExpress.XtraReports.UI
 
 		internal void PrintChildren(ReportWriter writer)
 		{
-			foreach (XRControl child in Controls.ToList())
+			foreach (XRControl child in Controls.OrderBy(c => c is SubBand).ToList())
 				child.Print(writer);
 		}
 
@@ -250,8 +245,6 @@ namespace DevExpress.XtraReports.UI
 			brick.Text = Text;
 			cancel = e.Cancel;
 		}
-
-		internal bool HasPrintOnPage => PrintOnPage != null;
 
 		static readonly Regex FieldToken = new Regex(@"\[([A-Za-z_][A-Za-z0-9_.]*)\]");
 
@@ -270,7 +263,8 @@ namespace DevExpress.XtraReports.UI
 				else
 					DataHelper.SetProperty(this, binding.PropertyName, value);
 			}
-			if (_template == null && FieldToken.IsMatch(Text))
+			// The first text that names a field of the row is kept as the pattern filled on every row.
+			if (_template == null && row != null && FieldToken.Matches(Text).Cast<Match>().Any(m => DataHelper.HasMember(row, m.Groups[1].Value)))
 				_template = Text;
 			if (_template != null && row != null)
 				Text = FieldToken.Replace(_template, m => DataHelper.HasMember(row, m.Groups[1].Value)
@@ -298,7 +292,6 @@ namespace DevExpress.XtraReports.UI
 		public TextFitMode TextFitMode { get; set; }
 		public string TextFormatString { get; set; }
 		public XRSummary Summary { get; set; } = new XRSummary();
-		public float Angle { get; set; }
 		public DXStringTrimming TextTrimming { get; set; }
 
 		internal override bool PrintsText => true;
@@ -311,15 +304,8 @@ namespace DevExpress.XtraReports.UI
 		}
 	}
 
-	public class XRCheckBox : XRLabel
-	{
-		public bool Checked { get; set; }
-	}
-
 	/// <summary>A control that holds other controls.</summary>
-	public class XRPanel : XRControl
-	{
-	}
+	public class XRPanel : XRControl { }
 
 	public class XRTable : XRControl, ISupportInitialize
 	{
@@ -334,13 +320,11 @@ namespace DevExpress.XtraReports.UI
 		public XRTableRow() { Cells = new XRTypedCollection<XRTableCell>(Controls); }
 		public XRTypedCollection<XRTableCell> Cells { get; }
 		public double Weight { get; set; } = 1;
-		public XRTable Table => Parent as XRTable;
 	}
 
 	public class XRTableCell : XRLabel
 	{
 		public double Weight { get; set; } = 1;
-		public XRTableRow Row => Parent as XRTableRow;
 	}
 
 	public class XRLine : XRControl
@@ -355,7 +339,6 @@ namespace DevExpress.XtraReports.UI
 		public XtraPrinting.Shape.ShapeBase Shape { get; set; }
 		public Color FillColor { get; set; }
 		public int Angle { get; set; }
-		public bool Stretch { get; set; }
 		public float LineWidth { get; set; } = 1;
 	}
 
@@ -401,7 +384,9 @@ namespace DevExpress.XtraReports.UI
 		{
 			if (string.IsNullOrEmpty(rtf) || !rtf.StartsWith("{\\rtf"))
 				return rtf ?? "";
-			string text = Regex.Replace(rtf, @"\{\\\*[^{}]*\}|\\par[d]?\b|\\'[0-9a-f]{2}|\\[a-z]+-?\d* ?|[{}]", m => m.Value.StartsWith("\\par") && m.Value != "\\pard" ? "\n" : "");
+			string text = Regex.Replace(rtf, @"\{\\(\*|fonttbl|colortbl|stylesheet|info)[^{}]*(\{[^{}]*\}[^{}]*)*\}", "");
+			text = Regex.Replace(text, @"\\pard?\b ?", m => m.Value.StartsWith("\\pard") ? "" : "\n");
+			text = Regex.Replace(text, @"\\'[0-9a-fA-F]{2}|\\[a-z]+-?\d* ?|[{}]", "");
 			return text.Trim();
 		}
 	}

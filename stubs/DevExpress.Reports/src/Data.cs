@@ -98,7 +98,7 @@ namespace DevExpress.XtraReports.UI
 	}
 
 	/// <summary>A look applied when a condition holds; kept, not evaluated.</summary>
-	public class FormattingRule : Component
+	public class FormattingRule
 	{
 		public string Name { get; set; }
 		public string Condition { get; set; }

@@ -92,8 +92,7 @@ namespace DevExpress.XtraPrinting
 	{
 		public List<TextBrick> Bricks { get; } = new List<TextBrick>();
 		public List<BookmarkNode> Bookmarks { get; } = new List<BookmarkNode>();
-		public Document Document { get; internal set; }
-		public string Text => string.Join(Environment.NewLine, Bricks.Select(b => b.Text));
+		public string Text => string.Join(Environment.NewLine, Bricks.Select(b => b.Text).Where(t => !string.IsNullOrEmpty(t)));
 	}
 
 	/// <summary>The pages of a document. Pages added from another document bring their bookmarks along.</summary>
@@ -122,12 +121,7 @@ namespace DevExpress.XtraPrinting
 		public PageList Pages { get; }
 		public BookmarkNodeCollection BookmarkNodes { get; } = new BookmarkNodeCollection();
 
-		internal void Adopt(Page page)
-		{
-			if (page.Document == null)
-				page.Document = this;
-			BookmarkNodes.AddRange(page.Bookmarks);
-		}
+		internal void Adopt(Page page) => BookmarkNodes.AddRange(page.Bookmarks);
 
 		/// <summary>The recorded text of every page, page by page.</summary>
 		public string GetText()
@@ -136,15 +130,14 @@ namespace DevExpress.XtraPrinting
 			for (int i = 0; i < Pages.Count; i++)
 			{
 				text.AppendLine("--- Page " + (i + 1) + " ---");
-				foreach (TextBrick brick in Pages[i].Bricks)
-					text.AppendLine(brick.Text);
+				text.AppendLine(Pages[i].Text);
 			}
 			return text.ToString();
 		}
 	}
 
 	/// <summary>Holds a report's document and writes its recorded text out.</summary>
-	public class PrintingSystemBase : IDisposable
+	public class PrintingSystem
 	{
 		public Document Document { get; private set; } = new Document();
 
@@ -160,11 +153,7 @@ namespace DevExpress.XtraPrinting
 			byte[] bytes = Encoding.UTF8.GetBytes(Document.GetText());
 			stream.Write(bytes, 0, bytes.Length);
 		}
-
-		public void Dispose() { }
 	}
-
-	public class PrintingSystem : PrintingSystemBase { }
 }
 
 namespace DevExpress.XtraPrinting.Native

@@ -1,6 +1,5 @@
 // Stand-in for the report library's report classes. CreateDocument walks the bands and records the text each control prints; no layout.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
@@ -17,20 +16,26 @@ namespace DevExpress.XtraReports.UI
 	/// <summary>A report or detail report: bands over the rows of a data source.</summary>
 	public abstract class XtraReportBase : Band
 	{
-		protected XtraReportBase() { Bands = new BandCollection(Controls); }
+		protected XtraReportBase() { Bands = new XRTypedCollection<Band>(Controls); }
 
-		public BandCollection Bands { get; }
+		public XRTypedCollection<Band> Bands { get; }
 		public object DataSource { get; set; }
 		public string DataMember { get; set; }
 
 		internal ReportWriter Writer { get; set; }
+
+		internal T BandOf<T>() where T : Band => Bands.OfType<T>().FirstOrDefault();
 
 		/// <summary>The data row being printed, while the document is made.</summary>
 		public object GetCurrentRow() => Writer?.RowOf(this);
 
 		public object GetCurrentColumnValue(string columnName) => DataHelper.GetValue(GetCurrentRow(), columnName);
 
-		public T GetCurrentColumnValue<T>(string columnName) => (T)GetCurrentColumnValue(columnName);
+		public T GetCurrentColumnValue<T>(string columnName)
+		{
+			object value = GetCurrentColumnValue(columnName);
+			return value == null || value is T ? (T)value : (T)Convert.ChangeType(value, typeof(T));
+		}
 
 		/// <summary>Prints the report header, the groups with their detail rows and nested reports, then the report footer.</summary>
 		internal void PrintBody(ReportWriter writer, List<object> rows)
@@ -38,14 +43,14 @@ namespace DevExpress.XtraReports.UI
 			Writer = writer;
 			List<GroupHeaderBand> headers = Bands.OfType<GroupHeaderBand>().OrderByDescending(b => b.Level).ToList();
 			List<GroupFooterBand> footers = Bands.OfType<GroupFooterBand>().ToList();
-			var detail = Bands[BandKind.Detail] as DetailBand;
+			var detail = BandOf<DetailBand>();
 			List<XRLabel> summaries = Bands.Where(b => !(b is XtraReportBase)).SelectMany(Descendants).OfType<XRLabel>()
 				.Where(l => l.Summary.Running != SummaryRunning.None).ToList();
 			summaries.ForEach(l => l.Summary.Reset());
 
 			rows = Sort(rows, headers.SelectMany(h => h.GroupFields).Concat(detail?.SortFields ?? new GroupFieldCollection()).ToList());
 			writer.PushFrame(this, rows);
-			Print(writer, Bands[BandKind.ReportHeader]);
+			Print(writer, BandOf<ReportHeaderBand>());
 			object[][] previous = null;
 			for (int i = 0; i < rows.Count; i++)
 			{
@@ -78,7 +83,7 @@ namespace DevExpress.XtraReports.UI
 				writer.SetRow(this, rows.Count - 1);
 				CloseGroups(writer, footers, summaries, int.MaxValue);
 			}
-			Print(writer, Bands[BandKind.ReportFooter]);
+			Print(writer, BandOf<ReportFooterBand>());
 			writer.PopFrame();
 		}
 
@@ -124,8 +129,7 @@ namespace DevExpress.XtraReports.UI
 	{
 		public XtraReport() { PrintingSystem = new PrintingSystem(); }
 
-		public override BandKind BandKind => BandKind.Detail;
-		public PrintingSystemBase PrintingSystem { get; }
+		public PrintingSystem PrintingSystem { get; }
 		public PageList Pages => PrintingSystem.Document.Pages;
 		public XtraReport MasterReport { get; internal set; }
 		public DXMargins Margins { get; set; } = new DXMargins(100, 100, 100, 100);
@@ -262,10 +266,10 @@ namespace DevExpress.XtraReports.UI
 		{
 			_page = new Page();
 			_document.Pages.Add(_page);
-			PrintPageBands(BandKind.TopMargin, BandKind.PageHeader);
+			PrintPageBands(_root.BandOf<TopMarginBand>(), _root.BandOf<PageHeaderBand>());
 		}
 
-		public void EndPage() => PrintPageBands(BandKind.PageFooter, BandKind.BottomMargin);
+		public void EndPage() => PrintPageBands(_root.BandOf<PageFooterBand>(), _root.BandOf<BottomMarginBand>());
 
 		public void NewPage()
 		{
@@ -275,11 +279,11 @@ namespace DevExpress.XtraReports.UI
 			StartPage();
 		}
 
-		void PrintPageBands(params BandKind[] kinds)
+		void PrintPageBands(params Band[] bands)
 		{
 			_inPageBands = true;
-			foreach (BandKind kind in kinds)
-				_root.Bands[kind]?.Print(this);
+			foreach (Band band in bands)
+				band?.Print(this);
 			_inPageBands = false;
 		}
 

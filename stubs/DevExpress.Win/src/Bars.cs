@@ -9,15 +9,13 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarItemPaintStyle { Standard, Caption, CaptionInMenu, CaptionGlyph }
-    public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
-    public enum BarItemLinkAlignment { Default, Left, Right }
-    public enum BarButtonStyle { Default, Check, DropDown, CheckDropDown }
-    public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
-    [Flags] public enum BarCanDockStyle { None = 0, Floating = 1, Left = 2, Top = 4, Right = 8, Bottom = 16, Standalone = 32, All = 63 }
-    public enum MenuDrawMode { Default, LargeImagesText, SmallImagesText, LargeImagesTextDescription }
-    public enum BarStaticItemSize { None, Content, Spring }
-    public enum BarLinkUserDefines { None = 0, Caption = 1, PaintStyle = 2, Width = 4 }
+    public enum BarItemPaintStyle { Standard, CaptionInMenu, CaptionGlyph }
+    public enum BarItemVisibility { Always, Never }
+    public enum BarItemLinkAlignment { Default, Right }
+    public enum BarButtonStyle { Default, Check }
+    public enum BarDockStyle { None, Left, Top, Right, Bottom }
+    public enum BarCanDockStyle { All, Bottom }
+    public enum MenuDrawMode { Default, SmallImagesText }
 
     public class BarShortcut { public BarShortcut(Keys key) { Key = key; } public BarShortcut(Keys key1, Keys key2) { Key = key1 | key2; } public Keys Key { get; } public static BarShortcut Empty { get; } = new BarShortcut(Keys.None); }
 
@@ -26,7 +24,7 @@ namespace DevExpress.XtraBars
 
     public class BarItemAppearances { public AppearanceObject Normal { get; } = new AppearanceObject(); public AppearanceObject Pressed { get; } = new AppearanceObject(); public AppearanceObject Disabled { get; } = new AppearanceObject(); }
     public class MenuAppearance { public AppearanceObject MenuCaption { get; } = new AppearanceObject(); public AppearanceObject Menu { get; } = new AppearanceObject(); }
-    public class BarItemImageOptions { public Image Image { get; set; } public Image LargeImage { get; set; } public int ImageIndex { get; set; } = -1; public int LargeImageIndex { get; set; } = -1; }
+    public class BarItemImageOptions { public Image Image { get; set; } public int ImageIndex { get; set; } = -1; }
 
     /// <summary>A command of a menu or toolbar; each link of it shows as a strip item whose click raises ItemClick.</summary>
     public class BarItem : Component
@@ -43,9 +41,7 @@ namespace DevExpress.XtraBars
         public BarItemVisibility Visibility { get => visibility; set { visibility = value; foreach (var s in shown) s.Visible = value != BarItemVisibility.Never; } }
         public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
         public int ImageIndex { get => ImageOptions.ImageIndex; set => ImageOptions.ImageIndex = value; }
-        public int LargeImageIndex { get => ImageOptions.LargeImageIndex; set => ImageOptions.LargeImageIndex = value; }
         public Image Glyph { get => ImageOptions.Image; set => ImageOptions.Image = value; }
-        public Image LargeGlyph { get => ImageOptions.LargeImage; set => ImageOptions.LargeImage = value; }
         public string Hint { get; set; }
         public string Description { get; set; }
         public SuperToolTip SuperTip { get; set; }
@@ -86,32 +82,21 @@ namespace DevExpress.XtraBars
 
     public class BarButtonItem : BarItem
     {
-        bool down;
         public BarButtonItem() { }
         public BarButtonItem(BarManager manager, string caption) { Manager = manager; Caption = caption; manager?.Items.Add(this); }
         public BarButtonItem(BarManager manager, string caption, int imageIndex) : this(manager, caption) { ImageIndex = imageIndex; }
         public BarButtonStyle ButtonStyle { get; set; }
         public int GroupIndex { get; set; }
-        public bool AllowAllUp { get; set; }
-        public bool ActAsDropDown { get; set; }
         public object DropDownControl { get; set; }
-        public bool Down { get => down; set { down = value; DownChanged?.Invoke(this, new ItemClickEventArgs(this, null)); } }
-        public event ItemClickEventHandler DownChanged;
-        internal override void OnClick(BarItemLink link) { if (ButtonStyle == BarButtonStyle.Check) Down = !Down || (GroupIndex != 0 && !AllowAllUp); base.OnClick(link); }
+        public bool Down { get; set; }
+        internal override void OnClick(BarItemLink link) { if (ButtonStyle == BarButtonStyle.Check) Down = !Down || GroupIndex != 0; base.OnClick(link); }
     }
 
     public class BarStaticItem : BarItem
     {
         public StringAlignment TextAlignment { get; set; }
-        public BarStaticItemSize AutoSize { get; set; }
         public int LeftIndent { get; set; }
         internal override ToolStripItem CreateStripItemCore(BarItemLink link, bool inMenu) => new ToolStripLabel();
-    }
-
-    public class BarEditItem : BarItem
-    {
-        public DevExpress.XtraEditors.Repository.RepositoryItem Edit { get; set; }
-        public object EditValue { get; set; }
     }
 
     /// <summary>An item that holds links of its own (a sub-menu).</summary>
@@ -122,16 +107,12 @@ namespace DevExpress.XtraBars
         LinksInfo linksInfo;
         public string MenuCaption { get; set; }
         public MenuDrawMode MenuDrawMode { get; set; }
-        public event EventHandler Popup;
-        public event EventHandler CloseUp;
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
-        public void AddItems(BarItem[] items) { foreach (var i in items) AddItem(i); }
         public void ClearLinks() { ItemLinks.Clear(); LinksPersistInfo.Clear(); }
         internal override ToolStripItem CreateStripItemCore(BarItemLink link, bool inMenu)
         {
             var menu = new ToolStripMenuItem();
-            menu.DropDownOpening += (s, e) => { menu.DropDownItems.Clear(); menu.DropDownItems.AddRange(BarManager.CreateStripItems(ItemLinks, true)); Popup?.Invoke(this, EventArgs.Empty); };
-            menu.DropDownClosed += (s, e) => CloseUp?.Invoke(this, EventArgs.Empty);
+            menu.DropDownOpening += (s, e) => { menu.DropDownItems.Clear(); menu.DropDownItems.AddRange(BarManager.CreateStripItems(ItemLinks, true)); };
             menu.DropDownItems.Add(new ToolStripMenuItem());
             return menu;
         }
@@ -162,8 +143,6 @@ namespace DevExpress.XtraBars
     {
         public LinkPersistInfo(BarItem item) { Item = item; }
         public LinkPersistInfo(BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; }
-        public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, bool beginGroup) : this(item, beginGroup) { }
-        public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, string caption, bool beginGroup, bool visible, bool mostRecentlyUsed, int width, Image image, BarItemPaintStyle paintStyle) : this(item, beginGroup) { }
         public BarItem Item { get; }
         public bool BeginGroup { get; set; }
     }
@@ -199,11 +178,10 @@ namespace DevExpress.XtraBars
         LinksInfo linksInfo;
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public BarItemLink AddItem(BarItem item) { var link = ItemLinks.Add(item); Manager?.Rebuild(this); return link; }
-        public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); Manager?.Rebuild(this); }
         public void ClearLinks() { ItemLinks.Clear(); LinksPersistInfo.Clear(); Manager?.Rebuild(this); }
     }
     public class Bars : List<Bar> { public Bar this[string name] => Find(b => b.BarName == name); }
-    public class BarItems : List<BarItem> { public BarItem FindById(int id) => Find(i => i.Id == id); }
+    public class BarItems : List<BarItem> { }
 
     /// <summary>The place at a form side where bars dock; holds their strips.</summary>
     public class BarDockControl : Panel
@@ -222,7 +200,6 @@ namespace DevExpress.XtraBars
         public List<BarDockControl> DockControls { get; } = new List<BarDockControl>();
         public Control Form { get; set; }
         public object Images { get; set; }
-        public object LargeImages { get; set; }
         public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
         public int MaxItemId { get; set; }
         public Bar MainMenu { get => mainMenu; set { mainMenu = value; if (value != null) value.Manager = this; } }
@@ -234,8 +211,6 @@ namespace DevExpress.XtraBars
         internal void RaiseItemClick(ItemClickEventArgs e) => ItemClick?.Invoke(this, e);
         public void BeginInit() { initializing = true; }
         public void EndInit() { initializing = false; foreach (var item in Items) if (item.Manager == null) item.Manager = this; foreach (var bar in Bars) { bar.Manager = this; Rebuild(bar); } }
-        public void BeginUpdate() { }
-        public void EndUpdate() { }
         /// <summary>Shows the popup menu when the control is right-clicked.</summary>
         public void SetPopupContextMenu(Control control, PopupMenu menu)
         {
@@ -243,7 +218,6 @@ namespace DevExpress.XtraBars
             menu.Manager = menu.Manager ?? this;
             control.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right) menu.ShowPopup(control.PointToScreen(e.Location)); };
         }
-        public PopupMenu GetPopupContextMenu(Control control) => null;
 
         internal static ToolStripItem[] CreateStripItems(BarItemLinkCollection links, bool inMenu)
         {
@@ -288,33 +262,25 @@ namespace DevExpress.XtraBars
         public bool ShowCaption { get; set; }
         public MenuAppearance MenuAppearance { get; } = new MenuAppearance();
         public bool Visible => strip != null && strip.Visible;
-        public event CancelEventHandler BeforePopup;
-        public event EventHandler Popup;
-        public event EventHandler CloseUp;
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
-        public void AddItems(BarItem[] items) { foreach (var i in items) AddItem(i); }
         public void ClearLinks() { ItemLinks.Clear(); LinksPersistInfo.Clear(); }
         public void ShowPopup(Point screenPoint)
         {
-            var e = new CancelEventArgs(); BeforePopup?.Invoke(this, e); if (e.Cancel) return;
             strip?.Dispose();
             strip = new ContextMenuStrip();
             strip.Items.AddRange(BarManager.CreateStripItems(ItemLinks, true));
-            strip.Closed += (s, a) => CloseUp?.Invoke(this, EventArgs.Empty);
             strip.Show(screenPoint);
-            Popup?.Invoke(this, EventArgs.Empty);
         }
         public void ShowPopup(BarManager manager, Point screenPoint) { Manager = manager; ShowPopup(screenPoint); }
-        public void HidePopup() { strip?.Close(); }
     }
 }
 
 
 namespace DevExpress.XtraNavBar
 {
-    public enum NavBarGroupStyle { Default, LargeIconsText, SmallIconsText, LargeIconsList, SmallIconsList, ControlContainer }
-    public enum LinkSelectionModeType { None, OneInGroup, OneInControl, OneInGroupAndAllowAutoSelect }
-    public enum SkinExplorerBarViewScrollStyle { Default, ScrollBar, Buttons }
+    public enum NavBarGroupStyle { Default, LargeIconsText, SmallIconsText, LargeIconsList }
+    public enum LinkSelectionModeType { None, OneInGroup }
+    public enum SkinExplorerBarViewScrollStyle { Default, ScrollBar }
 
     public class NavBarLinkEventArgs : EventArgs { public NavBarLinkEventArgs(NavBarItemLink link) { Link = link; } public NavBarItemLink Link { get; } }
     public delegate void NavBarLinkEventHandler(object sender, NavBarLinkEventArgs e);
@@ -332,9 +298,7 @@ namespace DevExpress.XtraNavBar
         public object Tag { get; set; }
         public string Hint { get; set; }
         public int SmallImageIndex { get; set; } = -1;
-        public int LargeImageIndex { get; set; } = -1;
         public Image SmallImage { get; set; }
-        public Image LargeImage { get; set; }
         public NavBarImageOptions ImageOptions { get; } = new NavBarImageOptions();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
@@ -343,10 +307,9 @@ namespace DevExpress.XtraNavBar
         /// <summary>The links that show this item in the groups of its bar.</summary>
         public List<NavBarItemLink> Links => NavBar == null ? new List<NavBarItemLink>() : NavBar.Groups.SelectMany(g => g.ItemLinks).Where(l => l.Item == this).ToList();
         public event NavBarLinkEventHandler LinkClicked;
-        public event NavBarLinkEventHandler LinkPressed;
-        internal void RaiseLinkClicked(NavBarItemLink link) { LinkPressed?.Invoke(this, new NavBarLinkEventArgs(link)); LinkClicked?.Invoke(this, new NavBarLinkEventArgs(link)); }
+        internal void RaiseLinkClicked(NavBarItemLink link) => LinkClicked?.Invoke(this, new NavBarLinkEventArgs(link));
     }
-    public class NavBarImageOptions { public Image SmallImage { get; set; } public Image LargeImage { get; set; } public int SmallImageIndex { get; set; } = -1; }
+    public class NavBarImageOptions { public Image SmallImage { get; set; } public int SmallImageIndex { get; set; } = -1; }
 
     public class NavBarItemLink
     {
@@ -371,7 +334,7 @@ namespace DevExpress.XtraNavBar
 
     public class NavBarGroup : Component
     {
-        string caption = ""; bool expanded, visible = true;
+        string caption = ""; bool visible = true; internal bool expanded;
         public NavBarGroup() { ItemLinks = new NavLinkCollection(this); }
         public NavBarGroup(string caption) : this() { Caption = caption; }
         internal NavBarControl NavBar;
@@ -382,9 +345,7 @@ namespace DevExpress.XtraNavBar
         public NavLinkCollection ItemLinks { get; }
         public NavBarGroupStyle GroupStyle { get; set; }
         public int SelectedLinkIndex { get; set; } = -1;
-        public NavBarItemLink SelectedLink => SelectedLinkIndex >= 0 && SelectedLinkIndex < ItemLinks.Count ? ItemLinks[SelectedLinkIndex] : null;
         public int SmallImageIndex { get; set; } = -1;
-        public int LargeImageIndex { get; set; } = -1;
         public object Tag { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public NavBarImageOptions ImageOptions { get; } = new NavBarImageOptions();
@@ -419,8 +380,7 @@ namespace DevExpress.XtraNavBar
         public bool InGroupButton => false;
     }
 
-    public class OptionsNavPane { public int ExpandedWidth { get; set; } public NavPaneState NavPaneState { get; set; } }
-    public enum NavPaneState { Expanded, Collapsed }
+    public class OptionsNavPane { public int ExpandedWidth { get; set; } }
     public class NavBarAppearances { public AppearanceObject Item { get; } = new AppearanceObject(); public AppearanceObject ItemPressed { get; } = new AppearanceObject(); public AppearanceObject GroupHeader { get; } = new AppearanceObject(); public AppearanceObject Background { get; } = new AppearanceObject(); public AppearanceObject Hint { get; } = new AppearanceObject(); public AppearanceObject Button { get; } = new AppearanceObject(); public AppearanceObject ButtonPressed { get; } = new AppearanceObject(); }
 
     /// <summary>The navigation bar: a tree of groups and their item links; a click on a link raises LinkClicked.</summary>
@@ -431,23 +391,17 @@ namespace DevExpress.XtraNavBar
         public NavGroupCollection Groups { get; }
         public NavItemCollection Items { get; }
         public NavBarGroup ActiveGroup { get; set; }
-        public NavBarItemLink SelectedLink { get; set; }
         public LinkSelectionModeType LinkSelectionMode { get; set; }
         public object View { get; set; }
         public OptionsNavPane OptionsNavPane { get; } = new OptionsNavPane();
         public NavBarAppearances Appearance { get; } = new NavBarAppearances();
         public object SmallImages { get; set; }
-        public object LargeImages { get; set; }
         public string ContentButtonHint { get; set; }
         public int ExplorerBarGroupOuterIndent { get; set; }
         public SkinExplorerBarViewScrollStyle SkinExplorerBarViewScrollStyle { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public event NavBarLinkEventHandler LinkClicked;
-        public event NavBarLinkEventHandler LinkPressed;
-        public event NavBarGroupEventHandler ActiveGroupChanged;
         public event DevExpress.XtraNavBar.ViewInfo.CustomDrawNavBarElementEventHandler CustomDrawLink;
-        public new void BeginUpdate() { updating++; base.BeginUpdate(); }
-        public new void EndUpdate() { updating = Math.Max(0, updating - 1); base.EndUpdate(); Rebuild(); }
         public void BeginInit() { updating++; }
         public void EndInit() { updating = Math.Max(0, updating - 1); Rebuild(); }
 
@@ -466,19 +420,19 @@ namespace DevExpress.XtraNavBar
         internal void ClickLink(NavBarItemLink link)
         {
             if (!link.Enabled) return;
-            SelectedLink = link;
             if (link.Group != null) { link.Group.SelectedLinkIndex = link.Group.ItemLinks.IndexOf(link); ActiveGroup = link.Group; }
             link.Item.RaiseLinkClicked(link);
-            LinkPressed?.Invoke(this, new NavBarLinkEventArgs(link));
             LinkClicked?.Invoke(this, new NavBarLinkEventArgs(link));
         }
         protected override void OnNodeMouseClick(TreeNodeMouseClickEventArgs e)
         {
             base.OnNodeMouseClick(e);
             if (e.Button == MouseButtons.Left && e.Node.Tag is NavBarItemLink link) ClickLink(link);
-            else if (e.Node.Tag is NavBarGroup group) { group.Expanded = !e.Node.IsExpanded; if (ActiveGroup != group) { ActiveGroup = group; ActiveGroupChanged?.Invoke(this, new NavBarGroupEventArgs(group)); } }
+            else if (e.Node.Tag is NavBarGroup group) { ActiveGroup = group; e.Node.Toggle(); }
         }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Rebuild(); }
+        protected override void OnAfterExpand(TreeViewEventArgs e) { base.OnAfterExpand(e); if (e.Node.Tag is NavBarGroup g) g.expanded = true; }
+        protected override void OnAfterCollapse(TreeViewEventArgs e) { base.OnAfterCollapse(e); if (e.Node.Tag is NavBarGroup g) g.expanded = false; }
         public NavBarHitInfo CalcHitInfo(Point point)
         {
             var info = new NavBarHitInfo();
@@ -488,8 +442,6 @@ namespace DevExpress.XtraNavBar
             return info;
         }
     }
-    public class NavBarGroupEventArgs : EventArgs { public NavBarGroupEventArgs(NavBarGroup group) { Group = group; } public NavBarGroup Group { get; } }
-    public delegate void NavBarGroupEventHandler(object sender, NavBarGroupEventArgs e);
 }
 
 
@@ -514,14 +466,9 @@ namespace DevExpress.XtraNavBar.ViewInfo
 
 namespace DevExpress.XtraTab
 {
-    public enum TabHeaderLocation { Top, Bottom, Left, Right }
-    public enum TabPageImagePosition { None, Near, Far, Center }
-    public enum TabButtonShowMode { Default, Always, Never, WhenNeeded }
 
     public class TabPageChangedEventArgs : EventArgs { public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; } public XtraTabPage PrevPage { get; } public XtraTabPage Page { get; } }
     public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
-    public class TabPageChangingEventArgs : TabPageChangedEventArgs { public TabPageChangingEventArgs(XtraTabPage prevPage, XtraTabPage page) : base(prevPage, page) { } public bool Cancel { get; set; } }
-    public delegate void TabPageChangingEventHandler(object sender, TabPageChangingEventArgs e);
 
     public class PageAppearance { public AppearanceObject Header { get; } = new AppearanceObject(); public AppearanceObject PageClient { get; } = new AppearanceObject(); }
 
@@ -532,7 +479,6 @@ namespace DevExpress.XtraTab
         public XtraTabPage() { }
         public XtraTabPage(string text) : base(text) { }
         public PageAppearance Appearance { get; } = new PageAppearance();
-        public bool PageEnabled { get => Enabled; set => Enabled = value; }
         public Image Image { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public string Tooltip { get; set; }
@@ -581,21 +527,12 @@ namespace DevExpress.XtraTab
         public object Images { get; set; }
         public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set => SelectedTab = value; }
         public int SelectedTabPageIndex { get => SelectedIndex; set => SelectedIndex = value; }
-        public TabHeaderLocation HeaderLocation { get => (TabHeaderLocation)Alignment; set => Alignment = (TabAlignment)value; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public DefaultBoolean HeaderAutoFill { get; set; }
         public DefaultBoolean MultiLine { get => Multiline ? DefaultBoolean.True : DefaultBoolean.False; set => Multiline = value == DefaultBoolean.True; }
         public event TabPageChangedEventHandler SelectedPageChanged;
-        public event TabPageChangingEventHandler SelectedPageChanging;
-        protected override void OnSelecting(TabControlCancelEventArgs e)
-        {
-            var args = new TabPageChangingEventArgs(lastPage, e.TabPage as XtraTabPage);
-            SelectedPageChanging?.Invoke(this, args);
-            e.Cancel = args.Cancel;
-            base.OnSelecting(e);
-        }
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);

@@ -12,12 +12,11 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public enum ImageLocation { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }
+    public enum ImageLocation { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight }
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
-    public enum LineLocation { Default, Left, Top, Right, Bottom, Center }
+    public enum LineLocation { Default, Top, Right, Bottom }
     public enum LabelLineOrientation { Default, Horizontal, Vertical }
     public enum SplitFixedPanel { None, Panel1, Panel2 }
-    public enum SplitPanelVisibility { Both, Panel1, Panel2 }
 
     public class XtraForm : Form
     {
@@ -60,7 +59,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
     }
-    public enum Locations { Default, Top, Bottom, Left, Right }
 
     public class SplitContainerControl : SplitContainer
     {
@@ -68,8 +66,6 @@ namespace DevExpress.XtraEditors
         public bool Horizontal { get => Orientation == Orientation.Vertical; set => Orientation = value ? Orientation.Vertical : Orientation.Horizontal; }
         public int SplitterPosition { get => SplitterDistance; set { if (value > 0) SplitterDistance = value; } }
         public new SplitFixedPanel FixedPanel { get => (SplitFixedPanel)base.FixedPanel; set => base.FixedPanel = (FixedPanel)value; }
-        public SplitPanelVisibility PanelVisibility { get => Panel1Collapsed ? SplitPanelVisibility.Panel2 : Panel2Collapsed ? SplitPanelVisibility.Panel1 : SplitPanelVisibility.Both; set { Panel1Collapsed = value == SplitPanelVisibility.Panel2; Panel2Collapsed = value == SplitPanelVisibility.Panel1; } }
-        public bool Collapsed { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
@@ -94,9 +90,7 @@ namespace DevExpress.XtraEditors
         public Color LineColor { get; set; }
         public bool LineVisible { get; set; }
         public LabelLineOrientation LineOrientation { get; set; }
-        public ImageAlignToText ImageAlignToText { get; set; }
     }
-    public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
 
     public class HyperlinkLabelControl : LabelControl
     {
@@ -126,7 +120,6 @@ namespace DevExpress.XtraEditors
     {
         public object DropDownControl { get; set; }
         public object MenuManager { get; set; }
-        public bool ActAsDropDown { get; set; }
         public void ShowDropDown() { if (DropDownControl is DevExpress.XtraBars.PopupMenu menu) menu.ShowPopup(PointToScreen(new Point(0, Height))); }
         protected override void OnClick(EventArgs e) { base.OnClick(e); ShowDropDown(); }
     }
@@ -143,10 +136,8 @@ namespace DevExpress.XtraEditors
         public RepositoryItem Properties { get { if (properties == null) { properties = CreateRepositoryItem(); properties.Changed = OnPropertiesChanged; } return properties; } }
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
-        public event InvalidValueExceptionEventHandler InvalidValue;
         public new event EventHandler Modified;
         public bool EnterMoveNextControl { get; set; }
-        public bool IsModified { get; set; }
         public string ErrorText { get; set; }
         public new BorderStyles BorderStyle { get; set; }
         public string ToolTip { get; set; }
@@ -166,7 +157,6 @@ namespace DevExpress.XtraEditors
             OnEditValueChanging(e);
             if (e.Cancel) { if (updateText) UpdateText(); return; }
             editValue = e.NewValue;
-            IsModified = true;
             if (updateText) UpdateText();
             OnEditValueChanged();
         }
@@ -197,7 +187,7 @@ namespace DevExpress.XtraEditors
             base.ReadOnly = Properties.ReadOnly;
             if (Properties is RepositoryItemTextEdit t)
             {
-                MaxLength = t.MaxLength > 0 ? t.MaxLength : 32767; PasswordChar = t.PasswordChar; UseSystemPasswordChar = t.UseSystemPasswordChar; CharacterCasing = t.CharacterCasing;
+                MaxLength = t.MaxLength > 0 ? t.MaxLength : 32767; PasswordChar = t.PasswordChar; CharacterCasing = t.CharacterCasing;
                 if (t is RepositoryItemButtonEdit b && b.TextEditStyle != TextEditStyles.Standard) base.ReadOnly = true;
             }
             UpdateText();
@@ -221,20 +211,11 @@ namespace DevExpress.XtraEditors
             if (Focused && !ReadOnly && !settingText)
             {
                 try { SetEditValue(ParseEditValue(base.Text), false); }
-                catch (Exception ex) when (ex is FormatException || ex is OverflowException)
-                {
-                    var args = new InvalidValueExceptionEventArgs(ex.Message, base.Text);
-                    InvalidValue?.Invoke(this, args);
-                    if (args.ExceptionMode == ExceptionMode.NoAction || args.ExceptionMode == ExceptionMode.Ignore) UpdateText();
-                    else { ErrorText = args.ErrorText; e.Cancel = true; }
-                }
+                catch (Exception ex) when (ex is FormatException || ex is OverflowException) { ErrorText = ex.Message; e.Cancel = true; }
             }
             base.OnValidating(e);
         }
-        /// <summary>Runs the editor's validation as leaving it would; true when the value is accepted.</summary>
-        public bool DoValidate() { var e = new CancelEventArgs(); OnValidating(e); if (!e.Cancel) OnValidated(EventArgs.Empty); return !e.Cancel; }
         public void Reset() { EditValue = null; }
-        public void SendKey(Keys key) { }
     }
 
     public class TextEdit : BaseEdit
@@ -257,12 +238,10 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemButtonEdit();
         public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
         public event ButtonPressedEventHandler ButtonClick;
-        public event ButtonPressedEventHandler ButtonPressed;
-        public void PerformClick(EditorButton button) => OnClickButton(button);
         protected virtual void OnClickButton(EditorButton button)
         {
             var e = new ButtonPressedEventArgs(button);
-            ButtonPressed?.Invoke(this, e); ButtonClick?.Invoke(this, e); Properties.RaiseButtonClick(this, button);
+            ButtonClick?.Invoke(this, e); Properties.RaiseButtonClick(this, button);
         }
         protected override void OnPropertiesChanged() { base.OnPropertiesChanged(); CreateButtons(); }
         protected override void OnLoaded() { CreateButtons(); base.OnLoaded(); }
@@ -285,19 +264,10 @@ namespace DevExpress.XtraEditors
                 case ButtonPredefines.Combo: case ButtonPredefines.DropDown: case ButtonPredefines.Down: return "v";
                 case ButtonPredefines.Ellipsis: return "...";
                 case ButtonPredefines.Plus: return "+";
-                case ButtonPredefines.Minus: return "-";
-                case ButtonPredefines.Delete: case ButtonPredefines.Close: case ButtonPredefines.Clear: return "x";
-                case ButtonPredefines.Up: return "^";
-                case ButtonPredefines.OK: return "OK";
+                case ButtonPredefines.Delete: case ButtonPredefines.Close: return "x";
                 default: return "";
             }
         }
-    }
-
-    public class HyperLinkEdit : ButtonEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemHyperLinkEdit();
-        public new RepositoryItemHyperLinkEdit Properties => (RepositoryItemHyperLinkEdit)base.Properties;
     }
 
     /// <summary>An editor with a drop-down; ShowPopup asks QueryPopUp first, then opens the list the editor makes.</summary>
@@ -307,9 +277,7 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPopupBase();
         public new RepositoryItemPopupBase Properties => (RepositoryItemPopupBase)base.Properties;
         public event CancelEventHandler QueryPopUp;
-        public event EventHandler Popup;
-        public event EventHandler Closed;
-        public bool IsPopupOpen => popup != null && popup.Visible;
+        bool IsPopupOpen => popup != null && popup.Visible;
         /// <summary>The drop-down of this editor, or null when it has none.</summary>
         protected virtual ToolStripDropDown CreatePopup() => null;
         public virtual void ShowPopup()
@@ -320,12 +288,9 @@ namespace DevExpress.XtraEditors
             if (e.Cancel || !Properties.RaiseQueryPopUp(this)) return;
             popup = CreatePopup();
             if (popup == null) return;
-            popup.Closed += (s, a) => Closed?.Invoke(this, EventArgs.Empty);
             popup.Show(this, new Point(0, Height));
-            Popup?.Invoke(this, EventArgs.Empty);
         }
         public virtual void ClosePopup() { if (IsPopupOpen) popup.Close(); }
-        public void CancelPopup() => ClosePopup();
         protected override void OnClickButton(EditorButton button)
         {
             base.OnClickButton(button);
@@ -353,8 +318,6 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemCalcEdit();
         public new RepositoryItemCalcEdit Properties => (RepositoryItemCalcEdit)base.Properties;
         public decimal Value { get => EditValue == null || EditValue is DBNull ? 0m : Convert.ToDecimal(EditValue, CultureInfo.CurrentCulture); set => EditValue = value; }
-        public event EventHandler ValueChanged;
-        protected override void OnEditValueChanged() { base.OnEditValueChanged(); ValueChanged?.Invoke(this, EventArgs.Empty); }
         protected override object ParseEditValue(string text) => ParseNumber(text);
         internal static decimal ParseNumber(string text)
         {
@@ -362,20 +325,6 @@ namespace DevExpress.XtraEditors
             text = (text ?? "").Replace(nf.CurrencySymbol, "").Replace(nf.PercentSymbol, "").Trim();
             if (text.Length == 0 || text == "-" || text == nf.NumberDecimalSeparator) return 0m;
             return decimal.Parse(text, NumberStyles.Any, CultureInfo.CurrentCulture);
-        }
-    }
-
-    public class SpinEdit : ButtonEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemSpinEdit();
-        public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)base.Properties;
-        public decimal Value { get => EditValue == null || EditValue is DBNull ? 0m : Convert.ToDecimal(EditValue, CultureInfo.CurrentCulture); set => EditValue = Clamp(value); }
-        decimal Clamp(decimal v) => Properties.MaxValue > Properties.MinValue ? Math.Min(Properties.MaxValue, Math.Max(Properties.MinValue, v)) : v;
-        protected override object ParseEditValue(string text) => Clamp(CalcEdit.ParseNumber(text));
-        protected override void OnKeyDown(KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down) { Value += e.KeyCode == Keys.Up ? Properties.Increment : -Properties.Increment; e.Handled = true; }
-            base.OnKeyDown(e);
         }
     }
 
@@ -419,12 +368,11 @@ namespace DevExpress.XtraEditors
         public int SelectedIndex { get => Properties.Items.IndexOf(EditValue); set => EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; }
         public object SelectedItem { get => SelectedIndex >= 0 ? EditValue : null; set => EditValue = value; }
         public event EventHandler SelectedIndexChanged;
-        public event EventHandler SelectedValueChanged;
         protected override void OnEditValueChanged()
         {
             base.OnEditValueChanged();
             int index = SelectedIndex;
-            if (index != lastIndex) { lastIndex = index; SelectedIndexChanged?.Invoke(this, EventArgs.Empty); SelectedValueChanged?.Invoke(this, EventArgs.Empty); Properties.RaiseSelectedIndexChanged(this); }
+            if (index != lastIndex) { lastIndex = index; SelectedIndexChanged?.Invoke(this, EventArgs.Empty); Properties.RaiseSelectedIndexChanged(this); }
         }
         protected override object ParseEditValue(string text)
         {
@@ -433,8 +381,6 @@ namespace DevExpress.XtraEditors
         }
         protected override ToolStripDropDown CreatePopup() => CreateListPopup(Properties.Items, i => SelectedIndex = i);
     }
-
-    public class ImageComboBoxEdit : ComboBoxEdit { }
 
     /// <summary>Picks a row of Properties.DataSource: EditValue is its ValueMember, the text its DisplayMember.</summary>
     public class LookUpEditBase : PopupBaseEdit
@@ -450,8 +396,6 @@ namespace DevExpress.XtraEditors
             return key;
         }
         public int ItemIndex { get => Properties.GetIndexByKeyValue(EditValue); set { var rows = Properties.GetRows(); EditValue = value >= 0 && value < rows.Count ? RepositoryItemLookUpEditBase.GetMember(rows[value], Properties.ValueMember) : null; } }
-        public object GetSelectedDataRow() => Properties.GetDataSourceRowByKeyValue(EditValue);
-        public object GetColumnValue(string fieldName) => RepositoryItemLookUpEditBase.GetMember(GetSelectedDataRow(), fieldName);
         protected override ToolStripDropDown CreatePopup()
         {
             var texts = new ArrayList();
@@ -465,7 +409,7 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemLookUpEdit Properties => (RepositoryItemLookUpEdit)base.Properties;
     }
 
-    /// <summary>A check box; EditValue is Properties.ValueChecked or ValueUnchecked.</summary>
+    /// <summary>A check box; EditValue is its checked state.</summary>
     public class CheckEdit : CheckBox
     {
         RepositoryItemCheckEdit properties;
@@ -473,9 +417,7 @@ namespace DevExpress.XtraEditors
         public RepositoryItemCheckEdit Properties { get { if (properties == null) { properties = new RepositoryItemCheckEdit(); properties.Changed = () => { base.Text = properties.Caption; AutoCheck = !properties.ReadOnly; }; } return properties; } }
         public override string Text { get => base.Text; set => Properties.Caption = value; }
         public event EventHandler EditValueChanged;
-        public event ChangingEventHandler EditValueChanging;
         public bool EnterMoveNextControl { get; set; }
-        public bool IsModified { get; set; }
         public string ErrorText { get; set; }
         public bool ReadOnly { get => Properties.ReadOnly; set => Properties.ReadOnly = value; }
         public new BorderStyles BorderStyle { get; set; }
@@ -483,19 +425,12 @@ namespace DevExpress.XtraEditors
         public string ToolTip { get; set; }
         public SuperToolTip SuperTip { get; set; }
         [Bindable(true)]
-        public object EditValue
-        {
-            get => CheckState == CheckState.Indeterminate ? Properties.ValueGrayed : Checked ? Properties.ValueChecked : Properties.ValueUnchecked;
-            set => CheckState = Same(value, Properties.ValueChecked) ? CheckState.Checked : Same(value, Properties.ValueUnchecked) || !Properties.AllowGrayed ? CheckState.Unchecked : CheckState.Indeterminate;
-        }
-        static bool Same(object a, object b) => Equals(a, b) || (a != null && b != null && string.Equals(a.ToString(), b.ToString(), StringComparison.OrdinalIgnoreCase));
+        public object EditValue { get => Checked; set => Checked = value != null && !(value is DBNull) && Convert.ToBoolean(value); }
         protected override void OnCheckStateChanged(EventArgs e)
         {
             base.OnCheckStateChanged(e);
-            IsModified = true;
             EditValueChanged?.Invoke(this, EventArgs.Empty); Properties.RaiseEditValueChanged(this); Properties.RaiseCheckedChanged(this);
         }
-        public bool DoValidate() { var e = new CancelEventArgs(); OnValidating(e); if (!e.Cancel) OnValidated(EventArgs.Empty); return !e.Cancel; }
         protected virtual void OnLoaded() { }
         protected override void OnCreateControl() { base.OnCreateControl(); OnLoaded(); }
     }
@@ -508,7 +443,6 @@ namespace DevExpress.XtraEditors
         public RepositoryItemRadioGroup Properties { get { if (properties == null) { properties = new RepositoryItemRadioGroup(); properties.Changed = BuildButtons; } return properties; } }
         public event EventHandler EditValueChanged;
         public event EventHandler SelectedIndexChanged;
-        public event ChangingEventHandler EditValueChanging;
         public bool EnterMoveNextControl { get; set; }
         public UserLookAndFeel LookAndFeel => Properties.LookAndFeel;
         public new BorderStyles BorderStyle { get; set; }
@@ -520,9 +454,6 @@ namespace DevExpress.XtraEditors
             set
             {
                 if (value == selectedIndex) return;
-                var e = new ChangingEventArgs(EditValue, value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null);
-                EditValueChanging?.Invoke(this, e);
-                if (e.Cancel) return;
                 selectedIndex = value;
                 for (int i = 0; i < Controls.Count; i++) ((RadioButton)Controls[i]).Checked = i == value;
                 SelectedIndexChanged?.Invoke(this, EventArgs.Empty); Properties.RaiseSelectedIndexChanged(this);
@@ -532,8 +463,7 @@ namespace DevExpress.XtraEditors
         void BuildButtons()
         {
             Controls.Clear();
-            int n = Properties.Items.Count, columns = Properties.Columns > 0 ? Properties.Columns : Math.Max(n, 1), rows = (n + columns - 1) / columns;
-            for (int i = 0; i < n; i++)
+            for (int i = 0; i < Properties.Items.Count; i++)
             {
                 int index = i;
                 var rb = new RadioButton { Text = Properties.Items[i].Description, Enabled = Properties.Items[i].Enabled && !Properties.ReadOnly, Checked = i == selectedIndex, AutoCheck = false };
@@ -551,33 +481,12 @@ namespace DevExpress.XtraEditors
             for (int i = 0; i < n; i++) Controls[i].Bounds = new Rectangle(i % columns * w, i / columns * h, w, h);
         }
         protected override void OnResize(EventArgs e) { base.OnResize(e); LayoutButtons(); }
-        /// <summary>Size that shows all items: one row per Columns items, each as wide as its text.</summary>
+        /// <summary>Size that shows all items: Columns items a row (all in one row when 0), each as wide as the widest text.</summary>
         public Size CalcBestSize()
         {
             int n = Math.Max(1, Properties.Items.Count), columns = Properties.Columns > 0 ? Properties.Columns : n, rows = (n + columns - 1) / columns, w = 0;
             foreach (var item in Properties.Items) w = Math.Max(w, TextRenderer.MeasureText(item.Description ?? "", Font).Width + 24);
             return new Size(w * columns, rows * (Font.Height + 8));
-        }
-    }
-
-    public class PictureEdit : PictureBox
-    {
-        RepositoryItemPictureEdit properties; object editValue;
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public RepositoryItemPictureEdit Properties { get { if (properties == null) { properties = new RepositoryItemPictureEdit(); properties.Changed = () => SizeMode = properties.SizeMode == PictureSizeMode.Clip ? PictureBoxSizeMode.Normal : properties.SizeMode == PictureSizeMode.Zoom || properties.SizeMode == PictureSizeMode.Squeeze ? PictureBoxSizeMode.Zoom : PictureBoxSizeMode.StretchImage; } return properties; } }
-        public event EventHandler EditValueChanged;
-        [Bindable(true)]
-        public object EditValue
-        {
-            get => editValue;
-            set
-            {
-                editValue = value;
-                if (value is Image img) Image = img;
-                else if (value is byte[] bytes && bytes.Length > 0) using (var ms = new System.IO.MemoryStream(bytes)) Image = new Bitmap(Image.FromStream(ms));
-                else Image = null;
-                EditValueChanged?.Invoke(this, EventArgs.Empty);
-            }
         }
     }
 
@@ -588,8 +497,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public new BorderStyles BorderStyle { get; set; }
-        public object GetItemValue(int index) => FilterItemValue(index);
-        object FilterItemValue(int index) { if (index < 0 || index >= Items.Count) return null; var item = Items[index]; return string.IsNullOrEmpty(ValueMember) ? item : FilterItemOnProperty(item, ValueMember); }
     }
     public class ListBoxControl : BaseListBoxControl { }
     public class ImageListBoxControl : BaseListBoxControl { public object ImageList { get; set; } public string ImageIndexMember { get; set; } }
@@ -606,19 +513,8 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public new BorderStyles BorderStyle { get; set; }
-        public void CheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, true); }
-        public void UnCheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, false); }
     }
     public class CheckedListBoxControl : BaseCheckedListBoxControl { }
-
-    public class ProgressBarControl : ProgressBar
-    {
-        RepositoryItemProgressBar properties;
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public RepositoryItemProgressBar Properties { get { if (properties == null) { properties = new RepositoryItemProgressBar(); properties.Changed = () => { Minimum = properties.Minimum; Maximum = properties.Maximum; Step = properties.Step; }; } return properties; } }
-        public int Position { get => Value; set => Value = Math.Max(Minimum, Math.Min(Maximum, value)); }
-        public object EditValue { get => Value; set => Position = Convert.ToInt32(value); }
-    }
 
     public class MarqueeProgressBarControl : ProgressBar
     {
@@ -631,35 +527,20 @@ namespace DevExpress.XtraEditors
     /// <summary>Message box of the screen library: the Windows Forms message box.</summary>
     public static class XtraMessageBox
     {
-        public static DialogResult Show(string text) => MessageBox.Show(text);
-        public static DialogResult Show(string text, string caption) => MessageBox.Show(text, caption);
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) => MessageBox.Show(text, caption, buttons);
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(text, caption, buttons, icon);
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) => MessageBox.Show(text, caption, buttons, icon, defaultButton);
-        public static DialogResult Show(IWin32Window owner, string text) => MessageBox.Show(owner, text);
-        public static DialogResult Show(IWin32Window owner, string text, string caption) => MessageBox.Show(owner, text, caption);
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons) => MessageBox.Show(owner, text, caption, buttons);
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(owner, text, caption, buttons, icon);
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) => MessageBox.Show(owner, text, caption, buttons, icon, defaultButton);
-        public static DialogResult Show(UserLookAndFeel lookAndFeel, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(text, caption, buttons, icon);
     }
 }
 
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
-    public enum ErrorType { None, Default, Information, Warning, Critical, User1, User2, User3, User4, User5, User6, User7, User8, User9 }
-    public enum ValidationMode { Auto, Manual, Default }
+    public enum ErrorType { None, Default, Critical }
+    public enum ValidationMode { Auto, Manual }
 
-    /// <summary>Error icons next to controls: the Windows Forms error provider, with the error type kept per control.</summary>
+    /// <summary>Error icons next to controls: the Windows Forms error provider.</summary>
     public class DXErrorProvider : ErrorProvider
     {
-        readonly System.Collections.Generic.Dictionary<Control, ErrorType> types = new System.Collections.Generic.Dictionary<Control, ErrorType>();
-        public DXErrorProvider() { }
         public DXErrorProvider(IContainer container) : base(container) { }
-        public void SetError(Control control, string errorText, ErrorType errorType) { SetError(control, errorText); if (string.IsNullOrEmpty(errorText)) types.Remove(control); else types[control] = errorType; }
-        public ErrorType GetErrorType(Control control) => types.TryGetValue(control, out var t) ? t : ErrorType.None;
-        public bool HasErrors { get { foreach (var c in types.Keys) if (!string.IsNullOrEmpty(GetError(c))) return true; return false; } }
-        public void ClearErrors() { foreach (var c in new System.Collections.Generic.List<Control>(types.Keys)) SetError(c, ""); types.Clear(); Clear(); }
+        /// <summary>The icon of an error type; a blank placeholder.</summary>
         public static Image GetErrorIconInternal(ErrorType errorType) => new Bitmap(16, 16);
     }
 
@@ -667,9 +548,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     {
         public void BeginInit() { }
         public void EndInit() { }
-        public DXValidationProvider() { }
         public DXValidationProvider(IContainer container) { container.Add(this); }
         public ValidationMode ValidationMode { get; set; }
-        public bool Validate() => true;
     }
 }

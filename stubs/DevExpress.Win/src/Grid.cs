@@ -15,13 +15,12 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid
 {
-    public enum ColumnSortMode { Default, Value, DisplayText, Custom }
+    public enum ColumnSortMode { Default, Value, DisplayText }
     public enum ColumnFilterMode { Value, DisplayText }
-    public enum FormatConditionEnum { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
+    public enum FormatConditionEnum { None, Less }
 
     /// <summary>
     /// The grid: a DataGridView bound to DataSource/DataMember. Its MainView decides the columns it shows;
@@ -31,7 +30,6 @@ namespace DevExpress.XtraGrid
     {
         public const int InvalidRowHandle = int.MinValue;
         public const int NewItemRowHandle = int.MinValue + 1;
-        public const int AutoFilterRowHandle = int.MinValue + 2;
         BaseView mainView;
         public GridControl() { AutoGenerateColumns = false; AllowUserToAddRows = false; AllowUserToDeleteRows = false; SelectionMode = DataGridViewSelectionMode.FullRowSelect; MultiSelect = false; DataError += (s, e) => e.ThrowException = false; }
         public new object DataSource { get => base.DataSource; set { base.DataSource = value; SyncView(); } }
@@ -47,18 +45,13 @@ namespace DevExpress.XtraGrid
         public EmbeddedNavigator EmbeddedNavigator { get; } = new EmbeddedNavigator();
         public event KeyPressEventHandler EditorKeyPress;
         internal void RaiseEditorKeyPress(object sender, KeyPressEventArgs e) => EditorKeyPress?.Invoke(sender, e);
-        public void ForceInitialize() => SyncView();
         public void RefreshDataSource() { (BindingContextManager() as CurrencyManager)?.Refresh(); Refresh(); }
-        public void BeginUpdate() { }
-        public void EndUpdate() => SyncView();
         internal BindingManagerBase BindingContextManager() => DataSource != null && BindingContext != null ? BindingContext[DataSource, DataMember] : null;
         internal void SyncView() { (mainView as GridView)?.SyncColumns(); }
         protected override void OnBindingContextChanged(EventArgs e) { base.OnBindingContextChanged(e); SyncView(); }
     }
 
-    public class EmbeddedNavigator { public NavigatorButtons Buttons { get; } = new NavigatorButtons(); public Padding Margin { get; set; } }
-    public class NavigatorButtons { public NavigatorButton Append { get; } = new NavigatorButton(); public NavigatorButton Remove { get; } = new NavigatorButton(); public NavigatorButton Edit { get; } = new NavigatorButton(); public NavigatorButton EndEdit { get; } = new NavigatorButton(); public NavigatorButton CancelEdit { get; } = new NavigatorButton(); }
-    public class NavigatorButton { public bool Visible { get; set; } = true; public bool Enabled { get; set; } = true; }
+    public class EmbeddedNavigator { public Padding Margin { get; set; } }
 
     public class ViewRepositoryCollection : CollectionBase
     {
@@ -67,8 +60,6 @@ namespace DevExpress.XtraGrid
         public void AddRange(BaseView[] views) { foreach (var v in views) if (!List.Contains(v)) List.Add(v); }
         public bool Contains(BaseView view) => view == null || List.Contains(view);
     }
-
-    public class GridLevelNode { public List<GridLevelNode> Nodes { get; } = new List<GridLevelNode>(); }
 
     /// <summary>A summary of one field over the rows: sum, count, min, max or average.</summary>
     public class GridSummaryItem
@@ -79,7 +70,6 @@ namespace DevExpress.XtraGrid
         public string FieldName { get; set; }
         public string DisplayFormat { get; set; }
         public object Tag { get; set; }
-        public GridColumn ShowInGroupColumnFooter { get; set; }
         internal ColumnView View { get; set; }
         public object SummaryValue => View == null ? null : View.CalcSummary(SummaryType, FieldName);
         public string GetDisplayText(object value, bool isFooter) => string.IsNullOrEmpty(DisplayFormat) ? Convert.ToString(value) : string.Format(DisplayFormat, value);
@@ -87,14 +77,7 @@ namespace DevExpress.XtraGrid
     public class GridColumnSummaryItem : GridSummaryItem
     {
         public GridColumnSummaryItem() { }
-        public GridColumnSummaryItem(SummaryItemType summaryType) { SummaryType = summaryType; }
         public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat) : base(summaryType, fieldName, displayFormat) { }
-        public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat, object tag) : base(summaryType, fieldName, displayFormat) { Tag = tag; }
-    }
-    public class GridGroupSummaryItem : GridSummaryItem
-    {
-        public GridGroupSummaryItem() { }
-        public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInColumn, string displayFormat) : base(summaryType, fieldName, displayFormat) { ShowInGroupColumnFooter = showInColumn; }
     }
     public class GridSummaryItemCollection : CollectionBase
     {
@@ -103,44 +86,23 @@ namespace DevExpress.XtraGrid
         public void AddRange(GridSummaryItem[] items) { foreach (var i in items) List.Add(i); }
     }
 
-    /// <summary>A rule that gives cells (or whole rows) an appearance when their value meets a condition.</summary>
+    /// <summary>A rule that gives a column's cells an appearance when their value meets a condition.</summary>
     public class StyleFormatCondition
     {
-        public StyleFormatCondition() { }
-        public StyleFormatCondition(FormatConditionEnum condition) { Condition = condition; }
-        public StyleFormatCondition(FormatConditionEnum condition, GridColumn column, object tag, object value1) { Condition = condition; Column = column; Tag = tag; Value1 = value1; }
-        public StyleFormatCondition(FormatConditionEnum condition, GridColumn column, object tag, object value1, object value2) : this(condition, column, tag, value1) { Value2 = value2; }
-        public StyleFormatCondition(FormatConditionEnum condition, GridColumn column, object tag, object value1, object value2, bool applyToRow) : this(condition, column, tag, value1, value2) { ApplyToRow = applyToRow; }
-        public StyleFormatCondition(FormatConditionEnum condition, object tag, AppearanceDefault appearanceDefault, object value1, object value2, GridColumn column, bool applyToRow) : this(condition, column, tag, value1, value2, applyToRow) { }
         public FormatConditionEnum Condition { get; set; }
         public GridColumn Column { get; set; }
-        public object Tag { get; set; }
         public object Value1 { get; set; }
-        public object Value2 { get; set; }
-        public bool ApplyToRow { get; set; }
-        public bool Enabled { get; set; } = true;
-        public string Expression { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        /// <summary>True when a cell value meets the condition (number and text comparisons).</summary>
+        /// <summary>True when a cell value is less than Value1 (compared as Value1's type, else as text).</summary>
         public bool Check(object value)
         {
-            int Cmp(object other) { try { return Comparer.Default.Compare(Convert.ChangeType(value, other.GetType()), other); } catch { return string.CompareOrdinal(Convert.ToString(value), Convert.ToString(other)); } }
-            if (!Enabled || value == null || value is DBNull || Value1 == null) return false;
-            switch (Condition)
-            {
-                case FormatConditionEnum.Equal: return Cmp(Value1) == 0;
-                case FormatConditionEnum.NotEqual: return Cmp(Value1) != 0;
-                case FormatConditionEnum.Less: return Cmp(Value1) < 0;
-                case FormatConditionEnum.Greater: return Cmp(Value1) > 0;
-                case FormatConditionEnum.LessOrEqual: return Cmp(Value1) <= 0;
-                case FormatConditionEnum.GreaterOrEqual: return Cmp(Value1) >= 0;
-                case FormatConditionEnum.Between: return Value2 != null && Cmp(Value1) >= 0 && Cmp(Value2) <= 0;
-                case FormatConditionEnum.NotBetween: return Value2 != null && (Cmp(Value1) < 0 || Cmp(Value2) > 0);
-                default: return false;
-            }
+            if (value == null || value is DBNull || Value1 == null) return false;
+            int cmp;
+            try { cmp = Comparer.Default.Compare(Convert.ChangeType(value, Value1.GetType()), Value1); }
+            catch (Exception ex) when (ex is InvalidCastException || ex is FormatException || ex is ArgumentException) { cmp = string.CompareOrdinal(Convert.ToString(value), Convert.ToString(Value1)); }
+            return Condition == FormatConditionEnum.Less && cmp < 0;
         }
     }
-    public class AppearanceDefault { }
     public class StyleFormatConditionCollection : CollectionBase
     {
         public StyleFormatCondition this[int index] => (StyleFormatCondition)List[index];
@@ -151,26 +113,21 @@ namespace DevExpress.XtraGrid
 
 namespace DevExpress.XtraGrid.Columns
 {
-    public enum FixedStyle { None, Left, Right }
+    public enum FixedStyle { None, Right }
 
     public class OptionsColumn
     {
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
         public bool AllowFocus { get; set; } = true;
-        public bool AllowSize { get; set; } = true;
-        public bool AllowMove { get; set; } = true;
         public DefaultBoolean AllowSort { get; set; }
         public bool AllowGroup { get; set; } = true;
         public bool FixedWidth { get; set; }
         public bool ShowCaption { get; set; } = true;
         public bool ShowInCustomizationForm { get; set; } = true;
         public bool TabStop { get; set; } = true;
-        public bool AllowIncrementalSearch { get; set; } = true;
-        public bool ImmediateUpdateRowPosition { get; set; }
     }
-    public class OptionsColumnFilter { public bool AllowFilter { get; set; } = true; public bool AllowAutoFilter { get; set; } = true; public DevExpress.XtraGrid.Columns.AutoFilterCondition AutoFilterCondition { get; set; } }
-    public enum AutoFilterCondition { Default, Like, Equals, Contains }
+    public class OptionsColumnFilter { public bool AllowFilter { get; set; } = true; public bool AllowAutoFilter { get; set; } = true; }
 
     /// <summary>A column of a grid view: the bound field, its caption, width, editor and format.</summary>
     public class GridColumn
@@ -204,7 +161,6 @@ namespace DevExpress.XtraGrid.Columns
         public ColumnView.GridColumnSummaryCollection Summary { get; } = new ColumnView.GridColumnSummaryCollection();
         public GridColumnSummaryItem SummaryItem { get { if (Summary.Count == 0) Summary.Add(new GridColumnSummaryItem { FieldName = FieldName }); var s = Summary[0]; s.View = View; if (s.FieldName == null) s.FieldName = FieldName; return s; } }
         public string SummaryText => SummaryItem.GetDisplayText(SummaryItem.SummaryValue, true);
-        public void BestFit() { }
         public override string ToString() => Caption;
     }
 
@@ -216,9 +172,6 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumn this[string fieldName] => ColumnByFieldName(fieldName);
         public int Add(GridColumn column) => List.Add(column);
         public GridColumn Add() { var c = new GridColumn(); Add(c); return c; }
-        public GridColumn AddField(string fieldName) { var c = new GridColumn { FieldName = fieldName, Name = "col" + fieldName }; Add(c); c.VisibleIndex = Count - 1; return c; }
-        public GridColumn AddVisible(string fieldName) => AddField(fieldName);
-        public GridColumn AddVisible(string fieldName, string caption) { var c = AddField(fieldName); c.Caption = caption; return c; }
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) List.Add(c); }
         public void Remove(GridColumn column) => List.Remove(column);
         public int IndexOf(GridColumn column) => List.IndexOf(column);
@@ -239,7 +192,6 @@ namespace DevExpress.XtraGrid.Columns
     }
     public class GridColumnSortInfoCollection : List<GridColumnSortInfo>
     {
-        public void ClearAndAddRange(GridColumnSortInfo[] infos) { Clear(); AddRange(infos); }
         public void AddRange(GridColumnSortInfo[] infos, int groupCount) => AddRange(infos);
     }
 }
@@ -247,8 +199,8 @@ namespace DevExpress.XtraGrid.Columns
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRow, ShowForFocusedCell, ShowOnlyInEditor }
-    public enum ShowFilterPanelMode { Default, ShowAlways, Never }
+    public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRow, ShowForFocusedCell }
+    public enum ShowFilterPanelMode { Default, Never }
 
     public class FocusedRowChangedEventArgs : EventArgs { public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle) { PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle; } public int PrevFocusedRowHandle { get; } public int FocusedRowHandle { get; } }
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
@@ -305,16 +257,9 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void RaiseMouseDown(MouseEventArgs e) => MouseDown?.Invoke(this, e);
         internal void RaiseLostFocus(EventArgs e) => LostFocus?.Invoke(this, e);
         public virtual void RefreshData() { GridControl?.RefreshDataSource(); }
-        public void LayoutChanged() { GridControl?.SyncView(); }
         public void Focus() { GridControl?.Focus(); }
-        public void Invalidate() { GridControl?.Invalidate(); }
-        public virtual void BeginUpdate() { }
-        public virtual void EndUpdate() { GridControl?.SyncView(); }
-        public void BeginDataUpdate() { }
-        public void EndDataUpdate() { RefreshData(); }
         public virtual void BeginInit() { }
         public virtual void EndInit() { GridControl?.SyncView(); }
-        public virtual void ExportToXls(string fileName) { }
     }
 
     /// <summary>A view with columns over the grid's rows: reads and writes cells, moves the focused row, validates rows.</summary>
@@ -359,9 +304,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public int RowCount => List?.Count ?? 0;
         public int DataRowCount => RowCount;
         public bool IsDataRow(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
-        public bool IsValidRowHandle(int rowHandle) => IsDataRow(rowHandle) || (rowHandle == GridControl.NewItemRowHandle && newRowHandle >= 0);
         public bool IsNewItemRow(int rowHandle) => rowHandle == GridControl.NewItemRowHandle || (rowHandle >= 0 && rowHandle == newRowHandle);
-        public bool IsGroupRow(int rowHandle) => false;
         public bool IsFirstRow => FocusedRowHandle == 0;
         public bool IsLastRow => FocusedRowHandle == RowCount - 1;
         int Handle(int rowHandle) => rowHandle == GridControl.NewItemRowHandle ? newRowHandle : rowHandle;
@@ -370,10 +313,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
         public object GetFocusedRow() => GetRow(FocusedRowHandle);
         public DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
-        public int GetDataSourceRowIndex(int rowHandle) => Handle(rowHandle);
-        public int GetRowHandle(int dataSourceIndex) => dataSourceIndex;
-        public int GetVisibleIndex(int rowHandle) => rowHandle;
-        public int GetVisibleRowHandle(int visibleIndex) => visibleIndex;
         public int GetNextVisibleRow(int rowHandle) => rowHandle + 1 < RowCount ? rowHandle + 1 : GridControl.InvalidRowHandle;
         public int GetPrevVisibleRow(int rowHandle) => rowHandle > 0 ? rowHandle - 1 : GridControl.InvalidRowHandle;
 
@@ -414,8 +353,6 @@ namespace DevExpress.XtraGrid.Views.Base
             return Property(row, fieldName)?.GetValue(row);
         }
         public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
-        public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
-        public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(FocusedRowHandle, column);
         public string GetRowCellDisplayText(int rowHandle, GridColumn column)
         {
             var value = GetRowCellValue(rowHandle, column);
@@ -425,8 +362,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public string GetRowCellDisplayText(int rowHandle, string fieldName) => GetRowCellDisplayText(rowHandle, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName });
         public string GetFocusedRowCellDisplayText(GridColumn column) => GetRowCellDisplayText(FocusedRowHandle, column);
-        public string GetFocusedRowCellDisplayText(string fieldName) => GetRowCellDisplayText(FocusedRowHandle, fieldName);
-        public string GetFocusedDisplayText() => FocusedColumn == null ? "" : GetRowCellDisplayText(FocusedRowHandle, FocusedColumn);
 
         /// <summary>Writes a cell of the bound row and raises CellValueChanged.</summary>
         public void SetRowCellValue(int rowHandle, string fieldName, object value)
@@ -439,12 +374,9 @@ namespace DevExpress.XtraGrid.Views.Base
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName }, value));
         }
         public void SetRowCellValue(int rowHandle, GridColumn column, object value) => SetRowCellValue(rowHandle, column.FieldName, value);
-        public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(FocusedRowHandle, fieldName, value);
-        public void SetFocusedRowCellValue(GridColumn column, object value) => SetRowCellValue(FocusedRowHandle, column, value);
-        public void SetFocusedValue(object value) { if (FocusedColumn != null) SetFocusedRowCellValue(FocusedColumn, value); }
 
-        public int LocateByValue(string fieldName, object value) => LocateByValue(0, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName }, value);
-        public int LocateByValue(int startRowHandle, GridColumn column, object value)
+        /// <summary>First row from startRowHandle whose cell in the column holds the value (compared as text when the types differ); the search runs at once, so no callback is called.</summary>
+        public int LocateByValue(int startRowHandle, GridColumn column, object value, params OperationCompleted[] completed)
         {
             for (int i = Math.Max(0, startRowHandle); i < RowCount; i++)
             {
@@ -473,7 +405,6 @@ namespace DevExpress.XtraGrid.Views.Base
             if (Handle(rowHandle) == newRowHandle) newRowHandle = GridControl.InvalidRowHandle;
             CheckFocusedRow();
         }
-        public void DeleteSelectedRows() { foreach (int h in GetSelectedRows().OrderByDescending(h => h)) DeleteRow(h); }
         public bool UpdateCurrentRow()
         {
             if (Manager == null) return true;
@@ -482,26 +413,17 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public void CancelUpdateCurrentRow() { if (Manager == null) return; Grid.CancelEdit(); Manager.CancelCurrentEdit(); newRowHandle = GridControl.InvalidRowHandle; CheckFocusedRow(); }
         public void CloseEditor() { Grid?.EndEdit(); }
-        public bool PostEditor() => Grid == null || Grid.EndEdit();
-        public void ShowEditor() { Grid?.BeginEdit(true); }
         public void HideEditor() { Grid?.CancelEdit(); }
-        public void RefreshRow(int rowHandle) { if (Grid != null && rowHandle >= 0 && rowHandle < Grid.Rows.Count) Grid.InvalidateRow(rowHandle); }
         public void MoveFirst() => FocusedRowHandle = 0;
-        public void MoveLast() => FocusedRowHandle = RowCount - 1;
         public void MoveNext() => FocusedRowHandle = FocusedRowHandle + 1;
-        public void MovePrev() => FocusedRowHandle = FocusedRowHandle - 1;
         public void MakeRowVisible(int rowHandle) { if (Grid != null && rowHandle >= 0 && rowHandle < Grid.Rows.Count && Grid.Rows[rowHandle].Visible) Grid.FirstDisplayedScrollingRowIndex = rowHandle; }
         public void MakeRowVisible(int rowHandle, bool invalidate) => MakeRowVisible(rowHandle);
         public void ClearSelection() { Grid?.ClearSelection(); }
         public void SelectRow(int rowHandle) { if (Grid != null && rowHandle >= 0 && rowHandle < Grid.Rows.Count) Grid.Rows[rowHandle].Selected = true; }
-        public void UnselectRow(int rowHandle) { if (Grid != null && rowHandle >= 0 && rowHandle < Grid.Rows.Count) Grid.Rows[rowHandle].Selected = false; }
         public void SelectAll() { Grid?.SelectAll(); }
         public int[] GetSelectedRows() => Grid == null ? new int[0] : Grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).Concat(Grid.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex)).Distinct().OrderBy(i => i).ToArray();
         public int SelectedRowsCount => GetSelectedRows().Length;
         public void ClearColumnsFilter() { ActiveFilter.Clear(); ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
-        public void ClearSorting() { SortInfo.Clear(); }
-        public void PopulateColumns() { var row = List != null && List.Count > 0 ? List[0] : null; if (row == null) return; Columns.Clear(); foreach (PropertyDescriptor p in TypeDescriptor.GetProperties(row)) Columns.AddField(p.Name); }
-        public void BestFitColumns() { }
         public void SetColumnError(GridColumn column, string errorText) => SetColumnError(column, errorText, DevExpress.XtraEditors.DXErrorProvider.ErrorType.Default);
         public void SetColumnError(GridColumn column, string errorText, DevExpress.XtraEditors.DXErrorProvider.ErrorType errorType)
         {
@@ -510,9 +432,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (column == null) { row.ErrorText = errorText; return; }
             foreach (DataGridViewColumn c in Grid.Columns) if (c.Tag == column) row.Cells[c.Index].ErrorText = errorText;
         }
-        public void ClearColumnErrors() { if (Grid?.CurrentCell == null) return; var row = Grid.Rows[Grid.CurrentCell.RowIndex]; row.ErrorText = ""; foreach (DataGridViewCell c in row.Cells) c.ErrorText = ""; }
         public void UpdateTotalSummary() { }
-        public GridHitInfoBase CalcHitInfo(Point point) => new GridHitInfoBase();
 
         /// <summary>Sum, count, min, max or average of a field over the rows.</summary>
         internal object CalcSummary(SummaryItemType type, string fieldName)
@@ -522,9 +442,6 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 case SummaryItemType.Count: return values.Count;
                 case SummaryItemType.Sum: return values.Sum(v => Convert.ToDecimal(v));
-                case SummaryItemType.Min: return values.Count == 0 ? null : values.Min();
-                case SummaryItemType.Max: return values.Count == 0 ? null : values.Max();
-                case SummaryItemType.Average: return values.Count == 0 ? (object)null : values.Average(v => Convert.ToDecimal(v));
                 case SummaryItemType.Custom:
                     var e = new CustomSummaryEventArgs { SummaryProcess = CustomSummaryProcess.Start };
                     CustomSummaryCalculate?.Invoke(this, e);
@@ -574,14 +491,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class ColumnViewOptionsFilter { public bool AllowFilterEditor { get; set; } = true; public bool AllowColumnMRUFilterList { get; set; } = true; public bool AllowMRUFilterList { get; set; } = true; public bool ShowAllTableValuesInFilterPopup { get; set; } }
     public class ActiveFilter { public void Clear() { } public bool IsEmpty => true; }
-    public class GridHitInfoBase { public int RowHandle { get; set; } = GridControl.InvalidRowHandle; public GridColumn Column { get; set; } public bool InRow => RowHandle >= 0; }
 }
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum NewItemRowPosition { None, Top, Bottom }
-    public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
-    public enum GroupFooterShowMode { Hidden, VisibleIfExpanded, VisibleAlways }
+    public enum NewItemRowPosition { None, Bottom }
+    public enum GridMultiSelectMode { RowSelect, CellSelect }
 
     public class InitNewRowEventArgs : EventArgs { public InitNewRowEventArgs(int rowHandle) { RowHandle = rowHandle; } public int RowHandle { get; } }
     public delegate void InitNewRowEventHandler(object sender, InitNewRowEventArgs e);
@@ -594,19 +509,13 @@ namespace DevExpress.XtraGrid.Views.Grid
     public delegate void FooterCellCustomDrawEventHandler(object sender, FooterCellCustomDrawEventArgs e);
     public class CustomRowCellEditEventArgs : EventArgs { public CustomRowCellEditEventArgs(int rowHandle, GridColumn column, RepositoryItem item) { RowHandle = rowHandle; Column = column; RepositoryItem = item; } public int RowHandle { get; } public GridColumn Column { get; } public RepositoryItem RepositoryItem { get; set; } }
     public delegate void CustomRowCellEditEventHandler(object sender, CustomRowCellEditEventArgs e);
-    public class RowCellStyleEventArgs : EventArgs { public RowCellStyleEventArgs(int rowHandle, GridColumn column, AppearanceObject appearance) { RowHandle = rowHandle; Column = column; Appearance = appearance; } public int RowHandle { get; } public GridColumn Column { get; } public AppearanceObject Appearance { get; } }
-    public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
 
     public class GridOptionsView
     {
         public bool ShowGroupPanel { get; set; } = true;
-        public bool ShowIndicator { get; set; } = true;
         public bool ShowFooter { get; set; }
-        public bool ShowColumnHeaders { get; set; } = true;
-        public bool ColumnAutoWidth { get; set; } = true;
         public NewItemRowPosition NewItemRowPosition { get; set; }
         public bool EnableAppearanceEvenRow { get; set; }
-        public bool EnableAppearanceOddRow { get; set; }
         public bool ShowAutoFilterRow { get; set; }
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
         public bool ShowDetailButtons { get; set; } = true;
@@ -614,7 +523,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowPreview { get; set; }
         public bool ShowChildrenInGroupPanel { get; set; }
         public bool ShowGroupExpandCollapseButtons { get; set; } = true;
-        public GroupFooterShowMode GroupFooterShowMode { get; set; }
     }
     public class GridOptionsCustomization { public bool AllowColumnMoving { get; set; } = true; public bool AllowColumnResizing { get; set; } = true; public bool AllowFilter { get; set; } = true; public bool AllowGroup { get; set; } = true; public bool AllowSort { get; set; } = true; public bool AllowQuickHideColumns { get; set; } = true; public bool AllowBandMoving { get; set; } = true; }
     public class GridOptionsMenu { public bool EnableColumnMenu { get; set; } = true; public bool EnableFooterMenu { get; set; } = true; public bool EnableGroupPanelMenu { get; set; } = true; }
@@ -632,7 +540,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject SelectedRow { get; } = new AppearanceObject();
         public AppearanceObject EvenRow { get; } = new AppearanceObject();
         public AppearanceObject FooterPanel { get; } = new AppearanceObject();
-        public AppearanceObject GroupFooter { get; } = new AppearanceObject();
         public AppearanceObject Empty { get; } = new AppearanceObject();
         public AppearanceObject Preview { get; } = new AppearanceObject();
         public AppearanceObject ViewCaption { get; } = new AppearanceObject();
@@ -664,18 +571,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event FooterCellCustomDrawEventHandler CustomDrawFooterCell;
         public event CustomRowCellEditEventHandler CustomRowCellEdit;
         internal override void OnInitNewRow(int rowHandle) => InitNewRow?.Invoke(this, new InitNewRowEventArgs(rowHandle));
-        public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
-        public new GridHitInfo CalcHitInfo(Point point)
-        {
-            var info = new GridHitInfo();
-            var hit = GridControl?.HitTest(point.X, point.Y);
-            if (hit != null && hit.RowIndex >= 0) { info.RowHandle = hit.RowIndex; if (hit.ColumnIndex >= 0) info.Column = GridControl.Columns[hit.ColumnIndex].Tag as GridColumn; }
-            return info;
-        }
         public void SelectCell(int rowHandle, GridColumn column) { if (GridControl == null || rowHandle < 0 || rowHandle >= GridControl.Rows.Count) return; foreach (DataGridViewColumn c in GridControl.Columns) if (c.Tag == column) GridControl.Rows[rowHandle].Cells[c.Index].Selected = true; }
-        public void ShowCustomization() { }
-        public void HideCustomization() { }
 
         internal override void SetGridControl(GridControl grid)
         {
@@ -708,13 +604,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         void FormatCell(DataGridViewCellFormattingEventArgs e)
         {
             if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(GridControl.Columns[e.ColumnIndex].Tag is GridColumn column) || GridControl.Columns[e.ColumnIndex] is DataGridViewButtonColumn || GridControl.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) return;
-            string text = column.ColumnEdit is RepositoryItemLookUpEditBase || column.ColumnEdit is RepositoryItemTextEdit t && !string.IsNullOrEmpty(t.DisplayFormat.FormatString) ? column.ColumnEdit.GetDisplayText(e.Value) : column.DisplayFormat.GetDisplayText(e.Value);
-            e.Value = FormatCell(column, e.Value, text, e.RowIndex);
+            var value = e.Value;
+            string text = column.ColumnEdit is RepositoryItemLookUpEditBase || column.ColumnEdit is RepositoryItemTextEdit t && !string.IsNullOrEmpty(t.DisplayFormat.FormatString) ? column.ColumnEdit.GetDisplayText(value) : column.DisplayFormat.GetDisplayText(value);
+            e.Value = FormatCell(column, value, text, e.RowIndex);
             e.FormattingApplied = true;
             foreach (StyleFormatCondition c in FormatConditions)
-                if ((c.Column == column || c.ApplyToRow) && c.Check(c.Column == column ? e.Value is string ? GetRowCellValue(e.RowIndex, column) : e.Value : GetRowCellValue(e.RowIndex, c.Column)))
-                { if (!c.Appearance.ForeColor.IsEmpty) e.CellStyle.ForeColor = c.Appearance.ForeColor; if (!c.Appearance.BackColor.IsEmpty) e.CellStyle.BackColor = c.Appearance.BackColor; }
+                if (c.Column == column && c.Check(value) && !c.Appearance.ForeColor.IsEmpty) e.CellStyle.ForeColor = c.Appearance.ForeColor;
         }
+
 
         /// <summary>Puts the view's options and columns (shown in VisibleIndex order) on the grid control.</summary>
         internal void SyncColumns()
@@ -728,10 +625,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid.ReadOnly = readOnly;
                 grid.AllowUserToAddRows = OptionsView.NewItemRowPosition != NewItemRowPosition.None && !readOnly && OptionsBehavior.AllowAddRows != DefaultBoolean.False;
                 grid.AllowUserToDeleteRows = OptionsBehavior.AllowDeleteRows == DefaultBoolean.True;
-                grid.RowHeadersVisible = OptionsView.ShowIndicator;
-                grid.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
                 grid.MultiSelect = OptionsSelection.MultiSelect;
-                grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+                grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
                 grid.AutoGenerateColumns = Columns.Count == 0;
                 if (Columns.Count > 0) SyncColumns(grid, readOnly);
             }
@@ -770,17 +665,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid.Sort(sortColumn, direction);
         }
     }
-    public enum ScrollVisibility { Auto, Never, Always }
 }
 
-namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
-{
-    public class GridHitInfo : DevExpress.XtraGrid.Views.Base.GridHitInfoBase { }
-}
 
 namespace DevExpress.XtraGrid.Views.BandedGrid
 {
-    public class GridBandAppearances { public AppearanceObject Header { get; } = new AppearanceObject(); }
     public class OptionsBand { public bool AllowMove { get; set; } = true; public bool AllowSize { get; set; } = true; public bool FixedWidth { get; set; } public bool ShowCaption { get; set; } = true; public bool ShowInCustomizationForm { get; set; } = true; }
 
     /// <summary>A band: a caption over a group of columns; bands may hold child bands.</summary>
@@ -822,5 +711,4 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public BandedGridView(GridControl grid) : base(grid) { }
         public GridBandCollection Bands { get; } = new GridBandCollection();
     }
-    public class AdvBandedGridView : BandedGridView { }
 }

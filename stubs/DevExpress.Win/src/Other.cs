@@ -3,16 +3,14 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraRichEdit
 {
-    public enum RichEditViewType { Simple, Draft, PrintLayout }
-    public enum DocumentFormat { Undefined, PlainText, Rtf, Html, OpenXml }
+    public enum RichEditViewType { Simple, PrintLayout }
+    public enum DocumentFormat { Undefined, Html }
 
     /// <summary>Rich text editor over the Windows Forms rich text box.</summary>
     public class RichEditControl : RichTextBox
     {
         public RichEditViewType ActiveViewType { get; set; }
         public RichEditControlOptions Options { get; } = new RichEditControlOptions();
-        public string HtmlText { get => Text; set => Text = value; }
-        public void LoadDocument(System.IO.Stream stream, DocumentFormat format) { LoadFile(stream, format == DocumentFormat.Rtf ? RichTextBoxStreamType.RichText : RichTextBoxStreamType.PlainText); }
     }
     public class RichEditControlOptions { public DocumentSaveOptions DocumentSaveOptions { get; } = new DocumentSaveOptions(); }
     public class DocumentSaveOptions { public DocumentFormat DefaultFormat { get; set; } }
@@ -27,6 +25,7 @@ namespace DevExpress.XtraEditors.ViewInfo { internal static class NamespaceMarke
 namespace DevExpress.XtraGrid.Columns.ExtensionMethods { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraGrid.Views { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraGrid.Views.Base.ViewInfo { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.Grid.ViewInfo { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraGrid.Views.Layout { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraGrid.Views.Card { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraGrid.Views.WinExplorer { internal static class NamespaceMarker { } }

@@ -12,14 +12,13 @@ using DevExpress.XtraEditors.Mask;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, Ellipsis, Delete, OK, Plus, Minus, Redo, Undo, Combo, SpinUp, SpinDown, SpinRight, SpinLeft, DropDown, Search, Clear, Separator }
+    public enum ButtonPredefines { Glyph, Close, Down, Ellipsis, Delete, Plus, Undo, Combo, DropDown }
     public enum ShowDropDown { SingleClick, DoubleClick, Never }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
-    public enum BorderStyles { Default, NoBorder, Flat, HotFlat, UltraFlat, Simple, Office2003, Style3D }
+    public enum BorderStyles { Default, NoBorder, Flat, Simple }
     public enum ExceptionMode { Default, DisplayError, ThrowException, NoAction, Ignore }
-    public enum SearchMode { AutoFilter, AutoComplete, OnlyInPopup, AutoSearch }
-    public enum CheckStyles { Standard, Radio, UserDefined, Style1, Style2, Style3, Style4, Style5, Style6, Style7, Style8, Style9, Style10, Style11, Style12, Style13, Style14, Style15, Style16 }
-    public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
+    public enum SearchMode { AutoComplete, OnlyInPopup }
+    public enum CheckStyles { Standard, UserDefined, Style4, Style8 }
 
     public class EditorButtonImageOptions
     {
@@ -28,48 +27,37 @@ namespace DevExpress.XtraEditors.Controls
         public bool EnableTransparency { get; set; } = true;
     }
 
-    /// <summary>A button of a button editor: kind, caption and the state the code sets.</summary>
+    /// <summary>A button of a button editor: its kind, caption, size, place and state.</summary>
     public class EditorButton
     {
         public EditorButton() : this(ButtonPredefines.Ellipsis) { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, ImageLocation imageLocation, Image image, KeyShortcut shortcut, AppearanceObject appearance, string toolTip, object tag, SuperToolTip superTip, bool enableImageTransparency)
-            : this(kind, caption, width, enabled, visible, isLeft, new EditorButtonImageOptions { Image = image, Location = imageLocation, EnableTransparency = enableImageTransparency }, shortcut, null, null, null, null, toolTip, tag, superTip, ToolTipAnchor.Default) { }
+            : this(kind, caption, width, enabled, visible, isLeft, new EditorButtonImageOptions { Image = image }, shortcut, null, null, null, null, toolTip, tag, superTip, ToolTipAnchor.Default) { }
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, ImageLocation imageLocation, Image image, KeyShortcut shortcut, AppearanceObject appearance, AppearanceObject appearancePressed, AppearanceObject appearanceHovered, AppearanceObject appearanceDisabled, string toolTip, object tag, SuperToolTip superTip, bool enableImageTransparency)
             : this(kind, caption, width, enabled, visible, isLeft, imageLocation, image, shortcut, appearance, toolTip, tag, superTip, enableImageTransparency) { }
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, EditorButtonImageOptions imageOptions, KeyShortcut shortcut, AppearanceObject appearance, AppearanceObject appearancePressed, AppearanceObject appearanceHovered, AppearanceObject appearanceDisabled, string toolTip, object tag, SuperToolTip superTip, ToolTipAnchor toolTipAnchor)
-        {
-            Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft; ImageOptions = imageOptions ?? new EditorButtonImageOptions();
-            Shortcut = shortcut; ToolTip = toolTip; Tag = tag; SuperTip = superTip;
-        }
+        { Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft; Image = imageOptions?.Image; }
         public ButtonPredefines Kind { get; set; }
         public string Caption { get; set; } = "";
         public int Width { get; set; } = -1;
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
         public bool IsLeft { get; set; }
-        public EditorButtonImageOptions ImageOptions { get; set; } = new EditorButtonImageOptions();
-        public Image Image { get => ImageOptions.Image; set => ImageOptions.Image = value; }
-        public KeyShortcut Shortcut { get; set; }
-        public string ToolTip { get; set; }
-        public object Tag { get; set; }
-        public SuperToolTip SuperTip { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public int Index { get; internal set; }
+        public Image Image { get; set; }
     }
 
     public class EditorButtonCollection : CollectionBase
     {
         public EditorButton this[int index] => (EditorButton)List[index];
-        public int Add(EditorButton button) { button.Index = Count; return List.Add(button); }
+        public int Add(EditorButton button) => List.Add(button);
         public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) Add(b); }
-        public int IndexOf(EditorButton button) => List.IndexOf(button);
     }
 
     public class ButtonPressedEventArgs : EventArgs { public ButtonPressedEventArgs(EditorButton button) { Button = button; } public EditorButton Button { get; } }
     public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
 
-    public class ChangingEventArgs : CancelEventArgs { public ChangingEventArgs(object oldValue, object newValue) { OldValue = oldValue; NewValue = newValue; } public object OldValue { get; } public object NewValue { get; set; } }
+    public class ChangingEventArgs : CancelEventArgs { public ChangingEventArgs(object oldValue, object newValue) { NewValue = newValue; } public object NewValue { get; set; } }
     public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);
 
     public class InvalidValueExceptionEventArgs : EventArgs
@@ -91,11 +79,7 @@ namespace DevExpress.XtraEditors.Controls
     /// <summary>A column of a look-up editor's drop-down list.</summary>
     public class LookUpColumnInfo
     {
-        public LookUpColumnInfo() { }
-        public LookUpColumnInfo(string fieldName) { FieldName = fieldName; }
         public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
-        public LookUpColumnInfo(string fieldName, int width) { FieldName = fieldName; Width = width; }
-        public LookUpColumnInfo(string fieldName, string caption, int width) { FieldName = fieldName; Caption = caption; Width = width; }
         public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment)
         { FieldName = fieldName; Caption = caption; Width = width; FormatType = formatType; FormatString = formatString; Visible = visible; Alignment = alignment; }
         public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment, DevExpress.Data.ColumnSortOrder sortOrder)
@@ -117,7 +101,6 @@ namespace DevExpress.XtraEditors.Controls
     {
         public RadioGroupItem() { }
         public RadioGroupItem(object value, string description) { Value = value; Description = description; }
-        public RadioGroupItem(object value, string description, bool enabled) : this(value, description) { Enabled = enabled; }
         public object Value { get; set; }
         public string Description { get; set; }
         public bool Enabled { get; set; } = true;
@@ -134,11 +117,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public class CheckedListBoxItem
     {
-        public CheckedListBoxItem() { }
-        public CheckedListBoxItem(object value) { Value = value; }
-        public CheckedListBoxItem(object value, bool isChecked) { Value = value; checkState = isChecked ? CheckState.Checked : CheckState.Unchecked; }
         public CheckedListBoxItem(object value, string description) { Value = value; Description = description; }
-        public CheckedListBoxItem(object value, string description, CheckState checkState) { Value = value; Description = description; this.checkState = checkState; }
         public object Value { get; set; }
         public string Description { get; set; }
         internal CheckState checkState;
@@ -161,15 +140,12 @@ namespace DevExpress.XtraEditors.Controls
         public int Count => owner.BaseItems.Count;
         public CheckedListBoxItem this[int index] => (CheckedListBoxItem)owner.BaseItems[index];
         public int Add(CheckedListBoxItem item) { int i = owner.BaseItems.Add(item); owner.SetItemCheckState(i, item.checkState); item.Owner = owner; return i; }
-        public int Add(object value) => Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value));
-        public int Add(object value, bool isChecked) => Add(new CheckedListBoxItem(value, isChecked));
-        public int Add(object value, string description) => Add(new CheckedListBoxItem(value, description));
+        public int Add(object value) => Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value, null));
+        public int Add(object value, string description, CheckState checkState, bool enabled) => Add(new CheckedListBoxItem(value, description) { checkState = checkState, Enabled = enabled });
         public void AddRange(CheckedListBoxItem[] items) { foreach (var i in items) Add(i); }
         public void Clear() => owner.BaseItems.Clear();
         public void Remove(CheckedListBoxItem item) => owner.BaseItems.Remove(item);
         public IEnumerator GetEnumerator() => owner.BaseItems.GetEnumerator();
-        public void BeginUpdate() => owner.BeginUpdate();
-        public void EndUpdate() => owner.EndUpdate();
     }
 
     /// <summary>Items of a combo box editor; tells the owner when the list changes.</summary>
@@ -184,8 +160,6 @@ namespace DevExpress.XtraEditors.Controls
         public bool Contains(object item) => List.Contains(item);
         public void Insert(int index, object item) => List.Insert(index, item);
         public void Remove(object item) => List.Remove(item);
-        public void BeginUpdate() { }
-        public void EndUpdate() { }
         protected override void OnClearComplete() => Changed?.Invoke();
         protected override void OnInsertComplete(int index, object value) => Changed?.Invoke();
         protected override void OnRemoveComplete(int index, object value) => Changed?.Invoke();
@@ -194,14 +168,12 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx, Regular, Simple, Custom }
-    public enum AutoCompleteType { Default, None, Strong, Optimistic }
+    public enum MaskType { None, Numeric, RegEx, Regular, Simple }
 
     public class MaskProperties
     {
         public MaskType MaskType { get; set; }
         public string EditMask { get; set; } = "";
-        public AutoCompleteType AutoComplete { get; set; }
         public System.Globalization.CultureInfo Culture { get; set; }
     }
     public class MaskSettings { }
@@ -252,20 +224,16 @@ namespace DevExpress.XtraEditors.Repository
         }
         public virtual void BeginInit() { }
         public virtual void EndInit() { OnChanged(); }
-        public void BeginUpdate() { }
-        public void EndUpdate() { OnChanged(); }
     }
 
     public class RepositoryItemTextEdit : RepositoryItem
     {
-        int maxLength; char passwordChar; CharacterCasing casing; bool useSystemPasswordChar;
+        int maxLength; char passwordChar; CharacterCasing casing;
         public MaskProperties Mask { get; } = new MaskProperties();
         public int MaxLength { get => maxLength; set { maxLength = value; OnChanged(); } }
         public char PasswordChar { get => passwordChar; set { passwordChar = value; OnChanged(); } }
-        public bool UseSystemPasswordChar { get => useSystemPasswordChar; set { useSystemPasswordChar = value; OnChanged(); } }
         public CharacterCasing CharacterCasing { get => casing; set { casing = value; OnChanged(); } }
         public DefaultBoolean AllowNullInput { get; set; }
-        public bool HideSelection { get; set; } = true;
     }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
@@ -274,8 +242,7 @@ namespace DevExpress.XtraEditors.Repository
         public TextEditStyles TextEditStyle { get; set; }
         public BorderStyles ButtonsStyle { get; set; }
         public event ButtonPressedEventHandler ButtonClick;
-        public event ButtonPressedEventHandler ButtonPressed;
-        internal void RaiseButtonClick(object sender, EditorButton button) { ButtonPressed?.Invoke(sender, new ButtonPressedEventArgs(button)); ButtonClick?.Invoke(sender, new ButtonPressedEventArgs(button)); }
+        internal void RaiseButtonClick(object sender, EditorButton button) => ButtonClick?.Invoke(sender, new ButtonPressedEventArgs(button));
     }
 
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit
@@ -303,20 +270,12 @@ namespace DevExpress.XtraEditors.Repository
         public DateTime MaxValue { get; set; }
     }
 
-    public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
-    {
-        public decimal MinValue { get; set; }
-        public decimal MaxValue { get; set; }
-        public decimal Increment { get; set; } = 1;
-    }
-
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
     {
         ScrollBars scrollBars = ScrollBars.Vertical; bool wordWrap = true;
         public ScrollBars ScrollBars { get => scrollBars; set { scrollBars = value; OnChanged(); } }
         public bool WordWrap { get => wordWrap; set { wordWrap = value; OnChanged(); } }
         public int LinesCount { get; set; }
-        public bool AcceptsReturn { get; set; } = true;
     }
 
     public class RepositoryItemComboBox : RepositoryItemPopupBase
@@ -325,13 +284,9 @@ namespace DevExpress.XtraEditors.Repository
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
         public int DropDownRows { get; set; } = 7;
         public bool Sorted { get; set; }
-        public bool CaseSensitiveSearch { get; set; }
-        public bool AutoComplete { get; set; } = true;
         public event EventHandler SelectedIndexChanged;
         internal void RaiseSelectedIndexChanged(object sender) => SelectedIndexChanged?.Invoke(sender, EventArgs.Empty);
     }
-
-    public class RepositoryItemImageComboBox : RepositoryItemComboBox { }
 
     /// <summary>Look-up settings: the list (DataSource), the key column (ValueMember) and the shown column (DisplayMember).</summary>
     public class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
@@ -343,7 +298,6 @@ namespace DevExpress.XtraEditors.Repository
         public int DropDownRows { get; set; } = 7;
         public SearchMode SearchMode { get; set; }
         public int SortColumnIndex { get; set; }
-        public bool CaseSensitiveSearch { get; set; }
 
         /// <summary>The rows of the data source, as the binding machinery lists them.</summary>
         public IList GetRows()
@@ -370,7 +324,6 @@ namespace DevExpress.XtraEditors.Repository
         public object GetDataSourceRowByKeyValue(object keyValue) { int i = GetIndexByKeyValue(keyValue); return i < 0 ? null : GetRows()[i]; }
         public object GetDisplayValueByKeyValue(object keyValue) { var row = GetDataSourceRowByKeyValue(keyValue); return row == null ? null : GetMember(row, DisplayMember); }
         public object GetKeyValueByDisplayText(string text) { foreach (var row in GetRows()) if (string.Equals(Convert.ToString(GetMember(row, DisplayMember)), text, StringComparison.CurrentCultureIgnoreCase)) return GetMember(row, ValueMember); return null; }
-        public object GetDataSourceValue(string fieldName, int rowIndex) { var rows = GetRows(); return rowIndex < 0 || rowIndex >= rows.Count ? null : GetMember(rows[rowIndex], fieldName); }
         public override string GetDisplayText(object editValue)
         {
             var display = GetDisplayValueByKeyValue(editValue);
@@ -383,10 +336,7 @@ namespace DevExpress.XtraEditors.Repository
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
         public bool ShowHeader { get; set; } = true;
         public bool ShowFooter { get; set; } = true;
-        public bool ShowLines { get; set; } = true;
-        public BestFitMode BestFitMode { get; set; }
     }
-    public enum BestFitMode { None, BestFit, BestFitResizePopup }
 
     public class BaseRepositoryItemCheckEdit : RepositoryItem
     {
@@ -398,10 +348,6 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemCheckEdit : BaseRepositoryItemCheckEdit
     {
-        public object ValueChecked { get; set; } = true;
-        public object ValueUnchecked { get; set; } = false;
-        public object ValueGrayed { get; set; }
-        public bool AllowGrayed { get; set; }
         public event EventHandler CheckedChanged;
         internal void RaiseCheckedChanged(object sender) => CheckedChanged?.Invoke(sender, EventArgs.Empty);
     }
@@ -414,14 +360,6 @@ namespace DevExpress.XtraEditors.Repository
         public event EventHandler SelectedIndexChanged;
         internal void RaiseSelectedIndexChanged(object sender) => SelectedIndexChanged?.Invoke(sender, EventArgs.Empty);
     }
-
-    public class RepositoryItemPictureEdit : RepositoryItem
-    {
-        PictureSizeMode sizeMode;
-        public PictureSizeMode SizeMode { get => sizeMode; set { sizeMode = value; OnChanged(); } }
-        public PictureAlignment PictureAlignment { get; set; }
-    }
-    public enum PictureAlignment { TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }
 
     public class RepositoryItemBaseProgressBar : RepositoryItem { }
     public class RepositoryItemProgressBar : RepositoryItemBaseProgressBar { public int Minimum { get; set; } public int Maximum { get; set; } = 100; public int Step { get; set; } = 10; }
@@ -449,12 +387,9 @@ namespace DevExpress.XtraEditors.Repository
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum StyleIndeterminate { Unchecked, Checked, Inactive, InactiveChecked }
-    public class OpenLinkEventArgs : EventArgs { public OpenLinkEventArgs(object editValue) { EditValue = editValue; } public object EditValue { get; set; } public bool Handled { get; set; } }
-    public delegate void OpenLinkEventHandler(object sender, OpenLinkEventArgs e);
 }
 
 namespace DevExpress.XtraEditors
 {
-    public enum PopupWidthMode { Default, ContentWidth, UseEditorWidth }
+    public enum PopupWidthMode { Default, UseEditorWidth }
 }

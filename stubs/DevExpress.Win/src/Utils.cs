@@ -12,10 +12,10 @@ namespace DevExpress.Utils
     public enum HorzAlignment { Default, Near, Center, Far }
     public enum VertAlignment { Default, Top, Center, Bottom }
     public enum WordWrap { Default, Wrap, NoWrap }
-    public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
+    public enum Trimming { Default, None, Word, EllipsisCharacter }
     public enum FormatType { None, Numeric, DateTime, Custom }
-    public enum ToolTipAnchor { Default, Object, Cursor }
-    public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
+    public enum ToolTipAnchor { Default }
+    public enum EditorShowMode { Default, MouseUp }
 
     public class TextOptions
     {
@@ -42,17 +42,11 @@ namespace DevExpress.Utils
         public Color ForeColor { get; set; }
         public Color BorderColor { get; set; }
         public Font Font { get; set; }
-        public Image Image { get; set; }
         public TextOptions TextOptions { get; } = new TextOptions();
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public void DrawString(DevExpress.Utils.Drawing.GraphicsCache cache, string text, Rectangle bounds)
         {
             using (var brush = new SolidBrush(ForeColor.IsEmpty ? SystemColors.ControlText : ForeColor)) cache.Graphics.DrawString(text, Font ?? SystemFonts.DefaultFont, brush, bounds);
-        }
-        public void Assign(AppearanceObject source)
-        {
-            BackColor = source.BackColor; ForeColor = source.ForeColor; BorderColor = source.BorderColor; Font = source.Font;
-            TextOptions.HAlignment = source.TextOptions.HAlignment; TextOptions.VAlignment = source.TextOptions.VAlignment; TextOptions.WordWrap = source.TextOptions.WordWrap;
         }
     }
 
@@ -85,7 +79,7 @@ namespace DevExpress.Utils
     }
 
     public class ToolTipItemBase { }
-    public class ToolTipItem : ToolTipItemBase { public string Text { get; set; } public Image Image { get; set; } public int LeftIndent { get; set; } public AppearanceObject Appearance { get; } = new AppearanceObject(); }
+    public class ToolTipItem : ToolTipItemBase { public string Text { get; set; } public int LeftIndent { get; set; } }
     public class ToolTipTitleItem : ToolTipItem { }
     public class ToolTipSeparatorItem : ToolTipItemBase { }
     public class ToolTipItemCollection : List<ToolTipItemBase> { }
@@ -99,7 +93,7 @@ namespace DevExpress.Utils
             Items.Clear();
             if (!string.IsNullOrEmpty(args.Title.Text)) Items.Add(args.Title);
             if (!string.IsNullOrEmpty(args.Contents.Text)) Items.Add(args.Contents);
-            if (!string.IsNullOrEmpty(args.Footer.Text)) { Items.Add(new ToolTipSeparatorItem()); Items.Add(args.Footer); }
+            if (!string.IsNullOrEmpty(args.Footer.Text)) { if (args.ShowFooterSeparator) Items.Add(new ToolTipSeparatorItem()); Items.Add(args.Footer); }
         }
     }
 
@@ -111,17 +105,15 @@ namespace DevExpress.Utils
         public bool ShowFooterSeparator { get; set; }
     }
 
-    /// <summary>Tooltip controller: hands on to a Windows Forms ToolTip.</summary>
+    /// <summary>Tooltip settings the designer sets; plain holder.</summary>
     public class ToolTipController : Component
     {
-        readonly ToolTip tip = new ToolTip();
         public ToolTipController() { }
         public ToolTipController(IContainer container) { container.Add(this); }
         public bool AllowHtmlText { get; set; }
         public bool ShowBeak { get; set; }
         public bool Rounded { get; set; }
-        public int AutoPopDelay { get => tip.AutoPopDelay; set => tip.AutoPopDelay = value; }
-        public void SetToolTip(Control control, string text) { tip.SetToolTip(control, text); }
+        public int AutoPopDelay { get; set; }
     }
 
     /// <summary>A list of images the designer fills.</summary>
@@ -137,9 +129,8 @@ namespace DevExpress.Utils
 
     public class ImageCollectionImages : List<Image>
     {
-        readonly Dictionary<int, string> keys = new Dictionary<int, string>();
-        public void SetKeyName(int index, string name) { keys[index] = name; }
-        public Image this[string key] { get { foreach (var k in keys) if (k.Value == key && k.Key < Count) return this[k.Key]; return null; } }
+        // Images are looked up by index; the designer's names for them are not kept.
+        public void SetKeyName(int index, string name) { }
     }
 
     [Serializable]
@@ -155,16 +146,15 @@ namespace DevExpress.Utils
 
 namespace DevExpress.Utils.Drawing
 {
-    public enum ObjectState { Normal = 0, Hot = 1, Pressed = 2, Disabled = 4, Selected = 8 }
+    public enum ObjectState { Normal, Pressed }
     public class GraphicsCache { public GraphicsCache(Graphics graphics) { Graphics = graphics; } public Graphics Graphics { get; } }
 }
-
 
 namespace DevExpress.Data
 {
     public enum ColumnSortOrder { None, Ascending, Descending }
-    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
-    public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
+    public enum SummaryItemType { None, Sum, Count, Custom }
+    public enum UnboundColumnType { Bound, Integer, Decimal, DateTime }
     public enum CustomSummaryProcess { Start, Calculate, Finalize }
 
     public class CustomSummaryEventArgs : EventArgs
@@ -172,10 +162,10 @@ namespace DevExpress.Data
         public CustomSummaryProcess SummaryProcess { get; set; }
         public object TotalValue { get; set; }
         public int RowHandle { get; set; }
-        public object Item { get; set; }
         public bool IsTotalSummary { get; set; } = true;
     }
     public delegate void CustomSummaryEventHandler(object sender, CustomSummaryEventArgs e);
+    public delegate void OperationCompleted(object arguments);
 
     public static class CurrencyDataController
     {
@@ -185,7 +175,6 @@ namespace DevExpress.Data
 
 namespace DevExpress.LookAndFeel
 {
-
     /// <summary>Skin choice of a control or of the whole program; a skin changes nothing on screen.</summary>
     public class UserLookAndFeel
     {

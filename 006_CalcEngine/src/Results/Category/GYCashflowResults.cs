@@ -38,6 +38,16 @@ namespace CalcEngine.Results.Category
         /// Retirement and Roth income net of surplus allocated back into retirement accounts that
         /// year.
         /// </summary>
+        /// <summary>
+        /// Investment account income net of surplus allocated back into the non-retirement accounts
+        /// that year.
+        /// </summary>
+        public double GetInvestmentActIncome(int year)
+        {
+            return (double)(Surplus[year].InvestmentAccounts -
+                   GetSurplusAllocated(year, AssetTypeCode.Taxable, AssetTypeCode.TaxDeferred, AssetTypeCode.TaxFree, AssetTypeCode.Other));
+        }
+
         public double GetRetirementActIncome(int year)
         {
             return (double)(Surplus[year].RetireRothIncome -

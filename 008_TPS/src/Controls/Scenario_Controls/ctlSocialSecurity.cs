@@ -9,7 +9,7 @@ using CalcEngine.PreCalculations;
 using CalcEngine.PreCalculations.SocialSecurityCalcs;
 using CalcTPS;
 using CalcTPS.PreCalcs;
-using DataModels.UtilityClasses.ReferenceData;
+using static DataModels.UtilityClasses.ReferenceData;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

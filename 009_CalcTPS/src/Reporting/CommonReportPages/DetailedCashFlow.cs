@@ -118,7 +118,7 @@ namespace CalcTPS.Reporting.CommonReportPages
                     // The second person's age row stays hidden on every column when there is no
                     // second individual.
                     rowHead2[ii].Visible = _RCB.Indiv2Exists;
-                    footer[ii].TextAsDouble = GetCashflowSurplus(ii + adder);
+                    footer[ii].ValueAsDouble = GetCashflowSurplus(ii + adder);
                 }
                 else
                 {

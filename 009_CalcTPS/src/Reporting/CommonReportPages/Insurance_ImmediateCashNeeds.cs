@@ -178,7 +178,7 @@ namespace CalcTPS.Reporting.CommonReportPages
 
             this.DataSource = rows;
             // The detail band is sized from the row count, so this runs after the rows are built.
-            _RCB.ResizeDetailBand(Detail, rowHeightMM: 52, rowCount: rows.Count);
+            _RCB.ResizeDetailBand(Detail, rowsInReportDesign: 52, rowsInReport: rows.Count);
         }
 
         /// <summary>

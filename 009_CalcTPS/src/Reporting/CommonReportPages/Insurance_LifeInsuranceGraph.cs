@@ -40,7 +40,7 @@ namespace CalcTPS.Reporting.CommonReportPages
 			string survivorText = "Estate";
 			// BothSurvive keeps the default "Estate" caption; any situation other than the two
 			// named ones is captioned as children surviving.
-			switch (EngineResults.InsuranceBase.GetSurvivorSituationType())
+			switch (EngineResults.InsuranceBase.GetSurvivorSituationType(false))
 			{
 				case CalcEngine.Results.Report.Insurance.SurvivorSituationType.Estate: break;
 				case CalcEngine.Results.Report.Insurance.SurvivorSituationType.SpouseSurvives:

@@ -162,7 +162,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             // pass data to report
             this.DataSource = listOfRows;
             // The detail band is resized for the number of rows, which equals ProjectionYearCount.
-            _RCB.ResizeDetailBand(this.Detail, HeightInPixels: 56, RowCount: listOfRows.Count);
+            _RCB.ResizeDetailBand(this.Detail, rowsInReportDesign: 56, rowsInReport: listOfRows.Count);
         }
 
         /// <summary>

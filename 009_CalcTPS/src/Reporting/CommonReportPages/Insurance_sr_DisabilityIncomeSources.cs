@@ -130,8 +130,8 @@ namespace CalcTPS.Reporting.CommonReportPages
         EZResults ezresults = results as EZResults;
         // A positive entered rate is a whole percent and is scaled down, e.g. 25 becomes 0.25.
         // Zero or a negative rate falls back to the engine's ordinary tax rate.
-        double clientTaxRate = results.Scenario.ScenarioIndividual1.EarnedIncomeTaxRate > 0 ? results.Scenario.ScenarioIndividual1.EarnedIncomeTaxRate / 100d : (double)ezresults.Taxes.OrdinaryTaxRate();
-        double spouseTaxRate = results.Scenario.ScenarioIndividual2.EarnedIncomeTaxRate > 0 ? results.Scenario.ScenarioIndividual2.EarnedIncomeTaxRate / 100d : (double)ezresults.Taxes.OrdinaryTaxRate();
+        double clientTaxRate = results.Scenario.ScenarioIndividual1.EarnedIncomeTaxRate > 0 ? results.Scenario.ScenarioIndividual1.EarnedIncomeTaxRate / 100d : (double)ezresults.Taxes.OrdinaryTaxRate(0);
+        double spouseTaxRate = results.Scenario.ScenarioIndividual2.EarnedIncomeTaxRate > 0 ? results.Scenario.ScenarioIndividual2.EarnedIncomeTaxRate / 100d : (double)ezresults.Taxes.OrdinaryTaxRate(0);
         // Equal rates print once; otherwise the label reads "spouse / client", e.g. "22% / 24%".
         // The comparison is exact on doubles, so near-equal rates print both.
         string taxRateText = spouseTaxRate.Equals(clientTaxRate) ? _RCB.ToPercentFormat(clientTaxRate)?? "" : _RCB.ToPercentFormat(spouseTaxRate) + " / " + _RCB.ToPercentFormat(clientTaxRate);

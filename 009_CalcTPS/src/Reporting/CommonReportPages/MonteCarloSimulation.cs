@@ -1054,7 +1054,7 @@ namespace CalcTPS.Reporting.CommonReportPages
                                 $"Monte Carlo simulation, using 10,000 trials of the same assets, income and expenses, resulted in a {lblP0.Text}" + " " +
                                 $"probability of having funds remaining at last life expectancy, and an average amount of {lblAverage.Text} remaining.";
 
-                var chart = _RCB.Create2DChart(XRPB.SizeF);
+                var chart = _RCB.Create2DChart(XRPB.SizeF, ReportCalculatorBase.CreateChartLegendOption.None);
                 var ca = chart.ChartAreas[0];
                 ca.AxisX.Interval = 5.0;
                 ca.AxisX.LabelStyle.IsEndLabelVisible = false;

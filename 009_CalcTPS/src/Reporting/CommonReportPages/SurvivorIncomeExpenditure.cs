@@ -88,10 +88,10 @@ namespace CalcTPS.Reporting.CommonReportPages {
 
                 // An item absent from a year shows as zero for that year rather than being left
                 // out, so every row always has all four amounts.
-                row.ExpenditureAmount1 = temp1 == null ? 0 : temp1.AnnualAmount;
-                row.ExpenditureAmount2 = temp2 == null ? 0 : temp2.AnnualAmount;
-                row.ExpenditureAmount3 = temp3 == null ? 0 : temp3.AnnualAmount;
-                row.ExpenditureAmount4 = temp4 == null ? 0 : temp4.AnnualAmount;
+                row.ExpenditureAmount1 = temp1 == null ? 0 : (double)temp1.AnnualAmount;
+                row.ExpenditureAmount2 = temp2 == null ? 0 : (double)temp2.AnnualAmount;
+                row.ExpenditureAmount3 = temp3 == null ? 0 : (double)temp3.AnnualAmount;
+                row.ExpenditureAmount4 = temp4 == null ? 0 : (double)temp4.AnnualAmount;
 
                 // The audit note comes from the earliest shown year that has the item, so an item
                 // missing from year one takes its note from the next year that has it.
@@ -162,10 +162,10 @@ namespace CalcTPS.Reporting.CommonReportPages {
                 CalcEngine.Results.Report.CashflowReportInfo expense4 = income4 == null ? null : income4;
                 var temp4 = expense4;
 
-                row.IncomeAmount1 = temp1 == null ? 0 : temp1.AnnualAmount;
-                row.IncomeAmount2 = temp2 == null ? 0 : temp2.AnnualAmount;
-                row.IncomeAmount3 = temp3 == null ? 0 : temp3.AnnualAmount;
-                row.IncomeAmount4 = temp4 == null ? 0 : temp4.AnnualAmount;
+                row.IncomeAmount1 = temp1 == null ? 0 : (double)temp1.AnnualAmount;
+                row.IncomeAmount2 = temp2 == null ? 0 : (double)temp2.AnnualAmount;
+                row.IncomeAmount3 = temp3 == null ? 0 : (double)temp3.AnnualAmount;
+                row.IncomeAmount4 = temp4 == null ? 0 : (double)temp4.AnnualAmount;
 
                 // The note is taken from the earliest shown year that holds this income item.
                 if (temp1 != null && temp1.Description == row.IncomeName) {

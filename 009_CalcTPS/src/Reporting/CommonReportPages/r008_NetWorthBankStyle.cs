@@ -373,7 +373,7 @@ namespace CalcTPS.Reporting.CommonReportPages
                 // is appended.
                 lblIndiv1Description.Text += companyName != string.Empty ? ", " + companyName : string.Empty;
                 lblIndiv1FirstNameR.Text = EngineResults.Indiv1Name;
-                lblIndiv1Income.ValueAsDouble = isAnnualFormat ? (double)EngineResults.TaxBase.Indiv1EarnedIncome() : (double)EngineResults.TaxBase.Indiv1EarnedIncome() / 12;
+                lblIndiv1Income.ValueAsDouble = isAnnualFormat ? (double)EngineResults.TaxBase.Indiv1EarnedIncome(0) : (double)EngineResults.TaxBase.Indiv1EarnedIncome(0) / 12;
 
                 // Individual 2
                 lblIndiv2FirstNameL.Text = EngineResults.Indiv2Name;
@@ -383,7 +383,7 @@ namespace CalcTPS.Reporting.CommonReportPages
                 lblIndiv2Description.Text = scenario.Individual2.CompanyJobTitle;
                 lblIndiv2Description.Text += companyName != string.Empty ? ", " + companyName : string.Empty;
                 lblIndiv2FirstNameR.Text = EngineResults.Indiv2Name;
-                lblIndiv2Income.ValueAsDouble = isAnnualFormat ? (double)EngineResults.TaxBase.Indiv2EarnedIncome() : (double)EngineResults.TaxBase.Indiv2EarnedIncome() / 12;
+                lblIndiv2Income.ValueAsDouble = isAnnualFormat ? (double)EngineResults.TaxBase.Indiv2EarnedIncome(0) : (double)EngineResults.TaxBase.Indiv2EarnedIncome(0) / 12;
 
                 #endregion General Information
 

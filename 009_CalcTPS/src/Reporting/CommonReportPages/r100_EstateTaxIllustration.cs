@@ -243,11 +243,11 @@ namespace CalcTPS.Reporting.CommonReportPages
         {
             try
             {
-                var clientFirst = IndividualEstateSummary.Create(this.EngineResults.Estate.Individual1, this.EngineResults);
-                var clientFirstWithTrusts = IndividualEstateWithTrustSummary.Create(this.EngineResults.Estate.Individual1, this.EngineResults);
+                var clientFirst = IndividualEstateSummary.Create(this.EngineResults.Estate.Individual1, this.EngineResults, true);
+                var clientFirstWithTrusts = IndividualEstateWithTrustSummary.Create(this.EngineResults.Estate.Individual1, this.EngineResults, true);
 
-                var spouseFirst = IndividualEstateSummary.Create(this.EngineResults.Estate.Individual2, this.EngineResults);
-                var spouseFirstWithTrusts = IndividualEstateWithTrustSummary.Create(this.EngineResults.Estate.Individual2, this.EngineResults);
+                var spouseFirst = IndividualEstateSummary.Create(this.EngineResults.Estate.Individual2, this.EngineResults, true);
+                var spouseFirstWithTrusts = IndividualEstateWithTrustSummary.Create(this.EngineResults.Estate.Individual2, this.EngineResults, true);
 
                 // Each second-death summary is built from the summary of the other partner dying
                 // first. The without-trust chain and the with-trust chain stay separate, so the

@@ -137,14 +137,14 @@ namespace CalcTPS.Reporting.CommonReportPages {
                     CurrentIndividual.Data.SetYear(p_year);
                     data_source.Add(new HSADataSource() {
                         IndivAge = CurrentIndividual.Age + p_year,
-                        Balance = CurrentIndividual.Data.Balance,
-                        ContributionsByParticipant = CurrentIndividual.Data.ContributionsByParticipant,
-                        ContributionsByCompany = CurrentIndividual.Data.ContributionsByCompany,
-                        WithdrawalsScheduled = CurrentIndividual.Data.WithdrawalsScheduled,
-                        WithdrawalsForSpendShortage = CurrentIndividual.Data.WithdrawalsForSpendShortage,
-                        AnnualInterestPercentRate = CurrentIndividual.Data.AnnualInterestPercentRate,
-                        AnnualInterest = CurrentIndividual.Data.AnnualInterest,
-                        TaxableIncome = CurrentIndividual.Data.TaxableIncome,
+                        Balance = (double)CurrentIndividual.Data.Balance,
+                        ContributionsByParticipant = (double)CurrentIndividual.Data.ContributionsByParticipant,
+                        ContributionsByCompany = (double)CurrentIndividual.Data.ContributionsByCompany,
+                        WithdrawalsScheduled = (double)CurrentIndividual.Data.WithdrawalsScheduled,
+                        WithdrawalsForSpendShortage = (double)CurrentIndividual.Data.WithdrawalsForSpendShortage,
+                        AnnualInterestPercentRate = (double)CurrentIndividual.Data.AnnualInterestPercentRate,
+                        AnnualInterest = (double)CurrentIndividual.Data.AnnualInterest,
+                        TaxableIncome = (double)CurrentIndividual.Data.TaxableIncome,
                     });
                 }
                 // The row added after life expectancy carries only age and balance. Every other
@@ -155,7 +155,7 @@ namespace CalcTPS.Reporting.CommonReportPages {
                     CurrentIndividual.Data.SetYear(maxProjYr);
                     return new HSADataSource() {
                         IndivAge = CurrentIndividual.Age + maxProjYr,
-                        Balance = CurrentIndividual.Data.Balance,
+                        Balance = (double)CurrentIndividual.Data.Balance,
                     };
                 });
 

@@ -312,5 +312,10 @@ namespace CalcTPS.Reporting.CommonReportPages
         {
             return string.Format(CHARIABLE_GIFTS, _RCB.ToCurrencyFormat(dollarAmount), _RCB.ToPercentFormat(percent / 100));
         }
+
+        private string GetGiftsToOthersText(Double dollarAmount, Double percent)
+        {
+            return string.Format(GIFT_TO_OTHERS, _RCB.ToCurrencyFormat(dollarAmount), _RCB.ToPercentFormat(percent / 100));
+        }
     }
 }

@@ -81,10 +81,10 @@ namespace CalcTPS.Reporting.CommonReportPages
           Indiv1Age = EngineResults.Indiv1Age + i,
           Indiv2Age = EngineResults.Indiv2Age + i,
           PersonalProperty = estateDetails.GetOwnersPersonalProperty(i) + estateDetails.GetOwnerResidenceValue(i),
-          Taxable = AssetInfo.Taxable.BeginningYearTotalValue(i) * estateDetails.GetAssetRatio(AssetTypeCode.Taxable),
-          Equity = AssetInfo.EquityOther.BeginningYearTotalValue(i) * estateDetails.GetAssetRatio(AssetTypeCode.Other),
-          TaxFree = AssetInfo.TaxFree.BeginningYearTotalValue(i) * estateDetails.GetAssetRatio(AssetTypeCode.TaxFree),
-          TaxDeferred = AssetInfo.TaxDeferred.BeginningYearTotalValue(i) * estateDetails.GetAssetRatio(AssetTypeCode.TaxDeferred),
+          Taxable = (double)AssetInfo.Taxable.BeginningYearTotalValue(i) * estateDetails.GetAssetRatio(AssetTypeCode.Taxable),
+          Equity = (double)AssetInfo.EquityOther.BeginningYearTotalValue(i) * estateDetails.GetAssetRatio(AssetTypeCode.Other),
+          TaxFree = (double)AssetInfo.TaxFree.BeginningYearTotalValue(i) * estateDetails.GetAssetRatio(AssetTypeCode.TaxFree),
+          TaxDeferred = (double)AssetInfo.TaxDeferred.BeginningYearTotalValue(i) * estateDetails.GetAssetRatio(AssetTypeCode.TaxDeferred),
           RentalRealEstate = estateDetails.GetOwnersRentals(i),
           Liabilities = estateDetails.GetOwnerDebts(i)
         };

@@ -76,7 +76,7 @@ namespace CalcTPS.Reporting.CommonReportPages
 
 				CalcEngine.Results.Category.EstateResults estateResults = _engineResults.Estate;
 				CalcEngine.Results.Report.NetworthReportValuesWithoutLifeInsurance networthReportValues = _engineResults.AssetBase.NetworthReportValuesWithoutLifeInsurance;
-				CalcEngine.Results.Report.AnnualAssetInfo aai = _engineResults.AssetBase.AnnualAssetInfo;
+				CalcEngine.Results.Report.AssetInformation.AnnualAssetInformation aai = _engineResults.AssetBase.AnnualAssetInfo;
 
                 lblIndiv1_OIIB.ValueAsDouble = networthReportValues.SavingsAssets.Sum(t => t.Indiv1Balance);
                 lblIndiv2_OIIB.ValueAsDouble = networthReportValues.SavingsAssets.Sum(t => t.Indiv2Balance);

@@ -38,23 +38,23 @@ namespace CalcTPS.Reporting.CommonReportPages.IncomeTax
                 // year.
                 FederalTaxYear selectedFederalTaxYear = selectedTaxYear.FirstYearOverrideTaxYear?.FedTax ?? selectedTaxYear.FedTax;
 
-                double itemizedDeductions = selectedFederalTaxYear.ItemizedDeductions.TotalItemizedDeductions;
+                double itemizedDeductions = (double)selectedFederalTaxYear.ItemizedDeductions.TotalItemizedDeductions;
                 txtItemizedDed.ValueAsDouble = itemizedDeductions;
                 // The chosen deduction is shown negative because it is subtracted on the way to
                 // taxable income. The other one shows 0.
-                txtItemizedDed_Taxable.ValueAsDouble = itemizedDeductions > selectedFederalTaxYear.StandardDeduction ? -itemizedDeductions : 0;
+                txtItemizedDed_Taxable.ValueAsDouble = itemizedDeductions > (double)selectedFederalTaxYear.StandardDeduction ? -itemizedDeductions : 0;
 
                 lblAuditHeader.Text = _itemizedDeductionAudit;
                 lblAuditID1.Text = _itemizedPhaseoutAudit;
 
-                txtStdDed.ValueAsDouble = selectedFederalTaxYear.StandardDeduction;
+                txtStdDed.ValueAsDouble = (double)selectedFederalTaxYear.StandardDeduction;
                 // The 0.01 margin means a tie between itemized and standard shows the standard
                 // deduction as the one taken.
-                txtStdDed_Taxable.ValueAsDouble = selectedFederalTaxYear.StandardDeduction +0.01 > itemizedDeductions ? -selectedFederalTaxYear.StandardDeduction : 0.0;
-                txtQBIDed_Taxable.ValueAsDouble = -selectedFederalTaxYear.AllowedQbiDeduction;
-                txtSeniorDed_Taxable.ValueAsDouble = -selectedFederalTaxYear.AdditionalDeductionForSeniors;
-                txtCharitableDed_taxable.ValueAsDouble = -selectedFederalTaxYear.CharitableDeductionsTaken;
-                txtTipOvertimeDed_Taxable.ValueAsDouble = -(selectedFederalTaxYear.TipDeductions + selectedFederalTaxYear.OvertimeDeductions);
+                txtStdDed_Taxable.ValueAsDouble = (double)selectedFederalTaxYear.StandardDeduction +0.01 > itemizedDeductions ? -(double)selectedFederalTaxYear.StandardDeduction : 0.0;
+                txtQBIDed_Taxable.ValueAsDouble = -(double)selectedFederalTaxYear.AllowedQbiDeduction;
+                txtSeniorDed_Taxable.ValueAsDouble = -(double)selectedFederalTaxYear.AdditionalDeductionForSeniors;
+                txtCharitableDed_taxable.ValueAsDouble = -(double)selectedFederalTaxYear.CharitableDeductionsTaken;
+                txtTipOvertimeDed_Taxable.ValueAsDouble = -(double)(selectedFederalTaxYear.TipDeductions + selectedFederalTaxYear.OvertimeDeductions);
 
                 var tolerance = 0.001;
 

@@ -66,6 +66,17 @@ namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary
             #endregion
         }
 
+        /// <summary>
+        /// Adds a stacked bar series to the chart, coloured with the gradient's base colour (its
+        /// second entry).
+        /// </summary>
+        private DevExpress.XtraCharts.Series CreateGradientStackedBarSeriesOnChart(XRChart chart, string name, List<Color> gradient)
+        {
+            DevExpress.XtraCharts.Series series = RCB.CreateXRSeries(name, ViewType.StackedBar, gradient[1]);
+            chart.Series.Add(series);
+            return series;
+        }
+
         private void AdditionalChartStyling()
         {
             XYDiagram diagram = AccountSummaryChart.Diagram as XYDiagram;

@@ -40,7 +40,7 @@ namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary
         {
             // Matches on both module code and position, so two Action Items blocks on one summary
             // keep separate text; with no match, subModule is null and both defaults below apply.
-            SubModuleData subModule = RCB.CalcResultObject.EngineResults.PreCalc.OnePageSummarySubModules.FirstOrDefault(module => module.SubModuleCode == (int)SubModuleCodes.ActionItems && module.ReportPosition == ReportPosition);
+            CalcEngine.PreCalculations.SubModuleData subModule = RCB.CalcResultObject.EngineResults.PreCalc.OnePageSummarySubModules.FirstOrDefault(module => module.SubModuleCode == (int)SubModuleCode.ActionItemsCustomText && module.ReportPosition == ReportPosition);
             // Empty or null custom values fall back to the defaults, so a cleared title never
             // prints blank.
             string title = string.IsNullOrEmpty(subModule?.CustomModuleTitle) ? ActionItemsDefaultTitle : subModule.CustomModuleTitle;

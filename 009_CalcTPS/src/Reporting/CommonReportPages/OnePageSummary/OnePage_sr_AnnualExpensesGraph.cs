@@ -100,7 +100,7 @@ namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary {
                 savingsInvestments.Points.AddXY(year, -(results.Cashflow.Surplus[i].InvestmentAccountContributions + results.Cashflow.Surplus[i].RetireRothContributions));
                 // Math.Min(t, 0) turns every positive value into zero, for example 500 becomes 0
                 // and -200 stays -200, so inflows add nothing to Misc.
-                misc.Points.AddXY(year, -(results.Cashflow.Surplus[i].OtherExpense + CashflowResults.CategorizeMiscCashFlows(results.Cashflow.Surplus[i], t => Math.Min(t, Decimal.Zero)) + results.Cashflow.Surplus[i].ItemizedDeductions));
+                misc.Points.AddXY(year, -(results.Cashflow.Surplus[i].OtherExpense + (decimal)CashflowResults.CategorizeMiscCashFlows(results.Cashflow.Surplus[i], t => Math.Min(t, Decimal.Zero)) + results.Cashflow.Surplus[i].ItemizedDeductions));
                 taxes.Points.AddXY(year, -results.Cashflow.Surplus[i].Tax);
             }
 

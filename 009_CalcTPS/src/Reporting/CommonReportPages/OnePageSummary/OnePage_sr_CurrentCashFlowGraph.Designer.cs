@@ -1,6 +1,7 @@
 using DevExpress.XtraReports.UI;
 using CalcEngine.Results.Report;
 using System.Collections.Generic;
+using System;
 using System.Linq;
 using System.Windows.Forms.DataVisualization.Charting;
 
@@ -29,6 +30,36 @@ namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary
             RCB.BindSubReportStyleSheetToLabels(this);
             Populate();
         }
+        /// <summary>
+        /// Charts the current year's cash flow as two stacked columns, income by kind beside
+        /// expenses by kind, and puts the chart into the picture box.
+        /// </summary>
+        private void Populate()
+        {
+            var info = RCB.CalcResultObject.EngineResults.CashFlowBase.ReportInformation;
+            var income = new ItemGrabber(info.IncomeYears[0]);
+            var expense = new ItemGrabber(info.ExpenseYears[0]);
+            Chart chart = RCB.Create2DChart(xrPictureBox1.SizeF, ReportCalculatorBase.CreateChartLegendOption.Bottom);
+
+            AddGraphPoint(chart, "Income", "Earned Income", income.Grab(CashFlowInfoCode.SalaryWages, CashFlowInfoCode.SelfEmployment), GraphColorPalette.BlueColor);
+            AddGraphPoint(chart, "Income", "Social Security and Pensions", income.Grab(CashFlowInfoCode.SocialSecurity, CashFlowInfoCode.PensionIncome), GraphColorPalette.GreenColor);
+            AddGraphPoint(chart, "Income", "Investment and Other Income", income.Grab(CashFlowInfoCode.Interest, CashFlowInfoCode.Dividends, CashFlowInfoCode.CapitalGain,
+                CashFlowInfoCode.RentRoyaltyPartnerships, CashFlowInfoCode.RentalRealEstate, CashFlowInfoCode.OtherIncomeItemsStockOptions, CashFlowInfoCode.OtherTaxableIncome,
+                CashFlowInfoCode.OtherNonTaxableIncome, CashFlowInfoCode.RetirementAccountDistributions, CashFlowInfoCode.HSADistribution,
+                CashFlowInfoCode.InvestmentAccountDistributions, CashFlowInfoCode.PersonalPropertySale, CashFlowInfoCode.AssetSale), GraphColorPalette.OrangeColor);
+
+            // Expenses may be carried as negative amounts; the column shows their size.
+            AddGraphPoint(chart, "Expenses", "Taxes", Math.Abs(expense.Grab(CashFlowInfoCode.TotalTaxesOnIncome)), GraphColorPalette.RedColor);
+            AddGraphPoint(chart, "Expenses", "Debt Payments", Math.Abs(expense.Grab(CashFlowInfoCode.ResidenceMortgage, CashFlowInfoCode.AutoLoans, CashFlowInfoCode.CreditCards,
+                CashFlowInfoCode.InvestmentLoans, CashFlowInfoCode.RVBoatLoans, CashFlowInfoCode.PersonalLoans, CashFlowInfoCode.InvestmentRealEstateLoans,
+                CashFlowInfoCode.StudentLoans, CashFlowInfoCode.OtherLiabilities)), GraphColorPalette.PurpleColor);
+            AddGraphPoint(chart, "Expenses", "Savings", Math.Abs(expense.Grab(CashFlowInfoCode.SavingAndInvestmentAdditions, CashFlowInfoCode.RetirementAdditions,
+                CashFlowInfoCode.EducationFundDeposits)), GraphColorPalette.GreenColor);
+            AddGraphPoint(chart, "Expenses", "Living Expenses", Math.Abs(expense.Grab(CashFlowInfoCode.PersonalExpense)), GraphColorPalette.BlackColor);
+
+            RCB.LoadChartIntoImage(chart, xrPictureBox1);
+        }
+
         private void AddGraphPoint(Chart CashFlowChart, string ColumnName, string PointName, double Value, System.Drawing.Color PtColor)
         {
             var series = RCB.CreateStackedColumnSeries(PointName, PtColor);

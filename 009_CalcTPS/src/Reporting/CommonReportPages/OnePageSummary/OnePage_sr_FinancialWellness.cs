@@ -105,7 +105,7 @@ namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary
             // ReportPosition, so each placement of the section can carry its own list. When
             // nothing matches, the result is null.
             string moduleData = RCB.CalcResultObject.EngineResults.PreCalc.OnePageSummarySubModules.FirstOrDefault(
-                module => module.SubModuleCode == (int)Pre.OnePageSubModuleCode.FinancialWellnessSurvey && module.ReportPosition == ReportPosition)?.CustomModuleData;
+                module => module.SubModuleCode == (int)SubModuleCode.FinancialWellness && module.ReportPosition == ReportPosition)?.CustomModuleData;
 
             // Missing or empty stored data falls back to all seven planning areas with option
             // value 1.

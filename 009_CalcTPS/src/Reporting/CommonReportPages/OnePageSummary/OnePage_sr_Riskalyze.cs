@@ -74,7 +74,7 @@ namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary
             foreach (var jsonBlob in RCB.CalcResultObject.EngineResults.PreCalc.PartnerSpecificDataBlobs)
             {
                 var blob = JsonConvert.DeserializeObject<PartnerSpecificDataBlob>(jsonBlob);
-                if (blob.PartnerSpecificDataTypeCode == (int)PartnerSpecificDataTypeCode.Riskalyze)
+                if (blob.PartnerSpecificDataTypeCode == (int)DataModels.UtilityClasses.ReferenceData.PartnerSpecificDataType.Riskalyze)
                 {
                     riskNumber = JsonConvert.DeserializeObject<RiskalyzeDataBlob>(blob.Data.ToString()).RiskNumber;
                     break;

@@ -28,10 +28,10 @@ namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary
     #region Constructor
     public OnePage_sr_WhatIfGraph()
     {
-      _colors = new System.Drawing.Color[]{ Core.Reporting.GraphColorPalette.BlackColor,
-                                            Core.Reporting.GraphColorPalette.BlueColor,
-                                            Core.Reporting.GraphColorPalette.GreenColor,
-                                            Core.Reporting.GraphColorPalette.OrangeColor };
+      _colors = new System.Drawing.Color[]{ CalcTPS.GraphColorPalette.BlackColor,
+                                            CalcTPS.GraphColorPalette.BlueColor,
+                                            CalcTPS.GraphColorPalette.GreenColor,
+                                            CalcTPS.GraphColorPalette.OrangeColor };
       //
       // Required for Windows Form Designer support
       //

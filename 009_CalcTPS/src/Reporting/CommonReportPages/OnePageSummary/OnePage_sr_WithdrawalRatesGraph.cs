@@ -229,7 +229,7 @@ namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary
       this.lblHigh = new CalcTPS.MTXRLabel();
       this.lblLow = new CalcTPS.MTXRLabel();
       this.lblAverage = new CalcTPS.MTXRLabel();
-      this.WithdrawalRatesChart = new ObrenoModel.MTXRChart();
+      this.WithdrawalRatesChart = new CalcTPS.MTXRChart();
       this.mtxrLabel1 = new CalcTPS.MTXRLabel();
       ((System.ComponentModel.ISupportInitialize)(this.WithdrawalRatesChart)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();

@@ -1,0 +1,77 @@
+using System;
+using System.Data;
+using System.Linq;
+using CalcEngine;
+using CalcTPS;
+using CalcTPS.Reporting;
+using DevExpress.XtraReports.UI;
+using Xunit;
+
+namespace Tests.CalcTPS
+{
+    public class ExpressReportTests
+    {
+        [Fact]
+        public void AssetsByAccountExpressReportShowsEachAssetValue()
+        {
+            var data = NewScenario();
+            AddAsset(data, "Brokerage fund", 1000, 125);
+            AddAsset(data, "Savings account", 1, 40500);
+            var defaults = new TPSDataSet();
+
+            // As the main window runs an express report.
+            var rcb = new ReportCalculatorBase(ReportBaseTypeCode.ExpressReport, "CalcTPS.dll", ref data, "S1",
+                "DEFAULTO-84B4-4D04-B874-0B6542E94D9F", ref defaults);
+            var spec = new ReportSpec("HelpKeyword");
+            spec.ReportSpecPages.Add(new ReportSpecPage("", "CalcTPS.r001_ER_AssetsByAccount", "Assets by Account", "", ""));
+            rcb.ShowTableOfContents = false;
+            XtraReport report = spec.GenerateDocument(rcb, false);
+
+            string text = string.Join(Environment.NewLine, report.Pages.Select(p => p.Text));
+            Assert.Contains("125,000", text);
+            Assert.Contains("40,500", text);
+            Assert.Contains("Brokerage fund", text);
+        }
+
+        private static TPSDataSet NewScenario()
+        {
+            var data = new TPSDataSet();
+            Add(data.Client_Individual, ("IndividualID", "I1"), ("FirstName", "Ann"), ("LastName", "Smith"), ("BirthDate", new DateTime(1965, 5, 1)));
+            Add(data.Client_Individual, ("IndividualID", "I2"), ("FirstName", "Bob"), ("LastName", "Smith"), ("BirthDate", new DateTime(1963, 9, 1)));
+            Add(data.ClientList, ("ClientID", "C1"), ("Individual1ID", "I1"), ("Individual2ID", "I2"));
+            Add(data.Scenario_ScenarioIndiv, ("ScenarioIndivID", "SI1"), ("ScenarioID", "S1"), ("RetirementAge", 65));
+            Add(data.Scenario_ScenarioIndiv, ("ScenarioIndivID", "SI2"), ("ScenarioID", "S1"), ("RetirementAge", 65));
+            Add(data.ScenarioList, ("ScenarioID", "S1"), ("ClientID", "C1"), ("ScenarioName", "Base plan"), ("CoverName", "Smith"),
+                ("Indiv1ScenarioIndivID", "SI1"), ("Indiv2ScenarioIndivID", "SI2"), ("ReportHighlightColor", "#000080"));
+            Add(data.Scenario_AccountList, ("ScenarioID", "S1"));
+            return data;
+        }
+
+        private static void AddAsset(TPSDataSet data, string name, double quantity, double price)
+        {
+            Add(data.Scenario_Asset, ("AssetID", Guid.NewGuid().ToString()), ("ScenarioID", "S1"), ("Name", name), ("Quantity", quantity),
+                ("Price", price), ("OwnerTypeCode", 3), ("AssetTypeCode", 1));
+        }
+
+        /// <summary>
+        /// Adds a row with the given values; every other column gets its type's empty value, as
+        /// the program's editors store them.
+        /// </summary>
+        private static void Add(DataTable table, params (string Column, object Value)[] values)
+        {
+            DataRow row = table.NewRow();
+            foreach (DataColumn column in table.Columns)
+            {
+                if (row[column] != DBNull.Value) continue;
+                Type type = column.DataType;
+                row[column] = type == typeof(string) ? "" : type == typeof(DateTime) ? (object)DateTime.Today
+                    : type == typeof(bool) ? (object)false : type == typeof(Guid) ? (object)Guid.Empty : Convert.ChangeType(0, type);
+            }
+            foreach (var (column, value) in values)
+            {
+                row[column] = value;
+            }
+            table.Rows.Add(row);
+        }
+    }
+}

@@ -1,0 +1,74 @@
+using System;
+using CalcEngine;
+using CalcEngine.PreCalculations;
+using CalcEngine.PreCalculations.SocialSecurityCalcs;
+using CalcEngine.UtilityClasses;
+using Excel.FinancialFunctions;
+using Xunit;
+using VB = Microsoft.VisualBasic;
+
+namespace Tests.Engine
+{
+    public class SocialSecurityTests
+    {
+        [Fact]
+        public void PiaUsesNinetyThenThirtyTwoPercentBands()
+        {
+            // The first bend point comes from the settings year; the band rates are the law's.
+            var firstBendPoint = SSS.SocialSecuritySettings.PIA.PIABracket[1].Key;
+
+            Assert.Equal(900.0m, SocialSecurityHelpers.CalculatePIA(0m, 1000m));
+            Assert.Equal(Math.Floor((0.9m * firstBendPoint + 320m) * 10) / 10,
+                SocialSecurityHelpers.CalculatePIA(0m, firstBendPoint + 1000m));
+        }
+
+        [Fact]
+        public void EarningsRecordGivesPiaThroughAime()
+        {
+            var birth = new DateTime(1960, 3, 1);
+            var piaCalcs = new PIACalcs(60000m, birth);
+            var aime = SocialSecurityHelpers.CalculateAIME(60000m, birth);
+
+            Assert.Equal(67.0, piaCalcs.Fra);
+            Assert.Equal(SocialSecurityHelpers.CalculatePIA(60000m, aime),
+                piaCalcs.CalculateManualPIA((int)PIACalcs.EstimationChoice.EarnedIncome, null, 0m, null));
+            Assert.Equal(1234m, piaCalcs.CalculateManualPIA((int)PIACalcs.EstimationChoice.Entered, null, 1234m, null));
+        }
+    }
+
+    public class DoubleCalcTests
+    {
+        [Fact]
+        public void MonteCarloStandardDeviationSnapsToHalves()
+        {
+            Assert.Equal(12.0, DoubleCalc.MonteCarloStandardDeviation(10));
+            Assert.Equal(6.5, DoubleCalc.MonteCarloStandardDeviation(6.3));
+            Assert.Equal(3.0, DoubleCalc.MonteCarloStandardDeviation(-2));
+        }
+
+        [Fact]
+        public void GrowthRateAndIncreaseFactor()
+        {
+            // 100 growing to 121 over 2 periods is 10% a period.
+            Assert.Equal(0.10, DoubleCalc.PVR(100, 121, 2), 10);
+            Assert.Equal(1.0, 0.0.IncreaseFactor(5));
+            Assert.Equal(1.1025, 1.05.IncreaseFactor(5), 10);
+        }
+    }
+
+    public class FinancialStandInTests
+    {
+        [Fact]
+        public void FvAndPmtMatchVisualBasic()
+        {
+            Assert.Equal(VB.Financial.FV(0.005, 12, -100, -1000, VB.DueDate.EndOfPeriod),
+                Financial.Fv(0.005, 12, -100, -1000, PaymentDue.EndOfPeriod), 9);
+            Assert.Equal(VB.Financial.FV(0.005, 12, -100, 0, VB.DueDate.BegOfPeriod),
+                Financial.Fv(0.005, 12, -100, 0, PaymentDue.BeginningOfPeriod), 9);
+            // A 200,000 loan at 6% over 30 years costs 1,199.10 a month.
+            Assert.Equal(-1199.10, Financial.Pmt(0.06 / 12, 360, 200000, 0, PaymentDue.EndOfPeriod), 2);
+            Assert.Equal(VB.Financial.Pmt(0.06 / 12, 360, 200000, 0, VB.DueDate.EndOfPeriod),
+                Financial.Pmt(0.06 / 12, 360, 200000, 0, PaymentDue.EndOfPeriod), 9);
+        }
+    }
+}

@@ -1,0 +1,93 @@
+using System;
+using System.Linq;
+using CalcEngine;
+using CalcEngine.Results;
+using CalcEngine.Results.Category;
+using CalcEngine.Taxes;
+using DataModels;
+using Xunit;
+using static DataModels.UtilityClasses.ReferenceData;
+
+namespace Tests.EngineData
+{
+    public class EngineDataTests
+    {
+        [Fact]
+        public void FederalTaxOnJointTaxableIncomeFollows2026Brackets()
+        {
+            var settings = TaxConfiguration.GetTaxSettings(2026);
+#pragma warning disable 618
+            var impacts = new FederalTaxImpacts { CalendarYear = 2026 };
+#pragma warning restore 618
+
+            var tax = FederalTaxYear.IncomeTaxCalculation(settings, 250000m, TaxFilingStatusCode.Joint, impacts);
+
+            // 10% of 24,800 + 12% of 76,000 + 22% of 110,600 + 24% of 38,600
+            Assert.Equal(45196m, tax);
+        }
+
+        [Fact]
+        public void UniformLifetimeDivisorAtSeventyFive()
+        {
+            Assert.Equal(24.6m, IRS590BTable.GetTableDivisor(IRS590BTable.Pub590BTables.Uniform, 75, 0));
+        }
+
+        [Fact]
+        public void RmdStartAgeFollowsBirthYear()
+        {
+            var settings = TaxConfiguration.GetTaxSettings(2026);
+
+            Assert.Equal(73d, RMDCalculation.GetRmdStartAge(new DateTime(1955, 5, 1), settings));
+            Assert.Equal(75d, RMDCalculation.GetRmdStartAge(new DateTime(1962, 5, 1), settings));
+        }
+
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void NetWorthMovesByGrowthAdditionsAndWithdrawals(bool easyMoney)
+        {
+            var result = new Calculator(TwoEarnerScenario(), CalculatorConfiguration.CreateConfig(easyMoney, CalculationType.NoExtraCalculations)).Calculate();
+
+            var assets = easyMoney ? (AssetResults)((EZResults)result.EngineResults).Assets : ((GYResults)result.EngineResults).Assets;
+            var netWorth = result.NetWorth.ToList();
+            Assert.Equal(400000m, netWorth[0]);
+            for (var year = 0; year < 15; year++)
+            {
+                var additions = assets.NetAdditions[year].Sum(t => t.Value);
+                var growth = assets.GrowthDetails[year].Sum(t => t.Sum());
+                Assert.True(growth > 0);
+                // Contributions while both work, withdrawals once the first retires at 65.
+                Assert.True(year < 10 ? additions > 0 : additions < 0);
+                Assert.Equal(netWorth[year] + additions + growth, netWorth[year + 1], 2);
+            }
+        }
+
+        private static WhatIfScenario TwoEarnerScenario()
+        {
+            var scenario = new WhatIfScenario();
+            scenario.Individual1.FirstName = "Pat";
+            scenario.Individual2.FirstName = "Sam";
+            scenario.Birthdate = new DateTime(DateTime.Now.Year - 55, 3, 1);
+            scenario.Birthdate2 = new DateTime(DateTime.Now.Year - 53, 6, 1);
+            scenario.ClientData.IsMarried = true;
+            scenario.RetirementAge = 65;
+            scenario.RetirementAge2 = 65;
+            scenario.LifeExpectancy = 90;
+            scenario.LifeExpectancy2 = 92;
+            scenario.TaxData.TaxFilingStatusCode = (int)TaxFilingStatusCode.Joint;
+            scenario.TaxData.FederalTaxIndexRate = 2.5;
+            scenario.TaxData.SocialSecurityClaimOption1 = (int)SocialSecurityClaimOptions.FullRetirementAge;
+            scenario.TaxData.SocialSecurityClaimOption2 = (int)SocialSecurityClaimOptions.FullRetirementAge;
+            scenario.Income.Add(new Scenario_Income { IncomeTypeCode = (int)IncomeTypeCode.Indiv1SalaryAndWages, PreRetiredAnnualAmt = 120000, PreRetiredCashFlowAmt = 120000, PreRetiredIncreaseRate = 3 });
+            scenario.Income.Add(new Scenario_Income { IncomeTypeCode = (int)IncomeTypeCode.Indiv2SalaryAndWages, PreRetiredAnnualAmt = 60000, PreRetiredCashFlowAmt = 60000, PreRetiredIncreaseRate = 3 });
+            scenario.ScenarioAssets.Add(new Scenario_Asset
+            {
+                AssetID = "401k", Name = "401(k)", AssetTypeCode = (int)AssetTypeCode.RetirementPlan,
+                QualifiedPlanTypeCode = (int)RetirementPlanTypeCode.Plan401K, OwnerTypeCode = (int)OwnerTypeEnum.Individual1,
+                Price = 400000, Quantity = 1, AppreciationRate = 6, PersonalMonthlyAmt = 1000, UseInRetirement = true
+            });
+            scenario.ScenarioExpenses.Add(new Scenario_CashFlowItem { Name = "Living", PreRetiredAnnualAmt = 90000, PreRetiredIncreaseRate = 3, RetiredAnnualAmt = 80000, RetiredIncreaseRate = 3 });
+            return scenario;
+        }
+    }
+}
