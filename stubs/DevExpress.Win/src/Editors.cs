@@ -533,7 +533,7 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
-    public enum ErrorType { None, Default, Critical }
+    public enum ErrorType { None, Critical }
     public enum ValidationMode { Auto, Manual }
 
     /// <summary>Error icons next to controls: the Windows Forms error provider.</summary>

@@ -424,8 +424,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public int[] GetSelectedRows() => Grid == null ? new int[0] : Grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).Concat(Grid.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex)).Distinct().OrderBy(i => i).ToArray();
         public int SelectedRowsCount => GetSelectedRows().Length;
         public void ClearColumnsFilter() { ActiveFilter.Clear(); ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
-        public void SetColumnError(GridColumn column, string errorText) => SetColumnError(column, errorText, DevExpress.XtraEditors.DXErrorProvider.ErrorType.Default);
-        public void SetColumnError(GridColumn column, string errorText, DevExpress.XtraEditors.DXErrorProvider.ErrorType errorType)
+        /// <summary>Shows an error on the focused row's cell of the column (on the row when column is null).</summary>
+        public void SetColumnError(GridColumn column, string errorText)
         {
             if (Grid == null || Grid.CurrentCell == null) return;
             var row = Grid.Rows[Grid.CurrentCell.RowIndex];
