@@ -3,7 +3,7 @@
 # Prints the totals as "N passed, N failed"; exits non-zero on a build error or a failed test.
 set -uo pipefail
 cd "$(dirname "$0")"
-export MONO_IOMAP=all
+export MONO_IOMAP=all LANG=en_US.UTF-8
 dotnet build Program.sln -nologo -v:q -clp:ErrorsOnly || exit 1
 runner=$(dotnet msbuild tests/Tests.csproj -t:PrintRunnerPath -nologo | sed -n 's/^ *RUNNER=//p')
 out=$(mktemp)

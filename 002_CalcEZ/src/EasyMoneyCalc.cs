@@ -49,7 +49,7 @@ namespace CalcEZ
                 this.TitlePageText = rowSL.EasyMoneyReportTitle;
             }
 
-            this.ReportBaseType = ReportBaseTypeCode.ReportBaseEasyMoney;
+            this.ReportBaseType = ReportBaseTypeCode.EasyMoney;
 
             // The assembly map is built last because the real-estate page codes depend on TPSdata,
             // which is assigned above. The map is built only once, so properties added to the

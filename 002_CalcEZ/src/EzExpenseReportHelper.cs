@@ -42,16 +42,16 @@ namespace CalcEZ
                 // other type appear in no column of this table.
                 item.Auto = EzResults.PreCalc.ExpenseDetails[i].MiscInsuranceDetails.FindAll(z => z.PolicyTypeCode == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.Auto).Sum(x => x.AnnualPremiumTodaysDollars);
                 item.Disability = EzResults.PreCalc.ExpenseDetails[i].MiscInsuranceDetails.FindAll(z => z.PolicyTypeCode == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.Disability).Sum(x => x.AnnualPremiumTodaysDollars);
-                item.Medical = EzResults.PreCalc.ExpenseDetails[i].MiscInsuranceDetails.FindAll(z => z.PolicyTypeCode == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.Health).Sum(x => x.AnnualPremiumTodaysDollars);
-                item.HomeOwnerPC = EzResults.PreCalc.ExpenseDetails[i].MiscInsuranceDetails.FindAll(z => z.PolicyTypeCode == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.Home).Sum(x => x.AnnualPremiumTodaysDollars);
+                item.Medical = EzResults.PreCalc.ExpenseDetails[i].MiscInsuranceDetails.FindAll(z => z.PolicyTypeCode == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.Medical).Sum(x => x.AnnualPremiumTodaysDollars);
+                item.HomeOwnerPC = EzResults.PreCalc.ExpenseDetails[i].MiscInsuranceDetails.FindAll(z => z.PolicyTypeCode == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.Other).Sum(x => x.AnnualPremiumTodaysDollars);
                 item.LifeInsurance = EzResults.PreCalc.ExpenseDetails[i].LifeInsurancePremiumsTodaysDollars;
 
                 // Payments are stored as negatives, so the sign is flipped to show them as
                 // positive expenses; a total payment of -12000 becomes 12000.
-                item.Mortgages = -EzResults.PreCalc.Liabilities[i].FindAll(z => z.LiabilityType == DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.Mortgage).Sum(x => x.TotalPayment);
+                item.Mortgages = -EzResults.PreCalc.Liabilities[i].FindAll(z => z.LiabilityType == DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.HomeMortgage).Sum(x => x.TotalPayment);
                 // Every liability that is not a mortgage falls here, so the two columns together
                 // cover all liabilities.
-                item.OtherDebts = -EzResults.PreCalc.Liabilities[i].FindAll(z => z.LiabilityType != DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.Mortgage).Sum(x => x.TotalPayment);
+                item.OtherDebts = -EzResults.PreCalc.Liabilities[i].FindAll(z => z.LiabilityType != DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.HomeMortgage).Sum(x => x.TotalPayment);
 
                 // Every column feeds the total, so a new column must be added here as well.
                 item.TotalAnnualExpenses = item.PersonalExpenses + item.ItemizedDeductions + item.Savings + item.Auto + item.Disability + item.Medical + item.HomeOwnerPC + item.LifeInsurance + item.Mortgages + item.OtherDebts;

@@ -221,9 +221,9 @@ namespace CalcEZ
             var taxableSsPct = (decimal)ss.SocSecEZTaxableAmt / 100;
             var socialSecurityResultData = SocialSecurityHelper.AllFilingOptimal(ezResults) ? ezResults.PreCalc.SocialSecurityResultData.SocialSecurityResultOptimal : ezResults.PreCalc.SocialSecurityResultData.SocialSecurityResultManual;
 
-            var incomeTypeCode = isIndiv1 ? DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.I1SocialSecurity : DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.I2SocialSecurity;
+            var incomeTypeCode = isIndiv1 ? DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv1SocialSecurity : DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv2SocialSecurity;
 
-            var storyPointIndiv = socialSecurityResultData.Benefits.Find(x => x.SocialSecurityType == DataModels.UtilityClasses.ReferenceData.SocialSecurityType.CurrentLaw && x.IncomeTypeCode == incomeTypeCode)?.StoryPoints;
+            var storyPointIndiv = socialSecurityResultData.Benefits.Find(x => x.SocialSecurityType == DataModels.UtilityClasses.ReferenceData.SocialSecurityType.Retirement && x.IncomeTypeCode == incomeTypeCode)?.StoryPoints;
             if (storyPointIndiv == null || storyPointIndiv.Count < 1)
             {
                 return new SourceOfIncomeRow();
@@ -235,13 +235,13 @@ namespace CalcEZ
             // at age 60 reads index 7.
             var ageIndex = age - individualAge;
 
-            var totalAmount = socialSecurityResultData.GetSocialSecurityBenefitsTodaysDollars(incomeTypeCode, DataModels.UtilityClasses.ReferenceData.SocialSecurityType.CurrentLaw)[ageIndex];
+            var totalAmount = socialSecurityResultData.GetSocialSecurityBenefitsTodaysDollars(incomeTypeCode, DataModels.UtilityClasses.ReferenceData.SocialSecurityType.Retirement)[ageIndex];
             // Monthly amount after tax: benefit minus the taxable share times the ordinary
             // marginal rate. With 24000, 0.85 and 0.22, this gives 24000 - 4488 = 19512, or 1626 a
             // month.
             var monthlyIncomeTaxFree = totalAmount - ((totalAmount * taxableSsPct) * ezResults.Taxes.MarginalRates[ageIndex].GetOrdinary);
 
-            var inflationAmount = socialSecurityResultData.GetSocialSecurityBenefits(incomeTypeCode, DataModels.UtilityClasses.ReferenceData.SocialSecurityType.CurrentLaw)[ageIndex];
+            var inflationAmount = socialSecurityResultData.GetSocialSecurityBenefits(incomeTypeCode, DataModels.UtilityClasses.ReferenceData.SocialSecurityType.Retirement)[ageIndex];
             var inflationIncomeTaxFree = inflationAmount - ((inflationAmount * taxableSsPct) * ezResults.Taxes.MarginalRates[ageIndex].GetOrdinary);
 
             // All years are summed; the surplus pieces are expected to hold no benefit before it

@@ -54,7 +54,7 @@ namespace CalcEZ
             // [18000, 18000], which becomes [1500, 1500]. Zip stops at the shorter list, and
             // Aggregate with no seed throws when no entry matches.
             return writeData
-                    .Where(t => t.SocialSecurityType == SocialSecurityType.ActualData
+                    .Where(t => t.SocialSecurityType == SocialSecurityType.Retirement
                                     && t.IncomeTypeCode == incomeType)
                     .Select(t => t.TodaysBenefits)
                     .Aggregate((t, k) => t.Zip(k, (l, m) => l + m).ToList())
@@ -69,7 +69,7 @@ namespace CalcEZ
         private IEnumerable<SocialSecurityStoryPoint> GetStoryPoints(SocialSecurityWriteData writeData)
         {
             return writeData
-                    .Where(t => t.SocialSecurityType == SocialSecurityType.ActualData
+                    .Where(t => t.SocialSecurityType == SocialSecurityType.Retirement
                                     && t.StoryPoints != null
                                     && t.StoryPoints.Any())
                     .SelectMany(t => t.StoryPoints
@@ -81,7 +81,7 @@ namespace CalcEZ
             // The page is skipped when no manual benefit is above zero or when every individual is
             // past the maximum Social Security age.
             return !EngineResults.PreCalc.SocialSecurityResultData.SocialSecurityResultManual.Benefits.Any(d => d.Benefits.Any(t => t > 0))
-                    || SocialSecurityHelpers.AllIndividualsOverMaxSSAge(EMC);
+                    || CalcTPS.PreCalcs.SocialSecurityCalcs.SocialSecurityHelpers.AllIndividualsOverMaxSSAge(EMC);
         }
 
         private void r140_GY_SocialSecurityComparison_BeforePrint(object sender, CancelEventArgs e)
@@ -94,11 +94,11 @@ namespace CalcEZ
             var manualData = EngineResults.PreCalc.SocialSecurityResultData.SocialSecurityResultManual;
             var optimalData = EngineResults.PreCalc.SocialSecurityResultData.SocialSecurityResultOptimal;
 
-            var currSpouseRetirement = GetRetirementSocialSecurityBenefits(manualData, IncomeTypeCode.SpouseRetirement);
-            var currSpouseSurvivor = GetRetirementSocialSecurityBenefits(manualData, IncomeTypeCode.SpouseSurvivor);
+            var currSpouseRetirement = GetRetirementSocialSecurityBenefits(manualData, IncomeTypeCode.Indiv1SocialSecurity);
+            var currSpouseSurvivor = GetRetirementSocialSecurityBenefits(manualData, IncomeTypeCode.Indiv2SocialSecurity);
 
-            var optiSpouseRetirement = GetRetirementSocialSecurityBenefits(optimalData, IncomeTypeCode.SpouseRetirement);
-            var optiSpouseSurvivor = GetRetirementSocialSecurityBenefits(optimalData, IncomeTypeCode.SpouseSurvivor);
+            var optiSpouseRetirement = GetRetirementSocialSecurityBenefits(optimalData, IncomeTypeCode.Indiv1SocialSecurity);
+            var optiSpouseSurvivor = GetRetirementSocialSecurityBenefits(optimalData, IncomeTypeCode.Indiv2SocialSecurity);
 
             // If the current strategy has no spouse retirement or survivor benefit in any year,
             // the page is dropped. An empty list counts as all zero.
@@ -124,8 +124,8 @@ namespace CalcEZ
                 // run before the story points are read.
                 optimalData = EngineResults.PreCalc.SocialSecurityResultData.SocialSecurityResultForcedFull;
 
-                optiSpouseRetirement = GetRetirementSocialSecurityBenefits(optimalData, IncomeTypeCode.SpouseRetirement);
-                optiSpouseSurvivor = GetRetirementSocialSecurityBenefits(optimalData, IncomeTypeCode.SpouseSurvivor);
+                optiSpouseRetirement = GetRetirementSocialSecurityBenefits(optimalData, IncomeTypeCode.Indiv1SocialSecurity);
+                optiSpouseSurvivor = GetRetirementSocialSecurityBenefits(optimalData, IncomeTypeCode.Indiv2SocialSecurity);
             }
 
             var currStoryPoints = GetStoryPoints(manualData);
@@ -133,10 +133,10 @@ namespace CalcEZ
 
             var comparisonData = new List<ComparisonSuperData>()
             {
-                SocialSecurityHelpers.BuildStrategyExplanation(currStoryPoints, currSpouseRetirement, currSpouseSurvivor,
+                CalcTPS.PreCalcs.SocialSecurityCalcs.SocialSecurityHelpers.BuildStrategyExplanation(currStoryPoints, currSpouseRetirement, currSpouseSurvivor,
                     optiTitle, manualData.SocialSecurityData.Indiv1FirstName, manualData.SocialSecurityData.Indiv2FirstName, Tuple.Create(manualData.SocialSecurityData.Indiv1CurrentAge, manualData.SocialSecurityData.Indiv2CurrentAge),
                     manualData.SocialSecurityData, EngineResults.PreCalc.SocialSecurityResultData.Indiv1SocialSecurityClaimOption, EngineResults.PreCalc.SocialSecurityResultData.Indiv2SocialSecurityClaimOption),
-                SocialSecurityHelpers.BuildStrategyExplanation(optimStoryPoints, optiSpouseRetirement, optiSpouseSurvivor, currTitle,
+                CalcTPS.PreCalcs.SocialSecurityCalcs.SocialSecurityHelpers.BuildStrategyExplanation(optimStoryPoints, optiSpouseRetirement, optiSpouseSurvivor, currTitle,
                     optimalData.SocialSecurityData.Indiv1FirstName, optimalData.SocialSecurityData.Indiv2FirstName, Tuple.Create(optimalData.SocialSecurityData.Indiv1CurrentAge, optimalData.SocialSecurityData.Indiv2CurrentAge),
                     manualData.SocialSecurityData, SocialSecurityClaimOptions.Optimal, SocialSecurityClaimOptions.Optimal)
             };
@@ -229,7 +229,7 @@ namespace CalcEZ
             }
 
             var columns = data[ReadPosition];
-            var currentYears = SocialSecurityHelper.CalculateYears(EMC, ReportBaseTypeCode.StartToTargetEndDanger, TargetLastAge);
+            var currentYears = SocialSecurityHelper.CalculateYears(EMC, ReportBaseTypeCode.EasyMoney, TargetLastAge);
             var helper = new SocialSecurityHelperEz(EzResults, currentYears);
             // The expenses for the chart are replaced here with yearly values up to TargetLastAge,
             // converted to monthly amounts. The expenses built earlier are not drawn.

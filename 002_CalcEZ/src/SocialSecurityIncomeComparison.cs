@@ -37,7 +37,7 @@ namespace CalcEZ
         {
             get
             {
-                return SocialSecurityHelpers.StartAge1(EMC);
+                return CalcTPS.PreCalcs.SocialSecurityCalcs.SocialSecurityHelpers.StartAge1(EMC);
             }
         }
         private int StartAgeOffset
@@ -54,7 +54,7 @@ namespace CalcEZ
         /// Counts the plotted years from the offset start up to TargetLastAge, so every data array
         /// indexed by GetSeries must hold at least this many entries.
         /// </summary>
-        private int Years { get { return SocialSecurityHelper.CalculateYears(EMC, ReportBaseTypeCode.Income, TargetLastAge) - StartAgeOffset; } }
+        private int Years { get { return SocialSecurityHelper.CalculateYears(EMC, ReportBaseTypeCode.EasyMoney, TargetLastAge) - StartAgeOffset; } }
         private bool Indiv2Exists { get { return EzResults.Indiv2Exists; } }
         private SocialSecurityResultData SocialSecurityResults { get { return EzResults.PreCalc.SocialSecurityResultData; } }
         private System.ComponentModel.IContainer components;
@@ -107,7 +107,7 @@ namespace CalcEZ
 
         private decimal[] GetSocialSecurity(SocialSecurityWriteData socialSecurityWriteData)
         {
-            List<decimal> benefits = socialSecurityWriteData.GetSocialSecurityBenefitsTodaysDollars(null, SocialSecurityType.NotRetirement);
+            List<decimal> benefits = socialSecurityWriteData.GetSocialSecurityBenefitsTodaysDollars(null, SocialSecurityType.Retirement);
             // ReSharper disable once PossibleNullReferenceException
             return benefits.Skip(StartAgeOffset).Take(benefits.Count - StartAgeOffset).ToArray();
         }
@@ -117,7 +117,7 @@ namespace CalcEZ
         {
             Chart chart = new Chart();
             ChartArea chartArea = ReportDataWinChart.CreateChartArea(_RCB.GraphLabelFont, _maxY);
-            chartArea.AxisX.Interval = SocialSecurityHelpers.ComputeYearIntervals(EMC, 10, 71);
+            chartArea.AxisX.Interval = CalcTPS.PreCalcs.SocialSecurityCalcs.SocialSecurityHelpers.ComputeYearIntervals(EMC, 10, 71);
             chart.ChartAreas.Add(chartArea);
             chart.Titles.Add(new Title(name, System.Windows.Forms.DataVisualization.Charting.Docking.Top) { Font = _RCB.GraphTitleFont });
             chart.BackGradientStyle = GradientStyle.None;
@@ -160,7 +160,7 @@ namespace CalcEZ
             // The page is generated only when the manual plan pays some benefit above zero and at
             // least one individual is not over the maximum age; otherwise it is skipped.
             if (EngineResults.PreCalc.SocialSecurityResultData.SocialSecurityResultManual.Benefits.Any(d => d.Benefits.Any(t => t > 0m))
-                && !SocialSecurityHelpers.AllIndividualsOverMaxSSAge(EMC))
+                && !CalcTPS.PreCalcs.SocialSecurityCalcs.SocialSecurityHelpers.AllIndividualsOverMaxSSAge(EMC))
                 return false;
             return true;
         }

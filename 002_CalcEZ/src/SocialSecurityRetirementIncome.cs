@@ -77,7 +77,7 @@ namespace CalcEZ
         {
             // The page is skipped when no year of the manual strategy pays a positive benefit, or
             // when every individual is past the maximum social security age.
-            return !EngineResults.PreCalc.SocialSecurityResultData.SocialSecurityResultManual.Benefits.Any(d => d.Benefits.Any(t => t > 0)) || SocialSecurityHelpers.AllIndividualsOverMaxSSAge(EMC);
+            return !EngineResults.PreCalc.SocialSecurityResultData.SocialSecurityResultManual.Benefits.Any(d => d.Benefits.Any(t => t > 0)) || CalcTPS.PreCalcs.SocialSecurityCalcs.SocialSecurityHelpers.AllIndividualsOverMaxSSAge(EMC);
         }
 
         private void SocialSecurityRetirementIncome_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
@@ -154,7 +154,7 @@ namespace CalcEZ
                 // Age2 is 0 when there is no second individual. Age1 is stored as text while Age2
                 // stays numeric.
                 row.Age2 = EzResults.Indiv2Exists ? EzResults.Indiv2Age + i : 0;
-                row.EarnedIncome = EzResults.PreCalc.Income[i][WhatIfIncomeType.PrimaryIncome].TodayDollarsCashflowAmount + EzResults.PreCalc.Income[i][WhatIfIncomeType.SecondaryIncome].TodayDollarsCashflowAmount + EzResults.PreCalc.Income[i][WhatIfIncomeType.OtherIncome].TodayDollarsCashflowAmount + EzResults.PreCalc.Income[i][WhatIfIncomeType.Employer401kMatch].TodayDollarsCashflowAmount;
+                row.EarnedIncome = EzResults.PreCalc.Income[i][WhatIfIncomeType.Indiv1SalaryAndWages].TodayDollarsCashflowAmount + EzResults.PreCalc.Income[i][WhatIfIncomeType.Indiv2SalaryAndWages].TodayDollarsCashflowAmount + EzResults.PreCalc.Income[i][WhatIfIncomeType.Indiv1SelfEmployment].TodayDollarsCashflowAmount + EzResults.PreCalc.Income[i][WhatIfIncomeType.Indiv2SelfEmployment].TodayDollarsCashflowAmount;
                 // The monthly pension is annualised. For example, 1,500 a month gives 18,000 a
                 // year.
                 row.Pension = EzResults.PreCalc.Pensions.Details[i].TodayDollarsPension * 12;
@@ -184,9 +184,9 @@ namespace CalcEZ
             var expense = EzResults.PreCalc.ExpenseDetails[year].PersonalExpenseTodayDollars;
             var taxEZ = EzResults.Taxes.TaxYears[year].ItemizedDeductionsTodaysDollarsEZ;
             var savings = EzResults.Assets.AnnualAssetInfo.AllAssetsTotal.PersonalContributionTodaysDollars(year) + EzResults.PreCalc.ExpenseDetails[year].EducationExpenses.EducationAccountContribution;
-            var longtermCare = EzResults.PreCalc.ExpenseDetails[year].MiscInsuranceDetails.FindAll(z => z.PolicyTypeCode == InsurancePolicyTypeCode.DisabilityLongTermCare).Sum(x => x.AnnualPremiumTodaysDollars);
-            var homeowners = EzResults.PreCalc.ExpenseDetails[year].MiscInsuranceDetails.FindAll(z => z.PolicyTypeCode == InsurancePolicyTypeCode.HomeOwners).Sum(x => x.AnnualPremiumTodaysDollars);
-            var rentors = EzResults.PreCalc.ExpenseDetails[year].MiscInsuranceDetails.FindAll(z => z.PolicyTypeCode == InsurancePolicyTypeCode.RentOrCondo).Sum(x => x.AnnualPremiumTodaysDollars);
+            var longtermCare = EzResults.PreCalc.ExpenseDetails[year].MiscInsuranceDetails.FindAll(z => z.PolicyTypeCode == InsurancePolicyTypeCode.LongTermCare).Sum(x => x.AnnualPremiumTodaysDollars);
+            var homeowners = EzResults.PreCalc.ExpenseDetails[year].MiscInsuranceDetails.FindAll(z => z.PolicyTypeCode == InsurancePolicyTypeCode.Other).Sum(x => x.AnnualPremiumTodaysDollars);
+            var rentors = EzResults.PreCalc.ExpenseDetails[year].MiscInsuranceDetails.FindAll(z => z.PolicyTypeCode == InsurancePolicyTypeCode.Other).Sum(x => x.AnnualPremiumTodaysDollars);
             var carInsurance = EzResults.PreCalc.ExpenseDetails[year].MiscInsuranceDetails.FindAll(z => z.PolicyTypeCode == InsurancePolicyTypeCode.Auto).Sum(x => x.AnnualPremiumTodaysDollars);
             var lifeInsurance = EzResults.PreCalc.ExpenseDetails[year].LifeInsurancePremiumsTodaysDollars;
             var emergencyFund = -EzResults.PreCalc.Liabilities[year].FindAll(z => z.LiabilityType == LiabilityTypeCode.CreditCard).Sum(x => x.TotalPayment);

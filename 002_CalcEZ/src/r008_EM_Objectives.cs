@@ -99,11 +99,11 @@ namespace CalcEZ
 			lblInfationAdjustedExpensesB.ValueAsDouble = (double)twoThirdTotalExpensesInflated / 12.0;
 			lblInfationAdjustedExpensesC.ValueAsDouble = (double)midWayTotalExpensesInflated / 12.0;
 
-			var indiv1SurvSituation = EzResults.Insurance.GetSurvivorSituationType(primaryInsured: true);
-			var indiv2SurvSituation = EzResults.Insurance.GetSurvivorSituationType(primaryInsured: false);
+			var indiv1SurvSituation = EzResults.Insurance.GetSurvivorSituationType(isIndiv1Survivor: true);
+			var indiv2SurvSituation = EzResults.Insurance.GetSurvivorSituationType(isIndiv1Survivor: false);
 
-			var indiv1ExpenseDetails = EzResults.Insurance.GetSurvivorDetail(indiv1SurvSituation).IncomeExpenseView();
-			var indiv2ExpenseDetails = EzResults.Insurance.GetSurvivorDetail(indiv2SurvSituation).IncomeExpenseView();
+			var indiv1ExpenseDetails = EzResults.Insurance.GetSurvivorDetail(indiv1SurvSituation).IncomeExpenseView(0);
+			var indiv2ExpenseDetails = EzResults.Insurance.GetSurvivorDetail(indiv2SurvSituation).IncomeExpenseView(0);
 			var indiv1ExpensesMonthly = SurvivorExpense(indiv1ExpenseDetails);
 			var indiv2ExpensesMonthly = SurvivorExpense(indiv2ExpenseDetails);
 
@@ -115,27 +115,27 @@ namespace CalcEZ
             // When neither death leaves a survivor need, the no-needs wording is forced whatever
             // situation was reported.
             if (indiv1ExpensesMonthly.IsZero() && indiv2ExpensesMonthly.IsZero()) 
-				indiv2SurvSituation = SurvivorSituationType.Indiv1IndicatedNoSurvivorNeeds;
+				indiv2SurvSituation = SurvivorSituationType.Estate;
 			
 			// Only the second situation picks the layout; the first is used only to fetch its
 			// details. Any other value throws, and the page is not printed.
 			switch(indiv2SurvSituation)
 			{
-				case SurvivorSituationType.OneSurvivor:
+				case SurvivorSituationType.SpouseSurvives:
 					lblIndiv1.Text = EMC.Indiv1FirstName;
 					// The survivor amounts are printed negated in every branch.
 					lblIndiv1Income.ValueAsDouble = - indiv1ExpensesMonthly;
 					lblIndiv2.Text = EMC.Indiv2FirstName;
 					lblIndiv2Income.ValueAsDouble = - indiv2ExpensesMonthly;
 					break;
-				case SurvivorSituationType.DependentChildren:
+				case SurvivorSituationType.ChildrenSurvive:
 					lblIndiv1.Text = "Children";
 					// With dependent children, the second situation's amount is shown under
 					// "Children" in the first column.
 					lblIndiv1Income.ValueAsDouble = -indiv2ExpensesMonthly;
 					Hide(lblIndiv2, lblIndiv2Income);
 					break;
-				case SurvivorSituationType.Indiv1IndicatedNoSurvivorNeeds:
+				case SurvivorSituationType.Estate:
 					lblSurvivorPara1.Text = "In the event of your death, no survivor income need was indicated.";
 					Hide(lblIndiv1, lblIndiv1Income, lblIndiv2, lblIndiv2Income,
 						lblSurvivorPara2, lblSurvivorFootnote1, lblPara4c);
@@ -190,11 +190,11 @@ namespace CalcEZ
 			// Note: This mimics the behavior of the Excel spreadsheet which doesn't include basic personal insurance (e.g. Auto, Homeowners, PUP, etc...) premiums
 		}		
 		private bool IsInuranceTypeLiability(DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode policyType) =>
-			policyType == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.MortgageDecreasing
-			|| policyType == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.MortgageLevel
-			|| policyType == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.MortgageMortgage
-			|| policyType == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.OtherLoans
-			|| policyType == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.OtherMortgage;
+			policyType == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.Other
+			|| policyType == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.Other
+			|| policyType == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.Other
+			|| policyType == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.Other
+			|| policyType == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.Other;
 
 		/// <summary>
 		/// This is the inflated counterpart. It adds every misc insurance premium, not just the

@@ -21,85 +21,6 @@ namespace CalcEZ
 {
     public partial class r009_EM_PersonalSummary : EasyMoneyMasterPage
     {
-        private IContainer components = null;
-
-        private CalcTPS.MTXRLabel lblTitle;
-        private CalcTPS.MTXRLabel lblPara1a;
-        private CalcTPS.MTXRLabel lblEstimatedValueOfAssets;
-        private CalcTPS.MTXRLabel lblAdditionalIncomeRequirement;
-        private CalcTPS.MTXRLabel lblSecondDeathAdjustmentCaption;
-        private CalcTPS.MTXRLabel lblESTATECOSTS;
-        private CalcTPS.MTXRLabel lblFirstDeathExpense;
-        private CalcTPS.MTXRLabel lblSettlementPercentage;
-        private CalcTPS.MTXRLabel lblSecondDeathExpense;
-        private CalcTPS.MTXRLabel lblSettlementCaption;
-        private CalcTPS.MTXRLabel lblSecondDeathAdjustment;
-        private CalcTPS.MTXRLabel lblSecondDeathCaption;
-        private CalcTPS.MTXRLabel lblFirstDeathCaption;
-        private CalcTPS.MTXRLabel lblGrossIncome;
-        private CalcTPS.MTXRLabel lblMarginalTaxRate;
-        private CalcTPS.MTXRLabel lblTotalIncomeSS;
-        private CalcTPS.MTXRLabel lblTaxableIncome;
-        private CalcTPS.MTXRLabel lblMarginalTaxRateCaption;
-        private CalcTPS.MTXRLabel lbltotalincome;
-        private CalcTPS.MTXRLabel lblEstimatedTaxableIncomeCaption;
-        private CalcTPS.MTXRLabel lblEstimatedgrossincome;
-        private CalcTPS.MTXRLabel lblINCOMETAXES;
-        private CalcTPS.MTXRLabel lblIndiv2PercentAvailable;
-        private CalcTPS.MTXRLabel lblIndiv2IncomeAvailable;
-        private CalcTPS.MTXRLabel lblIndiv2IncomeNeeded;
-        private CalcTPS.MTXRLabel lblIndiv2_Disability;
-        private CalcTPS.MTXRLabel lblIndiv1PercentAvailable;
-        private CalcTPS.MTXRLabel lblIndiv1IncomeAvailable;
-        private CalcTPS.MTXRLabel lblIndiv1IncomeNeeded;
-        private CalcTPS.MTXRLabel lblPercentavailablevsneeded;
-        private CalcTPS.MTXRLabel lblDisabilityC;
-        private CalcTPS.MTXRLabel lblDisabilityB;
-        private CalcTPS.MTXRLabel lblDisabilityA;
-        private CalcTPS.MTXRLabel lblIndiv1_Disability;
-        private CalcTPS.MTXRLabel lblIndiv1_Survivor;
-        private CalcTPS.MTXRLabel lblPara2a;
-        private CalcTPS.MTXRLabel lblDISABILITY;
-        private CalcTPS.MTXRLabel lblIndiv2PresentInsurance;
-        private CalcTPS.MTXRLabel lblIndiv1PresentInsurance;
-        private CalcTPS.MTXRLabel lblIndiv2MaxInsurance;
-        private CalcTPS.MTXRLabel lblPresentInsuranceCoverage;
-        private CalcTPS.MTXRLabel lblIndiv2InsuranceNeeded;
-        private CalcTPS.MTXRLabel lblIndiv1MaxInsurance;
-        private CalcTPS.MTXRLabel lblIndiv1InsuranceNeeded;
-        private CalcTPS.MTXRLabel lblSSIncome;
-        private CalcTPS.MTXRLabel lblTotalSpendableIncome;
-        private CalcTPS.MTXRLabel lblAnnualLivingExpenses;
-        private CalcTPS.MTXRLabel lbllistInsuranceC;
-        private CalcTPS.MTXRLabel lbllistInsuranceB;
-        private CalcTPS.MTXRLabel lbllistInsuranceA;
-        private CalcTPS.MTXRLabel lblIncomeNeeded;
-        private CalcTPS.MTXRLabel lblSURVIVORInsurance;
-        private CalcTPS.MTXRLabel lblRetirement;
-        private CalcTPS.MTXRLabel lblListRetiremente;
-        private CalcTPS.MTXRLabel lblListRetirementd;
-        private CalcTPS.MTXRLabel lblListRetirementc;
-        private CalcTPS.MTXRLabel lblListRetirementg;
-        private CalcTPS.MTXRLabel lblListRetirementf;
-        private CalcTPS.MTXRLabel lblListRetirementb;
-        private CalcTPS.MTXRLabel lblListRetirement1;
-        private CalcTPS.MTXRLabel lblIndiv2_Survivor;
-        private DevExpress.XtraReports.UI.XRLine xrLine3;
-        private DevExpress.XtraReports.UI.XRLine xrLine5;
-        private DevExpress.XtraReports.UI.XRLine xrLine4;
-        private DevExpress.XtraReports.UI.XRLine xrLine6;
-        private CalcTPS.MTXRLabel lblSurvivorFootnote;
-        private CalcTPS.MTXRLabel lblAuditC3;
-        private CalcTPS.MTXRLabel lblAuditA2;
-        private CalcTPS.MTXRLabel lblScenarioName;
-        private CalcTPS.MTXRLabel lblAuditF8;
-        private CalcTPS.MTXRLabel lblAuditF4;
-        private CalcTPS.MTXRLabel lblAuditC4;
-        private CalcTPS.MTXRLabel lblAuditE7;
-        private CalcTPS.MTXRLabel lblAuditE4;
-        private CalcTPS.MTXRLabel lblAuditD3;
-        private DevExpress.XtraReports.UI.XRLine xrLine1;
-
         public r009_EM_PersonalSummary()
         {
             InitializeComponent();
@@ -137,28 +58,28 @@ namespace CalcEZ
                 : $"Your money could last through life expectancy with " + _RCB.ToCurrencyFormat((double)EzResults.Assets.EndYearValues.Last().Sum(t => t.Value), false) + $" remaining for your heirs.";
 
             // #2 Survivor section
-            SurvivorSituationType situationType = SurvivorSituationType.Both;
+            SurvivorSituationType situationType = SurvivorSituationType.Estate;
             if (_RCB.Indiv2Exists)
             {
-                situationType = SurvivorSituationType.Client;
+                situationType = SurvivorSituationType.SpouseSurvives;
             }
             else if (EzResults.Scenario.Dependents.Any(t => t.Client_Individual.BirthDate.CalculateAge() > 0))
             {
-                situationType = SurvivorSituationType.Child;
+                situationType = SurvivorSituationType.ChildrenSurvive;
             }
 
             var situationTypes = new[] {
-                new { situationType = SurvivorSituationType.Client, details = EzResults.Insurance.SpouseSurvives },
-                new { situationType = SurvivorSituationType.Spouse, details = EzResults.Insurance.ClientSurvives },
-                new { situationType = SurvivorSituationType.Child, details = EzResults.Insurance.ChildSurvives },
-                new { situationType = SurvivorSituationType.Both, details = EzResults.Insurance.EstateSurvives },
+                new { situationType = SurvivorSituationType.SpouseSurvives, details = EzResults.Insurance.SpouseSurvives },
+                new { situationType = SurvivorSituationType.ClientSurvives, details = EzResults.Insurance.ClientSurvives },
+                new { situationType = SurvivorSituationType.ChildrenSurvive, details = EzResults.Insurance.ChildSurvives },
+                new { situationType = SurvivorSituationType.Estate, details = EzResults.Insurance.EstateSurvives },
             };
             // First() throws if the chosen situation type is missing from the table. Every value
             // the block above can assign therefore needs a row there.
             var clientPasses = situationTypes.First(t => t.situationType == situationType);
             // The second individual's column always uses the Spouse row (ClientSurvives), whatever
             // situation was chosen for the first individual.
-            var spousePasses = situationTypes.First(t => t.situationType == SurvivorSituationType.Spouse);
+            var spousePasses = situationTypes.First(t => t.situationType == SurvivorSituationType.ClientSurvives);
 
             // temporary hacky way to get access to the collection
             var insuranceAmounts = new Array[EzResults.ProjectionYearCount].ToList().Select((t, u) => clientPasses.details.RemainingInsuranceNeed(u));
@@ -173,7 +94,7 @@ namespace CalcEZ
 
             // With no surviving spouse or child, the future-maximum caption is blanked, but the
             // max amounts are still assigned below.
-            lbllistInsuranceC.Text = situationType == SurvivorSituationType.Both ? string.Empty
+            lbllistInsuranceC.Text = situationType == SurvivorSituationType.Estate ? string.Empty
                  : $"Maximum insurance needed if death occurs in the future";
             lblIndiv1MaxInsurance.ValueAsDouble = insuranceAmounts.Max();
             lblIndiv2MaxInsurance.ValueAsDouble = insuranceAmounts2.Max();
@@ -264,7 +185,7 @@ namespace CalcEZ
             }
         }
 
-        private double DisabilityPercentAvailable(InsuranceResults.EZDisabilityDetail disabilityDetail)
+        private double DisabilityPercentAvailable(InsuranceResults.IDisabilityDetail disabilityDetail)
         {
             // No long-term disability expense reports full coverage (100) so the percentage never
             // divides by zero. Example: 3,000 available against 4,000 needed gives 75.

@@ -51,7 +51,7 @@ namespace CalcEZ {
         public override bool CanNotGenerate(string range) {
             // Don't print if no named Personal Property is listed
             bool hasPersonalProperty = EngineResults.Scenario.ScenarioAssets.Exists(
-                t => ReferenceData.Instance.AssetSubGroupLookup(t.AssetSubGroupCode ?? -1).GroupCode == ReferenceData.AssetGroupCode.PersonalAssets && !string.IsNullOrEmpty(t.Name));
+                t => ReferenceData.Instance.AssetSubGroupLookup(t.AssetSubGroupCode ?? -1).GroupCode == ReferenceData.AssetGroupCode.PersonalAsset && !string.IsNullOrEmpty(t.Name));
 
             // Sets IgnorePage as well as returning it, so the page's skip flag and the caller's
             // answer always agree.
@@ -74,13 +74,13 @@ namespace CalcEZ {
                     
                     // A null sub-group code is looked up as -1. A row is kept only when its asset
                     // is in the personal assets group and its description is not the empty string.
-                    if(ReferenceData.Instance.AssetSubGroupLookup(scnAsset.AssetSubGroupCode ?? -1).GroupCode == ReferenceData.AssetGroupCode.PersonalAssets && assetDetail.Description != string.Empty) {
+                    if(ReferenceData.Instance.AssetSubGroupLookup(scnAsset.AssetSubGroupCode ?? -1).GroupCode == ReferenceData.AssetGroupCode.PersonalAsset && assetDetail.Description != string.Empty) {
                         var row = new PersonalPropertyRow();
                         
                         row.Description = assetDetail.Description;
-                        row.AppreciationRate = assetDetail.ReportAppreciationRate;
+                        row.AppreciationRate = (double)assetDetail.ReportAppreciationRate;
                         row.Owner = AssetOwnerDisplayText(scnAsset.Owner);
-                        row.Value = assetDetail.Value;
+                        row.Value = (double)assetDetail.Value;
                         
                         source.Add(row);
                     }
@@ -121,11 +121,11 @@ namespace CalcEZ {
                     ownerName = EngineResults.Indiv2Name;
                     break;
                 
-                case ReferenceData.OwnerTypeEnum.IndividualRevocableTrust1:
+                case ReferenceData.OwnerTypeEnum.Indiv1RevocableTrust:
                     ownerName = EngineResults.Indiv1Name + " Revocable Trust";
                     break;
                 
-                case ReferenceData.OwnerTypeEnum.IndividualRevocableTrust2:
+                case ReferenceData.OwnerTypeEnum.Indiv2RevocableTrust:
                     ownerName = EngineResults.Indiv2Name + " Revocable Trust";
                     break;
                 

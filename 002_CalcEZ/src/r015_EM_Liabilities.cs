@@ -120,10 +120,10 @@ namespace CalcEZ
                 // its reference-data name.
                 switch(debt.OwnerType)
                 {
-                    case DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Indiv1:
+                    case DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1:
                         debtRow.OwedBy = EMC.Indiv1FirstName;
                         break;
-                    case DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Indiv2:
+                    case DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2:
                         debtRow.OwedBy = EMC.Indiv2FirstName;
                         break;
                     default:

@@ -68,22 +68,22 @@ namespace CalcEZ
                 AssetTypeRow FinalRow = new AssetTypeRow();
 
                 // Calculate stuff for the 6 assets categories
-                double TaxableAssetsTotal = OutputResults.Assets.AnnualAssetInfo.Taxable.BeginningYearTotalValue(0);
-                double TaxfreeAssetsTotal = OutputResults.Assets.AnnualAssetInfo.TaxFree.BeginningYearTotalValue(0);
-                double TaxdefAssetsTotal = OutputResults.Assets.AnnualAssetInfo.TaxDeferred.BeginningYearTotalValue(0);
-                double FHouseTotal = OutputResults.Assets.AnnualAssetInfo.EquityOther.BeginningYearTotalValue(0);
-                double RothHSATotal = OutputResults.Assets.AnnualAssetInfo.RothHSATotal.BeginningYearTotalValue(0);
-                double ExRothTotal = OutputResults.Assets.AnnualAssetInfo.ExRothTotal.BeginningYearTotalValue(0);
+                double TaxableAssetsTotal = (double)OutputResults.Assets.AnnualAssetInfo.Taxable.BeginningYearTotalValue(0);
+                double TaxfreeAssetsTotal = (double)OutputResults.Assets.AnnualAssetInfo.TaxFree.BeginningYearTotalValue(0);
+                double TaxdefAssetsTotal = (double)OutputResults.Assets.AnnualAssetInfo.TaxDeferred.BeginningYearTotalValue(0);
+                double FHouseTotal = (double)OutputResults.Assets.AnnualAssetInfo.EquityOther.BeginningYearTotalValue(0);
+                double RothHSATotal = (double)OutputResults.Assets.AnnualAssetInfo.RothHSATotal.BeginningYearTotalValue(0);
+                double ExRothTotal = (double)OutputResults.Assets.AnnualAssetInfo.ExRothTotal.BeginningYearTotalValue(0);
                 double TotalAssets = TaxableAssetsTotal + TaxfreeAssetsTotal + TaxdefAssetsTotal + FHouseTotal + ExRothTotal + RothHSATotal;
 
-                double TaxableAssetsRoR = OutputResults.Assets.AnnualAssetInfo.Taxable.EffectiveRatesOfReturn(0).Interest * 100;
-                double TaxfreeAssetsRoR = OutputResults.Assets.AnnualAssetInfo.TaxFree.EffectiveRatesOfReturn(0).Interest * 100;
-                double TaxdefAssetsRoR = OutputResults.Assets.AnnualAssetInfo.TaxDeferred.EffectiveRatesOfReturn(0).Interest * 100;
+                double TaxableAssetsRoR = (double)OutputResults.Assets.AnnualAssetInfo.Taxable.EffectiveRatesOfReturn(0).Interest * 100;
+                double TaxfreeAssetsRoR = (double)OutputResults.Assets.AnnualAssetInfo.TaxFree.EffectiveRatesOfReturn(0).Interest * 100;
+                double TaxdefAssetsRoR = (double)OutputResults.Assets.AnnualAssetInfo.TaxDeferred.EffectiveRatesOfReturn(0).Interest * 100;
                 // This group's rate is the sum of all its rate components, unlike the three groups
                 // above, which use only Interest.
-                double FHouseRoR = OutputResults.Assets.AnnualAssetInfo.EquityOther.EffectiveRatesOfReturn(0).Sum() * 100;
-                double RothHSARoR = OutputResults.Assets.AnnualAssetInfo.RothHSATotal.WeightedAverageRor(0);
-                double ExRothRoR = OutputResults.Assets.AnnualAssetInfo.ExRothTotal.WeightedAverageRor(0);
+                double FHouseRoR = (double)OutputResults.Assets.AnnualAssetInfo.EquityOther.EffectiveRatesOfReturn(0).Sum() * 100;
+                double RothHSARoR = (double)OutputResults.Assets.AnnualAssetInfo.RothHSATotal.WeightedAverageRor(0);
+                double ExRothRoR = (double)OutputResults.Assets.AnnualAssetInfo.ExRothTotal.WeightedAverageRor(0);
 
                 // The six rows print in the order Taxable, EquityOther, TaxDeferred, TaxFree,
                 // ExRoth, Roth/HSA. That order differs from the order the totals are read above. A
@@ -94,37 +94,37 @@ namespace CalcEZ
                     FinalRow = new AssetTypeRow();
                     if (i == 0)
                     {
-                        FinalRow.AssetType = DataModels.UtilityClasses.ReferenceData.Instance.AssetTypeLookup((int)DataModels.Enums.AssetType.Taxable).Name;
-                        FinalRow.AccountValue = OutputResults.Assets.AnnualAssetInfo.Taxable.BeginningYearTotalValue(0);
+                        FinalRow.AssetType = DataModels.UtilityClasses.ReferenceData.Instance.AssetTypeLookup((int)DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Taxable).Name;
+                        FinalRow.AccountValue = (double)OutputResults.Assets.AnnualAssetInfo.Taxable.BeginningYearTotalValue(0);
                         // Double division never throws here. A zero TotalAssets produces NaN for
                         // every percentage column instead.
                         FinalRow.PercentOfTotal = TaxableAssetsTotal / TotalAssets * 100;
-                        FinalRow.WeightedROR = OutputResults.Assets.AnnualAssetInfo.Taxable.EffectiveRatesOfReturn(0).Interest * 100;
+                        FinalRow.WeightedROR = (double)OutputResults.Assets.AnnualAssetInfo.Taxable.EffectiveRatesOfReturn(0).Interest * 100;
                     }
                     if (i == 1)
                     {
-                        FinalRow.AssetType = DataModels.UtilityClasses.ReferenceData.Instance.AssetTypeLookup((int)DataModels.Enums.AssetType.EquityOther).Name;
+                        FinalRow.AssetType = DataModels.UtilityClasses.ReferenceData.Instance.AssetTypeLookup((int)DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Other).Name;
                         FinalRow.AccountValue = FHouseTotal;
                         FinalRow.PercentOfTotal = FHouseTotal / TotalAssets * 100;
                         FinalRow.WeightedROR = FHouseRoR;
                     }
                     if (i == 2)
                     {
-                        FinalRow.AssetType = DataModels.UtilityClasses.ReferenceData.Instance.AssetTypeLookup((int)DataModels.Enums.AssetType.TaxDeferred).Name;
+                        FinalRow.AssetType = DataModels.UtilityClasses.ReferenceData.Instance.AssetTypeLookup((int)DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxDeferred).Name;
                         FinalRow.AccountValue = TaxdefAssetsTotal;
                         FinalRow.PercentOfTotal = TaxdefAssetsTotal / TotalAssets * 100;
-                        FinalRow.WeightedROR = OutputResults.Assets.AnnualAssetInfo.TaxDeferred.EffectiveRatesOfReturn(0).Interest * 100;
+                        FinalRow.WeightedROR = (double)OutputResults.Assets.AnnualAssetInfo.TaxDeferred.EffectiveRatesOfReturn(0).Interest * 100;
                     }
                     if(i == 3)
                     {
-                        FinalRow.AssetType = DataModels.UtilityClasses.ReferenceData.Instance.AssetTypeLookup((int)DataModels.Enums.AssetType.TaxFree).Name;
+                        FinalRow.AssetType = DataModels.UtilityClasses.ReferenceData.Instance.AssetTypeLookup((int)DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxFree).Name;
                         FinalRow.AccountValue = TaxfreeAssetsTotal;
                         FinalRow.PercentOfTotal = TaxfreeAssetsTotal / TotalAssets * 100;
-                        FinalRow.WeightedROR = OutputResults.Assets.AnnualAssetInfo.TaxFree.EffectiveRatesOfReturn(0).Interest * 100;
+                        FinalRow.WeightedROR = (double)OutputResults.Assets.AnnualAssetInfo.TaxFree.EffectiveRatesOfReturn(0).Interest * 100;
                     }
                     if (i == 4)
                     {
-                        FinalRow.AssetType = DataModels.UtilityClasses.ReferenceData.Instance.AssetTypeLookup((int)DataModels.Enums.AssetType.ExRoth).Name; 
+                        FinalRow.AssetType = DataModels.UtilityClasses.ReferenceData.Instance.AssetTypeLookup((int)DataModels.UtilityClasses.ReferenceData.AssetTypeCode.RetirementPlan).Name; 
                         FinalRow.AccountValue = ExRothTotal;
                         FinalRow.PercentOfTotal = ExRothTotal / TotalAssets * 100;
                         FinalRow.WeightedROR = (double)OutputResults.Assets.AnnualAssetInfo.ExRothTotal.WeightedAverageRor(0);

@@ -29,8 +29,8 @@ namespace CalcEZ
 
                 var income = ((CashflowResults) engineResults.Cashflow).ReportInformation;
 
-                List<List<CashflowReportInfo>> cashFlowSurplusInfo = income.IncomeYears;
-                List<List<CashflowReportInfo>> cashFlowShortageInfo = income.ExpenseYears;
+                Dictionary<int, List<CashflowReportInfo>> cashFlowSurplusInfo = income.IncomeYears;
+                Dictionary<int, List<CashflowReportInfo>> cashFlowShortageInfo = income.ExpenseYears;
                 
                 // Only the first year's lists feed the footer. An empty list of years throws here,
                 // and the footer values are then never set.

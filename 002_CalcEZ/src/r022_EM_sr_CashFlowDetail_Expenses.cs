@@ -31,7 +31,7 @@ namespace CalcEZ
                 tmpCalcObj.BindSubReportStyleSheetToLabels(report);
                 
                 // Set up the data source
-                List<List<CashflowReportInfo>> cashflowYears = ((CashflowResults)tmpEZResults.Cashflow).ReportInformation.ExpenseYears;
+                Dictionary<int, List<CashflowReportInfo>> cashflowYears = ((CashflowResults)tmpEZResults.Cashflow).ReportInformation.ExpenseYears;
                 // Only the first plan year is shown. An empty ExpenseYears list throws here, and
                 // the catch below leaves the section without data.
                 List<CashflowReportInfo> cashflow = cashflowYears[0];

@@ -28,7 +28,7 @@ namespace CalcEZ {
         // cash flow results
         r021_EM_CashFlowGraph.ItemGrabber grabber = new r021_EM_CashFlowGraph.ItemGrabber(
             ((CashflowResults)((EZResults)(object)EMC.CalcResultObject.EngineResults).Cashflow).ReportInformation.IncomeYears[0]);
-        double  itemTotal = grabber.Grab(new[] { CashFlowInfoCode.GrossSalary, CashFlowInfoCode.OtherIncome });
+        double  itemTotal = grabber.Grab(new[] { CashFlowInfoCode.SalaryWages, CashFlowInfoCode.SelfEmployment });
 
         double grossPerMonth = itemTotal / 12d ;
 
@@ -38,16 +38,16 @@ namespace CalcEZ {
         IncomeTaxCurrentYear taxSum = new IncomeTaxCurrentYear(GetAudits(), this.EngineResults);
         List<IncomeTaxCurrentYear.TaxSummaryRow> taxRows = taxSum.GetTaxSummaryRows();
 
-        var incomeTax = taxRows.FindAll(x => x.TaxType == IncomeTaxCurrentYear.TaxSummaryType.IncomeTax).Sum(y => y.Allowed);
-        var socialTax = taxRows.FindAll(x => x.TaxType == IncomeTaxCurrentYear.TaxSummaryType.SocialInsurance).Sum(y => y.Allowed);
-        var medTax = taxRows.FindAll(x => x.TaxType == IncomeTaxCurrentYear.TaxSummaryType.VariableRateTax).Sum(y => y.Allowed);
-        var combinedTax = taxRows.FindAll(x => x.TaxType == IncomeTaxCurrentYear.TaxSummaryType.TotalTax).Sum(y => y.Allowed);
+        var incomeTax = taxRows.FindAll(x => x.TaxType == IncomeTaxCurrentYear.TaxSummaryType.Fed).Sum(y => y.Allowed);
+        var socialTax = taxRows.FindAll(x => x.TaxType == IncomeTaxCurrentYear.TaxSummaryType.Fica).Sum(y => y.Allowed);
+        var medTax = taxRows.FindAll(x => x.TaxType == IncomeTaxCurrentYear.TaxSummaryType.Amt).Sum(y => y.Allowed);
+        var combinedTax = taxRows.FindAll(x => x.TaxType == IncomeTaxCurrentYear.TaxSummaryType.State).Sum(y => y.Allowed);
 
         lblLessTax.ValueAsDouble = - Convert.ToDouble(incomeTax + combinedTax + socialTax + medTax) / 12d;
 
         // charity 
         decimal grossTodayIncome = EzResults.Appendix.GrossIncomeMagicTodaysDollars(0);
-        WhatifItemizedDeduction charity = ((TaxResults)EzResults.Taxes).DeductionForYear(ItemizedDeductionTypeCode.Charity, inflationYearsFromApplicationStart: 0);
+        WhatifItemizedDeduction charity = ((TaxResults)EzResults.Taxes).DeductionForYear(ItemizedDeductionTypeCode.CharitableContributions, year: 0);
 
         decimal charityFromGross = charity.GetPercentValue() * grossTodayIncome;
         decimal charityHardAmt = charity.HardAmountTodaysDollars;

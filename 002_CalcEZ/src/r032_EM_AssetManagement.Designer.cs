@@ -34,7 +34,7 @@ namespace CalcEZ
         private CalcTPS.MTXRLabel lblScenarioName;
         private void lblPara2a_PrintOnPage(object sender, DevExpress.XtraReports.UI.PrintOnPageEventArgs e)
         {
-            this.lblPara2a.ForeColor = CalcEZ.EMC.ActiveReportStyleSheet.SubheadingStyle.ForegroundColor;
+            this.lblPara2a.ForeColor = EMC.ActiveReportStyleSheet.SubheadingStyle.ForegroundColor;
         }
 
         /// <summary>

@@ -79,7 +79,7 @@ namespace CalcEZ
         {
             try
             {
-                LiquiditySummary lqSum = EngineResults.Assets.LiquiditySummary;
+                LiquiditySummary lqSum = EngineResults.AssetBase.LiquiditySummary;
                 bool retirementOnMixPyramidLiquidityReports = EngineResults.Scenario.ScenarioData.IncludeRetirementOnMixPyramidLiquidityReports;
 
                 double cash = lqSum.CashReservesWorking;

@@ -59,7 +59,7 @@ namespace CalcEZ
                 var allocations = CalcEngine.PreCalculations.
                     BasicPreCalculations.GetAssetAllocations(EMC.CalcResultObject.Scenario.ScenarioAssetClasses, EMC.CalcResultObject.Scenario.ScenarioAssets, (ReferenceData.RiskToleranceCode)RiskCode, ((EngineResults)EzResults).Scenario.ScenarioData.IncludeRetirementOnMixPyramidLiquidityReports).OrderByDescending(x => x.ListOrder).ToList();
 
-                var c = _RCB.Create2DChart(XRPBpresent.SizeF, ReportCalculatorBase.CreateChartLegendOption.NoLegend);
+                var c = _RCB.Create2DChart(XRPBpresent.SizeF, ReportCalculatorBase.CreateChartLegendOption.None);
 
                 Series presentSeries = new Series
                 {
@@ -119,7 +119,7 @@ namespace CalcEZ
                 // When every class is zero, the picture box and subreport stay empty.
                 if (haveData)
                 {
-                    _RCB.LoadChartToPictureBox(c, XRPBpresent, ReportCalculatorBase.GraphFinalProcessing.AddPatternsForPrinting);
+                    _RCB.LoadChartToPictureBox(c, XRPBpresent, ReportCalculatorBase.GraphFinalProcessing.None);
                     // The chart plots the first point at the bottom, so the descending ListOrder
                     // puts the lowest ListOrder at the top. Reversing the legend rows makes the
                     // table read top-down in the same order as the bars.

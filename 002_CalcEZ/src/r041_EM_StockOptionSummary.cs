@@ -14,7 +14,6 @@ using CalcEngine.EasyMoney;
 using CalcEngine.Taxes;
 using CalcEngine.Results.Category;
 using DataModels.UtilityClasses;
-using static CalcEngine.EzSurplusUtility;
 
 namespace CalcEZ
 {
@@ -36,11 +35,11 @@ namespace CalcEZ
                 var taxRateRetireYear = this.EzResults.Taxes.MarginalRates[this.EzResults.RetirementYearIndex];
 
 
-                this.lblHeaderOrdinaryRates.Text = $"{this._RCB.ToPercentFormat(taxRatesYear0.GetStockOption, includePercentSign: false)} / {this._RCB.ToPercentFormat(taxRateRetireYear.GetStockOption, includePercentSign: false)}";
+                this.lblHeaderOrdinaryRates.Text = $"{this._RCB.ToPercentFormat(taxRatesYear0.GetStockOption).TrimEnd('%')} / {this._RCB.ToPercentFormat(taxRateRetireYear.GetStockOption).TrimEnd('%')}";
                 // The capital-gain and AMT headers use only the first year's rates, unlike the
                 // ordinary header.
-                this.lblHeaderCapGainRate.Text = this._RCB.ToPercentFormat(taxRatesYear0.GetStockOptionCapGain, includePercentSign: false) ?? "";
-                this.lblHeaderAMTRate.Text = this._RCB.ToPercentFormat(taxRatesYear0.GetStockOptionAMT, includePercentSign: false) ?? "";
+                this.lblHeaderCapGainRate.Text = this._RCB.ToPercentFormat(taxRatesYear0.GetStockOptionCapGain).TrimEnd('%') ?? "";
+                this.lblHeaderAMTRate.Text = this._RCB.ToPercentFormat(taxRatesYear0.GetStockOptionAMT).TrimEnd('%') ?? "";
 
 
                 var rows = new List<StockOptionsSummaryRow>();
@@ -84,7 +83,7 @@ namespace CalcEZ
 
                 // Runs after DataSource is set, so the detail band is sized for the final row
                 // count, padding rows included.
-                EMC.ResizeDetailBand(this.Detail, normalSize: 46, count: rows.Count);
+                EMC.ResizeDetailBand(this.Detail, rowsInReportDesign: 46, rowsInReport: rows.Count);
 
                 // Scales from the current Font size, so each extra BeforePrint on the same
                 // instance shrinks this header a further 5%.

@@ -24,8 +24,8 @@ namespace CalcEZ
         {
             try
             {
-                var iso = this.GetGrantSetForCurrentPage(EmployeeStockOptionGrantTypeCode.IncentiveStockOption, EmployeeStockOptionGrantTypeCode.ExercisedIncentiveStockOption);
-                var nqso = this.GetGrantSetForCurrentPage(EmployeeStockOptionGrantTypeCode.NonqualifiedStockOption);
+                var iso = this.GetGrantSetForCurrentPage(EmployeeStockOptionGrantTypeCode.ISO, EmployeeStockOptionGrantTypeCode.ISO);
+                var nqso = this.GetGrantSetForCurrentPage(EmployeeStockOptionGrantTypeCode.NQSO);
 
                 // The "d" format is the short date pattern of the current culture.
                 this.lblAsOf.Text = @"As of " + DateTime.Now.ToString(@"d");
@@ -137,14 +137,13 @@ namespace CalcEZ
 
             switch (grant.GrantDetails.ExerciseMethod)
             {
-                case EmployeeStockOptionExerciseTypeCode.PayWithCashLoanOrExistingShares:
-                case EmployeeStockOptionExerciseTypeCode.ExerciseWithCash:
+                case EmployeeStockOptionExerciseTypeCode.Unspecified:
                     break;
-                case EmployeeStockOptionExerciseTypeCode.ExerciseAndSellAll:
+                case EmployeeStockOptionExerciseTypeCode.SellShares:
                     return @"Sell all. ";
-                case EmployeeStockOptionExerciseTypeCode.ExerciseAndSellPart:
+                case EmployeeStockOptionExerciseTypeCode.SellPart:
                     return @"Sell part. ";
-                case EmployeeStockOptionExerciseTypeCode.ExerciseAndHoldAll:
+                case EmployeeStockOptionExerciseTypeCode.HoldAll:
                     return @"Hold all. ";
             }
 

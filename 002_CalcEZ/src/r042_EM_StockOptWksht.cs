@@ -442,7 +442,7 @@ namespace CalcEZ
                     // dual-option grants share one group. Example: 7 NQSO/dual grants and 2 ISO
                     // grants give max(7, 2) = 7, and 7 / 6 rounds up to 2 pages. The cast to
                     // decimal keeps the division from truncating 7 / 6 down to 1.
-                    numberOfPages = (int)Math.Ceiling(Math.Max(GetGrantSet(EmployeeStockOptionGrantTypeCode.NQSO, EmployeeStockOptionGrantTypeCode.DualOption).Count(), GetGrantSet(EmployeeStockOptionGrantTypeCode.ISO).Count()) / (decimal)OptionsPerPage);
+                    numberOfPages = (int)Math.Ceiling(Math.Max(GetGrantSet(EmployeeStockOptionGrantTypeCode.NQSO, EmployeeStockOptionGrantTypeCode.NQSO).Count(), GetGrantSet(EmployeeStockOptionGrantTypeCode.ISO).Count()) / (decimal)OptionsPerPage);
                 }
                 return numberOfPages.Value;
             }

@@ -24,7 +24,7 @@ namespace CalcEZ
                 // Throws if this report is not hosted as a subreport of an EasyMoneyMasterPage;
                 // the catch then only logs it.
                 var emc = ((EasyMoneyMasterPage)this.MasterReport).EMC;
-                var assetInfo = emc.CalcResultObject.EngineResults.Assets.AnnualAssetInfo;
+                var assetInfo = emc.CalcResultObject.EngineResults.AssetBase.AnnualAssetInfo;
                 // Styles must be bound before printing so the labels pick up the sheet.
                 emc.BindSubReportStyleSheetToLabels(this);
                 

@@ -1,10 +1,12 @@
 using CalcEngine;
 using CalcEngine.EasyMoney;
 using CalcEngine.PreCalculations;
+using SocialSecurityCalcs = CalcEngine.PreCalculations.SocialSecurityCalcs;
 using CalcEngine.Results;
 using CalcTPS;
 using static DataModels.UtilityClasses.ReferenceData;
 using DevExpress.XtraReports.UI;
+using DevExpress.XtraPrinting;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -47,8 +49,8 @@ namespace CalcEZ
 				SocialSecurityCalcs.SocialSecurityWriteData data2 = (socialSecurityResultData.Indiv2SocialSecurityClaimOption == SocialSecurityClaimOptions.Manual) ? socialSecurityResultData.SocialSecurityResultManual : socialSecurityResultData.SocialSecurityResultOptimal;
 				// This is null when there is no retirement entry or story point, which leaves the
 				// start age blank.
-				SocialSecurityCalcs.SocialSecurityLogic.SocialSecurityStoryPoint storyPoint = data.FirstOrDefault((SocialSecurityCalcs.SocialSecurityWriteItem x) => x.SocialSecurityType == SocialSecurityType.Retirement && x.IncomeTypeCode == IncomeTypeCode.INDIV1EMINCOME)?.StoryPoints.FirstOrDefault<SocialSecurityCalcs.SocialSecurityLogic.SocialSecurityStoryPoint>();
-				SocialSecurityCalcs.SocialSecurityLogic.SocialSecurityStoryPoint storyPoint2 = data2.FirstOrDefault((SocialSecurityCalcs.SocialSecurityWriteItem x) => x.SocialSecurityType == SocialSecurityType.Retirement && x.IncomeTypeCode == IncomeTypeCode.INDIV2EMINCOME)?.StoryPoints.FirstOrDefault<SocialSecurityCalcs.SocialSecurityLogic.SocialSecurityStoryPoint>();
+				SocialSecurityCalcs.SocialSecurityLogic.SocialSecurityStoryPoint storyPoint = data.FirstOrDefault((SocialSecurityCalcs.SocialSecurityWriteItem x) => x.SocialSecurityType == SocialSecurityType.Retirement && x.IncomeTypeCode == IncomeTypeCode.Indiv1SocialSecurity)?.StoryPoints.FirstOrDefault<SocialSecurityCalcs.SocialSecurityLogic.SocialSecurityStoryPoint>();
+				SocialSecurityCalcs.SocialSecurityLogic.SocialSecurityStoryPoint storyPoint2 = data2.FirstOrDefault((SocialSecurityCalcs.SocialSecurityWriteItem x) => x.SocialSecurityType == SocialSecurityType.Retirement && x.IncomeTypeCode == IncomeTypeCode.Indiv2SocialSecurity)?.StoryPoints.FirstOrDefault<SocialSecurityCalcs.SocialSecurityLogic.SocialSecurityStoryPoint>();
 				// This takes the first surplus period with a positive benefit. With none it falls
 				// back to zero, which AddExpenseItem then blanks.
 				string value = (EzResults.Appendix.EzSurplusPieces.FirstOrDefault((EzSurplusPieces t) => t.SocialSecurityIndiv1Income.PreTax > Decimal.Zero)?.SocialSecurityIndiv1Income.PreTax ?? Decimal.Zero).ToString("C0");

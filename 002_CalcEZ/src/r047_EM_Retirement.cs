@@ -79,16 +79,16 @@ namespace CalcEZ
               .FindAll(z => z.PolicyTypeCode == InsurancePolicyTypeCode.LongTermCare)
               .Sum(x => x.AnnualPremiumTodaysDollars) +
               EzResults.PreCalc.ExpenseDetails[i].MiscInsuranceDetails
-              .FindAll(z => z.PolicyTypeCode == InsurancePolicyTypeCode.BurialFuneral)
+              .FindAll(z => z.PolicyTypeCode == InsurancePolicyTypeCode.Other)
               .Sum(x => x.AnnualPremiumTodaysDollars) +
               EzResults.PreCalc.ExpenseDetails[i].MiscInsuranceDetails
               .FindAll(z => z.PolicyTypeCode == InsurancePolicyTypeCode.Other)
               .Sum(x => x.AnnualPremiumTodaysDollars) +
               EzResults.PreCalc.ExpenseDetails[i].LifeInsurancePremiumsTodaysDollars +
               //Debt & Mortgage Payments
-              EzResults.PreCalc.Liabilities[i].FindAll(z => z.LiabilityType == LiabilityTypeCode.Mortgage)
+              EzResults.PreCalc.Liabilities[i].FindAll(z => z.LiabilityType == LiabilityTypeCode.HomeMortgage)
                              .Sum(x => x.TotalPayment) * -1m +
-              EzResults.PreCalc.Liabilities[i].FindAll(z => z.LiabilityType != LiabilityTypeCode.Mortgage)
+              EzResults.PreCalc.Liabilities[i].FindAll(z => z.LiabilityType != LiabilityTypeCode.HomeMortgage)
                                             .Sum(x => x.TotalPayment) * -1m;
           row.TodaysDollars = annualExpensesTodaysDollars;
           annualExpensesRows.Add(row);
@@ -127,7 +127,7 @@ namespace CalcEZ
         //
         if (annualExpensesRows.Count > 0)
         {
-          var chart = _RCB.Create2DChart(XRPB1.SizeF, ReportCalculatorBase.CreateChartLegendOption.AsGridLow);
+          var chart = _RCB.Create2DChart(XRPB1.SizeF, ReportCalculatorBase.CreateChartLegendOption.BottomTable);
 
           var chartArea = chart.ChartAreas[0];
           // Ticks are placed every 5 years of age. The end label is hidden so that a partial last
@@ -164,7 +164,7 @@ namespace CalcEZ
           expenseLineSeries.Points.DataBind(annualExpensesRows, "Age", "TodaysDollars", "");
 
           _RCB.LoadChartToPictureBox(chart, XRPB1,
-            ReportCalculatorBase.GraphFinalProcessing.ExportToPdfString);
+            ReportCalculatorBase.GraphFinalProcessing.None);
         }
 
 
@@ -173,7 +173,7 @@ namespace CalcEZ
         //
         if (retirementRows.Count > 0)
         {
-          var chart = _RCB.Create2DChart(XRPB2.SizeF, ReportCalculatorBase.CreateChartLegendOption.AsGridLow);
+          var chart = _RCB.Create2DChart(XRPB2.SizeF, ReportCalculatorBase.CreateChartLegendOption.BottomTable);
 
           var chartArea = chart.ChartAreas[0];
           chartArea.AxisX.Interval = 5;
@@ -212,7 +212,7 @@ namespace CalcEZ
 
           // Render the chart into the picture box
           _RCB.LoadChartToPictureBox(chart, XRPB2,
-            ReportCalculatorBase.GraphFinalProcessing.ExportToPdfString);
+            ReportCalculatorBase.GraphFinalProcessing.None);
 
         }
       }

@@ -61,7 +61,7 @@ namespace CalcEZ
             try
             {
 
-                Chart chart = _RCB.CreatePieChart(XRPB.SizeF, ReportCalculatorBase.CreateChartAreaOption.AddBorder, "IncomeTaxSeries");
+                Chart chart = _RCB.CreatePieChart(XRPB.SizeF, ReportCalculatorBase.CreateChartAreaOption.Fill, "IncomeTaxSeries", ReportCalculatorBase.CreateChartLegendOption.Right);
 
                 var incomeTaxCurrentYear = new IncomeTaxCurrentYear(GetAudits(), EngineResults);
 
@@ -126,10 +126,10 @@ namespace CalcEZ
                 txtItemizedStdDed.ValueAsDouble = -Math.Max(itemizedDeductions,standardDeduction);
                 txtTaxableIncome.ValueAsDouble = (double)taxableIncome;
 
-                txtFedIncomeTax.ValueAsDouble = (double)taxSummaryRows.FindAll(x => x.TaxType == IncomeTaxCurrentYear.TaxSummaryType.FederalTax).Sum(y => y.Allowed);
+                txtFedIncomeTax.ValueAsDouble = (double)taxSummaryRows.FindAll(x => x.TaxType == IncomeTaxCurrentYear.TaxSummaryType.Fed).Sum(y => y.Allowed);
                 txtFICA.ValueAsDouble = (double)taxSummaryRows.FindAll(x => x.TaxType == IncomeTaxCurrentYear.TaxSummaryType.Fica).Sum(y => y.Allowed);
-                txtOtherTaxCredits.ValueAsDouble = (double)taxSummaryRows.FindAll(x => x.TaxType == IncomeTaxCurrentYear.TaxSummaryType.OtherTaxCredit).Sum(y => y.Allowed);
-                txtStateIncomeTax.ValueAsDouble = (double)taxSummaryRows.FindAll(x => x.TaxType == IncomeTaxCurrentYear.TaxSummaryType.StateTax).Sum(y => y.Allowed);
+                txtOtherTaxCredits.ValueAsDouble = (double)taxSummaryRows.FindAll(x => x.TaxType == IncomeTaxCurrentYear.TaxSummaryType.Other).Sum(y => y.Allowed);
+                txtStateIncomeTax.ValueAsDouble = (double)taxSummaryRows.FindAll(x => x.TaxType == IncomeTaxCurrentYear.TaxSummaryType.State).Sum(y => y.Allowed);
                 // The total is rebuilt from the four displayed parts, so it matches the rows on
                 // the page.
                 txtTotalTax.ValueAsDouble = txtFedIncomeTax.ValueAsDouble

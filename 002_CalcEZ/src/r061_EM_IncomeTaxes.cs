@@ -74,24 +74,24 @@ namespace CalcEZ
                 switch (incomeType)
                 {
                     // Wages and Salary share the same reference.
-                    case TaxableIncomeType.WagesIncome:
+                    case TaxableIncomeType.SalariesAndWages:
                         return "G22,23";
-                    case TaxableIncomeType.FederalTaxRefund:
+                    case TaxableIncomeType.Dividends:
                         return "H1...H4";
-                    case TaxableIncomeType.BusinessIncome:
+                    case TaxableIncomeType.ScheduleC:
                         return "H2";
-                    case TaxableIncomeType.Salary:
+                    case TaxableIncomeType.Tips:
                         return "G22,23";
                     // Interest and the federal refund share the same range of references.
-                    case TaxableIncomeType.InterestTax:
+                    case TaxableIncomeType.Interest:
                         return "H1...H4";
-                    case TaxableIncomeType.UnemploymentComp:
+                    case TaxableIncomeType.OtherIncome:
                         return string.Empty;
-                    case TaxableIncomeType.CapitalGain:
+                    case TaxableIncomeType.ScheduleD:
                         return "G11";
-                    case TaxableIncomeType.TaxableNonQualified:
+                    case TaxableIncomeType.ScheduleE:
                         return "G9";
-                    case TaxableIncomeType.RmdTaxOnly:
+                    case TaxableIncomeType.PensionIncome:
                         return string.Empty;         // CalcTPS listed "G11". But that was incorrect. 
                     case TaxableIncomeType.SocialSecurity:
                         return "H7..H8";
@@ -106,15 +106,13 @@ namespace CalcEZ
                 // adjustment types also get none.
                 switch (adjustmentType)
                 {
-                    case TaxableAdjustmentType.Ira401Addback:
+                    case TaxableAdjustmentType.RetirementPlanDepositsIndiv1:
                         return "H5,H6a..d"; //retirement plan addback
-                    case TaxableAdjustmentType.IndivRetirementPlanAddback:
+                    case TaxableAdjustmentType.RetirementPlanDepositsIndiv2:
                         return "H6...H6d";
-                    case TaxableAdjustmentType.RothAddbnack:
+                    case TaxableAdjustmentType.HSADepositIndiv1:
                         return string.Empty;
-                    case TaxableAdjustmentType.HsaAddback:
-                        return string.Empty;
-                    case TaxableAdjustmentType.InheritedIraAddback:
+                    case TaxableAdjustmentType.HSADepositIndiv2:
                         return string.Empty;
                     case TaxableAdjustmentType.StudentLoanInterest:
                         return "A10";
@@ -142,17 +140,17 @@ namespace CalcEZ
                 // reference. Unlisted types get none.
                 switch (deductionType)
                 {
-                    case DeductionType.HsaDeduction:
+                    case DeductionType.MedicalExpense:
                         return "K1";
-                    case DeductionType.AdjustedDeduction:
+                    case DeductionType.Misc:
                         return string.Empty;
-                    case DeductionType.StandardDeduction:
+                    case DeductionType.MortgageInterest:
                         return "G20";
-                    case DeductionType.ItemizedDeduction:
+                    case DeductionType.OtherDeductibleInterest:
                         return "G20";
-                    case DeductionType.DeductionLimitPmtcc:
+                    case DeductionType.CharitableContributions:
                         return "G20";
-                    case DeductionType.DeductionLimit:
+                    case DeductionType.StatePropertyOtherTax:
                         return "G20";
                     default:
                         return string.Empty;

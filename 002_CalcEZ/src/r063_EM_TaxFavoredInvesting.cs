@@ -5,9 +5,6 @@ using DevExpress.XtraReports.UI;
 using System.Windows.Forms;
 using CalcTPS;
 
-using static CalcTPS.ReportPrintOptions;
-using static CalcEngine.FederalRateFunctions;
-using static CalcEngine.PolicyFunctions;
 
 namespace CalcEZ
 {

@@ -38,11 +38,11 @@ namespace CalcEZ
             EasyMoneyCalc MyEMC = ( (EasyMoneyMasterPage) MasterReport ).EMC;
             EZResults Results = (EZResults) MyEMC.CalcResultObject.EngineResults;
 
-            double MarginalOrdTaxRateReq = Results.Taxes.MarginalRates[ 0 ].GetOrdinary;
-            double MarginalOrdTaxRateRet = Results.Taxes.MarginalRates[ Results.RetirementYearIndex ].GetOrdinary;
+            double MarginalOrdTaxRateReq = (double)Results.Taxes.MarginalRates[ 0 ].GetOrdinary;
+            double MarginalOrdTaxRateRet = (double)Results.Taxes.MarginalRates[ Results.RetirementYearIndex ].GetOrdinary;
             bool PreRetiree = !Results.IsRetired;
-            double MarginalCapGainsTaxRateReq = Results.Taxes.CapGainTaxRate( 0 );
-            double MarginalCapGainsTaxRateRet = Results.Taxes.CapGainTaxRate( Results.RetirementYearIndex );
+            double MarginalCapGainsTaxRateReq = (double)Results.Taxes.CapGainTaxRate( 0 );
+            double MarginalCapGainsTaxRateRet = (double)Results.Taxes.CapGainTaxRate( Results.RetirementYearIndex );
 
             MyEMC.BindSubReportStyleSheetToLabels( this );
             lblHeaderAges.Text = Results.AgesHeader;

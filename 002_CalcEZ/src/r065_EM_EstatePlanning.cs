@@ -49,7 +49,7 @@ namespace CalcEZ
 				bool crute = i1.HasCreditShelterTrust() || i2.HasCreditShelterTrust();
 				// The two ILIT counts are added, so one ILIT on either individual is enough to
 				// switch the wording.
-				bool ilite = i1.GetIlits() + i2.GetIlits() > 0;
+				bool ilite = i1.GetIlits(0) + i2.GetIlits(0) > 0;
 
                 // Both sentences are joined with one space, so this opener must read on into the
                 // difference clause; the no-trust opener ends with a comma so the clause continues

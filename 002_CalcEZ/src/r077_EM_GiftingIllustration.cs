@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using DevExpress.XtraReports.UI;
-using EMC = CalcEZ.EMCommon;
 using System.Drawing;
 
 //Desc: Reports for CalcEZ - EasyMoney

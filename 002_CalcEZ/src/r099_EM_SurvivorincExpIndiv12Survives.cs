@@ -49,8 +49,8 @@ namespace CalcEZ
                 {
                     new { situationType = SurvivorSituationType.ClientSurvives, details = EzResults.Insurance.ClientSurvives, age = ((CalcEngine.Results.EngineResults)EzResults).Indiv1Age, name = ((CalcEngine.Results.EngineResults)EzResults).Indiv1Name + " Survives" },
                     new { situationType = SurvivorSituationType.SpouseSurvives, details = EzResults.Insurance.SpouseSurvives, age = ((CalcEngine.Results.EngineResults)EzResults).Indiv2Age, name = ((CalcEngine.Results.EngineResults)EzResults).Indiv2Name + " Survives" },
-                    new { situationType = SurvivorSituationType.ChildSurvives, details = EzResults.Insurance.ChildSurvives, age = engineChild != null ? engineChild.Client_Individual.BirthDate.CalculateAge() : 0, name = "Heirs" },
-                    new { situationType = SurvivorSituationType.EstateSurvives, details = EzResults.Insurance.EstateSurvives, age = 0, name = "Heirs" }
+                    new { situationType = SurvivorSituationType.ChildrenSurvive, details = EzResults.Insurance.ChildSurvives, age = engineChild != null ? engineChild.Client_Individual.BirthDate.CalculateAge() : 0, name = "Heirs" },
+                    new { situationType = SurvivorSituationType.Estate, details = EzResults.Insurance.EstateSurvives, age = 0, name = "Heirs" }
                 }.Where(t => t.situationType == situationType).First();
 
                 lblTitle.Text = "Survivor Income/Expense - " + result.name;
@@ -63,7 +63,7 @@ namespace CalcEZ
 
                     // The estate case breaks before any row is built, so its table stays empty.
                     // The view for year 0 is still requested before the break.
-                    if (situationType == SurvivorSituationType.EstateSurvives)
+                    if (situationType == SurvivorSituationType.Estate)
                     {
                         break;
                     }
@@ -73,16 +73,16 @@ namespace CalcEZ
                     // 59, 60 for i = 0, 1, 2.
                     row.IndivAge = result.age + i;
 
-                    row.PersonalExpenses = engineResult.PersonalExpenseItemDed;
-                    row.InsurancePremiums = engineResult.InsurancePremiums;
-                    row.DebtPayments = engineResult.DebtPayment;
-                    row.SocialSecurity = engineResult.SocialSecurity.AfterTax;
-                    row.OwnPension = engineResult.OwnPension.AfterTax;
-                    row.SurvivorPension = engineResult.SurvivorPension.AfterTax;
-                    row.EarnedIncome = engineResult.EarnedIncome.AfterTax;
+                    row.PersonalExpenses = (double)engineResult.PersonalExpenseItemDed;
+                    row.InsurancePremiums = (double)engineResult.InsurancePremiums;
+                    row.DebtPayments = (double)engineResult.DebtPayment;
+                    row.SocialSecurity = (double)engineResult.SocialSecurity.AfterTax;
+                    row.OwnPension = (double)engineResult.OwnPension.AfterTax;
+                    row.SurvivorPension = (double)engineResult.SurvivorPension.AfterTax;
+                    row.EarnedIncome = (double)engineResult.EarnedIncome.AfterTax;
                     // Education expense is folded into the misc column, so it is not shown on its
                     // own.
-                    row.MiscIncome = engineResult.MiscIncomeOrExpense + engineResult.EducationExpense;
+                    row.MiscIncome = (double)(engineResult.MiscIncomeOrExpense + engineResult.EducationExpense);
                     // Expenses and incomes are added with no sign change, so expense values are
                     // expected to arrive already negative; the total is then surplus when positive
                     // and shortage when negative. Example: -40000 + -2000 + 0 + 18000 + 0 + 0 +
@@ -127,10 +127,10 @@ namespace CalcEZ
 
             if (!hasChildren)
             {
-                return SurvivorSituationType.EstateSurvives;
+                return SurvivorSituationType.Estate;
             }
 
-            return SurvivorSituationType.ChildSurvives;
+            return SurvivorSituationType.ChildrenSurvive;
         }
 
         private void SetAudit(bool isClientProjection)

@@ -112,7 +112,7 @@ namespace CalcEZ
 
 		 private void CreateCapitalAvailableChart()
 		 {
-			  Chart capitalAvailableChart = _RCB.Create2DChart(XRPB1.SizeF, ReportCalculatorBase.CreateChartLegendOption.LegendOption3);
+			  Chart capitalAvailableChart = _RCB.Create2DChart(XRPB1.SizeF, ReportCalculatorBase.CreateChartLegendOption.BottomTable);
 			  Title title = new Title("Capital Available -vs- Annual Spending Amounts", Docking.Top);
 			  title.Font = _RCB.SmallGraphTitleFont;
 			  capitalAvailableChart.Titles.Add(title);
@@ -145,7 +145,7 @@ namespace CalcEZ
 
 
 			  _RCB.LoadChartToPictureBox(capitalAvailableChart, XRPB1,
-					ReportCalculatorBase.GraphFinalProcessing.AdjustColumnWidth);
+					ReportCalculatorBase.GraphFinalProcessing.None);
 		 }
 
 
@@ -188,7 +188,7 @@ namespace CalcEZ
 			  lblLowTenYearRange.ValueAsDouble =  tenYear.Minimum * 100;
 			  lblAvgTenYearRange.ValueAsDouble =  tenYear.Average * 100;
 			  
-			  _movingAverageChart = _RCB.Create2DChart(XRPB2.SizeF, ReportCalculatorBase.CreateChartLegendOption.LegendOption3);
+			  _movingAverageChart = _RCB.Create2DChart(XRPB2.SizeF, ReportCalculatorBase.CreateChartLegendOption.BottomTable);
 
 			  Title title = new Title("Moving Average Withdrawal Rates as Percent of Capital Available", Docking.Top);
 			  title.Font = _RCB.SmallGraphTitleFont;

@@ -103,7 +103,7 @@ namespace CalcEZ
                 // The header shows the beginning-of-year value for year 0, above the end-of-year
                 // balances in the detail rows.
                 this.lblHeaderAccountBalance.ValueAsDouble = 
-                    (double)EzResults.Assets.AnnualAssetInfo.EquityOther.BeginningYearTotalValue(asOfYear: 0);
+                    (double)EzResults.Assets.AnnualAssetInfo.EquityOther.BeginningYearTotalValue(year: 0);
 
                 // Populate footnote1
                 string taxFootnote1 = EzResults.IsRetired
@@ -132,9 +132,9 @@ namespace CalcEZ
                 // Any failure is logged at Information level and not rethrown. The page still
                 // prints with whatever was set before the exception.
                 ErrorRecorder.LogError(
-                    exception: ex,
-                    guid: "6FC2FD20-9ABB-4861-AD44-AF483BCDBD28",
-                    eventType: EventLogEntryType.Information);
+                    error: ex,
+                    procedureSource: "6FC2FD20-9ABB-4861-AD44-AF483BCDBD28",
+                    type: EventLogEntryType.Information);
             }
         }
 
@@ -205,8 +205,8 @@ namespace CalcEZ
 
             // Add one extra row after life expectancy, but only display age
             this.AddRowAfterLifeEx(
-                rows: eqInvestments,
-                emptyRow: (yearOfProjection) => new EquityOtherInvestmentRow
+                list: eqInvestments,
+                operation: (yearOfProjection) => new EquityOtherInvestmentRow
                 {
                     Indiv1Age = EzResults.Indiv1Age + yearOfProjection,
                     Indiv2Age = EzResults.Indiv2Age + yearOfProjection,

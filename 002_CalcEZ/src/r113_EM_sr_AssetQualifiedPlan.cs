@@ -78,7 +78,7 @@ namespace CalcEZ
                 var assetInfo = _asset;
                 // Any owner type other than Client1 is treated as the second individual, so its
                 // age and name come from Indiv2.
-                var indivNum = assetInfo.AssetGrouping.OwnerType == ReferenceData.OwnerTypeEnum.Client1 ? 1 : 2;
+                var indivNum = assetInfo.AssetGrouping.OwnerType == ReferenceData.OwnerTypeEnum.Individual1 ? 1 : 2;
                 var age = indivNum == 1 ? EzResults.Indiv1Age : EzResults.Indiv2Age;
                 var owner = indivNum == 1 ? EzResults.Indiv1Name : EzResults.Indiv2Name;
                 // First throws when no scenario asset has this projection ID. The catch below logs
@@ -95,9 +95,9 @@ namespace CalcEZ
                 // 0.3448 shows as 34.48%. The first label uses the year-0 ordinary rate and the
                 // second uses the retirement rate, matching the before/after wording in the
                 // footnote.
-                lblHeaderTaxDue1.ValueAsDouble = EzResults.Taxes.OrdinaryTaxRate(0) * 100.0;
-                lblHeaderTaxDue2.ValueAsDouble = EzResults.Taxes.RetirementOrdinaryTaxRate * 100.0;
-                lblHeaderAccountBalance.ValueAsDouble = assetInfo.BeginningYearTotalValue(0);
+                lblHeaderTaxDue1.ValueAsDouble = (double)EzResults.Taxes.OrdinaryTaxRate(0) * 100.0;
+                lblHeaderTaxDue2.ValueAsDouble = (double)EzResults.Taxes.RetirementOrdinaryTaxRate * 100.0;
+                lblHeaderAccountBalance.ValueAsDouble = (double)assetInfo.BeginningYearTotalValue(0);
                 lblFootNote1.Text =
                     "* Tax due on withdrawals and shortages is increased to include the tax due on the amount withdrawn to pay the tax, ";
                 lblFootNote2.Text =
@@ -117,15 +117,15 @@ namespace CalcEZ
                     var row = new AssetQualifiedPlanRow
                     {
                         Age = age + year,
-                        PersonalDeposits = assetInfo.PersonalContribution(year),
-                        CompanyDeposits = assetInfo.CompanyContribution(year),
-                        PersonalWithdrawals = assetInfo.PersonalWithdrawal(year),
-                        CashFlow = assetInfo.PreTaxCashFlowSurplusOrShortage(year),
-                        TaxDue = assetInfo.AssetTaxes(year),
-                        MinDist = -assetInfo.RmdCashflowAmount(year),
-                        RateofReturn = assetInfo.EffectiveRatesOfReturn(year).Sum() * 100.0,
-                        AnnualInterest = assetInfo.GrowthDetail(year).Sum(),
-                        AnnualBalance = assetInfo.EndYearTotalValue(year)
+                        PersonalDeposits = (double)assetInfo.PersonalContribution(year),
+                        CompanyDeposits = (double)assetInfo.CompanyContribution(year),
+                        PersonalWithdrawals = (double)assetInfo.PersonalWithdrawal(year),
+                        CashFlow = (double)assetInfo.PreTaxCashFlowSurplusOrShortage(year),
+                        TaxDue = (double)assetInfo.AssetTaxes(year),
+                        MinDist = (double)-assetInfo.RmdCashflowAmount(year),
+                        RateofReturn = (double)assetInfo.EffectiveRatesOfReturn(year).Sum() * 100.0,
+                        AnnualInterest = (double)assetInfo.GrowthDetail(year).Sum(),
+                        AnnualBalance = (double)assetInfo.EndYearTotalValue(year)
                     };
                     rows.Add(row);
                 }

@@ -35,7 +35,7 @@ namespace CalcEZ
 				EasyMoneyCalc emc = ((EasyMoneyMasterPage)MasterReport).EMC;
 				emc.BindSubReportStyleSheetToLabels(this);
 
-				_engineResults = emc.CalcResultObject.EngineResults;
+				_engineResults = (EZResults)emc.CalcResultObject.EngineResults;
 
 				List<PropertiesDetail> properties = new List<PropertiesDetail>();
 

@@ -58,8 +58,8 @@ namespace CalcEZ
 
                 lblES_MA.ValueAsDouble = GetStartingExpense(RentalRealEstateExpenseTypeCode.Management);
                 lblES_MP.ValueAsDouble = GetStartingExpenseIncrease(RentalRealEstateExpenseTypeCode.Management);
-                lblES_RA.ValueAsDouble = GetStartingExpense(RentalRealEstateExpenseTypeCode.Repairs);
-                lblES_RP.ValueAsDouble = GetStartingExpenseIncrease(RentalRealEstateExpenseTypeCode.Repairs);
+                lblES_RA.ValueAsDouble = GetStartingExpense(RentalRealEstateExpenseTypeCode.RepairAndMaintenance);
+                lblES_RP.ValueAsDouble = GetStartingExpenseIncrease(RentalRealEstateExpenseTypeCode.RepairAndMaintenance);
                 lblES_IA.ValueAsDouble = GetStartingExpense(RentalRealEstateExpenseTypeCode.Insurance);
                 lblES_IP.ValueAsDouble = GetStartingExpenseIncrease(RentalRealEstateExpenseTypeCode.Insurance);
                 lblES_PA.ValueAsDouble = GetStartingExpense(RentalRealEstateExpenseTypeCode.PropertyTax);
@@ -153,7 +153,7 @@ namespace CalcEZ
                     OtherIncome = (double)incomeItems.Sum(t => t.OtherIncome),
                     TotalIncome = (double)incomeItems.Sum(t => t.TotalIncome),
                     Mngt = GetFutureExpenseAmount(RentalRealEstateExpenseTypeCode.Management, year),
-                    Rep = GetFutureExpenseAmount(RentalRealEstateExpenseTypeCode.Repairs, year),
+                    Rep = GetFutureExpenseAmount(RentalRealEstateExpenseTypeCode.RepairAndMaintenance, year),
                     Insur = GetFutureExpenseAmount(RentalRealEstateExpenseTypeCode.Insurance, year),
                     PropTax = GetFutureExpenseAmount(RentalRealEstateExpenseTypeCode.PropertyTax, year),
                     OtherExpense = GetFutureExpenseAmount(RentalRealEstateExpenseTypeCode.Other, year),

@@ -40,11 +40,11 @@ namespace CalcEZ
             // range, including an unrecognised one, means the spouse. A null range throws.
             if (range == string.Empty || range.ToLower() == "inheritediracl")
             {
-                return ReferenceData.OwnerTypeEnum.Client;
+                return ReferenceData.OwnerTypeEnum.Individual1;
             }
             else
             {
-                return ReferenceData.OwnerTypeEnum.Spouse;
+                return ReferenceData.OwnerTypeEnum.Individual2;
             }
         }
         protected override void Dispose(bool disposing)

@@ -51,8 +51,8 @@ namespace CalcEZ
 
             var owners = new[]
             {
-                new { owner = OwnerTypeEnum.Client1, audit = "H9", name = EzResults.Indiv1Name, age = EzResults.Indiv1Age },
-                new { owner = OwnerTypeEnum.Client2, audit = "H10", name = EzResults.Indiv2Name, age = EzResults.Indiv2Age }
+                new { owner = OwnerTypeEnum.Individual1, audit = "H9", name = EzResults.Indiv1Name, age = EzResults.Indiv1Age },
+                new { owner = OwnerTypeEnum.Individual2, audit = "H10", name = EzResults.Indiv2Name, age = EzResults.Indiv2Age }
             };
             // First throws if the grouping's owner type is neither Client1 nor Client2.
             var set = owners.First(t => t.owner == inheritedIraInfo.AssetGrouping.OwnerType);
@@ -130,7 +130,7 @@ namespace CalcEZ
                 case InheritedIraDistributionTypeCode.TenYear:
                     lblFootNote.Text = "* Ten-Year Option" + "\n";
                     break;
-                case InheritedIraDistributionTypeCode.LifeExpectancy:
+                case InheritedIraDistributionTypeCode.RMD:
                     // With several beneficiaries the oldest survivor's age is named instead of the
                     // client's.
                     lblFootNote.Text = "* RMDs based on " + (inheritedAsset.MultipleBeneficiaries ? "oldest survivor" : clientFirstName) + "'s age." + "\n";

@@ -115,10 +115,10 @@ namespace CalcEZ
             // Both expense lists are indexed by years from today, so each age is turned into an
             // index by subtracting Indiv1Age. The lists must reach index age85 - Indiv1Age, or the
             // lookups throw.
-            txtincle_tma.ValueAsDouble = expenseInTodaysDollars[0].TotalAnnualExpenses / 12.0;
-            txtinle65_tma.ValueAsDouble = expenseInTodaysDollars[_currentEzResults.RetirementYearIndex].TotalAnnualExpenses / 12.0;
-            txtinle75_tma.ValueAsDouble = expenseInTodaysDollars[age75 - _currentEzResults.Indiv1Age].TotalAnnualExpenses / 12.0;
-            txtinle85_tma.ValueAsDouble = expenseInTodaysDollars[age85 - _currentEzResults.Indiv1Age].TotalAnnualExpenses / 12.0;
+            txtincle_tma.ValueAsDouble = (double)expenseInTodaysDollars[0].TotalAnnualExpenses / 12.0;
+            txtinle65_tma.ValueAsDouble = (double)expenseInTodaysDollars[_currentEzResults.RetirementYearIndex].TotalAnnualExpenses / 12.0;
+            txtinle75_tma.ValueAsDouble = (double)expenseInTodaysDollars[age75 - _currentEzResults.Indiv1Age].TotalAnnualExpenses / 12.0;
+            txtinle85_tma.ValueAsDouble = (double)expenseInTodaysDollars[age85 - _currentEzResults.Indiv1Age].TotalAnnualExpenses / 12.0;
 
             txtincle_ir.ValueAsDouble = expenses[0].AnnualInflation;
             txtinle65_ir.ValueAsDouble = expenses[_currentEzResults.RetirementYearIndex].AnnualInflation;
@@ -128,7 +128,7 @@ namespace CalcEZ
             lblFootNote_c.Text = "*";
             lblFootNote_e.Text = string.Empty;
 
-            txtincle_iaa.ValueAsDouble = expenseInTodaysDollars[0].TotalAnnualExpenses / 12.0;
+            txtincle_iaa.ValueAsDouble = (double)expenseInTodaysDollars[0].TotalAnnualExpenses / 12.0;
             txtinle65_iaa.ValueAsDouble = expenses[_currentEzResults.RetirementYearIndex].TotalExpenses / 12.0;
             txtinle75_iaa.ValueAsDouble = expenses[age75 - _currentEzResults.Indiv1Age].TotalExpenses / 12.0;
             txtinle85_iaa.ValueAsDouble = expenses[age85 - _currentEzResults.Indiv1Age].TotalExpenses / 12.0;

@@ -146,10 +146,10 @@ namespace CalcEZ
 					// The first person's start age comes from the first story point of the Primary
 					// StandardOfLivingIncome item. The null-conditional gives null when there is
 					// no such item.
-					SocialSecurityLogic.SocialSecurityStoryPoint socialSecurityStoryPoint = socialSecurityWriteData.FirstOrDefault((SocialSecurityWriteItem x) => x.SocialSecurityType == SocialSecurityType.Primary && x.IncomeTypeCode == IncomeTypeCode.StandardOfLivingIncome)?.StoryPoints.FirstOrDefault<SocialSecurityLogic.SocialSecurityStoryPoint>();
+					SocialSecurityLogic.SocialSecurityStoryPoint socialSecurityStoryPoint = socialSecurityWriteData.FirstOrDefault((SocialSecurityWriteItem x) => x.SocialSecurityType == SocialSecurityType.Retirement && x.IncomeTypeCode == IncomeTypeCode.Indiv1SocialSecurity)?.StoryPoints.FirstOrDefault<SocialSecurityLogic.SocialSecurityStoryPoint>();
 					// The second person's start age is read from the Primary TotalSocialSecurity
 					// item instead.
-					SocialSecurityLogic.SocialSecurityStoryPoint socialSecurityStoryPoint2 = socialSecurityWriteData2.FirstOrDefault((SocialSecurityWriteItem x) => x.SocialSecurityType == SocialSecurityType.Primary && x.IncomeTypeCode == IncomeTypeCode.TotalSocialSecurity)?.StoryPoints.FirstOrDefault<SocialSecurityLogic.SocialSecurityStoryPoint>();
+					SocialSecurityLogic.SocialSecurityStoryPoint socialSecurityStoryPoint2 = socialSecurityWriteData2.FirstOrDefault((SocialSecurityWriteItem x) => x.SocialSecurityType == SocialSecurityType.Retirement && x.IncomeTypeCode == IncomeTypeCode.Indiv2SocialSecurity)?.StoryPoints.FirstOrDefault<SocialSecurityLogic.SocialSecurityStoryPoint>();
 					// The benefit shown is the pre-tax amount in the first year it is above zero.
 					// If no year has one, it is 0. "C0" formats as current-culture currency with
 					// no decimals.
@@ -180,8 +180,8 @@ namespace CalcEZ
 					socialSecurityWriteData2 = ((socialSecurityResultData.Indiv2SocialSecurityClaimOption == SocialSecurityClaimOptions.Manual) ? socialSecurityResultData.SocialSecurityResultManual : socialSecurityResultData.SocialSecurityResultOptimal);
 					// The same story-point lookup as for the first scenario, applied to the
 					// comparison scenario's result sets.
-					SocialSecurityLogic.SocialSecurityStoryPoint socialSecurityStoryPoint3 = socialSecurityWriteData.FirstOrDefault((SocialSecurityWriteItem x) => x.SocialSecurityType == SocialSecurityType.Primary && x.IncomeTypeCode == IncomeTypeCode.StandardOfLivingIncome)?.StoryPoints.FirstOrDefault<SocialSecurityLogic.SocialSecurityStoryPoint>();
-					SocialSecurityLogic.SocialSecurityStoryPoint socialSecurityStoryPoint4 = socialSecurityWriteData2.FirstOrDefault((SocialSecurityWriteItem x) => x.SocialSecurityType == SocialSecurityType.Primary && x.IncomeTypeCode == IncomeTypeCode.TotalSocialSecurity)?.StoryPoints.FirstOrDefault<SocialSecurityLogic.SocialSecurityStoryPoint>();
+					SocialSecurityLogic.SocialSecurityStoryPoint socialSecurityStoryPoint3 = socialSecurityWriteData.FirstOrDefault((SocialSecurityWriteItem x) => x.SocialSecurityType == SocialSecurityType.Retirement && x.IncomeTypeCode == IncomeTypeCode.Indiv1SocialSecurity)?.StoryPoints.FirstOrDefault<SocialSecurityLogic.SocialSecurityStoryPoint>();
+					SocialSecurityLogic.SocialSecurityStoryPoint socialSecurityStoryPoint4 = socialSecurityWriteData2.FirstOrDefault((SocialSecurityWriteItem x) => x.SocialSecurityType == SocialSecurityType.Retirement && x.IncomeTypeCode == IncomeTypeCode.Indiv2SocialSecurity)?.StoryPoints.FirstOrDefault<SocialSecurityLogic.SocialSecurityStoryPoint>();
 					num5 = compResults.Appendix.EzSurplusPieces.FirstOrDefault((EzSurplusPieces t) => t.SocialSecurityIndiv1Income.PreTax > 0m)?.SocialSecurityIndiv1Income.PreTax ?? 0m;
 					string text5 = num5.ToString("C0");
 					num5 = compResults.Appendix.EzSurplusPieces.FirstOrDefault((EzSurplusPieces t) => t.SocialSecurityIndiv2Income.PreTax > 0m)?.SocialSecurityIndiv2Income.PreTax ?? 0m;

@@ -10,7 +10,7 @@ namespace CalcEZ
 	/// <summary>
 	/// Summary description for r502_EM_CompareRetirementSummary.
 	/// </summary>
-	public class r502_EM_CompareRetirementSummary : EasyMoneyMasterPage
+	public partial class r502_EM_CompareRetirementSummary : EasyMoneyMasterPage
 	{
 		#region Page Init
 		/// <summary>

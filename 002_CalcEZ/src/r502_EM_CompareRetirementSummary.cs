@@ -161,12 +161,6 @@ namespace CalcEZ
 
 		private XRSubreport xrSubreport4;
 
-		public override bool CanNotGenerate(string range)
-		{
-			IgnorePage = base.EMC.CompareResultObject == null;
-			return IgnorePage;
-		}
-
 		public r502_EM_CompareRetirementSummary()
 		{
 			InitializeComponent();

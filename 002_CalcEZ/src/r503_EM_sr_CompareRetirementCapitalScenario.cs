@@ -236,7 +236,7 @@ namespace CalcEZ
                 // Each asset type is looked up by its ReportAssetTypeCode. A missing row shows
                 // zeros and an empty audit label. When codes repeat, only the first match is
                 // shown, but every row still counts in the totals and the average.
-                var taxAssetSummaryRow = _assetSummaryRows.Find(x => x.ReportAssetTypeCode == ReportAssetTypeCode.TaxableEquityAccountBalance);
+                var taxAssetSummaryRow = _assetSummaryRows.Find(x => x.ReportAssetTypeCode == ReportAssetTypeCode.Taxable);
 
                 txtTA_CYAA.ValueAsDouble = (double)(taxAssetSummaryRow?.CurrentYearAdditions ?? 0);
                 txtTA_CVU.ValueAsDouble = (double)(taxAssetSummaryRow?.CurrentValue ?? 0);
@@ -245,7 +245,7 @@ namespace CalcEZ
                 txtTA_FVA.ValueAsDouble = (double)(taxAssetSummaryRow?.RetirementValue ?? 0);
                 lblAuditH1.Text = taxAssetSummaryRow?.AuditText ?? string.Empty;
 
-                var equityAssetSummaryRow = _assetSummaryRows.Find(x => x.ReportAssetTypeCode == ReportAssetTypeCode.EquityAccountBalance);
+                var equityAssetSummaryRow = _assetSummaryRows.Find(x => x.ReportAssetTypeCode == ReportAssetTypeCode.Other);
 
                 txtEOA_CYAA.ValueAsDouble = (double)(equityAssetSummaryRow?.CurrentYearAdditions ?? 0);
                 txtEOA_CVU.ValueAsDouble = (double)(equityAssetSummaryRow?.CurrentValue ?? 0);
@@ -264,7 +264,7 @@ namespace CalcEZ
                 txtTFA_FVA.ValueAsDouble = (double)(taxFreeSummaryRow?.RetirementValue ?? 0);
                 lblAuditH3.Text = taxFreeSummaryRow?.AuditText ?? string.Empty;
 
-                var dIndvSummaryRow = _assetSummaryRows.Find(x => x.ReportAssetTypeCode == ReportAssetTypeCode.DeductibleIndividual);
+                var dIndvSummaryRow = _assetSummaryRows.Find(x => x.ReportAssetTypeCode == ReportAssetTypeCode.TaxDeferred);
 
                 txtDFA_CYAA.ValueAsDouble = (double)(dIndvSummaryRow?.CurrentYearAdditions ?? 0);
                 txtDFA_CVU.ValueAsDouble = (double)(dIndvSummaryRow?.CurrentValue ?? 0);
@@ -279,7 +279,7 @@ namespace CalcEZ
                 lblDeductibleRetirement_2.Text = _currentEzResults.Indiv2Exists ? string.Format(DEDUCTIBLE_RETIREMENT_INDIV, _currentEzResults.Indiv2Name) : string.Empty;
 
 
-                var d1IndvSummaryRow = _assetSummaryRows.Find(x => x.ReportAssetTypeCode == ReportAssetTypeCode.DeductibleIndividual1);
+                var d1IndvSummaryRow = _assetSummaryRows.Find(x => x.ReportAssetTypeCode == ReportAssetTypeCode.Indiv1DeductibleRetirement);
                 txtDR1_CYAA.ValueAsDouble = (double)(d1IndvSummaryRow?.CurrentYearAdditions ?? 0);
                 txtDR1_CVU.ValueAsDouble = (double)(d1IndvSummaryRow?.CurrentValue ?? 0);
                 txtDR1_CWA.ValueAsDouble = (double)(d1IndvSummaryRow?.RateOfReturn ?? 0);
@@ -287,7 +287,7 @@ namespace CalcEZ
                 txtDR1_FVA.ValueAsDouble = (double)(d1IndvSummaryRow?.RetirementValue ?? 0);
                 lblAuditH5H6d.Text = d1IndvSummaryRow?.AuditText ?? string.Empty;
 
-                var d2IndvSummaryRow = _assetSummaryRows.Find(x => x.ReportAssetTypeCode == ReportAssetTypeCode.DeductibleIndividual2);
+                var d2IndvSummaryRow = _assetSummaryRows.Find(x => x.ReportAssetTypeCode == ReportAssetTypeCode.Indiv2DeductibleRetirement);
                 txtDR2_CYAA.ValueAsDouble = (double)(d2IndvSummaryRow?.CurrentYearAdditions ?? 0);
                 txtDR2_CVU.ValueAsDouble = (double)(d2IndvSummaryRow?.CurrentValue ?? 0);
                 txtDR2_CWA.ValueAsDouble = (double)(d2IndvSummaryRow?.RateOfReturn ?? 0);
@@ -298,7 +298,7 @@ namespace CalcEZ
                 lblRothAccts_1.Text = string.Format(ROTE_ACCOUNT_INDIV, _currentEzResults.Indiv1Name);
                 lblRothAccts_2.Text = _currentEzResults.Indiv2Exists ? string.Format(ROTE_ACCOUNT_INDIV, _currentEzResults.Indiv2Name) : string.Empty;
 
-                var r1IndvSummaryRow = _assetSummaryRows.Find(x => x.ReportAssetTypeCode == ReportAssetTypeCode.RothIndividual1);
+                var r1IndvSummaryRow = _assetSummaryRows.Find(x => x.ReportAssetTypeCode == ReportAssetTypeCode.Indiv1RothRetirement);
                 txtRA1_CYAA.ValueAsDouble = (double)(r1IndvSummaryRow?.CurrentYearAdditions ?? 0);
                 txtRA1_CVU.ValueAsDouble = (double)(r1IndvSummaryRow?.CurrentValue ?? 0);
                 txtRA1_CWA.ValueAsDouble = (double)(r1IndvSummaryRow?.RateOfReturn ?? 0);
@@ -307,7 +307,7 @@ namespace CalcEZ
                 lblAuditH7.Text = r1IndvSummaryRow?.AuditText ?? string.Empty;
 
 
-                var r2IndvSummaryRow = _assetSummaryRows.Find(x => x.ReportAssetTypeCode == ReportAssetTypeCode.RothIndividual2);
+                var r2IndvSummaryRow = _assetSummaryRows.Find(x => x.ReportAssetTypeCode == ReportAssetTypeCode.Indiv2RothRetirement);
                 txtRA2_CYAA.ValueAsDouble = (double)(r2IndvSummaryRow?.CurrentYearAdditions ?? 0);
                 txtRA2_CVU.ValueAsDouble = (double)(r2IndvSummaryRow?.CurrentValue ?? 0);
                 txtRA2_CWA.ValueAsDouble = (double)(r2IndvSummaryRow?.RateOfReturn ?? 0);

@@ -92,21 +92,21 @@ namespace CalcEZ {
       // Row i is projection year i and assumes EzSurplus, EzSurplusCategorized and the allocation
       // data each hold at least ProjectionYearCount entries.
       for (int i = 0; i < EzResults.ProjectionYearCount; i++) {
-        double surplus = EzResults.Cashflow.EzSurplus[i].Surplus;
+        double surplus = (double)EzResults.Cashflow.EzSurplus[i].Surplus;
         EZAppendixResult.EZSurplusCategorized surplusCategory = EzResults.Appendix.EzSurplusCategorized[i];
 
         IncomeExpenseRow row = new IncomeExpenseRow() {
             Indiv1Age = EzResults.Indiv1Age + i,
             Indiv2Age = EzResults.Indiv2Age + i,
-            PersonalExpenses = surplusCategory.Expense,
-            OtherIncome = surplusCategory.OtherIncomeExpense.AfterTax,
-            SocialSecurity = surplusCategory.SocialSecurityIncome.AfterTax ,
-            Pension = surplusCategory.PensionMinDist.AfterTax,
-            ScheduledDistributions = surplusCategory.ScheduledDistributionIncome,
+            PersonalExpenses = (double)surplusCategory.Expense,
+            OtherIncome = (double)surplusCategory.OtherIncomeExpense.AfterTax,
+            SocialSecurity = (double)surplusCategory.SocialSecurityIncome.AfterTax ,
+            Pension = (double)surplusCategory.PensionMinDist.AfterTax,
+            ScheduledDistributions = (double)surplusCategory.ScheduledDistributionIncome,
             Surplus = surplus > 0.001 ? surplus : 0,
             Shortage = surplus < -0.001 ? surplus : 0,
-            AllocationTaxable = EzResults.Cashflow.AllocatedSurplusByType(AssetTypeCode.TaxableAccount, i),
-            AllocationEquity = EzResults.Cashflow.AllocatedSurplusByType(AssetTypeCode.LifeInsurance, i),
+            AllocationTaxable = EzResults.Cashflow.AllocatedSurplusByType(AssetTypeCode.Taxable, i),
+            AllocationEquity = EzResults.Cashflow.AllocatedSurplusByType(AssetTypeCode.Other, i),
             AllocationTaxFree = EzResults.Cashflow.AllocatedSurplusByType(AssetTypeCode.TaxFree, i),
             AllocationTaxDeferred = EzResults.Cashflow.AllocatedSurplusByType(AssetTypeCode.TaxDeferred, i) 
         };

@@ -88,10 +88,10 @@ namespace CalcEZ
                     IncomeRow item = new IncomeRow {
                         Indiv1Age = EzResults.Indiv1Age + year,
                         Indiv2Age = EzResults.Indiv2Age + year,
-                        Indiv1Salary = (double) EzResults.PreCalc.Income[year][WhatIfIncomeType.Indiv1Income_Wages].CashflowAmount,
-                        Indiv2Salary = (double) EzResults.PreCalc.Income[year][WhatIfIncomeType.Indiv2Income_Wages].CashflowAmount,
-                        Indiv1Self = (double) EzResults.PreCalc.Income[year][WhatIfIncomeType.Indiv1Income_SelfEmployment].CashflowAmount,
-                        Indiv2Self = (double) EzResults.PreCalc.Income[year][WhatIfIncomeType.Indiv2Income_SelfEmployment].CashflowAmount
+                        Indiv1Salary = (double) EzResults.PreCalc.Income[year][WhatIfIncomeType.Indiv1SalaryAndWages].CashflowAmount,
+                        Indiv2Salary = (double) EzResults.PreCalc.Income[year][WhatIfIncomeType.Indiv2SalaryAndWages].CashflowAmount,
+                        Indiv1Self = (double) EzResults.PreCalc.Income[year][WhatIfIncomeType.Indiv1SelfEmployment].CashflowAmount,
+                        Indiv2Self = (double) EzResults.PreCalc.Income[year][WhatIfIncomeType.Indiv2SelfEmployment].CashflowAmount
                     };
                     decimal equityIncome = equityOther.GrowthDetail(year).SumIncomeComponent();
                     decimal taxableGrowth = taxable.GrowthDetail(year).Sum();

@@ -17,75 +17,6 @@ namespace CalcEZ
     {
         #region Fields
         private IContainer components;
-        private GroupHeaderBand GroupHeader1;
-        private GroupFooterBand GroupFooter1;
-        private MTXRLabel lblHeaderGrossIncome;
-        private MTXRLabel lblAuditG6;
-        private MTXRLabel lblTitle;
-        private MTXRLabel lblScenarioName;
-        private MTXRLabel lblHeaderCharitablePct;
-        private MTXRLabel lblHeaderAges;
-        private MTXRLabel lblHeaderCharitablePctCaption;
-        private MTXRLabel lblHeaderCharitableAmt;
-        private MTXRLabel lblHeaderCharitable;
-        private MTXRLabel lblHeaderCharitableAmtCaption;
-        private MTXRLabel lblDetailGrossIncome;
-        private MTXRLabel lblDetailIndiv2Age;
-        private MTXRLabel lblDetailIndiv1Age;
-        private MTXRLabel lblHeaderPropertyAmt;
-        private MTXRLabel lblHeaderResidenceAmt;
-        private MTXRLabel lblHeaderOtherDedAmtCaption;
-        private MTXRLabel lblHeaderOtherDed;
-        private MTXRLabel lblHeaderOtherDedPctCaption;
-        private MTXRLabel lblHeaderOtherDedPct;
-        private MTXRLabel lblHeaderOtherDedAmt;
-        private MTXRLabel lblHeaderMiscAmtCaption;
-        private MTXRLabel lblHeaderMiscDed;
-        private MTXRLabel lblHeaderMiscPctCaption;
-        private MTXRLabel lblHeaderMiscPct;
-        private MTXRLabel lblHeaderMiscAmt;
-        private MTXRLabel lblHeaderOtherTaxAmtCaption;
-        private MTXRLabel lblHeaderOtherTax;
-        private MTXRLabel lblHeaderOtherTaxPctCaption;
-        private MTXRLabel lblHeaderOtherTaxPct;
-        private MTXRLabel lblHeaderOtherTaxAmt;
-        private MTXRLabel lblHeaderResidencePct;
-        private MTXRLabel lblHeaderPropertyTax;
-        private MTXRLabel lblHeaderResidenceValue;
-        private MTXRLabel lblHeaderPropertyValue;
-        private MTXRLabel lblHeaderPropertyPct;
-        private MTXRLabel lblHeaderMedicalAmtCaption;
-        private MTXRLabel lblHeaderMedicalExpenses;
-        private MTXRLabel lblHeaderMedicalPctCaption;
-        private MTXRLabel lblHeaderMedicalPct;
-        private MTXRLabel lblHeaderMedicalAmt;
-        private MTXRLabel lblDetailTotal;
-        private MTXRLabel lblDetailMiscDedPct;
-        private MTXRLabel lblDetailMiscDedAmt;
-        private MTXRLabel lblDetailOtherTaxPct;
-        private MTXRLabel lblDetailPropertyTaxAmt;
-        private MTXRLabel lblDetailOtherDedPct;
-        private MTXRLabel lblDetailOtherDedAmt;
-        private MTXRLabel lblDetailOtherTaxAmt;
-        private MTXRLabel lblDetailMedicalAmt;
-        private MTXRLabel lblDetailCharitableAmt;
-        private MTXRLabel lblDetailCharitablePct;
-        private MTXRLabel lblDetailPropertyValue;
-        private MTXRLabel lblDetailPropertyTaxPct;
-        private MTXRLabel lblDetailMedicalPct;
-        private MTXRLabel lblHeaderTotal;
-        private XRCrossBandBox xrCrossBandBox1;
-        private XRLine xrLine3;
-        private XRCrossBandLine xrCrossBandLine1;
-        private XRCrossBandLine xrCrossBandLine2;
-        private XRCrossBandLine xrCrossBandLine3;
-        private XRCrossBandLine xrCrossBandLine4;
-        private XRCrossBandLine xrCrossBandLine5;
-        private XRCrossBandLine xrCrossBandLine6;
-        private XRCrossBandLine xrCrossBandLine7;
-        private XRCrossBandLine xrCrossBandLine8;
-        private MTXRLabel lblFootnote;
-        private MTXRLabel lblAuditG5;
         #endregion //Fields
 
         #region Constructor, Destructor and Dispose
@@ -173,17 +104,17 @@ namespace CalcEZ
                 };
 
                 //itemized deduciton: charitable
-                var id = EzResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.Charitable, i);
+                var id = EzResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.CharitableContributions, i);
                 row.CharitablePct = id.GetPercentComponent(grossIncome);
                 row.CharitableAmt = id.GetHardAmountComponent();
 
                 //itemized deduciton: medical
-                id = EzResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.Medical, i);
+                id = EzResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.MedicalExpenses, i);
                 row.MedicalPct = id.GetPercentComponent(grossIncome);
                 row.MedicalAmt = id.GetHardAmountComponent();
 
                 //itemized deduciton: property
-                id = EzResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.Property, i);
+                id = EzResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.PropertyTax, i);
                 // Property tax takes its percentage of the residence's future market value for the
                 // year, not of gross income. Moving this line before PropertyValue is set, or
                 // passing grossIncome, would change every property figure.
@@ -191,7 +122,7 @@ namespace CalcEZ
                 row.PropertyAmt = id.GetHardAmountComponent();
 
                 //itemized deduciton: other taxes
-                id = EzResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.OtherTaxes, i);
+                id = EzResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.OtherNonPropertyOrStateTax, i);
                 row.OtherPct = id.GetPercentComponent(grossIncome);
                 row.OtherAmt = id.GetHardAmountComponent();
 
@@ -201,7 +132,7 @@ namespace CalcEZ
                 row.MiscAmt = id.GetHardAmountComponent();
 
                 //itemized deduciton: other deductions & interest
-                id = EzResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.OtherDeductions, i);
+                id = EzResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.OtherDeductableInterest, i);
                 row.OtherDedIntPct = id.GetPercentComponent(grossIncome);
                 row.OtherDedIntAmt = id.GetHardAmountComponent();
 
@@ -234,7 +165,7 @@ namespace CalcEZ
         {
             #region Charitable Contribution
 
-            var id = EzResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.Charitable, 0);
+            var id = EzResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.CharitableContributions, 0);
             // The header shows the first year's rate as a percentage, hence the scaling by 100.
             // The detail rows instead show the rate applied as an amount.
             lblHeaderCharitablePct.ValueAsDouble = (double)id.GetPercentValue() * 100;
@@ -244,7 +175,7 @@ namespace CalcEZ
 
             #region Medical Expenses
 
-            id = EzResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.Medical, 0);
+            id = EzResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.MedicalExpenses, 0);
             lblHeaderMedicalPct.ValueAsDouble = (double)id.GetPercentValue() * 100;
             lblHeaderMedicalAmt.ValueAsDouble = (double)id.GetHardAmountComponent();
 
@@ -252,7 +183,7 @@ namespace CalcEZ
 
             #region Property Tax
 
-            id = EzResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.Property, 0);
+            id = EzResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.PropertyTax, 0);
             // The header residence value comes from projection year 0, the same source the first
             // detail row uses for its property percentage.
             lblHeaderPropertyValue.ValueAsDouble = (double)EzResults.PreCalc.ResidenceFv[0].FutureMarketValue;
@@ -263,7 +194,7 @@ namespace CalcEZ
 
             #region Other Taxes
 
-            id = EzResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.OtherTaxes, 0);
+            id = EzResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.OtherNonPropertyOrStateTax, 0);
             lblHeaderOtherTaxPct.ValueAsDouble = (double)id.GetPercentValue() * 100;
             lblHeaderOtherTaxAmt.ValueAsDouble = (double)id.GetHardAmountComponent();
 
@@ -279,7 +210,7 @@ namespace CalcEZ
 
             #region Other Deductions & Interest
 
-            id = EzResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.OtherDeductions, 0);
+            id = EzResults.Taxes.DeductionForYear(ItemizedDeductionTypeCode.OtherDeductableInterest, 0);
             lblHeaderOtherDedPct.ValueAsDouble = (double)id.GetPercentValue() * 100;
             lblHeaderOtherDedAmt.ValueAsDouble = (double)id.GetHardAmountComponent();
             #endregion //Other Deductions & Interest

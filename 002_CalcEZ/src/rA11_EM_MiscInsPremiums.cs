@@ -121,9 +121,9 @@ namespace CalcEZ
                 // the same year order as ExpenseDetails and at least as long, or this throws out
                 // of range.
                 var indiv1InsurancesAlreadyCalcByPoliciesOwned = EzResults.Cashflow.EzSurplus[counter].SurplusPieces.MiscInsurancePremiumExpense
-                    .MedicarePremiumsDetail.Where(t => t?.Owner == DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Indiv1).Sum(z => z.Amount);
+                    .MedicarePremiumsDetail.Where(t => t?.Owner == DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1).Sum(z => z.Amount);
                 var indiv2InsurancesAlreadyCalcByPoliciesOwned = EzResults.Cashflow.EzSurplus[counter].SurplusPieces.MiscInsurancePremiumExpense
-                    .MedicarePremiumsDetail.Where(t => t?.Owner == DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Indiv2).Sum(z => z.Amount);
+                    .MedicarePremiumsDetail.Where(t => t?.Owner == DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2).Sum(z => z.Amount);
 
                 // Example: medical 6,000 plus supplement 1,200 with Medicare of 2,000 already
                 // counted for Indiv1 gives Indiv1Medical = 5,200. The result can go negative if
@@ -135,16 +135,16 @@ namespace CalcEZ
                     Indiv1Auto = indiv1PremiumDetails.Where(detail => detail.PolicyTypeCode == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.Auto).Sum(t => t.AnnualPremium),
                     Indiv1Disability = indiv1PremiumDetails.Where(detail => detail.PolicyTypeCode == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.Disability).Sum(t => t.AnnualPremium),
                     Indiv1LongTermCare = indiv1PremiumDetails.Where(detail => detail.PolicyTypeCode == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.LongTermCare).Sum(t => t.AnnualPremium),
-                    Indiv1Medical = indiv1PremiumDetails.Where(detail => detail.PolicyTypeCode == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.Medical || detail.PolicyTypeCode == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.MedicalSupplement).Sum(t => t.AnnualPremium) -indiv1InsurancesAlreadyCalcByPoliciesOwned,
+                    Indiv1Medical = indiv1PremiumDetails.Where(detail => detail.PolicyTypeCode == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.Medical || detail.PolicyTypeCode == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.Medicare).Sum(t => t.AnnualPremium) -indiv1InsurancesAlreadyCalcByPoliciesOwned,
                     
                     //Indiv2
                     Indiv2Age = indiv2Age++,
                     Indiv2Auto = indiv2PremiumDetails.Where(detail => detail.PolicyTypeCode == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.Auto).Sum(t => t.AnnualPremium),
                     Indiv2Disability = indiv2PremiumDetails.Where(detail => detail.PolicyTypeCode == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.Disability).Sum(t => t.AnnualPremium),
                     Indiv2LongTermCare = indiv2PremiumDetails.Where(detail => detail.PolicyTypeCode == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.LongTermCare).Sum(t => t.AnnualPremium),
-                    Indiv2Medical = indiv2PremiumDetails.Where(detail => detail.PolicyTypeCode == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.Medical || detail.PolicyTypeCode == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.MedicalSupplement).Sum(t => t.AnnualPremium) - indiv2InsurancesAlreadyCalcByPoliciesOwned,
+                    Indiv2Medical = indiv2PremiumDetails.Where(detail => detail.PolicyTypeCode == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.Medical || detail.PolicyTypeCode == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.Medicare).Sum(t => t.AnnualPremium) - indiv2InsurancesAlreadyCalcByPoliciesOwned,
                     
-                    HomePC = expensedDetail.MiscInsuranceDetails.Where(detail => detail.PolicyTypeCode == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.HomeOwners).Sum(t => t.AnnualPremium),
+                    HomePC = expensedDetail.MiscInsuranceDetails.Where(detail => detail.PolicyTypeCode == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.Other).Sum(t => t.AnnualPremium),
                     TotalPremiums = expensedDetail.MiscInsuranceDetails.Sum(t => t.AnnualPremium) + expensedDetail.LifeInsurancePremiums - indiv1InsurancesAlreadyCalcByPoliciesOwned - indiv2InsurancesAlreadyCalcByPoliciesOwned
                 };
 

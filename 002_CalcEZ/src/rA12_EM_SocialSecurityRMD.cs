@@ -18,7 +18,7 @@ using CalcTPS.UtilityClasses;
 
 namespace CalcEZ
 {
-    public class rA12_EM_SocialSecurityRMD : CalcTPS.EasyMoneyMasterPage
+    public class rA12_EM_SocialSecurityRMD : EasyMoneyMasterPage
     {
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader1;
@@ -115,7 +115,7 @@ namespace CalcEZ
         {
             get
             {
-                return EzResults.Assets.AnnualAssetInfo.ProjectedSeparately.FindAll(x => x.AssetGrouping.OwnerType == ReferenceData.OwnerTypeEnum.Indiv1);
+                return EzResults.Assets.AnnualAssetInfo.ProjectedSeparately.FindAll(x => x.AssetGrouping.OwnerType == ReferenceData.OwnerTypeEnum.Individual1);
             }
         }
 
@@ -123,7 +123,7 @@ namespace CalcEZ
         {
             get
             {
-                return EzResults.Assets.AnnualAssetInfo.ProjectedSeparately.FindAll(x => x.AssetGrouping.OwnerType == ReferenceData.OwnerTypeEnum.Indiv2);
+                return EzResults.Assets.AnnualAssetInfo.ProjectedSeparately.FindAll(x => x.AssetGrouping.OwnerType == ReferenceData.OwnerTypeEnum.Individual2);
             }
         }
 
@@ -131,7 +131,7 @@ namespace CalcEZ
         {
             get
             {
-                return EzResults.Assets.AnnualAssetInfo.InheritedIras.FindAll(x => x.AssetGrouping.OwnerType == ReferenceData.OwnerTypeEnum.Indiv1);
+                return EzResults.Assets.AnnualAssetInfo.InheritedIras.FindAll(x => x.AssetGrouping.OwnerType == ReferenceData.OwnerTypeEnum.Individual1);
             }
         }
 
@@ -139,7 +139,7 @@ namespace CalcEZ
         {
             get
             {
-                return EzResults.Assets.AnnualAssetInfo.InheritedIras.FindAll(x => x.AssetGrouping.OwnerType == ReferenceData.OwnerTypeEnum.Indiv2);
+                return EzResults.Assets.AnnualAssetInfo.InheritedIras.FindAll(x => x.AssetGrouping.OwnerType == ReferenceData.OwnerTypeEnum.Individual2);
             }
         }
 
@@ -157,8 +157,8 @@ namespace CalcEZ
                 // Both lists are taken from Primary benefits and differ only in income type. Find
                 // returns null when no benefit matches, so reading StoryPoints throws, and the
                 // catch below leaves the whole page unfilled.
-                List<SocialSecurityLogic.SocialSecurityStoryPoint> primaryData = model.Benefits.Find(x => x.SocialSecurityType == ReferenceData.SocialSecurityType.Primary && x.IncomeTypeCode == ReferenceData.IncomeTypeCode.SelfFirstUse).StoryPoints;
-                List<SocialSecurityLogic.SocialSecurityStoryPoint> spousalData = model.Benefits.Find(x => x.SocialSecurityType == ReferenceData.SocialSecurityType.Primary && x.IncomeTypeCode == ReferenceData.IncomeTypeCode.Spousal).StoryPoints;
+                List<SocialSecurityLogic.SocialSecurityStoryPoint> primaryData = model.Benefits.Find(x => x.SocialSecurityType == ReferenceData.SocialSecurityType.Retirement && x.IncomeTypeCode == ReferenceData.IncomeTypeCode.Indiv1SocialSecurity).StoryPoints;
+                List<SocialSecurityLogic.SocialSecurityStoryPoint> spousalData = model.Benefits.Find(x => x.SocialSecurityType == ReferenceData.SocialSecurityType.Retirement && x.IncomeTypeCode == ReferenceData.IncomeTypeCode.Indiv2SocialSecurity).StoryPoints;
 
                 // With no story points the header falls back to age 62 while the amount below
                 // falls back to zero, which the label shows as blank.

@@ -100,17 +100,17 @@ namespace CalcEZ
 
           // This column combines health and long-term-care premiums with Medicare premiums,
           // matching the "Medical & LTC" header.
-          row.Medical = EzResults.PreCalc.ExpenseDetails[i].MiscInsuranceDetails.FindAll(z => z.PolicyTypeCode == ReferenceData.InsurancePolicyTypeCode.Health || z.PolicyTypeCode == ReferenceData.InsurancePolicyTypeCode.LongTermCare).Sum(x => x.AnnualPremiumTodaysDollars) + mediCost;
+          row.Medical = EzResults.PreCalc.ExpenseDetails[i].MiscInsuranceDetails.FindAll(z => z.PolicyTypeCode == ReferenceData.InsurancePolicyTypeCode.Medical || z.PolicyTypeCode == ReferenceData.InsurancePolicyTypeCode.LongTermCare).Sum(x => x.AnnualPremiumTodaysDollars) + mediCost;
 
-          row.HomeOwnerPC = EzResults.PreCalc.ExpenseDetails[i].MiscInsuranceDetails.FindAll(z => z.PolicyTypeCode == ReferenceData.InsurancePolicyTypeCode.HomeOwner).Sum(x => x.AnnualPremiumTodaysDollars);
+          row.HomeOwnerPC = EzResults.PreCalc.ExpenseDetails[i].MiscInsuranceDetails.FindAll(z => z.PolicyTypeCode == ReferenceData.InsurancePolicyTypeCode.Other).Sum(x => x.AnnualPremiumTodaysDollars);
 
           row.LifeInsurance = EzResults.PreCalc.ExpenseDetails[i].LifeInsurancePremiumsTodaysDollars;
 
           // Liability payments are negated for the same reason. Mortgage and non-mortgage filters
           // split the list by type, so each liability lands in exactly one of the two columns.
-          row.Mortgages = -EzResults.PreCalc.Liabilities[i].FindAll(z => z.LiabilityType == ReferenceData.LiabilityTypeCode.Mortgage).Sum(x => x.TotalPayment);
+          row.Mortgages = -EzResults.PreCalc.Liabilities[i].FindAll(z => z.LiabilityType == ReferenceData.LiabilityTypeCode.HomeMortgage).Sum(x => x.TotalPayment);
 
-          row.OtherDebts = -EzResults.PreCalc.Liabilities[i].FindAll(z => z.LiabilityType != ReferenceData.LiabilityTypeCode.Mortgage).Sum(x => x.TotalPayment);
+          row.OtherDebts = -EzResults.PreCalc.Liabilities[i].FindAll(z => z.LiabilityType != ReferenceData.LiabilityTypeCode.HomeMortgage).Sum(x => x.TotalPayment);
 
           // The total is the sum of the ten money columns. A new column must be added here too, or
           // the total will no longer match the row. For example, 40,000 + 5,000 + 6,000 + 1,200 +

@@ -103,10 +103,10 @@ namespace CalcEZ
 
                     // The income, growth and pension collections are indexed by the same year, so
                     // each needs at least ProjectionYearCount entries.
-                    item.Indiv1Salary = (double)EzResults.PreCalc.Income[i][CalcEngine.WhatIfIncomeType.EmploymentNetIndiv1].TodayDollarsCashflowAmount;
-                    item.Indiv2Salary = (double)EzResults.PreCalc.Income[i][CalcEngine.WhatIfIncomeType.EmploymentNetIndiv2].TodayDollarsCashflowAmount;
-                    item.Indiv1Self = (double)EzResults.PreCalc.Income[i][CalcEngine.WhatIfIncomeType.SelfEmploymentIndiv1].TodayDollarsCashflowAmount;
-                    item.Indiv2Self = (double)EzResults.PreCalc.Income[i][CalcEngine.WhatIfIncomeType.SelfEmploymentIndiv2].TodayDollarsCashflowAmount;
+                    item.Indiv1Salary = (double)EzResults.PreCalc.Income[i][CalcEngine.WhatIfIncomeType.Indiv1SalaryAndWages].TodayDollarsCashflowAmount;
+                    item.Indiv2Salary = (double)EzResults.PreCalc.Income[i][CalcEngine.WhatIfIncomeType.Indiv2SalaryAndWages].TodayDollarsCashflowAmount;
+                    item.Indiv1Self = (double)EzResults.PreCalc.Income[i][CalcEngine.WhatIfIncomeType.Indiv1SelfEmployment].TodayDollarsCashflowAmount;
+                    item.Indiv2Self = (double)EzResults.PreCalc.Income[i][CalcEngine.WhatIfIncomeType.Indiv2SelfEmployment].TodayDollarsCashflowAmount;
 
                     // For equity/other assets only the income component of growth counts, while
                     // taxable and tax-free growth detail is summed whole.

@@ -119,30 +119,30 @@ namespace CalcEZ
         /// </summary>
         private void PopulateHeader()
         {
-            var d = EzResults.Taxes.DeductionForYear(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.Charitable, 0);
+            var d = EzResults.Taxes.DeductionForYear(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.CharitableContributions, 0);
             lblHeaderCharitablePct.ValueAsDouble = (double)d.GetPercentValue() * 100d;
             lblHeaderCharitableAmt.ValueAsDouble = (double)d.GetHardAmountComponent();
 
-            d = EzResults.Taxes.DeductionForYear(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.Medical, 0);
+            d = EzResults.Taxes.DeductionForYear(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.MedicalExpenses, 0);
             lblHeaderMedicalPct.ValueAsDouble = (double)d.GetPercentValue() * 100d;
             lblHeaderMedicalAmt.ValueAsDouble = (double)d.GetHardAmountComponent();
 
-            d = EzResults.Taxes.DeductionForYear(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.Property, 0);
+            d = EzResults.Taxes.DeductionForYear(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.PropertyTax, 0);
             // The header property value uses FutureMarketValue of year 0, while each row uses
             // StartingMarketValue. This requires ResidenceFv to hold at least one entry.
             lblHeaderPropertyValue.ValueAsDouble = (double)EzResults.PreCalc.ResidenceFv[0].FutureMarketValue;
             lblHeaderPropertyPct.ValueAsDouble = (double)d.GetPercentValue() * 100d;
             lblHeaderPropertyAmt.ValueAsDouble = (double)d.GetHardAmountComponent();
 
-            d = EzResults.Taxes.DeductionForYear(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.OtherTaxes, 0);
+            d = EzResults.Taxes.DeductionForYear(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.OtherNonPropertyOrStateTax, 0);
             lblHeaderOtherTaxPct.ValueAsDouble = (double)d.GetPercentValue() * 100d;
             lblHeaderOtherTaxAmt.ValueAsDouble = (double)d.GetHardAmountComponent();
 
-            d = EzResults.Taxes.DeductionForYear(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.Misc, 0);
+            d = EzResults.Taxes.DeductionForYear(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.Miscellaneous, 0);
             lblHeaderMiscPct.ValueAsDouble = (double)d.GetPercentValue() * 100d;
             lblHeaderMiscAmt.ValueAsDouble = (double)d.GetHardAmountComponent();
 
-            d = EzResults.Taxes.DeductionForYear(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.OtherInterest, 0);
+            d = EzResults.Taxes.DeductionForYear(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.OtherDeductableInterest, 0);
             lblHeaderOtherDedPct.ValueAsDouble = (double)d.GetPercentValue() * 100d;
             lblHeaderOtherDedAmt.ValueAsDouble = (double)d.GetHardAmountComponent();
         }
@@ -168,31 +168,31 @@ namespace CalcEZ
                     PropertyValue = EzResults.PreCalc.ResidenceFv[year].StartingMarketValue
                 };
 
-                var d = EzResults.Taxes.DeductionForYear(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.Charitable, year);
+                var d = EzResults.Taxes.DeductionForYear(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.CharitableContributions, year);
                 // The percentage column holds a dollar amount: gross income times the rate. For
                 // example, an income of 100,000 at a rate of 0.03 gives 3,000 here.
                 row.CharitablePct = row.GrossIncome * d.GetPercentValue();
                 row.CharitableAmt = d.HardAmountTodaysDollars;
 
-                d = EzResults.Taxes.DeductionForYear(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.Medical, year);
+                d = EzResults.Taxes.DeductionForYear(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.MedicalExpenses, year);
                 row.MedicalPct = row.GrossIncome * d.GetPercentValue();
                 row.MedicalAmt = d.HardAmountTodaysDollars;
 
-                d = EzResults.Taxes.DeductionForYear(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.Property, year);
+                d = EzResults.Taxes.DeductionForYear(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.PropertyTax, year);
                 // Property is the only deduction whose rate applies to the residence value instead
                 // of gross income. A value of 400,000 at 0.012 gives 4,800.
                 row.PropertyPct = row.PropertyValue * d.GetPercentValue();
                 row.PropertyAmt = d.HardAmountTodaysDollars;
 
-                d = EzResults.Taxes.DeductionForYear(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.OtherTaxes, year);
+                d = EzResults.Taxes.DeductionForYear(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.OtherNonPropertyOrStateTax, year);
                 row.OtherPct = row.GrossIncome * d.GetPercentValue();
                 row.OtherAmt = d.HardAmountTodaysDollars;
 
-                d = EzResults.Taxes.DeductionForYear(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.Misc, year);
+                d = EzResults.Taxes.DeductionForYear(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.Miscellaneous, year);
                 row.MiscPct = row.GrossIncome * d.GetPercentValue();
                 row.MiscAmt = d.HardAmountTodaysDollars;
 
-                d = EzResults.Taxes.DeductionForYear(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.OtherInterest, year);
+                d = EzResults.Taxes.DeductionForYear(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.OtherDeductableInterest, year);
                 row.OtherDedIntPct = row.GrossIncome * d.GetPercentValue();
                 row.OtherDedIntAmt = d.HardAmountTodaysDollars;
 

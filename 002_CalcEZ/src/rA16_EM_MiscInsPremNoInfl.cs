@@ -152,13 +152,13 @@ namespace CalcEZ
 					// split premiums between the two individuals
 
 					indiv1InsuranceDetails = expenseDetail.MiscInsuranceDetails
-						.Where(detail => detail.InsuredTypeCode != InsuredTypeCode.Indiv2)
+						.Where(detail => detail.InsuredTypeCode != InsuredTypeCode.Individual2)
 						.ToList();
 					// The first person gets every premium not coded Indiv2, so joint or other
 					// insured codes land in the first person's columns. The two filters are exact
 					// complements, so no premium is counted twice.
 					indiv2InsuranceDetails = expenseDetail.MiscInsuranceDetails
-						.Where(detail => detail.InsuredTypeCode == InsuredTypeCode.Indiv2)
+						.Where(detail => detail.InsuredTypeCode == InsuredTypeCode.Individual2)
 						.ToList();
 				}
 				else if (indiv1IsAlive)
@@ -176,12 +176,12 @@ namespace CalcEZ
 				// must hold at least one entry per expense year and stay in the same order.
 				decimal indiv1MedicarePremiums =
 					EzResults.Cashflow.EzSurplus[i].SurplusPieces.MiscInsurancePremiumExpense.MedicarePremiumsDetail.Where(
-						t => t != null && t.Owner == OwnerTypeEnum.Indiv1)
+						t => t != null && t.Owner == OwnerTypeEnum.Individual1)
 						.Sum(z => z.TodaysDollars);
 
 				decimal indiv2MedicarePremiums =
 					EzResults.Cashflow.EzSurplus[i].SurplusPieces.MiscInsurancePremiumExpense.MedicarePremiumsDetail.Where(
-						t => t != null && t.Owner == OwnerTypeEnum.Indiv2)
+						t => t != null && t.Owner == OwnerTypeEnum.Individual2)
 						.Sum(z => z.TodaysDollars);
 
 				// create row
@@ -198,13 +198,13 @@ namespace CalcEZ
 							.Sum(t => t.AnnualPremiumTodaysDollars),
 					Indiv1LongTermCare =
 						indiv1InsuranceDetails.Where(
-							detail => detail.PolicyTypeCode == InsurancePolicyTypeCode.NursingHealthCare)
+							detail => detail.PolicyTypeCode == InsurancePolicyTypeCode.LongTermCare)
 							.Sum(t => t.AnnualPremiumTodaysDollars),
 
 					Indiv1Medical =
 						indiv1InsuranceDetails.Where(
 							detail => detail.PolicyTypeCode == InsurancePolicyTypeCode.Medical
-									  || detail.PolicyTypeCode == InsurancePolicyTypeCode.MedicalDependent)
+									  || detail.PolicyTypeCode == InsurancePolicyTypeCode.MedicalPayrollDeduction)
 							.Sum(t => t.AnnualPremiumTodaysDollars)
 					  - indiv1MedicarePremiums,
 
@@ -219,17 +219,17 @@ namespace CalcEZ
 						detail => detail.PolicyTypeCode == InsurancePolicyTypeCode.Disability)
 						.Sum(t => t.AnnualPremiumTodaysDollars),
 					Indiv2LongTermCare = indiv2InsuranceDetails.Where(
-						detail => detail.PolicyTypeCode == InsurancePolicyTypeCode.NursingHealthCare)
+						detail => detail.PolicyTypeCode == InsurancePolicyTypeCode.LongTermCare)
 						.Sum(t => t.AnnualPremiumTodaysDollars),
 
 					Indiv2Medical = indiv2InsuranceDetails.Where(
 						detail => detail.PolicyTypeCode == InsurancePolicyTypeCode.Medical
-								  || detail.PolicyTypeCode == InsurancePolicyTypeCode.MedicalDependent)
+								  || detail.PolicyTypeCode == InsurancePolicyTypeCode.MedicalPayrollDeduction)
 						.Sum(t => t.AnnualPremiumTodaysDollars) - indiv2MedicarePremiums,
 
 					HomePC =
 						expenseDetail.MiscInsuranceDetails.Where(
-							detail => detail.PolicyTypeCode == InsurancePolicyTypeCode.Homeowner)
+							detail => detail.PolicyTypeCode == InsurancePolicyTypeCode.Other)
 							.Sum(t => t.AnnualPremiumTodaysDollars),
 
 					TotalPremiums = expenseDetail.MiscInsuranceDetails.Sum(t => t.AnnualPremiumTodaysDollars) +

@@ -57,8 +57,8 @@ namespace CalcEZ
                 // The catch below logs it, and the page prints without a data source.
                 var set = (new[]
                 {
-                    new { range = "incomework1", name = EMC.Indiv1FirstName, age = EngineResults.Indiv1Age, salary = CalcEngine.WhatIfIncomeType.Indiv1Salary, selfEmploy = CalcEngine.WhatIfIncomeType.Indiv1SelfEmployment, audit = "G22" },
-                    new { range = "incomework2", name = EMC.Indiv2FirstName, age = EngineResults.Indiv2Age, salary = CalcEngine.WhatIfIncomeType.Indiv2Salary, selfEmploy = CalcEngine.WhatIfIncomeType.Indiv2SelfEmployment, audit = "G23" }
+                    new { range = "incomework1", name = EMC.Indiv1FirstName, age = EngineResults.Indiv1Age, salary = CalcEngine.WhatIfIncomeType.Indiv1SalaryAndWages, selfEmploy = CalcEngine.WhatIfIncomeType.Indiv1SelfEmployment, audit = "G22" },
+                    new { range = "incomework2", name = EMC.Indiv2FirstName, age = EngineResults.Indiv2Age, salary = CalcEngine.WhatIfIncomeType.Indiv2SalaryAndWages, selfEmploy = CalcEngine.WhatIfIncomeType.Indiv2SelfEmployment, audit = "G23" }
                 }).First(t => t.range == SpreadsheetRange);
 
                 lblTitle.Text = set.name + " - Income Worksheet";

@@ -91,7 +91,7 @@ namespace CalcEZ {
                 // sale age falls outside the projection never appears.
                 int indiv1Age = EzResults.Indiv1Age + year;
                 List<Scenario_Asset> residences = EzResults.Scenario.ScenarioAssets
-                    .Where(z => z.AssetSubGroupCode == (int)Ez_AssetSubGroup.ResidenceForSale
+                    .Where(z => z.AssetSubGroupCode == (int)DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Residence
                                 && z.SoldAtIndiv1Age == indiv1Age)
                     .OrderBy(z => z.Name)
                     .ToList();

@@ -41,13 +41,13 @@ namespace CalcEZ
                 
                 // Rates come as fractions and are scaled for the percent format, so 0.25 prints as
                 // 25.00%.
-                lblHeaderTaxWithdrawalValue1.ValueAsDouble = EzResults.Taxes.OrdinaryTaxRate(0) * 100;
+                lblHeaderTaxWithdrawalValue1.ValueAsDouble = (double)EzResults.Taxes.OrdinaryTaxRate(0) * 100;
                 // Once retired, only the after-retirement rate is shown. Its value is still set
                 // above, but the label is hidden.
                 if (IsRetired)
                 lblHeaderTaxWithdrawalValue1.Visible = false;
-                lblHeaderTaxWithdrawalValue2.ValueAsDouble = EzResults.Taxes.RetirementOrdinaryTaxRate * 100;
-                lblHeaderAccountBalanceValue.ValueAsDouble = info.BeginningYearTotalValue(0);
+                lblHeaderTaxWithdrawalValue2.ValueAsDouble = (double)EzResults.Taxes.RetirementOrdinaryTaxRate * 100;
+                lblHeaderAccountBalanceValue.ValueAsDouble = (double)info.BeginningYearTotalValue(0);
                 
                 lblFootNote1.Text = "* Tax due on withdrawals and shortages is increased to include the tax due on the amount withdrawn to pay the tax, ";
                 lblFootNote2.Text = "   plus early distribution tax if applicable. Tax rates shown are before/after retirement.";
@@ -67,15 +67,15 @@ namespace CalcEZ
                     var rec = new RetirementPlan
                     {
                         IndivAge = IndivAge() + j,
-                        PersonalDeposits = info.PersonalContribution(j),
-                        RetirementPlans = info.CompanyContribution(j),
-                        PersonalWithdrawals = info.PersonalWithdrawal(j), 
-                        CashFlow = info.PreTaxCashFlowSurplusOrShortage(j),
-                        TaxDue = info.AssetTaxes(j),
-                        MinimumDistrib = -info.RmdCashflowAmount(j),
-                        RateOfReturn = info.RawRatesOfReturn(j).Sum() * 100,
-                        InterestEarned = info.GrowthDetail(j).Sum(),
-                        AccountBalance = info.EndYearTotalValue(j)
+                        PersonalDeposits = (double)info.PersonalContribution(j),
+                        RetirementPlans = (double)info.CompanyContribution(j),
+                        PersonalWithdrawals = (double)info.PersonalWithdrawal(j), 
+                        CashFlow = (double)info.PreTaxCashFlowSurplusOrShortage(j),
+                        TaxDue = (double)info.AssetTaxes(j),
+                        MinimumDistrib = (double)-info.RmdCashflowAmount(j),
+                        RateOfReturn = (double)info.RawRatesOfReturn(j).Sum() * 100,
+                        InterestEarned = (double)info.GrowthDetail(j).Sum(),
+                        AccountBalance = (double)info.EndYearTotalValue(j)
                     };
                     collection.Add(rec);
                 }

@@ -12,7 +12,7 @@ using CalcEngine.Results.Category;
 using CalcTPS;
 
 namespace CalcEZ {
-	public class rA28_EM_RetirementPlanSummary : Master_Reports.EasyMoneyMasterPage {
+	public class rA28_EM_RetirementPlanSummary : EasyMoneyMasterPage {
 		private System.ComponentModel.IContainer components = null;
 		private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader1;
 		private CalcTPS.MTXRLabel lblScenarioName;

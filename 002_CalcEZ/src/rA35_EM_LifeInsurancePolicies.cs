@@ -63,7 +63,7 @@ namespace CalcEZ
         {
             // Only these two type codes count as group or term. Every other code, including any
             // added later, falls into the permanent column.
-            return insDetail.PolicyTypeCode == InsurancePolicyTypeCode.GroupLife || insDetail.PolicyTypeCode == InsurancePolicyTypeCode.TermLife;
+            return insDetail.PolicyTypeCode == InsurancePolicyTypeCode.GroupTermLife || insDetail.PolicyTypeCode == InsurancePolicyTypeCode.PersonalTermLife;
         }
 
         private void rA35_EM_LifeInsurancePolicies_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
@@ -94,17 +94,17 @@ namespace CalcEZ
                     //show the values for the insured 1
 
                     //group and term value is determined by summing all "face amounts" coming from expenses that are group or term policies
-                    objLifePolicy.Indiv1Group = (double)this.EzResults.PreCalc.ExpenseDetails[projectionIndex].LifeInsuranceDetails.FindAll(x => this.IsGroupOrTerm(x) && InsuredTypeCode.Insured1 == x.InsuredTypeCode).Sum(z => z.FaceAmount);
+                    objLifePolicy.Indiv1Group = (double)this.EzResults.PreCalc.ExpenseDetails[projectionIndex].LifeInsuranceDetails.FindAll(x => this.IsGroupOrTerm(x) && InsuredTypeCode.Individual1 == x.InsuredTypeCode).Sum(z => z.FaceAmount);
 
                     //permanent in insurance is determined by summing all items other than group and term policies
                     //computation of group, term and net of loan are handled by cash flow sub routine
-                    objLifePolicy.Indiv1Permanent = (double)this.EzResults.PreCalc.ExpenseDetails[projectionIndex].LifeInsuranceDetails.FindAll(x => !this.IsGroupOrTerm(x) && InsuredTypeCode.Insured1 == x.InsuredTypeCode).Sum(z => z.FaceAmount) - (double)this.EzResults.PreCalc.ExpenseDetails[projectionIndex].LifeInsuranceDetails.FindAll(x => !this.IsGroupOrTerm(x) && InsuredTypeCode.Insured1 == x.InsuredTypeCode).Sum(z => z.LoanAmount);
+                    objLifePolicy.Indiv1Permanent = (double)this.EzResults.PreCalc.ExpenseDetails[projectionIndex].LifeInsuranceDetails.FindAll(x => !this.IsGroupOrTerm(x) && InsuredTypeCode.Individual1 == x.InsuredTypeCode).Sum(z => z.FaceAmount) - (double)this.EzResults.PreCalc.ExpenseDetails[projectionIndex].LifeInsuranceDetails.FindAll(x => !this.IsGroupOrTerm(x) && InsuredTypeCode.Individual1 == x.InsuredTypeCode).Sum(z => z.LoanAmount);
 
                     //calculated in FWC - premiums are the sum of the life insurance premiums for the insured from the expenses
                     objLifePolicy.Indiv1Premiums = (double)this.EzResults.PreCalc.ExpenseDetails[projectionIndex].LifeInsurancePremiumsIndiv1;
 
                     //cash values are determined by summing all NetWorthItems holding a value that are "Life Insurance" and "Insured 1"
-                    objLifePolicy.Indiv1CashValues = (double)this.EzResults.PreCalc.NetWorthItems[projectionIndex].FindAll(x => NetWorthType.LifeInsurance == x.Type && OwnerTypeEnum.Indiv1 == x.OwnerTypeEnum).Sum(z => z.Value);
+                    objLifePolicy.Indiv1CashValues = (double)this.EzResults.PreCalc.NetWorthItems[projectionIndex].FindAll(x => CalcEngine.PreCalculations.NetWorthType.LifeInsuranceCashValue == x.Type && OwnerTypeEnum.Individual1 == x.OwnerTypeEnum).Sum(z => z.Value);
 
                     //INDIVIDUAL 2
                     //set the age
@@ -113,17 +113,17 @@ namespace CalcEZ
                     // get the life insurance for insured 2
 
                     //group and term value is determined by summing all "face amounts" coming from expenses that are group or term policies
-                    objLifePolicy.Indiv2Group = (double)this.EzResults.PreCalc.ExpenseDetails[projectionIndex].LifeInsuranceDetails.FindAll(x => this.IsGroupOrTerm(x) && InsuredTypeCode.Insured2 == x.InsuredTypeCode).Sum(z => z.FaceAmount);
+                    objLifePolicy.Indiv2Group = (double)this.EzResults.PreCalc.ExpenseDetails[projectionIndex].LifeInsuranceDetails.FindAll(x => this.IsGroupOrTerm(x) && InsuredTypeCode.Individual2 == x.InsuredTypeCode).Sum(z => z.FaceAmount);
 
                     //permanent in insurance is determined by summing all items other than group and term policies
                     //computation of group, term and net of loan are handled by cash flow sub routine
-                    objLifePolicy.Indiv2Permanent = (double)this.EzResults.PreCalc.ExpenseDetails[projectionIndex].LifeInsuranceDetails.FindAll(x => !this.IsGroupOrTerm(x) && InsuredTypeCode.Insured2 == x.InsuredTypeCode).Sum(z => z.FaceAmount) - (double)this.EzResults.PreCalc.ExpenseDetails[projectionIndex].LifeInsuranceDetails.FindAll(x => !this.IsGroupOrTerm(x) && InsuredTypeCode.Insured2 == x.InsuredTypeCode).Sum(z => z.LoanAmount);
+                    objLifePolicy.Indiv2Permanent = (double)this.EzResults.PreCalc.ExpenseDetails[projectionIndex].LifeInsuranceDetails.FindAll(x => !this.IsGroupOrTerm(x) && InsuredTypeCode.Individual2 == x.InsuredTypeCode).Sum(z => z.FaceAmount) - (double)this.EzResults.PreCalc.ExpenseDetails[projectionIndex].LifeInsuranceDetails.FindAll(x => !this.IsGroupOrTerm(x) && InsuredTypeCode.Individual2 == x.InsuredTypeCode).Sum(z => z.LoanAmount);
 
                     //calculated in FWC - premiums are the sum of the life insurance premiums for the insured from the expenses
                     objLifePolicy.Indiv2Premiums = (double)this.EzResults.PreCalc.ExpenseDetails[projectionIndex].LifeInsurancePremiumsIndiv2;
 
                     //cash values are determined by summing all NetWorthItems holding a value that are "Life Insurance" and "Insured 2"
-                    objLifePolicy.Indiv2CashValues = (double)this.EzResults.PreCalc.NetWorthItems[projectionIndex].FindAll(x => NetWorthType.LifeInsurance == x.Type && OwnerTypeEnum.Indiv2 == x.OwnerTypeEnum).Sum(z => z.Value);
+                    objLifePolicy.Indiv2CashValues = (double)this.EzResults.PreCalc.NetWorthItems[projectionIndex].FindAll(x => CalcEngine.PreCalculations.NetWorthType.LifeInsuranceCashValue == x.Type && OwnerTypeEnum.Individual2 == x.OwnerTypeEnum).Sum(z => z.Value);
                     objLifePolicies.Add(objLifePolicy);
                 }
 
@@ -138,7 +138,7 @@ namespace CalcEZ
             {
                 // Any failure while building rows is logged at Information level and not rethrown.
                 // The page still prints with whatever labels and data were set before the failure.
-                this.ErrorRecorder.LogError(exc, "2BBACBA4-EF0A-4804-B10B-C0AFA68C87CD", EventLogEntryType.Information);
+                ErrorRecorder.LogError(exc, "2BBACBA4-EF0A-4804-B10B-C0AFA68C87CD", EventLogEntryType.Information);
             }
         }
 

@@ -113,18 +113,18 @@ namespace CalcEZ
                     Indiv2Age = this._RCB.Indiv2Exists ? _RCB.CalcResultObject.Scenario.CurrentAge2 + i : 0,
                     //
                     LB_TotalBalances = this.GetOwnerBalance(null, i),
-                    LB_Indiv1 = this.GetOwnerBalance(OwnerTypeEnum.Annuitant, i),
-                    LB_Indiv2 = this.GetOwnerBalance(OwnerTypeEnum.Annuitant2, i),
+                    LB_Indiv1 = this.GetOwnerBalance(OwnerTypeEnum.Individual1, i),
+                    LB_Indiv2 = this.GetOwnerBalance(OwnerTypeEnum.Individual2, i),
                     LB_Joint = this.GetOwnerBalance(OwnerTypeEnum.Joint, i),
-                    LB_CProp = this.GetOwnerBalance(OwnerTypeEnum.CommunityProp, i),
-                    LB_Trust = this.GetOwnerBalance(OwnerTypeEnum.Trust, i) + this.GetOwnerBalance(OwnerTypeEnum.ManagedIRAJointTrust, i),
+                    LB_CProp = this.GetOwnerBalance(OwnerTypeEnum.CommunityProperty, i),
+                    LB_Trust = this.GetOwnerBalance(OwnerTypeEnum.IrrevocableTrust, i) + this.GetOwnerBalance(OwnerTypeEnum.Other, i),
                     //
                     LP_TotalBalances = this.GetOwnerPayment(null, i),
-                    LP_Indiv1 = this.GetOwnerPayment(OwnerTypeEnum.Annuitant, i),
-                    LP_Indiv2 = this.GetOwnerPayment(OwnerTypeEnum.Annuitant2, i),
+                    LP_Indiv1 = this.GetOwnerPayment(OwnerTypeEnum.Individual1, i),
+                    LP_Indiv2 = this.GetOwnerPayment(OwnerTypeEnum.Individual2, i),
                     LP_Joint = this.GetOwnerPayment(OwnerTypeEnum.Joint, i),
-                    LP_CProp = this.GetOwnerPayment(OwnerTypeEnum.CommunityProp, i),
-                    LP_Trust = this.GetOwnerPayment(OwnerTypeEnum.Gift, i) + this.GetOwnerPayment(OwnerTypeEnum.ManagedIRAJointTrust, i),
+                    LP_CProp = this.GetOwnerPayment(OwnerTypeEnum.CommunityProperty, i),
+                    LP_Trust = this.GetOwnerPayment(OwnerTypeEnum.IrrevocableTrust, i) + this.GetOwnerPayment(OwnerTypeEnum.Other, i),
                 };
 
                 theRows.Add(aRow);

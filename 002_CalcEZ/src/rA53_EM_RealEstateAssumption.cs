@@ -6,7 +6,6 @@ using CalcTPS;
 using DevExpress.XtraReports.UI;
 using System;
 using System.Drawing;
-using System.Configuration;
 using System.Linq;
 using System.ComponentModel;
 using System.Diagnostics;

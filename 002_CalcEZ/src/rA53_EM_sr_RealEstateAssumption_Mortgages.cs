@@ -11,7 +11,6 @@ using System.Configuration;
 using System.Data.SqlClient;
 using DataModels;
 using CalcEngine.UtilityClasses;
-using static CalcTPS.Utilities;
 using CalcTPS;
 
 namespace CalcEZ

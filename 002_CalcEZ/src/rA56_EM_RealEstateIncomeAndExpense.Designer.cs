@@ -116,8 +116,8 @@ namespace CalcEZ
 				lblHeaderOtherIncomePercentage.ValueAsDouble = (double)_property.Property.OtherIncomeIncRate;
 				lblHeaderManagementAmount.ValueAsDouble = GetStartingExpense(RentalRealEstateExpenseTypeCode.Management);
 				lblHeaderManagementPercentage.ValueAsDouble = GetStartingExpenseIncrease(RentalRealEstateExpenseTypeCode.Management);
-				lblHeaderRepairAmount.ValueAsDouble = GetStartingExpense(RentalRealEstateExpenseTypeCode.RepairsAndMaintenance);
-				lblHeaderRepairPercentage.ValueAsDouble = GetStartingExpenseIncrease(RentalRealEstateExpenseTypeCode.RepairsAndMaintenance);
+				lblHeaderRepairAmount.ValueAsDouble = GetStartingExpense(RentalRealEstateExpenseTypeCode.RepairAndMaintenance);
+				lblHeaderRepairPercentage.ValueAsDouble = GetStartingExpenseIncrease(RentalRealEstateExpenseTypeCode.RepairAndMaintenance);
 				lblHeaderInsuranceAmount.ValueAsDouble = GetStartingExpense(RentalRealEstateExpenseTypeCode.Insurance);
 				lblHeaderInsurancePercentage.ValueAsDouble = GetStartingExpenseIncrease(RentalRealEstateExpenseTypeCode.Insurance);
 				lblHeaderPropertyTaxAmount.ValueAsDouble = GetStartingExpense(RentalRealEstateExpenseTypeCode.PropertyTax);
@@ -143,7 +143,7 @@ namespace CalcEZ
 						OtherIncome = (double)data.OtherIncome,
 						TotalIncome = (double)data.TotalIncome,
 						Mngt = GetFutureExpenseAmount(RentalRealEstateExpenseTypeCode.Management, futureIndex),
-						Rep = GetFutureExpenseAmount(RentalRealEstateExpenseTypeCode.RepairsAndMaintenance, futureIndex),
+						Rep = GetFutureExpenseAmount(RentalRealEstateExpenseTypeCode.RepairAndMaintenance, futureIndex),
 						Insur = GetFutureExpenseAmount(RentalRealEstateExpenseTypeCode.Insurance, futureIndex),
 						PropTax = GetFutureExpenseAmount(RentalRealEstateExpenseTypeCode.PropertyTax, futureIndex),
 						OtherExpense = GetFutureExpenseAmount(RentalRealEstateExpenseTypeCode.Other, futureIndex),

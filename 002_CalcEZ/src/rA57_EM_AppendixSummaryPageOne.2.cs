@@ -278,18 +278,18 @@ namespace CalcEZ
                 lblTaxFree_ROR.TextAsDouble = (double)(results.Assets.AnnualAssetInfo.TaxFree.EffectiveRatesOfReturn(0).Interest * 100);
 
                 lblTaxDef_Tot.TextAsDouble = taxdeferredTotal;
-                lblTaxDef_Indiv1.TextAsDouble = GetAssetValueByAssetAndType(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Deferred, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1);
-                lblTaxDef_Indiv2.TextAsDouble = GetAssetValueByAssetAndType(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Deferred, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2);
-                lblTaxDef_Joint.TextAsDouble = GetAssetValueJointCPOrTrustOther(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Deferred, true);
-                lblTaxDef_Trust.TextAsDouble = GetAssetValueJointCPOrTrustOther(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Deferred, false);
+                lblTaxDef_Indiv1.TextAsDouble = GetAssetValueByAssetAndType(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxDeferred, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1);
+                lblTaxDef_Indiv2.TextAsDouble = GetAssetValueByAssetAndType(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxDeferred, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2);
+                lblTaxDef_Joint.TextAsDouble = GetAssetValueJointCPOrTrustOther(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxDeferred, true);
+                lblTaxDef_Trust.TextAsDouble = GetAssetValueJointCPOrTrustOther(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxDeferred, false);
                 lblTaxDef_MA.TextAsDouble = (double)(results.Assets.AnnualAssetInfo.TaxDeferred.PersonalContribution(0) / 12);
                 lblTaxDef_ROR.TextAsDouble = (double)(results.Assets.AnnualAssetInfo.TaxDeferred.EffectiveRatesOfReturn(0).Interest * 100);
 
                 lblEquity_Tot.TextAsDouble = equityTotal;
-                lblEquity_Indiv1.TextAsDouble = GetAssetValueByAssetAndType(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Equity, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1);
-                lblEquity_Indiv2.TextAsDouble = GetAssetValueByAssetAndType(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Equity, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2);
-                lblEquity_Joint.TextAsDouble = GetAssetValueJointCPOrTrustOther(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Equity, true);
-                lblEquity_Trust.TextAsDouble = GetAssetValueJointCPOrTrustOther(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Equity, false);
+                lblEquity_Indiv1.TextAsDouble = GetAssetValueByAssetAndType(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Other, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1);
+                lblEquity_Indiv2.TextAsDouble = GetAssetValueByAssetAndType(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Other, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2);
+                lblEquity_Joint.TextAsDouble = GetAssetValueJointCPOrTrustOther(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Other, true);
+                lblEquity_Trust.TextAsDouble = GetAssetValueJointCPOrTrustOther(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Other, false);
                 lblEquity_MA.TextAsDouble = (double)(results.Assets.AnnualAssetInfo.EquityOther.PersonalContribution(0) / 12);
                 // Unlike the other three asset types, this return sums all components of the
                 // effective rates, not only Interest. It is then scaled by 100 in the same way.
@@ -309,15 +309,15 @@ namespace CalcEZ
                 lblTaxFree_Joint_Per.TextAsDouble = GetAssetRatioForJointCPOrTrustOther(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxFree, true);
                 lblTaxFree_Trust_Per.TextAsDouble = GetAssetRatioForJointCPOrTrustOther(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxFree, false);
 
-                lblTaxDef_Indiv1_Per.TextAsDouble = GetAssetRatioForOwnership(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Deferred, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1);
-                lblTaxDef_Indiv2_Per.TextAsDouble = GetAssetRatioForOwnership(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Deferred, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2);
-                lblTaxDef_Joint_Per.TextAsDouble = GetAssetRatioForJointCPOrTrustOther(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Deferred, true);
-                lblTaxDef_Trust_Per.TextAsDouble = GetAssetRatioForJointCPOrTrustOther(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Deferred, false);
+                lblTaxDef_Indiv1_Per.TextAsDouble = GetAssetRatioForOwnership(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxDeferred, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1);
+                lblTaxDef_Indiv2_Per.TextAsDouble = GetAssetRatioForOwnership(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxDeferred, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2);
+                lblTaxDef_Joint_Per.TextAsDouble = GetAssetRatioForJointCPOrTrustOther(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxDeferred, true);
+                lblTaxDef_Trust_Per.TextAsDouble = GetAssetRatioForJointCPOrTrustOther(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxDeferred, false);
 
-                lblEquity_Indiv1_Per.TextAsDouble = GetAssetRatioForOwnership(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Equity, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1);
-                lblEquity_Indiv2_Per.TextAsDouble = GetAssetRatioForOwnership(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Equity, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2);
-                lblEquity_Joint_Per.TextAsDouble = GetAssetRatioForJointCPOrTrustOther(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Equity, true);
-                lblEquity_Trust_Per.TextAsDouble = GetAssetRatioForJointCPOrTrustOther(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Equity, false);
+                lblEquity_Indiv1_Per.TextAsDouble = GetAssetRatioForOwnership(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Other, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1);
+                lblEquity_Indiv2_Per.TextAsDouble = GetAssetRatioForOwnership(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Other, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2);
+                lblEquity_Joint_Per.TextAsDouble = GetAssetRatioForJointCPOrTrustOther(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Other, true);
+                lblEquity_Trust_Per.TextAsDouble = GetAssetRatioForJointCPOrTrustOther(DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Other, false);
 
                 lblUseJointProperty.Text = results.Estate.UseJointForCst.YesNo();
                 #endregion
@@ -391,13 +391,13 @@ namespace CalcEZ
                 // The rate-of-return column is computed over the whole asset list for each
                 // sub-group. It ignores the owner split used by the value rows above.
                 List < DataModels.Scenario_Asset > scenarioAssetsList = results.Scenario.ScenarioAssets;
-                lblAR_Res.TextAsDouble = GetAssetWeightedAverage(scenarioAssetsList, new List<DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode> { DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Principal_Residence });
-                lblAR_PP.TextAsDouble = GetAssetWeightedAverage(scenarioAssetsList, new List<DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode> { DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Personal_Property });
-                lblAR_JF.TextAsDouble = GetAssetWeightedAverage(scenarioAssetsList, new List<DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode> { DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Jewelry_Furs });
-                lblAR_AA.TextAsDouble = GetAssetWeightedAverage(scenarioAssetsList, new List<DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode> { DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Antiques_Art, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Antiques_Art });
-                lblAR_A.TextAsDouble = GetAssetWeightedAverage(scenarioAssetsList, new List<DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode> { DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Automobiles });
-                lblAR_RV.TextAsDouble = GetAssetWeightedAverage(scenarioAssetsList, new List<DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode> { DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Recreational_Vehicles });
-                lblAR_OPA.TextAsDouble = GetAssetWeightedAverage(scenarioAssetsList, new List<DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode> { DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Other_Personal_Assets });
+                lblAR_Res.TextAsDouble = GetAssetWeightedAverage(scenarioAssetsList, new List<DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode> { DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Residence });
+                lblAR_PP.TextAsDouble = GetAssetWeightedAverage(scenarioAssetsList, new List<DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode> { DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.PersonalProperty });
+                lblAR_JF.TextAsDouble = GetAssetWeightedAverage(scenarioAssetsList, new List<DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode> { DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.JewelryFur });
+                lblAR_AA.TextAsDouble = GetAssetWeightedAverage(scenarioAssetsList, new List<DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode> { DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Antique, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Antique });
+                lblAR_A.TextAsDouble = GetAssetWeightedAverage(scenarioAssetsList, new List<DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode> { DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Automobile });
+                lblAR_RV.TextAsDouble = GetAssetWeightedAverage(scenarioAssetsList, new List<DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode> { DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.RV });
+                lblAR_OPA.TextAsDouble = GetAssetWeightedAverage(scenarioAssetsList, new List<DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode> { DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.OtherPersonalAsset });
 
                 #endregion
             }

@@ -6,7 +6,7 @@ using CalcEngine;
 
 namespace CalcEZ
 {
-    public partial class rA57_EM_AppendixSummaryPageOne : CalcTPS.EasyMoneyMasterPage
+    public partial class rA57_EM_AppendixSummaryPageOne : EasyMoneyMasterPage
     {
 
         private void InitializeComponentPart9()

@@ -84,19 +84,19 @@ namespace CalcEZ
 			{
 				// Index 0 is the first plan year, so this is the start-of-plan total scaled by
 				// this owner's share, e.g. 200,000 taxable at ratio 0.4 gives 80,000.
-				val = i.Taxable.BeginningYearTotalValue(0) * owner_.GetAssetRatio(AssetTypeCode.Taxable);
+				val = (double)i.Taxable.BeginningYearTotalValue(0) * owner_.GetAssetRatio(AssetTypeCode.Taxable);
 			}
 			else if (assetType == AssetTypeCode.TaxDeferred)
 			{
-				val = i.TaxDeferred.BeginningYearTotalValue(0) * owner_.GetAssetRatio(AssetTypeCode.TaxDeferred);
+				val = (double)i.TaxDeferred.BeginningYearTotalValue(0) * owner_.GetAssetRatio(AssetTypeCode.TaxDeferred);
 			}
-			else if (assetType == AssetTypeCode.EquityOther)
+			else if (assetType == AssetTypeCode.Other)
 			{
-				val = i.EquityOther.BeginningYearTotalValue(0) * owner_.GetAssetRatio(AssetTypeCode.EquityOther);
+				val = (double)i.EquityOther.BeginningYearTotalValue(0) * owner_.GetAssetRatio(AssetTypeCode.Other);
 			}
 			else if (assetType == AssetTypeCode.TaxFree)
 			{
-				val = i.TaxFree.BeginningYearTotalValue(0) * owner_.GetAssetRatio(AssetTypeCode.TaxFree);
+				val = (double)i.TaxFree.BeginningYearTotalValue(0) * owner_.GetAssetRatio(AssetTypeCode.TaxFree);
 			}
 			else
 			{
@@ -116,16 +116,16 @@ namespace CalcEZ
 			switch (assetType)
 			{
 				case AssetTypeCode.Taxable:
-					r = e.Taxable.BeginningYearTotalValue(0) * ei.GetAssetRatio(AssetTypeCode.Taxable);
+					r = (double)e.Taxable.BeginningYearTotalValue(0) * ei.GetAssetRatio(AssetTypeCode.Taxable);
 					break;
 				case AssetTypeCode.TaxFree:
-					r = e.TaxFree.BeginningYearTotalValue(0) * ei.GetAssetRatio(AssetTypeCode.TaxFree);
+					r = (double)e.TaxFree.BeginningYearTotalValue(0) * ei.GetAssetRatio(AssetTypeCode.TaxFree);
 					break;
 				case AssetTypeCode.TaxDeferred:
-					r = e.TaxDeferred.BeginningYearTotalValue(0) * ei.GetAssetRatio(AssetTypeCode.TaxDeferred);
+					r = (double)e.TaxDeferred.BeginningYearTotalValue(0) * ei.GetAssetRatio(AssetTypeCode.TaxDeferred);
 					break;
-				case AssetTypeCode.EquityOther:
-					r = e.EquityOther.BeginningYearTotalValue(0) * ei.GetAssetRatio(AssetTypeCode.EquityOther);
+				case AssetTypeCode.Other:
+					r = (double)e.EquityOther.BeginningYearTotalValue(0) * ei.GetAssetRatio(AssetTypeCode.Other);
 					break;
 				default:
 					throw new Exception("Incorrect asset type code");
@@ -169,8 +169,8 @@ namespace CalcEZ
 				case AssetTypeCode.TaxDeferred:
 					val = owner_.GetAssetRatio(AssetTypeCode.TaxDeferred) * 100;
 					break;
-				case AssetTypeCode.EquityOther:
-					val = owner_.GetAssetRatio(AssetTypeCode.EquityOther) * 100;
+				case AssetTypeCode.Other:
+					val = owner_.GetAssetRatio(AssetTypeCode.Other) * 100;
 					break;
 			}
 
@@ -207,8 +207,8 @@ namespace CalcEZ
 				case AssetTypeCode.TaxDeferred:
 					val = ownership.GetAssetRatio(AssetTypeCode.TaxDeferred) * 100;
 					break;
-				case AssetTypeCode.EquityOther:
-					val = ownership.GetAssetRatio(AssetTypeCode.EquityOther) * 100;
+				case AssetTypeCode.Other:
+					val = ownership.GetAssetRatio(AssetTypeCode.Other) * 100;
 					break;
 			}
 

@@ -4,13 +4,10 @@
 using System.Windows.Forms;
 using System.Drawing;
 
-using CalculatorModel = rCalculators.Calculator;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using DataModel = rOutput.DataModel;
 using CalcTPS;
 using SpreadsheetGear;
-using ReportStylerAID = rtxrCalcEZReportStyler.ReportStylerAID;
 
 
 #endregion "Imports"

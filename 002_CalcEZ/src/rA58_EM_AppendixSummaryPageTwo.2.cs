@@ -327,5 +327,11 @@ namespace CalcEZ
                 string msg = ex.Message;
             }
         }
+
+        /// <summary>
+        /// Owners printed in the trust column: the trusts and every other owner without a column of its own.
+        /// </summary>
+        private bool IsTrustOrOther(DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum ownerType) =>
+            (int)ownerType > (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.CommunityProperty;
     }
 }

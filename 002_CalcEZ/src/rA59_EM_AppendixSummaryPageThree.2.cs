@@ -51,7 +51,7 @@ namespace CalcEZ
                 lblNotQualifiedSSIndiv1.Text = results.Scenario.TaxData.Indiv1UnqualifiedForSocialSecurity != null && (bool)results.Scenario.TaxData.Indiv1UnqualifiedForSocialSecurity ? "Yes" : "";
 
                 // Client Salary
-                var clientSalaryItem = results.PreCalc.Income.First().Where(ir => ir.Key == WhatIfIncomeType.ClientSalaryWage).FirstOrDefault().Value;
+                var clientSalaryItem = results.PreCalc.Income.First().Where(ir => ir.Key == WhatIfIncomeType.Indiv1SalaryAndWages).FirstOrDefault().Value;
                 lblClientSalaryPresent.TextAsDouble = (double)clientSalaryItem.TodayDollarsCashflowAmount;
                 // The stored rate is a fraction and is shown as a percent, so 0.03 is shown as 3.
                 lblClientSalaryIncreaseRate.TextAsDouble = (double)clientSalaryItem.AnnualIncreaseRate * 100;
@@ -98,7 +98,7 @@ namespace CalcEZ
                 // Interest from TaxExemptInterest payouts is kept apart so that it stays out of
                 // cash-flow interest. For example, if payouts hold 1000 of interest and 300 of it
                 // is tax-exempt, 700 is left.
-                var MunicipalOwnershipInterest = payouts.Where(t => t.Type == AssetTypeCode.TaxExemptInterest).Sum(z => z.Interest);
+                var MunicipalOwnershipInterest = payouts.Where(t => t.Type == AssetTypeCode.TaxFree).Sum(z => z.Interest);
                 var nonMunicipalOwnershipInterest = (payouts.Sum(t => t.Interest) - MunicipalOwnershipInterest);
 
                 // With the tax-report override on, the gross interest is shown. With it off, only
@@ -112,7 +112,7 @@ namespace CalcEZ
 
                 // This reads the self-employment wage entry from the same first income entry. A
                 // missing entry throws just as it does for salary.
-                var clientSalaryWageOHPart = results.PreCalc.Income.First().Where(i => i.Key == WhatIfIncomeType.ClientSEWage).FirstOrDefault().Value;
+                var clientSalaryWageOHPart = results.PreCalc.Income.First().Where(i => i.Key == WhatIfIncomeType.Indiv1SelfEmployment).FirstOrDefault().Value;
                 lblClientSEPresent.TextAsDouble = (double)clientSalaryWageOHPart.TodayDollarsCashflowAmount;
                 lblClientSEIncreaseRate.TextAsDouble = (double)clientSalaryWageOHPart.AnnualIncreaseRate * 100;
                 lblClientSECashFlow.TextAsDouble = (double)clientSalaryWageOHPart.CashflowAmount;
@@ -122,8 +122,8 @@ namespace CalcEZ
                 {
                     // Both spouse lookups run before any spouse label is set. A missing entry
                     // leaves all spouse labels at their designer text.
-                    var spouseSalaryItem = results.PreCalc.Income.First().Where(ir => ir.Key == WhatIfIncomeType.SpouseSalaryWage).FirstOrDefault().Value;
-                    var spouseSalaryWageOHPart = results.PreCalc.Income.First().Where(i => i.Key == WhatIfIncomeType.SpouseSEWage).FirstOrDefault().Value;
+                    var spouseSalaryItem = results.PreCalc.Income.First().Where(ir => ir.Key == WhatIfIncomeType.Indiv2SalaryAndWages).FirstOrDefault().Value;
+                    var spouseSalaryWageOHPart = results.PreCalc.Income.First().Where(i => i.Key == WhatIfIncomeType.Indiv2SelfEmployment).FirstOrDefault().Value;
 
                     lblIndiv2FN1.Text = results.Indiv2Name;
                     lblWagesExemptIndiv2.Text = results.Scenario.TaxData.Indiv2ExemptFromFica != null && (bool)results.Scenario.TaxData.Indiv2ExemptFromFica ? "Yes" : "";
@@ -197,8 +197,8 @@ namespace CalcEZ
                 lblPensionDisability.TextAsDouble = cDST.PensionIncome;
 
                 // Module 3 SS Logic Start
-                var clientSSLogic = results.Scenario.Income.Where(x => x.IncomeType == IncomeTypeCode.SocialSecurity_03).FirstOrDefault();
-                var spouseSSLogic = results.Scenario.Income.Where(x => x.IncomeType == IncomeTypeCode.SocialSecurity_04).FirstOrDefault();
+                var clientSSLogic = results.Scenario.Income.Where(x => x.IncomeType == IncomeTypeCode.Indiv1SocialSecurity).FirstOrDefault();
+                var spouseSSLogic = results.Scenario.Income.Where(x => x.IncomeType == IncomeTypeCode.Indiv2SocialSecurity).FirstOrDefault();
                 // Each person's own retirement state picks the retired or pre-retired Social
                 // Security amount. The spouse uses their own age, not the client's.
                 var clientRetiredOrNot = (double)(clientRetired ? clientSSLogic.RetiredAnnualAmt : clientSSLogic.PreRetiredAnnualAmt);
@@ -214,7 +214,7 @@ namespace CalcEZ
                 lblSSCashFlow.TextAsDouble = (double)pensionTotalFederal.SocialSecurity;
 
                 // Disability
-                lblSSDisability.Text = string.Format("{0}/", Math.Round(results.PreCalc.Income[0][WhatIfIncomeType.SocialSecurity].DisabilityAmount, 0)) + string.Format("{0}", Math.Round(0.0001, 0));
+                lblSSDisability.Text = string.Format("{0}/", Math.Round(results.PreCalc.Income[0][WhatIfIncomeType.Indiv1SocialSecurity].DisabilityAmount, 0)) + string.Format("{0}", Math.Round(0.0001, 0));
 
                 // A missing tax data item makes FirstOrDefault return null, and reading
                 // CurrentAnnualAmt then throws.
@@ -226,12 +226,12 @@ namespace CalcEZ
                 lblOtherStateIncomeTax.TextAsDouble = (double)results.Scenario.TaxDataItems.FirstOrDefault(x => x.TaxDataItem == TaxDataItemTypeCode.OtherStateIncomeTax).CurrentAnnualAmt;
 
                 var taxDeduct = results.Scenario.ItemizedDeductions;
-                var taxCharitable = taxDeduct.FirstOrDefault(x => x.ItemizedDeductionType == ItemizedDeductionTypeCode.CharitableContributionsAndGifts);
-                var taxMisc = taxDeduct.FirstOrDefault(x => x.ItemizedDeductionType == ItemizedDeductionTypeCode.MiscellaneousDeductions);
-                var taxOtherDeductable = taxDeduct.FirstOrDefault(x => x.ItemizedDeductionType == ItemizedDeductionTypeCode.OtherDeductibleInterest);
-                var taxOtherTax = taxDeduct.FirstOrDefault(x => x.ItemizedDeductionType == ItemizedDeductionTypeCode.OtherTaxes);
-                var taxPropertyTax = taxDeduct.FirstOrDefault(x => x.ItemizedDeductionType == ItemizedDeductionTypeCode.PropertyTaxes);
-                var taxMedicalExpense = taxDeduct.FirstOrDefault(x => x.ItemizedDeductionType == ItemizedDeductionTypeCode.MedicalAndDentalExpenses);
+                var taxCharitable = taxDeduct.FirstOrDefault(x => x.ItemizedDeductionType == ItemizedDeductionTypeCode.CharitableContributions);
+                var taxMisc = taxDeduct.FirstOrDefault(x => x.ItemizedDeductionType == ItemizedDeductionTypeCode.Miscellaneous);
+                var taxOtherDeductable = taxDeduct.FirstOrDefault(x => x.ItemizedDeductionType == ItemizedDeductionTypeCode.OtherDeductableInterest);
+                var taxOtherTax = taxDeduct.FirstOrDefault(x => x.ItemizedDeductionType == ItemizedDeductionTypeCode.OtherNonPropertyOrStateTax);
+                var taxPropertyTax = taxDeduct.FirstOrDefault(x => x.ItemizedDeductionType == ItemizedDeductionTypeCode.PropertyTax);
+                var taxMedicalExpense = taxDeduct.FirstOrDefault(x => x.ItemizedDeductionType == ItemizedDeductionTypeCode.MedicalExpenses);
 
                 // Every itemized deduction picks its retired or pre-retired values from the
                 // client's retirement state alone, even when a spouse exists. A deduction type

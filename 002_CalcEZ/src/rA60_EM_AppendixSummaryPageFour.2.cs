@@ -62,14 +62,14 @@ namespace CalcEZ
 
                 // ExpenseDetails[0] is the first projection year, so face amounts reflect current
                 // coverage only.
-                lblIndiv1_I1.TextAsDouble = (double)EngineResults.PreCalc.ExpenseDetails[0].LifeInsuranceDetails.FindAll(x => IsGroupOrTerm(x) && x.InsuredTypeCode == InsuredTypeCode.Client).Sum(x => x.FaceAmount);
-                lblIndiv2_I1.TextAsDouble = (double)EngineResults.PreCalc.ExpenseDetails[0].LifeInsuranceDetails.FindAll(x => IsGroupOrTerm(x) && x.InsuredTypeCode == InsuredTypeCode.Spouse).Sum(x => x.FaceAmount);
+                lblIndiv1_I1.TextAsDouble = (double)EngineResults.PreCalc.ExpenseDetails[0].LifeInsuranceDetails.FindAll(x => IsGroupOrTerm(x) && x.InsuredTypeCode == InsuredTypeCode.Individual1).Sum(x => x.FaceAmount);
+                lblIndiv2_I1.TextAsDouble = (double)EngineResults.PreCalc.ExpenseDetails[0].LifeInsuranceDetails.FindAll(x => IsGroupOrTerm(x) && x.InsuredTypeCode == InsuredTypeCode.Individual2).Sum(x => x.FaceAmount);
 
                 // For policies that are neither group nor term, face amount minus outstanding
                 // loans gives the net death benefit. For example, a 250000 face with 40000
                 // borrowed shows 210000.
-                lblIndiv1_I2.TextAsDouble = (double)EngineResults.PreCalc.ExpenseDetails[0].LifeInsuranceDetails.FindAll(x => !IsGroupOrTerm(x) && x.InsuredTypeCode == InsuredTypeCode.Client).Sum(z => z.FaceAmount) - (double)EngineResults.PreCalc.ExpenseDetails[0].LifeInsuranceDetails.FindAll(x => !IsGroupOrTerm(x) && x.InsuredTypeCode == InsuredTypeCode.Client).Sum(z => z.LoanAmount);
-                lblIndiv2_I2.TextAsDouble = (double)EngineResults.PreCalc.ExpenseDetails[0].LifeInsuranceDetails.FindAll(x => !IsGroupOrTerm(x) && x.InsuredTypeCode == InsuredTypeCode.Spouse).Sum(z => z.FaceAmount) - (double)EngineResults.PreCalc.ExpenseDetails[0].LifeInsuranceDetails.FindAll(x => !IsGroupOrTerm(x) && x.InsuredTypeCode == InsuredTypeCode.Spouse).Sum(z => z.LoanAmount);
+                lblIndiv1_I2.TextAsDouble = (double)EngineResults.PreCalc.ExpenseDetails[0].LifeInsuranceDetails.FindAll(x => !IsGroupOrTerm(x) && x.InsuredTypeCode == InsuredTypeCode.Individual1).Sum(z => z.FaceAmount) - (double)EngineResults.PreCalc.ExpenseDetails[0].LifeInsuranceDetails.FindAll(x => !IsGroupOrTerm(x) && x.InsuredTypeCode == InsuredTypeCode.Individual1).Sum(z => z.LoanAmount);
+                lblIndiv2_I2.TextAsDouble = (double)EngineResults.PreCalc.ExpenseDetails[0].LifeInsuranceDetails.FindAll(x => !IsGroupOrTerm(x) && x.InsuredTypeCode == InsuredTypeCode.Individual2).Sum(z => z.FaceAmount) - (double)EngineResults.PreCalc.ExpenseDetails[0].LifeInsuranceDetails.FindAll(x => !IsGroupOrTerm(x) && x.InsuredTypeCode == InsuredTypeCode.Individual2).Sum(z => z.LoanAmount);
                 
                 var cashValues = new List<CashValueModel>();
 
@@ -78,8 +78,8 @@ namespace CalcEZ
                 // ProjectionYearCount 0 the list stays empty and the cash value rows print 0.
                 for (int i = 0; i < EngineResults.ProjectionYearCount; i++)
                 {
-                    double cash1 = (double)EngineResults.PreCalc.NetWorthItems[i].FindAll(x => x.Type == NetWorthType.CashValue && x.OwnerTypeEnum == OwnerTypeEnum.Client).Sum(z => z.Value);
-                    double cash2 = (double)EngineResults.PreCalc.NetWorthItems[i].FindAll(x => x.Type == NetWorthType.CashValue && x.OwnerTypeEnum == OwnerTypeEnum.Spouse).Sum(z => z.Value);
+                    double cash1 = (double)EngineResults.PreCalc.NetWorthItems[i].FindAll(x => x.Type == CalcEngine.PreCalculations.NetWorthType.LifeInsuranceCashValue && x.OwnerTypeEnum == OwnerTypeEnum.Individual1).Sum(z => z.Value);
+                    double cash2 = (double)EngineResults.PreCalc.NetWorthItems[i].FindAll(x => x.Type == CalcEngine.PreCalculations.NetWorthType.LifeInsuranceCashValue && x.OwnerTypeEnum == OwnerTypeEnum.Individual2).Sum(z => z.Value);
 
                     cashValues.Add(new CashValueModel { Indiv1 = true, Age = EngineResults.Indiv1Age + i, Value = cash1 });
                     cashValues.Add(new CashValueModel { Indiv1 = false, Age = EngineResults.Indiv2Age + i, Value = cash2 });
@@ -102,8 +102,8 @@ namespace CalcEZ
                 // Loans here are grouped by policy owner, while the rows above group by insured. A
                 // policy owned by one partner on the other's life therefore lands in different
                 // columns.
-                lblIndiv1_I5.TextAsDouble = EngineResults.Scenario.LifeInsurances.Where(x => x.OwnerType == OwnerTypeEnum.Client).Sum(x => x.LoanAmt);
-                lblIndiv2_I5.TextAsDouble = EngineResults.Scenario.LifeInsurances.Where(x => x.OwnerType == OwnerTypeEnum.Spouse).Sum(x => x.LoanAmt);
+                lblIndiv1_I5.TextAsDouble = EngineResults.Scenario.LifeInsurances.Where(x => x.OwnerType == OwnerTypeEnum.Individual1).Sum(x => x.LoanAmt);
+                lblIndiv2_I5.TextAsDouble = EngineResults.Scenario.LifeInsurances.Where(x => x.OwnerType == OwnerTypeEnum.Individual2).Sum(x => x.LoanAmt);
 
                 // Comparing to true turns an unset flag into "No" rather than throwing.
                 lblIndiv1_I6.Text = EngineResults.Scenario.Insurance.Indiv1.SuppressedOnRetirementReport == true ? "Yes" : "No";
@@ -119,26 +119,26 @@ namespace CalcEZ
 
                 // Each premium uses the insured person's retirement status at the start of the
                 // plan, not the status in later years.
-                lblIndiv1_IP1.TextAsDouble = EngineResults.Scenario.LifeInsurances.Where(x => x.InsurancePolicyType == InsurancePolicyTypeCode.LifeInsurance && x.Insured == InsuredTypeCode.Client).Sum(x => indiv1Retired ? x.RetiredAnnualPremium : x.PreRetiredAnnualPremium);
-                lblIndiv2_IP1.TextAsDouble = EngineResults.Scenario.LifeInsurances.Where(x => x.InsurancePolicyType == InsurancePolicyTypeCode.LifeInsurance && x.Insured == InsuredTypeCode.Spouse).Sum(x => indiv2Retired ? x.RetiredAnnualPremium : x.PreRetiredAnnualPremium);
+                lblIndiv1_IP1.TextAsDouble = EngineResults.Scenario.LifeInsurances.Where(x => x.InsurancePolicyType == InsurancePolicyTypeCode.PermanentLife && x.Insured == InsuredTypeCode.Individual1).Sum(x => indiv1Retired ? x.RetiredAnnualPremium : x.PreRetiredAnnualPremium);
+                lblIndiv2_IP1.TextAsDouble = EngineResults.Scenario.LifeInsurances.Where(x => x.InsurancePolicyType == InsurancePolicyTypeCode.PermanentLife && x.Insured == InsuredTypeCode.Individual2).Sum(x => indiv2Retired ? x.RetiredAnnualPremium : x.PreRetiredAnnualPremium);
                 
-                lblIndiv1_IP2.TextAsDouble = EngineResults.Scenario.LifeInsurances.Where(x => x.InsurancePolicyType == InsurancePolicyTypeCode.GroupTerm && x.Insured == InsuredTypeCode.Client).Sum(x => indiv1Retired ? x.RetiredAnnualPremium : x.PreRetiredAnnualPremium);
-                lblIndiv2_IP2.TextAsDouble = EngineResults.Scenario.LifeInsurances.Where(x => x.InsurancePolicyType == InsurancePolicyTypeCode.GroupTerm && x.Insured == InsuredTypeCode.Spouse).Sum(x => indiv2Retired ? x.RetiredAnnualPremium : x.PreRetiredAnnualPremium);
+                lblIndiv1_IP2.TextAsDouble = EngineResults.Scenario.LifeInsurances.Where(x => x.InsurancePolicyType == InsurancePolicyTypeCode.GroupTermLife && x.Insured == InsuredTypeCode.Individual1).Sum(x => indiv1Retired ? x.RetiredAnnualPremium : x.PreRetiredAnnualPremium);
+                lblIndiv2_IP2.TextAsDouble = EngineResults.Scenario.LifeInsurances.Where(x => x.InsurancePolicyType == InsurancePolicyTypeCode.GroupTermLife && x.Insured == InsuredTypeCode.Individual2).Sum(x => indiv2Retired ? x.RetiredAnnualPremium : x.PreRetiredAnnualPremium);
                 
-                lblIndiv1_IP3.TextAsDouble = EngineResults.Scenario.MiscInsurances.Where(x => x.InsurancePolicyType == InsurancePolicyTypeCode.DisabilityShortTerm && x.Insured == InsuredTypeCode.Client).Sum(x => indiv1Retired ? x.RetiredAnnualPremium : x.PreRetiredAnnualPremium);
-                lblIndiv2_IP3.TextAsDouble = EngineResults.Scenario.MiscInsurances.Where(x => x.InsurancePolicyType == InsurancePolicyTypeCode.DisabilityShortTerm && x.Insured == InsuredTypeCode.Spouse).Sum(x => indiv2Retired ? x.RetiredAnnualPremium : x.PreRetiredAnnualPremium);
+                lblIndiv1_IP3.TextAsDouble = EngineResults.Scenario.MiscInsurances.Where(x => x.InsurancePolicyType == InsurancePolicyTypeCode.Disability && x.Insured == InsuredTypeCode.Individual1).Sum(x => indiv1Retired ? x.RetiredAnnualPremium : x.PreRetiredAnnualPremium);
+                lblIndiv2_IP3.TextAsDouble = EngineResults.Scenario.MiscInsurances.Where(x => x.InsurancePolicyType == InsurancePolicyTypeCode.Disability && x.Insured == InsuredTypeCode.Individual2).Sum(x => indiv2Retired ? x.RetiredAnnualPremium : x.PreRetiredAnnualPremium);
                 
-                lblIndiv1_IP4.TextAsDouble = EngineResults.Scenario.MiscInsurances.Where(x => x.InsurancePolicyType == InsurancePolicyTypeCode.DisabilityLongTerm && x.Insured == InsuredTypeCode.Client).Sum(x => indiv1Retired ? x.RetiredAnnualPremium : x.PreRetiredAnnualPremium);
-                lblIndiv2_IP4.TextAsDouble = EngineResults.Scenario.MiscInsurances.Where(x => x.InsurancePolicyType == InsurancePolicyTypeCode.DisabilityLongTerm && x.Insured == InsuredTypeCode.Spouse).Sum(x => indiv2Retired ? x.RetiredAnnualPremium : x.PreRetiredAnnualPremium);
+                lblIndiv1_IP4.TextAsDouble = EngineResults.Scenario.MiscInsurances.Where(x => x.InsurancePolicyType == InsurancePolicyTypeCode.Disability && x.Insured == InsuredTypeCode.Individual1).Sum(x => indiv1Retired ? x.RetiredAnnualPremium : x.PreRetiredAnnualPremium);
+                lblIndiv2_IP4.TextAsDouble = EngineResults.Scenario.MiscInsurances.Where(x => x.InsurancePolicyType == InsurancePolicyTypeCode.Disability && x.Insured == InsuredTypeCode.Individual2).Sum(x => indiv2Retired ? x.RetiredAnnualPremium : x.PreRetiredAnnualPremium);
                 
-                lblIndiv1_IP5.TextAsDouble = EngineResults.Scenario.MiscInsurances.Where(x => x.InsurancePolicyType == InsurancePolicyTypeCode.OtherLongTermCare && x.Insured == InsuredTypeCode.Client).Sum(x => indiv1Retired ? x.RetiredAnnualPremium : x.PreRetiredAnnualPremium);
-                lblIndiv2_IP5.TextAsDouble = EngineResults.Scenario.MiscInsurances.Where(x => x.InsurancePolicyType == InsurancePolicyTypeCode.OtherLongTermCare && x.Insured == InsuredTypeCode.Spouse).Sum(x => indiv2Retired ? x.RetiredAnnualPremium : x.PreRetiredAnnualPremium);
+                lblIndiv1_IP5.TextAsDouble = EngineResults.Scenario.MiscInsurances.Where(x => x.InsurancePolicyType == InsurancePolicyTypeCode.LongTermCare && x.Insured == InsuredTypeCode.Individual1).Sum(x => indiv1Retired ? x.RetiredAnnualPremium : x.PreRetiredAnnualPremium);
+                lblIndiv2_IP5.TextAsDouble = EngineResults.Scenario.MiscInsurances.Where(x => x.InsurancePolicyType == InsurancePolicyTypeCode.LongTermCare && x.Insured == InsuredTypeCode.Individual2).Sum(x => indiv2Retired ? x.RetiredAnnualPremium : x.PreRetiredAnnualPremium);
                 
-                lblIndiv1_IP6.TextAsDouble = EngineResults.Scenario.MiscInsurances.Where(x => x.InsurancePolicyType == InsurancePolicyTypeCode.MajorMedical && x.Insured == InsuredTypeCode.Client).Sum(x => indiv1Retired ? x.RetiredAnnualPremium : x.PreRetiredAnnualPremium);
-                lblIndiv2_IP6.TextAsDouble = EngineResults.Scenario.MiscInsurances.Where(x => x.InsurancePolicyType == InsurancePolicyTypeCode.MajorMedical && x.Insured == InsuredTypeCode.Spouse).Sum(x => indiv2Retired ? x.RetiredAnnualPremium : x.PreRetiredAnnualPremium);
+                lblIndiv1_IP6.TextAsDouble = EngineResults.Scenario.MiscInsurances.Where(x => x.InsurancePolicyType == InsurancePolicyTypeCode.Medical && x.Insured == InsuredTypeCode.Individual1).Sum(x => indiv1Retired ? x.RetiredAnnualPremium : x.PreRetiredAnnualPremium);
+                lblIndiv2_IP6.TextAsDouble = EngineResults.Scenario.MiscInsurances.Where(x => x.InsurancePolicyType == InsurancePolicyTypeCode.Medical && x.Insured == InsuredTypeCode.Individual2).Sum(x => indiv2Retired ? x.RetiredAnnualPremium : x.PreRetiredAnnualPremium);
 
-                lblIndiv1_IP7.TextAsDouble = EngineResults.Scenario.MiscInsurances.Where(x => x.InsurancePolicyType == InsurancePolicyTypeCode.VisionAndDental && x.Insured == InsuredTypeCode.Client).Sum(x => indiv1Retired ? x.RetiredAnnualPremium : x.PreRetiredAnnualPremium);
-                lblIndiv2_IP7.TextAsDouble = EngineResults.Scenario.MiscInsurances.Where(x => x.InsurancePolicyType == InsurancePolicyTypeCode.VisionAndDental && x.Insured == InsuredTypeCode.Spouse).Sum(x => indiv2Retired ? x.RetiredAnnualPremium : x.PreRetiredAnnualPremium);
+                lblIndiv1_IP7.TextAsDouble = EngineResults.Scenario.MiscInsurances.Where(x => x.InsurancePolicyType == InsurancePolicyTypeCode.Medical && x.Insured == InsuredTypeCode.Individual1).Sum(x => indiv1Retired ? x.RetiredAnnualPremium : x.PreRetiredAnnualPremium);
+                lblIndiv2_IP7.TextAsDouble = EngineResults.Scenario.MiscInsurances.Where(x => x.InsurancePolicyType == InsurancePolicyTypeCode.Medical && x.Insured == InsuredTypeCode.Individual2).Sum(x => indiv2Retired ? x.RetiredAnnualPremium : x.PreRetiredAnnualPremium);
                 
                 lblPremiumValue.TextAsDouble = EngineResults.Scenario.Insurance.LongTermCareAnnualPremium;
                 lblBenefitValue.TextAsDouble = EngineResults.Scenario.Insurance.LongTermCareDailyBenefitAmt;
@@ -159,14 +159,14 @@ namespace CalcEZ
                 lblIndiv1FN5.Text = Indiv1Name;
                 lblIndiv2FN5.Text = Indiv2Name;
 
-                var survivorIncomeItem = GetIncome(this.EngineResults, 0, WhatIfIncomeType.None);
-                var windfallIncomeItem = GetIncome(this.EngineResults, 0, WhatIfIncomeType.Windfall);
+                var survivorIncomeItem = GetIncome(this.EngineResults, 0, WhatIfIncomeType.Indiv1SocialSecurity);
+                var windfallIncomeItem = GetIncome(this.EngineResults, 0, WhatIfIncomeType.InsurancePayout);
                 // The windfall income is added to the base survivor income so the page shows one
                 // combined figure per survivor.
                 var survivorPlusIncome1 = survivorIncomeItem + windfallIncomeItem;
 
-                var survivorIncomeItem2 = GetIncome(this.EngineResults, 0, WhatIfIncomeType.SpouseSurvivorBenefit);
-                var windfallIncomeItem2 = GetIncome(this.EngineResults, 0, WhatIfIncomeType.SpouseWindfall);
+                var survivorIncomeItem2 = GetIncome(this.EngineResults, 0, WhatIfIncomeType.Indiv2SocialSecurity);
+                var windfallIncomeItem2 = GetIncome(this.EngineResults, 0, WhatIfIncomeType.InsurancePayout);
                 var survivorPlusIncome2 = survivorIncomeItem2 + windfallIncomeItem2;
 
                 // Survivor amounts are annual, so dividing by 12 gives monthly. For example, 36000
@@ -216,5 +216,11 @@ namespace CalcEZ
                 Debug.WriteLine(ex.Message);
             }
         }
+
+        /// <summary>
+        /// The income item of the given kind in the given projection year; a kind the year does not hold counts as zero.
+        /// </summary>
+        private static CalcEngine.IncomeItem GetIncome(CalcEngine.Results.EngineResults results, int year, CalcEngine.WhatIfIncomeType incomeType) =>
+            results.PreCalc.Income[year].TryGetValue(incomeType, out CalcEngine.IncomeItem item) ? item : new CalcEngine.IncomeItem();
     }
 }

@@ -150,7 +150,7 @@ namespace CalcEZ
     {
     // Both comparisons run against the same ReferenceData enumeration, so a policy can match at
     // most one of them and the order of the two tests has no effect on the result.
-    return ((insDetail.PolicyTypeCode == ReferenceData.InsurancePolicyTypeCode.Group) || (insDetail.PolicyTypeCode == ReferenceData.InsurancePolicyTypeCode.Term));
+    return ((insDetail.PolicyTypeCode == ReferenceData.InsurancePolicyTypeCode.GroupTermLife) || (insDetail.PolicyTypeCode == ReferenceData.InsurancePolicyTypeCode.PersonalTermLife));
     }
     }
 }

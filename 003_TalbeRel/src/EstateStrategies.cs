@@ -36,8 +36,8 @@ namespace TalbeRel
             // argument false and then true, less the tax on the sheltered amount. For example,
             // 2,000,000 + 1,500,000 - 800,000 gives 2,700,000 to offset against the second-death
             // tax.
-            var giftTaxExclusions = estateResults.GetTaxSavedCreditDifferentDeathYears(estateResults.EstatePlanningOptions.FirstDeathPlanYear, estateResults.EstatePlanningOptions.SecondDeathPlanYear, false) +
-                                    estateResults.GetTaxSavedCreditDifferentDeathYears(estateResults.EstatePlanningOptions.FirstDeathPlanYear, estateResults.EstatePlanningOptions.SecondDeathPlanYear, true) -
+            var giftTaxExclusions = (double)estateResults.GetTaxSavedCreditDifferentDeathYears(estateResults.EstatePlanningOptions.FirstDeathPlanYear, estateResults.EstatePlanningOptions.SecondDeathPlanYear, false) +
+                                    (double)estateResults.GetTaxSavedCreditDifferentDeathYears(estateResults.EstatePlanningOptions.FirstDeathPlanYear, estateResults.EstatePlanningOptions.SecondDeathPlanYear, true) -
                                     estateResults.CalculateEstateTax(creditShelterTrust);
 
             // Estate tax with a credit shelter trust: the sheltered amount leaves the second-death

@@ -10,7 +10,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Threading;
-using SP = CalcTPS.StaticProperties;
 using ReportModuleCode = DataModels.UtilityClasses.ReferenceData.ReportModuleCode;
 
 namespace TalbeRel
@@ -339,9 +338,9 @@ namespace TalbeRel
                 { "qplan4", "TalbeRel.r059_GY_Indiv12PS" },                                           //Indiv 1 and Indiv2 Retirement Accounts
                 { "qplan5", "TalbeRel.r059_GY_Indiv12PS" },                                           //Indiv 1 and Indiv2 Retirement Accounts
                 { "qplan6", "TalbeRel.r059_GY_Indiv12PS" },                                           //Indiv 1 and Indiv2 Retirement Accounts
-                { "REcover", typeof(r000_GY_RealEstateCover).ToString() },
+                { "REcover", "TalbeRel.r000_GY_RealEstateCover" },
                 { "REdetA", typeof(r200_GY_AllPropertiesDetails).ToString() },                 //All Details
-                { "REdivider", typeof(r199_GY_RealEstateDivider).ToString() },
+                { "REdivider", "TalbeRel.r199_GY_RealEstateDivider" },
                 { "REtaxA", typeof(r202_GY_IncomeAndTaxAnalysisAllProperties).ToString() },    //All Income and Tax Analysis
                 { "REincexpA", typeof(r203_GY_IncomeAndExpenseAllProperties).ToString() },     //All Income and Expense
                 { "retireg", "TalbeRel.r131_GY_RetirementEst" },                                    //Retirement Estimate Projection
@@ -452,7 +451,7 @@ namespace TalbeRel
                         case "REassum":
                             // Every property number maps to the same page type; only the key
                             // carries the property number.
-                            ReportAssemblyMap.Add($"REassum{j}", typeof(r204_GY_RealEstateAssumption).ToString()); // Real Estate Assumption
+                            ReportAssemblyMap.Add($"REassum{j}", "TalbeRel.r204_GY_RealEstateAssumption"); // Real Estate Assumption
                             break;
                         case "REsumm":
                             ReportAssemblyMap.Add($"REsumm{j}", typeof(r205_GY_RealEstateAnnualSummary).ToString()); //Real Estate Annual Summary

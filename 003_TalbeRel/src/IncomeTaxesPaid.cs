@@ -44,7 +44,7 @@ namespace TalbeRel
             _RCB.LoadChartIntoImage(annualIncomeTaxes, xrAnnualPic);
 
             // Cumulative Taxes Paid Chart
-            var cumulativeTaxesPaid = InitializeTaxesPaidChart("Cumulative Taxes Paid", ReportCalculatorBase.CreateChartLegendOption.CreateCustomLegend);
+            var cumulativeTaxesPaid = InitializeTaxesPaidChart("Cumulative Taxes Paid", ReportCalculatorBase.CreateChartLegendOption.BottomTable);
             // Only the cumulative chart gets a legend, so Legends[0] exists here because
             // CreateCustomLegend was requested; the annual chart passes None and this would not
             // apply to it.

@@ -116,7 +116,7 @@ namespace TalbeRel
 
             // Married-jointly filers use the joint thresholds. Every other filing status uses the
             // single thresholds.
-            return filingStatus == TaxFilingStatusCode.MarriedJointly ? breakpoints.Select(z => z.Joint).ToList() : breakpoints.Select(z => z.Single).ToList();
+            return filingStatus == TaxFilingStatusCode.Joint ? breakpoints.Select(z => z.Joint).ToList() : breakpoints.Select(z => z.Single).ToList();
         }
 
         private void MedicarePartB_BeforePrint(object sender, CancelEventArgs e)

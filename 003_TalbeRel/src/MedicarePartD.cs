@@ -12,7 +12,7 @@ using System.Drawing;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
-using static CalcTPS.CommonLogic;
+using CalcTPS;
 
 namespace TalbeRel
 {

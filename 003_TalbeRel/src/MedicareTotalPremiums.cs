@@ -78,12 +78,12 @@ namespace TalbeRel
                 {
                     Age1 = this.GyResults.Indiv1Age + i,
                     Age2 = this.GyResults.Indiv2Age + i,
-                    PartB1 = GyResults.Cashflow.Surplus[i].InsuranceComponentMedicarePartB.Where(x => x.Owner == DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Indiv1).Sum(x => (double)-x.Amount),
-                    PartD1 = GyResults.Cashflow.Surplus[i].InsuranceComponentMedicarePartD.Where(x => x.Owner == DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Indiv1).Sum(x => (double)-x.Amount),
-                    Other1 = GyResults.Cashflow.Surplus[i].InsuranceComponentMedicareOther.Where(x => x.Owner == DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Indiv1).Sum(x => (double)-x.Amount),
-                    PartB2 = GyResults.Cashflow.Surplus[i].InsuranceComponentMedicarePartB.Where(x => x.Owner == DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Indiv2).Sum(x => (double)-x.Amount),
-                    PartD2 = GyResults.Cashflow.Surplus[i].InsuranceComponentMedicarePartD.Where(x => x.Owner == DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Indiv2).Sum(x => (double)-x.Amount),
-                    Other2 = GyResults.Cashflow.Surplus[i].InsuranceComponentMedicareOther.Where(x => x.Owner == DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Indiv2).Sum(x => (double)-x.Amount),
+                    PartB1 = GyResults.Cashflow.Surplus[i].InsuranceComponentMedicarePartB.Where(x => x.Owner == DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1).Sum(x => (double)-x.Amount),
+                    PartD1 = GyResults.Cashflow.Surplus[i].InsuranceComponentMedicarePartD.Where(x => x.Owner == DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1).Sum(x => (double)-x.Amount),
+                    Other1 = GyResults.Cashflow.Surplus[i].InsuranceComponentMedicareOther.Where(x => x.Owner == DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1).Sum(x => (double)-x.Amount),
+                    PartB2 = GyResults.Cashflow.Surplus[i].InsuranceComponentMedicarePartB.Where(x => x.Owner == DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2).Sum(x => (double)-x.Amount),
+                    PartD2 = GyResults.Cashflow.Surplus[i].InsuranceComponentMedicarePartD.Where(x => x.Owner == DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2).Sum(x => (double)-x.Amount),
+                    Other2 = GyResults.Cashflow.Surplus[i].InsuranceComponentMedicareOther.Where(x => x.Owner == DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2).Sum(x => (double)-x.Amount),
                     Total = GyResults.Cashflow.Surplus[i].InsuranceComponentMedicareTotal.Sum(x => (double)-x.Amount)
                 });
             }

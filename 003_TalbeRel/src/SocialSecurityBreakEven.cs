@@ -44,7 +44,7 @@ namespace TalbeRel
         /// </summary>
         public bool ShowFraInsteadOfOptimal => SocialSecurityHelper.AllFilingOptimal(GYC);
 
-        private int StartAge1 => SocialSecurityHelpers.StartAge1(GYC);
+        private int StartAge1 => CalcTPS.PreCalcs.SocialSecurityCalcs.SocialSecurityHelpers.StartAge1(GYC);
 
         /// <summary>
         /// Years until the first individual's start age, never negative, e.g. start age 67 at
@@ -63,7 +63,7 @@ namespace TalbeRel
 
             // Years must be calculated before the result view is built from CalcResultObject, or
             // the cumulative lists below are built from stale results.
-            SocialSecurityHelper.CalculateYears(GYC, ReportBaseTypeCode.ELP, null);
+            SocialSecurityHelper.CalculateYears(GYC, ReportBaseTypeCode.GoldenYears, null);
 
             var model = new SocialSecurityResultViewCreator().Process(GYC.CalcResultObject);
             cumulativeCurrent = model.CumulativeSocSecIncomeCurrent;
@@ -166,7 +166,7 @@ namespace TalbeRel
         private ChartArea CreateChartArea(string title)
         {
             var chartArea = GYC.Create2DChartAreaLightGrid(title);
-            chartArea.AxisX.Interval = SocialSecurityHelpers.ComputeYearIntervals(GYC, 10,  GYC.LastLifeExpectancy);
+            chartArea.AxisX.Interval = CalcTPS.PreCalcs.SocialSecurityCalcs.SocialSecurityHelpers.ComputeYearIntervals(GYC, 10,  GYC.LastLifeExpectancy);
             return chartArea;
         }
 
@@ -182,7 +182,7 @@ namespace TalbeRel
         {
             var writeData = GyResults.PreCalc.SocialSecurityResultData.SocialSecurityResultManual;
             return writeData.GetSocialSecurityBenefitsTodaysDollars(null, SocialSecurityType.Retirement).All(d => d == 0) 
-                || SocialSecurityHelpers.AllIndividualsOverMaxSSAge(GYC);
+                || CalcTPS.PreCalcs.SocialSecurityCalcs.SocialSecurityHelpers.AllIndividualsOverMaxSSAge(GYC);
         }
 
         protected override void Dispose(bool disposing)

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Linq;
 using DataModels;
 using DataModels.UtilityClasses;
+using static DataModels.UtilityClasses.ReferenceData;
 using CalcEngine;
 using CalcEngine.PreCalculations;
 using CalcEngine.PreCalculations.SocialSecurityCalcs;
@@ -87,11 +88,11 @@ namespace TalbeRel
 		public override bool CanNotGenerate( string range )
 		{
 			var incomes1 = GetRetirementSocialSecurityBenefits(
-				GyResults.PreCalc.SocialSecurityResultData.SocialSecurityResultManual, IncomeTypeCode.Client );
+				GyResults.PreCalc.SocialSecurityResultData.SocialSecurityResultManual, IncomeTypeCode.Indiv1SocialSecurity );
 			var incomes2 = GetRetirementSocialSecurityBenefits(
-				GyResults.PreCalc.SocialSecurityResultData.SocialSecurityResultManual, IncomeTypeCode.Spouse );
+				GyResults.PreCalc.SocialSecurityResultData.SocialSecurityResultManual, IncomeTypeCode.Indiv2SocialSecurity );
 
-			var slResults = GyResults.PreCalc.SocialSecurityResultData.SocialSecurityResultManual.GetSocialSecurityBenefitsTodaysDollars(SocialSecurityType: SocialSecurityType.Retirement);
+			var slResults = GyResults.PreCalc.SocialSecurityResultData.SocialSecurityResultManual.GetSocialSecurityBenefitsTodaysDollars(socialSecurityType: SocialSecurityType.Retirement);
 
 			if( !slResults.All( d => d == 0 ) && !CalcTPS.PreCalcs.SocialSecurityCalcs.SocialSecurityHelpers.AllIndividualsOverMaxSSAge(GYC) )
 			{
@@ -111,7 +112,7 @@ namespace TalbeRel
 			var currentRetirementBenefits = engineResults.SocialSecurityResultManual;
 
 			// Test for all zeros!
-			var slResults = currentRetirementBenefits.GetSocialSecurityBenefitsTodaysDollars(SocialSecurityType: SocialSecurityType.Retirement);
+			var slResults = currentRetirementBenefits.GetSocialSecurityBenefitsTodaysDollars(socialSecurityType: SocialSecurityType.Retirement);
 
 			// The page is cancelled when the manual plan has no retirement benefit in any year, or
 			// when every individual is past the maximum claiming age. CanNotGenerate applies the
@@ -126,13 +127,13 @@ namespace TalbeRel
 			var optResults = engineResults.SocialSecurityResultOptimal;
 
 			var incomes1 = GetRetirementSocialSecurityBenefits(
-				currentResults, IncomeTypeCode.Client );
+				currentResults, IncomeTypeCode.Indiv1SocialSecurity );
 			var incomes2 = GetRetirementSocialSecurityBenefits(
-				currentResults, IncomeTypeCode.Spouse );
+				currentResults, IncomeTypeCode.Indiv2SocialSecurity );
 			var incomesOpt1 = GetRetirementSocialSecurityBenefits(
-				optResults, IncomeTypeCode.Client );
+				optResults, IncomeTypeCode.Indiv1SocialSecurity );
 			var incomesOpt2 = GetRetirementSocialSecurityBenefits(
-				optResults, IncomeTypeCode.Spouse );
+				optResults, IncomeTypeCode.Indiv2SocialSecurity );
 
 			// Any on an empty list is false, so empty lists also cancel the page.
 			if( !incomes1.Any( t => t != 0 ) )
@@ -156,9 +157,9 @@ namespace TalbeRel
 				// Save off the forced_full stuff
 				optResults = engineResults.SocialSecurityResultForcedFull;
 				incomesOpt1 = GetRetirementSocialSecurityBenefits(
-				optResults, IncomeTypeCode.Client );
+				optResults, IncomeTypeCode.Indiv1SocialSecurity );
 				incomesOpt2 = GetRetirementSocialSecurityBenefits(
-					optResults, IncomeTypeCode.Spouse );
+					optResults, IncomeTypeCode.Indiv2SocialSecurity );
 			}
 
 			// Prepare graph 1 dataset
@@ -178,7 +179,7 @@ namespace TalbeRel
 						optResults.SocialSecurityData.Indiv2FirstName,
 						new Tuple<int, int>( optResults.SocialSecurityData.Indiv1CurrentAge,
 							optResults.SocialSecurityData.Indiv2CurrentAge ), currentResults.SocialSecurityData,
-						SocialSecurityClaimOptions.FRA, SocialSecurityClaimOptions.FRA )
+						SocialSecurityClaimOptions.FullRetirementAge, SocialSecurityClaimOptions.FullRetirementAge )
 				};
 
 			var compDataNew = new List<SocialSecurityHelpers.ComparisonSuperData>();

@@ -38,7 +38,7 @@ namespace TalbeRel
         private XRLabel xrLabel3;
 
         private SocialSecurityResultData SocialSecurityResults => GyResults.PreCalc.SocialSecurityResultData;
-        private int StartAge1 => SocialSecurityHelpers.StartAge1(GYC);
+        private int StartAge1 => CalcTPS.PreCalcs.SocialSecurityCalcs.SocialSecurityHelpers.StartAge1(GYC);
         /// <summary>
         /// Years between today's age of the first individual and the first charted age, clamped to
         /// 0 so a start age already passed charts from today.
@@ -48,7 +48,7 @@ namespace TalbeRel
         /// The offset is subtracted because charting begins StartAgeOffset years from now rather
         /// than at today's age.
         /// </summary>
-        private int Years => SocialSecurityHelper.CalculateYears(GYC, ReportBaseTypeCode.SocialSecurity, TargetLastAge) - StartAgeOffset;
+        private int Years => SocialSecurityHelper.CalculateYears(GYC, ReportBaseTypeCode.GoldenYears, TargetLastAge) - StartAgeOffset;
 
         public SocialSecurityIncomeComparison()
         {
@@ -131,7 +131,7 @@ namespace TalbeRel
 
         private decimal[] GetSocialSecurity(SocialSecurityWriteData socialSecurityWriteData)
         {
-            var benefits = socialSecurityWriteData.GetSocialSecurityBenefitsTodaysDollars(null, SocialSecurityType.Ssa);
+            var benefits = socialSecurityWriteData.GetSocialSecurityBenefitsTodaysDollars(null, SocialSecurityType.Retirement);
             // Drops the years before the first charted age so benefits index the same way as the
             // income and expense arrays; for example, with an offset of 3 and 30 benefit years, 27
             // remain.
@@ -146,7 +146,7 @@ namespace TalbeRel
             var chart = new Chart();
 
             var chartArea = ReportDataWinChart.CreateChartArea(_RCB.GraphLabelFont, _maxY);
-            chartArea.AxisX.Interval = SocialSecurityHelpers.ComputeYearIntervals(GYC, 10, 71);
+            chartArea.AxisX.Interval = CalcTPS.PreCalcs.SocialSecurityCalcs.SocialSecurityHelpers.ComputeYearIntervals(GYC, 10, 71);
             chart.ChartAreas.Add(chartArea);
 
             chart.Titles.Add(new Title(name, Docking.Top)
@@ -210,8 +210,8 @@ namespace TalbeRel
         {
             // The page is skipped when every manual benefit is zero or when all individuals are
             // past the maximum Social Security age.
-            return SocialSecurityResults.SocialSecurityResultManual.GetSocialSecurityBenefitsTodaysDollars(null, SocialSecurityType.Ssa).All(d => d == 0)
-                || SocialSecurityHelpers.AllIndividualsOverMaxSSAge(GYC);
+            return SocialSecurityResults.SocialSecurityResultManual.GetSocialSecurityBenefitsTodaysDollars(null, SocialSecurityType.Retirement).All(d => d == 0)
+                || CalcTPS.PreCalcs.SocialSecurityCalcs.SocialSecurityHelpers.AllIndividualsOverMaxSSAge(GYC);
         }
 
         protected override void Dispose(bool disposing)

@@ -35,7 +35,7 @@ namespace TalbeRel
 		{
 			var data = GyResults.PreCalc.SocialSecurityResultData.SocialSecurityResultManual;
 
-			return data.GetSocialSecurityBenefitsTodaysDollars(socialSecurityType: SocialSecurityType.Both).All(d => d == Decimal.Zero) || SocialSecurityHelpers.AllIndividualsOverMaxSSAge(GYC);
+			return data.GetSocialSecurityBenefitsTodaysDollars(socialSecurityType: null).All(d => d == Decimal.Zero) || CalcTPS.PreCalcs.SocialSecurityCalcs.SocialSecurityHelpers.AllIndividualsOverMaxSSAge(GYC);
 		}
 
 		private void SocialSecurityOptimization_BeforePrint(object sender, CancelEventArgs e)

@@ -88,13 +88,13 @@ namespace TalbeRel
                         name: $"{GyResults.Indiv2Name} Survives" 
                     ),
                     (
-                        situationType: SurvivorSituationType.ChildSurvives,
+                        situationType: SurvivorSituationType.ChildrenSurvive,
                         details: GyResults.Insurance.ChildSurvives,
                         age: (childrenInOrder != null) ? childrenInOrder.Client_Individual.BirthDate.CalculateAge() : 0,
                         name: "Heirs"
                     ),
                     ( 
-                        situationType: SurvivorSituationType.EstateSurvives, 
+                        situationType: SurvivorSituationType.Estate, 
                         details: GyResults.Insurance.EstateSurvives, 
                         age: 0, 
                         name: "Heirs" 
@@ -109,7 +109,7 @@ namespace TalbeRel
                     GYSurvivorIncomeExpenseDetails views = name.details.IncomeExpenseViews.Value[i];
                     // Estate situations get no yearly rows here, so their page shows only the rows
                     // added after the loop.
-                    if (situationType == SurvivorSituationType.EstateSurvives)
+                    if (situationType == SurvivorSituationType.Estate)
                     {
                         break;
                     }

@@ -50,7 +50,7 @@ namespace TalbeRel
         private Chart CreateFederalBracketUtilizationChart()
         {
 
-            Chart chart = _RCB.Create2DChart(this.xrBracketUtilizationPic.SizeF, ReportCalculatorBase.CreateChartLegendOption.LegendOnRightWithoutTitle);
+            Chart chart = _RCB.Create2DChart(this.xrBracketUtilizationPic.SizeF, ReportCalculatorBase.CreateChartLegendOption.Right);
             
             Title chartTitle = new Title("Federal Tax Bracket Utilization by Age")
             {
@@ -137,7 +137,7 @@ namespace TalbeRel
 
         private Chart CreateFederalStateMarginalTaxRateChart()
         {
-            var chart = GYC.Create2DChart(MarginalTaxRateGraph.SizeF, ReportCalculatorBase.CreateChartLegendOption.LegendOnRightWithoutTitle);
+            var chart = GYC.Create2DChart(MarginalTaxRateGraph.SizeF, ReportCalculatorBase.CreateChartLegendOption.Right);
             var chartArea = chart.ChartAreas[0];
             // Rates are fractions: P0 shows 0.22 as 22%.
             chartArea.AxisY.LabelStyle.Format = "P0";

@@ -100,10 +100,10 @@ namespace TalbeRel
 				lblCA_Indiv2.ValueAsDouble = GyResults.Indiv2Age;
 				lbltRA_Indiv1.ValueAsDouble = GyResults.Scenario.RetirementAge;
 				lblRA_Indiv2.ValueAsDouble = GyResults.Scenario.RetirementAge2;
-				lblAS_Indiv1.ValueAsDouble = GyResults.Introduction.GetFirstYearIncomeAmount(WhatIfIncomeType.CurrentSalary_Indiv1);
-				lblAS_Indiv2.ValueAsDouble = GyResults.Introduction.GetFirstYearIncomeAmount(WhatIfIncomeType.CurrentSalary_Indiv2);
-				lblSEI_Indiv1.ValueAsDouble = GyResults.Introduction.GetFirstYearIncomeAmount(WhatIfIncomeType.CurrentSelfEmploymentIncome_Indiv1);
-				lblSEI_Indiv2.ValueAsDouble = GyResults.Introduction.GetFirstYearIncomeAmount(WhatIfIncomeType.CurrentSelfEmploymentIncome_Indiv2);
+				lblAS_Indiv1.ValueAsDouble = GyResults.Introduction.GetFirstYearIncomeAmount(WhatIfIncomeType.Indiv1SalaryAndWages);
+				lblAS_Indiv2.ValueAsDouble = GyResults.Introduction.GetFirstYearIncomeAmount(WhatIfIncomeType.Indiv2SalaryAndWages);
+				lblSEI_Indiv1.ValueAsDouble = GyResults.Introduction.GetFirstYearIncomeAmount(WhatIfIncomeType.Indiv1SelfEmployment);
+				lblSEI_Indiv2.ValueAsDouble = GyResults.Introduction.GetFirstYearIncomeAmount(WhatIfIncomeType.Indiv2SelfEmployment);
 				// Indiv1+Indiv2 HSAs:
 				decimal firstYearBalanceHSAs =
 						 GyResults.Assets.AnnualAssetInfo.Indiv1HSA.BeginningYearTotalValue(
@@ -121,16 +121,16 @@ namespace TalbeRel
 				// The caption is hidden only when both start ages are zero. Both values must be
 				// assigned before this line.
 				lblATSS.Visible = !lblATSS_Indiv1.ValueAsDouble.IsZero() || !lblATSS_Indiv2.ValueAsDouble.IsZero();
-				lblMPB_Indiv1.ValueAsDouble = GyResults.Introduction.GetPensionBenefitSummary(PensionId.Primary_Indiv1);
+				lblMPB_Indiv1.ValueAsDouble = GyResults.Introduction.GetPensionBenefitSummary(PensionId.Indiv1Pension1);
 				lblMPB_Indiv1.Visible = lblMPB.Text.Length > 0;
-				lblMPB_Indiv2.ValueAsDouble = GyResults.Introduction.GetPensionBenefitSummary(PensionId.Primary_Indiv2);
+				lblMPB_Indiv2.ValueAsDouble = GyResults.Introduction.GetPensionBenefitSummary(PensionId.Indiv2Pension1);
 				lblMPB_Indiv2.Visible = lblMPB.Text.Length > 0;
 				// Must follow both pension assignments. The caption shows when either person's
 				// value is nonzero and hides only when both are zero.
 				lblMPB.Visible = !lblMPB_Indiv1.ValueAsDouble.IsZero() || !lblMPB_Indiv2.ValueAsDouble.IsZero();
-				lblAPP_Indiv1.ValueAsDouble = GyResults.Introduction.GetPensionBenefitSummary(PensionId.Additional_Indiv1);
+				lblAPP_Indiv1.ValueAsDouble = GyResults.Introduction.GetPensionBenefitSummary(PensionId.Indiv1Pension2);
 				lblAPP_Indiv1.Visible = lblAPP.Text.Length > 0;
-				lblAPP_Indiv2.ValueAsDouble = GyResults.Introduction.GetPensionBenefitSummary(PensionId.Additional_Indiv2);
+				lblAPP_Indiv2.ValueAsDouble = GyResults.Introduction.GetPensionBenefitSummary(PensionId.Indiv2Pension2);
 				lblAPP_Indiv2.Visible = lblAPP.Text.Length > 0;
 				// Must follow both assignments above, for the same reason as the monthly pension
 				// caption.

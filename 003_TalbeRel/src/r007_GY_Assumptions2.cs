@@ -132,11 +132,11 @@ namespace TalbeRel
           lblAL_A.ValueAsDouble = introduction.GetTypeDebt(ReferenceData.LiabilityTypeCode.AutoLoan);
           lblCC_A.ValueAsDouble = introduction.GetTypeDebt(ReferenceData.LiabilityTypeCode.CreditCard);
           lblIL_A.ValueAsDouble = introduction.GetTypeDebt(ReferenceData.LiabilityTypeCode.InvestmentLoan);
-          lblIRE_A.ValueAsDouble = introduction.GetTypeDebt(ReferenceData.LiabilityTypeCode.IncomeRentalRealEstate);
+          lblIRE_A.ValueAsDouble = introduction.GetTypeDebt(ReferenceData.LiabilityTypeCode.RealEstateInvestment);
           lblOL_A.ValueAsDouble = introduction.GetTypeDebt(ReferenceData.LiabilityTypeCode.OtherLiability);
           lblPL_A.ValueAsDouble = introduction.GetTypeDebt(ReferenceData.LiabilityTypeCode.PersonalLoan);
-          lblRM_A.ValueAsDouble = introduction.GetTypeDebt(ReferenceData.LiabilityTypeCode.RealEstateMortgage);
-          lblRABL_A.ValueAsDouble = introduction.GetTypeDebt(ReferenceData.LiabilityTypeCode.RetirementAccountBackedLoan);
+          lblRM_A.ValueAsDouble = introduction.GetTypeDebt(ReferenceData.LiabilityTypeCode.HomeMortgage);
+          lblRABL_A.ValueAsDouble = introduction.GetTypeDebt(ReferenceData.LiabilityTypeCode.InvestmentLoan);
           lblTE2_A.ValueAsDouble = introduction.GetTotalDebt();
 
           // A2b (Mortgage and other liabilities are considered expenses in the development engine)
@@ -206,11 +206,11 @@ namespace TalbeRel
           lblAL_PM2.ValueAsDouble = introduction.GetTypeDebtPayment(ReferenceData.LiabilityTypeCode.AutoLoan);
           lblCC_PM2.ValueAsDouble = introduction.GetTypeDebtPayment(ReferenceData.LiabilityTypeCode.CreditCard);
           lblIL_PM2.ValueAsDouble = introduction.GetTypeDebtPayment(ReferenceData.LiabilityTypeCode.InvestmentLoan);
-          lblIRE_PM2.ValueAsDouble = introduction.GetTypeDebtPayment(ReferenceData.LiabilityTypeCode.IncomeRentalRealEstate);
+          lblIRE_PM2.ValueAsDouble = introduction.GetTypeDebtPayment(ReferenceData.LiabilityTypeCode.RealEstateInvestment);
           lblOL_PM2.ValueAsDouble = introduction.GetTypeDebtPayment(ReferenceData.LiabilityTypeCode.OtherLiability);
           lblPL_PM2.ValueAsDouble = introduction.GetTypeDebtPayment(ReferenceData.LiabilityTypeCode.PersonalLoan);
-          lblRM_PM2.ValueAsDouble = introduction.GetTypeDebtPayment(ReferenceData.LiabilityTypeCode.RealEstateMortgage);
-          lblRABL_PM2.ValueAsDouble = introduction.GetTypeDebtPayment(ReferenceData.LiabilityTypeCode.RetirementAccountBackedLoan);
+          lblRM_PM2.ValueAsDouble = introduction.GetTypeDebtPayment(ReferenceData.LiabilityTypeCode.HomeMortgage);
+          lblRABL_PM2.ValueAsDouble = introduction.GetTypeDebtPayment(ReferenceData.LiabilityTypeCode.InvestmentLoan);
           lblTE2_PM2.ValueAsDouble = introduction.GetTotalPayment();
           // A2f
           this.lblInflationIndexRate.Text = "Inflation (index) rate for income tax table breakpoints = " + GYC.ToPercentFormat(GyResults.Scenario.TaxData.FederalTaxIndexRate / 100.0, false);

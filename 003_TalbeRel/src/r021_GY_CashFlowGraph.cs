@@ -60,7 +60,7 @@ public class r021_GY_CashFlowGraph : GoldenYearsMasterPage
 			shapeIncome.FillColor = GraphColorPalette.PositiveColor;
 			shapePensionSS.FillColor = GraphColorPalette.BlueColor;
 			shapeMisc.FillColor = GraphColorPalette.LightGreenColor;
-			Chart chart = _RCB.Create2DChart(XRPB.SizeF, ReportCalculatorBase.CreateChartLegendOption.Itemized);
+			Chart chart = _RCB.Create2DChart(XRPB.SizeF, ReportCalculatorBase.CreateChartLegendOption.BottomTable);
 			Title title = new Title("Future Cash Flow - Income Sources vs Expenses", Docking.Top, _RCB.GraphTitleFont, Color.Black);
 			chart.Titles.Add(title);
 			// This series never receives points and exists only to give the expense outline a
@@ -105,7 +105,7 @@ public class r021_GY_CashFlowGraph : GoldenYearsMasterPage
 				// amounts.
 				series4.Points.AddXY((double)year, GyResults.Cashflow.GetAllOtherIncome(i) + (double)gySurplus.RetireRothIncome + (double)gySurplus.InvestmentAccounts);
 			}
-			_RCB.LoadChartToPictureBox(chart, XRPB, ReportCalculatorBase.GraphFinalProcessing.HorizontalFlip);
+			_RCB.LoadChartToPictureBox(chart, XRPB, ReportCalculatorBase.GraphFinalProcessing.None);
 		}
 		catch (Exception ex)
 		{

@@ -93,7 +93,7 @@ namespace TalbeRel
 					expensesOverlaySeries.Points.AddXY(age, -cashflow.GetAllExpenses(yearNum));
 				}
 
-				_RCB.LoadChartToPictureBox(chart, XRPB, ReportCalculatorBase.GraphFinalProcessing.Standard);
+				_RCB.LoadChartToPictureBox(chart, XRPB, ReportCalculatorBase.GraphFinalProcessing.None);
 			}
 			catch (Exception ex)
 			{

@@ -44,7 +44,7 @@ public class r023_GY_AnnualExpenses : GoldenYearsMasterPage
 				GraphColorPalette.RedShades[1],
 				GraphColorPalette.RedShades[0]
 			};
-			Chart chart = _RCB.Create2DChart(XRPB1.SizeF, ReportCalculatorBase.CreateChartLegendOption.Left);
+			Chart chart = _RCB.Create2DChart(XRPB1.SizeF, ReportCalculatorBase.CreateChartLegendOption.Right);
 			Title title = new Title("Future Annual Expenses", Docking.Top, _RCB.GraphTitleFont, Color.Black);
 			chart.Titles.Add(title);
 			ChartArea chartArea = chart.ChartAreas[0];
@@ -85,7 +85,7 @@ public class r023_GY_AnnualExpenses : GoldenYearsMasterPage
 				taxSeries.Points.AddXY(age, -GyResults.Cashflow.Surplus[i].Tax);
 			}
 			_RCB.LoadChartToPictureBox(chart, XRPB1);
-			Chart pieChart = _RCB.CreatePieChart(XRPB2.SizeF, ReportCalculatorBase.CreateChartAreaOption.Normal, "ExpenseSeries", ReportCalculatorBase.CreateChartLegendOption.Left);
+			Chart pieChart = _RCB.CreatePieChart(XRPB2.SizeF, ReportCalculatorBase.CreateChartAreaOption.NoFill, "ExpenseSeries", ReportCalculatorBase.CreateChartLegendOption.Right);
 			Title pieTitle = new Title("Current Year Expenses", Docking.Top, _RCB.GraphTitleFont, Color.Black);
 			pieChart.Titles.Add(pieTitle);
 			pieChart.ChartAreas[0].Position = new ElementPosition(15f, 10f, 70f, 80f);
@@ -116,7 +116,7 @@ public class r023_GY_AnnualExpenses : GoldenYearsMasterPage
 				pieChart.Legends[0].IsTextAutoFit = true;
 				pieChart.Legends[0].Font = _RCB.BaseFont(1f);
 				pieChart.Update();
-				_RCB.LoadChartToPictureBox(pieChart, XRPB2, ReportCalculatorBase.GraphFinalProcessing.LoadAsChart);
+				_RCB.LoadChartToPictureBox(pieChart, XRPB2, ReportCalculatorBase.GraphFinalProcessing.None);
 			}
 		}
 		catch (System.Exception ex)

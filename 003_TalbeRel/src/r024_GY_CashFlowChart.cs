@@ -160,7 +160,7 @@ namespace TalbeRel
             }
 
             // Any owner other than Taxpayer1 is labelled with the second individual's name.
-            var indivName = account.OwnerType == OwnerTypeEnum.Taxpayer1 ? GyResults.Indiv1Name : GyResults.Indiv2Name;
+            var indivName = account.OwnerType == OwnerTypeEnum.Individual1 ? GyResults.Indiv1Name : GyResults.Indiv2Name;
             return CreateLabelForRetirementType(account.RetirementPlanArchaetype, indivName);
         }
 
@@ -173,9 +173,9 @@ namespace TalbeRel
             return planType switch
             {
                 RetirementPlanArchaetypes.Inherited => indivName + " Inherited",
-                RetirementPlanArchaetypes.IraEtc => indivName + " IRA, 401k, etc.",
+                RetirementPlanArchaetypes.Deductible => indivName + " IRA, 401k, etc.",
                 RetirementPlanArchaetypes.Roth => indivName + " Roth",
-                RetirementPlanArchaetypes.Hsa => indivName + " HSA",
+                RetirementPlanArchaetypes.HSA => indivName + " HSA",
                 _ => string.Empty,
             };
         }
@@ -928,7 +928,7 @@ namespace TalbeRel
                 OwnerType = assetGrouping.OwnerType;
                 // Only AssetTypeCode.Qualified counts as a qualified plan. That choice selects the
                 // owner-based label and suppresses the surplus arrows.
-                QualifiedPlan = assetGrouping.Type == AssetTypeCode.Qualified;
+                QualifiedPlan = assetGrouping.Type == AssetTypeCode.RetirementPlan;
                 RetirementPlanArchaetype = assetGrouping.RetirementPlanArchaetype;
                 SurplusAllocations = GetSurplusAllocations(gyResults);
             }
@@ -945,7 +945,7 @@ namespace TalbeRel
                         accountList.ReinvestTaxableSurplusPct,
                         accountList.ReallocateReinvestmentTaxableSurplusPct),
 
-                    (int)AssetTypeCode.TaxDefered => new SurplusAllocations(
+                    (int)AssetTypeCode.TaxDeferred => new SurplusAllocations(
                         accountList.ReinvestTaxDeferredSurplusPct,
                         accountList.ReallocateReinvestmentTaxDeferredSurplusPct),
 

@@ -116,13 +116,13 @@ namespace TalbeRel
           // Income can hold fewer years than the pension details. For those later rows the lookup
           // is skipped and ii keeps its fresh IncomeItem.
           if (i < this.GyResults.PreCalc.Income.Count)
-            this.GyResults.PreCalc.Income[i].TryGetValue(WhatIfIncomeType.Indiv1_SS, out ii);
+            this.GyResults.PreCalc.Income[i].TryGetValue(WhatIfIncomeType.Indiv1SocialSecurity, out ii);
           pensionSsRow.SS_A = ii.CashflowAmount;
           pensionSsRow.TotalPension += ii.CashflowAmount;
           // ii is reused for the second person's lookup, so its value here comes from this lookup
           // or from the first one.
           if (i < this.GyResults.PreCalc.Income.Count)
-            this.GyResults.PreCalc.Income[i].TryGetValue(WhatIfIncomeType.Indiv2_SS, out ii);
+            this.GyResults.PreCalc.Income[i].TryGetValue(WhatIfIncomeType.Indiv2SocialSecurity, out ii);
           pensionSsRow.SS_B = ii.CashflowAmount;
           pensionSsRow.TotalPension += ii.CashflowAmount;
           // i is advanced only after both Income lookups, so the ages and the Income index use the

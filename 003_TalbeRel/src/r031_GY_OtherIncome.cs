@@ -234,14 +234,14 @@ namespace TalbeRel
         // Policies not insured on the second client are counted, so a policy insuring both clients
         // can be counted in each client's death year.
         totalInsurance += insuranceDetails
-          .Where(t => t.InsuredTypeCode != InsuredTypeCode.Indiv2)
+          .Where(t => t.InsuredTypeCode != InsuredTypeCode.Individual2)
           .Sum(t => t.FaceAmount - t.LoanAmount);
       }
 
       if (!indiv2Suppressed && indiv2LifeExpectancy == indiv2Age)
       {
         totalInsurance += insuranceDetails
-          .Where(t => t.InsuredTypeCode != InsuredTypeCode.Indiv1)
+          .Where(t => t.InsuredTypeCode != InsuredTypeCode.Individual1)
           .Sum(t => t.FaceAmount - t.LoanAmount);
       }
 

@@ -50,15 +50,15 @@ namespace TalbeRel
                 {
                     Indiv1Age = GyResults.Indiv1Age + counter,
                     Indiv2Age = GyResults.Indiv2Age + counter,
-                    ScD_C = cashFlowDetail.GetTaxDataCashFlow(TaxDataItemTypeCode.CG),
-                    ScE_P = cashFlowDetail.GetTaxDataCashFlow(TaxDataItemTypeCode.PS),
-                    IncreaseFI = cashFlowDetail.GetTaxDataCashFlow(TaxDataItemTypeCode.NS, TaxDataItemTypeCode.NT),
-                    AMTPI = cashFlowDetail.GetTaxDataCashFlow(TaxDataItemTypeCode.AG),
+                    ScD_C = cashFlowDetail.GetTaxDataCashFlow(TaxDataItemTypeCode.CapitalGain),
+                    ScE_P = cashFlowDetail.GetTaxDataCashFlow(TaxDataItemTypeCode.PassiveGain),
+                    IncreaseFI = cashFlowDetail.GetTaxDataCashFlow(TaxDataItemTypeCode.FederalTaxableIncome, TaxDataItemTypeCode.StateTaxableIncome),
+                    AMTPI = cashFlowDetail.GetTaxDataCashFlow(TaxDataItemTypeCode.AMTPreferenceIncomeItems),
                     RREIE = GyResults.PreCalc.IgnorePreRetirementCashFlows[counter] ? 
                         0 : (double)GyResults.PreCalc.Income[counter][WhatIfIncomeType.RentalRealEstate].CashflowAmount - 
                         (double)GyResults.PreCalc.RentalRealEstate[counter].Sum(t=> t.PurchaseCost),
-                    OTI = cashFlowDetail.GetTaxDataCashFlow(TaxDataItemTypeCode.OT),
-                    ONTI = cashFlowDetail.GetTaxDataCashFlow(TaxDataItemTypeCode.ON),
+                    OTI = cashFlowDetail.GetTaxDataCashFlow(TaxDataItemTypeCode.OtherTaxableIncome),
+                    ONTI = cashFlowDetail.GetTaxDataCashFlow(TaxDataItemTypeCode.OtherNoNTaxableIncome),
                     QCD = (double)-GyResults.CashFlowBase.QCDs[counter],
                 };
 

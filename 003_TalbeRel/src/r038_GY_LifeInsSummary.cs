@@ -88,15 +88,15 @@ namespace TalbeRel
                 {
                     Indiv1Age = GyResults.Indiv1Age + i,
                     Indiv2Age = GyResults.Indiv2Exists ? GyResults.Indiv2Age + i : 0,
-                    Indiv1Group = (double)GyResults.PreCalc.ExpenseDetails[i].LifeInsuranceDetails.FindAll(x => IsGroupOrTerm(x) && x.InsuredTypeCode != DataModels.UtilityClasses.ReferenceData.InsuredTypeCode.SecondToDie).Sum(z => z.FaceAmount),
-                    Indiv1Perm = (double)GyResults.PreCalc.ExpenseDetails[i].LifeInsuranceDetails.FindAll(x => !IsGroupOrTerm(x) && x.InsuredTypeCode != DataModels.UtilityClasses.ReferenceData.InsuredTypeCode.SecondToDie).Sum(z => z.FaceAmount) - (double)(GyResults.PreCalc.ExpenseDetails[i].LifeInsuranceDetails.FindAll(x => !IsGroupOrTerm(x) && x.InsuredTypeCode != DataModels.UtilityClasses.ReferenceData.InsuredTypeCode.SecondToDie).Sum(z => z.LoanAmount)),
+                    Indiv1Group = (double)GyResults.PreCalc.ExpenseDetails[i].LifeInsuranceDetails.FindAll(x => IsGroupOrTerm(x) && x.InsuredTypeCode != DataModels.UtilityClasses.ReferenceData.InsuredTypeCode.Joint).Sum(z => z.FaceAmount),
+                    Indiv1Perm = (double)GyResults.PreCalc.ExpenseDetails[i].LifeInsuranceDetails.FindAll(x => !IsGroupOrTerm(x) && x.InsuredTypeCode != DataModels.UtilityClasses.ReferenceData.InsuredTypeCode.Joint).Sum(z => z.FaceAmount) - (double)(GyResults.PreCalc.ExpenseDetails[i].LifeInsuranceDetails.FindAll(x => !IsGroupOrTerm(x) && x.InsuredTypeCode != DataModels.UtilityClasses.ReferenceData.InsuredTypeCode.Joint).Sum(z => z.LoanAmount)),
                     Indiv1Prem = (double)GyResults.PreCalc.ExpenseDetails[i].LifeInsurancePremiumsIndiv1,
-                    Indiv1CV = (double)GyResults.PreCalc.NetWorthItems[i].FindAll(x => x.Type == CalcEngine.PreCalculations.NetWorthType.LifeCashValue && x.OwnerTypeEnum != DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Indiv2).Sum(z => z.Value),
+                    Indiv1CV = (double)GyResults.PreCalc.NetWorthItems[i].FindAll(x => x.Type == CalcEngine.PreCalculations.NetWorthType.LifeInsuranceCashValue && x.OwnerTypeEnum != DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2).Sum(z => z.Value),
 
-                    Indiv2Group = (double)GyResults.PreCalc.ExpenseDetails[i].LifeInsuranceDetails.FindAll(x => IsGroupOrTerm(x) && x.InsuredTypeCode == DataModels.UtilityClasses.ReferenceData.InsuredTypeCode.SecondToDie).Sum(z => z.FaceAmount),
-                    Indiv2Perm = (double)GyResults.PreCalc.ExpenseDetails[i].LifeInsuranceDetails.FindAll(x => !IsGroupOrTerm(x) && x.InsuredTypeCode == DataModels.UtilityClasses.ReferenceData.InsuredTypeCode.SecondToDie).Sum(z => z.FaceAmount) - (double)(GyResults.PreCalc.ExpenseDetails[i].LifeInsuranceDetails.FindAll(x => !IsGroupOrTerm(x) && x.InsuredTypeCode == DataModels.UtilityClasses.ReferenceData.InsuredTypeCode.SecondToDie).Sum(z => z.LoanAmount)),
+                    Indiv2Group = (double)GyResults.PreCalc.ExpenseDetails[i].LifeInsuranceDetails.FindAll(x => IsGroupOrTerm(x) && x.InsuredTypeCode == DataModels.UtilityClasses.ReferenceData.InsuredTypeCode.Joint).Sum(z => z.FaceAmount),
+                    Indiv2Perm = (double)GyResults.PreCalc.ExpenseDetails[i].LifeInsuranceDetails.FindAll(x => !IsGroupOrTerm(x) && x.InsuredTypeCode == DataModels.UtilityClasses.ReferenceData.InsuredTypeCode.Joint).Sum(z => z.FaceAmount) - (double)(GyResults.PreCalc.ExpenseDetails[i].LifeInsuranceDetails.FindAll(x => !IsGroupOrTerm(x) && x.InsuredTypeCode == DataModels.UtilityClasses.ReferenceData.InsuredTypeCode.Joint).Sum(z => z.LoanAmount)),
                     Indiv2Prem = (double)GyResults.PreCalc.ExpenseDetails[i].LifeInsurancePremiumsIndiv2,
-                    Indiv2CV = (double)GyResults.PreCalc.NetWorthItems[i].FindAll(x => (x.Type == CalcEngine.PreCalculations.NetWorthType.LifeCashValue) && x.OwnerTypeEnum == DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Indiv2).Sum(z => z.Value)
+                    Indiv2CV = (double)GyResults.PreCalc.NetWorthItems[i].FindAll(x => (x.Type == CalcEngine.PreCalculations.NetWorthType.LifeInsuranceCashValue) && x.OwnerTypeEnum == DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2).Sum(z => z.Value)
                 };
 
                 retVal.Add(row);
@@ -132,8 +132,8 @@ namespace TalbeRel
         /// </summary>
         private bool IsGroupOrTerm(CalcEngine.PreCalculations.InsuranceDetail insDetail)
         {
-            if ((insDetail.PolicyTypeCode == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.Group)
-                || (insDetail.PolicyTypeCode == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.TermOneYear))
+            if ((insDetail.PolicyTypeCode == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.GroupTermLife)
+                || (insDetail.PolicyTypeCode == DataModels.UtilityClasses.ReferenceData.InsurancePolicyTypeCode.PersonalTermLife))
                 return true;
             else
                 return false;

@@ -156,8 +156,8 @@ namespace TalbeRel
                 // in the second partner's columns.
                 if (indiv1Alive && indiv2Alive)
                 {
-                    indiv1InsuranceDetails = miscInsuranceDetails.Where(detail => detail.InsuredTypeCode != InsuredTypeCode.Indiv2).ToList();
-                    indiv2InsuranceDetails = miscInsuranceDetails.Where(detail => detail.InsuredTypeCode == InsuredTypeCode.Indiv2).ToList();
+                    indiv1InsuranceDetails = miscInsuranceDetails.Where(detail => detail.InsuredTypeCode != InsuredTypeCode.Individual2).ToList();
+                    indiv2InsuranceDetails = miscInsuranceDetails.Where(detail => detail.InsuredTypeCode == InsuredTypeCode.Individual2).ToList();
                 }
                 else if (indiv1Alive)
                 {
@@ -171,24 +171,24 @@ namespace TalbeRel
                 // Medicare amounts are stored as negative cashflow, so they are negated to show as
                 // positive premiums; for example an entry of -2400 adds 2400 to the medical
                 // column. Null entries are skipped by the null-conditional owner check.
-                var indiv1MediCare = GyResults.Cashflow.Surplus[i].InsuranceComponentMedicareTotal.Where(t => t?.Owner == OwnerTypeEnum.Indiv1).Sum(z => -z.Amount);
-                var indiv2MediCare = GyResults.Cashflow.Surplus[i].InsuranceComponentMedicareTotal.Where(t => t?.Owner == OwnerTypeEnum.Indiv2).Sum(z => -z.Amount);
+                var indiv1MediCare = GyResults.Cashflow.Surplus[i].InsuranceComponentMedicareTotal.Where(t => t?.Owner == OwnerTypeEnum.Individual1).Sum(z => -z.Amount);
+                var indiv2MediCare = GyResults.Cashflow.Surplus[i].InsuranceComponentMedicareTotal.Where(t => t?.Owner == OwnerTypeEnum.Individual2).Sum(z => -z.Amount);
 
                 var dr = new MiscInsuranceDisplayRow
                 {
                     Indiv1Age = indiv1Age++,
                     Indiv1Auto = indiv1InsuranceDetails.Where(detail => detail.PolicyTypeCode == InsurancePolicyTypeCode.Auto).Sum(t => t.AnnualPremium),
-                    Indiv1Disab = indiv1InsuranceDetails.Where(detail => detail.PolicyTypeCode == InsurancePolicyTypeCode.ShorttermLongterm).Sum(t => t.AnnualPremium),
-                    Indiv1Ltc = indiv1InsuranceDetails.Where(detail => detail.PolicyTypeCode == InsurancePolicyTypeCode.Ltc).Sum(t => t.AnnualPremium),
-                    Indiv1Med = indiv1InsuranceDetails.Where(detail => detail.PolicyTypeCode == InsurancePolicyTypeCode.MedicalMarket || detail.PolicyTypeCode == InsurancePolicyTypeCode.LIMC).Sum(t => t.AnnualPremium) + indiv1MediCare,
+                    Indiv1Disab = indiv1InsuranceDetails.Where(detail => detail.PolicyTypeCode == InsurancePolicyTypeCode.Disability).Sum(t => t.AnnualPremium),
+                    Indiv1Ltc = indiv1InsuranceDetails.Where(detail => detail.PolicyTypeCode == InsurancePolicyTypeCode.LongTermCare).Sum(t => t.AnnualPremium),
+                    Indiv1Med = indiv1InsuranceDetails.Where(detail => detail.PolicyTypeCode == InsurancePolicyTypeCode.Medical || detail.PolicyTypeCode == InsurancePolicyTypeCode.MedicalPayrollDeduction).Sum(t => t.AnnualPremium) + indiv1MediCare,
 
                     Indiv2Age = indiv2Age++,
                     Indiv2Auto = indiv2InsuranceDetails.Where(detail => detail.PolicyTypeCode == InsurancePolicyTypeCode.Auto).Sum(t => t.AnnualPremium),
-                    Indiv2Disab = indiv2InsuranceDetails.Where(detail => detail.PolicyTypeCode == InsurancePolicyTypeCode.ShorttermLongterm).Sum(t => t.AnnualPremium),
-                    Indiv2Ltc = indiv2InsuranceDetails.Where(detail => detail.PolicyTypeCode == InsurancePolicyTypeCode.Ltc).Sum(t => t.AnnualPremium),
-                    Indiv2Med = indiv2InsuranceDetails.Where(detail => detail.PolicyTypeCode == InsurancePolicyTypeCode.MedicalMarket || detail.PolicyTypeCode == InsurancePolicyTypeCode.LIMC).Sum(t => t.AnnualPremium) + indiv2MediCare,
+                    Indiv2Disab = indiv2InsuranceDetails.Where(detail => detail.PolicyTypeCode == InsurancePolicyTypeCode.Disability).Sum(t => t.AnnualPremium),
+                    Indiv2Ltc = indiv2InsuranceDetails.Where(detail => detail.PolicyTypeCode == InsurancePolicyTypeCode.LongTermCare).Sum(t => t.AnnualPremium),
+                    Indiv2Med = indiv2InsuranceDetails.Where(detail => detail.PolicyTypeCode == InsurancePolicyTypeCode.Medical || detail.PolicyTypeCode == InsurancePolicyTypeCode.MedicalPayrollDeduction).Sum(t => t.AnnualPremium) + indiv2MediCare,
 
-                    HomeOwners = miscInsuranceDetails.Where(detail => detail.PolicyTypeCode == InsurancePolicyTypeCode.Homeowners).Sum(t => t.AnnualPremium),
+                    HomeOwners = miscInsuranceDetails.Where(detail => detail.PolicyTypeCode == InsurancePolicyTypeCode.Other).Sum(t => t.AnnualPremium),
                 };
                 rows.Add(dr);
             }

@@ -72,18 +72,18 @@ namespace TalbeRel
                         Indiv2Age = this.EngineResults.Indiv2Exists ? this.EngineResults.Indiv2Age + i : 0,
 
                         LB_TB = this.GetOwnerBalance(null, i),
-                        LB_A  = this.GetOwnerBalance(OwnerTypeEnum.Owner1, i),
-                        LB_B  = this.GetOwnerBalance(OwnerTypeEnum.Owner2, i),
+                        LB_A  = this.GetOwnerBalance(OwnerTypeEnum.Individual1, i),
+                        LB_B  = this.GetOwnerBalance(OwnerTypeEnum.Individual2, i),
                         LB_J  = this.GetOwnerBalance(OwnerTypeEnum.Joint, i),
-                        LB_CP = this.GetOwnerBalance(OwnerTypeEnum.CommonProperty, i),
-                        LB_T  = this.GetOwnerBalance(OwnerTypeEnum.Trust, i) + this.GetOwnerBalance(OwnerTypeEnum.Business, i),
+                        LB_CP = this.GetOwnerBalance(OwnerTypeEnum.CommunityProperty, i),
+                        LB_T  = this.GetOwnerBalance(OwnerTypeEnum.IrrevocableTrust, i) + this.GetOwnerBalance(OwnerTypeEnum.Other, i),
 
                         LP_TB = this.GetOwnerPayment(null, i),
-                        LP_A  = this.GetOwnerPayment(OwnerTypeEnum.Owner1, i),
-                        LP_B  = this.GetOwnerPayment(OwnerTypeEnum.Owner2, i),
+                        LP_A  = this.GetOwnerPayment(OwnerTypeEnum.Individual1, i),
+                        LP_B  = this.GetOwnerPayment(OwnerTypeEnum.Individual2, i),
                         LP_J  = this.GetOwnerPayment(OwnerTypeEnum.Joint, i),
-                        LP_CP = this.GetOwnerPayment(OwnerTypeEnum.CommonProperty, i),
-                        LP_T  = this.GetOwnerPayment(OwnerTypeEnum.Trust, i) + this.GetOwnerPayment(OwnerTypeEnum.Business, i),
+                        LP_CP = this.GetOwnerPayment(OwnerTypeEnum.CommunityProperty, i),
+                        LP_T  = this.GetOwnerPayment(OwnerTypeEnum.IrrevocableTrust, i) + this.GetOwnerPayment(OwnerTypeEnum.Other, i),
                     };
 
                     ds.Add(item);

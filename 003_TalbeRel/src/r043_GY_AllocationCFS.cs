@@ -47,8 +47,8 @@ namespace TalbeRel {
 
         private CashFlowAllocation CreateYearDataSource(List<CalcEngine.AssetDraw> allocations, int year) {
             int age = this.GyResults.Scenario.CurrentAge + year;
-            double taxableAllocation = GetTypeAllocation(AssetTypeCode.TaxableInvestments, allocations);
-            double equityOtherAllocation = GetTypeAllocation(AssetTypeCode.EquityOther, allocations);
+            double taxableAllocation = GetTypeAllocation(AssetTypeCode.Taxable, allocations);
+            double equityOtherAllocation = GetTypeAllocation(AssetTypeCode.Other, allocations);
             double taxFreeAllocation = GetTypeAllocation(AssetTypeCode.TaxFree, allocations);
             double taxDeferredAllocation = GetTypeAllocation(AssetTypeCode.TaxDeferred, allocations);
             // The surplus test sums only the four rounded typed amounts; retirement and Roth
@@ -61,9 +61,9 @@ namespace TalbeRel {
             return new CashFlowAllocation {
                 Indiv1Age = age,
                 Indiv2Age = this.GyResults.Scenario.CurrentAge2 + year,
-                TaxableRate = getPercentage(AssetTypeCode.TaxableInvestments),
+                TaxableRate = getPercentage(AssetTypeCode.Taxable),
                 TaxableAmount = taxableAllocation,
-                EquityRate = getPercentage(AssetTypeCode.EquityOther),
+                EquityRate = getPercentage(AssetTypeCode.Other),
                 EquityAmount = equityOtherAllocation,
                 TaxFreeRate = getPercentage(AssetTypeCode.TaxFree),
                 TaxFreeAmount = taxFreeAllocation,
@@ -79,8 +79,8 @@ namespace TalbeRel {
             if (!isSurplus) return string.Empty;
 
             var allocation = new[] {
-                    new { type = AssetTypeCode.TaxableInvestments,  startingAllocation = GyResults.Scenario.AccountList.ReinvestTaxableSurplusPct,       secondAllocation = GyResults.Scenario.AccountList.ReallocateReinvestmentTaxableSurplusPct },
-                    new { type = AssetTypeCode.EquityOther,         startingAllocation = GyResults.Scenario.AccountList.ReinvestOtherSurplusPct,         secondAllocation = GyResults.Scenario.AccountList.ReallocateReinvestmentOtherSurplusPct },
+                    new { type = AssetTypeCode.Taxable,  startingAllocation = GyResults.Scenario.AccountList.ReinvestTaxableSurplusPct,       secondAllocation = GyResults.Scenario.AccountList.ReallocateReinvestmentTaxableSurplusPct },
+                    new { type = AssetTypeCode.Other,         startingAllocation = GyResults.Scenario.AccountList.ReinvestOtherSurplusPct,         secondAllocation = GyResults.Scenario.AccountList.ReallocateReinvestmentOtherSurplusPct },
                     new { type = AssetTypeCode.TaxFree,             startingAllocation = GyResults.Scenario.AccountList.ReinvestTaxFreeSurplusPct,       secondAllocation = GyResults.Scenario.AccountList.ReallocateReinvestmentTaxFreeSurplusPct },
                     new { type = AssetTypeCode.TaxDeferred,         startingAllocation = GyResults.Scenario.AccountList.ReinvestTaxDeferredSurplusPct,   secondAllocation = GyResults.Scenario.AccountList.ReallocateReinvestmentTaxDeferredSurplusPct }
             }.FirstOrDefault(t => t.type == type);
@@ -106,12 +106,12 @@ namespace TalbeRel {
         private double GetRothAllocation(List<CalcEngine.AssetDraw> allocations) {
             // Roth and non-Roth selection (below) use opposite tests on the same two archetypes,
             // so each Retirement draw is counted in exactly one of the two columns.
-            return GetTypeAllocation(AssetTypeCode.Retirement, allocations.Where(z => z.RetirementPlanArchaetype == CalcEngine.RetirementPlanArchaetypes.RetirementRothIRAAcct || z.RetirementPlanArchaetype == CalcEngine.RetirementPlanArchaetypes.RetirementRothAcctType).ToList());
+            return GetTypeAllocation(AssetTypeCode.RetirementPlan, allocations.Where(z => z.RetirementPlanArchaetype == CalcEngine.RetirementPlanArchaetypes.Roth || z.RetirementPlanArchaetype == CalcEngine.RetirementPlanArchaetypes.Roth).ToList());
         }
 
         private double GetRetirementAllocation(List<CalcEngine.AssetDraw> allocations) {
-            return GetTypeAllocation(AssetTypeCode.Retirement, allocations.Where(t => t.RetirementPlanArchaetype != CalcEngine.RetirementPlanArchaetypes.RetirementRothIRAAcct
-                                                                                                                        && t.RetirementPlanArchaetype != CalcEngine.RetirementPlanArchaetypes.RetirementRothAcctType)
+            return GetTypeAllocation(AssetTypeCode.RetirementPlan, allocations.Where(t => t.RetirementPlanArchaetype != CalcEngine.RetirementPlanArchaetypes.Roth
+                                                                                                                        && t.RetirementPlanArchaetype != CalcEngine.RetirementPlanArchaetypes.Roth)
                                                                                                                         .ToList());
         }
 

@@ -61,7 +61,7 @@ namespace TalbeRel
             lblPara1.Text = "In years when there is a surplus of spendable income, the surplus is reinvested into the asset accounts in the proportions shown below." +
                 (ReallocationAge.GetValueOrDefault() > 0 ? string.Format("   Period 1 covers the years up to age  {0}.", ReallocationAge) : string.Empty);
 
-            var StackedColumnChart = _RCB.Create2DChart( XRPB1.SizeF, ReportCalculatorBase.CreateChartLegendOption.TopCenter );
+            var StackedColumnChart = _RCB.Create2DChart( XRPB1.SizeF, ReportCalculatorBase.CreateChartLegendOption.Bottom );
             // Series are added Taxable first and Retirement last, so Retirement stacks on top.
             // Reversing the legend lists the items top to bottom in the same order as the stack.
             StackedColumnChart.Legends[0].LegendItemOrder = LegendItemOrder.ReversedSeriesOrder; // Want order things are falling.
@@ -106,7 +106,7 @@ namespace TalbeRel
 
             // Trim processing is applied to the column chart only; both pies are loaded with no
             // final processing.
-            _RCB.LoadChartToPictureBox(StackedColumnChart, XRPB1, ReportCalculatorBase.GraphFinalProcessing.Trim);
+            _RCB.LoadChartToPictureBox(StackedColumnChart, XRPB1, ReportCalculatorBase.GraphFinalProcessing.None);
         }
 
         /// <summary>
@@ -121,7 +121,7 @@ namespace TalbeRel
         void CreateAllocationGraph ()
         {
 
-            var PieChart = _RCB.CreatePieChart( XRPB2.SizeF, ReportCalculatorBase.CreateChartAreaOption.FitAllOptions, "Series1", ReportCalculatorBase.CreateChartLegendOption.None );
+            var PieChart = _RCB.CreatePieChart( XRPB2.SizeF, ReportCalculatorBase.CreateChartAreaOption.Fill, "Series1", ReportCalculatorBase.CreateChartLegendOption.None );
             // The title font comes from the chart helper, so all chart titles share one style.
             var ChartTitle = new Title("Surplus Allocation in Period 1", Docking.Top) { Font = _RCB.GraphTitleFont };
             // Moves the plot area down to 10 percent of the chart height so the docked title above
@@ -144,7 +144,7 @@ namespace TalbeRel
             // The second pie is built at XRPB2's size but loaded into XRPB3. Both boxes are 344.25
             // by 329, so they render identically; if their sizes ever differ, this size argument
             // decides the image proportions for XRPB3.
-            PieChart = _RCB.CreatePieChart( XRPB2.SizeF, ReportCalculatorBase.CreateChartAreaOption.FitAllOptions, "Series1", ReportCalculatorBase.CreateChartLegendOption.None );
+            PieChart = _RCB.CreatePieChart( XRPB2.SizeF, ReportCalculatorBase.CreateChartAreaOption.Fill, "Series1", ReportCalculatorBase.CreateChartLegendOption.None );
             ChartTitle = new Title("Surplus Allocation in Period 2", Docking.Top) { Font = _RCB.GraphTitleFont };
             PieChart.Titles.Add(ChartTitle);
             PieChart.ChartAreas[0].Position.Y = 10;

@@ -107,9 +107,9 @@ namespace TalbeRel
                     
                     AssetsGL = (double)taxResults.TaxYears[year].TaxImpacts.FederalTaxImpacts.EquityOtherGainFromSale,
 
-                    OtherGain = Math.Max(taxResults.GainFromMiscSales(year), 0) + Math.Max((double)GyResults.PreCalc.TaxDetails[year][TaxDataItemTypeCode.Capital].Taxable, 0),
+                    OtherGain = Math.Max(taxResults.GainFromMiscSales(year), 0) + Math.Max((double)GyResults.PreCalc.TaxDetails[year][TaxDataItemTypeCode.CapitalGain].Taxable, 0),
 
-                    OtherLoss = (double)Math.Min(GyResults.Cashflow.StockOptionIncomes[year].SaleLongTermCapitalGain, 0) + Math.Min((double)GyResults.PreCalc.TaxDetails[year][TaxDataItemTypeCode.Capital].Taxable, 0),
+                    OtherLoss = (double)Math.Min(GyResults.Cashflow.StockOptionIncomes[year].SaleLongTermCapitalGain, 0) + Math.Min((double)GyResults.PreCalc.TaxDetails[year][TaxDataItemTypeCode.CapitalGain].Taxable, 0),
                     
                     NetGainLoss =(double)taxResults.TaxYears[year].TaxImpacts.CapitalGain,
                     TaxableCapitalGain=(double)taxResults.TaxYears[year].FedTax.AllowableCapitalGain,

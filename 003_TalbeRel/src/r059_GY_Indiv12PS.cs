@@ -238,22 +238,22 @@ namespace TalbeRel
       {
         switch (incomeType)
         {
-          case TaxableIncomeType.Salary:
-          case TaxableIncomeType.CapitalGain:
+          case TaxableIncomeType.SalariesAndWages:
+          case TaxableIncomeType.ScheduleD:
             return "B9";
-          case TaxableIncomeType.OrdinaryDividend:
+          case TaxableIncomeType.Dividends:
             return "C4..C8";
-          case TaxableIncomeType.IntraDividend:
-          case TaxableIncomeType.TaxExemptBonds:
+          case TaxableIncomeType.Interest:
+          case TaxableIncomeType.ScheduleC:
             return "C6a";
-          case TaxableIncomeType.OrdinaryIncome:
+          case TaxableIncomeType.OtherIncome:
             return "D9";
-          case TaxableIncomeType.SocSec:
-          case TaxableIncomeType.PIA:
+          case TaxableIncomeType.SocialSecurity:
+          case TaxableIncomeType.EmployerRothAdditions:
             return "B10, D7b";
-          case TaxableIncomeType.NetBenefit:
+          case TaxableIncomeType.PensionIncome:
             return "B18";
-          case TaxableIncomeType.AmortizedIncome:
+          case TaxableIncomeType.ScheduleE:
             return "C11-C11a";
           default:
             return string.Empty;
@@ -264,23 +264,23 @@ namespace TalbeRel
       {
         switch (adjustmentType)
         {
-          case TaxableAdjustmentType.Loss:
+          case TaxableAdjustmentType.Alimony:
             return "C10-C10e";
-          case TaxableAdjustmentType.CtyExclu:
+          case TaxableAdjustmentType.CARESCharitableDeduction:
             return string.Empty;
-          case TaxableAdjustmentType.StdDeduction:
+          case TaxableAdjustmentType.AdditionalSeniorDeduction:
             return "C14";
-          case TaxableAdjustmentType.Personal:
+          case TaxableAdjustmentType.SelfEmploymentFica:
             return "C15";
-          case TaxableAdjustmentType.Itemized:
+          case TaxableAdjustmentType.StudentLoanInterest:
             return "D9";
-          case TaxableAdjustmentType.Dependent:
+          case TaxableAdjustmentType.PreTaxInsurancePremiums:
             return "D15";
-          case TaxableAdjustmentType.Amortization:
+          case TaxableAdjustmentType.SelfEmploymentMedicalPremiums:
             return string.Empty;
-          case TaxableAdjustmentType.Actual:
+          case TaxableAdjustmentType.RetirementPlanDepositsIndiv1:
             return "A8";
-          case TaxableAdjustmentType.OutPocket:
+          case TaxableAdjustmentType.HSADepositIndiv1:
             return "B24-B24c";
           default:
             return string.Empty;

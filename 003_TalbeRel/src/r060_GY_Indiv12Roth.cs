@@ -129,7 +129,7 @@ namespace TalbeRel
 
                 // The column header reads "401(k) / 457" only when personal 457(b) contributions
                 // exist. Company 457(b) amounts are summed into the same column either way.
-                lblHeaderRoth.Text = RothInfo.QualifiedPlanHasPersonalContributions(DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.Contrib457b) ? "401(k) / 457" : "401(k)";
+                lblHeaderRoth.Text = RothInfo.QualifiedPlanHasPersonalContributions(DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.DeferredCompansation457) ? "401(k) / 457" : "401(k)";
 
                 var lstRothInfo = GetRothAccountRows();
 
@@ -167,12 +167,12 @@ namespace TalbeRel
                     {
                         Age = OwnerCurrentAge + rothYear,
                         BeginAccountBalance = RothInfo.BeginningYearTotalValue(rothYear),
-                        AnnualDeposit = RothInfo.PersonalContribution(DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.RothIRA, rothYear) +
-                                        RothInfo.CompanyContribution(DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.RothIRA, rothYear),
-                        Roth401KDeposit = RothInfo.PersonalContribution(DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.Roth401K, rothYear) +
-                                          RothInfo.PersonalContribution(DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.Contrib457b, rothYear) +
-                                          RothInfo.CompanyContribution(DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.Roth401K, rothYear) +
-                                          RothInfo.CompanyContribution(DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.Contrib457b, rothYear),
+                        AnnualDeposit = RothInfo.PersonalContribution(DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.RothIra, rothYear) +
+                                        RothInfo.CompanyContribution(DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.RothIra, rothYear),
+                        Roth401KDeposit = RothInfo.PersonalContribution(DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.Roth401k, rothYear) +
+                                          RothInfo.PersonalContribution(DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.DeferredCompansation457, rothYear) +
+                                          RothInfo.CompanyContribution(DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.Roth401k, rothYear) +
+                                          RothInfo.CompanyContribution(DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.DeferredCompansation457, rothYear),
                         CashWithdrawal = RothInfo.CashWithdrawal(rothYear),
                         RMD = -RothInfo.RmdCashflowAmount(rothYear),
                         CashFlow = RothInfo.CashFlowSurplusOrShortage(rothYear),

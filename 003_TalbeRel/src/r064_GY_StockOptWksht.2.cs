@@ -96,18 +96,18 @@ namespace TalbeRel
 
       switch (grant.GrantDetails.ExerciseMethod)
       {
-        case EmployeeStockOptionExerciseTypeCode.Cashless:
-        case EmployeeStockOptionExerciseTypeCode.Cash:
+        case EmployeeStockOptionExerciseTypeCode.SellShares:
+        case EmployeeStockOptionExerciseTypeCode.HoldAll:
         default:
           return "";
 
-        case EmployeeStockOptionExerciseTypeCode.CashlessSellAll:
+        case EmployeeStockOptionExerciseTypeCode.SellShares:
           return "Sell all. ";
 
-        case EmployeeStockOptionExerciseTypeCode.CashlessSellPart:
+        case EmployeeStockOptionExerciseTypeCode.SellPart:
           return "Sell part. ";
 
-        case EmployeeStockOptionExerciseTypeCode.CashlessHoldAll:
+        case EmployeeStockOptionExerciseTypeCode.HoldAll:
           return "Hold all. ";
       }
     }

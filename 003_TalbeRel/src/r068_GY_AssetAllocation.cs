@@ -185,7 +185,7 @@ namespace TalbeRel
                 ReferenceData.RiskToleranceCode riskCode = (ReferenceData.RiskToleranceCode) Globals.Reference.RiskToleranceTypeLookup(EngineResults.Scenario.RiskList.RiskCode.Value).Code;
 
                 // Settings
-                Chart chart = _RCB.Create2DChart(this.XRPBpresent.SizeF, ReportCalculatorBase.CreateChartLegendOption.ShowLegendIfTwoOrMoreSeries);
+                Chart chart = _RCB.Create2DChart(this.XRPBpresent.SizeF, ReportCalculatorBase.CreateChartLegendOption.Bottom);
 
                 Series presentSeries = new Series();
                 presentSeries.ChartType = SeriesChartType.StackedBar;

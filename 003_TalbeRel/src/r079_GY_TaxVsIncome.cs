@@ -33,7 +33,7 @@ public class r079_GY_TaxVsIncome : GoldenYearsMasterPage
     {
         try
         {
-            Chart chart = _RCB.Create2DChart(XRPB.SizeF, ReportCalculatorBase.CreateChartLegendOption.TopCenter);
+            Chart chart = _RCB.Create2DChart(XRPB.SizeF, ReportCalculatorBase.CreateChartLegendOption.Bottom);
 
             Title title1 = new("Taxes & Spendable Income", Docking.Top)
             {
@@ -71,7 +71,7 @@ public class r079_GY_TaxVsIncome : GoldenYearsMasterPage
                 taxesSeries.Points.AddXY(age, tax);
             }
 
-            _RCB.LoadChartToPictureBox(chart, XRPB, ReportCalculatorBase.GraphFinalProcessing.ClearStateSeries, null);
+            _RCB.LoadChartToPictureBox(chart, XRPB, ReportCalculatorBase.GraphFinalProcessing.None, null);
         }
         catch (Exception ex)
         {

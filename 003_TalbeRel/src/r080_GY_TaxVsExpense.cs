@@ -40,7 +40,7 @@ namespace TalbeRel
 			{
 				// The chart is drawn at the picture box's size, so zooming barely rescales it.
 				SizeF imageSize = XRPB.SizeF;
-				Chart chart = _RCB.Create2DChart(imageSize, CalcTPS.Reporting.ReportCalculatorBase.CreateChartLegendOption.Below);
+				Chart chart = _RCB.Create2DChart(imageSize, CalcTPS.Reporting.ReportCalculatorBase.CreateChartLegendOption.Bottom);
 
 				chart.ChartAreas[0].AxisX.Interval = 5;
 

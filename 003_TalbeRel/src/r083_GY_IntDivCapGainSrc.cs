@@ -66,7 +66,7 @@ namespace TalbeRel {
                                                     + ti.FederalTaxImpacts.AssetPersonalPropertySaleCapitalGain
                                                     + ti.FederalTaxImpacts.CapitalGainCollectible,
                         RESale = GyResults.Taxes.GainFromMiscSales(i),
-                        AdditionalGainLoss = GyResults.PreCalc.TaxDetails[i][DataModels.UtilityClasses.ReferenceData.TaxDataItemTypeCode.CapitalGainGeneric].Taxable,
+                        AdditionalGainLoss = GyResults.PreCalc.TaxDetails[i][DataModels.UtilityClasses.ReferenceData.TaxDataItemTypeCode.CapitalGain].Taxable,
                         Recapture = ti.Unrecaptured1250Gain,
                     };
                     theRows.Add(row);

@@ -136,7 +136,7 @@ namespace TalbeRel {
             TaxValue<decimal> taxValue;
             // If AlimonyPayments is missing, taxValue keeps its default and its Taxable part adds
             // nothing to the other amounts.
-            taxYear.TaxImpacts.TaxDetail.TryGetValue(DataModels.UtilityClasses.ReferenceData.TaxDataItemTypeCode.AlimonyPayments, out taxValue);
+            taxYear.TaxImpacts.TaxDetail.TryGetValue(DataModels.UtilityClasses.ReferenceData.TaxDataItemTypeCode.OtherTaxableIncome, out taxValue);
 
             return (double)(taxValue.Taxable + taxYear.TaxImpacts.FederalTaxImpacts.PretaxDeduction +
                             taxYear.FedTax.StudentLoanInterestDeduction);

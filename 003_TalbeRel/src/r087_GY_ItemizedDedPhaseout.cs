@@ -10,7 +10,6 @@ using CalcTPS;
 using System.Diagnostics;
 using CalcEngine;
 using CalcEngine.Taxes;
-using static CalcEngine.Constants;
 using CalcEngine.Results;
 using CalcEngine.Results.Category;
 using TalbeRel;

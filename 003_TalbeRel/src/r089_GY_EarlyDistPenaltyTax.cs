@@ -126,7 +126,7 @@ namespace TalbeRel
                     {
                         // Every owner type other than Indiv2, including any shared ownership, is
                         // credited to the first individual.
-                        if (accountType.AssetGrouping.OwnerType == ReferenceData.OwnerTypeEnum.Indiv2)
+                        if (accountType.AssetGrouping.OwnerType == ReferenceData.OwnerTypeEnum.Individual2)
                         {
                             // The distribution is the RMD cash flow less the cash withdrawal. For
                             // example, an RMD of 5,000 with a 1,200 cash withdrawal adds 3,800.

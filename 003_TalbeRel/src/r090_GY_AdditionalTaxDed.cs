@@ -55,7 +55,7 @@ namespace TalbeRel
             // a year with only that amount will be skipped. The test looks at every year of
             // TaxDetails, not just the first ProjectionYearCount, and treats an absolute value of
             // one cent or less as zero. Negative credits therefore count just like positive tax.
-            var generate = GyResults.PreCalc.TaxDetails.SelectMany(t => t.Where(u => (u.Key == TaxDataItemTypeCode.FederalTax) || (u.Key == TaxDataItemTypeCode.StateTax) || (u.Key == TaxDataItemTypeCode.IncrDecrFederalTaxInc) || (u.Key == TaxDataItemTypeCode.IncrDecrStateTaxInc) || (u.Key == TaxDataItemTypeCode.OtherPrefAMTInc) || (u.Key == TaxDataItemTypeCode.AdditionalCapGain))).Any(t => Math.Abs(t.Value.Taxable) > (decimal).01);
+            var generate = GyResults.PreCalc.TaxDetails.SelectMany(t => t.Where(u => (u.Key == TaxDataItemTypeCode.OtherFederalTaxOrCredit) || (u.Key == TaxDataItemTypeCode.OtherStateTaxOrCredit) || (u.Key == TaxDataItemTypeCode.FederalTaxableIncome) || (u.Key == TaxDataItemTypeCode.StateTaxableIncome) || (u.Key == TaxDataItemTypeCode.AMTPreferenceIncomeItems) || (u.Key == TaxDataItemTypeCode.CapitalGain))).Any(t => Math.Abs(t.Value.Taxable) > (decimal).01);
 
             // IgnorePage keeps the skip decision, and the method's name is inverted: true means
             // the page is left out. When TaxDetails is empty, Any is false, so the page is
@@ -112,12 +112,12 @@ namespace TalbeRel
                 var row = new AdditionalTaxDeductionRow
                 {
                     Age = GyResults.Indiv1Age + i,
-                    FederalTax                  = (double)year.Where(t => t.Key == TaxDataItemTypeCode.FederalTax).Sum(t => t.Value.Taxable),
-                    StateTax                    = (double)year.Where(t => t.Key == TaxDataItemTypeCode.StateTax).Sum(t => t.Value.Taxable),
-                    IncrDecrFederalTaxInc       = (double)year.Where(t => t.Key == TaxDataItemTypeCode.IncrDecrFederalTaxInc).Sum(t => t.Value.Taxable),
-                    IncrDecrStateTaxInc         = (double)year.Where(t => t.Key == TaxDataItemTypeCode.IncrDecrStateTaxInc).Sum(t => t.Value.Taxable),
-                    OtherPrefAMTInc             = (double)year.Where(t => t.Key == TaxDataItemTypeCode.OtherPrefAMTInc).Sum(t => t.Value.Taxable),
-                    AdditionalCapGain           = (double)year.Where(t => t.Key == TaxDataItemTypeCode.AdditionalCapGain).Sum(t => t.Value.Taxable),
+                    FederalTax                  = (double)year.Where(t => t.Key == TaxDataItemTypeCode.OtherFederalTaxOrCredit).Sum(t => t.Value.Taxable),
+                    StateTax                    = (double)year.Where(t => t.Key == TaxDataItemTypeCode.OtherStateTaxOrCredit).Sum(t => t.Value.Taxable),
+                    IncrDecrFederalTaxInc       = (double)year.Where(t => t.Key == TaxDataItemTypeCode.FederalTaxableIncome).Sum(t => t.Value.Taxable),
+                    IncrDecrStateTaxInc         = (double)year.Where(t => t.Key == TaxDataItemTypeCode.StateTaxableIncome).Sum(t => t.Value.Taxable),
+                    OtherPrefAMTInc             = (double)year.Where(t => t.Key == TaxDataItemTypeCode.AMTPreferenceIncomeItems).Sum(t => t.Value.Taxable),
+                    AdditionalCapGain           = (double)year.Where(t => t.Key == TaxDataItemTypeCode.CapitalGain).Sum(t => t.Value.Taxable),
                 };
             
                 retVal.Add(row);

@@ -68,10 +68,10 @@ namespace TalbeRel {
 
 					// Sum taxable portions of both Social Security incomes
 					IncomeItem incomeA;
-					GyResults.PreCalc.Income[yrIndx].TryGetValue(WhatIfIncomeType.SocialSecurityA, out incomeA);
+					GyResults.PreCalc.Income[yrIndx].TryGetValue(WhatIfIncomeType.Indiv1SocialSecurity, out incomeA);
 
 					IncomeItem incomeD;
-					GyResults.PreCalc.Income[yrIndx].TryGetValue(WhatIfIncomeType.SocialSecurityD, out incomeD);
+					GyResults.PreCalc.Income[yrIndx].TryGetValue(WhatIfIncomeType.Indiv2SocialSecurity, out incomeD);
 
 					// The column shows the sum of the taxable amounts of both Social Security
 					// incomes, not the gross benefits.

@@ -89,15 +89,15 @@ namespace TalbeRel
                 var teiRow = new TaxableEarnedIncomeRow()
                 {
                     Indiv1Age = GyResults.Indiv1Age + i,
-                    Indiv1Salary = annualIncome[WhatIfIncomeType.TheIndiv1Income].TaxableAmount,
-                    Indiv1IncrFactor = annualIncome[WhatIfIncomeType.TheIndiv1Income].AnnualIncreaseFactor,
-                    Indiv1SelfEmploy= annualIncome[WhatIfIncomeType.TheIndiv1SelfEmployeed].TaxableAmount,
-                    Indiv1IncrFactor1= annualIncome[WhatIfIncomeType.TheIndiv1SelfEmployeed].AnnualIncreaseFactor,
+                    Indiv1Salary = annualIncome[WhatIfIncomeType.Indiv1SalaryAndWages].TaxableAmount,
+                    Indiv1IncrFactor = annualIncome[WhatIfIncomeType.Indiv1SalaryAndWages].AnnualIncreaseFactor,
+                    Indiv1SelfEmploy= annualIncome[WhatIfIncomeType.Indiv1SelfEmployment].TaxableAmount,
+                    Indiv1IncrFactor1= annualIncome[WhatIfIncomeType.Indiv1SelfEmployment].AnnualIncreaseFactor,
                     Indiv2Age = GyResults.Indiv2Age + i,
-                    Indiv2Salary= annualIncome[WhatIfIncomeType.TheIndiv2Income].TaxableAmount,
-                    Indiv2IncrFactor = annualIncome[WhatIfIncomeType.TheIndiv2Income].AnnualIncreaseFactor,
-                    Indiv2SelfEmploy = annualIncome[WhatIfIncomeType.TheIndiv2SelfEmployeed].TaxableAmount,
-                    Indiv2IncrFactor1 = annualIncome[WhatIfIncomeType.TheIndiv2SelfEmployeed].AnnualIncreaseFactor,
+                    Indiv2Salary= annualIncome[WhatIfIncomeType.Indiv2SalaryAndWages].TaxableAmount,
+                    Indiv2IncrFactor = annualIncome[WhatIfIncomeType.Indiv2SalaryAndWages].AnnualIncreaseFactor,
+                    Indiv2SelfEmploy = annualIncome[WhatIfIncomeType.Indiv2SelfEmployment].TaxableAmount,
+                    Indiv2IncrFactor1 = annualIncome[WhatIfIncomeType.Indiv2SelfEmployment].AnnualIncreaseFactor,
                     TotalTaxableEarnedIncome = fedTax.EarnedIncome
                 };
 

@@ -5,7 +5,6 @@ namespace TalbeRel
     using System;
     using System.ComponentModel;
     using System.Diagnostics;
-    using GYC = CalcEngine.UtilityClasses.CalcUtilities;
 
     public partial class r105_GY_EstateOption : GoldenYearsMasterPage
     {
@@ -15,7 +14,6 @@ namespace TalbeRel
         private EstatePlanningOptionsView _beforePlanning;
         private EstatePlanningOptionsView _afterPlanning;
 
-        public static readonly string Audit;
 
         private const string Indiv2TaxCreditTextAlternate = "Less Applicable Estate Tax Credit (i)";
         private const string Name1 = "NAME1";

@@ -3,7 +3,6 @@ using CalcTPS;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using System.Windows.Forms.DataVisualization.Charting;
-using static CalcTPS.AppData;
 
 namespace TalbeRel
 {

@@ -122,7 +122,6 @@ namespace TalbeRel
         private MTXRLabel lblGiftsToHeirsUsingMaxExclusion_BP;
         #region Audit
 
-        public static readonly string Audit = @"MTX_Audit_Placeholder";
 
         #endregion
 

@@ -5,7 +5,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using System.Data.SqlTypes;
 
-using GYC = TalbeRel.Common;
 
 namespace TalbeRel
 {

@@ -58,30 +58,30 @@ namespace TalbeRel
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(r118_GY_WRT_Illustration));
-            this.lblPara1 = new CalcTPS.CYTERIXLabel();
-            this.lblTitle = new CalcTPS.CYTERIXLabel();
-            this.lblSubTitle = new CalcTPS.CYTERIXLabel();
-            this.lblPara3 = new CalcTPS.CYTERIXLabel();
-            this.lblEstateAssets = new CalcTPS.CYTERIXLabel();
+            this.lblPara1 = new CalcTPS.MTXRLabel();
+            this.lblTitle = new CalcTPS.MTXRLabel();
+            this.lblSubTitle = new CalcTPS.MTXRLabel();
+            this.lblPara3 = new CalcTPS.MTXRLabel();
+            this.lblEstateAssets = new CalcTPS.MTXRLabel();
             this.xrLine9 = new DevExpress.XtraReports.UI.XRLine();
-            this.lblInsurancePurchasedWith = new CalcTPS.CYTERIXLabel();
-            this.lblAuditE20 = new CalcTPS.CYTERIXLabel();
-            this.lblPara2 = new CalcTPS.CYTERIXLabel();
+            this.lblInsurancePurchasedWith = new CalcTPS.MTXRLabel();
+            this.lblAuditE20 = new CalcTPS.MTXRLabel();
+            this.lblPara2 = new CalcTPS.MTXRLabel();
             this.xrLine3 = new DevExpress.XtraReports.UI.XRLine();
-            this.lblCharitableGift = new CalcTPS.CYTERIXLabel();
-            this.lblLifeInsurance = new CalcTPS.CYTERIXLabel();
-            this.lblEstateReceivedBy = new CalcTPS.CYTERIXLabel();
-            this.lblEstateOwnersDeath = new CalcTPS.CYTERIXLabel();
-            this.lblPara4 = new CalcTPS.CYTERIXLabel();
+            this.lblCharitableGift = new CalcTPS.MTXRLabel();
+            this.lblLifeInsurance = new CalcTPS.MTXRLabel();
+            this.lblEstateReceivedBy = new CalcTPS.MTXRLabel();
+            this.lblEstateOwnersDeath = new CalcTPS.MTXRLabel();
+            this.lblPara4 = new CalcTPS.MTXRLabel();
             this.xrLine4 = new DevExpress.XtraReports.UI.XRLine();
             this.xrLine5 = new DevExpress.XtraReports.UI.XRLine();
             this.xrLine6 = new DevExpress.XtraReports.UI.XRLine();
-            this.lblInsuranceReceivedBy = new CalcTPS.CYTERIXLabel();
-            this.lblScenarioName = new CalcTPS.CYTERIXLabel();
+            this.lblInsuranceReceivedBy = new CalcTPS.MTXRLabel();
+            this.lblScenarioName = new CalcTPS.MTXRLabel();
             this.xrLine7 = new DevExpress.XtraReports.UI.XRLine();
             this.xrLine8 = new DevExpress.XtraReports.UI.XRLine();
             this.xrLine1 = new DevExpress.XtraReports.UI.XRLine();
-            this.cyterixLabel1 = new CalcTPS.CYTERIXLabel();
+            this.cyterixLabel1 = new CalcTPS.MTXRLabel();
             this.xrLine2 = new DevExpress.XtraReports.UI.XRLine();
             ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             // 
@@ -143,9 +143,9 @@ namespace TalbeRel
             this.lblPara1.SizeF = new System.Drawing.SizeF(673, 82.00001F);
             this.lblPara1.StyleCaptionPrefix = null;
             this.lblPara1.StyleDollarSignOnce = true;
-            this.lblPara1.StyleFormat = CalcTPS.CYTERIXLabel.StyleFormatCode.DEFAULT;
-            this.lblPara1.StyleLevel = CalcTPS.CYTERIXLabel.StyleLevelCode.PARAGRAPH;
-            this.lblPara1.StyleOverrideBoldItalic = CalcTPS.CYTERIXLabel.StyleOverrideCode.DEFAULT;
+            this.lblPara1.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.DEFAULT;
+            this.lblPara1.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.PARAGRAPH;
+            this.lblPara1.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.DEFAULT;
             this.lblPara1.StyleOverrideColor = Color.Transparent;
             this.lblPara1.StyleOverrideFontSize = 0F;
             this.lblPara1.Tag = null;
@@ -167,9 +167,9 @@ namespace TalbeRel
             this.lblTitle.SizeF = new System.Drawing.SizeF(625F, 31F);
             this.lblTitle.StyleCaptionPrefix = null;
             this.lblTitle.StyleDollarSignOnce = true;
-            this.lblTitle.StyleFormat = CalcTPS.CYTERIXLabel.StyleFormatCode.DEFAULT;
-            this.lblTitle.StyleLevel = CalcTPS.CYTERIXLabel.StyleLevelCode.REPORT_HEADER_2;
-            this.lblTitle.StyleOverrideBoldItalic = CalcTPS.CYTERIXLabel.StyleOverrideCode.DEFAULT;
+            this.lblTitle.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.DEFAULT;
+            this.lblTitle.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.REPORT_HEADER_2;
+            this.lblTitle.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.DEFAULT;
             this.lblTitle.StyleOverrideColor = Color.Transparent;
             this.lblTitle.StyleOverrideFontSize = 0F;
             this.lblTitle.StylePriority.UseFont = false;
@@ -192,9 +192,9 @@ namespace TalbeRel
             this.lblSubTitle.SizeF = new System.Drawing.SizeF(647F, 19F);
             this.lblSubTitle.StyleCaptionPrefix = "";
             this.lblSubTitle.StyleDollarSignOnce = true;
-            this.lblSubTitle.StyleFormat = CalcTPS.CYTERIXLabel.StyleFormatCode.DEFAULT;
-            this.lblSubTitle.StyleLevel = CalcTPS.CYTERIXLabel.StyleLevelCode.REPORT_HEADER_1;
-            this.lblSubTitle.StyleOverrideBoldItalic = CalcTPS.CYTERIXLabel.StyleOverrideCode.DEFAULT;
+            this.lblSubTitle.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.DEFAULT;
+            this.lblSubTitle.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.REPORT_HEADER_1;
+            this.lblSubTitle.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.DEFAULT;
             this.lblSubTitle.StyleOverrideColor = Color.Transparent;
             this.lblSubTitle.StyleOverrideFontSize = 0F;
             this.lblSubTitle.StylePriority.UseTextAlignment = false;
@@ -216,9 +216,9 @@ namespace TalbeRel
             this.lblPara3.SizeF = new System.Drawing.SizeF(675F, 90F);
             this.lblPara3.StyleCaptionPrefix = null;
             this.lblPara3.StyleDollarSignOnce = true;
-            this.lblPara3.StyleFormat = CalcTPS.CYTERIXLabel.StyleFormatCode.DEFAULT;
-            this.lblPara3.StyleLevel = CalcTPS.CYTERIXLabel.StyleLevelCode.PARAGRAPH;
-            this.lblPara3.StyleOverrideBoldItalic = CalcTPS.CYTERIXLabel.StyleOverrideCode.DEFAULT;
+            this.lblPara3.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.DEFAULT;
+            this.lblPara3.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.PARAGRAPH;
+            this.lblPara3.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.DEFAULT;
             this.lblPara3.StyleOverrideColor = Color.Transparent;
             this.lblPara3.StyleOverrideFontSize = 0F;
             this.lblPara3.Tag = null;
@@ -240,9 +240,9 @@ namespace TalbeRel
             this.lblEstateAssets.SizeF = new System.Drawing.SizeF(332.4583F, 71.00003F);
             this.lblEstateAssets.StyleCaptionPrefix = "";
             this.lblEstateAssets.StyleDollarSignOnce = true;
-            this.lblEstateAssets.StyleFormat = CalcTPS.CYTERIXLabel.StyleFormatCode.DEFAULT;
-            this.lblEstateAssets.StyleLevel = CalcTPS.CYTERIXLabel.StyleLevelCode.DETAIL_1;
-            this.lblEstateAssets.StyleOverrideBoldItalic = CalcTPS.CYTERIXLabel.StyleOverrideCode.BOLD;
+            this.lblEstateAssets.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.DEFAULT;
+            this.lblEstateAssets.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.DETAIL_1;
+            this.lblEstateAssets.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.BOLD;
             this.lblEstateAssets.StyleOverrideColor = Color.FromArgb(Int32.Parse("221"), Int32.Parse("221"), Int32.Parse("221"));
             this.lblEstateAssets.StyleOverrideFontSize = 0F;
             this.lblEstateAssets.StylePriority.UseBackColor = false;
@@ -275,9 +275,9 @@ namespace TalbeRel
             this.lblInsurancePurchasedWith.SizeF = new System.Drawing.SizeF(308.9166F, 38.08334F);
             this.lblInsurancePurchasedWith.StyleCaptionPrefix = "";
             this.lblInsurancePurchasedWith.StyleDollarSignOnce = true;
-            this.lblInsurancePurchasedWith.StyleFormat = CalcTPS.CYTERIXLabel.StyleFormatCode.DEFAULT;
-            this.lblInsurancePurchasedWith.StyleLevel = CalcTPS.CYTERIXLabel.StyleLevelCode.DETAIL_1;
-            this.lblInsurancePurchasedWith.StyleOverrideBoldItalic = CalcTPS.CYTERIXLabel.StyleOverrideCode.DEFAULT;
+            this.lblInsurancePurchasedWith.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.DEFAULT;
+            this.lblInsurancePurchasedWith.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.DETAIL_1;
+            this.lblInsurancePurchasedWith.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.DEFAULT;
             this.lblInsurancePurchasedWith.StyleOverrideColor = Color.Transparent;
             this.lblInsurancePurchasedWith.StyleOverrideFontSize = 0F;
             this.lblInsurancePurchasedWith.StylePriority.UseBackColor = false;
@@ -301,9 +301,9 @@ namespace TalbeRel
             this.lblAuditE20.SizeF = new System.Drawing.SizeF(23F, 15F);
             this.lblAuditE20.StyleCaptionPrefix = "";
             this.lblAuditE20.StyleDollarSignOnce = true;
-            this.lblAuditE20.StyleFormat = CalcTPS.CYTERIXLabel.StyleFormatCode.DEFAULT;
-            this.lblAuditE20.StyleLevel = CalcTPS.CYTERIXLabel.StyleLevelCode.AUDIT_REFERENCE;
-            this.lblAuditE20.StyleOverrideBoldItalic = CalcTPS.CYTERIXLabel.StyleOverrideCode.DEFAULT;
+            this.lblAuditE20.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.DEFAULT;
+            this.lblAuditE20.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.AUDIT_REFERENCE;
+            this.lblAuditE20.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.DEFAULT;
             this.lblAuditE20.StyleOverrideColor = Color.Transparent;
             this.lblAuditE20.StyleOverrideFontSize = 0F;
             this.lblAuditE20.Text = "E20";
@@ -324,9 +324,9 @@ namespace TalbeRel
             this.lblPara2.SizeF = new System.Drawing.SizeF(671.9999F, 63.45834F);
             this.lblPara2.StyleCaptionPrefix = null;
             this.lblPara2.StyleDollarSignOnce = true;
-            this.lblPara2.StyleFormat = CalcTPS.CYTERIXLabel.StyleFormatCode.DEFAULT;
-            this.lblPara2.StyleLevel = CalcTPS.CYTERIXLabel.StyleLevelCode.PARAGRAPH;
-            this.lblPara2.StyleOverrideBoldItalic = CalcTPS.CYTERIXLabel.StyleOverrideCode.DEFAULT;
+            this.lblPara2.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.DEFAULT;
+            this.lblPara2.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.PARAGRAPH;
+            this.lblPara2.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.DEFAULT;
             this.lblPara2.StyleOverrideColor = Color.Transparent;
             this.lblPara2.StyleOverrideFontSize = 0F;
             this.lblPara2.Tag = null;
@@ -357,9 +357,9 @@ namespace TalbeRel
             this.lblCharitableGift.SizeF = new System.Drawing.SizeF(133.3749F, 59F);
             this.lblCharitableGift.StyleCaptionPrefix = "";
             this.lblCharitableGift.StyleDollarSignOnce = true;
-            this.lblCharitableGift.StyleFormat = CalcTPS.CYTERIXLabel.StyleFormatCode.DEFAULT;
-            this.lblCharitableGift.StyleLevel = CalcTPS.CYTERIXLabel.StyleLevelCode.DETAIL_1;
-            this.lblCharitableGift.StyleOverrideBoldItalic = CalcTPS.CYTERIXLabel.StyleOverrideCode.BOLD;
+            this.lblCharitableGift.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.DEFAULT;
+            this.lblCharitableGift.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.DETAIL_1;
+            this.lblCharitableGift.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.BOLD;
             this.lblCharitableGift.StyleOverrideColor = Color.FromArgb(Int32.Parse("225"), Int32.Parse("255"), Int32.Parse("225"));
             this.lblCharitableGift.StyleOverrideFontSize = 0F;
             this.lblCharitableGift.StylePriority.UseBackColor = false;
@@ -386,9 +386,9 @@ namespace TalbeRel
             this.lblLifeInsurance.SizeF = new System.Drawing.SizeF(133.3749F, 59F);
             this.lblLifeInsurance.StyleCaptionPrefix = "";
             this.lblLifeInsurance.StyleDollarSignOnce = true;
-            this.lblLifeInsurance.StyleFormat = CalcTPS.CYTERIXLabel.StyleFormatCode.DEFAULT;
-            this.lblLifeInsurance.StyleLevel = CalcTPS.CYTERIXLabel.StyleLevelCode.DETAIL_1;
-            this.lblLifeInsurance.StyleOverrideBoldItalic = CalcTPS.CYTERIXLabel.StyleOverrideCode.BOLD;
+            this.lblLifeInsurance.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.DEFAULT;
+            this.lblLifeInsurance.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.DETAIL_1;
+            this.lblLifeInsurance.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.BOLD;
             this.lblLifeInsurance.StyleOverrideColor = Color.FromArgb(Int32.Parse("225"), Int32.Parse("230"), Int32.Parse("255"));
             this.lblLifeInsurance.StyleOverrideFontSize = 0F;
             this.lblLifeInsurance.StylePriority.UseBackColor = false;
@@ -414,9 +414,9 @@ namespace TalbeRel
             this.lblEstateReceivedBy.SizeF = new System.Drawing.SizeF(331.4583F, 71F);
             this.lblEstateReceivedBy.StyleCaptionPrefix = "";
             this.lblEstateReceivedBy.StyleDollarSignOnce = true;
-            this.lblEstateReceivedBy.StyleFormat = CalcTPS.CYTERIXLabel.StyleFormatCode.DEFAULT;
-            this.lblEstateReceivedBy.StyleLevel = CalcTPS.CYTERIXLabel.StyleLevelCode.DETAIL_1;
-            this.lblEstateReceivedBy.StyleOverrideBoldItalic = CalcTPS.CYTERIXLabel.StyleOverrideCode.BOLD;
+            this.lblEstateReceivedBy.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.DEFAULT;
+            this.lblEstateReceivedBy.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.DETAIL_1;
+            this.lblEstateReceivedBy.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.BOLD;
             this.lblEstateReceivedBy.StyleOverrideColor = Color.FromArgb(Int32.Parse("221"), Int32.Parse("221"), Int32.Parse("221"));
             this.lblEstateReceivedBy.StyleOverrideFontSize = 0F;
             this.lblEstateReceivedBy.StylePriority.UseBackColor = false;
@@ -441,9 +441,9 @@ namespace TalbeRel
             this.lblEstateOwnersDeath.SizeF = new System.Drawing.SizeF(152.5417F, 19F);
             this.lblEstateOwnersDeath.StyleCaptionPrefix = "";
             this.lblEstateOwnersDeath.StyleDollarSignOnce = true;
-            this.lblEstateOwnersDeath.StyleFormat = CalcTPS.CYTERIXLabel.StyleFormatCode.DEFAULT;
-            this.lblEstateOwnersDeath.StyleLevel = CalcTPS.CYTERIXLabel.StyleLevelCode.DETAIL_1;
-            this.lblEstateOwnersDeath.StyleOverrideBoldItalic = CalcTPS.CYTERIXLabel.StyleOverrideCode.DEFAULT;
+            this.lblEstateOwnersDeath.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.DEFAULT;
+            this.lblEstateOwnersDeath.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.DETAIL_1;
+            this.lblEstateOwnersDeath.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.DEFAULT;
             this.lblEstateOwnersDeath.StyleOverrideColor = Color.Transparent;
             this.lblEstateOwnersDeath.StyleOverrideFontSize = 0F;
             this.lblEstateOwnersDeath.StylePriority.UseBackColor = false;
@@ -468,9 +468,9 @@ namespace TalbeRel
             this.lblPara4.SizeF = new System.Drawing.SizeF(676F, 66.58337F);
             this.lblPara4.StyleCaptionPrefix = null;
             this.lblPara4.StyleDollarSignOnce = true;
-            this.lblPara4.StyleFormat = CalcTPS.CYTERIXLabel.StyleFormatCode.DEFAULT;
-            this.lblPara4.StyleLevel = CalcTPS.CYTERIXLabel.StyleLevelCode.PARAGRAPH;
-            this.lblPara4.StyleOverrideBoldItalic = CalcTPS.CYTERIXLabel.StyleOverrideCode.DEFAULT;
+            this.lblPara4.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.DEFAULT;
+            this.lblPara4.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.PARAGRAPH;
+            this.lblPara4.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.DEFAULT;
             this.lblPara4.StyleOverrideColor = Color.Transparent;
             this.lblPara4.StyleOverrideFontSize = 0F;
             this.lblPara4.Tag = null;
@@ -516,9 +516,9 @@ namespace TalbeRel
             this.lblInsuranceReceivedBy.SizeF = new System.Drawing.SizeF(133.3749F, 71F);
             this.lblInsuranceReceivedBy.StyleCaptionPrefix = "";
             this.lblInsuranceReceivedBy.StyleDollarSignOnce = true;
-            this.lblInsuranceReceivedBy.StyleFormat = CalcTPS.CYTERIXLabel.StyleFormatCode.DEFAULT;
-            this.lblInsuranceReceivedBy.StyleLevel = CalcTPS.CYTERIXLabel.StyleLevelCode.DETAIL_1;
-            this.lblInsuranceReceivedBy.StyleOverrideBoldItalic = CalcTPS.CYTERIXLabel.StyleOverrideCode.BOLD;
+            this.lblInsuranceReceivedBy.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.DEFAULT;
+            this.lblInsuranceReceivedBy.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.DETAIL_1;
+            this.lblInsuranceReceivedBy.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.BOLD;
             this.lblInsuranceReceivedBy.StyleOverrideColor = Color.FromArgb(Int32.Parse("225"), Int32.Parse("230"), Int32.Parse("255"));
             this.lblInsuranceReceivedBy.StyleOverrideFontSize = 0F;
             this.lblInsuranceReceivedBy.StylePriority.UseBackColor = false;
@@ -542,9 +542,9 @@ namespace TalbeRel
             this.lblScenarioName.SizeF = new System.Drawing.SizeF(646.9999F, 19F);
             this.lblScenarioName.StyleCaptionPrefix = "";
             this.lblScenarioName.StyleDollarSignOnce = true;
-            this.lblScenarioName.StyleFormat = CalcTPS.CYTERIXLabel.StyleFormatCode.DEFAULT;
-            this.lblScenarioName.StyleLevel = CalcTPS.CYTERIXLabel.StyleLevelCode.REPORT_HEADER_3;
-            this.lblScenarioName.StyleOverrideBoldItalic = CalcTPS.CYTERIXLabel.StyleOverrideCode.DEFAULT;
+            this.lblScenarioName.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.DEFAULT;
+            this.lblScenarioName.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.REPORT_HEADER_3;
+            this.lblScenarioName.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.DEFAULT;
             this.lblScenarioName.StyleOverrideColor = Color.Transparent;
             this.lblScenarioName.StyleOverrideFontSize = 0F;
             this.lblScenarioName.StylePriority.UseTextAlignment = false;
@@ -593,9 +593,9 @@ namespace TalbeRel
             this.cyterixLabel1.SizeF = new System.Drawing.SizeF(133.3749F, 71.00003F);
             this.cyterixLabel1.StyleCaptionPrefix = "";
             this.cyterixLabel1.StyleDollarSignOnce = true;
-            this.cyterixLabel1.StyleFormat = CalcTPS.CYTERIXLabel.StyleFormatCode.DEFAULT;
-            this.cyterixLabel1.StyleLevel = CalcTPS.CYTERIXLabel.StyleLevelCode.DETAIL_1;
-            this.cyterixLabel1.StyleOverrideBoldItalic = CalcTPS.CYTERIXLabel.StyleOverrideCode.BOLD;
+            this.cyterixLabel1.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.DEFAULT;
+            this.cyterixLabel1.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.DETAIL_1;
+            this.cyterixLabel1.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.BOLD;
             this.cyterixLabel1.StyleOverrideColor = Color.FromArgb(Int32.Parse("221"), Int32.Parse("221"), Int32.Parse("221"));
             this.cyterixLabel1.StyleOverrideFontSize = 0F;
             this.cyterixLabel1.StylePriority.UseBackColor = false;
@@ -627,26 +627,26 @@ namespace TalbeRel
 
         #endregion
 
-        private CalcTPS.CYTERIXLabel lblPara1;
-        private CalcTPS.CYTERIXLabel lblTitle;
-        private CalcTPS.CYTERIXLabel lblSubTitle;
-        private CalcTPS.CYTERIXLabel lblPara3;
-        private CalcTPS.CYTERIXLabel lblEstateAssets;
+        private CalcTPS.MTXRLabel lblPara1;
+        private CalcTPS.MTXRLabel lblTitle;
+        private CalcTPS.MTXRLabel lblSubTitle;
+        private CalcTPS.MTXRLabel lblPara3;
+        private CalcTPS.MTXRLabel lblEstateAssets;
         private DevExpress.XtraReports.UI.XRLine xrLine9;
-        private CalcTPS.CYTERIXLabel lblInsurancePurchasedWith;
-        private CalcTPS.CYTERIXLabel lblAuditE20;
-        private CalcTPS.CYTERIXLabel lblPara2;
-        private CalcTPS.CYTERIXLabel lblCharitableGift;
+        private CalcTPS.MTXRLabel lblInsurancePurchasedWith;
+        private CalcTPS.MTXRLabel lblAuditE20;
+        private CalcTPS.MTXRLabel lblPara2;
+        private CalcTPS.MTXRLabel lblCharitableGift;
         private DevExpress.XtraReports.UI.XRLine xrLine3;
-        private CalcTPS.CYTERIXLabel lblLifeInsurance;
-        private CalcTPS.CYTERIXLabel lblEstateReceivedBy;
-        private CalcTPS.CYTERIXLabel lblEstateOwnersDeath;
-        private CalcTPS.CYTERIXLabel lblPara4;
-        private CalcTPS.CYTERIXLabel lblInsuranceReceivedBy;
+        private CalcTPS.MTXRLabel lblLifeInsurance;
+        private CalcTPS.MTXRLabel lblEstateReceivedBy;
+        private CalcTPS.MTXRLabel lblEstateOwnersDeath;
+        private CalcTPS.MTXRLabel lblPara4;
+        private CalcTPS.MTXRLabel lblInsuranceReceivedBy;
         private DevExpress.XtraReports.UI.XRLine xrLine5;
         private DevExpress.XtraReports.UI.XRLine xrLine4;
         private DevExpress.XtraReports.UI.XRLine xrLine6;
-        private CalcTPS.CYTERIXLabel lblScenarioName;
+        private CalcTPS.MTXRLabel lblScenarioName;
         private DevExpress.XtraReports.UI.XRLine xrLine8;
         private DevExpress.XtraReports.UI.XRLine xrLine7;
         private DevExpress.XtraReports.UI.XRLine xrLine1;
@@ -655,7 +655,7 @@ namespace TalbeRel
         /// near 212.4, where lblEstateAssets (x 211.54, width 332.46, to 544) begins. Each leaves
         /// off the shared border side, and the dashed xrLine1 and xrLine2 mark the split.
         /// </summary>
-        private CalcTPS.CYTERIXLabel cyterixLabel1;
+        private CalcTPS.MTXRLabel cyterixLabel1;
         private DevExpress.XtraReports.UI.XRLine xrLine2;
     }
 }

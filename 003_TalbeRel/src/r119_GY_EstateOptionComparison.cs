@@ -937,7 +937,7 @@ namespace TalbeRel
 
 				// The chart is sized to the picture box so that ZoomImage fits it without
 				// distortion.
-				Chart c = _RCB.Create2DChart(XRPB.SizeF, ReportCalculatorBase.CreateChartLegendOption.BottomCenter);
+				Chart c = _RCB.Create2DChart(XRPB.SizeF, ReportCalculatorBase.CreateChartLegendOption.Bottom);
 				Title t = new Title("Estate Distribution Comparison", Docking.Top) {Font = _RCB.GraphTitleFont};
 				c.Titles.Add(t);
 				c.ChartAreas[0].AxisX.MajorTickMark.Enabled = false;
@@ -999,7 +999,7 @@ namespace TalbeRel
 				// under the wrong column.
 				c.AlignDataPointsByAxisLabel();
 				// White is made transparent so the chart blends with the transparent Detail band.
-				_RCB.LoadChartToPictureBox(c, XRPB, ReportCalculatorBase.GraphFinalProcessing.GraphAllWhiteToTransparent);
+				_RCB.LoadChartToPictureBox(c, XRPB, ReportCalculatorBase.GraphFinalProcessing.None);
 
 				// Only when both deaths show zero income tax on retirement accounts does the row
 				// read "Estate Tax". Otherwise the heading names retirement plan tax too.

@@ -239,7 +239,7 @@ namespace TalbeRel
             // These use BeginningYearTotalValue, which matches the footnote that beginning-of-year
             // values are illustrated.
             var ownerTaxable = assetInfo.Taxable.BeginningYearTotalValue(year) * estateDetailsIndiv.GetAssetRatio(AssetTypeCode.Taxable);
-            var ownerEquityOther = assetInfo.EquityOther.BeginningYearTotalValue(year) * estateDetailsIndiv.GetAssetRatio(AssetTypeCode.EquityOther);
+            var ownerEquityOther = assetInfo.EquityOther.BeginningYearTotalValue(year) * estateDetailsIndiv.GetAssetRatio(AssetTypeCode.Other);
             var ownerTaxFree = assetInfo.TaxFree.BeginningYearTotalValue(year) * estateDetailsIndiv.GetAssetRatio(AssetTypeCode.TaxFree);
             var ownerTaxDeferred = assetInfo.TaxDeferred.BeginningYearTotalValue(year) * estateDetailsIndiv.GetAssetRatio(AssetTypeCode.TaxDeferred);
             var retirementIncomes = estateDetailsIndiv.RetirementTotal(year);

@@ -171,8 +171,8 @@ namespace TalbeRel
             rep.SummaryItems.Add(item2);
 
 
-            Tuple<decimal, int> socSecInfo = SocSecurityInfo(results, WhatIfIncomeType.CombinedSocSecSpouseIncome);
-            Tuple<decimal, int> socSecInfo2 = SocSecurityInfo(results, WhatIfIncomeType.CombinedSocSecSpouse2Income);
+            Tuple<decimal, int> socSecInfo = SocSecurityInfo(results, WhatIfIncomeType.Indiv1SocialSecurity);
+            Tuple<decimal, int> socSecInfo2 = SocSecurityInfo(results, WhatIfIncomeType.Indiv2SocialSecurity);
 
             SummaryItem item3 = BuildSummaryItem("RETIREMENT INCOME (pre-tax):", string.Empty, results.Indiv1Name, results.Indiv2Name);
             item3.SummaryItemDetails.Add(
@@ -252,13 +252,13 @@ namespace TalbeRel
                     IncomeItem salary2;
                     IncomeItem selfEmployment1;
                     IncomeItem selfEmployment2;
-                    x.TryGetValue(WhatIfIncomeType.CombinedSalarySpouseIncome, out salary1);
+                    x.TryGetValue(WhatIfIncomeType.Indiv1SalaryAndWages, out salary1);
                     retiredIncome += salary1.CashflowAmount;
-                    x.TryGetValue(WhatIfIncomeType.CombinedSalarySpouse2Income, out salary2);
+                    x.TryGetValue(WhatIfIncomeType.Indiv2SalaryAndWages, out salary2);
                     retiredIncome += salary2.CashflowAmount;
-                    x.TryGetValue(WhatIfIncomeType.CombinedSelfEmploymentSpouseIncome, out selfEmployment1);
+                    x.TryGetValue(WhatIfIncomeType.Indiv1SelfEmployment, out selfEmployment1);
                     retiredIncome += selfEmployment1.CashflowAmount;
-                    x.TryGetValue(WhatIfIncomeType.CombinedSelfEmploymentSpouse2Income, out selfEmployment2);
+                    x.TryGetValue(WhatIfIncomeType.Indiv2SelfEmployment, out selfEmployment2);
                     retiredIncome += selfEmployment2.CashflowAmount;
                 });
             }
@@ -443,7 +443,7 @@ namespace TalbeRel
             // first benefit at index 7 gives 67. If no year pays, the age is 0 and the amount is
             // whatever the last year held. The spouse income type selects Indiv1Age; any other
             // type uses Indiv2Age.
-            return new Tuple<decimal, int>(socSec1.CashflowAmount, incomeType == WhatIfIncomeType.CombinedSocSecSpouseIncome ? yearHasCashflow ? gyResults.Indiv1Age + yearCounter : 0 : yearHasCashflow ? gyResults.Indiv2Age + yearCounter : 0);
+            return new Tuple<decimal, int>(socSec1.CashflowAmount, incomeType == WhatIfIncomeType.Indiv1SocialSecurity ? yearHasCashflow ? gyResults.Indiv1Age + yearCounter : 0 : yearHasCashflow ? gyResults.Indiv2Age + yearCounter : 0);
         }
 
         private void mtxrLabel10_BeforePrint(object sender, CancelEventArgs e)
@@ -470,11 +470,11 @@ namespace TalbeRel
             List<PreCalculations.InsuranceDetail> insDetails = results.PreCalc.ExpenseDetails[year].LifeInsuranceDetails;
             if (!suppressIndiv1LI && indiv1LifeExpectancy == indiv1Age)
             {
-                returnVal += (insDetails.Where(t => t.InsuredTypeCode != DataModels.UtilityClasses.ReferenceData.InsuredTypeCode.Indiv2).Sum(t => t.FaceAmount - t.LoanAmount));
+                returnVal += (insDetails.Where(t => t.InsuredTypeCode != DataModels.UtilityClasses.ReferenceData.InsuredTypeCode.Individual2).Sum(t => t.FaceAmount - t.LoanAmount));
             }
             if (!suppressIndiv2LI && indiv2LifeExpectancy == indiv2Age)
             {
-                returnVal += (insDetails.Where(t => t.InsuredTypeCode != DataModels.UtilityClasses.ReferenceData.InsuredTypeCode.Indiv1).Sum(t => t.FaceAmount - t.LoanAmount));
+                returnVal += (insDetails.Where(t => t.InsuredTypeCode != DataModels.UtilityClasses.ReferenceData.InsuredTypeCode.Individual1).Sum(t => t.FaceAmount - t.LoanAmount));
             }
             return (double)returnVal;
         }

@@ -116,7 +116,7 @@ namespace TalbeRel
                 annualExpensePointList.ForEach(x => annualExpenseSeries.Points.Add(x));
 
                 //load chart to picture box
-                _RCB.LoadChartToPictureBox(theChart, XRPB, ReportCalculatorBase.GraphFinalProcessing.AntiAlias, null);
+                _RCB.LoadChartToPictureBox(theChart, XRPB, ReportCalculatorBase.GraphFinalProcessing.None, null);
             }
             catch (Exception ex)
             {
@@ -152,7 +152,7 @@ namespace TalbeRel
 
         private Chart CreateChart()
         {
-            Chart theChart = _RCB.Create2DChart(XRPB.SizeF, ReportCalculatorBase.CreateChartLegendOption.DockedBottomCenter);
+            Chart theChart = _RCB.Create2DChart(XRPB.SizeF, ReportCalculatorBase.CreateChartLegendOption.Bottom);
             Title chartTitle = new Title("Retirement Capital Estimate", Docking.Top)
             {
                 Font = _RCB.GraphTitleFont

@@ -975,12 +975,12 @@ namespace TalbeRel
             {
                 Indiv1Age = indiv1Age;
                 Indiv2Age = indiv2Age;
-                ArtAntiques = (double)networthAssets.Where(t => t.AssetSubGroupCode == AssetSubGroupCode.ArtAntiquesIP || t.AssetSubGroupCode == AssetSubGroupCode.ArtAntiquesIP).Sum(t => t.Value);
-                Autos  = (double)networthAssets.Where(t => t.AssetSubGroupCode == AssetSubGroupCode.AutosIP).Sum(t => t.Value);
-                BoatRv = (double)networthAssets.Where(t => t.AssetSubGroupCode == AssetSubGroupCode.BoatRVIP).Sum(t => t.Value);
-                JewelryFurs = (double)networthAssets.Where(t => t.AssetSubGroupCode == AssetSubGroupCode.JewelryFursIP || t.AssetSubGroupCode == AssetSubGroupCode.JewelryFursIP).Sum(t => t.Value);
-                Other  = (double)networthAssets.Where(t => t.AssetSubGroupCode == AssetSubGroupCode.OtherIP).Sum(t => t.Value);
-                PersonalProperty  = (double)networthAssets.Where(t => t.AssetSubGroupCode == AssetSubGroupCode.PersonalPropertyIP).Sum(t => t.Value);
+                ArtAntiques = (double)networthAssets.Where(t => t.AssetSubGroupCode == AssetSubGroupCode.Art || t.AssetSubGroupCode == AssetSubGroupCode.Antique).Sum(t => t.Value);
+                Autos  = (double)networthAssets.Where(t => t.AssetSubGroupCode == AssetSubGroupCode.Automobile).Sum(t => t.Value);
+                BoatRv = (double)networthAssets.Where(t => t.AssetSubGroupCode == AssetSubGroupCode.RV).Sum(t => t.Value);
+                JewelryFurs = (double)networthAssets.Where(t => t.AssetSubGroupCode == AssetSubGroupCode.JewelryFur || t.AssetSubGroupCode == AssetSubGroupCode.JewelryFur).Sum(t => t.Value);
+                Other  = (double)networthAssets.Where(t => t.AssetSubGroupCode == AssetSubGroupCode.OtherPersonalAsset).Sum(t => t.Value);
+                PersonalProperty  = (double)networthAssets.Where(t => t.AssetSubGroupCode == AssetSubGroupCode.PersonalProperty).Sum(t => t.Value);
 
             }
         }

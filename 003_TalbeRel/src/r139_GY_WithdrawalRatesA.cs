@@ -913,7 +913,7 @@ namespace TalbeRel
 
         private void CreateCapitalAvailableChart()
         {
-            Chart c = _RCB.Create2DChart(XRPB1.SizeF, ReportCalculatorBase.CreateChartLegendOption.NoLegend); //S2422 - We didn't need a legend, we had a series name.
+            Chart c = _RCB.Create2DChart(XRPB1.SizeF, ReportCalculatorBase.CreateChartLegendOption.None); //S2422 - We didn't need a legend, we had a series name.
 
             Title title = new Title("Capital Available -vs- Annual Spending Amounts", Docking.Top);
             title.Font = _RCB.SmallGraphTitleFont;
@@ -946,7 +946,7 @@ namespace TalbeRel
                 ExpenseSeries.Points.AddXY(curAge, -Math.Min(sumRes.PersonalWithdrawals(i) + sumRes.DistributedSurplus(i), 0));
             }
 
-            _RCB.LoadChartToPictureBox(c, XRPB1, ReportCalculatorBase.GraphFinalProcessing.AutoResize);
+            _RCB.LoadChartToPictureBox(c, XRPB1, ReportCalculatorBase.GraphFinalProcessing.None);
         }
 
         private void CreateMovingAverageChart()
@@ -979,7 +979,7 @@ namespace TalbeRel
             lbl10YAR_L.ValueAsDouble = g4m.Minimum * 100;
             lbl10YAR_A.ValueAsDouble = g4m.Average * 100;
 
-            _movingAverageChart = _RCB.Create2DChart(XRPB2.SizeF, ReportCalculatorBase.CreateChartLegendOption.NoLegend);
+            _movingAverageChart = _RCB.Create2DChart(XRPB2.SizeF, ReportCalculatorBase.CreateChartLegendOption.None);
 
             Title movingAvgWdTitle = new Title("Moving Average Withdrawal Rates as Percent of Capital Available", Docking.Top);
             movingAvgWdTitle.Font = _RCB.SmallGraphTitleFont;

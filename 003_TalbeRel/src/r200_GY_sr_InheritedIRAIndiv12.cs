@@ -37,8 +37,8 @@ namespace TalbeRel
                 // logs that and the page keeps its designer text.
                 var owner = new[]
                 {
-                    new { Owner = OwnerTypeEnum.Indiv1, Audit = "C12", FirstName = GyResults.Indiv1Name, Age = GyResults.Indiv1Age },
-                    new { Owner = OwnerTypeEnum.Indiv2, Audit = "C13", FirstName = GyResults.Indiv2Name, Age = GyResults.Indiv2Age }
+                    new { Owner = OwnerTypeEnum.Individual1, Audit = "C12", FirstName = GyResults.Indiv1Name, Age = GyResults.Indiv1Age },
+                    new { Owner = OwnerTypeEnum.Individual2, Audit = "C13", FirstName = GyResults.Indiv2Name, Age = GyResults.Indiv2Age }
                 }.First(t => t.Owner == InheritedIraInfo.AssetGrouping.OwnerType);
 
                 string auditSuffix = GetAuditSuffix();
@@ -80,12 +80,12 @@ namespace TalbeRel
                 case InheritedIraDistributionTypeCode.TenYear:
                     lblFootNote.Text = "* Ten-Year Option\n";
                     break;
-                case InheritedIraDistributionTypeCode.LifeExpectancy:
+                case InheritedIraDistributionTypeCode.RMD:
                     // With several beneficiaries the RMDs follow the oldest survivor, so the
                     // client's name is not shown.
                     lblFootNote.Text = "* RMDs based on " + (inheritedAsset.MultipleBeneficiaries ? "oldest survivor" : clientFirstName) + "'s age.\n";
                     break;
-                case InheritedIraDistributionTypeCode.SpousalRollover:
+                case InheritedIraDistributionTypeCode.Rollover:
                     lblFootNote.Text = "* Rolled over into own " + (inheritedAsset.IsInheritedRoth ? "Roth IRA." : "IRA.") + "\n";
                     break;
                 default:

@@ -59,14 +59,14 @@ namespace TalbeRel
 
                 lblES_MA.ValueAsDouble = GetStartingExpense(RentalRealEstateExpenseTypeCode.Management);
                 lblES_MP.ValueAsDouble = GetStartingExpenseIncrease(RentalRealEstateExpenseTypeCode.Management);
-                lblES_RA.ValueAsDouble = GetStartingExpense(RentalRealEstateExpenseTypeCode.Repairs);
-                lblES_RP.ValueAsDouble = GetStartingExpenseIncrease(RentalRealEstateExpenseTypeCode.Repairs);
+                lblES_RA.ValueAsDouble = GetStartingExpense(RentalRealEstateExpenseTypeCode.RepairAndMaintenance);
+                lblES_RP.ValueAsDouble = GetStartingExpenseIncrease(RentalRealEstateExpenseTypeCode.RepairAndMaintenance);
                 lblES_IA.ValueAsDouble = GetStartingExpense(RentalRealEstateExpenseTypeCode.Insurance);
                 lblES_IP.ValueAsDouble = GetStartingExpenseIncrease(RentalRealEstateExpenseTypeCode.Insurance);
                 lblES_PA.ValueAsDouble = GetStartingExpense(RentalRealEstateExpenseTypeCode.PropertyTax);
                 lblES_PP.ValueAsDouble = GetStartingExpenseIncrease(RentalRealEstateExpenseTypeCode.PropertyTax);
-                lblES_OA.ValueAsDouble = GetStartingExpense(RentalRealEstateExpenseTypeCode.OtherExpense);
-                lblES_OP.ValueAsDouble = GetStartingExpenseIncrease(RentalRealEstateExpenseTypeCode.OtherExpense);
+                lblES_OA.ValueAsDouble = GetStartingExpense(RentalRealEstateExpenseTypeCode.Other);
+                lblES_OP.ValueAsDouble = GetStartingExpenseIncrease(RentalRealEstateExpenseTypeCode.Other);
 
                 var summary = GetIncomeExpenseSummary();
                 // The band is sized from the final row count, so it runs after the rows are built.
@@ -138,10 +138,10 @@ namespace TalbeRel
                     OtherIncome = (double)(yearIncExp.Sum(t => t.OtherIncome)),
                     TotalIncome = (double)(yearIncExp.Sum(t => t.TotalIncome)),
                     Mngt = GetFutureExpenseAmount(RentalRealEstateExpenseTypeCode.Management, year),
-                    Rep = GetFutureExpenseAmount(RentalRealEstateExpenseTypeCode.Repairs, year),
+                    Rep = GetFutureExpenseAmount(RentalRealEstateExpenseTypeCode.RepairAndMaintenance, year),
                     Insur = GetFutureExpenseAmount(RentalRealEstateExpenseTypeCode.Insurance, year),
                     PropTax = GetFutureExpenseAmount(RentalRealEstateExpenseTypeCode.PropertyTax, year),
-                    OtherExpense = GetFutureExpenseAmount(RentalRealEstateExpenseTypeCode.OtherExpense, year),
+                    OtherExpense = GetFutureExpenseAmount(RentalRealEstateExpenseTypeCode.Other, year),
                     CapImp = -capitalIm - capital,
                     TotalExpense = -(double)(yearIncExp.Sum(t => t.TotalExpense)) - capitalIm - capital
                 };

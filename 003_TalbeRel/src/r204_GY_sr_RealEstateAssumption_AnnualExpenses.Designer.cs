@@ -489,12 +489,12 @@ namespace TalbeRel
                 _expenses = rpt.PropertyInformation.Expenses;
                 txtM_A.ValueAsDouble = GetExpenseAmount(DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.Management);
                 txtM_IR.ValueAsDouble = GetExpenseIncrease(DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.Management);
-                txtR_A.ValueAsDouble = GetExpenseAmount(DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.Repair);
-                txtR_IR.ValueAsDouble = GetExpenseIncrease(DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.Repair);
+                txtR_A.ValueAsDouble = GetExpenseAmount(DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.RepairAndMaintenance);
+                txtR_IR.ValueAsDouble = GetExpenseIncrease(DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.RepairAndMaintenance);
                 txtI_A.ValueAsDouble = GetExpenseAmount(DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.Insurance);
                 txtI_IR.ValueAsDouble = GetExpenseIncrease(DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.Insurance);
-                txtP_A.ValueAsDouble = GetExpenseAmount(DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.PropTax);
-                txtP_IR.ValueAsDouble = GetExpenseIncrease(DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.PropTax);
+                txtP_A.ValueAsDouble = GetExpenseAmount(DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.PropertyTax);
+                txtP_IR.ValueAsDouble = GetExpenseIncrease(DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.PropertyTax);
                 txtO_A.ValueAsDouble = GetExpenseAmount(DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.Other);
                 txtO_IR.ValueAsDouble = GetExpenseIncrease(DataModels.UtilityClasses.ReferenceData.RentalRealEstateExpenseTypeCode.Other);
             }

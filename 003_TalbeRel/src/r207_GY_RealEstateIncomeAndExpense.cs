@@ -68,8 +68,8 @@ namespace TalbeRel
                 lblIS_OP.ValueAsDouble = _property.Property.OtherIncomeIncRate;
                 lblES_MA.ValueAsDouble = GetStartingExpense(RentalRealEstateExpenseTypeCode.Management);
                 lblES_MP.ValueAsDouble = GetStartingExpenseIncrease(RentalRealEstateExpenseTypeCode.Management);
-                lblES_RA.ValueAsDouble = GetStartingExpense(RentalRealEstateExpenseTypeCode.Repairs);
-                lblES_RP.ValueAsDouble = GetStartingExpenseIncrease(RentalRealEstateExpenseTypeCode.Repairs);
+                lblES_RA.ValueAsDouble = GetStartingExpense(RentalRealEstateExpenseTypeCode.RepairAndMaintenance);
+                lblES_RP.ValueAsDouble = GetStartingExpenseIncrease(RentalRealEstateExpenseTypeCode.RepairAndMaintenance);
                 lblES_IA.ValueAsDouble = GetStartingExpense(RentalRealEstateExpenseTypeCode.Insurance);
                 lblES_IP.ValueAsDouble = GetStartingExpenseIncrease(RentalRealEstateExpenseTypeCode.Insurance);
                 lblES_PA.ValueAsDouble = GetStartingExpense(RentalRealEstateExpenseTypeCode.PropertyTax);
@@ -97,7 +97,7 @@ namespace TalbeRel
                         TotalIncome = (double)inc.TotalIncome,
 
                         Mngt = GetFutureExpenseAmount(RentalRealEstateExpenseTypeCode.Management, i),
-                        Rep = GetFutureExpenseAmount(RentalRealEstateExpenseTypeCode.Repairs, i),
+                        Rep = GetFutureExpenseAmount(RentalRealEstateExpenseTypeCode.RepairAndMaintenance, i),
                         Insur = GetFutureExpenseAmount(RentalRealEstateExpenseTypeCode.Insurance, i),
                         PropTax = GetFutureExpenseAmount(RentalRealEstateExpenseTypeCode.PropertyTax, i),
                         OtherExpense = GetFutureExpenseAmount(RentalRealEstateExpenseTypeCode.Other, i),
@@ -118,7 +118,7 @@ namespace TalbeRel
 
                 // This must run after the extra rows are appended, so the detail band is sized for
                 // the full row count.
-                GYC.ResizeDetailBand(Detail, _expectedDetailHeight: 52, _numberOfRows: iel.Count);
+                GYC.ResizeDetailBand(Detail, rowsInReportDesign: 52, rowsInReport: iel.Count);
                 DataSource = iel;
             }
             catch (Exception ex)

@@ -218,7 +218,7 @@ namespace TalbeRel
                 lblEquityBal.TextAsDouble = _annualTaxableInfo.RawAssetValue();
                 // The equity balance comes from EquityOther, but its rates are looked up under the
                 // EquityOutOfProfession type code. These two must stay paired.
-                tempXXAssetRate = axR.First(t => t.Type == ReferenceData.AssetTypeCode.EquityOutOfProfession);
+                tempXXAssetRate = axR.First(t => t.Type == ReferenceData.AssetTypeCode.Other);
                 lblIRAT4.TextAsDouble = (Double)(tempXXAssetRate?.Interest ?? 0m) * 100;
                 lblDRAT4.TextAsDouble = (Double)(tempXXAssetRate?.Dividends ?? 0m) * 100;
                 lblCGRAT4.TextAsDouble = (Double)(tempXXAssetRate?.CapitalGains ?? 0m) * 100;
@@ -242,7 +242,7 @@ namespace TalbeRel
                 lblIIRAT1.TextAsDouble = RawAveragePersonalMonthlyIncrease(ReferenceData.AssetTypeCode.Taxable);
                 lblIIRAT2.TextAsDouble = RawAveragePersonalMonthlyIncrease(ReferenceData.AssetTypeCode.TaxDeferred);
                 lblIIRAT3.TextAsDouble = RawAveragePersonalMonthlyIncrease(ReferenceData.AssetTypeCode.TaxFree);
-                lblIIRAT4.TextAsDouble = RawAveragePersonalMonthlyIncrease(ReferenceData.AssetTypeCode.EquityOutOfProfession);
+                lblIIRAT4.TextAsDouble = RawAveragePersonalMonthlyIncrease(ReferenceData.AssetTypeCode.Other);
 
 
 

@@ -5,7 +5,6 @@ using System.Drawing.Printing;
 using System.Linq;
 using DataModels.UtilityClasses;
 using DevExpress.XtraReports.UI;
-using GYC = CalcTPS.GoldenYearsClass;
 
 namespace TalbeRel
 {
@@ -209,7 +208,7 @@ namespace TalbeRel
                     decimal percent = info.BeginningYearTotalValue(index);
                     // An owner of Client prints individual 1's name. Every other owner type prints
                     // individual 2's name. The account's description is appended after a space.
-                    lblRAName3.Text = (info.AssetGrouping.OwnerType == ReferenceData.OwnerTypeEnum.Client ? GyResults.Indiv1Name : GyResults.Indiv2Name) + " " +
+                    lblRAName3.Text = (info.AssetGrouping.OwnerType == ReferenceData.OwnerTypeEnum.Individual1 ? GyResults.Indiv1Name : GyResults.Indiv2Name) + " " +
                         GyResults.Assets.GetDescription(info.AssetGrouping);
                     lblACAB3.TextAsDouble = (double)info.BeginningYearTotalValue(index);
                     lblRAPA3.TextAsDouble = (double)info.PersonalContribution(index);
@@ -220,7 +219,7 @@ namespace TalbeRel
                 {
                     var info = GyResults.Assets.AnnualAssetInfo.ProjectedSeparately[1];
                     decimal percent = info.BeginningYearTotalValue(index);
-                    lblRAName4.Text = (info.AssetGrouping.OwnerType == ReferenceData.OwnerTypeEnum.Client ? GyResults.Indiv1Name : GyResults.Indiv2Name) + " " +
+                    lblRAName4.Text = (info.AssetGrouping.OwnerType == ReferenceData.OwnerTypeEnum.Individual1 ? GyResults.Indiv1Name : GyResults.Indiv2Name) + " " +
                                       GyResults.Assets.GetDescription(info.AssetGrouping);
                     lblACAB4.TextAsDouble = (double)info.BeginningYearTotalValue(index);
                     lblRAPA4.TextAsDouble = (double)info.PersonalContribution(index);
@@ -231,7 +230,7 @@ namespace TalbeRel
                 {
                     var info = GyResults.Assets.AnnualAssetInfo.ProjectedSeparately[2];
                     decimal percent = info.BeginningYearTotalValue(index);
-                    lblRAName5.Text = (info.AssetGrouping.OwnerType == ReferenceData.OwnerTypeEnum.Client ? GyResults.Indiv1Name : GyResults.Indiv2Name) + " " +
+                    lblRAName5.Text = (info.AssetGrouping.OwnerType == ReferenceData.OwnerTypeEnum.Individual1 ? GyResults.Indiv1Name : GyResults.Indiv2Name) + " " +
                                       GyResults.Assets.GetDescription(info.AssetGrouping);
                     lblACAB5.TextAsDouble = (double)info.BeginningYearTotalValue(index);
                     lblRAPA5.TextAsDouble = (double)info.PersonalContribution(index);
@@ -242,7 +241,7 @@ namespace TalbeRel
                 {
                     var info = GyResults.Assets.AnnualAssetInfo.ProjectedSeparately[3];
                     decimal percent = info.BeginningYearTotalValue(index);
-                    lblRAName6.Text = (info.AssetGrouping.OwnerType == ReferenceData.OwnerTypeEnum.Client ? GyResults.Indiv1Name : GyResults.Indiv2Name) + " " +
+                    lblRAName6.Text = (info.AssetGrouping.OwnerType == ReferenceData.OwnerTypeEnum.Individual1 ? GyResults.Indiv1Name : GyResults.Indiv2Name) + " " +
                                       GyResults.Assets.GetDescription(info.AssetGrouping);
                     lblACAB6.TextAsDouble = (double)info.BeginningYearTotalValue(index);
                     lblRAPA6.TextAsDouble = (double)info.PersonalContribution(index);

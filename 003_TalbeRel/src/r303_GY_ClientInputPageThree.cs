@@ -219,7 +219,7 @@ namespace TalbeRel
         {
             // The header is set before the guards, so it shows even when no projection years
             // exist.
-            lblIndiv1SEText.Text = GyResults.GetIncomeHeader(WhatIfIncomeType.Indiv1Se);
+            lblIndiv1SEText.Text = GyResults.GetIncomeHeader(WhatIfIncomeType.Indiv1SelfEmployment);
             IncomeItem incomeItem;
 
             // Income holds one entry per projection year, with index 0 as the current year. The
@@ -228,7 +228,7 @@ namespace TalbeRel
             // unset.
             if (GyResults.PreCalc.Income.Count > 0)
             {
-                GyResults.PreCalc.Income[0].TryGetValue(WhatIfIncomeType.Indiv1Se, out incomeItem);
+                GyResults.PreCalc.Income[0].TryGetValue(WhatIfIncomeType.Indiv1SelfEmployment, out incomeItem);
                 // The age column is derived from the client's current age plus the year offset,
                 // not read from the income entry. For example, at age 47 the six rows show 47, 52,
                 // 57, 62, 67 and 72.
@@ -243,7 +243,7 @@ namespace TalbeRel
             // index, or the row pairs an amount with the wrong age.
             if (GyResults.PreCalc.Income.Count > 5)
             {
-                GyResults.PreCalc.Income[5].TryGetValue(WhatIfIncomeType.Indiv1Se, out incomeItem);
+                GyResults.PreCalc.Income[5].TryGetValue(WhatIfIncomeType.Indiv1SelfEmployment, out incomeItem);
                 lblIndiv1Age2SE.TextAsDouble = base.GyResults.Indiv1Age + 5;
                 lblIndiv1Age2AmtSE.TextAsDouble = incomeItem.TodayDollarsTaxableAmount;
                 lblIndiv1Age2RateSE.TextAsDouble = incomeItem.AnnualIncreaseRate * 100;
@@ -251,7 +251,7 @@ namespace TalbeRel
 
             if (GyResults.PreCalc.Income.Count > 10)
             {
-                GyResults.PreCalc.Income[10].TryGetValue(WhatIfIncomeType.Indiv1Se, out incomeItem);
+                GyResults.PreCalc.Income[10].TryGetValue(WhatIfIncomeType.Indiv1SelfEmployment, out incomeItem);
                 lblIndiv1Age3SE.TextAsDouble = base.GyResults.Indiv1Age + 10;
                 lblIndiv1Age3AmtSE.TextAsDouble = incomeItem.TodayDollarsTaxableAmount;
                 lblIndiv1Age3RateSE.TextAsDouble = incomeItem.AnnualIncreaseRate * 100;
@@ -259,7 +259,7 @@ namespace TalbeRel
 
             if (GyResults.PreCalc.Income.Count > 15)
             {
-                GyResults.PreCalc.Income[15].TryGetValue(WhatIfIncomeType.Indiv1Se, out incomeItem);
+                GyResults.PreCalc.Income[15].TryGetValue(WhatIfIncomeType.Indiv1SelfEmployment, out incomeItem);
                 lblIndiv1Age4SE.TextAsDouble = base.GyResults.Indiv1Age + 15;
                 lblIndiv1Age4AmtSE.TextAsDouble = incomeItem.TodayDollarsTaxableAmount;
                 lblIndiv1Age4RateSE.TextAsDouble = incomeItem.AnnualIncreaseRate * 100;
@@ -267,7 +267,7 @@ namespace TalbeRel
 
             if (GyResults.PreCalc.Income.Count > 20)
             {
-                GyResults.PreCalc.Income[20].TryGetValue(WhatIfIncomeType.Indiv1Se, out incomeItem);
+                GyResults.PreCalc.Income[20].TryGetValue(WhatIfIncomeType.Indiv1SelfEmployment, out incomeItem);
                 lblIndiv1Age5SE.TextAsDouble = base.GyResults.Indiv1Age + 20;
                 lblIndiv1Age5AmtSE.TextAsDouble = incomeItem.TodayDollarsTaxableAmount;
                 lblIndiv1Age5RateSE.TextAsDouble = incomeItem.AnnualIncreaseRate * 100;
@@ -277,7 +277,7 @@ namespace TalbeRel
             // holds at least 26 entries.
             if (GyResults.PreCalc.Income.Count > 25)
             {
-                GyResults.PreCalc.Income[25].TryGetValue(WhatIfIncomeType.Indiv1Se, out incomeItem);
+                GyResults.PreCalc.Income[25].TryGetValue(WhatIfIncomeType.Indiv1SelfEmployment, out incomeItem);
                 lblIndiv1Age6SE.TextAsDouble = base.GyResults.Indiv1Age + 25;
                 lblIndiv1Age6AmtSE.TextAsDouble = incomeItem.TodayDollarsTaxableAmount;
                 lblIndiv1Age6RateSE.TextAsDouble = incomeItem.AnnualIncreaseRate * 100;
@@ -290,14 +290,14 @@ namespace TalbeRel
         /// </summary>
         private void SetIndividual1Salary()
         {
-            lblIndiv1SalaryText.Text = GyResults.GetIncomeHeader(WhatIfIncomeType.Indiv1Salary);
+            lblIndiv1SalaryText.Text = GyResults.GetIncomeHeader(WhatIfIncomeType.Indiv1SalaryAndWages);
                 IncomeItem incomeItem;
 
                 // Index 0 is the current year, so this row is filled whenever any projection year
                 // exists.
                 if (GyResults.PreCalc.Income.Count > 0)
                 {
-                    GyResults.PreCalc.Income[0].TryGetValue(WhatIfIncomeType.Indiv1Salary, out incomeItem);
+                    GyResults.PreCalc.Income[0].TryGetValue(WhatIfIncomeType.Indiv1SalaryAndWages, out incomeItem);
                     lblIndiv1Age1.TextAsDouble = base.GyResults.Indiv1Age;
                     lblIndiv1Age1Amt.TextAsDouble = incomeItem.TodayDollarsTaxableAmount;
                     lblIndiv1Age1Rate.TextAsDouble = incomeItem.AnnualIncreaseRate * 100;
@@ -306,7 +306,7 @@ namespace TalbeRel
                 // The offset in the index and the offset added to the age must match, here both 5.
                 if (GyResults.PreCalc.Income.Count > 5)
                 {
-                    GyResults.PreCalc.Income[5].TryGetValue(WhatIfIncomeType.Indiv1Salary, out incomeItem);
+                    GyResults.PreCalc.Income[5].TryGetValue(WhatIfIncomeType.Indiv1SalaryAndWages, out incomeItem);
                     lblIndiv1Age2.TextAsDouble = base.GyResults.Indiv1Age + 5;
                     lblIndiv1Age2Amt.TextAsDouble = incomeItem.TodayDollarsTaxableAmount;
                     lblIndiv1Age2Rate.TextAsDouble = incomeItem.AnnualIncreaseRate * 100;
@@ -314,7 +314,7 @@ namespace TalbeRel
 
                 if (GyResults.PreCalc.Income.Count > 10)
                 {
-                    GyResults.PreCalc.Income[10].TryGetValue(WhatIfIncomeType.Indiv1Salary, out incomeItem);
+                    GyResults.PreCalc.Income[10].TryGetValue(WhatIfIncomeType.Indiv1SalaryAndWages, out incomeItem);
                     lblIndiv1Age3.TextAsDouble = base.GyResults.Indiv1Age + 10;
                     lblIndiv1Age3Amt.TextAsDouble = incomeItem.TodayDollarsTaxableAmount;
                     lblIndiv1Age3Rate.TextAsDouble = incomeItem.AnnualIncreaseRate * 100;
@@ -322,7 +322,7 @@ namespace TalbeRel
 
                 if (GyResults.PreCalc.Income.Count > 15)
                 {
-                    GyResults.PreCalc.Income[15].TryGetValue(WhatIfIncomeType.Indiv1Salary, out incomeItem);
+                    GyResults.PreCalc.Income[15].TryGetValue(WhatIfIncomeType.Indiv1SalaryAndWages, out incomeItem);
                     lblIndiv1Age4.TextAsDouble = base.GyResults.Indiv1Age + 15;
                     lblIndiv1Age4Amt.TextAsDouble = incomeItem.TodayDollarsTaxableAmount;
                     lblIndiv1Age4Rate.TextAsDouble = incomeItem.AnnualIncreaseRate * 100;
@@ -330,7 +330,7 @@ namespace TalbeRel
 
                 if (GyResults.PreCalc.Income.Count > 20)
                 {
-                    GyResults.PreCalc.Income[20].TryGetValue(WhatIfIncomeType.Indiv1Salary, out incomeItem);
+                    GyResults.PreCalc.Income[20].TryGetValue(WhatIfIncomeType.Indiv1SalaryAndWages, out incomeItem);
                     lblIndiv1Age5.TextAsDouble = base.GyResults.Indiv1Age + 20;
                     lblIndiv1Age5Amt.TextAsDouble = incomeItem.TodayDollarsTaxableAmount;
                     lblIndiv1Age5Rate.TextAsDouble = incomeItem.AnnualIncreaseRate * 100;
@@ -338,7 +338,7 @@ namespace TalbeRel
 
                 if (GyResults.PreCalc.Income.Count > 25)
                 {
-                    GyResults.PreCalc.Income[25].TryGetValue(WhatIfIncomeType.Indiv1Salary, out incomeItem);
+                    GyResults.PreCalc.Income[25].TryGetValue(WhatIfIncomeType.Indiv1SalaryAndWages, out incomeItem);
                     lblIndiv1Age6.TextAsDouble = base.GyResults.Indiv1Age + 25;
                     lblIndiv1Age6Amt.TextAsDouble = incomeItem.TodayDollarsTaxableAmount;
                     lblIndiv1Age6Rate.TextAsDouble = incomeItem.AnnualIncreaseRate * 100;
@@ -375,8 +375,8 @@ namespace TalbeRel
             // Among the basic benefits, the entry is the one tagged as the first individual's
             // primary insurance amount.
             var socialSecurityWriteItem = taxData.Benefits
-                .FindAll(z => z.SocialSecurityType == ReferenceData.SocialSecurityType.Basic)
-                .Find(w => w.IncomeTypeCode == ReferenceData.IncomeTypeCode.Indiv1PrimaryInsuranceAmount);
+                .FindAll(z => z.SocialSecurityType == ReferenceData.SocialSecurityType.Retirement)
+                .Find(w => w.IncomeTypeCode == ReferenceData.IncomeTypeCode.Indiv1SocialSecurity);
 
             // When the benefit has story points, the first point's age is shown as the benefit
             // start age. Otherwise the page falls back to the first individual's retirement age.
@@ -409,8 +409,8 @@ namespace TalbeRel
         {
             var taxData = base.GyResults.PreCalc.SocialSecurityResultData.SocialSecurityResultManual;
             var socialSecurityWriteItem = base.GyResults.PreCalc.SocialSecurityResultData.SocialSecurityResultManual
-                .Benefits.FindAll(z => z.SocialSecurityType == ReferenceData.SocialSecurityType.Basic)
-                .Find(w => w.IncomeTypeCode == ReferenceData.IncomeTypeCode.Indiv2PrimaryInsuranceAmount);
+                .Benefits.FindAll(z => z.SocialSecurityType == ReferenceData.SocialSecurityType.Retirement)
+                .Find(w => w.IncomeTypeCode == ReferenceData.IncomeTypeCode.Indiv2SocialSecurity);
 
             // Without story points, the partner's retirement age stands in as the start age.
             lblSSIndiv2Age.TextAsDouble = socialSecurityWriteItem.StoryPoints.Count > 0
@@ -435,12 +435,12 @@ namespace TalbeRel
         /// </summary>
         private void SetIndividual2Salary()
         {
-            lblIndiv2SalaryText.Text = GyResults.GetIncomeHeader(WhatIfIncomeType.Indiv2Salary);
+            lblIndiv2SalaryText.Text = GyResults.GetIncomeHeader(WhatIfIncomeType.Indiv2SalaryAndWages);
 
             IncomeItem incomeItem2;
             if (GyResults.PreCalc.Income.Count > 0)
             {
-                GyResults.PreCalc.Income[0].TryGetValue(WhatIfIncomeType.Indiv2Salary, out incomeItem2);
+                GyResults.PreCalc.Income[0].TryGetValue(WhatIfIncomeType.Indiv2SalaryAndWages, out incomeItem2);
                 // The partner's ages come from Indiv2Age, so the partner's rows can show different
                 // ages than the client's rows for the same projection year.
                 lblIndiv2Age1.TextAsDouble = base.GyResults.Indiv2Age;
@@ -450,7 +450,7 @@ namespace TalbeRel
 
             if (GyResults.PreCalc.Income.Count > 5)
             {
-                GyResults.PreCalc.Income[5].TryGetValue(WhatIfIncomeType.Indiv2Salary, out incomeItem2);
+                GyResults.PreCalc.Income[5].TryGetValue(WhatIfIncomeType.Indiv2SalaryAndWages, out incomeItem2);
                 lblIndiv2Age2.TextAsDouble = base.GyResults.Indiv2Age + 5;
                 lblIndiv2Age2Amt.TextAsDouble = incomeItem2.TodayDollarsTaxableAmount;
                 lblIndiv2Age2Rate.TextAsDouble = incomeItem2.AnnualIncreaseRate * 100;
@@ -458,7 +458,7 @@ namespace TalbeRel
 
             if (GyResults.PreCalc.Income.Count > 10)
             {
-                GyResults.PreCalc.Income[10].TryGetValue(WhatIfIncomeType.Indiv2Salary, out incomeItem2);
+                GyResults.PreCalc.Income[10].TryGetValue(WhatIfIncomeType.Indiv2SalaryAndWages, out incomeItem2);
                 lblIndiv2Age3.TextAsDouble = base.GyResults.Indiv2Age + 10;
                 lblIndiv2Age3Amt.TextAsDouble = incomeItem2.TodayDollarsTaxableAmount;
                 lblIndiv2Age3Rate.TextAsDouble = incomeItem2.AnnualIncreaseRate * 100;
@@ -466,7 +466,7 @@ namespace TalbeRel
 
             if (GyResults.PreCalc.Income.Count > 15)
             {
-                GyResults.PreCalc.Income[15].TryGetValue(WhatIfIncomeType.Indiv2Salary, out incomeItem2);
+                GyResults.PreCalc.Income[15].TryGetValue(WhatIfIncomeType.Indiv2SalaryAndWages, out incomeItem2);
                 lblIndiv2Age4.TextAsDouble = base.GyResults.Indiv2Age + 15;
                 lblIndiv2Age4Amt.TextAsDouble = incomeItem2.TodayDollarsTaxableAmount;
                 lblIndiv2Age4Rate.TextAsDouble = incomeItem2.AnnualIncreaseRate * 100;
@@ -474,7 +474,7 @@ namespace TalbeRel
 
             if (GyResults.PreCalc.Income.Count > 20)
             {
-                GyResults.PreCalc.Income[20].TryGetValue(WhatIfIncomeType.Indiv2Salary, out incomeItem2);
+                GyResults.PreCalc.Income[20].TryGetValue(WhatIfIncomeType.Indiv2SalaryAndWages, out incomeItem2);
                 lblIndiv2Age5.TextAsDouble = base.GyResults.Indiv2Age + 20;
                 lblIndiv2Age5Amt.TextAsDouble = incomeItem2.TodayDollarsTaxableAmount;
                 lblIndiv2Age5Rate.TextAsDouble = incomeItem2.AnnualIncreaseRate * 100;
@@ -488,7 +488,7 @@ namespace TalbeRel
                 return;
             }
 
-            GyResults.PreCalc.Income[25].TryGetValue(WhatIfIncomeType.Indiv2Salary, out incomeItem2);
+            GyResults.PreCalc.Income[25].TryGetValue(WhatIfIncomeType.Indiv2SalaryAndWages, out incomeItem2);
             // Index 25 pairs with the partner's age plus 25.
             lblIndiv2Age6.TextAsDouble = base.GyResults.Indiv2Age + 25;
             lblIndiv2Age6Amt.TextAsDouble = incomeItem2.TodayDollarsTaxableAmount;

@@ -139,7 +139,7 @@ namespace TalbeRel
                 // further down are shown as stored.
                 lblID1Rate.TextAsDouble = id1.IncreaseRate * 100;
 
-                CalcEngine.WhatifItemizedDeduction id2 = itemizedDeductions[DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.Charitable];
+                CalcEngine.WhatifItemizedDeduction id2 = itemizedDeductions[DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.CharitableContributions];
 
                 // Converts a fraction to a percent for display, so 0.035 becomes 3.50 under the
                 // fixed2 format.
@@ -147,13 +147,13 @@ namespace TalbeRel
                 lblID2Amt.TextAsDouble = id2.GetHardAmountComponent();
                 lblID2Rate.TextAsDouble = id2.IncreaseRate * 100;
 
-                CalcEngine.WhatifItemizedDeduction id3 = itemizedDeductions[DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.OtherInterest];
+                CalcEngine.WhatifItemizedDeduction id3 = itemizedDeductions[DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.OtherDeductableInterest];
 
                 lblID3GI.TextAsDouble = (double)id3.GetPercentValue() * 100;
                 lblID3Amt.TextAsDouble = id3.GetHardAmountComponent();
                 lblID3Rate.TextAsDouble = id3.IncreaseRate * 100;
 
-                CalcEngine.WhatifItemizedDeduction id4 = itemizedDeductions[DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.OtherTax];
+                CalcEngine.WhatifItemizedDeduction id4 = itemizedDeductions[DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.OtherNonPropertyOrStateTax];
 
                 lblID4GI.TextAsDouble = (double)id4.GetPercentValue() * 100;
                 lblID4Amt.TextAsDouble = id4.GetHardAmountComponent();
@@ -165,7 +165,7 @@ namespace TalbeRel
                 lblID5Amt.TextAsDouble = id5.GetHardAmountComponent();
                 lblID5Rate.TextAsDouble = id5.IncreaseRate * 100;
 
-                CalcEngine.WhatifItemizedDeduction id6 = itemizedDeductions[DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.Medical];
+                CalcEngine.WhatifItemizedDeduction id6 = itemizedDeductions[DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.MedicalExpenses];
 
                 lblID6GI.TextAsDouble = (double)id6.GetPercentValue() * 100;
                 lblID6Amt.TextAsDouble = id6.GetHardAmountComponent();

@@ -41,11 +41,11 @@ namespace TalbeRel
                 // negative one the retired premium.
                 row.Premium = res.RetirementYearIndex >= 0 ? t.PreRetiredAnnualPremium : t.RetiredAnnualPremium;
                 string strInsured = String.Empty;
-                if (t.Insured == ReferenceData.InsuredTypeCode.Client)
+                if (t.Insured == ReferenceData.InsuredTypeCode.Individual1)
                 {
                     strInsured = res.Indiv1Name;
                 }
-                else if (t.Insured == ReferenceData.InsuredTypeCode.Spouse)
+                else if (t.Insured == ReferenceData.InsuredTypeCode.Individual2)
                 {
                     strInsured = res.Indiv2Name;
                 }

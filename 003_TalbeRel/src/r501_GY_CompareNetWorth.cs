@@ -183,8 +183,8 @@ namespace TalbeRel
         {
             return summary.GetSavingsAccount(year)
                 + summary.GetRetirementAccounts(year)
-                + summary.GetNetWorthItemsValue(NetWorthType.Investment, year)
-                + summary.GetNetWorthItemsValue(NetWorthType.OtherAsset, year)
+                + summary.GetNetWorthItemsValue(NetWorthType.NonProjectionAsset, year)
+                + summary.GetNetWorthItemsValue(NetWorthType.NonProjectionAsset, year)
                 + summary.GetRealEstateMarketValue(year);
         }
 

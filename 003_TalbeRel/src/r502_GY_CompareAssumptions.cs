@@ -14,7 +14,6 @@ namespace TalbeRel
     {
 
         private GYResults _gyCompareResult;
-        private IContainer components;
         private GroupHeaderBand GroupHeader1;
         private MTXRLabel lblPara1;
         private MTXRLabel lblCoverDate;
@@ -121,7 +120,6 @@ namespace TalbeRel
         private MTXRLabel lblScenario2Name2;
         private MTXRLabel lblAudit;
 
-        public static string Audit;
 
         public r502_GY_CompareAssumptions()
         {
@@ -199,10 +197,10 @@ namespace TalbeRel
                // The "Additional pension plans" row caption shows only when the additional
                // pensions of both people in both scenarios add up to more than zero. The
                // per-person value labels stay visible either way.
-               lblAPP.Visible = (GyResults.Introduction.GetPensionBenefitSummary(PensionId.Individual1Additional)+
-                                 GyResults.Introduction.GetPensionBenefitSummary(PensionId.Individual2Additional)+          
-                _gyCompareResult.Introduction.GetPensionBenefitSummary(PensionId.Individual1Additional) +
-                                 _gyCompareResult.Introduction.GetPensionBenefitSummary(PensionId.Individual2Additional)) > 0;
+               lblAPP.Visible = (GyResults.Introduction.GetPensionBenefitSummary(PensionId.Indiv1Pension2)+
+                                 GyResults.Introduction.GetPensionBenefitSummary(PensionId.Indiv2Pension2)+          
+                _gyCompareResult.Introduction.GetPensionBenefitSummary(PensionId.Indiv1Pension2) +
+                                 _gyCompareResult.Introduction.GetPensionBenefitSummary(PensionId.Indiv2Pension2)) > 0;
                 
                 // ValueAsDouble on MTXRLabel is used for numbers, so ages, amounts and rates go
                 // through the label's own number formatting rather than being formatted here.
@@ -211,16 +209,16 @@ namespace TalbeRel
 
                 lblS1tRA_Indiv1.ValueAsDouble = GyResults.Scenario.RetirementAge;
                 lblS1RA_Indiv2.ValueAsDouble = GyResults.Scenario.RetirementAge2;
-                lblS1AS_Indiv1.ValueAsDouble = GyResults.Introduction.GetFirstYearIncomeAmount(WhatIfIncomeType.Individual1SocialSecurity);
-                lblS1AS_Indiv2.ValueAsDouble = GyResults.Introduction.GetFirstYearIncomeAmount(WhatIfIncomeType.Individual2SocialSecurity);
-                lblS1SEI_Indiv1.ValueAsDouble = GyResults.Introduction.GetFirstYearIncomeAmount(WhatIfIncomeType.Individual1SelfEmploymentIncome);
-                lblS1SEI_Indiv2.ValueAsDouble = GyResults.Introduction.GetFirstYearIncomeAmount(WhatIfIncomeType.Individual2SelfEmploymentIncome);
+                lblS1AS_Indiv1.ValueAsDouble = GyResults.Introduction.GetFirstYearIncomeAmount(WhatIfIncomeType.Indiv1SocialSecurity);
+                lblS1AS_Indiv2.ValueAsDouble = GyResults.Introduction.GetFirstYearIncomeAmount(WhatIfIncomeType.Indiv2SocialSecurity);
+                lblS1SEI_Indiv1.ValueAsDouble = GyResults.Introduction.GetFirstYearIncomeAmount(WhatIfIncomeType.Indiv1SelfEmployment);
+                lblS1SEI_Indiv2.ValueAsDouble = GyResults.Introduction.GetFirstYearIncomeAmount(WhatIfIncomeType.Indiv2SelfEmployment);
                 lblS1ATSS_Indiv1.ValueAsDouble = GyResults.Introduction.GetAgeWhenIncomeStarts(GyResults.Indiv1Age,WhatIfIncomeType.Individual1SocialSecurityStart);
                 lblS1ATSS_Indiv2.ValueAsDouble = GyResults.Introduction.GetAgeWhenIncomeStarts(GyResults.Indiv2Age, WhatIfIncomeType.Individual2SocialSecurityStart);
-                lblS1MPB_Indiv1.ValueAsDouble = GyResults.Introduction.GetPensionBenefitSummary(PensionId.Individual1Defined);
-                lblS1MPB_Indiv2.ValueAsDouble = GyResults.Introduction.GetPensionBenefitSummary(PensionId.Individual2Defined);
-                lblS1APP_Indiv1.ValueAsDouble = GyResults.Introduction.GetPensionBenefitSummary(PensionId.Individual1Additional);
-                lblS1APP_Indiv2.ValueAsDouble = GyResults.Introduction.GetPensionBenefitSummary(PensionId.Individual2Additional);
+                lblS1MPB_Indiv1.ValueAsDouble = GyResults.Introduction.GetPensionBenefitSummary(PensionId.Indiv1Pension1);
+                lblS1MPB_Indiv2.ValueAsDouble = GyResults.Introduction.GetPensionBenefitSummary(PensionId.Indiv2Pension1);
+                lblS1APP_Indiv1.ValueAsDouble = GyResults.Introduction.GetPensionBenefitSummary(PensionId.Indiv1Pension2);
+                lblS1APP_Indiv2.ValueAsDouble = GyResults.Introduction.GetPensionBenefitSummary(PensionId.Indiv2Pension2);
 
                 //----------- now add the second scenario
                 lblS2CA_Indiv1.ValueAsDouble = _gyCompareResult.Indiv1Age;
@@ -228,19 +226,19 @@ namespace TalbeRel
 
                 lblS2tRA_Indiv1.ValueAsDouble = _gyCompareResult.Scenario.RetirementAge;
                 lblS2RA_Indiv2.ValueAsDouble = _gyCompareResult.Scenario.RetirementAge2;
-                lblS2AS_Indiv1.ValueAsDouble = _gyCompareResult.Introduction.GetFirstYearIncomeAmount(WhatIfIncomeType.Individual1SocialSecurity);
-                lblS2AS_Indiv2.ValueAsDouble = _gyCompareResult.Introduction.GetFirstYearIncomeAmount(WhatIfIncomeType.Individual2SocialSecurity);
-                lblS2SEI_Indiv1.ValueAsDouble = _gyCompareResult.Introduction.GetFirstYearIncomeAmount(WhatIfIncomeType.Individual1SelfEmploymentIncome);
-                lblS2SEI_Indiv2.ValueAsDouble = _gyCompareResult.Introduction.GetFirstYearIncomeAmount(WhatIfIncomeType.Individual2SelfEmploymentIncome);
+                lblS2AS_Indiv1.ValueAsDouble = _gyCompareResult.Introduction.GetFirstYearIncomeAmount(WhatIfIncomeType.Indiv1SocialSecurity);
+                lblS2AS_Indiv2.ValueAsDouble = _gyCompareResult.Introduction.GetFirstYearIncomeAmount(WhatIfIncomeType.Indiv2SocialSecurity);
+                lblS2SEI_Indiv1.ValueAsDouble = _gyCompareResult.Introduction.GetFirstYearIncomeAmount(WhatIfIncomeType.Indiv1SelfEmployment);
+                lblS2SEI_Indiv2.ValueAsDouble = _gyCompareResult.Introduction.GetFirstYearIncomeAmount(WhatIfIncomeType.Indiv2SelfEmployment);
                 // The age passed in comes from the first scenario's GyResults, not from
                 // _gyCompareResult. If the two scenarios can hold different current ages, this
                 // start age is worked out from scenario 1's age.
                 lblS2ATSS_Indiv1.ValueAsDouble = _gyCompareResult.Introduction.GetAgeWhenIncomeStarts(GyResults.Indiv1Age,WhatIfIncomeType.Individual1SocialSecurityStart);
                 lblS2ATSS_Indiv2.ValueAsDouble = _gyCompareResult.Introduction.GetAgeWhenIncomeStarts(GyResults.Indiv2Age, WhatIfIncomeType.Individual2SocialSecurityStart);
-                lblS2MPB_Indiv1.ValueAsDouble = _gyCompareResult.Introduction.GetPensionBenefitSummary(PensionId.Individual1Defined);
-                lblS2MPB_Indiv2.ValueAsDouble = _gyCompareResult.Introduction.GetPensionBenefitSummary(PensionId.Individual2Defined);
-                lblS2APP_Indiv1.ValueAsDouble = _gyCompareResult.Introduction.GetPensionBenefitSummary(PensionId.Individual1Additional);
-                lblS2APP_Indiv2.ValueAsDouble = _gyCompareResult.Introduction.GetPensionBenefitSummary(PensionId.Individual2Additional);
+                lblS2MPB_Indiv1.ValueAsDouble = _gyCompareResult.Introduction.GetPensionBenefitSummary(PensionId.Indiv1Pension1);
+                lblS2MPB_Indiv2.ValueAsDouble = _gyCompareResult.Introduction.GetPensionBenefitSummary(PensionId.Indiv2Pension1);
+                lblS2APP_Indiv1.ValueAsDouble = _gyCompareResult.Introduction.GetPensionBenefitSummary(PensionId.Indiv1Pension2);
+                lblS2APP_Indiv2.ValueAsDouble = _gyCompareResult.Introduction.GetPensionBenefitSummary(PensionId.Indiv2Pension2);
 
                 // Only the first scenario decides whether the second person's columns are hidden.
                 // HideIndividual2Fields hides both scenarios' columns, so a second person who
@@ -334,17 +332,5 @@ namespace TalbeRel
             return IgnorePage;
         }
 
-        /// <summary>
-        /// Standard designer dispose pattern. The components container is released only on an
-        /// explicit dispose, not during finalization.
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

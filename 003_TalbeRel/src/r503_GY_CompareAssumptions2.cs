@@ -285,26 +285,26 @@ namespace TalbeRel
                 lblS1AL_A.ValueAsDouble = cashFlow1.GetTypeDebt(LiabilityTypeCode.AutoLoan);
                 lblS1AL_PM2.ValueAsDouble = cashFlow1.GetTypeDebtPayment(LiabilityTypeCode.AutoLoan);
 
-                lblS1CC_A.ValueAsDouble = cashFlow1.GetTypeDebt(LiabilityTypeCode.CreditCards);
-                lblS1CC_PM2.ValueAsDouble = cashFlow1.GetTypeDebtPayment(LiabilityTypeCode.CreditCards);
+                lblS1CC_A.ValueAsDouble = cashFlow1.GetTypeDebt(LiabilityTypeCode.CreditCard);
+                lblS1CC_PM2.ValueAsDouble = cashFlow1.GetTypeDebtPayment(LiabilityTypeCode.CreditCard);
 
                 lblS1IL_A.ValueAsDouble = cashFlow1.GetTypeDebt(LiabilityTypeCode.InvestmentLoan);
                 lblS1IL_PM2.ValueAsDouble = cashFlow1.GetTypeDebtPayment(LiabilityTypeCode.InvestmentLoan);
 
-                lblS1IRE_A.ValueAsDouble = cashFlow1.GetTypeDebt(LiabilityTypeCode.InvestmentRealEstate);
-                lblS1IRE_PM2.ValueAsDouble = cashFlow1.GetTypeDebtPayment(LiabilityTypeCode.InvestmentRealEstate);
+                lblS1IRE_A.ValueAsDouble = cashFlow1.GetTypeDebt(LiabilityTypeCode.RealEstateInvestment);
+                lblS1IRE_PM2.ValueAsDouble = cashFlow1.GetTypeDebtPayment(LiabilityTypeCode.RealEstateInvestment);
 
-                lblS1OL_A.ValueAsDouble = cashFlow1.GetTypeDebt(LiabilityTypeCode.OtherLoans);
-                lblS1OL_PM2.ValueAsDouble = cashFlow1.GetTypeDebtPayment(LiabilityTypeCode.OtherLoans);
+                lblS1OL_A.ValueAsDouble = cashFlow1.GetTypeDebt(LiabilityTypeCode.OtherLiability);
+                lblS1OL_PM2.ValueAsDouble = cashFlow1.GetTypeDebtPayment(LiabilityTypeCode.OtherLiability);
 
                 lblS1PL_A.ValueAsDouble = cashFlow1.GetTypeDebt(LiabilityTypeCode.PersonalLoan);
                 lblS1PL_PM2.ValueAsDouble = cashFlow1.GetTypeDebtPayment(LiabilityTypeCode.PersonalLoan);
 
-                lblS1RM_A.ValueAsDouble = cashFlow1.GetTypeDebt(LiabilityTypeCode.RealEstateMortgage);
-                lblS1RM_PM2.ValueAsDouble = cashFlow1.GetTypeDebtPayment(LiabilityTypeCode.RealEstateMortgage);
+                lblS1RM_A.ValueAsDouble = cashFlow1.GetTypeDebt(LiabilityTypeCode.HomeMortgage);
+                lblS1RM_PM2.ValueAsDouble = cashFlow1.GetTypeDebtPayment(LiabilityTypeCode.HomeMortgage);
 
-                lblS1RABL_A.ValueAsDouble = cashFlow1.GetTypeDebt(LiabilityTypeCode.RetailAcct);
-                lblS1RABL_PM2.ValueAsDouble = cashFlow1.GetTypeDebtPayment(LiabilityTypeCode.RetailAcct);
+                lblS1RABL_A.ValueAsDouble = cashFlow1.GetTypeDebt(LiabilityTypeCode.PersonalLoan);
+                lblS1RABL_PM2.ValueAsDouble = cashFlow1.GetTypeDebtPayment(LiabilityTypeCode.PersonalLoan);
 
                 // The debt and payment totals come from the cash flow and are not summed from the
                 // type rows above, so a loan type without its own row still counts in the total.
@@ -314,26 +314,26 @@ namespace TalbeRel
                 lblS2AL_A.ValueAsDouble = cashFlow2.GetTypeDebt(LiabilityTypeCode.AutoLoan);
                 lblS2AL_PM2.ValueAsDouble = cashFlow2.GetTypeDebtPayment(LiabilityTypeCode.AutoLoan);
 
-                lblS2CC_A.ValueAsDouble = cashFlow2.GetTypeDebt(LiabilityTypeCode.CreditCards);
-                lblS2CC_PM2.ValueAsDouble = cashFlow2.GetTypeDebtPayment(LiabilityTypeCode.CreditCards);
+                lblS2CC_A.ValueAsDouble = cashFlow2.GetTypeDebt(LiabilityTypeCode.CreditCard);
+                lblS2CC_PM2.ValueAsDouble = cashFlow2.GetTypeDebtPayment(LiabilityTypeCode.CreditCard);
 
                 lblS2IL_A.ValueAsDouble = cashFlow2.GetTypeDebt(LiabilityTypeCode.InvestmentLoan);
                 lblS2IL_PM2.ValueAsDouble = cashFlow2.GetTypeDebtPayment(LiabilityTypeCode.InvestmentLoan);
 
-                lblS2IRE_A.ValueAsDouble = cashFlow2.GetTypeDebt(LiabilityTypeCode.InvestmentRealEstate);
-                lblS2IRE_PM2.ValueAsDouble = cashFlow2.GetTypeDebtPayment(LiabilityTypeCode.InvestmentRealEstate);
+                lblS2IRE_A.ValueAsDouble = cashFlow2.GetTypeDebt(LiabilityTypeCode.RealEstateInvestment);
+                lblS2IRE_PM2.ValueAsDouble = cashFlow2.GetTypeDebtPayment(LiabilityTypeCode.RealEstateInvestment);
 
-                lblS2OL_A.ValueAsDouble = cashFlow2.GetTypeDebt(LiabilityTypeCode.OtherLoans);
-                lblS2OL_PM2.ValueAsDouble = cashFlow2.GetTypeDebtPayment(LiabilityTypeCode.OtherLoans);
+                lblS2OL_A.ValueAsDouble = cashFlow2.GetTypeDebt(LiabilityTypeCode.OtherLiability);
+                lblS2OL_PM2.ValueAsDouble = cashFlow2.GetTypeDebtPayment(LiabilityTypeCode.OtherLiability);
 
                 lblS2PL_A.ValueAsDouble = cashFlow2.GetTypeDebt(LiabilityTypeCode.PersonalLoan);
                 lblS2PL_PM2.ValueAsDouble = cashFlow2.GetTypeDebtPayment(LiabilityTypeCode.PersonalLoan);
 
-                lblS2RM_A.ValueAsDouble = cashFlow2.GetTypeDebt(LiabilityTypeCode.RealEstateMortgage);
-                lblS2RM_PM2.ValueAsDouble = cashFlow2.GetTypeDebtPayment(LiabilityTypeCode.RealEstateMortgage);
+                lblS2RM_A.ValueAsDouble = cashFlow2.GetTypeDebt(LiabilityTypeCode.HomeMortgage);
+                lblS2RM_PM2.ValueAsDouble = cashFlow2.GetTypeDebtPayment(LiabilityTypeCode.HomeMortgage);
 
-                lblS2RABL_A.ValueAsDouble = cashFlow2.GetTypeDebt(LiabilityTypeCode.RetailAcct);
-                lblS2RABL_PM2.ValueAsDouble = cashFlow2.GetTypeDebtPayment(LiabilityTypeCode.RetailAcct);
+                lblS2RABL_A.ValueAsDouble = cashFlow2.GetTypeDebt(LiabilityTypeCode.PersonalLoan);
+                lblS2RABL_PM2.ValueAsDouble = cashFlow2.GetTypeDebtPayment(LiabilityTypeCode.PersonalLoan);
 
                 lblS2TE2_A.ValueAsDouble = cashFlow2.GetTotalDebt();
                 lblS2TE2_PM.ValueAsDouble = cashFlow2.GetTotalPayment();

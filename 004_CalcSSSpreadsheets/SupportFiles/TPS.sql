@@ -2,12 +2,13 @@
 -- Plainest working form: every table the program adapts, the columns its code, data set and models use,
 -- and the DEFAULTO-* rows it reads. Ids are text. Scenario_InheritedIRA, Scenario_InheritedIRAAgeChange and
 -- the columns that TPSContext.UpdateDatabase adds are left to that upgrade, which runs on every database it opens.
--- Text compares ignore case, as the program's engine does.
+-- Text compares ignore case, as the program's engine does. Advisor_Planner, Scenario_AssetClass and
+-- Scenario_CashFlowItem keep their column count and order: the importers insert into them by position.
 
 CREATE TABLE [Advisor_Client] (
   [PlannerID] nvarchar(50) COLLATE NOCASE NOT NULL,
   [ClientID] nvarchar(50) COLLATE NOCASE NOT NULL,
-  PRIMARY KEY ([PlannerID], [ClientID])
+  PRIMARY KEY ([PlannerID])
 );
 CREATE TABLE [Advisor_ClientType] (
   [ClientTypeID] nvarchar(50) COLLATE NOCASE NOT NULL,
@@ -51,11 +52,11 @@ CREATE TABLE [Advisor_Scenario] (
   PRIMARY KEY ([PlannerID], [ScenarioID])
 );
 CREATE TABLE [Advisor_Setting] (
-  [AdvisorSettingID] nvarchar(50) COLLATE NOCASE,
+  [AdvisorSettingID] nvarchar(50) COLLATE NOCASE NOT NULL,
   [PlannerID] nvarchar(50) COLLATE NOCASE,
-  [SettingCode] int NOT NULL,
+  [SettingCode] int,
   [SettingValue] nvarchar(255) COLLATE NOCASE,
-  PRIMARY KEY ([SettingCode])
+  PRIMARY KEY ([AdvisorSettingID])
 );
 CREATE TABLE [Advisor_SubContactType] (
   [SubContactTypeID] nvarchar(50) COLLATE NOCASE NOT NULL,
@@ -69,6 +70,7 @@ CREATE TABLE [Client_ClientNote] (
   [EnteredByPlannerID] nvarchar(50) COLLATE NOCASE,
   [Note] nvarchar(255) COLLATE NOCASE,
   [ParentNoteId] nvarchar(255) COLLATE NOCASE,
+  [EnterDate] datetime,
   PRIMARY KEY ([ClientNoteID])
 );
 CREATE TABLE [Client_ClientTypeMap] (
@@ -84,7 +86,7 @@ CREATE TABLE [Client_Company] (
   [LogoURL] nvarchar(255) COLLATE NOCASE,
   [AttachmentPath] nvarchar(255) COLLATE NOCASE,
   [ClientID] nvarchar(50) COLLATE NOCASE,
-  [StateCode] int,
+  [StateCode] nvarchar(255) COLLATE NOCASE,
   [Address] nvarchar(255) COLLATE NOCASE,
   [City] nvarchar(255) COLLATE NOCASE,
   [Zip] nvarchar(255) COLLATE NOCASE,
@@ -116,6 +118,9 @@ CREATE TABLE [Client_Individual] (
   [ClientID] nvarchar(50) COLLATE NOCASE,
   [MobilePhone] nvarchar(255) COLLATE NOCASE,
   [SSN] nvarchar(255) COLLATE NOCASE,
+  [Imported] bit,
+  [MiddleName] nvarchar(255) COLLATE NOCASE,
+  [WebPage] nvarchar(255) COLLATE NOCASE,
   PRIMARY KEY ([IndividualID])
 );
 CREATE TABLE [Client_SubContact] (
@@ -166,7 +171,7 @@ CREATE TABLE [Company_PlannerLevel] (
 );
 CREATE TABLE [Company_Setting] (
   [SettingKey] nvarchar(255) COLLATE NOCASE,
-  [SettingValue] float,
+  [SettingValue] nvarchar(255) COLLATE NOCASE,
   [SettingID] nvarchar(50) COLLATE NOCASE NOT NULL,
   PRIMARY KEY ([SettingID])
 );
@@ -215,7 +220,7 @@ CREATE TABLE [Ref_StateTaxData] (
   PRIMARY KEY ([StateCode])
 );
 CREATE TABLE [Ref_StockSymbol] (
-  [StockSymbolCode] int NOT NULL,
+  [StockSymbolCode] nvarchar(255) COLLATE NOCASE NOT NULL,
   [CurrentPrice] float,
   [Name] nvarchar(255) COLLATE NOCASE,
   [LastUpdatedDate] datetime,
@@ -315,6 +320,7 @@ CREATE TABLE [Scenario_Asset] (
   [IsAssetTotalValue] bit,
   [ContributionStartYear] int,
   [ContributionNumberOfYears] int,
+  [AccountNumber] nvarchar(255) COLLATE NOCASE,
   PRIMARY KEY ([AssetID])
 );
 CREATE TABLE [Scenario_AssetAccount] (
@@ -325,6 +331,7 @@ CREATE TABLE [Scenario_AssetAccount] (
   [BeneficiaryTypeCode] int,
   [ScenarioID] nvarchar(50) COLLATE NOCASE,
   [Note] nvarchar(255) COLLATE NOCASE,
+  [AccountNumber] nvarchar(255) COLLATE NOCASE,
   PRIMARY KEY ([AssetAccountID])
 );
 CREATE TABLE [Scenario_AssetAgeChange] (
@@ -414,7 +421,7 @@ CREATE TABLE [Scenario_CapAccumCalcAgeChange] (
   PRIMARY KEY ([CapAccumCalcAgeChangeID])
 );
 CREATE TABLE [Scenario_CashFlowItem] (
-  [CashFlowItemID] int NOT NULL,
+  [CashFlowItemID] nvarchar(50) COLLATE NOCASE NOT NULL,
   [CashFlowListID] nvarchar(50) COLLATE NOCASE,
   [Name] nvarchar(255) COLLATE NOCASE,
   [ListOrder] int,
@@ -431,7 +438,7 @@ CREATE TABLE [Scenario_CashFlowItem] (
 );
 CREATE TABLE [Scenario_CashFlowItemAgeChange] (
   [CashFlowItemAgeChangeID] nvarchar(50) COLLATE NOCASE NOT NULL,
-  [CashFlowItemID] int,
+  [CashFlowItemID] nvarchar(50) COLLATE NOCASE,
   [StartAge] int,
   [MonthlyAmt] float,
   [AnnualAmt] float,
@@ -502,6 +509,14 @@ CREATE TABLE [Scenario_Dependent] (
   [EducationCostParentPct] float,
   [ScenarioID] nvarchar(50) COLLATE NOCASE,
   [Note] nvarchar(255) COLLATE NOCASE,
+  [CollegeAddHousingCosts] bit,
+  [CollegeAddOtherExpenses] bit,
+  [CollegeAddPercentTuition] bit,
+  [CollegeID] nvarchar(50) COLLATE NOCASE,
+  [CollegeInStateTuition] bit,
+  [CollegeOtherExpenses] float,
+  [CollegePercentTuition] int,
+  [CollegeState] nvarchar(255) COLLATE NOCASE,
   PRIMARY KEY ([DependentID])
 );
 CREATE TABLE [Scenario_DependentAgeChange] (
@@ -682,7 +697,6 @@ CREATE TABLE [Scenario_EmployeeStockOption] (
   [AnnualAppreciationRate] float,
   [OwnerTypeCode] int,
   [ScenarioID] nvarchar(50) COLLATE NOCASE,
-  [Note] nvarchar(255) COLLATE NOCASE,
   PRIMARY KEY ([EmployeeStockOptionID])
 );
 CREATE TABLE [Scenario_EmployeeStockOptionGrant] (
@@ -859,6 +873,8 @@ CREATE TABLE [Scenario_InsurancePolicy] (
   [MedicareCalculatePartDIRMAA] bit,
   [MedicareOtherPremiums] float,
   [StartAgeMediCarePartB] int,
+  [InsuredTypeCode] int,
+  [PolicyId] nvarchar(50) COLLATE NOCASE,
   PRIMARY KEY ([InsurancePolicyID])
 );
 CREATE TABLE [Scenario_InsurancePolicyAgeChange] (
@@ -885,7 +901,7 @@ CREATE TABLE [Scenario_IRABreakevenCalc] (
   PRIMARY KEY ([IRABreakevenCalcID])
 );
 CREATE TABLE [Scenario_ItemizedDeduction] (
-  [ItemizedDeductionID] int NOT NULL,
+  [ItemizedDeductionID] nvarchar(50) COLLATE NOCASE NOT NULL,
   [ScenarioID] nvarchar(50) COLLATE NOCASE,
   [ItemizedDeductionTypeCode] int,
   [PreRetiredGrossIncomePct] float,
@@ -898,8 +914,8 @@ CREATE TABLE [Scenario_ItemizedDeduction] (
   PRIMARY KEY ([ItemizedDeductionID])
 );
 CREATE TABLE [Scenario_ItemizedDeductionAgeChange] (
-  [ItemizedDeductionAgeChangeID] int NOT NULL,
-  [ItemizedDeductionID] int,
+  [ItemizedDeductionAgeChangeID] nvarchar(50) COLLATE NOCASE NOT NULL,
+  [ItemizedDeductionID] nvarchar(50) COLLATE NOCASE,
   [StartAge] int,
   [GrossIncomePct] float,
   [AnnualAmt] float,
@@ -943,16 +959,76 @@ CREATE TABLE [Scenario_LiabilityAgeChange] (
 CREATE TABLE [Scenario_LumpSumDistCalc] (
   [LumpSumDistCalcID] nvarchar(50) COLLATE NOCASE NOT NULL,
   [ScenarioID] nvarchar(50) COLLATE NOCASE,
+  [AnnualOptionalLevelPayoutAmt] float,
+  [BeneficiaryDistributionAge] int,
+  [DistributionDueToJobChange] bit,
+  [ExemptFromEaryDistributionPenalty] bit,
+  [FirstYearOfDistribution] int,
+  [IncludeNvpOnSummaryPage] bit,
+  [Indiv1DistributionAge] int,
+  [Indiv1IncomePayoutStartAge] int,
+  [InPlan5PlusYears] bit,
+  [IraRolloverInterestRate] float,
+  [IraRolloverStateTaxAdjustmentAmt] float,
+  [IsBenificiarySpouse] bit,
+  [IsPre1974CapitalGainAmt] bit,
+  [MarginalStateTaxRate] float,
+  [MinimumDistributionOptionCode] int,
+  [NonIraRolloverStateTaxAdjustmentAmt] float,
+  [NoSpecialTreatmentAfterPayoutPortion] float,
+  [NoSpecialTreatmentBeforePayoutPortion] float,
+  [NoSpecialTreatmentInterestRate] float,
+  [NpvDiscountRate] float,
+  [OtherTaxableIncomeDuringPayoutAmt] float,
+  [OtherTaxableIncomeYearDistributionAmt] float,
+  [PlanDistributionAmt] float,
+  [Post1973CapitalGainYears] int,
+  [Pre1974CapitalGainAmt] float,
+  [Pre1974CapitalGainYears] int,
+  [TaxBreakpointIndexRate] float,
+  [TaxFilingStatusCode] int,
+  [TenYearAvgAfterPayoutPortion] float,
+  [TenYearAvgBeforePayoutPortion] float,
+  [TenYearAvgInterestRate] float,
   PRIMARY KEY ([LumpSumDistCalcID])
 );
 CREATE TABLE [Scenario_LumpSumVsAnnuityCalc] (
   [ScenarioID] nvarchar(50) COLLATE NOCASE,
   [LumpSumVsAnnuityCalcID] nvarchar(50) COLLATE NOCASE NOT NULL,
+  [Indiv1LumpSumPayoutStartAge] int,
+  [Indiv2LumpSumPayoutStartAge] int,
+  [LumpSumDistributionAmt] float,
+  [LumpSumDistributionTaxRate] float,
+  [LumpSumRate] float,
+  [LumpSumTreatmentCode] int,
+  [MonthlyDistributionOptionCode] int,
+  [MonthlyDistributionOverrideAmt] float,
+  [PensionAnnualIncreaseAmt] float,
+  [PensionIncomeTaxRate] float,
+  [PensionIncreaseRate] float,
+  [PensionSurvivorPct] float,
   PRIMARY KEY ([LumpSumVsAnnuityCalcID])
 );
 CREATE TABLE [Scenario_LumpSumVsPensionCalc] (
   [LumpSumVsPensionCalcID] nvarchar(50) COLLATE NOCASE NOT NULL,
   [ScenarioID] nvarchar(50) COLLATE NOCASE,
+  [LumpSumDistributionAmt] float,
+  [LumpSumDistributionTaxRate] float,
+  [LumpSumEstimatedTaxAmt] float,
+  [LumpSumRate] float,
+  [LumpSumStartAge] float,
+  [LumpSumTreatmentCode] int,
+  [MonthlyDistributionIncreaseRate] float,
+  [MonthlyDistributionOptionCode] int,
+  [MonthlyDistributionOverrideAmt] float,
+  [NPVRate] float,
+  [ParticipantIncome] float,
+  [ParticipantIncomeCode] int,
+  [PensionAnnualIncreaseRate] float,
+  [PensionColaIncreaseRate] float,
+  [PensionIncomeTaxRate] float,
+  [PensionStartAge] int,
+  [PensionSurvivorPct] float,
   PRIMARY KEY ([LumpSumVsPensionCalcID])
 );
 CREATE TABLE [Scenario_NpvRate] (
@@ -981,6 +1057,7 @@ CREATE TABLE [Scenario_OtherIncomeExpense] (
   [Indiv1SurvivorReportAmt] float,
   [Indiv2SurvivorReportAmt] float,
   [IncludeInProjection] bit,
+  [IncomeExpenseTypeCode] int,
   PRIMARY KEY ([OtherIncomeExpenseID])
 );
 CREATE TABLE [Scenario_OtherIncomeExpenseAgeChange] (
@@ -1020,6 +1097,11 @@ CREATE TABLE [Scenario_PenDimCalc] (
   [Year10CashValueAmt] float,
   [Year15CashValueAmt] float,
   [Year20CashValueAmt] float,
+  [YearsToExtendIncPastIndiv1LifeExp] int,
+  [YearsOfCoveredService] int,
+  [HighestAvgSalaryYearQty] int,
+  [MaximumCreditableYearsOfService] int,
+  [YearsToPayPremiumQty] int,
   PRIMARY KEY ([PenDimCalcID])
 );
 CREATE TABLE [Scenario_QualifiedPlanCalc] (
@@ -1033,6 +1115,9 @@ CREATE TABLE [Scenario_QualifiedPlanCalc] (
   [PlanRate] float,
   [NoPlanRate] float,
   [PrePlanAdjustedGrossIncomeAmt] float,
+  [TaxFilingStatusCode] int,
+  [QualifiedPlanRecipient] bit,
+  [QualifiedPlanTypeCode] int,
   PRIMARY KEY ([QualifiedPlanCalcID])
 );
 CREATE TABLE [Scenario_RealEstate] (
@@ -1046,7 +1131,7 @@ CREATE TABLE [Scenario_RealEstate] (
   [CurrentMktValue] float,
   [AppreciationRate] float,
   [AdjustedCostBasis] float,
-  [RentYr] float,
+  [RentYr] int,
   [RentIncRate] float,
   [OtherIncYr] int,
   [OtherIncomeIncRate] float,
@@ -1081,7 +1166,7 @@ CREATE TABLE [Scenario_RealEstateAgeChange] (
   PRIMARY KEY ([RealEstateAgeChangeID])
 );
 CREATE TABLE [Scenario_RealEstateCapitalImprovement] (
-  [RealEstateCapitalImprovementID] nvarchar(50) COLLATE NOCASE NOT NULL,
+  [RealEstateCaptialImprovementID] nvarchar(50) COLLATE NOCASE NOT NULL,
   [RealEstateID] nvarchar(50) COLLATE NOCASE,
   [ScenarioID] nvarchar(50) COLLATE NOCASE,
   [ListOrder] int,
@@ -1090,7 +1175,7 @@ CREATE TABLE [Scenario_RealEstateCapitalImprovement] (
   [IncreaseRate] float,
   [DepreciationYearsRemaining] int,
   [Indiv1Age] int,
-  PRIMARY KEY ([RealEstateCapitalImprovementID])
+  PRIMARY KEY ([RealEstateCaptialImprovementID])
 );
 CREATE TABLE [Scenario_RealEstateExpense] (
   [RealEstateExpenseID] nvarchar(50) COLLATE NOCASE NOT NULL,
@@ -1139,16 +1224,52 @@ CREATE TABLE [Scenario_RealEstateMortgageAgeChange] (
 CREATE TABLE [Scenario_RetCapCalc] (
   [RetCapCalcID] nvarchar(50) COLLATE NOCASE NOT NULL,
   [ScenarioID] nvarchar(50) COLLATE NOCASE,
+  [CurrentCapitalMonthlyAdditionsAmt] float,
+  [CurrentCapitalMonthlyAdditionsIncreaseRate] float,
+  [Indiv1DefinedBenefitStartAge] int,
+  [Indiv1MaxSocialSecurityCoveragePct] float,
+  [Indiv1MonthlyDefinedBenefitAmt] float,
+  [Indiv1PreRetireBenefitInflationRate] float,
+  [Indiv1RetireBenefitInflationRate] float,
+  [Indiv1SocialSecurityBenefitOverrideAmt] float,
+  [Indiv1SocialSecurityStartAge] int,
+  [Indiv2DefinedBenefitStartAge] int,
+  [Indiv2MaxSocialSecurityCoveragePct] float,
+  [Indiv2MonthlyDefinedBenefitAmt] float,
+  [Indiv2PreRetireBenefitInflationRate] float,
+  [Indiv2RetireBenefitInflationRate] float,
+  [Indiv2SocialSecurityBenefitOverrideAmt] float,
+  [Indiv2SocialSecurityStartAge] int,
+  [MonteCarloPortfolioStdDeviation] float,
+  [MonteCarloPreRetireStdDeviation] float,
+  [MonteCarloUseRateCode] int,
+  [MonthlyIncomeNeededAmt] float,
+  [PreRetireInflationRate] float,
+  [PreRetireSocialSecurityIncreaseRate] float,
+  [RetCapCalcAssetGroupID] nvarchar(50) COLLATE NOCASE,
+  [RetireInflationRate] float,
+  [RetireSocialSecurityIncreaseRate] float,
+  [RevisedCapitalMonthlyAdditionsAmt] float,
+  [RevisedCapitalMonthlyAdditionsIncreaseRate] float,
+  [UseRevisedValues] bit,
   PRIMARY KEY ([RetCapCalcID])
 );
 CREATE TABLE [Scenario_RetCapCalcAssetGroup] (
   [RetCapCalcAssetGroupID] nvarchar(50) COLLATE NOCASE NOT NULL,
   [ScenarioID] nvarchar(50) COLLATE NOCASE,
+  [CurrentRate] float,
+  [CurrentValue] float,
+  [Name] nvarchar(255) COLLATE NOCASE,
+  [RevisedRate] float,
+  [RevisedValue] float,
   PRIMARY KEY ([RetCapCalcAssetGroupID])
 );
 CREATE TABLE [Scenario_RetCapCalcOtherIncExp] (
   [RetCapCalcOtherIncExpID] nvarchar(50) COLLATE NOCASE NOT NULL,
   [ScenarioID] nvarchar(50) COLLATE NOCASE,
+  [Name] nvarchar(255) COLLATE NOCASE,
+  [PreRetiredAnnualAmt] float,
+  [PreRetiredAnnualRate] float,
   PRIMARY KEY ([RetCapCalcOtherIncExpID])
 );
 CREATE TABLE [Scenario_RetCapCalcOtherIncExpAgeChange] (
@@ -1163,6 +1284,13 @@ CREATE TABLE [Scenario_RetCapCalcOtherIncExpAgeChange] (
 CREATE TABLE [Scenario_RetPlanExchangeCalc] (
   [RetPlanExchangeCalcID] nvarchar(50) COLLATE NOCASE NOT NULL,
   [ScenarioID] nvarchar(50) COLLATE NOCASE,
+  [CurrentAccountBalance] float,
+  [CurrentPlanRate] float,
+  [IncreaseRate] float,
+  [NewPlanRate] float,
+  [PersonalAnnualAdditionAmt] float,
+  [RetiredTaxRate] float,
+  [TransferAndAcquisitionCost] float,
   PRIMARY KEY ([RetPlanExchangeCalcID])
 );
 CREATE TABLE [Scenario_RiskList] (
@@ -1180,7 +1308,6 @@ CREATE TABLE [ScenarioList] (
   [DateLastModified] datetime,
   [CoverDate] datetime,
   [ScenarioID] nvarchar(50) COLLATE NOCASE NOT NULL,
-  [ParentScenarioID] nvarchar(50) COLLATE NOCASE,
   [PreparedByPlannerID] nvarchar(50) COLLATE NOCASE,
   [ClientID] nvarchar(50) COLLATE NOCASE,
   [ScenarioName] nvarchar(255) COLLATE NOCASE,
@@ -1239,18 +1366,6 @@ CREATE TABLE [ScenarioList] (
   [UseFatTails] bit,
   [ReportMarginType] int,
   [ReportHighlightColor] nvarchar(255) COLLATE NOCASE,
-  [MonteCarloNote] nvarchar(255) COLLATE NOCASE,
-  [SurvivorNote] nvarchar(255) COLLATE NOCASE,
-  [ActiveScenario] bit,
-  [DefaultReportID] nvarchar(50) COLLATE NOCASE,
-  [RetirePlanAdditionNotes] nvarchar(255) COLLATE NOCASE,
-  [AutoFillRatesOfReturn] bit,
-  [ScenarioInformationMemo] nvarchar(255) COLLATE NOCASE,
-  [DefaultRatesMemo] nvarchar(255) COLLATE NOCASE,
-  [SurplusAllocationMemo] nvarchar(255) COLLATE NOCASE,
-  [OtherAssumptionsMemo] nvarchar(255) COLLATE NOCASE,
-  [ReportOptionsMemo] nvarchar(255) COLLATE NOCASE,
-  [DefaultResidenceSalesCostRate] float,
   [UseMonteCarloAreaChart] bit,
   [DebtFreedomAdditionalPayment] float,
   [UseAlternateReportDate] bit,
@@ -1260,12 +1375,15 @@ CREATE TABLE [ScenarioList] (
   [IncludeLiabilityPaymentsInExpenses] bit,
   [FriendlyNumber] int,
   [AssetDetailSortReportStyleCode] int,
-  [CashFlowReportStyle] nvarchar(255) COLLATE NOCASE,
-  [MonteCarloDistributionReportStyle] nvarchar(255) COLLATE NOCASE,
-  [NetWorthReportStyle] nvarchar(255) COLLATE NOCASE,
+  [CashFlowReportStyle] int,
+  [MonteCarloDistributionReportStyle] int,
+  [NetWorthReportStyle] int,
   [ReportHAlignStyleCode] int,
   [ReportCoverHAlignStyleCode] int,
   [ReportDividerHAlignStyleCode] int,
+  [ReportFontOptionCode] int,
+  [ReportTextJustificationCode] int,
+  [ScenarioLocked] bit,
   PRIMARY KEY ([ScenarioID])
 );
 CREATE TABLE [ScenarioAccess] (
@@ -1273,6 +1391,7 @@ CREATE TABLE [ScenarioAccess] (
   [ScenarioID] nvarchar(50) COLLATE NOCASE,
   [PlannerID] nvarchar(50) COLLATE NOCASE,
   [PermissionLevelCode] int,
+  [Owner] bit,
   PRIMARY KEY ([ScenarioAccessID])
 );
 CREATE TABLE [Scenario_TaxDataItemAgeChange] (
@@ -1283,6 +1402,7 @@ CREATE TABLE [Scenario_TaxDataItemAgeChange] (
   [CashFlowAmt] float,
   [AnnualAmt] float,
   [IncreaseRate] float,
+  [DisabilityAmt] float,
   PRIMARY KEY ([TaxDataItemAgeChangeID])
 );
 CREATE TABLE [Scenario_TaxDataItem] (
@@ -1349,7 +1469,6 @@ CREATE TABLE [Scenario_TaxData] (
   [StateTaxItemizedDeductionTaxReportOverride] bit,
   [StateTaxItemizedDeductionTaxReportOverrideAmt] float,
   [SocSecEZTaxableAmt] float,
-  [AcaBenchmarkPremium] float,
   [Indiv1SocialSecurityStartAge] int,
   [Indiv2SocialSecurityStartAge] int,
   [CostBasisPercentageOverride] float,
@@ -1382,15 +1501,15 @@ CREATE TABLE [Scenario_Rmd72tCalc] (
   [ScenarioID] nvarchar(50) COLLATE NOCASE,
   [AmoritizedPayoutRate] float,
   [AnnuityPayoutRate] float,
-  [Beneficiary2AltLifeExpectancy] nvarchar(255) COLLATE NOCASE,
+  [Beneficiary2AltLifeExpectancy] int,
   [Beneficiary2Birthdate] datetime,
   [Beneficiary2Name] nvarchar(255) COLLATE NOCASE,
   [Beneficiary2TypeCode] int,
-  [BeneficiaryAltLifeExpectancy] nvarchar(255) COLLATE NOCASE,
+  [BeneficiaryAltLifeExpectancy] int,
   [BeneficiaryBirthdate] datetime,
   [BeneficiaryName] nvarchar(255) COLLATE NOCASE,
   [BeneficiaryTypeCode] int,
-  [Indiv1AltLifeExpectancy] nvarchar(255) COLLATE NOCASE,
+  [Indiv1AltLifeExpectancy] int,
   [Indiv1DistributionStartAge] int,
   [Indiv1RetireAcctAdditionsStopAge] int,
   [LifeExpectancyCode] int,
@@ -1429,13 +1548,13 @@ CREATE TABLE [Scenario_QcdAgeChange] (
   PRIMARY KEY ([QcdAgeChangeID])
 );
 CREATE TABLE [Scenario_MaximizeQualifiedPlanAdditions] (
-  [MaximizeQualifiedPlanAdditionsID] nvarchar(50) COLLATE NOCASE NOT NULL,
+  [MaximizeAdditionsID] nvarchar(50) COLLATE NOCASE NOT NULL,
   [ScenarioID] nvarchar(50) COLLATE NOCASE,
   [AssetID] nvarchar(50) COLLATE NOCASE,
   [QualifiedPlanTypeCode] int,
   [MaximizeIndividual1] bit,
   [MaximizeIndividual2] bit,
-  PRIMARY KEY ([MaximizeQualifiedPlanAdditionsID])
+  PRIMARY KEY ([MaximizeAdditionsID])
 );
 CREATE TABLE [Scenario_PartnerSpecificData] (
   [PartnerSpecificDataID] int NOT NULL,
@@ -1485,6 +1604,7 @@ CREATE TABLE [ActivityHistory] (
   [ScenarioId] nvarchar(255) COLLATE NOCASE,
   [ClientId] nvarchar(255) COLLATE NOCASE,
   [ActivityType] int,
+  [Timestamp] datetime,
   PRIMARY KEY ([ActivityHistoryId])
 );
 
@@ -1501,12 +1621,12 @@ FROM ClientList AS CL
 
 -- The default planner, client and scenario with its rows, which new records copy.
 INSERT INTO [Advisor_Planner] ([PlannerID], [FirstName], [LastName], [PlannerLevelCode], [JobTitle], [CompanyID], [Email], [Phone], [MobilePhone], [Note], [UserName], [Pass], [PlannerImage], [SecurityQuestion], [SecurityAnswer]) VALUES ('DEFAULTO-84B4-4D04-B874-0B6542E94D9F', NULL, NULL, 0, NULL, 'DEFAULTO-93DE-44DE-90A8-92E148A2C3AF', NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL);
-INSERT INTO [Client_Company] ([CompanyID], [Name], [HomePage], [LogoURL], [AttachmentPath], [ClientID], [StateCode], [Address], [City], [Zip], [Phone1], [Phone2], [Fax], [Email]) VALUES ('DEFAULTO-93DE-44DE-90A8-92E148A2C3AF', NULL, NULL, NULL, NULL, 'DEFAULTO-709A-4068-A60B-F138315E335D', 0, NULL, NULL, NULL, NULL, NULL, NULL, NULL);
-INSERT INTO [Client_Individual] ([IndividualID], [FirstName], [LastName], [BirthDate], [GenderCode], [CompanyID], [CompanyJobTitle], [Address], [City], [StateCode], [Zip], [Phone], [Fax], [Email], [IllustrationDeathYear], [FinalExpenses], [HasCreditShelterTrust], [DateLastModified], [ClientID], [MobilePhone], [SSN]) VALUES ('DEFAULTO-0B07-4089-8C80-C18A78E8201E', NULL, NULL, NULL, 0, 'DEFAULTO-93DE-44DE-90A8-92E148A2C3AF', NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, 0, 0, 0, NULL, 'DEFAULTO-709A-4068-A60B-F138315E335D', NULL, NULL);
+INSERT INTO [Client_Company] ([CompanyID], [Name], [HomePage], [LogoURL], [AttachmentPath], [ClientID], [StateCode], [Address], [City], [Zip], [Phone1], [Phone2], [Fax], [Email]) VALUES ('DEFAULTO-93DE-44DE-90A8-92E148A2C3AF', '', '', NULL, NULL, 'DEFAULTO-709A-4068-A60B-F138315E335D', '', '', '', '', '', '', '', '');
+INSERT INTO [Client_Individual] ([IndividualID], [FirstName], [LastName], [BirthDate], [GenderCode], [CompanyID], [CompanyJobTitle], [Address], [City], [StateCode], [Zip], [Phone], [Fax], [Email], [IllustrationDeathYear], [FinalExpenses], [HasCreditShelterTrust], [DateLastModified], [ClientID], [MobilePhone], [SSN], [Imported], [MiddleName], [WebPage]) VALUES ('DEFAULTO-0B07-4089-8C80-C18A78E8201E', NULL, NULL, NULL, 0, 'DEFAULTO-93DE-44DE-90A8-92E148A2C3AF', NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, 0, 0, 0, NULL, 'DEFAULTO-709A-4068-A60B-F138315E335D', NULL, NULL, 0, NULL, NULL);
 INSERT INTO [ClientList] ([ClientID], [Individual1ID], [Individual2ID], [IsMarried], [MarriedDate], [Password], [ActiveScenarioID], [Private], [PlannerID], [ClientLocked], [AdvisorCompanyID], [IsDefault], [IsVisible], [DBImportId], [CreatedDate], [ClientStatus], [DateLastModified]) VALUES ('DEFAULTO-709A-4068-A60B-F138315E335D', 'DEFAULTO-0B07-4089-8C80-C18A78E8201E', NULL, 0, NULL, NULL, 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 'DEFAULTO-84B4-4D04-B874-0B6542E94D9F', 0, NULL, 0, 0, NULL, NULL, 0, NULL);
 INSERT INTO [Scenario_AccountList] ([AccountListID], [ScenarioID], [TaxFreeInterestAMTPct], [Indiv1MaximizeQualifiedPlanTypeCode], [Indiv1MaximizeRothIRAs], [Indiv2MaximizeQualifiedPlanTypeCode], [Indiv2MaximizeRothIRAs], [PreRetiredTaxableRate], [PreRetiredTaxDeferredRate], [PreRetiredTaxFreeRate], [PreRetiredOtherRate], [PreRetiredAccountsRate], [RetiredTaxableRate], [RetiredTaxDeferredRate], [RetiredTaxFreeRate], [RetiredOtherRate], [RetiredAccountsRate], [UseAssetTypeRatesWhenRetired], [ReinvestTaxableSurplusPct], [ReinvestTaxDeferredSurplusPct], [ReinvestTaxFreeSurplusPct], [ReinvestOtherSurplusPct], [ReallocateReinvestmentAge], [ReallocateReinvestmentTaxableSurplusPct], [ReallocateReinvestmentTaxDeferredSurplusPct], [ReallocateReinvestmentTaxFreeSurplusPct], [ReallocateReinvestmentOtherSurplusPct], [AssetValuationOverride], [AssetValuationOverrideDate], [CashOutTaxable], [CashOutOther], [CashOutTaxDeferred], [CashOutTaxFree], [CashOutQualifiedPlan], [CashOutRothIra], [Notes_Taxable], [Notes_TaxDeferred], [Notes_TaxFree], [Notes_Equity], [Notes_Retirement], [IncreaseRateOnAdditionsSavingsInvestments], [IncreaseRateOnAdditionsIndiv1Retirement], [IncreaseRateOnAdditionsIndiv2Retirement]) VALUES ('DEFAULTO-1EED-4B9A-B58E-B71AFBCBB58A', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, NULL, 0, 0, 0, 0, 0, 0, NULL, NULL, NULL, NULL, NULL, 0, 0, 0);
-INSERT INTO [Scenario_Asset] ([AssetID], [ScenarioID], [AssetAccountID], [AssetClassID], [StockSymbolCode], [AssetTypeCode], [AssetSubGroupCode], [AssetLiquidityCode], [BeneficiaryTypeCode], [QualifiedPlanTypeCode], [OwnerTypeCode], [ReinvestmentTypeCode], [Name], [UseInRetirement], [SubjectToAMT], [CostBasis], [CreateDate], [Price], [Quantity], [InterestRate], [DividendRate], [CapitalGainRate], [AppreciationRate], [PersonalMonthlyAmt], [PersonalSalaryPct], [CompanyMonthlyAmt], [CompanySalaryPct], [MonthlyAmtIncreaseRate], [Note], [LastUpdated], [MaturityDate], [ManuallyCalculate], [SoldAtIndiv1Age], [CostOfSalePct], [NewLiabilityReplacementCost], [NewLiabilityAmountFinancedPct], [NewLiabilityRate], [NewLiabilityNumberOfYears], [UsedForEstate1594], [ResidenceEligibleForExclusion], [ReportSeparately], [MaximizeQualifiedPlanContributions], [StateTaxExempt], [Imported], [IsAssetTotalValue], [ContributionStartYear], [ContributionNumberOfYears]) VALUES ('DEFAULTO-0185-44AD-9C4B-013577755751', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 'DEFAULTO-245F-4682-8550-B5A1E29E1138', NULL, NULL, 0, 0, 0, 0, 0, 0, 0, NULL, 0, 0, 0, NULL, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, NULL, NULL, NULL, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0);
-INSERT INTO [Scenario_AssetAccount] ([AssetAccountID], [Name], [OpenedDate], [OwnerTypeCode], [BeneficiaryTypeCode], [ScenarioID], [Note]) VALUES ('DEFAULTO-245F-4682-8550-B5A1E29E1138', NULL, NULL, 0, 0, 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', NULL);
+INSERT INTO [Scenario_Asset] ([AssetID], [ScenarioID], [AssetAccountID], [AssetClassID], [StockSymbolCode], [AssetTypeCode], [AssetSubGroupCode], [AssetLiquidityCode], [BeneficiaryTypeCode], [QualifiedPlanTypeCode], [OwnerTypeCode], [ReinvestmentTypeCode], [Name], [UseInRetirement], [SubjectToAMT], [CostBasis], [CreateDate], [Price], [Quantity], [InterestRate], [DividendRate], [CapitalGainRate], [AppreciationRate], [PersonalMonthlyAmt], [PersonalSalaryPct], [CompanyMonthlyAmt], [CompanySalaryPct], [MonthlyAmtIncreaseRate], [Note], [LastUpdated], [MaturityDate], [ManuallyCalculate], [SoldAtIndiv1Age], [CostOfSalePct], [NewLiabilityReplacementCost], [NewLiabilityAmountFinancedPct], [NewLiabilityRate], [NewLiabilityNumberOfYears], [UsedForEstate1594], [ResidenceEligibleForExclusion], [ReportSeparately], [MaximizeQualifiedPlanContributions], [StateTaxExempt], [Imported], [IsAssetTotalValue], [ContributionStartYear], [ContributionNumberOfYears], [AccountNumber]) VALUES ('DEFAULTO-0185-44AD-9C4B-013577755751', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 'DEFAULTO-245F-4682-8550-B5A1E29E1138', NULL, NULL, 0, 0, 0, 0, 0, 0, 0, NULL, 0, 0, 0, NULL, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, NULL, NULL, NULL, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, NULL);
+INSERT INTO [Scenario_AssetAccount] ([AssetAccountID], [Name], [OpenedDate], [OwnerTypeCode], [BeneficiaryTypeCode], [ScenarioID], [Note], [AccountNumber]) VALUES ('DEFAULTO-245F-4682-8550-B5A1E29E1138', NULL, NULL, 0, 0, 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', NULL, NULL);
 INSERT INTO [Scenario_AssetAgeChange] ([AssetAgeChangeID], [AssetID], [StartAge], [PersonalMonthlyAmt], [PersonalSalaryPct], [CompanyMonthlyAmt], [CompanySalaryPct], [IncreaseRate], [ScenarioID]) VALUES ('DEFAULTO-92A2-43DE-8781-21F9B8A64DB2', 'DEFAULTO-0185-44AD-9C4B-013577755751', 0, 0, 0, 0, 0, 0, 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA');
 INSERT INTO [Scenario_AssetClass] ([AssetClassID], [Name], [Abbreviation], [ListOrder], [InterestRate], [DividendRate], [CapitalGainRate], [AppreciationRate], [ProposedAllocationPct], [Risk1Pct], [Risk2Pct], [Risk3Pct], [Risk4Pct], [Risk5Pct], [ScenarioID]) VALUES ('DEFAULTO-F585-4046-8FDC-124ADA4BE72B', NULL, NULL, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA');
 INSERT INTO [Scenario_AssetClass] ([AssetClassID], [Name], [Abbreviation], [ListOrder], [InterestRate], [DividendRate], [CapitalGainRate], [AppreciationRate], [ProposedAllocationPct], [Risk1Pct], [Risk2Pct], [Risk3Pct], [Risk4Pct], [Risk5Pct], [ScenarioID]) VALUES ('DEFAULTO-E237-4B13-B855-83093FE0A200', NULL, NULL, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA');
@@ -1523,11 +1643,11 @@ INSERT INTO [Scenario_CashFlowList] ([CashFlowListID], [ScenarioID], [IgnorePreR
 INSERT INTO [Scenario_CostOfWaitingCalc] ([CostOfWaitingCalcID], [ScenarioID], [DepositAmt], [DepositRate]) VALUES ('DEFAULTO-CCA7-4B75-8C8C-9C2A72AA47E2', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0);
 INSERT INTO [Scenario_DefinedBenefitPlan] ([DefinedBenefitPlanID], [ScenarioID], [OwnerTypeCode], [Name], [SurvivorPct], [StateTaxExempt], [CurrentMonthlySurvivorAmt], [TaxablePct], [Note], [StartAge], [ShowRecursionSection], [IncreaseRate], [DoNotReinvest], [IncreaseAmount], [LumpSum]) VALUES ('DEFAULTO-1EAA-4B26-922D-A7C005EBD139', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, NULL, 0, 0, 0, 0, NULL, 0, 0, 0, 0, 0, 0);
 INSERT INTO [Scenario_DefinedBenefitPlanAgeChange] ([DefinedBenefitPlanAgeChangeID], [DefinedBenefitPlanID], [StartAge], [MonthlyAmt], [IncreaseRate], [IncreaseAmt], [ScenarioID]) VALUES ('DEFAULTO-F426-4A0D-8804-0DDC84AA0A03', 'DEFAULTO-1EAA-4B26-922D-A7C005EBD139', 0, 0, 0, 0, 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA');
-INSERT INTO [Scenario_Dependent] ([DependentID], [ContactID], [DependentListID], [IndividualID], [FirstYearOfCollege], [NumberOfCollegeYears], [AnnualCollegeCost], [AvailableFunds], [MonthlyAdditions], [DependantTillAge], [CollegeTypeCode], [EducationCostParentPct], [ScenarioID], [Note]) VALUES ('DEFAULTO-9F10-4076-BC6A-9E6F4A84F261', NULL, 'DEFAULTO-7DEC-4048-8BBB-8E2237819B84', 'DEFAULTO-0B07-4089-8C80-C18A78E8201E', 0, 0, 0, 0, 0, 0, 0, 0, 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', NULL);
+INSERT INTO [Scenario_Dependent] ([DependentID], [ContactID], [DependentListID], [IndividualID], [FirstYearOfCollege], [NumberOfCollegeYears], [AnnualCollegeCost], [AvailableFunds], [MonthlyAdditions], [DependantTillAge], [CollegeTypeCode], [EducationCostParentPct], [ScenarioID], [Note], [CollegeAddHousingCosts], [CollegeAddOtherExpenses], [CollegeAddPercentTuition], [CollegeID], [CollegeInStateTuition], [CollegeOtherExpenses], [CollegePercentTuition], [CollegeState]) VALUES ('DEFAULTO-9F10-4076-BC6A-9E6F4A84F261', NULL, 'DEFAULTO-7DEC-4048-8BBB-8E2237819B84', 'DEFAULTO-0B07-4089-8C80-C18A78E8201E', 0, 0, 0, 0, 0, 0, 0, 0, 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', NULL, 0, 0, 0, NULL, 0, 0, 0, NULL);
 INSERT INTO [Scenario_DependentList] ([DependentListID], [ScenarioID], [EducationCostParentPct], [EducationAfterTaxEarningRate], [EducationExpenseInflationRate], [EducationDeductedFromRetirement], [AnnualPublicEducationCost], [AnnualPrivateEducationCost]) VALUES ('DEFAULTO-7DEC-4048-8BBB-8E2237819B84', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, 0, 0, 0, 0);
 INSERT INTO [Scenario_ElderlyTaxPlanCalc] ([ElderlyTaxPlanCalcID], [ScenarioID], [ReinvestmentRate], [StateTaxRate], [StateTaxMethod], [TaxBreakpointIndexRate], [CurrentTaxableBalance], [CurrentTaxableTaxableRate], [CurrentTaxableSpendableRate], [CurrentTaxableGrowthRate], [CurrentTaxDeferredBalance], [CurrentTaxDeferredTaxableRate], [CurrentTaxDeferredSpendableRate], [CurrentTaxDeferredGrowthRate], [CurrentTaxFreeBalance], [CurrentTaxFreeSpendableRate], [CurrentTaxFreeGrowthRate], [CurrentEquityBalance], [CurrentEquityTaxableRate], [CurrentEquitySpendableRate], [CurrentEquityGrowthRate], [CurrentOtherBalance], [CurrentOtherTaxableRate], [CurrentOtherSpendableRate], [CurrentOtherGrowthRate], [CurrentRetireAcctBalance], [CurrentRetireAcctTaxableRate], [CurrentRetireAcctSpendableRate], [CurrentRetireAcctGrowthRate], [RevisedTaxableBalance], [RevisedTaxableTaxableRate], [RevisedTaxableSpendableRate], [RevisedTaxableGrowthRate], [RevisedTaxDeferredBalance], [RevisedTaxDeferredTaxableRate], [RevisedTaxDeferredSpendableRate], [RevisedTaxDeferredGrowthRate], [RevisedTaxFreeBalance], [RevisedTaxFreeSpendableRate], [RevisedTaxFreeGrowthRate], [RevisedEquityBalance], [RevisedEquityTaxableRate], [RevisedEquitySpendableRate], [RevisedEquityGrowthRate], [RevisedOtherBalance], [RevisedOtherTaxableRate], [RevisedOtherSpendableRate], [RevisedOtherGrowthRate], [RevisedRetireAcctBalance], [RevisedRetireAcctTaxableRate], [RevisedRetireAcctSpendableRate], [RevisedRetireAcctGrowthRate], [SunsetIncomeTaxTakesEffectPre2001AndAfter2011]) VALUES ('DEFAULTO-AB2A-44E6-B815-E6862477DE74', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0);
 INSERT INTO [Scenario_ElderlyTaxPlanCalcYears] ([ScenarioID], [FirstYear], [TaxFilingStatusCodeYr0], [TaxFilingStatusCodeYr1], [TaxFilingStatusCodeYr2], [TaxFilingStatusCodeYr3], [TaxFilingStatusCodeYr4], [ExemptionsYr0], [ExemptionsYr1], [ExemptionsYr2], [ExemptionsYr3], [ExemptionsYr4], [Over65ExemptionYr0], [Over65ExemptionYr1], [Over65ExemptionYr2], [Over65ExemptionYr3], [Over65ExemptionYr4], [IncomeNeededRate], [IncomeNeededAmtYr0], [IncomeNeededAmtYr1], [IncomeNeededAmtYr2], [IncomeNeededAmtYr3], [IncomeNeededAmtYr4], [SocialSecurityRate], [SocialSecurityAmtYr0], [SocialSecurityAmtYr1], [SocialSecurityAmtYr2], [SocialSecurityAmtYr3], [SocialSecurityAmtYr4], [TaxablePensionRate], [TaxablePensionAmtYr0], [TaxablePensionAmtYr1], [TaxablePensionAmtYr2], [TaxablePensionAmtYr3], [TaxablePensionAmtYr4], [NonTaxablePensionRate], [NonTaxablePensionAmtYr0], [NonTaxablePensionAmtYr1], [NonTaxablePensionAmtYr2], [NonTaxablePensionAmtYr3], [NonTaxablePensionAmtYr4], [EarnedIncomeRate], [EarnedIncomeAmtYr0], [EarnedIncomeAmtYr1], [EarnedIncomeAmtYr2], [EarnedIncomeAmtYr3], [EarnedIncomeAmtYr4], [OtherNonTaxableRate], [OtherNonTaxableAmtYr0], [OtherNonTaxableAmtYr1], [OtherNonTaxableAmtYr2], [OtherNonTaxableAmtYr3], [OtherNonTaxableAmtYr4], [ItemizedDeductionRate], [ItemizedDeductionAmtYr0], [ItemizedDeductionAmtYr1], [ItemizedDeductionAmtYr2], [ItemizedDeductionAmtYr3], [ItemizedDeductionAmtYr4], [AdjustmentRate], [AdjustmentAmtYr0], [AdjustmentAmtYr1], [AdjustmentAmtYr2], [AdjustmentAmtYr3], [AdjustmentAmtYr4], [CurrentTaxCreditRate], [CurrentTaxCreditAmtYr0], [CurrentTaxCreditAmtYr1], [CurrentTaxCreditAmtYr2], [CurrentTaxCreditAmtYr3], [CurrentTaxCreditAmtYr4], [RevisedTaxCreditRate], [RevisedTaxCreditAmtYr0], [RevisedTaxCreditAmtYr1], [RevisedTaxCreditAmtYr2], [RevisedTaxCreditAmtYr3], [RevisedTaxCreditAmtYr4]) VALUES ('DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0);
-INSERT INTO [Scenario_EmployeeStockOption] ([EmployeeStockOptionID], [EmployeeStockOptionListID], [CompanyName], [QuoteDate], [QuotePrice], [AnnualAppreciationRate], [OwnerTypeCode], [ScenarioID], [Note]) VALUES ('DEFAULTO-01A4-407D-81C3-24EADE0B8B68', NULL, NULL, NULL, 0, 0, 0, 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', NULL);
+INSERT INTO [Scenario_EmployeeStockOption] ([EmployeeStockOptionID], [EmployeeStockOptionListID], [CompanyName], [QuoteDate], [QuotePrice], [AnnualAppreciationRate], [OwnerTypeCode], [ScenarioID]) VALUES ('DEFAULTO-01A4-407D-81C3-24EADE0B8B68', NULL, NULL, NULL, 0, 0, 0, 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA');
 INSERT INTO [Scenario_EmployeeStockOptionList] ([EmployeeStockOptonListID], [ScenarioID], [PreRetiredTaxRate], [RetiredTaxRate], [CapitalGainsTaxRate], [AMTTaxRate], [IncludeBargainElementOnNetWorth]) VALUES ('DEFAULTO-AC45-42CA-900F-FC3006B3E3A8', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, 0, 0, 0);
 INSERT INTO [Scenario_EstateCalc] ([EstateCalcID], [ScenarioID], [EsateCalcIndiv1ID], [EsateCalcIndiv2ID], [LastToDieCharitableGiftAmt], [LastToDieCharitableGiftPct], [LastToDieBequestAmt], [LastToDieBequestPct], [Note1], [Note2]) VALUES ('DEFAULTO-57AF-4814-A212-FACAFEE7DEA8', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', NULL, NULL, 0, 0, 0, 0, NULL, NULL);
 INSERT INTO [Scenario_EstateCalcIndiv] ([EstateCalcIndivID], [GiftRecipientCount], [GiftPerRecipientAmt], [GiftIncreaseRate], [UseMaxAllowedPerYear], [GiftStartAge], [GiftYearCount], [CharityAmt], [CharityPct], [UseCharityAmt], [BequestAmt], [BequestPct], [UseBequestAmt], [AssetDiscountAmt], [ExcessDeathTaxAmt], [CreditShelterExclusionAmt], [UtcAmt], [EstateDeathAge], [HasWill], [HasRevocableTrust], [HasMaritalTrust], [HasCreditShelterTrust], [HasQtipTrust], [HasIrrevocableLifeInsTrust], [HasGeneralPowerOfAttorney], [HasHealthCarePowerOfAttorney], [HasLivingWill], [HasGenerationSkipTrust], [HasJointRevocableTrust], [HasTestamentaryTrust], [ScenarioID]) VALUES ('DEFAULTO-4FAF-44C0-A6F7-043CFE3DE400', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA');
@@ -1536,40 +1656,40 @@ INSERT INTO [Scenario_Income] ([IncomeID], [ScenarioID], [IncomeTypeCode], [PreR
 INSERT INTO [Scenario_IncomeAgeChange] ([IncomeAgeChangeID], [IncomeID], [StartAge], [AnnualAmt], [IncreaseRate], [CashFlowAmt], [DisabilityAmt], [SurvivorAmt], [ScenarioID]) VALUES ('DEFAULTO-E69C-4BED-B9C0-061F54029325', 'DEFAULTO-3294-4E09-B60C-F605E1B5AFCB', 0, 0, 0, 0, 0, 0, 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA');
 INSERT INTO [Scenario_Insurance] ([InsuranceID], [ScenarioID], [IncludeCashValuesInAssetAllocation], [MakeLowerLimitEqualToImmediateCashNeed], [LongTermCareAnnualPremium], [LongTermCareDailyBenefitAmt], [LongTermCarePremiumEndAge], [LongTermCareMonthlyFacilityAmt], [LongTermCareMonthsOfAnticipatedCare], [Indiv1InsuranceIndivID], [Indiv2InsuranceIndivID], [Imported], [Note], [TwoYearPriorMAGI], [YearPriorMAGI], [StartAgeMediCarePartB], [IncludePremiumsInProjection]) VALUES ('DEFAULTO-2456-4DEF-8876-9C455B0EF355', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, 0, 0, 0, 0, 0, NULL, NULL, 0, NULL, 0, 0, 0, 0);
 INSERT INTO [Scenario_InsuranceIndiv] ([InsuranceIndivID], [SuppressedOnRetirementReport], [ShortTermDisabilityMonthlyBenefitAmt], [LongTermDisabilityMonthlyBenefitAmt], [ShortTermCompanyDisabilityMonthlyBenefitAmt], [LongTermCompanyDisabilityMonthlyBenefitAmt], [ShortTermTaxableDisabilityPct], [LongTermTaxableDisabilityPct], [HasLongTermCare], [ScenarioID]) VALUES ('DEFAULTO-8358-442A-BAB7-1C864207D7CB', 0, 0, 0, 0, 0, 0, 0, 0, 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA');
-INSERT INTO [Scenario_InsurancePolicy] ([InsurancePolicyID], [ScenarioID], [OwnerTypeCode], [BeneficiaryTypeCode], [InsurancePolicyTypeCode], [CompanyName], [Description], [PreRetiredAnnualPremium], [PreRetiredFaceValue], [PreRetiredCashValue], [RetiredAnnualPremium], [RetiredFaceValue], [RetiredCashValue], [LoanAmt], [InflationRate], [Note], [MedicareCalculatePartB], [MedicareCalculatePartDIRMAA], [MedicareOtherPremiums], [StartAgeMediCarePartB]) VALUES ('DEFAULTO-BD3D-4442-816C-86A6CF713DC9', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, 0, NULL, NULL, 0, 0, 0, 0, 0, 0, 0, 0, NULL, 0, 0, 0, 0);
+INSERT INTO [Scenario_InsurancePolicy] ([InsurancePolicyID], [ScenarioID], [OwnerTypeCode], [BeneficiaryTypeCode], [InsurancePolicyTypeCode], [CompanyName], [Description], [PreRetiredAnnualPremium], [PreRetiredFaceValue], [PreRetiredCashValue], [RetiredAnnualPremium], [RetiredFaceValue], [RetiredCashValue], [LoanAmt], [InflationRate], [Note], [MedicareCalculatePartB], [MedicareCalculatePartDIRMAA], [MedicareOtherPremiums], [StartAgeMediCarePartB], [InsuredTypeCode], [PolicyId]) VALUES ('DEFAULTO-BD3D-4442-816C-86A6CF713DC9', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, 0, NULL, NULL, 0, 0, 0, 0, 0, 0, 0, 0, NULL, 0, 0, 0, 0, 0, NULL);
 INSERT INTO [Scenario_InsurancePolicyAgeChange] ([InsurancePolicyAgeChangeID], [InsurancePolicyID], [StartAge], [AnnualPremium], [FaceValue], [CashValue], [ScenarioID], [CalculateMedicarePartB], [CalculateMedicarePartD], [MedicareOtherAnnualPremium]) VALUES ('DEFAULTO-344B-4B94-B5D1-6B14BFACF353', 'DEFAULTO-BD3D-4442-816C-86A6CF713DC9', 0, 0, 0, 0, 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, 0);
 INSERT INTO [Scenario_IRABreakevenCalc] ([IRABreakevenCalcID], [ScenarioID], [CurrentIndiv1Age], [AnnualDepositAmt], [NonIraIncreaseRate], [IraIncreaseRate], [TaxRate]) VALUES ('DEFAULTO-94DF-4CCD-ABE8-ACA233CE22E1', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, 0, 0, 0);
 INSERT INTO [Scenario_ItemizedDeduction] ([ItemizedDeductionID], [ScenarioID], [ItemizedDeductionTypeCode], [PreRetiredGrossIncomePct], [PreRetiredAnnualAmt], [PreRetiredIncreaseRate], [RetiredGrossIncomePct], [RetiredAnnualAmt], [RetiredIncreaseRate], [Note]) VALUES ('DEFAULTO-7923-4AF3-862D-75D2B91E3AEC', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, 0, 0, 0, 0, 0, NULL);
 INSERT INTO [Scenario_ItemizedDeductionAgeChange] ([ItemizedDeductionAgeChangeID], [ItemizedDeductionID], [StartAge], [GrossIncomePct], [AnnualAmt], [IncreaseRate], [ScenarioID]) VALUES ('DEFAULTO-4264-4CEB-891E-C2440B77FF42', 'DEFAULTO-7923-4AF3-862D-75D2B91E3AEC', 0, 0, 0, 0, 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA');
 INSERT INTO [Scenario_Liability] ([LiabilityID], [ScenarioID], [AssetID], [Name], [LiabilityTypeCode], [CreditorName], [OwnerTypeCode], [OpenBalanceDate], [OpenBalance], [CurrentBalance], [MonthlyPayment], [InterestRate], [Indiv1PayoffAge], [InterestTaxDeductable], [Purpose], [Note], [LiabilityPayoffTypeCode], [OverrideCurrentBalanceAge], [Indiv1CurrentBalanceAge], [Imported], [MinimumMonthlyPayment]) VALUES ('DEFAULTO-D031-4D19-8E57-1EBF8EE59F11', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 'DEFAULTO-0185-44AD-9C4B-013577755751', NULL, 0, NULL, 0, NULL, 0, 0, 0, 0, 0, 0, NULL, NULL, 0, 0, 0, 0, 0);
 INSERT INTO [Scenario_LiabilityAgeChange] ([LiabilityAgeChangeID], [LiabilityID], [StartAge], [MonthlyPayment], [InterestRate], [ScenarioID]) VALUES ('DEFAULTO-087F-40BB-A08D-DD753B5A0806', 'DEFAULTO-D031-4D19-8E57-1EBF8EE59F11', 0, 0, 0, 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA');
-INSERT INTO [Scenario_LumpSumDistCalc] ([LumpSumDistCalcID], [ScenarioID]) VALUES ('DEFAULTO-1922-475F-BEF5-EAE4EA19D88B', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA');
-INSERT INTO [Scenario_LumpSumVsAnnuityCalc] ([ScenarioID], [LumpSumVsAnnuityCalcID]) VALUES ('DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 'DEFAULTO-3847-4AAA-B6E6-DCCC5B281D14');
-INSERT INTO [Scenario_LumpSumVsPensionCalc] ([LumpSumVsPensionCalcID], [ScenarioID]) VALUES ('DEFAULTO-3CDF-4E30-966A-2630A5F03348', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA');
+INSERT INTO [Scenario_LumpSumDistCalc] ([LumpSumDistCalcID], [ScenarioID], [AnnualOptionalLevelPayoutAmt], [BeneficiaryDistributionAge], [DistributionDueToJobChange], [ExemptFromEaryDistributionPenalty], [FirstYearOfDistribution], [IncludeNvpOnSummaryPage], [Indiv1DistributionAge], [Indiv1IncomePayoutStartAge], [InPlan5PlusYears], [IraRolloverInterestRate], [IraRolloverStateTaxAdjustmentAmt], [IsBenificiarySpouse], [IsPre1974CapitalGainAmt], [MarginalStateTaxRate], [MinimumDistributionOptionCode], [NonIraRolloverStateTaxAdjustmentAmt], [NoSpecialTreatmentAfterPayoutPortion], [NoSpecialTreatmentBeforePayoutPortion], [NoSpecialTreatmentInterestRate], [NpvDiscountRate], [OtherTaxableIncomeDuringPayoutAmt], [OtherTaxableIncomeYearDistributionAmt], [PlanDistributionAmt], [Post1973CapitalGainYears], [Pre1974CapitalGainAmt], [Pre1974CapitalGainYears], [TaxBreakpointIndexRate], [TaxFilingStatusCode], [TenYearAvgAfterPayoutPortion], [TenYearAvgBeforePayoutPortion], [TenYearAvgInterestRate]) VALUES ('DEFAULTO-1922-475F-BEF5-EAE4EA19D88B', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0);
+INSERT INTO [Scenario_LumpSumVsAnnuityCalc] ([ScenarioID], [LumpSumVsAnnuityCalcID], [Indiv1LumpSumPayoutStartAge], [Indiv2LumpSumPayoutStartAge], [LumpSumDistributionAmt], [LumpSumDistributionTaxRate], [LumpSumRate], [LumpSumTreatmentCode], [MonthlyDistributionOptionCode], [MonthlyDistributionOverrideAmt], [PensionAnnualIncreaseAmt], [PensionIncomeTaxRate], [PensionIncreaseRate], [PensionSurvivorPct]) VALUES ('DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 'DEFAULTO-3847-4AAA-B6E6-DCCC5B281D14', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0);
+INSERT INTO [Scenario_LumpSumVsPensionCalc] ([LumpSumVsPensionCalcID], [ScenarioID], [LumpSumDistributionAmt], [LumpSumDistributionTaxRate], [LumpSumEstimatedTaxAmt], [LumpSumRate], [LumpSumStartAge], [LumpSumTreatmentCode], [MonthlyDistributionIncreaseRate], [MonthlyDistributionOptionCode], [MonthlyDistributionOverrideAmt], [NPVRate], [ParticipantIncome], [ParticipantIncomeCode], [PensionAnnualIncreaseRate], [PensionColaIncreaseRate], [PensionIncomeTaxRate], [PensionStartAge], [PensionSurvivorPct]) VALUES ('DEFAULTO-3CDF-4E30-966A-2630A5F03348', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0);
 INSERT INTO [Scenario_NpvRate] ([NpvRateID], [ScenarioID], [LumpSumVsAnnuityCalcID], [NpvRate]) VALUES ('DEFAULTO-FF07-499D-A2C1-3DE507C7AA9C', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 'DEFAULTO-3847-4AAA-B6E6-DCCC5B281D14', 0);
-INSERT INTO [Scenario_OtherIncomeExpense] ([OtherIncomeExpenseID], [ScenarioID], [Name], [PreRetiredAnnualAmt], [PreRetiredIncreaseRate], [PreRetiredIndiv1SurvivorReportAmt], [PreRetiredIndiv2SurvivorReportAmt], [PreRetiredTaxablePct], [Note], [IncreasePriorToStartAge], [IncreaseAfterStartAge], [IncomeExpenseStartAge], [IncomeExpenseRecurring], [RecurringEveryYears], [RecurringUntilAge], [Indiv1SurvivorReportAmt], [Indiv2SurvivorReportAmt], [IncludeInProjection]) VALUES ('DEFAULTO-C672-4BF9-8A99-6051FAFC4213', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', NULL, 0, 0, 0, 0, 0, NULL, 0, 0, 0, 0, 0, 0, 0, 0, 0);
+INSERT INTO [Scenario_OtherIncomeExpense] ([OtherIncomeExpenseID], [ScenarioID], [Name], [PreRetiredAnnualAmt], [PreRetiredIncreaseRate], [PreRetiredIndiv1SurvivorReportAmt], [PreRetiredIndiv2SurvivorReportAmt], [PreRetiredTaxablePct], [Note], [IncreasePriorToStartAge], [IncreaseAfterStartAge], [IncomeExpenseStartAge], [IncomeExpenseRecurring], [RecurringEveryYears], [RecurringUntilAge], [Indiv1SurvivorReportAmt], [Indiv2SurvivorReportAmt], [IncludeInProjection], [IncomeExpenseTypeCode]) VALUES ('DEFAULTO-C672-4BF9-8A99-6051FAFC4213', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', NULL, 0, 0, 0, 0, 0, NULL, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0);
 INSERT INTO [Scenario_OtherIncomeExpenseAgeChange] ([OtherIncomeExpenseAgeChangeID], [OtherIncomeExpenseID], [StartAge], [AnnualAmt], [Indiv1SurvivorReportAmt], [Indiv2SurvivorReportAmt], [IncreaseRate], [TaxablePct], [ScenarioID]) VALUES ('DEFAULTO-726B-4CE0-8F62-3EADF2FF4181', 'DEFAULTO-C672-4BF9-8A99-6051FAFC4213', 0, 0, 0, 0, 0, 0, 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA');
-INSERT INTO [Scenario_PenDimCalc] ([PenDimCalcID], [ScenarioID], [Option1MonthlyIncome], [CostOfLivingAdjustmentRate], [InterestRate], [Option2MonthlyIncome], [Option2SurvivorRate], [Option3MonthlyIncome], [Option3SurvivorRate], [CurrentCoveredSalary], [PayIncreaseRate], [SalaryPerYearOfServicePct], [Option2MaxBenefitPct], [Option3MaxBenefitPct], [PremiumAmt], [PolicyFee], [Year1CashValueAmt], [Year2CashValueAmt], [Year3CashValueAmt], [Year4CashValueAmt], [Year5CashValueAmt], [Year10CashValueAmt], [Year15CashValueAmt], [Year20CashValueAmt]) VALUES ('DEFAULTO-799D-4ACF-9EBB-5D438DE5FB75', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0);
-INSERT INTO [Scenario_QualifiedPlanCalc] ([QualifiedPlanCalcID], [ScenarioID], [PreRetiredTaxRate], [RetiredTaxRate], [PersonalAnnualAmt], [CompanyAnnualAmt], [IncreaseRate], [PlanRate], [NoPlanRate], [PrePlanAdjustedGrossIncomeAmt]) VALUES ('DEFAULTO-7B3A-449C-A9FC-3B5F47262FF9', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, 0, 0, 0, 0, 0, 0);
+INSERT INTO [Scenario_PenDimCalc] ([PenDimCalcID], [ScenarioID], [Option1MonthlyIncome], [CostOfLivingAdjustmentRate], [InterestRate], [Option2MonthlyIncome], [Option2SurvivorRate], [Option3MonthlyIncome], [Option3SurvivorRate], [CurrentCoveredSalary], [PayIncreaseRate], [SalaryPerYearOfServicePct], [Option2MaxBenefitPct], [Option3MaxBenefitPct], [PremiumAmt], [PolicyFee], [Year1CashValueAmt], [Year2CashValueAmt], [Year3CashValueAmt], [Year4CashValueAmt], [Year5CashValueAmt], [Year10CashValueAmt], [Year15CashValueAmt], [Year20CashValueAmt], [YearsToExtendIncPastIndiv1LifeExp], [YearsOfCoveredService], [HighestAvgSalaryYearQty], [MaximumCreditableYearsOfService], [YearsToPayPremiumQty]) VALUES ('DEFAULTO-799D-4ACF-9EBB-5D438DE5FB75', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0);
+INSERT INTO [Scenario_QualifiedPlanCalc] ([QualifiedPlanCalcID], [ScenarioID], [PreRetiredTaxRate], [RetiredTaxRate], [PersonalAnnualAmt], [CompanyAnnualAmt], [IncreaseRate], [PlanRate], [NoPlanRate], [PrePlanAdjustedGrossIncomeAmt], [TaxFilingStatusCode], [QualifiedPlanRecipient], [QualifiedPlanTypeCode]) VALUES ('DEFAULTO-7B3A-449C-A9FC-3B5F47262FF9', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0);
 INSERT INTO [Scenario_RealEstate] ([RealEstateID], [ScenarioID], [PropertyNumber], [PropertyName], [PurchasePrice], [DownPayment], [YearPurchased], [CurrentMktValue], [AppreciationRate], [AdjustedCostBasis], [RentYr], [RentIncRate], [OtherIncYr], [OtherIncomeIncRate], [DepreciationMethodCode], [DepreciationPerYear], [ClientAgeAtSale], [SalesCost], [City], [StateCode], [VacancyRate], [OwnerTypeCode], [ReInvestPreRetRentIncome], [YearsRemainingForDepreciation], [Note], [LandValue]) VALUES ('DEFAULTO-A60E-4CE3-8206-7627AABFB3CC', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, NULL, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, NULL, NULL, 0, 0, 0, 0, NULL, 0);
 INSERT INTO [Scenario_RealEstateAgeChange] ([RealEstateAgeChangeID], [RealEstateID], [ScenarioID], [PropertyNumber], [Age], [RentYr], [RentIncRate], [Vacancy], [CurrentMktValue], [AdjustedCostBasis], [AppreciationRate], [OtherIncYr], [OtherIncomeIncRate]) VALUES ('DEFAULTO-9F2E-44DE-AEED-80DE78FB4078', 'DEFAULTO-A60E-4CE3-8206-7627AABFB3CC', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0);
-INSERT INTO [Scenario_RealEstateCapitalImprovement] ([RealEstateCapitalImprovementID], [RealEstateID], [ScenarioID], [ListOrder], [ImprovementName], [AnnualAmount], [IncreaseRate], [DepreciationYearsRemaining], [Indiv1Age]) VALUES ('DEFAULTO-6410-4239-835F-F4AE08F3B658', 'DEFAULTO-A60E-4CE3-8206-7627AABFB3CC', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, NULL, 0, 0, 0, 0);
+INSERT INTO [Scenario_RealEstateCapitalImprovement] ([RealEstateCaptialImprovementID], [RealEstateID], [ScenarioID], [ListOrder], [ImprovementName], [AnnualAmount], [IncreaseRate], [DepreciationYearsRemaining], [Indiv1Age]) VALUES ('DEFAULTO-6410-4239-835F-F4AE08F3B658', 'DEFAULTO-A60E-4CE3-8206-7627AABFB3CC', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, NULL, 0, 0, 0, 0);
 INSERT INTO [Scenario_RealEstateExpense] ([RealEstateExpenseID], [RealEstateID], [ScenarioID], [ExpenseTypeCode], [ExpenseName], [MonthlyAmount], [AnnualAmount], [IncreaseRate]) VALUES ('DEFAULTO-7E77-4417-9306-121609A8CFB8', 'DEFAULTO-A60E-4CE3-8206-7627AABFB3CC', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, NULL, 0, 0, 0);
 INSERT INTO [Scenario_RealEstateExpenseAgeChange] ([RealEstateExpenseAgeChangeID], [RealEstateExpenseID], [ScenarioID], [Age], [MonthlyAmount], [AnnualAmount], [IncreaseRate]) VALUES ('DEFAULTO-2751-4C40-B428-E63C870D97DA', 'DEFAULTO-7E77-4417-9306-121609A8CFB8', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, 0, 0);
 INSERT INTO [Scenario_RealEstateMortgage] ([RealEstateMortgageID], [RealEstateID], [ScenarioID], [ListOrder], [Amount], [Balance], [InterestRate], [MonthlyPayment], [DateOpened]) VALUES ('DEFAULTO-E6B3-4949-87E4-1919FECD4A2D', 'DEFAULTO-A60E-4CE3-8206-7627AABFB3CC', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, 0, 0, 0, NULL);
 INSERT INTO [Scenario_RealEstateMortgageAgeChange] ([RealEstateMortgageAgeChangeID], [RealEstateMortgageID], [ScenarioID], [Age], [ListOrder], [Balance], [InterestRate], [MonthlyPayment]) VALUES ('DEFAULTO-0248-4371-AC80-0D5F5EEB6CF2', 'DEFAULTO-E6B3-4949-87E4-1919FECD4A2D', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, 0, 0, 0);
-INSERT INTO [Scenario_RetCapCalc] ([RetCapCalcID], [ScenarioID]) VALUES ('DEFAULTO-0268-4556-8226-0C41A1544EDF', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA');
-INSERT INTO [Scenario_RetCapCalcAssetGroup] ([RetCapCalcAssetGroupID], [ScenarioID]) VALUES ('DEFAULTO-7FCD-42B3-9096-6AAEA4C4D032', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA');
-INSERT INTO [Scenario_RetCapCalcOtherIncExp] ([RetCapCalcOtherIncExpID], [ScenarioID]) VALUES ('DEFAULTO-1BD9-4C5F-A304-4BF28B7D3C1E', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA');
+INSERT INTO [Scenario_RetCapCalc] ([RetCapCalcID], [ScenarioID], [CurrentCapitalMonthlyAdditionsAmt], [CurrentCapitalMonthlyAdditionsIncreaseRate], [Indiv1DefinedBenefitStartAge], [Indiv1MaxSocialSecurityCoveragePct], [Indiv1MonthlyDefinedBenefitAmt], [Indiv1PreRetireBenefitInflationRate], [Indiv1RetireBenefitInflationRate], [Indiv1SocialSecurityBenefitOverrideAmt], [Indiv1SocialSecurityStartAge], [Indiv2DefinedBenefitStartAge], [Indiv2MaxSocialSecurityCoveragePct], [Indiv2MonthlyDefinedBenefitAmt], [Indiv2PreRetireBenefitInflationRate], [Indiv2RetireBenefitInflationRate], [Indiv2SocialSecurityBenefitOverrideAmt], [Indiv2SocialSecurityStartAge], [MonteCarloPortfolioStdDeviation], [MonteCarloPreRetireStdDeviation], [MonteCarloUseRateCode], [MonthlyIncomeNeededAmt], [PreRetireInflationRate], [PreRetireSocialSecurityIncreaseRate], [RetCapCalcAssetGroupID], [RetireInflationRate], [RetireSocialSecurityIncreaseRate], [RevisedCapitalMonthlyAdditionsAmt], [RevisedCapitalMonthlyAdditionsIncreaseRate], [UseRevisedValues]) VALUES ('DEFAULTO-0268-4556-8226-0C41A1544EDF', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, NULL, 0, 0, 0, 0, 0);
+INSERT INTO [Scenario_RetCapCalcAssetGroup] ([RetCapCalcAssetGroupID], [ScenarioID], [CurrentRate], [CurrentValue], [Name], [RevisedRate], [RevisedValue]) VALUES ('DEFAULTO-7FCD-42B3-9096-6AAEA4C4D032', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, NULL, 0, 0);
+INSERT INTO [Scenario_RetCapCalcOtherIncExp] ([RetCapCalcOtherIncExpID], [ScenarioID], [Name], [PreRetiredAnnualAmt], [PreRetiredAnnualRate]) VALUES ('DEFAULTO-1BD9-4C5F-A304-4BF28B7D3C1E', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', NULL, 0, 0);
 INSERT INTO [Scenario_RetCapCalcOtherIncExpAgeChange] ([ScenarioID], [RetCapCalcOtherIncExpAgeChangeID], [RetCapCalcOtherIncExpID], [StartAge], [Amount], [IncreaseRate]) VALUES ('DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 'DEFAULTO-0024-44BF-AA1D-6BFE2981EDE5', 'DEFAULTO-1BD9-4C5F-A304-4BF28B7D3C1E', 0, 0, 0);
-INSERT INTO [Scenario_RetPlanExchangeCalc] ([RetPlanExchangeCalcID], [ScenarioID]) VALUES ('DEFAULTO-69BE-4937-A427-7ACF593197D8', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA');
+INSERT INTO [Scenario_RetPlanExchangeCalc] ([RetPlanExchangeCalcID], [ScenarioID], [CurrentAccountBalance], [CurrentPlanRate], [IncreaseRate], [NewPlanRate], [PersonalAnnualAdditionAmt], [RetiredTaxRate], [TransferAndAcquisitionCost]) VALUES ('DEFAULTO-69BE-4937-A427-7ACF593197D8', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, 0, 0, 0, 0, 0);
 INSERT INTO [Scenario_RiskList] ([RiskListID], [ScenarioID], [RiskCode], [ReduceTaxRiskCode], [InflationProtectionRiskCode], [MaximizeGrowthRiskCode], [CurrentIncomeRiskCode], [LiquidityRiskCode]) VALUES ('DEFAULTO-8DDA-4884-B092-B564A0277F67', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, 0, 0, 0, 0);
-INSERT INTO [ScenarioList] ([DateLastModified], [CoverDate], [ScenarioID], [ParentScenarioID], [PreparedByPlannerID], [ClientID], [ScenarioName], [CoverName], [PageHeader], [Indiv1ScenarioIndivID], [Indiv2ScenarioIndivID], [FirstDeathEstateAdminRate], [SecondDeathEstateAdminRate], [UseFinancialGoalsInRetirement], [FinancialGoalRate], [NetPresentValueDiscountRate], [IncreaseRateForPersonalAdditions], [IncreaseRateForNeededAdditions], [IncludeAuditTrailNotesOnReports], [ContinueIndiv2IncomePastIndiv1RetirementIfStillWorking], [MaximizeIRAContributions], [UnifiedCreditTrustIllustratesJointProperty], [UnifiedCreditTrustFundedByLifeInsurance], [UnifiedCreditTrustFundedByRetirementAccts], [IncludeRetirementOnMixPyramidLiquidityReports], [PreRetiredInflationRate], [RetiredInflationRate], [StandardDeviationOfPortfolioRate], [StandardDeviationOfPreRetiredInflationRate], [ShowOtherSurvivorAmtOnEstateRpt], [QualifiedPlanIncomeTaxRate], [TaxFavorInitialInvestmentAmt], [TaxFavorAnnualAdditionAmt], [TaxFavorTaxableRate], [TaxFavorTaxDeferredRate], [TaxFavorTaxFreeRate], [TaxFavorTaxDeductableRate], [TaxFavorCapitalGainRate], [MonthlyAccumulationLowRate], [MonthlyAccumulationMediumRate], [MonthlyAccumulationHighRate], [ReportCoverLine1], [ReportCoverLine2], [ReportCoverLine3], [ReportCoverLine4], [ReportCoverLine5], [ReportCoverLine6], [NetWorthRptsAllowTaxLiability], [DrawAssetsEachYear], [DrawAssetsEachYearPct], [EstateExemptionUsedAmt], [ShowNameOnReports], [ShowSocSecNumbersOnReports], [EasyMoneyReportTitle], [GoldenYearsReportTitle], [IncludePageNumbers], [BlackAndWhite], [IncludeFINRAFootnote], [IncludeTOC], [UseFatTails], [ReportMarginType], [ReportHighlightColor], [MonteCarloNote], [SurvivorNote], [ActiveScenario], [DefaultReportID], [RetirePlanAdditionNotes], [AutoFillRatesOfReturn], [ScenarioInformationMemo], [DefaultRatesMemo], [SurplusAllocationMemo], [OtherAssumptionsMemo], [ReportOptionsMemo], [DefaultResidenceSalesCostRate], [UseMonteCarloAreaChart], [DebtFreedomAdditionalPayment], [UseAlternateReportDate], [ScenarioType], [IgnorePreRetirementPensionAndSS], [ProportionalizeFirstYear], [IncludeLiabilityPaymentsInExpenses], [FriendlyNumber], [AssetDetailSortReportStyleCode], [CashFlowReportStyle], [MonteCarloDistributionReportStyle], [NetWorthReportStyle], [ReportHAlignStyleCode], [ReportCoverHAlignStyleCode], [ReportDividerHAlignStyleCode]) VALUES (NULL, NULL, 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', NULL, NULL, 'DEFAULTO-709A-4068-A60B-F138315E335D', NULL, NULL, NULL, 'DEFAULTO-BE8A-42F8-93D4-C8DE678064AD', 'DEFAULTO-CF9B-53A9-04E5-D9EF789175BE', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, NULL, NULL, NULL, NULL, NULL, NULL, 0, 0, 0, 0, 0, 0, NULL, NULL, 0, 0, 0, 0, 0, 0, NULL, NULL, NULL, 0, NULL, NULL, 0, NULL, NULL, NULL, NULL, NULL, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, NULL, NULL, NULL, 0, 0, 0);
+INSERT INTO [ScenarioList] ([DateLastModified], [CoverDate], [ScenarioID], [PreparedByPlannerID], [ClientID], [ScenarioName], [CoverName], [PageHeader], [Indiv1ScenarioIndivID], [Indiv2ScenarioIndivID], [FirstDeathEstateAdminRate], [SecondDeathEstateAdminRate], [UseFinancialGoalsInRetirement], [FinancialGoalRate], [NetPresentValueDiscountRate], [IncreaseRateForPersonalAdditions], [IncreaseRateForNeededAdditions], [IncludeAuditTrailNotesOnReports], [ContinueIndiv2IncomePastIndiv1RetirementIfStillWorking], [MaximizeIRAContributions], [UnifiedCreditTrustIllustratesJointProperty], [UnifiedCreditTrustFundedByLifeInsurance], [UnifiedCreditTrustFundedByRetirementAccts], [IncludeRetirementOnMixPyramidLiquidityReports], [PreRetiredInflationRate], [RetiredInflationRate], [StandardDeviationOfPortfolioRate], [StandardDeviationOfPreRetiredInflationRate], [ShowOtherSurvivorAmtOnEstateRpt], [QualifiedPlanIncomeTaxRate], [TaxFavorInitialInvestmentAmt], [TaxFavorAnnualAdditionAmt], [TaxFavorTaxableRate], [TaxFavorTaxDeferredRate], [TaxFavorTaxFreeRate], [TaxFavorTaxDeductableRate], [TaxFavorCapitalGainRate], [MonthlyAccumulationLowRate], [MonthlyAccumulationMediumRate], [MonthlyAccumulationHighRate], [ReportCoverLine1], [ReportCoverLine2], [ReportCoverLine3], [ReportCoverLine4], [ReportCoverLine5], [ReportCoverLine6], [NetWorthRptsAllowTaxLiability], [DrawAssetsEachYear], [DrawAssetsEachYearPct], [EstateExemptionUsedAmt], [ShowNameOnReports], [ShowSocSecNumbersOnReports], [EasyMoneyReportTitle], [GoldenYearsReportTitle], [IncludePageNumbers], [BlackAndWhite], [IncludeFINRAFootnote], [IncludeTOC], [UseFatTails], [ReportMarginType], [ReportHighlightColor], [UseMonteCarloAreaChart], [DebtFreedomAdditionalPayment], [UseAlternateReportDate], [ScenarioType], [IgnorePreRetirementPensionAndSS], [ProportionalizeFirstYear], [IncludeLiabilityPaymentsInExpenses], [FriendlyNumber], [AssetDetailSortReportStyleCode], [CashFlowReportStyle], [MonteCarloDistributionReportStyle], [NetWorthReportStyle], [ReportHAlignStyleCode], [ReportCoverHAlignStyleCode], [ReportDividerHAlignStyleCode], [ReportFontOptionCode], [ReportTextJustificationCode], [ScenarioLocked]) VALUES ('4242-01-01 00:00:00', NULL, 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', NULL, 'DEFAULTO-709A-4068-A60B-F138315E335D', '', '', '', 'DEFAULTO-BE8A-42F8-93D4-C8DE678064AD', 'DEFAULTO-CF9B-53A9-04E5-D9EF789175BE', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', '', '', '', 0, 0, 0, 0, 0, 0, '', '', 0, 0, 0, 0, 0, 0, 'Navy', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0);
 INSERT INTO [Scenario_TaxDataItem] ([TaxDataItemID], [ScenarioID], [TaxDataItemTypeCode], [CurrentCashFlowAmt], [CurrentAnnualAmt], [CurrentDisabilityAmt], [IncreaseRate], [Note]) VALUES ('DEFAULTO-49C9-4FDC-A644-E2BF4B8024A7', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, 0, 0, 0, NULL);
-INSERT INTO [Scenario_TaxData] ([TaxDataID], [ScenarioID], [StandardExemption], [Over65Exeption], [Indiv1ExemptFromFica], [Indiv2ExemptFromFica], [TaxFilingStatusCode], [PreRetiredOptionalTaxableRate], [RetiredOptionalTaxableRate], [PreRetiredOptionalOtherRate], [RetiredOptionalOtherRate], [CapitalGainTreatmentCode], [EstateSunsetCode], [IncomeTaxSunsetCode], [CalcPenaltyTaxFor59Dash5Distribution], [CostOfLivingAdjustmentRate], [Indiv1UnqualifiedForSocialSecurity], [Indiv1SocialSecurityToShowOnReportPct], [Indiv2UnqualifiedForSocialSecurity], [Indiv2SocialSecurityToShowOnReportPct], [FederalPriorYearTaxableIncome], [FederalPriorYearTaxesDue], [FederalTaxIndexRate], [StateTaxStateCode], [StateAgeChange], [StateTaxStateAgeChangeCode], [SelfEmployedAnnualPremiumAmt], [SelfEmployedlIncreaseRate], [AlimonyEndAge], [AlimonyAnnualAmt], [AlimonyIncreaseRate], [InterestTaxReportOverride], [InterestTaxReportOverrideAmt], [InterestCashFlowOverride], [InterestCashFlowOverrideAmt], [InterestDisabilityOverride], [InterestDisabilityOverrideAmt], [DividendTaxReportOverride], [DividendTaxReportOverrideAmt], [DividendCashFlowOverride], [DividendCashFlowOverrideAmt], [DividendDisabilityOverride], [DividendDisabilityOverrideAmt], [CapitalGainTaxReportOverride], [CapitalGainTaxReportOverrideAmt], [CapitalGainCashFlowOverride], [CapitalGainCashFlowOverrideAmt], [CapitalGainDisabilityOverride], [CapitalGainDisabilityOverrideAmt], [StateTaxItemizedDeductionTaxReportOverride], [StateTaxItemizedDeductionTaxReportOverrideAmt], [SocSecEZTaxableAmt], [AcaBenchmarkPremium], [Indiv1SocialSecurityStartAge], [Indiv2SocialSecurityStartAge], [CostBasisPercentageOverride]) VALUES ('DEFAULTO-8255-4BF3-ACC4-8748E55F4CF8', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, NULL, 0, NULL, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0);
+INSERT INTO [Scenario_TaxData] ([TaxDataID], [ScenarioID], [StandardExemption], [Over65Exeption], [Indiv1ExemptFromFica], [Indiv2ExemptFromFica], [TaxFilingStatusCode], [PreRetiredOptionalTaxableRate], [RetiredOptionalTaxableRate], [PreRetiredOptionalOtherRate], [RetiredOptionalOtherRate], [CapitalGainTreatmentCode], [EstateSunsetCode], [IncomeTaxSunsetCode], [CalcPenaltyTaxFor59Dash5Distribution], [CostOfLivingAdjustmentRate], [Indiv1UnqualifiedForSocialSecurity], [Indiv1SocialSecurityToShowOnReportPct], [Indiv2UnqualifiedForSocialSecurity], [Indiv2SocialSecurityToShowOnReportPct], [FederalPriorYearTaxableIncome], [FederalPriorYearTaxesDue], [FederalTaxIndexRate], [StateTaxStateCode], [StateAgeChange], [StateTaxStateAgeChangeCode], [SelfEmployedAnnualPremiumAmt], [SelfEmployedlIncreaseRate], [AlimonyEndAge], [AlimonyAnnualAmt], [AlimonyIncreaseRate], [InterestTaxReportOverride], [InterestTaxReportOverrideAmt], [InterestCashFlowOverride], [InterestCashFlowOverrideAmt], [InterestDisabilityOverride], [InterestDisabilityOverrideAmt], [DividendTaxReportOverride], [DividendTaxReportOverrideAmt], [DividendCashFlowOverride], [DividendCashFlowOverrideAmt], [DividendDisabilityOverride], [DividendDisabilityOverrideAmt], [CapitalGainTaxReportOverride], [CapitalGainTaxReportOverrideAmt], [CapitalGainCashFlowOverride], [CapitalGainCashFlowOverrideAmt], [CapitalGainDisabilityOverride], [CapitalGainDisabilityOverrideAmt], [StateTaxItemizedDeductionTaxReportOverride], [StateTaxItemizedDeductionTaxReportOverrideAmt], [SocSecEZTaxableAmt], [Indiv1SocialSecurityStartAge], [Indiv2SocialSecurityStartAge], [CostBasisPercentageOverride]) VALUES ('DEFAULTO-8255-4BF3-ACC4-8748E55F4CF8', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', 0, '', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0);
 INSERT INTO [Scenario_ScenarioIndiv] ([ScenarioIndivID], [RetirementAge], [AltLifeExpectancy], [DeferRmdStartAge], [EarnedIncomeTaxRate], [FinalExpenseAmt], [EmergencyFundAmt], [OtherSurvivorAmt], [CapitalToRetainAtLifeExpectancyAmt], [SuppressedOnRetirementReport], [ScenarioID]) VALUES ('DEFAULTO-BE8A-42F8-93D4-C8DE678064AD', 0, 0, 0, 0, 0, 0, 0, 0, 0, 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA');
 INSERT INTO [Scenario_ScenarioIndiv] ([ScenarioIndivID], [RetirementAge], [AltLifeExpectancy], [DeferRmdStartAge], [EarnedIncomeTaxRate], [FinalExpenseAmt], [EmergencyFundAmt], [OtherSurvivorAmt], [CapitalToRetainAtLifeExpectancyAmt], [SuppressedOnRetirementReport], [ScenarioID]) VALUES ('DEFAULTO-CF9B-53A9-04E5-D9EF789175BE', 0, 0, 0, 0, 0, 0, 0, 0, 0, 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA');
 INSERT INTO [Scenario_Rmd72tCalcPayoutAgeChange] ([Rmd72tCalcPayoutAgeChangeID], [ScenarioID], [StartAge], [Amount], [Rmd72tPayoutOptionCode]) VALUES ('DEFAULTO-BD8D-414F-8DBD-44D12AD88129', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, 0);
-INSERT INTO [Scenario_Rmd72tCalc] ([Rmd72tCalcID], [ScenarioID], [AmoritizedPayoutRate], [AnnuityPayoutRate], [Beneficiary2AltLifeExpectancy], [Beneficiary2Birthdate], [Beneficiary2Name], [Beneficiary2TypeCode], [BeneficiaryAltLifeExpectancy], [BeneficiaryBirthdate], [BeneficiaryName], [BeneficiaryTypeCode], [Indiv1AltLifeExpectancy], [Indiv1DistributionStartAge], [Indiv1RetireAcctAdditionsStopAge], [LifeExpectancyCode], [MinDistributionStartAge], [PayoutOptionIncreaseRate], [Period1IncreaseRate], [Period1TaxableIncomeAmt], [Period2IncreaseRate], [Period2IncreaseRateStartAge], [Period2TaxableIncomeAmt], [Period2TaxableIncomeStartAge], [RetirementAcctsAdditionsAmt], [RetirementAcctsAdditionsRate], [RetirementAcctsValue], [StateMarginalIncomeTaxRate], [TaxBreakpointIndexRate], [TaxFilingStatusCode]) VALUES ('DEFAULTO-2438-4854-A8C0-105B2070112D', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, NULL, NULL, NULL, 0, NULL, NULL, NULL, 0, NULL, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0);
+INSERT INTO [Scenario_Rmd72tCalc] ([Rmd72tCalcID], [ScenarioID], [AmoritizedPayoutRate], [AnnuityPayoutRate], [Beneficiary2AltLifeExpectancy], [Beneficiary2Birthdate], [Beneficiary2Name], [Beneficiary2TypeCode], [BeneficiaryAltLifeExpectancy], [BeneficiaryBirthdate], [BeneficiaryName], [BeneficiaryTypeCode], [Indiv1AltLifeExpectancy], [Indiv1DistributionStartAge], [Indiv1RetireAcctAdditionsStopAge], [LifeExpectancyCode], [MinDistributionStartAge], [PayoutOptionIncreaseRate], [Period1IncreaseRate], [Period1TaxableIncomeAmt], [Period2IncreaseRate], [Period2IncreaseRateStartAge], [Period2TaxableIncomeAmt], [Period2TaxableIncomeStartAge], [RetirementAcctsAdditionsAmt], [RetirementAcctsAdditionsRate], [RetirementAcctsValue], [StateMarginalIncomeTaxRate], [TaxBreakpointIndexRate], [TaxFilingStatusCode]) VALUES ('DEFAULTO-2438-4854-A8C0-105B2070112D', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, 0, NULL, NULL, 0, 0, NULL, NULL, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0);
 INSERT INTO [Company_SystemInfo] ([SystemInfoID], [Private], [DatabaseVersion]) VALUES ('DEFAULTO-SYSTEMINFO', 0, '0.0.0.0');
 INSERT INTO [Advisor_Client] ([PlannerID], [ClientID]) VALUES ('DEFAULTO-84B4-4D04-B874-0B6542E94D9F', 'DEFAULTO-709A-4068-A60B-F138315E335D');

@@ -6,7 +6,6 @@ using CalcTPS;
 using DevExpress.XtraEditors;
 using TPS.Conversion.SopsDataSetTableAdapters;
 using ConversionScenario = TPS.Conversion.SopsDataSetTableAdapters.ScenarioTableAdapter;
-using ScenarioTableAdapter = CalcTPS.TPSDataSetTableAdapters.ScenarioTableAdapter;
 
 namespace TPS
 {

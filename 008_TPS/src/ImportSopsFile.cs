@@ -11,7 +11,6 @@ using DataModels;
 using DataModels.UtilityClasses;
 using static DataModels.UtilityClasses.ReferenceData;
 using TPS.Conversion;
-using CalcTPS.Utilities;
 namespace TPS
 {
     partial class ImportSopsFile

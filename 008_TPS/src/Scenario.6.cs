@@ -9,10 +9,6 @@ namespace TPS
 {
     public static partial class Scenario
     {
-        /// <summary>
-        /// Gets or sets the Scenario ID.
-        /// </summary>
-        public static string ScenarioID { get; set; }
 
         private static void CreateScenarioIncomeRow(string scenarioID, ReferenceData.IncomeTypeCode incomeTypeCode)
         {

@@ -11,7 +11,6 @@ using TPS;
 using CentricServices;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using CalcTPS.Utilities;
 
 namespace TPS
 {

@@ -1,6 +1,6 @@
 namespace TPS
 {
-	public partial class ctlAssetDetails : TPSForm.ctlBaseControl
+	public partial class ctlAssetDetails : ctlBaseControl
 	{
 		private void InitializeComponentPart5()
 		{

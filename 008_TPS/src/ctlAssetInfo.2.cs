@@ -135,7 +135,7 @@ namespace TPS
             // reassignment would never be saved.
             row.AssetAccountID = e.NewValue.ToString();
             TPSContext.TPSdata.Scenario_Asset.FindByAssetID(row.AssetID).AssetAccountID=row.AssetAccountID ;
-            this.TAM.Scenario_AssetTableAdapter.Update(TPSContext.TPSdata.Scenario_Asset);
+            TAM.Scenario_AssetTableAdapter.Update(TPSContext.TPSdata.Scenario_Asset);
             TPSContext.TPSdata.Scenario_Asset.AcceptChanges();
 
             // Both grids and the total are refreshed because moving an asset changes both the
@@ -181,7 +181,7 @@ namespace TPS
                 // The row is saved straight away so the grid can locate it by ID and focus it for
                 // renaming.
                 TPSContext.TPSdata.Scenario_AssetAccount.AddScenario_AssetAccountRow(row);
-                this.TAM.Scenario_AssetAccountTableAdapter.Update(TPSContext.TPSdata.Scenario_AssetAccount);
+                TAM.Scenario_AssetAccountTableAdapter.Update(TPSContext.TPSdata.Scenario_AssetAccount);
                 TPSContext.TPSdata.Scenario_AssetAccount.AcceptChanges();
 
                 // LocateByValue returns int.MinValue when no row has this ID. Focus is moved only
@@ -247,10 +247,10 @@ namespace TPS
                 row.Delete();
                 // The asset table is saved before the account table, so the detached links are
                 // written before the account row is deleted.
-                this.TAM.Scenario_AssetTableAdapter.Update(TPSContext.TPSdata.Scenario_Asset);
+                TAM.Scenario_AssetTableAdapter.Update(TPSContext.TPSdata.Scenario_Asset);
                 TPSContext.TPSdata.Scenario_Asset.AcceptChanges();
 
-                this.TAM.Scenario_AssetAccountTableAdapter.Update(TPSContext.TPSdata.Scenario_AssetAccount);
+                TAM.Scenario_AssetAccountTableAdapter.Update(TPSContext.TPSdata.Scenario_AssetAccount);
                 TPSContext.TPSdata.Scenario_AssetAccount.AcceptChanges();
 
                 this.gvAccounts.RefreshData();
@@ -313,7 +313,7 @@ namespace TPS
                 // The asset rows held in memory are not touched here, so they still hold the old
                 // account ID until reloaded.
                 row.Delete();
-                this.TAM.Scenario_AssetAccountTableAdapter.Update(TPSContext.TPSdata.Scenario_AssetAccount);
+                TAM.Scenario_AssetAccountTableAdapter.Update(TPSContext.TPSdata.Scenario_AssetAccount);
                 TPSContext.TPSdata.Scenario_AssetAccount.AcceptChanges();
 
                 this.gvAccounts.RefreshData();
@@ -708,7 +708,7 @@ namespace TPS
             {
                 if (TPSContext.TPSdata.Scenario_AssetTypeAgeChange.GetChanges() != null)
                 {
-                    this.TAM.Scenario_AssetTypeAgeChangeTableAdapter.Update(TPSContext.TPSdata.Scenario_AssetTypeAgeChange);
+                    TAM.Scenario_AssetTypeAgeChangeTableAdapter.Update(TPSContext.TPSdata.Scenario_AssetTypeAgeChange);
                     TPSContext.TPSdata.Scenario_AssetTypeAgeChange.AcceptChanges();
                     this.Scenario.ScenarioModified = true;
                 }
@@ -782,7 +782,7 @@ namespace TPS
                 // Saves only the account list table, and only when a flag actually changed.
                 if (TPSContext.TPSdata.Scenario_AccountList.GetChanges() != null)
                 {
-                    this.TAM.Scenario_AccountListTableAdapter.Update(TPSContext.TPSdata.Scenario_AccountList);
+                    TAM.Scenario_AccountListTableAdapter.Update(TPSContext.TPSdata.Scenario_AccountList);
                     TPSContext.TPSdata.Scenario_AccountList.AcceptChanges();
                 }
             }
@@ -824,7 +824,7 @@ namespace TPS
 
                     // Deletions are saved and accepted in one pass. AcceptChanges removes the
                     // deleted rows from the table.
-                    this.TAM.Scenario_AssetTypeAgeChangeTableAdapter.Update(TPSContext.TPSdata.Scenario_AssetTypeAgeChange);
+                    TAM.Scenario_AssetTypeAgeChangeTableAdapter.Update(TPSContext.TPSdata.Scenario_AssetTypeAgeChange);
                     TPSContext.TPSdata.Scenario_AssetTypeAgeChange.AcceptChanges();
 
                     Client.ClientModified = true;
@@ -883,7 +883,7 @@ namespace TPS
 
                     if (TPSContext.TPSdata.Scenario_AssetTypeAgeChange.GetChanges() != null)
                     {
-                        this.TAM.Scenario_AssetTypeAgeChangeTableAdapter.Update(TPSContext.TPSdata.Scenario_AssetTypeAgeChange);
+                        TAM.Scenario_AssetTypeAgeChangeTableAdapter.Update(TPSContext.TPSdata.Scenario_AssetTypeAgeChange);
                         TPSContext.TPSdata.Scenario_AssetTypeAgeChange.AcceptChanges();
                     }                   
                 }

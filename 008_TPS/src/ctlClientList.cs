@@ -1324,7 +1324,7 @@ namespace TPS {
             this.tlpClients = new System.Windows.Forms.TableLayoutPanel();
             this.lblClients = new DevExpress.XtraEditors.LabelControl();
             this.pnlContactButtonPanel = new DevExpress.XtraEditors.PanelControl();
-            this.btnRefreshClientList = new CalcTPS.fcImageButton();
+            this.btnRefreshClientList = new TPS.fcImageButton();
             this.ddbClientTasks = new DevExpress.XtraEditors.DropDownButton();
             this.pmClientTasks = new DevExpress.XtraBars.PopupMenu(this.components);
             this.bbiOpenClient = new DevExpress.XtraBars.BarButtonItem();
@@ -1348,13 +1348,13 @@ namespace TPS {
             this.bbiScenarioDelete = new DevExpress.XtraBars.BarButtonItem();
             this.lstScenarios = new DevExpress.XtraEditors.ImageListBoxControl();
             this.pmScenarioTasks = new DevExpress.XtraBars.PopupMenu(this.components);
-            this.btnOpenClient = new CalcTPS.fcImageButton();
-            this.btnNewClient = new CalcTPS.fcImageButton();
+            this.btnOpenClient = new TPS.fcImageButton();
+            this.btnNewClient = new TPS.fcImageButton();
             this.tlpScenarios = new System.Windows.Forms.TableLayoutPanel();
             this.lblScenarios = new DevExpress.XtraEditors.LabelControl();
             this.pnlScenarioButtonPanel = new DevExpress.XtraEditors.PanelControl();
             this.ddbScenarioTasks = new DevExpress.XtraEditors.DropDownButton();
-            this.btnOpenScenario = new CalcTPS.fcImageButton();
+            this.btnOpenScenario = new TPS.fcImageButton();
             this.pmScenarioList = new DevExpress.XtraBars.PopupMenu(this.components);
             this.pmClientScenarioTasks = new DevExpress.XtraBars.PopupMenu(this.components);
             ((System.ComponentModel.ISupportInitialize)(this._errorProvider)).BeginInit();
@@ -1623,7 +1623,7 @@ namespace TPS {
             this.btnRefreshClientList.Appearance.Options.UseTextOptions = true;
             this.btnRefreshClientList.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.btnRefreshClientList.ButtonFont = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnRefreshClientList.ButtonImage = CalcTPS.fcImageButton.ImageType.SyncList;
+            this.btnRefreshClientList.ButtonImage = TPS.fcImageButton.ImageType.SyncList;
             this.btnRefreshClientList.ButtonImageLocation = DevExpress.XtraEditors.ImageLocation.Default;
             this.btnRefreshClientList.ButtonText = "Refresh Clients";
             this.btnRefreshClientList.Dock = System.Windows.Forms.DockStyle.Left;
@@ -1855,7 +1855,7 @@ namespace TPS {
             this.btnOpenClient.Appearance.Options.UseTextOptions = true;
             this.btnOpenClient.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.btnOpenClient.ButtonFont = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnOpenClient.ButtonImage = CalcTPS.fcImageButton.ImageType.OpenClient;
+            this.btnOpenClient.ButtonImage = TPS.fcImageButton.ImageType.OpenClient;
             this.btnOpenClient.ButtonImageLocation = DevExpress.XtraEditors.ImageLocation.Default;
             this.btnOpenClient.ButtonText = "Open Client";
             this.btnOpenClient.Dock = System.Windows.Forms.DockStyle.Left;
@@ -1872,7 +1872,7 @@ namespace TPS {
             this.btnNewClient.Appearance.Options.UseTextOptions = true;
             this.btnNewClient.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.btnNewClient.ButtonFont = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnNewClient.ButtonImage = CalcTPS.fcImageButton.ImageType.Person;
+            this.btnNewClient.ButtonImage = TPS.fcImageButton.ImageType.Person;
             this.btnNewClient.ButtonImageLocation = DevExpress.XtraEditors.ImageLocation.Default;
             this.btnNewClient.ButtonText = "New Client";
             this.btnNewClient.Dock = System.Windows.Forms.DockStyle.Left;
@@ -1946,7 +1946,7 @@ namespace TPS {
             this.btnOpenScenario.Appearance.Options.UseTextOptions = true;
             this.btnOpenScenario.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.btnOpenScenario.ButtonFont = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnOpenScenario.ButtonImage = CalcTPS.fcImageButton.ImageType.OpenClient;
+            this.btnOpenScenario.ButtonImage = TPS.fcImageButton.ImageType.OpenClient;
             this.btnOpenScenario.ButtonImageLocation = DevExpress.XtraEditors.ImageLocation.Default;
             this.btnOpenScenario.ButtonText = "Open Scenario";
             this.btnOpenScenario.Dock = System.Windows.Forms.DockStyle.Left;

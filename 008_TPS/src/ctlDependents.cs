@@ -17,7 +17,7 @@ using DataModels.UtilityClasses;
 
 namespace TPS
 {
-    public class ctlDependents : CalcTPS.ctlBaseControl
+    public class ctlDependents : ctlBaseControl
     {
         // Required designer variable
 

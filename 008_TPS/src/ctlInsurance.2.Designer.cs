@@ -44,7 +44,7 @@ namespace TPS
             // lblIndiv1CashValueNow
             // 
             this.lblIndiv1CashValueNow.DataValueAsDouble = 0D;
-            this.lblIndiv1CashValueNow.DataValueDisplayFormat = ICEControls.fcBoxedInfoLabel.DataValueDisplayType.FreeText;
+            this.lblIndiv1CashValueNow.DataValueDisplayFormat = TPS.fcBoxedInfoLabel.DataValueDisplayType.FreeText;
             this.lblIndiv1CashValueNow.Enabled = false;
             this.lblIndiv1CashValueNow.Location = new System.Drawing.Point(240, 88);
             this.lblIndiv1CashValueNow.Name = "lblIndiv1CashValueNow";
@@ -61,7 +61,7 @@ namespace TPS
             // lblIndiv1TemporaryCoverage
             // 
             this.lblIndiv1TemporaryCoverage.DataValueAsDouble = 0D;
-            this.lblIndiv1TemporaryCoverage.DataValueDisplayFormat = ICEControls.fcBoxedInfoLabel.DataValueDisplayType.FreeText;
+            this.lblIndiv1TemporaryCoverage.DataValueDisplayFormat = TPS.fcBoxedInfoLabel.DataValueDisplayType.FreeText;
             this.lblIndiv1TemporaryCoverage.Enabled = false;
             this.lblIndiv1TemporaryCoverage.Location = new System.Drawing.Point(240, 67);
             this.lblIndiv1TemporaryCoverage.Name = "lblIndiv1TemporaryCoverage";
@@ -78,7 +78,7 @@ namespace TPS
             // lblIndiv1PermanentCoverage
             // 
             this.lblIndiv1PermanentCoverage.DataValueAsDouble = 0D;
-            this.lblIndiv1PermanentCoverage.DataValueDisplayFormat = ICEControls.fcBoxedInfoLabel.DataValueDisplayType.FreeText;
+            this.lblIndiv1PermanentCoverage.DataValueDisplayFormat = TPS.fcBoxedInfoLabel.DataValueDisplayType.FreeText;
             this.lblIndiv1PermanentCoverage.Enabled = false;
             this.lblIndiv1PermanentCoverage.Location = new System.Drawing.Point(240, 46);
             this.lblIndiv1PermanentCoverage.Name = "lblIndiv1PermanentCoverage";
@@ -152,7 +152,7 @@ namespace TPS
             // fcImageButton1
             // 
             this.fcImageButton1.ButtonFont = new System.Drawing.Font("Tahoma", 8.25F);
-            this.fcImageButton1.ButtonImage = ICEControls.fcImageButton.ImageType.AddItem;
+            this.fcImageButton1.ButtonImage = TPS.fcImageButton.ImageType.AddItem;
             this.fcImageButton1.ButtonImageLocation = DevExpress.XtraEditors.ImageLocation.Default;
             this.fcImageButton1.ButtonText = "Add Policy";
             this._controlHelp.SetHelpKeyword(this.fcImageButton1, "HelpTopics\\Insurance\\miscInsurance.htm");
@@ -169,7 +169,7 @@ namespace TPS
             // btnDeleteMiscPolicy
             // 
             this.btnDeleteMiscPolicy.ButtonFont = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnDeleteMiscPolicy.ButtonImage = ICEControls.fcImageButton.ImageType.Delete;
+            this.btnDeleteMiscPolicy.ButtonImage = TPS.fcImageButton.ImageType.Delete;
             this.btnDeleteMiscPolicy.ButtonImageLocation = DevExpress.XtraEditors.ImageLocation.Default;
             this.btnDeleteMiscPolicy.ButtonText = "Delete Policy";
             this._controlHelp.SetHelpKeyword(this.btnDeleteMiscPolicy, "HelpTopics\\Insurance\\miscInsurance.htm");
@@ -239,7 +239,7 @@ namespace TPS
             this.txtMiscInflationRate.DataCalcButtonVisible = false;
             this.txtMiscInflationRate.DataValueAsDouble = 0D;
             this.txtMiscInflationRate.DataValueAsInt = 0;
-            this.txtMiscInflationRate.DataValueDisplayFormat = ICEControls.fcNumericEdit.DataValueDisplayType.Percentage2;
+            this.txtMiscInflationRate.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Percentage2;
             this.txtMiscInflationRate.DataValueMaxInclusive = 100D;
             this.txtMiscInflationRate.DataValueMinInclusive = -100D;
             this.txtMiscInflationRate.EditValue = 0;
@@ -266,7 +266,7 @@ namespace TPS
             this.txtMiscPreretiredAnualPremium.DataCalcButtonVisible = false;
             this.txtMiscPreretiredAnualPremium.DataValueAsDouble = 0D;
             this.txtMiscPreretiredAnualPremium.DataValueAsInt = 0;
-            this.txtMiscPreretiredAnualPremium.DataValueDisplayFormat = ICEControls.fcNumericEdit.DataValueDisplayType.Currency0;
+            this.txtMiscPreretiredAnualPremium.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Currency0;
             this.txtMiscPreretiredAnualPremium.DataValueMaxInclusive = 1.7976931348623157E+308D;
             this.txtMiscPreretiredAnualPremium.DataValueMinInclusive = -1.7976931348623157E+308D;
             this.txtMiscPreretiredAnualPremium.EditValue = 0;
@@ -291,7 +291,7 @@ namespace TPS
             // 
             this.cboMiscInsuredType.DataValueAllRows = false;
             this.cboMiscInsuredType.DataValueDisplayCodes = null;
-            this.cboMiscInsuredType.DataValueOption = ICEControls.fcReferenceDataCombo.DataValueDisplayType.MiscInsuredType;
+            this.cboMiscInsuredType.DataValueOption = TPS.fcReferenceDataCombo.DataValueDisplayType.MiscInsuredType;
             this.cboMiscInsuredType.Location = new System.Drawing.Point(99, 77);
             this.cboMiscInsuredType.Name = "cboMiscInsuredType";
             this.cboMiscInsuredType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -303,7 +303,7 @@ namespace TPS
             // 
             // txtMiscCompany
             // 
-            this.txtMiscCompany.DataValueDisplayFormat = ICEControls.fcTextEdit.DataValueDisplayType.Text;
+            this.txtMiscCompany.DataValueDisplayFormat = TPS.fcTextEdit.DataValueDisplayType.Text;
             this.txtMiscCompany.EnterMoveNextControl = true;
             this.txtMiscCompany.Location = new System.Drawing.Point(99, 56);
             this.txtMiscCompany.Name = "txtMiscCompany";
@@ -315,7 +315,7 @@ namespace TPS
             // 
             this.cboMiscInsurancePolicyTypeCode.DataValueAllRows = false;
             this.cboMiscInsurancePolicyTypeCode.DataValueDisplayCodes = null;
-            this.cboMiscInsurancePolicyTypeCode.DataValueOption = ICEControls.fcReferenceDataCombo.DataValueDisplayType.InsurancePolicyType;
+            this.cboMiscInsurancePolicyTypeCode.DataValueOption = TPS.fcReferenceDataCombo.DataValueDisplayType.InsurancePolicyType;
             this.cboMiscInsurancePolicyTypeCode.Location = new System.Drawing.Point(99, 35);
             this.cboMiscInsurancePolicyTypeCode.Name = "cboMiscInsurancePolicyTypeCode";
             this.cboMiscInsurancePolicyTypeCode.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -327,7 +327,7 @@ namespace TPS
             // 
             // txtMiscDescription
             // 
-            this.txtMiscDescription.DataValueDisplayFormat = ICEControls.fcTextEdit.DataValueDisplayType.Text;
+            this.txtMiscDescription.DataValueDisplayFormat = TPS.fcTextEdit.DataValueDisplayType.Text;
             this.txtMiscDescription.EnterMoveNextControl = true;
             this.txtMiscDescription.Location = new System.Drawing.Point(99, 14);
             this.txtMiscDescription.Name = "txtMiscDescription";
@@ -732,7 +732,7 @@ namespace TPS
             this.txtLTCMonthsOfCare.DataCalcButtonVisible = false;
             this.txtLTCMonthsOfCare.DataValueAsDouble = 0D;
             this.txtLTCMonthsOfCare.DataValueAsInt = 0;
-            this.txtLTCMonthsOfCare.DataValueDisplayFormat = ICEControls.fcNumericEdit.DataValueDisplayType.Count;
+            this.txtLTCMonthsOfCare.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Count;
             this.txtLTCMonthsOfCare.DataValueMaxInclusive = 8888888D;
             this.txtLTCMonthsOfCare.DataValueMinInclusive = 0D;
             this.txtLTCMonthsOfCare.EditValue = new decimal(new int[] {
@@ -761,7 +761,7 @@ namespace TPS
             this.txtLTCMonthlyFacilityCost.DataCalcButtonVisible = false;
             this.txtLTCMonthlyFacilityCost.DataValueAsDouble = 0D;
             this.txtLTCMonthlyFacilityCost.DataValueAsInt = 0;
-            this.txtLTCMonthlyFacilityCost.DataValueDisplayFormat = ICEControls.fcNumericEdit.DataValueDisplayType.Balance;
+            this.txtLTCMonthlyFacilityCost.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Balance;
             this.txtLTCMonthlyFacilityCost.DataValueMaxInclusive = 1.7976931348623157E+308D;
             this.txtLTCMonthlyFacilityCost.DataValueMinInclusive = -1.7976931348623157E+308D;
             this.txtLTCMonthlyFacilityCost.EditValue = new decimal(new int[] {

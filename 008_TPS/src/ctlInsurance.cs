@@ -246,11 +246,11 @@ namespace TPS
                 // scenario.
                 this._bsInsurancePolicyItem.DataSource = null; // force update of any dependent controls
                 this._bsInsurancePolicyItem.RemoveFilter();
-                this._bsInsurancePolicyItem.DataSource = this.TPSContext.TPSdata.Scenario_InsurancePolicy;
+                this._bsInsurancePolicyItem.DataSource = TPSContext.TPSdata.Scenario_InsurancePolicy;
 
                 this._bsInsurancePolicyItemAgeChange.DataSource = null; // force update of any dependent controls
                 this._bsInsurancePolicyItemAgeChange.RemoveFilter();
-                this._bsInsurancePolicyItemAgeChange.DataSource = this.TPSContext.TPSdata.Scenario_InsurancePolicyAgeChange;
+                this._bsInsurancePolicyItemAgeChange.DataSource = TPSContext.TPSdata.Scenario_InsurancePolicyAgeChange;
 
                 // Only the grids on the visible tab are bound: index 0 is life insurance and index
                 // 2 is miscellaneous. Other tabs bind their grids when they are selected.
@@ -332,10 +332,10 @@ namespace TPS
 
                 // The policy table is saved before its age-change rows, so a new policy exists
                 // before rows that refer to it.
-                if (this.TPSContext.TPSdata.Scenario_InsurancePolicy.GetChanges() != null)
+                if (TPSContext.TPSdata.Scenario_InsurancePolicy.GetChanges() != null)
                 {
-                    this.TAM.Scenario_InsurancePolicyTableAdapter.Update(this.TPSContext.TPSdata.Scenario_InsurancePolicy);
-                    this.TPSContext.TPSdata.Scenario_InsurancePolicy.AcceptChanges();
+                    TAM.Scenario_InsurancePolicyTableAdapter.Update(TPSContext.TPSdata.Scenario_InsurancePolicy);
+                    TPSContext.TPSdata.Scenario_InsurancePolicy.AcceptChanges();
 
                     Client.ClientModified = true;
                     Scenario.ScenarioModified = true;
@@ -345,10 +345,10 @@ namespace TPS
                 // checked, so they are never written to the database.
                 this.DeleteZeroStartAgeInsurancePolicyAgeChangeRows();
 
-                if (this.TPSContext.TPSdata.Scenario_InsurancePolicyAgeChange.GetChanges() != null)
+                if (TPSContext.TPSdata.Scenario_InsurancePolicyAgeChange.GetChanges() != null)
                 {
-                    this.TAM.Scenario_InsurancePolicyAgeChangeTableAdapter.Update(this.TPSContext.TPSdata.Scenario_InsurancePolicyAgeChange);
-                    this.TPSContext.TPSdata.Scenario_InsurancePolicyAgeChange.AcceptChanges();
+                    TAM.Scenario_InsurancePolicyAgeChangeTableAdapter.Update(TPSContext.TPSdata.Scenario_InsurancePolicyAgeChange);
+                    TPSContext.TPSdata.Scenario_InsurancePolicyAgeChange.AcceptChanges();
 
                     Client.ClientModified = true;
                     Scenario.ScenarioModified = true;
@@ -364,12 +364,12 @@ namespace TPS
                 // An existing Scenario_Insurance row is taken to have both individual rows
                 // present; if either ID has no match, the [0] index throws and the whole save is
                 // abandoned by the catch below.
-                if (this.TPSContext.TPSdata.Scenario_Insurance.Select().Any())
+                if (TPSContext.TPSdata.Scenario_Insurance.Select().Any())
                 {
-                    insRow = (TPSDataSet.Scenario_InsuranceRow)this.TPSContext.TPSdata.Scenario_Insurance.Select()[0];
-                    indiv1Row = (TPSDataSet.Scenario_InsuranceIndivRow)this.TPSContext.TPSdata.Scenario_InsuranceIndiv.Select(
+                    insRow = (TPSDataSet.Scenario_InsuranceRow)TPSContext.TPSdata.Scenario_Insurance.Select()[0];
+                    indiv1Row = (TPSDataSet.Scenario_InsuranceIndivRow)TPSContext.TPSdata.Scenario_InsuranceIndiv.Select(
                         "InsuranceIndivID='" + insRow.Indiv1InsuranceIndivID + "'")[0];
-                    indiv2Row = (TPSDataSet.Scenario_InsuranceIndivRow)this.TPSContext.TPSdata.Scenario_InsuranceIndiv.Select(
+                    indiv2Row = (TPSDataSet.Scenario_InsuranceIndivRow)TPSContext.TPSdata.Scenario_InsuranceIndiv.Select(
                         "InsuranceIndivID='" + insRow.Indiv2InsuranceIndivID + "'")[0];
                 }
                 else
@@ -377,27 +377,27 @@ namespace TPS
                     // First save for this scenario: both individual rows start as copies of the
                     // first default row, then get their own new IDs and the scenario ID so they
                     // never share a key with the default.
-                    indiv1Row = this.TPSContext.TPSdata.Scenario_InsuranceIndiv.NewScenario_InsuranceIndivRow();
-                    var indiv1Default = this.TPSContext.TPSdefault.Scenario_InsuranceIndiv[0];
+                    indiv1Row = TPSContext.TPSdata.Scenario_InsuranceIndiv.NewScenario_InsuranceIndivRow();
+                    var indiv1Default = TPSContext.TPSdefault.Scenario_InsuranceIndiv[0];
                     indiv1Row.ItemArray = (object[])indiv1Default.ItemArray.Clone();
                     indiv1Row.InsuranceIndivID = UI_Utilities.NewGUID;
                     indiv1Row.ScenarioID = Scenario.ScenarioID;
                     indiv1Row.HasLongTermCare = this.chkIndiv1HasLongTermCare.Checked;
                     indiv1Row.LongTermCompanyDisabilityMonthlyBenefitAmt = this.txtIndiv1LongTermCompanyDisabilityMonthlyBenefit.DataValueAsDouble;
-                    this.TPSContext.TPSdata.Scenario_InsuranceIndiv.AddScenario_InsuranceIndivRow(indiv1Row);
+                    TPSContext.TPSdata.Scenario_InsuranceIndiv.AddScenario_InsuranceIndivRow(indiv1Row);
 
                     // The second individual is seeded from the same default row as the first; only
                     // its ID and scenario are replaced here, and its edited values are written
                     // further down.
-                    indiv2Row = this.TPSContext.TPSdata.Scenario_InsuranceIndiv.NewScenario_InsuranceIndivRow();
+                    indiv2Row = TPSContext.TPSdata.Scenario_InsuranceIndiv.NewScenario_InsuranceIndivRow();
                     indiv2Row.ItemArray = (object[])indiv1Default.ItemArray.Clone();
                     indiv2Row.InsuranceIndivID = UI_Utilities.NewGUID;
                     indiv2Row.ScenarioID = Scenario.ScenarioID;
-                    this.TPSContext.TPSdata.Scenario_InsuranceIndiv.AddScenario_InsuranceIndivRow(indiv2Row);
+                    TPSContext.TPSdata.Scenario_InsuranceIndiv.AddScenario_InsuranceIndivRow(indiv2Row);
 
                     // The insurance row is added last because it points at both individual rows
                     // through Indiv1InsuranceIndivID and Indiv2InsuranceIndivID.
-                    insRow = this.TPSContext.TPSdata.Scenario_Insurance.NewScenario_InsuranceRow();
+                    insRow = TPSContext.TPSdata.Scenario_Insurance.NewScenario_InsuranceRow();
                     insRow.Imported = false;
                     insRow.IncludeCashValuesInAssetAllocation = this.chkIncludeCashValues.Checked;
                     insRow.LongTermCareAnnualPremium = this.txtLTCAnnualPremium.DataValueAsDouble;
@@ -411,16 +411,16 @@ namespace TPS
                     insRow.InsuranceID = UI_Utilities.NewGUID;
                     insRow.Indiv1InsuranceIndivID = indiv1Row.InsuranceIndivID;
                     insRow.Indiv2InsuranceIndivID = indiv2Row.InsuranceIndivID;
-                    this.TPSContext.TPSdata.Scenario_Insurance.AddScenario_InsuranceRow(insRow);
+                    TPSContext.TPSdata.Scenario_Insurance.AddScenario_InsuranceRow(insRow);
                 }
 
                 // Snapshots are taken before the screen values are written so ChangeDetected can
                 // compare old against new. On a first save the snapshot already holds the screen
                 // values, so a new set of rows is written only when another change is detected or
                 // the save is forced elsewhere.
-                DataRow insRowCopy = this.CopyRow(insRow, this.TPSContext.TPSdata.Scenario_Insurance);
-                DataRow indiv1RowCopy = this.CopyRow(indiv1Row, this.TPSContext.TPSdata.Scenario_InsuranceIndiv);
-                DataRow indiv2RowCopy = this.CopyRow(indiv2Row, this.TPSContext.TPSdata.Scenario_InsuranceIndiv);
+                DataRow insRowCopy = this.CopyRow(insRow, TPSContext.TPSdata.Scenario_Insurance);
+                DataRow indiv1RowCopy = this.CopyRow(indiv1Row, TPSContext.TPSdata.Scenario_InsuranceIndiv);
+                DataRow indiv2RowCopy = this.CopyRow(indiv2Row, TPSContext.TPSdata.Scenario_InsuranceIndiv);
                 
                 insRow.IncludeCashValuesInAssetAllocation = this.chkIncludeCashValues.Checked;
                 insRow.MakeLowerLimitEqualToImmediateCashNeed = this.chkMakeLowerLimitEqualToImmediateCashNeeded.Checked;
@@ -456,15 +456,15 @@ namespace TPS
                     this.ChangeDetected(indiv1RowCopy, indiv1Row) ||
                     this.ChangeDetected(indiv2RowCopy, indiv2Row))
                 {
-                    if (this.TPSContext.TPSdata.Scenario_Insurance.GetChanges() != null ||
-                        this.TPSContext.TPSdata.Scenario_InsuranceIndiv.GetChanges() != null)
+                    if (TPSContext.TPSdata.Scenario_Insurance.GetChanges() != null ||
+                        TPSContext.TPSdata.Scenario_InsuranceIndiv.GetChanges() != null)
                     {
                         // Individual rows are saved before the insurance row that refers to them,
                         // so a new insurance row is never stored ahead of its individual rows.
-                        this.TAM.Scenario_InsuranceIndivTableAdapter.Update(this.TPSContext.TPSdata.Scenario_InsuranceIndiv);
-                        this.TPSContext.TPSdata.Scenario_InsuranceIndiv.AcceptChanges();
-                        this.TAM.Scenario_InsuranceTableAdapter.Update(this.TPSContext.TPSdata.Scenario_Insurance);
-                        this.TPSContext.TPSdata.Scenario_Insurance.AcceptChanges();
+                        TAM.Scenario_InsuranceIndivTableAdapter.Update(TPSContext.TPSdata.Scenario_InsuranceIndiv);
+                        TPSContext.TPSdata.Scenario_InsuranceIndiv.AcceptChanges();
+                        TAM.Scenario_InsuranceTableAdapter.Update(TPSContext.TPSdata.Scenario_Insurance);
+                        TPSContext.TPSdata.Scenario_Insurance.AcceptChanges();
 
                         Client.ClientModified = true;
                         Scenario.ScenarioModified = true;
@@ -483,25 +483,25 @@ namespace TPS
         /// </summary>
         private void tcInsurance_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
         {
-            if (this.TPSContext.TPSdata.Scenario_InsurancePolicy.GetChanges() != null)
+            if (TPSContext.TPSdata.Scenario_InsurancePolicy.GetChanges() != null)
             {
-                this.TAM.Scenario_InsurancePolicyTableAdapter.Update(this.TPSContext.TPSdata.Scenario_InsurancePolicy);
-                this.TPSContext.TPSdata.Scenario_InsurancePolicy.AcceptChanges();
+                TAM.Scenario_InsurancePolicyTableAdapter.Update(TPSContext.TPSdata.Scenario_InsurancePolicy);
+                TPSContext.TPSdata.Scenario_InsurancePolicy.AcceptChanges();
             }
 
-            if (this.TPSContext.TPSdata.Scenario_InsurancePolicyAgeChange.GetChanges() != null)
+            if (TPSContext.TPSdata.Scenario_InsurancePolicyAgeChange.GetChanges() != null)
             {
-                this.TAM.Scenario_InsurancePolicyAgeChangeTableAdapter.Update(this.TPSContext.TPSdata.Scenario_InsurancePolicyAgeChange);
-                this.TPSContext.TPSdata.Scenario_InsurancePolicyAgeChange.AcceptChanges();
+                TAM.Scenario_InsurancePolicyAgeChangeTableAdapter.Update(TPSContext.TPSdata.Scenario_InsurancePolicyAgeChange);
+                TPSContext.TPSdata.Scenario_InsurancePolicyAgeChange.AcceptChanges();
             }
 
             this._bsInsurancePolicyItem.DataSource = null; // force update of any dependent controls
             this._bsInsurancePolicyItem.RemoveFilter();
-            this._bsInsurancePolicyItem.DataSource = this.TPSContext.TPSdata.Scenario_InsurancePolicy;
+            this._bsInsurancePolicyItem.DataSource = TPSContext.TPSdata.Scenario_InsurancePolicy;
 
             this._bsInsurancePolicyItemAgeChange.DataSource = null; // force update of any dependent controls
             this._bsInsurancePolicyItemAgeChange.RemoveFilter();
-            this._bsInsurancePolicyItemAgeChange.DataSource = this.TPSContext.TPSdata.Scenario_InsurancePolicyAgeChange;
+            this._bsInsurancePolicyItemAgeChange.DataSource = TPSContext.TPSdata.Scenario_InsurancePolicyAgeChange;
 
             string controlName = e.Page.Name;
             // The page name strings must match the designer names of the tab pages; renaming a

@@ -470,7 +470,7 @@ namespace TPS
             this.txtSingleRate4.DataCalcButtonVisible = false;
             this.txtSingleRate4.DataValueAsDouble = 0D;
             this.txtSingleRate4.DataValueAsInt = 0;
-            this.txtSingleRate4.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Percentage2;
+            this.txtSingleRate4.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Percentage2;
             this.txtSingleRate4.DataValueMaxInclusive = 100D;
             this.txtSingleRate4.DataValueMinInclusive = -100D;
             this.txtSingleRate4.EditValue = 0;
@@ -496,7 +496,7 @@ namespace TPS
             this.txtSingleStartAge4.DataCalcButtonVisible = false;
             this.txtSingleStartAge4.DataValueAsDouble = 0D;
             this.txtSingleStartAge4.DataValueAsInt = 0;
-            this.txtSingleStartAge4.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Age;
+            this.txtSingleStartAge4.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Age;
             this.txtSingleStartAge4.DataValueMaxInclusive = 120D;
             this.txtSingleStartAge4.DataValueMinInclusive = 0D;
             this.txtSingleStartAge4.EditValue = new decimal(new int[] {
@@ -525,7 +525,7 @@ namespace TPS
             this.txtSingleAmount4.DataCalcButtonVisible = false;
             this.txtSingleAmount4.DataValueAsDouble = 0D;
             this.txtSingleAmount4.DataValueAsInt = 0;
-            this.txtSingleAmount4.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Currency0;
+            this.txtSingleAmount4.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Currency0;
             this.txtSingleAmount4.DataValueMaxInclusive = 1.7976931348623157E+308D;
             this.txtSingleAmount4.DataValueMinInclusive = -1.7976931348623157E+308D;
             this.txtSingleAmount4.EditValue = 0;
@@ -547,7 +547,7 @@ namespace TPS
             // 
             // txtSingleName4
             // 
-            this.txtSingleName4.DataValueDisplayFormat = CalcTPS.fcTextEdit.DataValueDisplayType.Text;
+            this.txtSingleName4.DataValueDisplayFormat = TPS.fcTextEdit.DataValueDisplayType.Text;
             this.txtSingleName4.EnterMoveNextControl = true;
             this.txtSingleName4.Location = new System.Drawing.Point(10, 140);
             this.txtSingleName4.Name = "txtSingleName4";
@@ -559,7 +559,7 @@ namespace TPS
             this.txtSingleRate3.DataCalcButtonVisible = false;
             this.txtSingleRate3.DataValueAsDouble = 0D;
             this.txtSingleRate3.DataValueAsInt = 0;
-            this.txtSingleRate3.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Percentage2;
+            this.txtSingleRate3.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Percentage2;
             this.txtSingleRate3.DataValueMaxInclusive = 100D;
             this.txtSingleRate3.DataValueMinInclusive = -100D;
             this.txtSingleRate3.EditValue = 0;
@@ -585,7 +585,7 @@ namespace TPS
             this.txtSingleStartAge3.DataCalcButtonVisible = false;
             this.txtSingleStartAge3.DataValueAsDouble = 0D;
             this.txtSingleStartAge3.DataValueAsInt = 0;
-            this.txtSingleStartAge3.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Age;
+            this.txtSingleStartAge3.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Age;
             this.txtSingleStartAge3.DataValueMaxInclusive = 120D;
             this.txtSingleStartAge3.DataValueMinInclusive = 0D;
             this.txtSingleStartAge3.EditValue = new decimal(new int[] {
@@ -614,7 +614,7 @@ namespace TPS
             this.txtSingleAmount3.DataCalcButtonVisible = false;
             this.txtSingleAmount3.DataValueAsDouble = 0D;
             this.txtSingleAmount3.DataValueAsInt = 0;
-            this.txtSingleAmount3.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Currency0;
+            this.txtSingleAmount3.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Currency0;
             this.txtSingleAmount3.DataValueMaxInclusive = 1.7976931348623157E+308D;
             this.txtSingleAmount3.DataValueMinInclusive = -1.7976931348623157E+308D;
             this.txtSingleAmount3.EditValue = 0;
@@ -636,7 +636,7 @@ namespace TPS
             // 
             // txtSingleName3
             // 
-            this.txtSingleName3.DataValueDisplayFormat = CalcTPS.fcTextEdit.DataValueDisplayType.Text;
+            this.txtSingleName3.DataValueDisplayFormat = TPS.fcTextEdit.DataValueDisplayType.Text;
             this.txtSingleName3.EnterMoveNextControl = true;
             this.txtSingleName3.Location = new System.Drawing.Point(10, 114);
             this.txtSingleName3.Name = "txtSingleName3";
@@ -648,7 +648,7 @@ namespace TPS
             this.txtSingleRate2.DataCalcButtonVisible = false;
             this.txtSingleRate2.DataValueAsDouble = 0D;
             this.txtSingleRate2.DataValueAsInt = 0;
-            this.txtSingleRate2.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Percentage2;
+            this.txtSingleRate2.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Percentage2;
             this.txtSingleRate2.DataValueMaxInclusive = 100D;
             this.txtSingleRate2.DataValueMinInclusive = -100D;
             this.txtSingleRate2.EditValue = 0;
@@ -674,7 +674,7 @@ namespace TPS
             this.txtSingleStartAge2.DataCalcButtonVisible = false;
             this.txtSingleStartAge2.DataValueAsDouble = 0D;
             this.txtSingleStartAge2.DataValueAsInt = 0;
-            this.txtSingleStartAge2.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Age;
+            this.txtSingleStartAge2.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Age;
             this.txtSingleStartAge2.DataValueMaxInclusive = 120D;
             this.txtSingleStartAge2.DataValueMinInclusive = 0D;
             this.txtSingleStartAge2.EditValue = new decimal(new int[] {
@@ -703,7 +703,7 @@ namespace TPS
             this.txtSingleAmount2.DataCalcButtonVisible = false;
             this.txtSingleAmount2.DataValueAsDouble = 0D;
             this.txtSingleAmount2.DataValueAsInt = 0;
-            this.txtSingleAmount2.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Currency0;
+            this.txtSingleAmount2.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Currency0;
             this.txtSingleAmount2.DataValueMaxInclusive = 1.7976931348623157E+308D;
             this.txtSingleAmount2.DataValueMinInclusive = -1.7976931348623157E+308D;
             this.txtSingleAmount2.EditValue = 0;
@@ -725,7 +725,7 @@ namespace TPS
             // 
             // txtSingleName2
             // 
-            this.txtSingleName2.DataValueDisplayFormat = CalcTPS.fcTextEdit.DataValueDisplayType.Text;
+            this.txtSingleName2.DataValueDisplayFormat = TPS.fcTextEdit.DataValueDisplayType.Text;
             this.txtSingleName2.EnterMoveNextControl = true;
             this.txtSingleName2.Location = new System.Drawing.Point(10, 88);
             this.txtSingleName2.Name = "txtSingleName2";
@@ -737,7 +737,7 @@ namespace TPS
             this.txtSingleRate1.DataCalcButtonVisible = false;
             this.txtSingleRate1.DataValueAsDouble = 0D;
             this.txtSingleRate1.DataValueAsInt = 0;
-            this.txtSingleRate1.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Percentage2;
+            this.txtSingleRate1.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Percentage2;
             this.txtSingleRate1.DataValueMaxInclusive = 100D;
             this.txtSingleRate1.DataValueMinInclusive = -100D;
             this.txtSingleRate1.EditValue = 0;
@@ -763,7 +763,7 @@ namespace TPS
             this.txtSingleStartAge1.DataCalcButtonVisible = false;
             this.txtSingleStartAge1.DataValueAsDouble = 0D;
             this.txtSingleStartAge1.DataValueAsInt = 0;
-            this.txtSingleStartAge1.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Age;
+            this.txtSingleStartAge1.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Age;
             this.txtSingleStartAge1.DataValueMaxInclusive = 120D;
             this.txtSingleStartAge1.DataValueMinInclusive = 0D;
             this.txtSingleStartAge1.EditValue = new decimal(new int[] {
@@ -792,7 +792,7 @@ namespace TPS
             this.txtSingleAmount1.DataCalcButtonVisible = false;
             this.txtSingleAmount1.DataValueAsDouble = 0D;
             this.txtSingleAmount1.DataValueAsInt = 0;
-            this.txtSingleAmount1.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Currency0;
+            this.txtSingleAmount1.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Currency0;
             this.txtSingleAmount1.DataValueMaxInclusive = 1.7976931348623157E+308D;
             this.txtSingleAmount1.DataValueMinInclusive = -1.7976931348623157E+308D;
             this.txtSingleAmount1.EditValue = 0;
@@ -814,7 +814,7 @@ namespace TPS
             // 
             // txtSingleName1
             // 
-            this.txtSingleName1.DataValueDisplayFormat = CalcTPS.fcTextEdit.DataValueDisplayType.Text;
+            this.txtSingleName1.DataValueDisplayFormat = TPS.fcTextEdit.DataValueDisplayType.Text;
             this.txtSingleName1.EnterMoveNextControl = true;
             this.txtSingleName1.Location = new System.Drawing.Point(10, 62);
             this.txtSingleName1.Name = "txtSingleName1";
@@ -901,7 +901,7 @@ namespace TPS
             this.txtMultipleStopAge4.DataCalcButtonVisible = false;
             this.txtMultipleStopAge4.DataValueAsDouble = 0D;
             this.txtMultipleStopAge4.DataValueAsInt = 0;
-            this.txtMultipleStopAge4.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Age;
+            this.txtMultipleStopAge4.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Age;
             this.txtMultipleStopAge4.DataValueMaxInclusive = 120D;
             this.txtMultipleStopAge4.DataValueMinInclusive = 0D;
             this.txtMultipleStopAge4.EditValue = new decimal(new int[] {
@@ -930,7 +930,7 @@ namespace TPS
             this.txtMultipleStopAge3.DataCalcButtonVisible = false;
             this.txtMultipleStopAge3.DataValueAsDouble = 0D;
             this.txtMultipleStopAge3.DataValueAsInt = 0;
-            this.txtMultipleStopAge3.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Age;
+            this.txtMultipleStopAge3.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Age;
             this.txtMultipleStopAge3.DataValueMaxInclusive = 120D;
             this.txtMultipleStopAge3.DataValueMinInclusive = 0D;
             this.txtMultipleStopAge3.EditValue = new decimal(new int[] {
@@ -959,7 +959,7 @@ namespace TPS
             this.txtMultipleStopAge2.DataCalcButtonVisible = false;
             this.txtMultipleStopAge2.DataValueAsDouble = 0D;
             this.txtMultipleStopAge2.DataValueAsInt = 0;
-            this.txtMultipleStopAge2.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Age;
+            this.txtMultipleStopAge2.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Age;
             this.txtMultipleStopAge2.DataValueMaxInclusive = 120D;
             this.txtMultipleStopAge2.DataValueMinInclusive = 0D;
             this.txtMultipleStopAge2.EditValue = new decimal(new int[] {
@@ -988,7 +988,7 @@ namespace TPS
             this.txtMultipleStopAge1.DataCalcButtonVisible = false;
             this.txtMultipleStopAge1.DataValueAsDouble = 0D;
             this.txtMultipleStopAge1.DataValueAsInt = 0;
-            this.txtMultipleStopAge1.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Age;
+            this.txtMultipleStopAge1.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Age;
             this.txtMultipleStopAge1.DataValueMaxInclusive = 120D;
             this.txtMultipleStopAge1.DataValueMinInclusive = 0D;
             this.txtMultipleStopAge1.EditValue = new decimal(new int[] {
@@ -1027,7 +1027,7 @@ namespace TPS
             this.txtMultipleRate4.DataCalcButtonVisible = false;
             this.txtMultipleRate4.DataValueAsDouble = 0D;
             this.txtMultipleRate4.DataValueAsInt = 0;
-            this.txtMultipleRate4.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Percentage2;
+            this.txtMultipleRate4.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Percentage2;
             this.txtMultipleRate4.DataValueMaxInclusive = 100D;
             this.txtMultipleRate4.DataValueMinInclusive = -100D;
             this.txtMultipleRate4.EditValue = 0;
@@ -1053,7 +1053,7 @@ namespace TPS
             this.txtMultipleStartAge4.DataCalcButtonVisible = false;
             this.txtMultipleStartAge4.DataValueAsDouble = 0D;
             this.txtMultipleStartAge4.DataValueAsInt = 0;
-            this.txtMultipleStartAge4.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Age;
+            this.txtMultipleStartAge4.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Age;
             this.txtMultipleStartAge4.DataValueMaxInclusive = 120D;
             this.txtMultipleStartAge4.DataValueMinInclusive = 0D;
             this.txtMultipleStartAge4.EditValue = new decimal(new int[] {
@@ -1082,7 +1082,7 @@ namespace TPS
             this.txtMultipleAmount4.DataCalcButtonVisible = false;
             this.txtMultipleAmount4.DataValueAsDouble = 0D;
             this.txtMultipleAmount4.DataValueAsInt = 0;
-            this.txtMultipleAmount4.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Currency0;
+            this.txtMultipleAmount4.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Currency0;
             this.txtMultipleAmount4.DataValueMaxInclusive = 1.7976931348623157E+308D;
             this.txtMultipleAmount4.DataValueMinInclusive = -1.7976931348623157E+308D;
             this.txtMultipleAmount4.EditValue = 0;
@@ -1104,7 +1104,7 @@ namespace TPS
             // 
             // txtMultipleName4
             // 
-            this.txtMultipleName4.DataValueDisplayFormat = CalcTPS.fcTextEdit.DataValueDisplayType.Text;
+            this.txtMultipleName4.DataValueDisplayFormat = TPS.fcTextEdit.DataValueDisplayType.Text;
             this.txtMultipleName4.EnterMoveNextControl = true;
             this.txtMultipleName4.Location = new System.Drawing.Point(10, 140);
             this.txtMultipleName4.Name = "txtMultipleName4";
@@ -1116,7 +1116,7 @@ namespace TPS
             this.txtMultipleRate3.DataCalcButtonVisible = false;
             this.txtMultipleRate3.DataValueAsDouble = 0D;
             this.txtMultipleRate3.DataValueAsInt = 0;
-            this.txtMultipleRate3.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Percentage2;
+            this.txtMultipleRate3.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Percentage2;
             this.txtMultipleRate3.DataValueMaxInclusive = 100D;
             this.txtMultipleRate3.DataValueMinInclusive = -100D;
             this.txtMultipleRate3.EditValue = 0;
@@ -1142,7 +1142,7 @@ namespace TPS
             this.txtMultipleStartAge3.DataCalcButtonVisible = false;
             this.txtMultipleStartAge3.DataValueAsDouble = 0D;
             this.txtMultipleStartAge3.DataValueAsInt = 0;
-            this.txtMultipleStartAge3.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Age;
+            this.txtMultipleStartAge3.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Age;
             this.txtMultipleStartAge3.DataValueMaxInclusive = 120D;
             this.txtMultipleStartAge3.DataValueMinInclusive = 0D;
             this.txtMultipleStartAge3.EditValue = new decimal(new int[] {
@@ -1171,7 +1171,7 @@ namespace TPS
             this.txtMultipleAmount3.DataCalcButtonVisible = false;
             this.txtMultipleAmount3.DataValueAsDouble = 0D;
             this.txtMultipleAmount3.DataValueAsInt = 0;
-            this.txtMultipleAmount3.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Currency0;
+            this.txtMultipleAmount3.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Currency0;
             this.txtMultipleAmount3.DataValueMaxInclusive = 1.7976931348623157E+308D;
             this.txtMultipleAmount3.DataValueMinInclusive = -1.7976931348623157E+308D;
             this.txtMultipleAmount3.EditValue = 0;
@@ -1193,7 +1193,7 @@ namespace TPS
             // 
             // txtMultipleName3
             // 
-            this.txtMultipleName3.DataValueDisplayFormat = CalcTPS.fcTextEdit.DataValueDisplayType.Text;
+            this.txtMultipleName3.DataValueDisplayFormat = TPS.fcTextEdit.DataValueDisplayType.Text;
             this.txtMultipleName3.EnterMoveNextControl = true;
             this.txtMultipleName3.Location = new System.Drawing.Point(10, 114);
             this.txtMultipleName3.Name = "txtMultipleName3";
@@ -1205,7 +1205,7 @@ namespace TPS
             this.txtMultipleRate2.DataCalcButtonVisible = false;
             this.txtMultipleRate2.DataValueAsDouble = 0D;
             this.txtMultipleRate2.DataValueAsInt = 0;
-            this.txtMultipleRate2.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Percentage2;
+            this.txtMultipleRate2.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Percentage2;
             this.txtMultipleRate2.DataValueMaxInclusive = 100D;
             this.txtMultipleRate2.DataValueMinInclusive = -100D;
             this.txtMultipleRate2.EditValue = 0;
@@ -1231,7 +1231,7 @@ namespace TPS
             this.txtMultipleStartAge2.DataCalcButtonVisible = false;
             this.txtMultipleStartAge2.DataValueAsDouble = 0D;
             this.txtMultipleStartAge2.DataValueAsInt = 0;
-            this.txtMultipleStartAge2.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Age;
+            this.txtMultipleStartAge2.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Age;
             this.txtMultipleStartAge2.DataValueMaxInclusive = 120D;
             this.txtMultipleStartAge2.DataValueMinInclusive = 0D;
             this.txtMultipleStartAge2.EditValue = new decimal(new int[] {
@@ -1260,7 +1260,7 @@ namespace TPS
             this.txtMultipleAmount2.DataCalcButtonVisible = false;
             this.txtMultipleAmount2.DataValueAsDouble = 0D;
             this.txtMultipleAmount2.DataValueAsInt = 0;
-            this.txtMultipleAmount2.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Currency0;
+            this.txtMultipleAmount2.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Currency0;
             this.txtMultipleAmount2.DataValueMaxInclusive = 1.7976931348623157E+308D;
             this.txtMultipleAmount2.DataValueMinInclusive = -1.7976931348623157E+308D;
             this.txtMultipleAmount2.EditValue = 0;
@@ -1282,7 +1282,7 @@ namespace TPS
             // 
             // txtMultipleName2
             // 
-            this.txtMultipleName2.DataValueDisplayFormat = CalcTPS.fcTextEdit.DataValueDisplayType.Text;
+            this.txtMultipleName2.DataValueDisplayFormat = TPS.fcTextEdit.DataValueDisplayType.Text;
             this.txtMultipleName2.EnterMoveNextControl = true;
             this.txtMultipleName2.Location = new System.Drawing.Point(10, 88);
             this.txtMultipleName2.Name = "txtMultipleName2";
@@ -1294,7 +1294,7 @@ namespace TPS
             this.txtMultipleRate1.DataCalcButtonVisible = false;
             this.txtMultipleRate1.DataValueAsDouble = 0D;
             this.txtMultipleRate1.DataValueAsInt = 0;
-            this.txtMultipleRate1.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Percentage2;
+            this.txtMultipleRate1.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Percentage2;
             this.txtMultipleRate1.DataValueMaxInclusive = 100D;
             this.txtMultipleRate1.DataValueMinInclusive = -100D;
             this.txtMultipleRate1.EditValue = 0;
@@ -1320,7 +1320,7 @@ namespace TPS
             this.txtMultipleStartAge1.DataCalcButtonVisible = false;
             this.txtMultipleStartAge1.DataValueAsDouble = 0D;
             this.txtMultipleStartAge1.DataValueAsInt = 0;
-            this.txtMultipleStartAge1.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Age;
+            this.txtMultipleStartAge1.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Age;
             this.txtMultipleStartAge1.DataValueMaxInclusive = 120D;
             this.txtMultipleStartAge1.DataValueMinInclusive = 0D;
             this.txtMultipleStartAge1.EditValue = new decimal(new int[] {
@@ -1349,7 +1349,7 @@ namespace TPS
             this.txtMultipleAmount1.DataCalcButtonVisible = false;
             this.txtMultipleAmount1.DataValueAsDouble = 0D;
             this.txtMultipleAmount1.DataValueAsInt = 0;
-            this.txtMultipleAmount1.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Currency0;
+            this.txtMultipleAmount1.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Currency0;
             this.txtMultipleAmount1.DataValueMaxInclusive = 1.7976931348623157E+308D;
             this.txtMultipleAmount1.DataValueMinInclusive = -1.7976931348623157E+308D;
             this.txtMultipleAmount1.EditValue = 0;
@@ -1371,7 +1371,7 @@ namespace TPS
             // 
             // txtMultipleName1
             // 
-            this.txtMultipleName1.DataValueDisplayFormat = CalcTPS.fcTextEdit.DataValueDisplayType.Text;
+            this.txtMultipleName1.DataValueDisplayFormat = TPS.fcTextEdit.DataValueDisplayType.Text;
             this.txtMultipleName1.EnterMoveNextControl = true;
             this.txtMultipleName1.Location = new System.Drawing.Point(10, 62);
             this.txtMultipleName1.Name = "txtMultipleName1";

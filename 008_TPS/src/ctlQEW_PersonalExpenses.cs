@@ -238,30 +238,30 @@ namespace TPS
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject9 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject10 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject11 = new DevExpress.Utils.SerializableAppearanceObject();
-            this.txtUtilities = new CalcTPS.fcNumericEdit();
-            this.txtTransportation = new CalcTPS.fcNumericEdit();
-            this.txtClothing = new CalcTPS.fcNumericEdit();
-            this.txtMisc = new CalcTPS.fcNumericEdit();
+            this.txtUtilities = new TPS.fcNumericEdit();
+            this.txtTransportation = new TPS.fcNumericEdit();
+            this.txtClothing = new TPS.fcNumericEdit();
+            this.txtMisc = new TPS.fcNumericEdit();
             this.lblTransportation = new System.Windows.Forms.Label();
             this.lblClothing = new System.Windows.Forms.Label();
             this.lblMisc = new System.Windows.Forms.Label();
             this.lblUtilities = new System.Windows.Forms.Label();
             this.lblMonthlyAmount = new System.Windows.Forms.Label();
-            this.txtGifts = new CalcTPS.fcNumericEdit();
-            this.txtPersonal = new CalcTPS.fcNumericEdit();
-            this.txtChildren = new CalcTPS.fcNumericEdit();
-            this.txtHousehold = new CalcTPS.fcNumericEdit();
+            this.txtGifts = new TPS.fcNumericEdit();
+            this.txtPersonal = new TPS.fcNumericEdit();
+            this.txtChildren = new TPS.fcNumericEdit();
+            this.txtHousehold = new TPS.fcNumericEdit();
             this.lblPersonal = new System.Windows.Forms.Label();
             this.lblChildren = new System.Windows.Forms.Label();
             this.lblHousehold = new System.Windows.Forms.Label();
             this.lblGifts = new System.Windows.Forms.Label();
-            this.txtFood = new CalcTPS.fcNumericEdit();
+            this.txtFood = new TPS.fcNumericEdit();
             this.lblFood = new System.Windows.Forms.Label();
             this.lblFootnote = new System.Windows.Forms.Label();
             this.lblPostRetirementRate = new System.Windows.Forms.Label();
             this.lblPreRetirementRate = new System.Windows.Forms.Label();
-            this.txtPostRetirementRate = new CalcTPS.fcNumericEdit();
-            this.txtPreRetirementRate = new CalcTPS.fcNumericEdit();
+            this.txtPostRetirementRate = new TPS.fcNumericEdit();
+            this.txtPreRetirementRate = new TPS.fcNumericEdit();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             ((System.ComponentModel.ISupportInitialize)(this.pbIcon)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtUtilities.Properties)).BeginInit();
@@ -362,7 +362,7 @@ namespace TPS
             this.txtUtilities.DataCalcButtonVisible = false;
             this.txtUtilities.DataValueAsDouble = 0D;
             this.txtUtilities.DataValueAsInt = ((int)(0));
-            this.txtUtilities.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Balance;
+            this.txtUtilities.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Balance;
             this.txtUtilities.DataValueMaxInclusive = 1.7976931348623157E+308D;
             this.txtUtilities.DataValueMinInclusive = 0D;
             this.txtUtilities.EditValue = new decimal(new int[] {
@@ -391,7 +391,7 @@ namespace TPS
             this.txtTransportation.DataCalcButtonVisible = false;
             this.txtTransportation.DataValueAsDouble = 0D;
             this.txtTransportation.DataValueAsInt = ((int)(0));
-            this.txtTransportation.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Balance;
+            this.txtTransportation.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Balance;
             this.txtTransportation.DataValueMaxInclusive = 1.7976931348623157E+308D;
             this.txtTransportation.DataValueMinInclusive = 0D;
             this.txtTransportation.EditValue = new decimal(new int[] {
@@ -420,7 +420,7 @@ namespace TPS
             this.txtClothing.DataCalcButtonVisible = false;
             this.txtClothing.DataValueAsDouble = 0D;
             this.txtClothing.DataValueAsInt = ((int)(0));
-            this.txtClothing.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Balance;
+            this.txtClothing.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Balance;
             this.txtClothing.DataValueMaxInclusive = 1.7976931348623157E+308D;
             this.txtClothing.DataValueMinInclusive = 0D;
             this.txtClothing.EditValue = new decimal(new int[] {
@@ -449,7 +449,7 @@ namespace TPS
             this.txtMisc.DataCalcButtonVisible = false;
             this.txtMisc.DataValueAsDouble = 0D;
             this.txtMisc.DataValueAsInt = ((int)(0));
-            this.txtMisc.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Balance;
+            this.txtMisc.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Balance;
             this.txtMisc.DataValueMaxInclusive = 1.7976931348623157E+308D;
             this.txtMisc.DataValueMinInclusive = 0D;
             this.txtMisc.EditValue = new decimal(new int[] {
@@ -523,7 +523,7 @@ namespace TPS
             this.txtGifts.DataCalcButtonVisible = false;
             this.txtGifts.DataValueAsDouble = 0D;
             this.txtGifts.DataValueAsInt = ((int)(0));
-            this.txtGifts.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Balance;
+            this.txtGifts.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Balance;
             this.txtGifts.DataValueMaxInclusive = 1.7976931348623157E+308D;
             this.txtGifts.DataValueMinInclusive = 0D;
             this.txtGifts.EditValue = new decimal(new int[] {
@@ -552,7 +552,7 @@ namespace TPS
             this.txtPersonal.DataCalcButtonVisible = false;
             this.txtPersonal.DataValueAsDouble = 0D;
             this.txtPersonal.DataValueAsInt = ((int)(0));
-            this.txtPersonal.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Balance;
+            this.txtPersonal.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Balance;
             this.txtPersonal.DataValueMaxInclusive = 1.7976931348623157E+308D;
             this.txtPersonal.DataValueMinInclusive = 0D;
             this.txtPersonal.EditValue = new decimal(new int[] {
@@ -581,7 +581,7 @@ namespace TPS
             this.txtChildren.DataCalcButtonVisible = false;
             this.txtChildren.DataValueAsDouble = 0D;
             this.txtChildren.DataValueAsInt = ((int)(0));
-            this.txtChildren.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Balance;
+            this.txtChildren.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Balance;
             this.txtChildren.DataValueMaxInclusive = 1.7976931348623157E+308D;
             this.txtChildren.DataValueMinInclusive = 0D;
             this.txtChildren.EditValue = new decimal(new int[] {
@@ -610,7 +610,7 @@ namespace TPS
             this.txtHousehold.DataCalcButtonVisible = false;
             this.txtHousehold.DataValueAsDouble = 0D;
             this.txtHousehold.DataValueAsInt = ((int)(0));
-            this.txtHousehold.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Balance;
+            this.txtHousehold.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Balance;
             this.txtHousehold.DataValueMaxInclusive = 1.7976931348623157E+308D;
             this.txtHousehold.DataValueMinInclusive = 0D;
             this.txtHousehold.EditValue = new decimal(new int[] {
@@ -675,7 +675,7 @@ namespace TPS
             this.txtFood.DataCalcButtonVisible = false;
             this.txtFood.DataValueAsDouble = 0D;
             this.txtFood.DataValueAsInt = ((int)(0));
-            this.txtFood.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Balance;
+            this.txtFood.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Balance;
             this.txtFood.DataValueMaxInclusive = 1.7976931348623157E+308D;
             this.txtFood.DataValueMinInclusive = 0D;
             this.txtFood.EditValue = new decimal(new int[] {
@@ -737,7 +737,7 @@ namespace TPS
             this.txtPostRetirementRate.DataCalcButtonVisible = false;
             this.txtPostRetirementRate.DataValueAsDouble = 0D;
             this.txtPostRetirementRate.DataValueAsInt = ((int)(0));
-            this.txtPostRetirementRate.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Percentage2;
+            this.txtPostRetirementRate.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Percentage2;
             this.txtPostRetirementRate.DataValueMaxInclusive = 100D;
             this.txtPostRetirementRate.DataValueMinInclusive = -100D;
             this.txtPostRetirementRate.EditValue = 0;
@@ -763,7 +763,7 @@ namespace TPS
             this.txtPreRetirementRate.DataCalcButtonVisible = false;
             this.txtPreRetirementRate.DataValueAsDouble = 0D;
             this.txtPreRetirementRate.DataValueAsInt = ((int)(0));
-            this.txtPreRetirementRate.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Percentage2;
+            this.txtPreRetirementRate.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Percentage2;
             this.txtPreRetirementRate.DataValueMaxInclusive = 100D;
             this.txtPreRetirementRate.DataValueMinInclusive = -100D;
             this.txtPreRetirementRate.EditValue = 0;

@@ -158,7 +158,7 @@ namespace TPS
                 // so the database is contacted only when this step queued new assets.
                 if (TPSContext.TPSdata.Scenario_Asset.GetChanges() != null)
                 {
-                    this.TAM.Scenario_AssetTableAdapter.Update(TPSContext.TPSdata.Scenario_Asset);
+                    TAM.Scenario_AssetTableAdapter.Update(TPSContext.TPSdata.Scenario_Asset);
                     // AcceptChanges must follow Update. Run first, it would mark the new rows
                     // Unchanged and Update would write nothing. If Update throws, this line is
                     // skipped, the rows stay Added and the method returns false.

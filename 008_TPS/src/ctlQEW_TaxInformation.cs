@@ -189,7 +189,7 @@ namespace TPS
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject5 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject6 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject7 = new DevExpress.Utils.SerializableAppearanceObject();
-            this.grpFilingStatus = new CalcTPS.fcGroupBoxControl();
+            this.grpFilingStatus = new TPS.fcGroupBoxControl();
             this.rbHeadOfHousehold = new System.Windows.Forms.RadioButton();
             this.rbJoint = new System.Windows.Forms.RadioButton();
             this.rbSingle = new System.Windows.Forms.RadioButton();
@@ -201,13 +201,13 @@ namespace TPS
             this.lblOtherTax = new System.Windows.Forms.Label();
             this.lblAnnualAmount = new System.Windows.Forms.Label();
             this.lblExemptions = new System.Windows.Forms.Label();
-            this.txtExemptions = new CalcTPS.fcNumericEdit();
-            this.txtCharitableContributions = new CalcTPS.fcNumericEdit();
-            this.txtMedicalExpenses = new CalcTPS.fcNumericEdit();
-            this.txtMiscellaneous = new CalcTPS.fcNumericEdit();
-            this.txtTaxDeductableInterest = new CalcTPS.fcNumericEdit();
-            this.txtPropertyTax = new CalcTPS.fcNumericEdit();
-            this.txtOther = new CalcTPS.fcNumericEdit();
+            this.txtExemptions = new TPS.fcNumericEdit();
+            this.txtCharitableContributions = new TPS.fcNumericEdit();
+            this.txtMedicalExpenses = new TPS.fcNumericEdit();
+            this.txtMiscellaneous = new TPS.fcNumericEdit();
+            this.txtTaxDeductableInterest = new TPS.fcNumericEdit();
+            this.txtPropertyTax = new TPS.fcNumericEdit();
+            this.txtOther = new TPS.fcNumericEdit();
             ((System.ComponentModel.ISupportInitialize)(this.pbIcon)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grpFilingStatus)).BeginInit();
             this.grpFilingStatus.SuspendLayout();
@@ -434,7 +434,7 @@ namespace TPS
             this.txtExemptions.DataCalcButtonVisible = false;
             this.txtExemptions.DataValueAsDouble = 0D;
             this.txtExemptions.DataValueAsInt = 0;
-            this.txtExemptions.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Count;
+            this.txtExemptions.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Count;
             this.txtExemptions.DataValueMaxInclusive = 100D;
             this.txtExemptions.DataValueMinInclusive = 0D;
             this.txtExemptions.EditValue = new decimal(new int[] {
@@ -463,7 +463,7 @@ namespace TPS
             this.txtCharitableContributions.DataCalcButtonVisible = false;
             this.txtCharitableContributions.DataValueAsDouble = 0D;
             this.txtCharitableContributions.DataValueAsInt = 0;
-            this.txtCharitableContributions.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Currency0;
+            this.txtCharitableContributions.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Currency0;
             this.txtCharitableContributions.DataValueMaxInclusive = double.MaxValue;
             this.txtCharitableContributions.DataValueMinInclusive = 0D;
             this.txtCharitableContributions.EditValue = 0;
@@ -488,7 +488,7 @@ namespace TPS
             this.txtMedicalExpenses.DataCalcButtonVisible = false;
             this.txtMedicalExpenses.DataValueAsDouble = 0D;
             this.txtMedicalExpenses.DataValueAsInt = 0;
-            this.txtMedicalExpenses.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Currency0;
+            this.txtMedicalExpenses.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Currency0;
             this.txtMedicalExpenses.DataValueMaxInclusive = double.MaxValue;
             this.txtMedicalExpenses.DataValueMinInclusive = 0D;
             this.txtMedicalExpenses.EditValue = 0;
@@ -513,7 +513,7 @@ namespace TPS
             this.txtMiscellaneous.DataCalcButtonVisible = false;
             this.txtMiscellaneous.DataValueAsDouble = 0D;
             this.txtMiscellaneous.DataValueAsInt = 0;
-            this.txtMiscellaneous.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Currency0;
+            this.txtMiscellaneous.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Currency0;
             this.txtMiscellaneous.DataValueMaxInclusive = double.MaxValue;
             this.txtMiscellaneous.DataValueMinInclusive = 0D;
             this.txtMiscellaneous.EditValue = 0;
@@ -538,7 +538,7 @@ namespace TPS
             this.txtTaxDeductableInterest.DataCalcButtonVisible = false;
             this.txtTaxDeductableInterest.DataValueAsDouble = 0D;
             this.txtTaxDeductableInterest.DataValueAsInt = 0;
-            this.txtTaxDeductableInterest.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Currency0;
+            this.txtTaxDeductableInterest.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Currency0;
             this.txtTaxDeductableInterest.DataValueMaxInclusive = double.MaxValue;
             this.txtTaxDeductableInterest.DataValueMinInclusive = 0D;
             this.txtTaxDeductableInterest.EditValue = 0;
@@ -563,7 +563,7 @@ namespace TPS
             this.txtPropertyTax.DataCalcButtonVisible = false;
             this.txtPropertyTax.DataValueAsDouble = 0D;
             this.txtPropertyTax.DataValueAsInt = 0;
-            this.txtPropertyTax.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Currency0;
+            this.txtPropertyTax.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Currency0;
             this.txtPropertyTax.DataValueMaxInclusive = double.MaxValue;
             this.txtPropertyTax.DataValueMinInclusive = 0D;
             this.txtPropertyTax.EditValue = 0;
@@ -588,7 +588,7 @@ namespace TPS
             this.txtOther.DataCalcButtonVisible = false;
             this.txtOther.DataValueAsDouble = 0D;
             this.txtOther.DataValueAsInt = 0;
-            this.txtOther.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Currency0;
+            this.txtOther.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Currency0;
             this.txtOther.DataValueMaxInclusive = double.MaxValue;
             this.txtOther.DataValueMinInclusive = 0D;
             this.txtOther.EditValue = 0;

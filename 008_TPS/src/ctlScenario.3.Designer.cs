@@ -64,7 +64,7 @@ namespace TPS
             this.txtIndiv2DeferRmdStartAge.DataCalcButtonVisible = false;
             this.txtIndiv2DeferRmdStartAge.DataValueAsDouble = 0D;
             this.txtIndiv2DeferRmdStartAge.DataValueAsInt = 0;
-            this.txtIndiv2DeferRmdStartAge.DataValueDisplayFormat = fcControlsLibrary.fcNumericEdit.DataValueDisplayType.Age;
+            this.txtIndiv2DeferRmdStartAge.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Age;
             this.txtIndiv2DeferRmdStartAge.DataValueMaxInclusive = 120D;
             this.txtIndiv2DeferRmdStartAge.DataValueMinInclusive = 0D;
             this.txtIndiv2DeferRmdStartAge.EditValue = new decimal(new int[] {
@@ -98,7 +98,7 @@ namespace TPS
             this.txtIndiv1DeferRmdStartAge.DataCalcButtonVisible = false;
             this.txtIndiv1DeferRmdStartAge.DataValueAsDouble = 0D;
             this.txtIndiv1DeferRmdStartAge.DataValueAsInt = 0;
-            this.txtIndiv1DeferRmdStartAge.DataValueDisplayFormat = fcControlsLibrary.fcNumericEdit.DataValueDisplayType.Age;
+            this.txtIndiv1DeferRmdStartAge.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Age;
             this.txtIndiv1DeferRmdStartAge.DataValueMaxInclusive = 120D;
             this.txtIndiv1DeferRmdStartAge.DataValueMinInclusive = 0D;
             this.txtIndiv1DeferRmdStartAge.EditValue = new decimal(new int[] {
@@ -225,7 +225,7 @@ namespace TPS
             this.txtEffectivePreRetirementTaxRate.DataCalcButtonVisible = false;
             this.txtEffectivePreRetirementTaxRate.DataValueAsDouble = 0D;
             this.txtEffectivePreRetirementTaxRate.DataValueAsInt = 0;
-            this.txtEffectivePreRetirementTaxRate.DataValueDisplayFormat = fcControlsLibrary.fcNumericEdit.DataValueDisplayType.Percentage2;
+            this.txtEffectivePreRetirementTaxRate.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Percentage2;
             this.txtEffectivePreRetirementTaxRate.DataValueMaxInclusive = 120D;
             this.txtEffectivePreRetirementTaxRate.DataValueMinInclusive = 0D;
             this.txtEffectivePreRetirementTaxRate.EditValue = 0;
@@ -304,7 +304,7 @@ namespace TPS
             // lblReallocateReinvestmentTaxableSurplusPct
             // 
             this.lblReallocateReinvestmentTaxableSurplusPct.DataValueAsDouble = 0D;
-            this.lblReallocateReinvestmentTaxableSurplusPct.DataValueDisplayFormat = fcControlsLibrary.fcBoxedInfoLabel.DataValueDisplayType.Percentage2;
+            this.lblReallocateReinvestmentTaxableSurplusPct.DataValueDisplayFormat = TPS.fcBoxedInfoLabel.DataValueDisplayType.Percentage2;
             this.lblReallocateReinvestmentTaxableSurplusPct.Enabled = false;
             this.lblReallocateReinvestmentTaxableSurplusPct.Location = new System.Drawing.Point(170, 64);
             this.lblReallocateReinvestmentTaxableSurplusPct.Name = "lblReallocateReinvestmentTaxableSurplusPct";
@@ -321,7 +321,7 @@ namespace TPS
             // lblReinvestTaxableSurplusPct
             // 
             this.lblReinvestTaxableSurplusPct.DataValueAsDouble = 0D;
-            this.lblReinvestTaxableSurplusPct.DataValueDisplayFormat = fcControlsLibrary.fcBoxedInfoLabel.DataValueDisplayType.Percentage2;
+            this.lblReinvestTaxableSurplusPct.DataValueDisplayFormat = TPS.fcBoxedInfoLabel.DataValueDisplayType.Percentage2;
             this.lblReinvestTaxableSurplusPct.Enabled = false;
             this.lblReinvestTaxableSurplusPct.Location = new System.Drawing.Point(170, 42);
             this.lblReinvestTaxableSurplusPct.Name = "lblReinvestTaxableSurplusPct";
@@ -338,7 +338,7 @@ namespace TPS
             // lblReallocateReinvestmentTaxDeferredSurplusPct
             // 
             this.lblReallocateReinvestmentTaxDeferredSurplusPct.DataValueAsDouble = 0D;
-            this.lblReallocateReinvestmentTaxDeferredSurplusPct.DataValueDisplayFormat = fcControlsLibrary.fcBoxedInfoLabel.DataValueDisplayType.Percentage2;
+            this.lblReallocateReinvestmentTaxDeferredSurplusPct.DataValueDisplayFormat = TPS.fcBoxedInfoLabel.DataValueDisplayType.Percentage2;
             this.lblReallocateReinvestmentTaxDeferredSurplusPct.Enabled = false;
             this.lblReallocateReinvestmentTaxDeferredSurplusPct.Location = new System.Drawing.Point(240, 64);
             this.lblReallocateReinvestmentTaxDeferredSurplusPct.Name = "lblReallocateReinvestmentTaxDeferredSurplusPct";
@@ -355,7 +355,7 @@ namespace TPS
             // lblReinvestTaxDeferredSurplusPct
             // 
             this.lblReinvestTaxDeferredSurplusPct.DataValueAsDouble = 0D;
-            this.lblReinvestTaxDeferredSurplusPct.DataValueDisplayFormat = fcControlsLibrary.fcBoxedInfoLabel.DataValueDisplayType.Percentage2;
+            this.lblReinvestTaxDeferredSurplusPct.DataValueDisplayFormat = TPS.fcBoxedInfoLabel.DataValueDisplayType.Percentage2;
             this.lblReinvestTaxDeferredSurplusPct.Enabled = false;
             this.lblReinvestTaxDeferredSurplusPct.Location = new System.Drawing.Point(240, 42);
             this.lblReinvestTaxDeferredSurplusPct.Name = "lblReinvestTaxDeferredSurplusPct";
@@ -372,7 +372,7 @@ namespace TPS
             // lblReallocateReinvestmentTaxFreeSurplusPct
             // 
             this.lblReallocateReinvestmentTaxFreeSurplusPct.DataValueAsDouble = 0D;
-            this.lblReallocateReinvestmentTaxFreeSurplusPct.DataValueDisplayFormat = fcControlsLibrary.fcBoxedInfoLabel.DataValueDisplayType.Percentage2;
+            this.lblReallocateReinvestmentTaxFreeSurplusPct.DataValueDisplayFormat = TPS.fcBoxedInfoLabel.DataValueDisplayType.Percentage2;
             this.lblReallocateReinvestmentTaxFreeSurplusPct.Enabled = false;
             this.lblReallocateReinvestmentTaxFreeSurplusPct.Location = new System.Drawing.Point(310, 64);
             this.lblReallocateReinvestmentTaxFreeSurplusPct.Name = "lblReallocateReinvestmentTaxFreeSurplusPct";
@@ -389,7 +389,7 @@ namespace TPS
             // lblReinvestTaxFreeSurplusPct
             // 
             this.lblReinvestTaxFreeSurplusPct.DataValueAsDouble = 0D;
-            this.lblReinvestTaxFreeSurplusPct.DataValueDisplayFormat = fcControlsLibrary.fcBoxedInfoLabel.DataValueDisplayType.Percentage2;
+            this.lblReinvestTaxFreeSurplusPct.DataValueDisplayFormat = TPS.fcBoxedInfoLabel.DataValueDisplayType.Percentage2;
             this.lblReinvestTaxFreeSurplusPct.Enabled = false;
             this.lblReinvestTaxFreeSurplusPct.Location = new System.Drawing.Point(310, 42);
             this.lblReinvestTaxFreeSurplusPct.Name = "lblReinvestTaxFreeSurplusPct";
@@ -406,7 +406,7 @@ namespace TPS
             // lblReallocateReinvestmentOtherSurplusPct
             // 
             this.lblReallocateReinvestmentOtherSurplusPct.DataValueAsDouble = 0D;
-            this.lblReallocateReinvestmentOtherSurplusPct.DataValueDisplayFormat = fcControlsLibrary.fcBoxedInfoLabel.DataValueDisplayType.Percentage2;
+            this.lblReallocateReinvestmentOtherSurplusPct.DataValueDisplayFormat = TPS.fcBoxedInfoLabel.DataValueDisplayType.Percentage2;
             this.lblReallocateReinvestmentOtherSurplusPct.Enabled = false;
             this.lblReallocateReinvestmentOtherSurplusPct.Location = new System.Drawing.Point(380, 64);
             this.lblReallocateReinvestmentOtherSurplusPct.Name = "lblReallocateReinvestmentOtherSurplusPct";
@@ -423,7 +423,7 @@ namespace TPS
             // lblReinvestOtherSurplusPct
             // 
             this.lblReinvestOtherSurplusPct.DataValueAsDouble = 0D;
-            this.lblReinvestOtherSurplusPct.DataValueDisplayFormat = fcControlsLibrary.fcBoxedInfoLabel.DataValueDisplayType.Percentage2;
+            this.lblReinvestOtherSurplusPct.DataValueDisplayFormat = TPS.fcBoxedInfoLabel.DataValueDisplayType.Percentage2;
             this.lblReinvestOtherSurplusPct.Enabled = false;
             this.lblReinvestOtherSurplusPct.Location = new System.Drawing.Point(380, 42);
             this.lblReinvestOtherSurplusPct.Name = "lblReinvestOtherSurplusPct";
@@ -440,7 +440,7 @@ namespace TPS
             // lblReallocateTotal
             // 
             this.lblReallocateTotal.DataValueAsDouble = 0D;
-            this.lblReallocateTotal.DataValueDisplayFormat = fcControlsLibrary.fcBoxedInfoLabel.DataValueDisplayType.Percentage2;
+            this.lblReallocateTotal.DataValueDisplayFormat = TPS.fcBoxedInfoLabel.DataValueDisplayType.Percentage2;
             this.lblReallocateTotal.Enabled = false;
             this.lblReallocateTotal.Location = new System.Drawing.Point(457, 64);
             this.lblReallocateTotal.Name = "lblReallocateTotal";
@@ -457,7 +457,7 @@ namespace TPS
             // lblReinvestTotal
             // 
             this.lblReinvestTotal.DataValueAsDouble = 0D;
-            this.lblReinvestTotal.DataValueDisplayFormat = fcControlsLibrary.fcBoxedInfoLabel.DataValueDisplayType.Percentage2;
+            this.lblReinvestTotal.DataValueDisplayFormat = TPS.fcBoxedInfoLabel.DataValueDisplayType.Percentage2;
             this.lblReinvestTotal.Enabled = false;
             this.lblReinvestTotal.Location = new System.Drawing.Point(457, 42);
             this.lblReinvestTotal.Name = "lblReinvestTotal";
@@ -485,7 +485,7 @@ namespace TPS
             this.txtReallocateReinvestmentAge.DataCalcButtonVisible = false;
             this.txtReallocateReinvestmentAge.DataValueAsDouble = 0D;
             this.txtReallocateReinvestmentAge.DataValueAsInt = 0;
-            this.txtReallocateReinvestmentAge.DataValueDisplayFormat = fcControlsLibrary.fcNumericEdit.DataValueDisplayType.Age;
+            this.txtReallocateReinvestmentAge.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Age;
             this.txtReallocateReinvestmentAge.DataValueMaxInclusive = 120D;
             this.txtReallocateReinvestmentAge.DataValueMinInclusive = 0D;
             this.txtReallocateReinvestmentAge.EditValue = new decimal(new int[] {

@@ -78,14 +78,14 @@ using static CalcTPS.TPSDataSet;
         // sends nothing to the database.
         if (TPSContext.TPSdefault.Client_Individual.GetChanges() != null)
         {
-          this.TAM.Client_IndividualTableAdapter.Update(TPSContext.TPSdefault.Client_Individual);
+          TAM.Client_IndividualTableAdapter.Update(TPSContext.TPSdefault.Client_Individual);
           // AcceptChanges runs only after Update returns, so if Update throws, the rows stay
           // modified and the catch below only logs the error.
           TPSContext.TPSdefault.Client_Individual.AcceptChanges();
         }
         if (TPSContext.TPSdefault.Scenario_TaxData.GetChanges() != null)
         {
-          this.TAM.Scenario_TaxDataTableAdapter.Update(TPSContext.TPSdefault.Scenario_TaxData);
+          TAM.Scenario_TaxDataTableAdapter.Update(TPSContext.TPSdefault.Scenario_TaxData);
           TPSContext.TPSdefault.Scenario_TaxData.AcceptChanges();
         }
 

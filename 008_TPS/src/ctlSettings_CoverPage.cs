@@ -126,7 +126,7 @@ namespace TPS
 				// The adapter is called only when the edit above actually changed the table.
 				if (TPSContext.TPSdefault.ScenarioList.GetChanges() != null)
 				{
-					this.TAM.ScenarioListTableAdapter.Update(TPSContext.TPSdefault.ScenarioList);
+					TAM.ScenarioListTableAdapter.Update(TPSContext.TPSdefault.ScenarioList);
 					TPSContext.TPSdefault.ScenarioList.AcceptChanges();
 				}
 			}
@@ -169,13 +169,13 @@ namespace TPS
 					// rows marked as changed.
 					if (TPSContext.TPSdefault.Advisor_Planner.GetChanges() != null)
 					{
-						this.TAM.Advisor_PlannerTableAdapter.Update(TPSContext.TPSdefault.Advisor_Planner);
+						TAM.Advisor_PlannerTableAdapter.Update(TPSContext.TPSdefault.Advisor_Planner);
 						TPSContext.TPSdefault.Advisor_Planner.AcceptChanges();
 					}
 
 					if (TPSContext.TPSdata.Advisor_Planner.GetChanges() != null)
 					{
-						this.TAM.Advisor_PlannerTableAdapter.Update(TPSContext.TPSdata.Advisor_Planner);
+						TAM.Advisor_PlannerTableAdapter.Update(TPSContext.TPSdata.Advisor_Planner);
 						TPSContext.TPSdata.Advisor_Planner.AcceptChanges();
 					}
 				}
@@ -236,13 +236,13 @@ namespace TPS
 
 						if (TPSContext.TPSdefault.Advisor_Planner.GetChanges() != null)
 						{
-							this.TAM.Advisor_PlannerTableAdapter.Update(TPSContext.TPSdefault.Advisor_Planner);
+							TAM.Advisor_PlannerTableAdapter.Update(TPSContext.TPSdefault.Advisor_Planner);
 							TPSContext.TPSdefault.Advisor_Planner.AcceptChanges();
 						}
 
 						if (TPSContext.TPSdata.Advisor_Planner.GetChanges() != null)
 						{
-							this.TAM.Advisor_PlannerTableAdapter.Update(TPSContext.TPSdata.Advisor_Planner);
+							TAM.Advisor_PlannerTableAdapter.Update(TPSContext.TPSdata.Advisor_Planner);
 							TPSContext.TPSdata.Advisor_Planner.AcceptChanges();
 						}
 					}

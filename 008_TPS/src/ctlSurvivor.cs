@@ -142,7 +142,7 @@ namespace TPS
               {
                   if (TPSContext.TPSdata.ScenarioList.GetChanges() != null)
                   {
-                      this.TAM.ScenarioListTableAdapter.Update(TPSContext.TPSdata.ScenarioList);
+                      TAM.ScenarioListTableAdapter.Update(TPSContext.TPSdata.ScenarioList);
                       // AcceptChanges runs after a successful Update so the saved rows count as
                       // unchanged. Without it, the next GetChanges would return them again and
                       // they would be written twice.
@@ -161,7 +161,7 @@ namespace TPS
               {
                   if (TPSContext.TPSdata.Scenario_ScenarioIndiv.GetChanges() != null)
                   {
-                      this.TAM.Scenario_ScenarioIndivTableAdapter.Update(TPSContext.TPSdata.Scenario_ScenarioIndiv);
+                      TAM.Scenario_ScenarioIndivTableAdapter.Update(TPSContext.TPSdata.Scenario_ScenarioIndiv);
                       TPSContext.TPSdata.Scenario_ScenarioIndiv.AcceptChanges();
 
                       Client.ClientModified = true;
@@ -214,29 +214,29 @@ namespace TPS
 			this.grpSurvivorCashNeeds = new fcGroupBoxControl();
 			this.lblISCNIndiv2Caption = new DevExpress.XtraEditors.LabelControl();
 			this.lblISCNIndiv1Caption = new DevExpress.XtraEditors.LabelControl();
-			this.txtIndiv2OtherSurvivorAmt = new CalcTPS.fcNumericEdit();
-			this.txtIndiv2EmergencyFundAmt = new CalcTPS.fcNumericEdit();
-			this.txtIndiv2FinalExpenseAmt = new CalcTPS.fcNumericEdit();
-			this.txtIndiv1OtherSurvivorAmt = new CalcTPS.fcNumericEdit();
-			this.txtIndiv1EmergencyFundAmt = new CalcTPS.fcNumericEdit();
-			this.txtIndiv1FinalExpenseAmt = new CalcTPS.fcNumericEdit();
+			this.txtIndiv2OtherSurvivorAmt = new TPS.fcNumericEdit();
+			this.txtIndiv2EmergencyFundAmt = new TPS.fcNumericEdit();
+			this.txtIndiv2FinalExpenseAmt = new TPS.fcNumericEdit();
+			this.txtIndiv1OtherSurvivorAmt = new TPS.fcNumericEdit();
+			this.txtIndiv1EmergencyFundAmt = new TPS.fcNumericEdit();
+			this.txtIndiv1FinalExpenseAmt = new TPS.fcNumericEdit();
 			this.lblFinalExpensesCaption = new System.Windows.Forms.Label();
 			this.lblOtherCaption = new System.Windows.Forms.Label();
 			this.lblEmergencyCaption = new System.Windows.Forms.Label();
 			this.lblFootnote = new System.Windows.Forms.Label();
-			this.chkShowOtherSurvivorAmtOnEstateRpt = new CalcTPS.fcCheckBox();
+			this.chkShowOtherSurvivorAmtOnEstateRpt = new TPS.fcCheckBox();
 			this.grpCapitalRetention = new fcGroupBoxControl();
 			this.lblCRIndiv2Caption = new DevExpress.XtraEditors.LabelControl();
 			this.lblCRIndiv1Caption = new DevExpress.XtraEditors.LabelControl();
-			this.txtIndiv2CapitalRetainedAfterDeathAmt = new CalcTPS.fcNumericEdit();
-			this.txtIndiv1CapitalRetainedAfterDeathAmt = new CalcTPS.fcNumericEdit();
+			this.txtIndiv2CapitalRetainedAfterDeathAmt = new TPS.fcNumericEdit();
+			this.txtIndiv1CapitalRetainedAfterDeathAmt = new TPS.fcNumericEdit();
 			this.lblAmountCaption = new System.Windows.Forms.Label();
 			this.grpTaxRate = new fcGroupBoxControl();
 			this.lblTaxIndiv2Caption = new DevExpress.XtraEditors.LabelControl();
 			this.lblTaxIndiv1Caption = new DevExpress.XtraEditors.LabelControl();
 			this.lblSurvivorTaxRateFootnote = new System.Windows.Forms.Label();
-			this.txtIndiv2EarnedIncomeTaxRate = new CalcTPS.fcNumericEdit();
-			this.txtIndiv1EarnedIncomeTaxRate = new CalcTPS.fcNumericEdit();
+			this.txtIndiv2EarnedIncomeTaxRate = new TPS.fcNumericEdit();
+			this.txtIndiv1EarnedIncomeTaxRate = new TPS.fcNumericEdit();
 			this.lblSurvivorTaxRateCaption = new System.Windows.Forms.Label();
 			((System.ComponentModel.ISupportInitialize)(this._errorProvider)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this._infoProvider)).BeginInit();
@@ -324,7 +324,7 @@ namespace TPS
 			this.txtIndiv2OtherSurvivorAmt.DataCalcButtonVisible = false;
 			this.txtIndiv2OtherSurvivorAmt.DataValueAsDouble = 0D;
 			this.txtIndiv2OtherSurvivorAmt.DataValueAsInt = 0;
-			this.txtIndiv2OtherSurvivorAmt.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Balance;
+			this.txtIndiv2OtherSurvivorAmt.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Balance;
 			this.txtIndiv2OtherSurvivorAmt.DataValueMaxInclusive = 1.7976931348623157E+308D;
 			this.txtIndiv2OtherSurvivorAmt.DataValueMinInclusive = -1.7976931348623157E+308D;
 			this.txtIndiv2OtherSurvivorAmt.EditValue = new decimal(new int[] {
@@ -353,7 +353,7 @@ namespace TPS
 			this.txtIndiv2EmergencyFundAmt.DataCalcButtonVisible = false;
 			this.txtIndiv2EmergencyFundAmt.DataValueAsDouble = 0D;
 			this.txtIndiv2EmergencyFundAmt.DataValueAsInt = 0;
-			this.txtIndiv2EmergencyFundAmt.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Balance;
+			this.txtIndiv2EmergencyFundAmt.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Balance;
 			this.txtIndiv2EmergencyFundAmt.DataValueMaxInclusive = 1.7976931348623157E+308D;
 			this.txtIndiv2EmergencyFundAmt.DataValueMinInclusive = -1.7976931348623157E+308D;
 			this.txtIndiv2EmergencyFundAmt.EditValue = new decimal(new int[] {
@@ -382,7 +382,7 @@ namespace TPS
 			this.txtIndiv2FinalExpenseAmt.DataCalcButtonVisible = false;
 			this.txtIndiv2FinalExpenseAmt.DataValueAsDouble = 0D;
 			this.txtIndiv2FinalExpenseAmt.DataValueAsInt = 0;
-			this.txtIndiv2FinalExpenseAmt.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Balance;
+			this.txtIndiv2FinalExpenseAmt.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Balance;
 			this.txtIndiv2FinalExpenseAmt.DataValueMaxInclusive = 1.7976931348623157E+308D;
 			this.txtIndiv2FinalExpenseAmt.DataValueMinInclusive = -1.7976931348623157E+308D;
 			this.txtIndiv2FinalExpenseAmt.EditValue = new decimal(new int[] {
@@ -411,7 +411,7 @@ namespace TPS
 			this.txtIndiv1OtherSurvivorAmt.DataCalcButtonVisible = false;
 			this.txtIndiv1OtherSurvivorAmt.DataValueAsDouble = 0D;
 			this.txtIndiv1OtherSurvivorAmt.DataValueAsInt = 0;
-			this.txtIndiv1OtherSurvivorAmt.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Balance;
+			this.txtIndiv1OtherSurvivorAmt.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Balance;
 			this.txtIndiv1OtherSurvivorAmt.DataValueMaxInclusive = 1.7976931348623157E+308D;
 			this.txtIndiv1OtherSurvivorAmt.DataValueMinInclusive = -1.7976931348623157E+308D;
 			this.txtIndiv1OtherSurvivorAmt.EditValue = new decimal(new int[] {
@@ -440,7 +440,7 @@ namespace TPS
 			this.txtIndiv1EmergencyFundAmt.DataCalcButtonVisible = false;
 			this.txtIndiv1EmergencyFundAmt.DataValueAsDouble = 0D;
 			this.txtIndiv1EmergencyFundAmt.DataValueAsInt = 0;
-			this.txtIndiv1EmergencyFundAmt.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Balance;
+			this.txtIndiv1EmergencyFundAmt.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Balance;
 			this.txtIndiv1EmergencyFundAmt.DataValueMaxInclusive = 1.7976931348623157E+308D;
 			this.txtIndiv1EmergencyFundAmt.DataValueMinInclusive = -1.7976931348623157E+308D;
 			this.txtIndiv1EmergencyFundAmt.EditValue = new decimal(new int[] {
@@ -469,7 +469,7 @@ namespace TPS
 			this.txtIndiv1FinalExpenseAmt.DataCalcButtonVisible = false;
 			this.txtIndiv1FinalExpenseAmt.DataValueAsDouble = 0D;
 			this.txtIndiv1FinalExpenseAmt.DataValueAsInt = 0;
-			this.txtIndiv1FinalExpenseAmt.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Balance;
+			this.txtIndiv1FinalExpenseAmt.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Balance;
 			this.txtIndiv1FinalExpenseAmt.DataValueMaxInclusive = 1.7976931348623157E+308D;
 			this.txtIndiv1FinalExpenseAmt.DataValueMinInclusive = -1.7976931348623157E+308D;
 			this.txtIndiv1FinalExpenseAmt.EditValue = new decimal(new int[] {
@@ -601,7 +601,7 @@ namespace TPS
 			this.txtIndiv2CapitalRetainedAfterDeathAmt.DataCalcButtonVisible = false;
 			this.txtIndiv2CapitalRetainedAfterDeathAmt.DataValueAsDouble = 0D;
 			this.txtIndiv2CapitalRetainedAfterDeathAmt.DataValueAsInt = 0;
-			this.txtIndiv2CapitalRetainedAfterDeathAmt.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Balance;
+			this.txtIndiv2CapitalRetainedAfterDeathAmt.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Balance;
 			this.txtIndiv2CapitalRetainedAfterDeathAmt.DataValueMaxInclusive = 1.7976931348623157E+308D;
 			this.txtIndiv2CapitalRetainedAfterDeathAmt.DataValueMinInclusive = -1.7976931348623157E+308D;
 			this.txtIndiv2CapitalRetainedAfterDeathAmt.EditValue = new decimal(new int[] {
@@ -630,7 +630,7 @@ namespace TPS
 			this.txtIndiv1CapitalRetainedAfterDeathAmt.DataCalcButtonVisible = false;
 			this.txtIndiv1CapitalRetainedAfterDeathAmt.DataValueAsDouble = 0D;
 			this.txtIndiv1CapitalRetainedAfterDeathAmt.DataValueAsInt = 0;
-			this.txtIndiv1CapitalRetainedAfterDeathAmt.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Balance;
+			this.txtIndiv1CapitalRetainedAfterDeathAmt.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Balance;
 			this.txtIndiv1CapitalRetainedAfterDeathAmt.DataValueMaxInclusive = 1.7976931348623157E+308D;
 			this.txtIndiv1CapitalRetainedAfterDeathAmt.DataValueMinInclusive = -1.7976931348623157E+308D;
 			this.txtIndiv1CapitalRetainedAfterDeathAmt.EditValue = new decimal(new int[] {
@@ -733,7 +733,7 @@ namespace TPS
 			this.txtIndiv2EarnedIncomeTaxRate.DataCalcButtonVisible = false;
 			this.txtIndiv2EarnedIncomeTaxRate.DataValueAsDouble = 0D;
 			this.txtIndiv2EarnedIncomeTaxRate.DataValueAsInt = 0;
-			this.txtIndiv2EarnedIncomeTaxRate.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Percentage2;
+			this.txtIndiv2EarnedIncomeTaxRate.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Percentage2;
 			this.txtIndiv2EarnedIncomeTaxRate.DataValueMaxInclusive = 100D;
 			this.txtIndiv2EarnedIncomeTaxRate.DataValueMinInclusive = -100D;
 			this.txtIndiv2EarnedIncomeTaxRate.EditValue = 0;
@@ -759,7 +759,7 @@ namespace TPS
 			this.txtIndiv1EarnedIncomeTaxRate.DataCalcButtonVisible = false;
 			this.txtIndiv1EarnedIncomeTaxRate.DataValueAsDouble = 0D;
 			this.txtIndiv1EarnedIncomeTaxRate.DataValueAsInt = 0;
-			this.txtIndiv1EarnedIncomeTaxRate.DataValueDisplayFormat = CalcTPS.fcNumericEdit.DataValueDisplayType.Percentage2;
+			this.txtIndiv1EarnedIncomeTaxRate.DataValueDisplayFormat = TPS.fcNumericEdit.DataValueDisplayType.Percentage2;
 			this.txtIndiv1EarnedIncomeTaxRate.DataValueMaxInclusive = 100D;
 			this.txtIndiv1EarnedIncomeTaxRate.DataValueMinInclusive = -100D;
 			this.txtIndiv1EarnedIncomeTaxRate.EditValue = 0;

@@ -215,7 +215,7 @@ namespace TPS
 					// The right-hand sheet reference is collected from this calculator's workbook
 					// before its calculations run. The same instance is then calculated as the
 					// second scenario.
-					var easyMoneyCalc = new EasyMoneyCalc(ref TPSContext.TPSdata, Scenario.ScenarioID, Advisor.DefaultAdvisorID, ref TPSContext.TPSdefault);
+					var easyMoneyCalc = new EasyMoneyCalc(ref TPSContext.TPSdata, Scenario.ScenarioID, Advisor.DefaultAdvisorID, ref TPSContext.TPSdefault, null);
 					try
 					{
 						var rightCompareSheet = easyMoneyCalc.calc_book.WorkBookSet.Workbooks[1].Names["rcp"].RefersToRange;
@@ -277,7 +277,7 @@ namespace TPS
 					{
 						case (int)ReportingModuleCodes.EasyMoney:
 							// Create an instance of the EasyMoneyCalc class to use for the report spec Load in xfrmNewMain
-							RCB = new CalcEZ.EasyMoneyCalc(ref TPSContext.TPSdata, Scenario.ScenarioID, Advisor.DefaultAdvisorID, ref TPSContext.TPSdefault);
+							RCB = new CalcEZ.EasyMoneyCalc(ref TPSContext.TPSdata, Scenario.ScenarioID, Advisor.DefaultAdvisorID, ref TPSContext.TPSdefault, null);
 							RCB.ScenarioBName = StaticGlobals.ScenarioBName;
 							break;
 						case (int)ReportingModuleCodes.GoldenYears:

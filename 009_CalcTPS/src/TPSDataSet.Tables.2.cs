@@ -65,10 +65,7 @@ namespace CalcTPS {
                 "TwoYearPriorMAGI", typeof(double),
                 "YearPriorMAGI", typeof(double),
                 "StartAgeMediCarePartB", typeof(int),
-                "IncludePremiumsInProjection", typeof(bool),
-                "StartAgeMedicarePartB", typeof(int),
-                "TwoYearPriorMagi", typeof(double),
-                "YearPriorMagi", typeof(double)) { }
+                "IncludePremiumsInProjection", typeof(bool)) { }
             internal Scenario_InsuranceDataTable(DataTable table) : base(table) { }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new Scenario_InsuranceRow(builder);
             public DataColumn ScenarioIDColumn => Columns["ScenarioID"];
@@ -95,9 +92,6 @@ namespace CalcTPS {
             public double YearPriorMAGI { get => Get<double>("YearPriorMAGI"); set => this["YearPriorMAGI"] = value; }
             public int StartAgeMediCarePartB { get => Get<int>("StartAgeMediCarePartB"); set => this["StartAgeMediCarePartB"] = value; }
             public bool IncludePremiumsInProjection { get => Get<bool>("IncludePremiumsInProjection"); set => this["IncludePremiumsInProjection"] = value; }
-            public int StartAgeMedicarePartB { get => Get<int>("StartAgeMedicarePartB"); set => this["StartAgeMedicarePartB"] = value; }
-            public double TwoYearPriorMagi { get => Get<double>("TwoYearPriorMagi"); set => this["TwoYearPriorMagi"] = value; }
-            public double YearPriorMagi { get => Get<double>("YearPriorMagi"); set => this["YearPriorMagi"] = value; }
             public bool IsScenarioIDNull() => IsNull("ScenarioID");
             public bool IsIncludeCashValuesInAssetAllocationNull() => IsNull("IncludeCashValuesInAssetAllocation");
             public bool IsMakeLowerLimitEqualToImmediateCashNeedNull() => IsNull("MakeLowerLimitEqualToImmediateCashNeed");
@@ -109,9 +103,9 @@ namespace CalcTPS {
             public bool IsNoteNull() => IsNull("Note");
             public bool IsIncludePremiumsInProjectionNullish() => IsNullish("IncludePremiumsInProjection");
             public bool IsLongTermCareInflationRateNullish() => IsNullish("LongTermCareInflationRate");
-            public bool IsStartAgeMedicarePartBNullish() => IsNullish("StartAgeMedicarePartB");
-            public bool IsTwoYearPriorMagiNullish() => IsNullish("TwoYearPriorMagi");
-            public bool IsYearPriorMagiNullish() => IsNullish("YearPriorMagi");
+            public bool IsStartAgeMedicarePartBNullish() => IsNullish("StartAgeMediCarePartB");
+            public bool IsTwoYearPriorMagiNullish() => IsNullish("TwoYearPriorMAGI");
+            public bool IsYearPriorMagiNullish() => IsNullish("YearPriorMAGI");
             public ScenarioListRow ScenarioListRow { get => (ScenarioListRow)GetParentRow(Table.DataSet.Relations["FK_Scenario_Insurance_ScenarioList"]); set => SetParentRow(value, Table.DataSet.Relations["FK_Scenario_Insurance_ScenarioList"]); }
         }
         public partial class Scenario_InsuranceIndivDataTable : TPSDataTable<Scenario_InsuranceIndivRow> {
@@ -173,7 +167,6 @@ namespace CalcTPS {
                 "MedicareOtherPremiums", typeof(double),
                 "StartAgeMediCarePartB", typeof(int),
                 "InsuredTypeCode", typeof(int),
-                "StartAgeMedicare", typeof(int),
                 "PolicyId", typeof(string)) { }
             internal Scenario_InsurancePolicyDataTable(DataTable table) : base(table) { }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new Scenario_InsurancePolicyRow(builder);
@@ -205,7 +198,6 @@ namespace CalcTPS {
             public double MedicareOtherPremiums { get => Get<double>("MedicareOtherPremiums"); set => this["MedicareOtherPremiums"] = value; }
             public int StartAgeMediCarePartB { get => Get<int>("StartAgeMediCarePartB"); set => this["StartAgeMediCarePartB"] = value; }
             public int InsuredTypeCode { get => Get<int>("InsuredTypeCode"); set => this["InsuredTypeCode"] = value; }
-            public int StartAgeMedicare { get => Get<int>("StartAgeMedicare"); set => this["StartAgeMedicare"] = value; }
             public string PolicyId { get => Get<string>("PolicyId"); set => this["PolicyId"] = value; }
             public bool IsScenarioIDNull() => IsNull("ScenarioID");
             public bool IsOwnerTypeCodeNull() => IsNull("OwnerTypeCode");
@@ -220,7 +212,7 @@ namespace CalcTPS {
             public bool IsMedicareCalculatePartBNullish() => IsNullish("MedicareCalculatePartB");
             public bool IsMedicareCalculatePartDIRMAANullish() => IsNullish("MedicareCalculatePartDIRMAA");
             public bool IsMedicareOtherPremiumsNullish() => IsNullish("MedicareOtherPremiums");
-            public bool IsStartAgeMedicareNullish() => IsNullish("StartAgeMedicare");
+            public bool IsStartAgeMedicareNullish() => IsNullish("StartAgeMediCarePartB");
             public ScenarioListRow ScenarioListRow { get => (ScenarioListRow)GetParentRow(Table.DataSet.Relations["FK_Scenario_InsurancePolicy_ScenarioList"]); set => SetParentRow(value, Table.DataSet.Relations["FK_Scenario_InsurancePolicy_ScenarioList"]); }
             public Scenario_InsurancePolicyAgeChangeRow[] GetScenario_InsurancePolicyAgeChangeRows() => Table.DataSet == null ? new Scenario_InsurancePolicyAgeChangeRow[0] : Array.ConvertAll(GetChildRows(Table.DataSet.Relations["FK_Scenario_InsurancePolicyAgeChange_Scenario_InsurancePolicy"]), x => (Scenario_InsurancePolicyAgeChangeRow)x);
         }
@@ -1765,7 +1757,21 @@ namespace CalcTPS {
             public vw_client_listDataTable() : base("vw_client_list", "ClientID",
                 "ClientID", typeof(string),
                 "Indiv1Email", typeof(string),
-                "Individual1ID", typeof(string)) { }
+                "Individual1ID", typeof(string),
+                "Individual2ID", typeof(string),
+                "ActiveScenarioID", typeof(string),
+                "Indiv1Address", typeof(string),
+                "Indiv1City", typeof(string),
+                "Indiv1Fax", typeof(string),
+                "Indiv1FirstName", typeof(string),
+                "Indiv1GenderCode", typeof(int),
+                "Indiv1LastName", typeof(string),
+                "Indiv1MobilePhone", typeof(string),
+                "Indiv1Phone", typeof(string),
+                "Indiv1State", typeof(string),
+                "Indiv1Zip", typeof(string),
+                "LastUpdated", typeof(System.DateTime),
+                "Indiv1CompanyPhone", typeof(string)) { }
             internal vw_client_listDataTable(DataTable table) : base(table) { }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new vw_client_listRow(builder);
             public vw_client_listRow FindByClientID(string ClientID) => (vw_client_listRow)Rows.Find(ClientID);
@@ -1775,8 +1781,28 @@ namespace CalcTPS {
             public string ClientID { get => Get<string>("ClientID"); set => this["ClientID"] = value; }
             public string Indiv1Email { get => Get<string>("Indiv1Email"); set => this["Indiv1Email"] = value; }
             public string Individual1ID { get => Get<string>("Individual1ID"); set => this["Individual1ID"] = value; }
+            public string Individual2ID { get => Get<string>("Individual2ID"); set => this["Individual2ID"] = value; }
+            public string ActiveScenarioID { get => Get<string>("ActiveScenarioID"); set => this["ActiveScenarioID"] = value; }
+            public string Indiv1Address { get => Get<string>("Indiv1Address"); set => this["Indiv1Address"] = value; }
+            public string Indiv1City { get => Get<string>("Indiv1City"); set => this["Indiv1City"] = value; }
+            public string Indiv1Fax { get => Get<string>("Indiv1Fax"); set => this["Indiv1Fax"] = value; }
+            public string Indiv1FirstName { get => Get<string>("Indiv1FirstName"); set => this["Indiv1FirstName"] = value; }
+            public int Indiv1GenderCode { get => Get<int>("Indiv1GenderCode"); set => this["Indiv1GenderCode"] = value; }
+            public string Indiv1LastName { get => Get<string>("Indiv1LastName"); set => this["Indiv1LastName"] = value; }
+            public string Indiv1MobilePhone { get => Get<string>("Indiv1MobilePhone"); set => this["Indiv1MobilePhone"] = value; }
+            public string Indiv1Phone { get => Get<string>("Indiv1Phone"); set => this["Indiv1Phone"] = value; }
+            public string Indiv1State { get => Get<string>("Indiv1State"); set => this["Indiv1State"] = value; }
+            public string Indiv1Zip { get => Get<string>("Indiv1Zip"); set => this["Indiv1Zip"] = value; }
+            public System.DateTime LastUpdated { get => Get<System.DateTime>("LastUpdated"); set => this["LastUpdated"] = value; }
+            public string Indiv1CompanyPhone { get => Get<string>("Indiv1CompanyPhone"); set => this["Indiv1CompanyPhone"] = value; }
             public bool IsClientIDNull() => IsNull("ClientID");
             public bool IsIndiv1EmailNull() => IsNull("Indiv1Email");
+            public bool IsActiveScenarioIDNull() => IsNull("ActiveScenarioID");
+            public bool IsIndiv1AddressNull() => IsNull("Indiv1Address");
+            public bool IsIndiv1CityNull() => IsNull("Indiv1City");
+            public bool IsIndiv1FirstNameNull() => IsNull("Indiv1FirstName");
+            public bool IsIndiv1LastNameNull() => IsNull("Indiv1LastName");
+            public bool IsLastUpdatedNull() => IsNull("LastUpdated");
         }
         public partial class Scenario_Rmd72tCalcDataTable : TPSDataTable<Scenario_Rmd72tCalcRow> {
             public Scenario_Rmd72tCalcDataTable() : base("Scenario_Rmd72tCalc", null,
@@ -1861,7 +1887,6 @@ namespace CalcTPS {
                 "AssetID", typeof(string),
                 "AgeAtOwnerDeath", typeof(int),
                 "RelationshipToOwner", typeof(int),
-                "DeathPriorTORBD", typeof(bool),
                 "MultipleBeneficiaries", typeof(bool),
                 "OldestBeneficiaryAge", typeof(int),
                 "DistributionType", typeof(int),
@@ -1883,7 +1908,7 @@ namespace CalcTPS {
             public string AssetID { get => Get<string>("AssetID"); set => this["AssetID"] = value; }
             public int AgeAtOwnerDeath { get => Get<int>("AgeAtOwnerDeath"); set => this["AgeAtOwnerDeath"] = value; }
             public int RelationshipToOwner { get => Get<int>("RelationshipToOwner"); set => this["RelationshipToOwner"] = value; }
-            public bool DeathPriorTORBD { get => Get<bool>("DeathPriorTORBD"); set => this["DeathPriorTORBD"] = value; }
+            public bool DeathPriorTORBD { get => Get<bool>("DeathPriorToRBD"); set => this["DeathPriorToRBD"] = value; }
             public bool MultipleBeneficiaries { get => Get<bool>("MultipleBeneficiaries"); set => this["MultipleBeneficiaries"] = value; }
             public int OldestBeneficiaryAge { get => Get<int>("OldestBeneficiaryAge"); set => this["OldestBeneficiaryAge"] = value; }
             public int DistributionType { get => Get<int>("DistributionType"); set => this["DistributionType"] = value; }

@@ -75,14 +75,11 @@ namespace CalcTPS {
                 "Phone", typeof(string),
                 "MobilePhone", typeof(string),
                 "Note", typeof(string),
-                "RoleID", typeof(int),
-                "CreatedDate", typeof(System.DateTime),
                 "UserName", typeof(string),
                 "Pass", typeof(string),
                 "PlannerImage", typeof(string),
                 "SecurityQuestion", typeof(string),
-                "SecurityAnswer", typeof(string),
-                "EULADate", typeof(System.DateTime)) { }
+                "SecurityAnswer", typeof(string)) { }
             internal Advisor_PlannerDataTable(DataTable table) : base(table) { }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new Advisor_PlannerRow(builder);
             public DataColumn PlannerIDColumn => Columns["PlannerID"];
@@ -100,14 +97,11 @@ namespace CalcTPS {
             public string Phone { get => Get<string>("Phone"); set => this["Phone"] = value; }
             public string MobilePhone { get => Get<string>("MobilePhone"); set => this["MobilePhone"] = value; }
             public string Note { get => Get<string>("Note"); set => this["Note"] = value; }
-            public int RoleID { get => Get<int>("RoleID"); set => this["RoleID"] = value; }
-            public System.DateTime CreatedDate { get => Get<System.DateTime>("CreatedDate"); set => this["CreatedDate"] = value; }
             public string UserName { get => Get<string>("UserName"); set => this["UserName"] = value; }
             public string Pass { get => Get<string>("Pass"); set => this["Pass"] = value; }
             public string PlannerImage { get => Get<string>("PlannerImage"); set => this["PlannerImage"] = value; }
             public string SecurityQuestion { get => Get<string>("SecurityQuestion"); set => this["SecurityQuestion"] = value; }
             public string SecurityAnswer { get => Get<string>("SecurityAnswer"); set => this["SecurityAnswer"] = value; }
-            public System.DateTime EULADate { get => Get<System.DateTime>("EULADate"); set => this["EULADate"] = value; }
             public bool IsPlannerIDNull() => IsNull("PlannerID");
             public bool IsCompanyIDNull() => IsNull("CompanyID");
             public bool IsNoteNull() => IsNull("Note");
@@ -133,13 +127,12 @@ namespace CalcTPS {
             public Advisor_PlannerRow Advisor_PlannerRow { get => (Advisor_PlannerRow)GetParentRow(Table.DataSet.Relations["FK_Advisor_RiskLevelList_Advisor_Planner"]); set => SetParentRow(value, Table.DataSet.Relations["FK_Advisor_RiskLevelList_Advisor_Planner"]); }
         }
         public partial class Advisor_ScenarioDataTable : TPSDataTable<Advisor_ScenarioRow> {
-            public Advisor_ScenarioDataTable() : base("Advisor_Scenario", "ScenarioID",
+            public Advisor_ScenarioDataTable() : base("Advisor_Scenario", null,
                 "PlannerID", typeof(string),
                 "ScenarioID", typeof(string)) { }
             internal Advisor_ScenarioDataTable(DataTable table) : base(table) { }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new Advisor_ScenarioRow(builder);
             public DataColumn PlannerIDColumn => Columns["PlannerID"];
-            public Advisor_ScenarioRow FindByScenarioID(string ScenarioID) => (Advisor_ScenarioRow)Rows.Find(ScenarioID);
         }
         public partial class Advisor_ScenarioRow : TPSDataRow {
             internal Advisor_ScenarioRow(DataRowBuilder rb) : base(rb) { }
@@ -994,7 +987,6 @@ namespace CalcTPS {
                 "Risk3Pct", typeof(double),
                 "Risk4Pct", typeof(double),
                 "Risk5Pct", typeof(double),
-                "AdjustedAllocationPct", typeof(double),
                 "ScenarioID", typeof(string)) { }
             internal Scenario_AssetClassDataTable(DataTable table) : base(table) { }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new Scenario_AssetClassRow(builder);
@@ -1020,7 +1012,6 @@ namespace CalcTPS {
             public double Risk3Pct { get => Get<double>("Risk3Pct"); set => this["Risk3Pct"] = value; }
             public double Risk4Pct { get => Get<double>("Risk4Pct"); set => this["Risk4Pct"] = value; }
             public double Risk5Pct { get => Get<double>("Risk5Pct"); set => this["Risk5Pct"] = value; }
-            public double AdjustedAllocationPct { get => Get<double>("AdjustedAllocationPct"); set => this["AdjustedAllocationPct"] = value; }
             public string ScenarioID { get => Get<string>("ScenarioID"); set => this["ScenarioID"] = value; }
             public bool IsAssetClassIDNull() => IsNull("AssetClassID");
             public void SetAssetClassIDNull() => this["AssetClassID"] = Convert.DBNull;
@@ -1194,7 +1185,6 @@ namespace CalcTPS {
                 "DisabilityPct", typeof(double),
                 "SurvivorPct", typeof(double),
                 "ScenarioID", typeof(string),
-                "Note", typeof(string),
                 "PreRetiredMonthlyAmt", typeof(double),
                 "RetiredMonthlyAmt", typeof(double)) { }
             internal Scenario_CashFlowItemDataTable(DataTable table) : base(table) { }
@@ -1217,13 +1207,11 @@ namespace CalcTPS {
             public double DisabilityPct { get => Get<double>("DisabilityPct"); set => this["DisabilityPct"] = value; }
             public double SurvivorPct { get => Get<double>("SurvivorPct"); set => this["SurvivorPct"] = value; }
             public string ScenarioID { get => Get<string>("ScenarioID"); set => this["ScenarioID"] = value; }
-            public string Note { get => Get<string>("Note"); set => this["Note"] = value; }
             public double PreRetiredMonthlyAmt { get => Get<double>("PreRetiredMonthlyAmt"); set => this["PreRetiredMonthlyAmt"] = value; }
             public double RetiredMonthlyAmt { get => Get<double>("RetiredMonthlyAmt"); set => this["RetiredMonthlyAmt"] = value; }
             public bool IsNameNull() => IsNull("Name");
             public bool IsListOrderNull() => IsNull("ListOrder");
             public bool IsScenarioIDNull() => IsNull("ScenarioID");
-            public bool IsNoteNull() => IsNull("Note");
             public ScenarioListRow ScenarioListRow { get => (ScenarioListRow)GetParentRow(Table.DataSet.Relations["FK_Scenario_CashFlowItem_ScenarioList"]); set => SetParentRow(value, Table.DataSet.Relations["FK_Scenario_CashFlowItem_ScenarioList"]); }
             public Scenario_CashFlowItemAgeChangeRow[] GetScenario_CashFlowItemAgeChangeRows() => Table.DataSet == null ? new Scenario_CashFlowItemAgeChangeRow[0] : Array.ConvertAll(GetChildRows(Table.DataSet.Relations["FK_Scenario_CashFlowItemAgeChange_Scenario_CashFlowItem"]), x => (Scenario_CashFlowItemAgeChangeRow)x);
         }

@@ -28,9 +28,11 @@ namespace Tests.DevExpressReports
             List<string> lines = page.Pages[0].Text.Split('\n').Select(l => l.Trim()).ToList();
             Assert.Contains("Ann Advisor", lines);
             Assert.Contains("Clients: 2", lines);
-            // The detail band prints once per client, before the footer with the sums.
+            // The detail band prints once per client, with that client's fields, before the footer with the sums.
             int bob = lines.IndexOf("Bob Client"), cid = lines.IndexOf("Cid Client"), total = lines.IndexOf("$3,700");
             Assert.True(bob >= 0 && bob < cid && cid < total);
+            Assert.Contains("$1,200", lines);
+            Assert.Contains("$2,500", lines);
             Assert.Contains("$750", lines);
             Assert.Contains("$225", lines);
         }

@@ -6,14 +6,12 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using CalcTPS;
-using CalcTPS.Utilities;
 using DataModels.UtilityClasses;
 using DevExpress.Skins;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using TPS.Utilities;
 
 #endregion
 

@@ -6,7 +6,6 @@ using System.Security.Permissions;
 using System.Diagnostics;
 using System.Data.Common;
 using System.Reflection;
-using TPS.Utilities;
 using DataModels.UtilityClasses;
 using static DataModels.UtilityClasses.ReferenceData;
 using CalcTPS; 

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.IO;
 using System.Reflection;
 using System.Diagnostics;
-using TPS.Utilities;
 using CalcTPS;
 
 

@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Threading;
 using CalcEngine.UtilityClasses;
 using DataModels.UtilityClasses;
+using CalcTPS.UtilityClasses;
 
 namespace CalcTPS.PreCalcs
 {

@@ -300,6 +300,10 @@ namespace CalcTPS
 			for (int i = 0; i < pageCount; i++)
 			{
 				XtraReport report = GetPage(assy, rsPage.PageAssemblyName);
+				if (report == null)
+				{
+					return null;
+				}
 
 				IMultiPage multiPage = report as IMultiPage;
 
@@ -456,9 +460,10 @@ namespace CalcTPS
 				
 				if (xrPage is MasterReportDivider)
 				{
-					// Each divider opens a new category, so two dividers with the same
-					// CategoryName make Add throw.
-					categories.Add(reportDetail.ReportSpecPage.CategoryName, new List<ReportNodeData>());
+					// Each divider opens its category; a second divider of the same category
+					// goes on in the one already open.
+					if (!categories.ContainsKey(reportDetail.ReportSpecPage.CategoryName))
+						categories.Add(reportDetail.ReportSpecPage.CategoryName, new List<ReportNodeData>());
 					currentCategory = reportDetail.ReportSpecPage.CategoryName;
 				}
 
@@ -526,9 +531,9 @@ namespace CalcTPS
 				assemblyObject = Assembly.GetAssembly(typeof(CalcBook));
 			}
 
-			// The page type needs a public parameterless constructor, and GetType throws if the
-			// full name is not found.
-			return (XtraReport)assemblyObject.GetType(reportClassName, true, true).GetConstructor(new Type[] { })
+			// The page type needs a public parameterless constructor. A full name that is not found
+			// gives null, and the spec page is skipped.
+			return (XtraReport)assemblyObject.GetType(reportClassName, false, true)?.GetConstructor(new Type[] { })
 					.Invoke(new object[] { });
 		}
 

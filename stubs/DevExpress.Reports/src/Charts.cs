@@ -1,7 +1,6 @@
 // Stand-in for the report library's chart control: plain holders for series, legend and axes; its image shows only the series names.
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -11,7 +10,7 @@ using DevExpress.XtraCharts.Native;
 
 namespace DevExpress.XtraCharts
 {
-	public enum ViewType { Bar, StackedBar, FullStackedBar, Line, Spline, Area, StackedArea, Point, Pie, Doughnut }
+	public enum ViewType { Line, Spline, StackedBar }
 	public enum ChartImageType { Metafile, Bitmap, Vector }
 	public enum LegendAlignmentVertical { TopOutside, Top, Center, Bottom, BottomOutside }
 	public enum LegendAlignmentHorizontal { LeftOutside, Left, Center, Right, RightOutside }
@@ -266,7 +265,7 @@ namespace DevExpress.XtraCharts.Native
 namespace DevExpress.XtraReports.UI
 {
 	/// <summary>A chart on a report. It prints no text.</summary>
-	public class XRChart : XRControl, ISupportInitialize
+	public class XRChart : XRControl
 	{
 		public XRChart()
 		{
@@ -289,8 +288,5 @@ namespace DevExpress.XtraReports.UI
 		public LegendBase Legend { get; } = new LegendBase();
 		public ChartImageType ImageType { get; set; }
 		public ChartContainer Chart { get; }
-
-		public void BeginInit() { }
-		public void EndInit() { }
 	}
 }

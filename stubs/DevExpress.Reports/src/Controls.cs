@@ -47,7 +47,10 @@ namespace DevExpress.XtraReports.UI
 		public bool UseBorderColor { get; set; } = true;
 	}
 
-	/// <summary>The child controls of a control or the bands of a report; adding sets the parent.</summary>
+	/// <summary>
+	/// The child controls of a control or the bands of a report. A control has one parent: adding one that is already
+	/// here changes nothing, adding one from elsewhere moves it.
+	/// </summary>
 	public class XRControlCollection : Collection<XRControl>
 	{
 		readonly XRControl _owner;
@@ -68,8 +71,11 @@ namespace DevExpress.XtraReports.UI
 
 		protected override void InsertItem(int index, XRControl item)
 		{
+			if (Contains(item))
+				return;
+			item.Parent?.Controls.Remove(item);
 			item.Parent = _owner;
-			base.InsertItem(index, item);
+			base.InsertItem(Math.Min(index, Count), item);
 		}
 	}
 
@@ -89,10 +95,12 @@ namespace DevExpress.XtraReports.UI
 	}
 
 	/// <summary>The base of every report element. Printing raises its events and records its text.</summary>
-	public class XRControl : Component
+	public class XRControl : Component, ISupportInitialize
 	{
+		static readonly DXFont DefaultFont = new DXFont("Times New Roman", 9.75f);
 		string _text = "";
 		string _template;
+		DXFont _font;
 
 		public XRControl() { Controls = new XRControlCollection(this); }
 
@@ -110,7 +118,12 @@ namespace DevExpress.XtraReports.UI
 		public float BorderWidth { get; set; }
 		public BorderSide Borders { get; set; }
 		public BorderDashStyle BorderDashStyle { get; set; }
-		public DXFont Font { get; set; }
+		/// <summary>The control's font, else its parent's (as on a report, where fonts are inherited).</summary>
+		public DXFont Font
+		{
+			get => _font ?? Parent?.Font ?? DefaultFont;
+			set => _font = value;
+		}
 		public PaddingInfo Padding { get; set; }
 		public TextAlignment TextAlignment { get; set; }
 		public PointFloat LocationFloat { get; set; }
@@ -179,6 +192,9 @@ namespace DevExpress.XtraReports.UI
 		public event EventHandler AfterPrint;
 		public event PrintOnPageEventHandler PrintOnPage;
 
+		void ISupportInitialize.BeginInit() { }
+		void ISupportInitialize.EndInit() { }
+
 		/// <summary>Called once on every control before a document is made.</summary>
 		protected virtual void BeforeReportPrint() { }
 		protected virtual void OnBeforePrint(CancelEventArgs e) => BeforePrint?.Invoke(this, e);
@@ -231,9 +247,10 @@ namespace DevExpress.XtraReports.UI
 			PrintChildren(writer);
 		}
 
+		/// <summary>Prints the children in reading order: top to bottom, then left to right; sub-bands last.</summary>
 		internal void PrintChildren(ReportWriter writer)
 		{
-			foreach (XRControl child in Controls.OrderBy(c => c is SubBand).ToList())
+			foreach (XRControl child in Controls.OrderBy(c => c is SubBand).ThenBy(c => c.TopF).ThenBy(c => c.LeftF).ToList())
 				child.Print(writer);
 		}
 
@@ -252,16 +269,11 @@ namespace DevExpress.XtraReports.UI
 		internal virtual void ApplyBindings(ReportWriter writer)
 		{
 			object row = writer.CurrentRow(this);
-			foreach (XRBinding binding in DataBindings)
+			foreach (XRBinding binding in DataBindings.Where(b => b.PropertyName == "Text"))
 			{
 				// A binding to the report's own source follows the current row; another source gives its first row.
 				bool ownSource = binding.DataSource == null || binding.DataSource == Report?.DataSource;
-				object value = DataHelper.GetValue(ownSource ? row : DataHelper.GetRows(binding.DataSource, null).FirstOrDefault(), binding.DataMember);
-				string text = DataHelper.Format(binding.FormatString, value);
-				if (binding.PropertyName == "Text")
-					Text = text;
-				else
-					DataHelper.SetProperty(this, binding.PropertyName, value);
+				Text = DataHelper.Format(null, DataHelper.GetValue(ownSource ? row : DataHelper.GetRows(binding.DataSource, null).FirstOrDefault(), binding.DataMember));
 			}
 			// The first text that names a field of the row is kept as the pattern filled on every row.
 			if (_template == null && row != null && FieldToken.Matches(Text).Cast<Match>().Any(m => DataHelper.HasMember(row, m.Groups[1].Value)))
@@ -307,12 +319,10 @@ namespace DevExpress.XtraReports.UI
 	/// <summary>A control that holds other controls.</summary>
 	public class XRPanel : XRControl { }
 
-	public class XRTable : XRControl, ISupportInitialize
+	public class XRTable : XRControl
 	{
 		public XRTable() { Rows = new XRTypedCollection<XRTableRow>(Controls); }
 		public XRTypedCollection<XRTableRow> Rows { get; }
-		public void BeginInit() { }
-		public void EndInit() { }
 	}
 
 	public class XRTableRow : XRControl

@@ -14,37 +14,31 @@ namespace DevExpress.XtraReports.UI
 	/// <summary>Binds a control property to a field of the current data row.</summary>
 	public class XRBinding
 	{
-		public XRBinding(string propertyName, object dataSource, string dataMember) : this(propertyName, dataSource, dataMember, null) { }
-		public XRBinding(string propertyName, object dataSource, string dataMember, string formatString)
+		public XRBinding(string propertyName, object dataSource, string dataMember)
 		{
 			PropertyName = propertyName;
 			DataSource = dataSource;
 			DataMember = dataMember;
-			FormatString = formatString;
 		}
 
 		public string PropertyName { get; }
 		public object DataSource { get; }
 		public string DataMember { get; }
-		public string FormatString { get; set; }
 	}
 
 	public class XRBindingCollection : List<XRBinding>
 	{
-		public XRBinding Add(string propertyName, object dataSource, string dataMember) => Add(propertyName, dataSource, dataMember, null);
-		public XRBinding Add(string propertyName, object dataSource, string dataMember, string formatString)
+		public XRBinding Add(string propertyName, object dataSource, string dataMember)
 		{
-			var binding = new XRBinding(propertyName, dataSource, dataMember, formatString);
+			var binding = new XRBinding(propertyName, dataSource, dataMember);
 			Add(binding);
 			return binding;
 		}
-
-		public XRBinding this[string propertyName] => this.FirstOrDefault(b => b.PropertyName == propertyName);
 	}
 
 	public enum SummaryRunning { None, Group, Page, Report }
 
-	/// <summary>Adds up a label's bound field over the rows of a group or the report.</summary>
+	/// <summary>Adds up a label's bound field over the rows of a group or the report (a page summary runs over the report: there is no page layout).</summary>
 	public class XRSummary
 	{
 		readonly List<object> _values = new List<object>();
@@ -117,7 +111,10 @@ namespace DevExpress.XtraReports.UI
 	/// <summary>Reads rows and fields from the data sources a report can have.</summary>
 	static class DataHelper
 	{
-		/// <summary>The rows of a source: a data set table, a table, a view or a list; a lone object is one row.</summary>
+		/// <summary>
+		/// The rows of a source: a data set table, a table or a list; a lone object is one row. A member names a table of a
+		/// data set, a relation of a data row, or a list property of the (first) object; a member the source lacks gives no rows.
+		/// </summary>
 		public static List<object> GetRows(object source, string member)
 		{
 			if (source == null)
@@ -132,8 +129,7 @@ namespace DevExpress.XtraReports.UI
 				object owner = source is IEnumerable list && !(source is string) ? list.Cast<object>().FirstOrDefault() : source;
 				if (owner is DataRowView view && view.DataView.Table.ChildRelations.Contains(member.Split('.').Last()))
 					return view.CreateChildView(member.Split('.').Last()).Cast<object>().ToList();
-				if (owner != null && HasMember(owner, member))
-					source = GetValue(owner, member);
+				source = GetValue(owner, member);
 			}
 			switch (source)
 			{
@@ -145,51 +141,40 @@ namespace DevExpress.XtraReports.UI
 			}
 		}
 
-		public static bool HasMember(object row, string field)
+		/// <summary>Reads a field of a row: a column of a data row view, or a property (or field) path of an object.</summary>
+		static bool TryGetValue(object row, string field, out object value)
 		{
+			value = null;
 			if (row == null || string.IsNullOrEmpty(field))
 				return false;
 			if (row is DataRowView view)
-				return view.DataView.Table.Columns.Contains(field);
-			if (row is IDictionary dictionary)
-				return dictionary.Contains(field);
-			object current = row;
+			{
+				DataColumnCollection columns = view.DataView.Table.Columns;
+				if (!columns.Contains(field))
+					field = field.Split('.').Last();
+				if (!columns.Contains(field))
+					return false;
+				value = view[field];
+				return true;
+			}
+			value = row;
 			foreach (string part in field.Split('.'))
 			{
-				PropertyInfo property = current?.GetType().GetProperty(part);
-				FieldInfo member = property == null ? current?.GetType().GetField(part) : null;
+				PropertyInfo property = value?.GetType().GetProperty(part);
+				FieldInfo member = property == null ? value?.GetType().GetField(part) : null;
 				if (property == null && member == null)
+				{
+					value = null;
 					return false;
-				current = property != null ? property.GetValue(current) : member.GetValue(current);
+				}
+				value = property != null ? property.GetValue(value) : member.GetValue(value);
 			}
 			return true;
 		}
 
-		/// <summary>A field of a row: a column of a data row view, a key of a dictionary, or a property path.</summary>
-		public static object GetValue(object row, string field)
-		{
-			if (row == null || string.IsNullOrEmpty(field))
-				return null;
-			if (row is DataRowView view)
-			{
-				DataColumnCollection columns = view.DataView.Table.Columns;
-				if (!columns.Contains(field) && field.Contains('.'))
-					field = field.Split('.').Last();
-				return columns.Contains(field) ? view[field] : null;
-			}
-			if (row is IDictionary dictionary)
-				return dictionary[field];
-			object current = row;
-			foreach (string part in field.Split('.'))
-			{
-				if (current == null)
-					return null;
-				PropertyInfo property = current.GetType().GetProperty(part);
-				FieldInfo member = property == null ? current.GetType().GetField(part) : null;
-				current = property?.GetValue(current) ?? member?.GetValue(current);
-			}
-			return current;
-		}
+		public static bool HasMember(object row, string field) => TryGetValue(row, field, out _);
+
+		public static object GetValue(object row, string field) => TryGetValue(row, field, out object value) ? value : null;
 
 		public static string Format(string format, object value)
 		{
@@ -206,20 +191,10 @@ namespace DevExpress.XtraReports.UI
 			{
 				return value == null || value == DBNull.Value ? 0 : Convert.ToDouble(value, CultureInfo.CurrentCulture);
 			}
-			catch (FormatException)
+			catch (Exception e) when (e is FormatException || e is InvalidCastException)
 			{
 				return 0;
 			}
-		}
-
-		public static void SetProperty(object target, string name, object value)
-		{
-			PropertyInfo property = target.GetType().GetProperty(name);
-			if (property == null || !property.CanWrite)
-				return;
-			Type type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
-			property.SetValue(target, value == null || value == DBNull.Value || type.IsInstanceOfType(value) ? value
-				: type == typeof(string) ? Format(null, value) : Convert.ChangeType(value, type, CultureInfo.CurrentCulture));
 		}
 	}
 }

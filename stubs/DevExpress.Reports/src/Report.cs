@@ -125,7 +125,7 @@ namespace DevExpress.XtraReports.UI
 	}
 
 	/// <summary>A report. CreateDocument fills its pages with the text its controls print.</summary>
-	public class XtraReport : XtraReportBase, ISupportInitialize
+	public class XtraReport : XtraReportBase
 	{
 		public XtraReport() { PrintingSystem = new PrintingSystem(); }
 
@@ -143,9 +143,7 @@ namespace DevExpress.XtraReports.UI
 		public FormattingRuleSheet FormattingRuleSheet { get; } = new FormattingRuleSheet();
 		public List<XRCrossBandControl> CrossBandControls { get; } = new List<XRCrossBandControl>();
 		public List<Watermark> Watermarks { get; } = new List<Watermark>();
-
-		public void BeginInit() { }
-		public void EndInit() { }
+		public System.Drawing.Color PageColor { get; set; } = System.Drawing.Color.White;
 
 		/// <summary>
 		/// Makes the document: the report's BeforePrint (a cancel, or a report without bands, leaves no pages), then the bands in order,

@@ -17,7 +17,7 @@ namespace DevExpress.XtraBars
     public enum BarCanDockStyle { All, Bottom }
     public enum MenuDrawMode { Default, SmallImagesText }
 
-    public class BarShortcut { public BarShortcut(Keys key) { Key = key; } public BarShortcut(Keys key1, Keys key2) { Key = key1 | key2; } public Keys Key { get; } public static BarShortcut Empty { get; } = new BarShortcut(Keys.None); }
+    public class BarShortcut { public BarShortcut(Keys key) { Key = key; } public Keys Key { get; } }
 
     public class ItemClickEventArgs : EventArgs { public ItemClickEventArgs(BarItem item, BarItemLink link) { Item = item; Link = link; } public BarItem Item { get; } public BarItemLink Link { get; } }
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
@@ -70,6 +70,7 @@ namespace DevExpress.XtraBars
             item.Text = Text(); item.Enabled = enabled; item.Visible = visibility != BarItemVisibility.Never; item.ToolTipText = Hint; item.Image = Glyph;
             if (Alignment == BarItemLinkAlignment.Right) item.Alignment = ToolStripItemAlignment.Right;
             shown.Add(item);
+            item.Disposed += (s, e) => shown.Remove(item);
             return item;
         }
         internal virtual ToolStripItem CreateStripItemCore(BarItemLink link, bool inMenu)
@@ -84,7 +85,6 @@ namespace DevExpress.XtraBars
     {
         public BarButtonItem() { }
         public BarButtonItem(BarManager manager, string caption) { Manager = manager; Caption = caption; manager?.Items.Add(this); }
-        public BarButtonItem(BarManager manager, string caption, int imageIndex) : this(manager, caption) { ImageIndex = imageIndex; }
         public BarButtonStyle ButtonStyle { get; set; }
         public int GroupIndex { get; set; }
         public object DropDownControl { get; set; }
@@ -112,16 +112,12 @@ namespace DevExpress.XtraBars
         internal override ToolStripItem CreateStripItemCore(BarItemLink link, bool inMenu)
         {
             var menu = new ToolStripMenuItem();
-            menu.DropDownOpening += (s, e) => { menu.DropDownItems.Clear(); menu.DropDownItems.AddRange(BarManager.CreateStripItems(ItemLinks, true)); };
+            menu.DropDownOpening += (s, e) => { BarManager.DisposeItems(menu.DropDownItems); menu.DropDownItems.AddRange(BarManager.CreateStripItems(ItemLinks, true)); };
             menu.DropDownItems.Add(new ToolStripMenuItem());
             return menu;
         }
     }
-    public class BarSubItem : BarCustomContainerItem
-    {
-        public BarSubItem() { }
-        public BarSubItem(BarManager manager, string caption) { Manager = manager; Caption = caption; manager?.Items.Add(this); }
-    }
+    public class BarSubItem : BarCustomContainerItem { }
     public class BarLinkContainerItem : BarCustomContainerItem { }
 
     public class BarItemLink
@@ -161,8 +157,6 @@ namespace DevExpress.XtraBars
     public class Bar
     {
         internal ToolStrip Strip;
-        public Bar() { }
-        public Bar(BarManager manager, string name) { Manager = manager; BarName = name; Text = name; manager?.Bars.Add(this); }
         public BarManager Manager { get; set; }
         public string BarName { get; set; }
         public string Text { get; set; }
@@ -219,6 +213,7 @@ namespace DevExpress.XtraBars
             control.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right) menu.ShowPopup(control.PointToScreen(e.Location)); };
         }
 
+        internal static void DisposeItems(ToolStripItemCollection items) { foreach (var item in items.Cast<ToolStripItem>().ToList()) item.Dispose(); items.Clear(); }
         internal static ToolStripItem[] CreateStripItems(BarItemLinkCollection links, bool inMenu)
         {
             var items = new List<ToolStripItem>();
@@ -238,7 +233,7 @@ namespace DevExpress.XtraBars
                 else Form.Controls.Add(bar.Strip);
             }
             bar.Strip.Visible = bar.Visible;
-            bar.Strip.Items.Clear();
+            DisposeItems(bar.Strip.Items);
             bar.Strip.Items.AddRange(CreateStripItems(bar.ItemLinks, bar == mainMenu));
         }
     }
@@ -249,7 +244,6 @@ namespace DevExpress.XtraBars
         public void BeginInit() { }
         public void EndInit() { }
         ContextMenuStrip strip;
-        public PopupMenu() { }
         public PopupMenu(IContainer container) { container.Add(this); }
         public PopupMenu(BarManager manager) { Manager = manager; }
         public BarManager Manager { get; set; }
@@ -275,7 +269,6 @@ namespace DevExpress.XtraBars
     }
 }
 
-
 namespace DevExpress.XtraNavBar
 {
     public enum NavBarGroupStyle { Default, LargeIconsText, SmallIconsText, LargeIconsList }
@@ -288,8 +281,6 @@ namespace DevExpress.XtraNavBar
     public class NavBarItem : Component
     {
         string caption = ""; bool visible = true, enabled = true;
-        public NavBarItem() { }
-        public NavBarItem(string caption) { Caption = caption; }
         internal NavBarControl NavBar;
         public string Name { get; set; }
         public string Caption { get => caption; set { caption = value ?? ""; NavBar?.Rebuild(); } }
@@ -336,7 +327,6 @@ namespace DevExpress.XtraNavBar
     {
         string caption = ""; bool visible = true; internal bool expanded;
         public NavBarGroup() { ItemLinks = new NavLinkCollection(this); }
-        public NavBarGroup(string caption) : this() { Caption = caption; }
         internal NavBarControl NavBar;
         public string Name { get; set; }
         public string Caption { get => caption; set { caption = value ?? ""; NavBar?.Rebuild(); } }
@@ -350,7 +340,6 @@ namespace DevExpress.XtraNavBar
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public NavBarImageOptions ImageOptions { get; } = new NavBarImageOptions();
         public NavGroupCollection Collection => NavBar?.Groups;
-        public NavBarItemLink AddItem() { var item = new NavBarItem(); NavBar?.Items.Add(item); return ItemLinks.Add(item); }
     }
 
     public class NavGroupCollection : List<NavBarGroup>
@@ -358,7 +347,6 @@ namespace DevExpress.XtraNavBar
         readonly NavBarControl bar;
         public NavGroupCollection(NavBarControl bar) { this.bar = bar; }
         public new NavBarGroup Add(NavBarGroup group) { group.NavBar = bar; base.Add(group); bar.Rebuild(); return group; }
-        public NavBarGroup Add() => Add(new NavBarGroup());
         public void AddRange(NavBarGroup[] groups) { foreach (var g in groups) Add(g); }
         public new void Clear() { base.Clear(); bar.Rebuild(); }
     }
@@ -367,7 +355,6 @@ namespace DevExpress.XtraNavBar
         readonly NavBarControl bar;
         public NavItemCollection(NavBarControl bar) { this.bar = bar; }
         public new NavBarItem Add(NavBarItem item) { item.NavBar = bar; base.Add(item); return item; }
-        public NavBarItem Add() => Add(new NavBarItem());
         public void AddRange(NavBarItem[] items) { foreach (var i in items) Add(i); }
     }
 
@@ -444,10 +431,9 @@ namespace DevExpress.XtraNavBar
     }
 }
 
-
 namespace DevExpress.XtraNavBar.ViewInfo
 {
-    public class SkinExplorerBarViewInfoRegistrator { public SkinExplorerBarViewInfoRegistrator() { } public SkinExplorerBarViewInfoRegistrator(string skinName) { } }
+    public class SkinExplorerBarViewInfoRegistrator { }
     public class ObjectInfoArgs { public DevExpress.Utils.Drawing.ObjectState State { get; set; } public Rectangle Bounds { get; set; } }
     public class NavLinkInfoArgs : ObjectInfoArgs { public NavLinkInfoArgs(DevExpress.XtraNavBar.NavBarItemLink link) { Link = link; } public DevExpress.XtraNavBar.NavBarItemLink Link { get; } public Rectangle CaptionRectangle { get; set; } public Rectangle ImageRectangle { get; set; } }
     public class CustomDrawNavBarElementEventArgs : EventArgs
@@ -466,7 +452,6 @@ namespace DevExpress.XtraNavBar.ViewInfo
 
 namespace DevExpress.XtraTab
 {
-
     public class TabPageChangedEventArgs : EventArgs { public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; } public XtraTabPage PrevPage { get; } public XtraTabPage Page { get; } }
     public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
 
@@ -476,8 +461,6 @@ namespace DevExpress.XtraTab
     public class XtraTabPage : TabPage
     {
         bool pageVisible = true; XtraTabControl owner; int ownerIndex;
-        public XtraTabPage() { }
-        public XtraTabPage(string text) : base(text) { }
         public PageAppearance Appearance { get; } = new PageAppearance();
         public Image Image { get; set; }
         public SuperToolTip SuperTip { get; set; }
@@ -489,12 +472,12 @@ namespace DevExpress.XtraTab
             {
                 if (pageVisible == value) return;
                 pageVisible = value;
-                if (!value) Hide(Parent as XtraTabControl);
+                if (!value) TakeOut(Parent as XtraTabControl);
                 else if (owner != null && Parent == null) owner.TabPages.Insert(Math.Min(ownerIndex, owner.TabPages.Count), this);
             }
         }
-        void Hide(XtraTabControl tc) { if (tc == null) return; owner = tc; ownerIndex = tc.TabPages.IndexOf(this); tc.TabPages.Remove(this); }
-        protected override void OnParentChanged(EventArgs e) { base.OnParentChanged(e); if (!pageVisible) Hide(Parent as XtraTabControl); }
+        void TakeOut(XtraTabControl tc) { if (tc == null) return; owner = tc; ownerIndex = tc.TabPages.IndexOf(this); tc.TabPages.Remove(this); }
+        protected override void OnParentChanged(EventArgs e) { base.OnParentChanged(e); if (!pageVisible) TakeOut(Parent as XtraTabControl); }
     }
 
     /// <summary>The pages of a tab control, typed as tab pages of this library.</summary>
@@ -505,7 +488,6 @@ namespace DevExpress.XtraTab
         public int Count => pages.Count;
         public XtraTabPage this[int index] => (XtraTabPage)pages[index];
         public void Add(XtraTabPage page) => pages.Add(page);
-        public XtraTabPage Add(string text) { var page = new XtraTabPage(text); pages.Add(page); return page; }
         public void AddRange(XtraTabPage[] items) => pages.AddRange(items);
         public void Insert(int index, XtraTabPage page) => pages.Insert(index, page);
         public void Remove(XtraTabPage page) => pages.Remove(page);

@@ -64,7 +64,15 @@ namespace DevExpress.XtraEditors
     {
         public new BorderStyles BorderStyle { get; set; }
         public bool Horizontal { get => Orientation == Orientation.Vertical; set => Orientation = value ? Orientation.Vertical : Orientation.Horizontal; }
-        public int SplitterPosition { get => SplitterDistance; set { if (value > 0) SplitterDistance = value; } }
+        int pendingPosition;
+        /// <summary>Splitter place; one set before the control is large enough is applied when it is.</summary>
+        public int SplitterPosition { get => SplitterDistance; set { pendingPosition = value; ApplyPosition(); } }
+        void ApplyPosition()
+        {
+            int size = Orientation == Orientation.Vertical ? Width : Height;
+            if (pendingPosition > Panel1MinSize && pendingPosition < size - Panel2MinSize - SplitterWidth) { SplitterDistance = pendingPosition; pendingPosition = 0; }
+        }
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); if (pendingPosition > 0) ApplyPosition(); }
         public new SplitFixedPanel FixedPanel { get => (SplitFixedPanel)base.FixedPanel; set => base.FixedPanel = (FixedPanel)value; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -130,7 +138,7 @@ namespace DevExpress.XtraEditors
     /// </summary>
     public class BaseEdit : TextBox
     {
-        RepositoryItem properties; object editValue; bool settingText;
+        RepositoryItem properties; object editValue; bool settingText, editing, typed;
         protected virtual RepositoryItem CreateRepositoryItem() => new RepositoryItemTextEdit();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public RepositoryItem Properties { get { if (properties == null) { properties = CreateRepositoryItem(); properties.Changed = OnPropertiesChanged; } return properties; } }
@@ -148,7 +156,6 @@ namespace DevExpress.XtraEditors
 
         [Bindable(true)]
         public virtual object EditValue { get => editValue; set => SetEditValue(value, true); }
-        protected bool SettingText => settingText;
 
         void SetEditValue(object value, bool updateText)
         {
@@ -173,13 +180,13 @@ namespace DevExpress.XtraEditors
         protected virtual object ParseEditValue(string text) => text;
         protected void UpdateText()
         {
-            settingText = true;
-            try { base.Text = Focused && !ReadOnly ? GetEditText() : Properties.GetDisplayText(EditValue); }
+            settingText = true; typed = false;
+            try { base.Text = editing && !ReadOnly ? GetEditText() : Properties.GetDisplayText(EditValue); }
             finally { settingText = false; }
         }
         protected override void OnTextChanged(EventArgs e)
         {
-            if (!settingText) { Modified?.Invoke(this, EventArgs.Empty); try { SetEditValue(ParseEditValue(base.Text), false); } catch (FormatException) { } catch (OverflowException) { } }
+            if (!settingText) { typed = true; Modified?.Invoke(this, EventArgs.Empty); if (TryParse(out var value, out _)) SetEditValue(value, !editing); }
             base.OnTextChanged(e);
         }
         protected virtual void OnPropertiesChanged()
@@ -188,7 +195,7 @@ namespace DevExpress.XtraEditors
             if (Properties is RepositoryItemTextEdit t)
             {
                 MaxLength = t.MaxLength > 0 ? t.MaxLength : 32767; PasswordChar = t.PasswordChar; CharacterCasing = t.CharacterCasing;
-                if (t is RepositoryItemButtonEdit b && b.TextEditStyle != TextEditStyles.Standard) base.ReadOnly = true;
+                if (t is RepositoryItemButtonEdit b && b.TextEditStyle != TextEditStyles.Standard && !base.ReadOnly) { base.ReadOnly = true; BackColor = SystemColors.Window; }
             }
             UpdateText();
         }
@@ -196,8 +203,13 @@ namespace DevExpress.XtraEditors
         /// <summary>Called once the editor is created and its settings are in place.</summary>
         protected virtual void OnLoaded() { }
         protected override void OnCreateControl() { base.OnCreateControl(); OnLoaded(); }
-        protected override void OnEnter(EventArgs e) { UpdateText(); base.OnEnter(e); }
-        protected override void OnLeave(EventArgs e) { base.OnLeave(e); UpdateText(); }
+        protected override void OnEnter(EventArgs e) { editing = true; UpdateText(); base.OnEnter(e); }
+        protected override void OnLostFocus(EventArgs e) { base.OnLostFocus(e); editing = false; if (!typed || TryParse(out _, out _)) UpdateText(); }
+        bool TryParse(out object value, out string error)
+        {
+            try { value = ParseEditValue(base.Text); error = null; return true; }
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException) { value = null; error = ex.Message; return false; }
+        }
         protected override void OnKeyDown(KeyEventArgs e)
         {
             Properties.RaiseKeyDown(this, e);
@@ -206,15 +218,18 @@ namespace DevExpress.XtraEditors
         }
         protected override void OnKeyPress(KeyPressEventArgs e) { Properties.RaiseKeyPress(this, e); base.OnKeyPress(e); }
         protected override void OnClick(EventArgs e) { base.OnClick(e); Properties.RaiseClick(this); }
+        /// <summary>Typed text that is no value keeps the focus (ErrorText says why); a value is taken and shown formatted.</summary>
         protected override void OnValidating(CancelEventArgs e)
         {
-            if (Focused && !ReadOnly && !settingText)
+            if (typed && !ReadOnly)
             {
-                try { SetEditValue(ParseEditValue(base.Text), false); }
-                catch (Exception ex) when (ex is FormatException || ex is OverflowException) { ErrorText = ex.Message; e.Cancel = true; }
+                e.Cancel = !TryParse(out var value, out var error);
+                ErrorText = error;
+                if (!e.Cancel) SetEditValue(value, !editing);
             }
             base.OnValidating(e);
         }
+        /// <summary>Clears the value.</summary>
         public void Reset() { EditValue = null; }
     }
 

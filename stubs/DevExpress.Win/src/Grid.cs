@@ -196,7 +196,6 @@ namespace DevExpress.XtraGrid.Columns
     }
 }
 
-
 namespace DevExpress.XtraGrid.Views.Base
 {
     public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRow, ShowForFocusedCell }
@@ -360,7 +359,6 @@ namespace DevExpress.XtraGrid.Views.Base
             if (CustomColumnDisplayText == null || column == null) return text;
             var e = new CustomColumnDisplayTextEventArgs(column, value, text, Handle(rowHandle)); CustomColumnDisplayText(this, e); return e.DisplayText;
         }
-        public string GetRowCellDisplayText(int rowHandle, string fieldName) => GetRowCellDisplayText(rowHandle, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName });
         public string GetFocusedRowCellDisplayText(GridColumn column) => GetRowCellDisplayText(FocusedRowHandle, column);
 
         /// <summary>Writes a cell of the bound row and raises CellValueChanged.</summary>
@@ -415,14 +413,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public void CloseEditor() { Grid?.EndEdit(); }
         public void HideEditor() { Grid?.CancelEdit(); }
         public void MoveFirst() => FocusedRowHandle = 0;
-        public void MoveNext() => FocusedRowHandle = FocusedRowHandle + 1;
-        public void MakeRowVisible(int rowHandle) { if (Grid != null && rowHandle >= 0 && rowHandle < Grid.Rows.Count && Grid.Rows[rowHandle].Visible) Grid.FirstDisplayedScrollingRowIndex = rowHandle; }
-        public void MakeRowVisible(int rowHandle, bool invalidate) => MakeRowVisible(rowHandle);
+        public void MakeRowVisible(int rowHandle, bool invalidate = false) { if (Grid != null && rowHandle >= 0 && rowHandle < Grid.Rows.Count && Grid.Rows[rowHandle].Visible) Grid.FirstDisplayedScrollingRowIndex = rowHandle; }
         public void ClearSelection() { Grid?.ClearSelection(); }
         public void SelectRow(int rowHandle) { if (Grid != null && rowHandle >= 0 && rowHandle < Grid.Rows.Count) Grid.Rows[rowHandle].Selected = true; }
-        public void SelectAll() { Grid?.SelectAll(); }
-        public int[] GetSelectedRows() => Grid == null ? new int[0] : Grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).Concat(Grid.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex)).Distinct().OrderBy(i => i).ToArray();
-        public int SelectedRowsCount => GetSelectedRows().Length;
+        public int SelectedRowsCount => Grid == null ? 0 : Grid.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex).Distinct().Count();
         public void ClearColumnsFilter() { ActiveFilter.Clear(); ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
         /// <summary>Shows an error on the focused row's cell of the column (on the row when column is null).</summary>
         public void SetColumnError(GridColumn column, string errorText)
@@ -432,9 +426,10 @@ namespace DevExpress.XtraGrid.Views.Base
             if (column == null) { row.ErrorText = errorText; return; }
             foreach (DataGridViewColumn c in Grid.Columns) if (c.Tag == column) row.Cells[c.Index].ErrorText = errorText;
         }
+        // Summary values are worked out when they are read, so there is nothing to bring up to date.
         public void UpdateTotalSummary() { }
 
-        /// <summary>Sum, count, min, max or average of a field over the rows.</summary>
+        /// <summary>Sum or count of a field over the rows, or the total the CustomSummaryCalculate handlers make.</summary>
         internal object CalcSummary(SummaryItemType type, string fieldName)
         {
             var values = Enumerable.Range(0, RowCount).Select(i => GetRowCellValue(i, fieldName)).Where(v => v != null && !(v is DBNull)).ToList();
@@ -549,8 +544,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridView : ColumnView
     {
         GridControl hooked; bool syncing;
-        public GridView() { }
-        public GridView(GridControl grid) { grid.MainView = this; }
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
         public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
@@ -612,7 +605,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (c.Column == column && c.Check(value) && !c.Appearance.ForeColor.IsEmpty) e.CellStyle.ForeColor = c.Appearance.ForeColor;
         }
 
-
         /// <summary>Puts the view's options and columns (shown in VisibleIndex order) on the grid control.</summary>
         internal void SyncColumns()
         {
@@ -667,7 +659,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
 }
 
-
 namespace DevExpress.XtraGrid.Views.BandedGrid
 {
     public class OptionsBand { public bool AllowMove { get; set; } = true; public bool AllowSize { get; set; } = true; public bool FixedWidth { get; set; } public bool ShowCaption { get; set; } = true; public bool ShowInCustomizationForm { get; set; } = true; }
@@ -690,7 +681,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public GridBandCollection Children { get; } = new GridBandCollection();
         public GridBand() { Columns = new GridBandColumnCollection(this); }
     }
-    public class GridBandCollection : List<GridBand> { public GridBand AddBand(string caption) { var b = new GridBand { Caption = caption }; Add(b); return b; } }
+    public class GridBandCollection : List<GridBand> { }
     public class GridBandColumnCollection : List<BandedGridColumn>
     {
         readonly GridBand band;
@@ -707,8 +698,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 
     public class BandedGridView : GridView
     {
-        public BandedGridView() { }
-        public BandedGridView(GridControl grid) : base(grid) { }
         public GridBandCollection Bands { get; } = new GridBandCollection();
     }
 }

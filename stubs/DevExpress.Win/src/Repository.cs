@@ -179,7 +179,6 @@ namespace DevExpress.XtraEditors.Mask
     public class MaskSettings { }
 }
 
-
 namespace DevExpress.XtraEditors.Repository
 {
     /// <summary>Settings of an editor (or of a grid column's editor). Setters that change what is shown tell the owner.</summary>
@@ -318,7 +317,7 @@ namespace DevExpress.XtraEditors.Repository
         {
             if (Equals(a, b)) return true;
             if (a == null || b == null || a is DBNull || b is DBNull) return false;
-            try { return Equals(Convert.ChangeType(a, b.GetType()), b); } catch { return false; }
+            try { return Equals(Convert.ChangeType(a, b.GetType()), b); } catch (Exception ex) when (ex is InvalidCastException || ex is FormatException || ex is OverflowException) { return false; }
         }
         public int GetIndexByKeyValue(object keyValue) { var rows = GetRows(); for (int i = 0; i < rows.Count; i++) if (SameValue(GetMember(rows[i], ValueMember), keyValue)) return i; return -1; }
         public object GetDataSourceRowByKeyValue(object keyValue) { int i = GetIndexByKeyValue(keyValue); return i < 0 ? null : GetRows()[i]; }
@@ -361,9 +360,8 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseSelectedIndexChanged(object sender) => SelectedIndexChanged?.Invoke(sender, EventArgs.Empty);
     }
 
-    public class RepositoryItemBaseProgressBar : RepositoryItem { }
-    public class RepositoryItemProgressBar : RepositoryItemBaseProgressBar { public int Minimum { get; set; } public int Maximum { get; set; } = 100; public int Step { get; set; } = 10; }
-    public class RepositoryItemMarqueeProgressBar : RepositoryItemBaseProgressBar { public bool Stopped { get; set; } }
+    public class RepositoryItemProgressBar : RepositoryItem { public int Minimum { get; set; } public int Maximum { get; set; } = 100; public int Step { get; set; } = 10; }
+    public class RepositoryItemMarqueeProgressBar : RepositoryItem { public bool Stopped { get; set; } }
 
     public class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit
     {
@@ -383,10 +381,6 @@ namespace DevExpress.XtraEditors.Repository
         public int Add(RepositoryItem item) => List.Add(item);
         public void AddRange(RepositoryItem[] items) { foreach (var i in items) List.Add(i); }
     }
-}
-
-namespace DevExpress.XtraEditors.Controls
-{
 }
 
 namespace DevExpress.XtraEditors

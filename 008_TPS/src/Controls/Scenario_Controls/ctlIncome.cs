@@ -222,13 +222,13 @@ namespace TPS.Controls.Scenario_Controls {
 				this.lstPensions.ValueMember = "DefinedBenefitPlanID";
 				// Select with an empty filter returns every plan as an array sorted by owner type,
 				// then name. The list is bound to that array, not to the live table.
-				this.lstPensions.DataSource = this.TPSContext.TPSdata.Scenario_DefinedBenefitPlan.Select(@"", "OwnerTypeCode,Name ASC");
+				this.lstPensions.DataSource = TPSContext.TPSdata.Scenario_DefinedBenefitPlan.Select(@"", "OwnerTypeCode,Name ASC");
 				_bsPensionIncomeAgeChange.DataSource = TPSContext.TPSdata.Scenario_DefinedBenefitPlanAgeChange;
 				gridPensionsAgeChange.DataSource = _bsPensionIncomeAgeChange;
 				LoadPensions();
 				this.lstOtherIncomeExpenses.DisplayMember = "Name";
 				this.lstOtherIncomeExpenses.ValueMember = "OtherIncomeExpenseID";
-				this.lstOtherIncomeExpenses.DataSource = this.TPSContext.TPSdata.Scenario_OtherIncomeExpense;
+				this.lstOtherIncomeExpenses.DataSource = TPSContext.TPSdata.Scenario_OtherIncomeExpense;
 				_bsOtherIncomeExpensesAgeChange.DataSource = TPSContext.TPSdata.Scenario_OtherIncomeExpenseAgeChange;
 				this.gridOtherIncomeExpensesAgeChange.DataSource = _bsOtherIncomeExpensesAgeChange;
 				LoadOtherIncomeExpenses();
@@ -250,41 +250,41 @@ namespace TPS.Controls.Scenario_Controls {
 				if (!_bIncomeAgeChangeLeaveFired) {
 					LeaveIncomeAgeChangeGrid(this, new System.EventArgs());
 				}
-				if (this.TPSContext.TPSdata.Scenario_Income.GetChanges() != null) {
+				if (TPSContext.TPSdata.Scenario_Income.GetChanges() != null) {
 					try {
 						// Any failure from EndInit is swallowed so that the save still goes ahead.
-						this.TPSContext.TPSdata.Scenario_Income.EndInit();
+						TPSContext.TPSdata.Scenario_Income.EndInit();
 					} catch {
 					};
 
-     				this.TAM.Scenario_IncomeTableAdapter.Update(this.TPSContext.TPSdata.Scenario_Income);
+     				TAM.Scenario_IncomeTableAdapter.Update(TPSContext.TPSdata.Scenario_Income);
 					// AcceptChanges after Update makes the next GetChanges return null, so the
 					// same rows are not sent again. It also makes the modified flags below reflect
 					// only new edits.
-					this.TPSContext.TPSdata.Scenario_Income.AcceptChanges();
+					TPSContext.TPSdata.Scenario_Income.AcceptChanges();
 					Client.ClientModified = true;
 					Scenario.ScenarioModified = true;
 				}
 				// This runs before the GetChanges check so that the removed rows are part of the
 				// change set sent to the adapter.
 				DeleteZeroStartAgeEarnedIncomeAgeChangeRows();
-				if (this.TPSContext.TPSdata.Scenario_IncomeAgeChange.GetChanges() != null) {
+				if (TPSContext.TPSdata.Scenario_IncomeAgeChange.GetChanges() != null) {
 					try {
-						this.TPSContext.TPSdata.Scenario_IncomeAgeChange.EndInit();
+						TPSContext.TPSdata.Scenario_IncomeAgeChange.EndInit();
 					} catch {
 					};
-					this.TAM.Scenario_IncomeAgeChangeTableAdapter.Update(this.TPSContext.TPSdata.Scenario_IncomeAgeChange);
-					this.TPSContext.TPSdata.Scenario_IncomeAgeChange.AcceptChanges();
+					TAM.Scenario_IncomeAgeChangeTableAdapter.Update(TPSContext.TPSdata.Scenario_IncomeAgeChange);
+					TPSContext.TPSdata.Scenario_IncomeAgeChange.AcceptChanges();
 					Client.ClientModified = true;
 					Scenario.ScenarioModified = true;
 				}
-				if (this.TPSContext.TPSdata.Scenario_TaxData.GetChanges() != null) {
+				if (TPSContext.TPSdata.Scenario_TaxData.GetChanges() != null) {
 					try {
-						this.TPSContext.TPSdata.Scenario_TaxData.EndInit();
+						TPSContext.TPSdata.Scenario_TaxData.EndInit();
 					} catch {
 					};
-					this.TAM.Scenario_TaxDataTableAdapter.Update(this.TPSContext.TPSdata.Scenario_TaxData);
-					this.TPSContext.TPSdata.Scenario_TaxData.AcceptChanges();
+					TAM.Scenario_TaxDataTableAdapter.Update(TPSContext.TPSdata.Scenario_TaxData);
+					TPSContext.TPSdata.Scenario_TaxData.AcceptChanges();
 					Client.ClientModified = true;
 					Scenario.ScenarioModified = true;
 				}
@@ -293,23 +293,23 @@ namespace TPS.Controls.Scenario_Controls {
 				if (!this._bPensionsAgeChangeLeaveFired) {
 					gridPensionsAgeChange_Leave(this, new System.EventArgs());
 				}
-				if (this.TPSContext.TPSdata.Scenario_DefinedBenefitPlan.GetChanges() != null) {
+				if (TPSContext.TPSdata.Scenario_DefinedBenefitPlan.GetChanges() != null) {
 					try {
-						this.TPSContext.TPSdata.Scenario_DefinedBenefitPlan.EndInit();
+						TPSContext.TPSdata.Scenario_DefinedBenefitPlan.EndInit();
 					} catch (Exception) {
 					};
-					this.TAM.Scenario_DefinedBenefitPlanTableAdapter.Update(this.TPSContext.TPSdata.Scenario_DefinedBenefitPlan);
-					this.TPSContext.TPSdata.Scenario_DefinedBenefitPlan.AcceptChanges();
+					TAM.Scenario_DefinedBenefitPlanTableAdapter.Update(TPSContext.TPSdata.Scenario_DefinedBenefitPlan);
+					TPSContext.TPSdata.Scenario_DefinedBenefitPlan.AcceptChanges();
 					Client.ClientModified = true;
 					Scenario.ScenarioModified = true;
 				}
-				if (this.TPSContext.TPSdata.Scenario_DefinedBenefitPlanAgeChange.GetChanges() != null) {
+				if (TPSContext.TPSdata.Scenario_DefinedBenefitPlanAgeChange.GetChanges() != null) {
 					try {
-						this.TPSContext.TPSdata.Scenario_DefinedBenefitPlanAgeChange.EndInit();
+						TPSContext.TPSdata.Scenario_DefinedBenefitPlanAgeChange.EndInit();
 					} catch (Exception) {
 					};
-					this.TAM.Scenario_DefinedBenefitPlanAgeChangeTableAdapter.Update(this.TPSContext.TPSdata.Scenario_DefinedBenefitPlanAgeChange);
-					this.TPSContext.TPSdata.Scenario_DefinedBenefitPlanAgeChange.AcceptChanges();
+					TAM.Scenario_DefinedBenefitPlanAgeChangeTableAdapter.Update(TPSContext.TPSdata.Scenario_DefinedBenefitPlanAgeChange);
+					TPSContext.TPSdata.Scenario_DefinedBenefitPlanAgeChange.AcceptChanges();
 					Client.ClientModified = true;
 					Scenario.ScenarioModified = true;
 				}
@@ -318,23 +318,23 @@ namespace TPS.Controls.Scenario_Controls {
 				if (!this._bOtherIncomeExpenseAgeChangeLeaveFired) {
 					gridOtherIncomeExpensesAgeChange_Leave(this, new System.EventArgs());
 				}
-				if (this.TPSContext.TPSdata.Scenario_OtherIncomeExpense.GetChanges() != null) {
+				if (TPSContext.TPSdata.Scenario_OtherIncomeExpense.GetChanges() != null) {
 					try {
-						this.TPSContext.TPSdata.Scenario_OtherIncomeExpense.EndInit();
+						TPSContext.TPSdata.Scenario_OtherIncomeExpense.EndInit();
 					} catch (Exception) {
 					};
-					this.TAM.Scenario_OtherIncomeExpenseTableAdapter.Update(this.TPSContext.TPSdata.Scenario_OtherIncomeExpense);
-					this.TPSContext.TPSdata.Scenario_OtherIncomeExpense.AcceptChanges();
+					TAM.Scenario_OtherIncomeExpenseTableAdapter.Update(TPSContext.TPSdata.Scenario_OtherIncomeExpense);
+					TPSContext.TPSdata.Scenario_OtherIncomeExpense.AcceptChanges();
 					Client.ClientModified = true;
 					Scenario.ScenarioModified = true;
 				}
-				if (this.TPSContext.TPSdata.Scenario_OtherIncomeExpenseAgeChange.GetChanges() != null) {
+				if (TPSContext.TPSdata.Scenario_OtherIncomeExpenseAgeChange.GetChanges() != null) {
 					try {
-						this.TPSContext.TPSdata.Scenario_OtherIncomeExpenseAgeChange.EndInit();
+						TPSContext.TPSdata.Scenario_OtherIncomeExpenseAgeChange.EndInit();
 					} catch {
 					};
-					this.TAM.Scenario_OtherIncomeExpenseAgeChangeTableAdapter.Update(this.TPSContext.TPSdata.Scenario_OtherIncomeExpenseAgeChange);
-					this.TPSContext.TPSdata.Scenario_OtherIncomeExpenseAgeChange.AcceptChanges();
+					TAM.Scenario_OtherIncomeExpenseAgeChangeTableAdapter.Update(TPSContext.TPSdata.Scenario_OtherIncomeExpenseAgeChange);
+					TPSContext.TPSdata.Scenario_OtherIncomeExpenseAgeChange.AcceptChanges();
 					Client.ClientModified = true;
 					Scenario.ScenarioModified = true;
 				}
@@ -355,12 +355,12 @@ namespace TPS.Controls.Scenario_Controls {
 			// is reset. Unlike UpdateClient, this path does not set the client or scenario
 			// modified flags.
 			if(TPSContext.TPSdata.Scenario_Income.GetChanges() != null) {
-				this.TAM.Scenario_IncomeTableAdapter.Update(this.TPSContext.TPSdata.Scenario_Income);
-				this.TPSContext.TPSdata.Scenario_Income.AcceptChanges();
+				TAM.Scenario_IncomeTableAdapter.Update(TPSContext.TPSdata.Scenario_Income);
+				TPSContext.TPSdata.Scenario_Income.AcceptChanges();
 			}
 			if (TPSContext.TPSdata.Scenario_IncomeAgeChange.GetChanges() != null) {
-				this.TAM.Scenario_IncomeAgeChangeTableAdapter.Update(this.TPSContext.TPSdata.Scenario_IncomeAgeChange);
-				this.TPSContext.TPSdata.Scenario_IncomeAgeChange.AcceptChanges();
+				TAM.Scenario_IncomeAgeChangeTableAdapter.Update(TPSContext.TPSdata.Scenario_IncomeAgeChange);
+				TPSContext.TPSdata.Scenario_IncomeAgeChange.AcceptChanges();
 			}
 			// This follows the same detach, unfilter and reattach order as BindData, so the tab
 			// being opened starts with an unfiltered view.
@@ -392,7 +392,7 @@ namespace TPS.Controls.Scenario_Controls {
 			if (sName.Equals("tpPensions") && (lstPensions.DataSource == null)) {
 				this.lstPensions.DisplayMember = "Name";
 				this.lstPensions.ValueMember = "DefinedBenefitPlanID";
-				this.lstPensions.DataSource = this.TPSContext.TPSdata.Scenario_DefinedBenefitPlan.Select(@"", "OwnerTypeCode,Name ASC");
+				this.lstPensions.DataSource = TPSContext.TPSdata.Scenario_DefinedBenefitPlan.Select(@"", "OwnerTypeCode,Name ASC");
 				_bsPensionIncomeAgeChange.DataSource = TPSContext.TPSdata.Scenario_DefinedBenefitPlanAgeChange;
 				gridPensionsAgeChange.DataSource = this._bsPensionIncomeAgeChange;
 				LoadPensions();
@@ -422,7 +422,7 @@ namespace TPS.Controls.Scenario_Controls {
 					// This takes the first Scenario_Income row for the selected type. If there is
 					// none, indexing [0] throws and the catch below logs the error, leaving the
 					// fields as they were.
-					drInfo = (CalcTPS.TPSDataSet.Scenario_IncomeRow)this.TPSContext.TPSdata.Scenario_Income.Select(@"IncomeTypeCode = " + int.Parse(sIncomeTypeCode))[0];
+					drInfo = (CalcTPS.TPSDataSet.Scenario_IncomeRow)TPSContext.TPSdata.Scenario_Income.Select(@"IncomeTypeCode = " + int.Parse(sIncomeTypeCode))[0];
 					txtPreRetiredAnnualAmt.DataValueAsDouble = drInfo.PreRetiredAnnualAmt;
 					txtPreRetiredCashFlowAmt.DataValueAsDouble = drInfo.PreRetiredCashFlowAmt;
 					txtPreRetiredDisabilityAmt.DataValueAsDouble = drInfo.PreRetiredDisabilityAmt;
@@ -480,7 +480,7 @@ namespace TPS.Controls.Scenario_Controls {
 				string sIncomeTypeCode = lstEarnedIncomeTypes.IncomeType.Code.ToString();
 				// Unlike LoadEarnedIncomeDetails, this lookup also matches on ScenarioID. It
 				// throws if no row matches, and the catch logs the error.
-				CalcTPS.TPSDataSet.Scenario_IncomeRow drInfo = (CalcTPS.TPSDataSet.Scenario_IncomeRow)this.TPSContext.TPSdata.Scenario_Income.Select(@"ScenarioID='" + Scenario.ScenarioID + "' AND IncomeTypeCode = " + Convert.ToInt32(sIncomeTypeCode))[0];
+				CalcTPS.TPSDataSet.Scenario_IncomeRow drInfo = (CalcTPS.TPSDataSet.Scenario_IncomeRow)TPSContext.TPSdata.Scenario_Income.Select(@"ScenarioID='" + Scenario.ScenarioID + "' AND IncomeTypeCode = " + Convert.ToInt32(sIncomeTypeCode))[0];
 				string sObjectName;
 				// Edits are routed by the sender's control Name. A control added to this handler
 				// needs a matching case, or its value is never stored.
