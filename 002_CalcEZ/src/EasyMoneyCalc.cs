@@ -352,7 +352,7 @@ namespace CalcEZ
             ReportAssemblyMap.Add("otherinsurance", "CalcEZ.r017_EM_OtherInsurance");
             ReportAssemblyMap.Add("PandC", "CalcEZ.r102_EM_PropCasualtyInsurance");
             ReportAssemblyMap.Add("personaldetail", "CalcEZ.r014_EM_PersonalProperty");
-            ReportAssemblyMap.Add("personalexpensesdetail", "CalcEZ.r007_ER_PersonalExpenses");
+            ReportAssemblyMap.Add("personalexpensesdetail", "CalcTPS.r007_ER_PersonalExpenses");
             ReportAssemblyMap.Add("qplan1", "CalcEZ.rA24_EM_RetirementPlansIndiv1");
             ReportAssemblyMap.Add("qplan2", "CalcEZ.rA25_EM_RetirementPlansIndiv2");
             ReportAssemblyMap.Add("qplan3", "CalcEZ.r113_EM_AssetQualifiedPlan1");

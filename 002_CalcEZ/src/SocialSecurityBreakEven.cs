@@ -27,8 +27,8 @@ namespace CalcEZ
         private DevExpress.XtraReports.UI.XRLabel xrLabel3;
         private DevExpress.XtraReports.UI.XRPictureBox xrPictureBox1;
 
-        public bool ShowFraInsteadOfOptimal => ((ReportCalculatorBase)EMC).AllFilingOptimal();
-        private int StartAge1 => ((ReportCalculatorBase)EMC).StartAge1();
+        public bool ShowFraInsteadOfOptimal => SocialSecurityHelper.AllFilingOptimal(EMC);
+        private int StartAge1 => CalcTPS.PreCalcs.SocialSecurityCalcs.SocialSecurityHelpers.StartAge1(EMC);
         private int StartAgeOffset => Math.Max(StartAge1 - EMC.Indiv1BirthDate.Age(), 0);
         private readonly Color _colorForCurrent = Color.FromArgb(0, 111, 185);
         private readonly Color _colorForOptimal = Color.FromArgb(0, 172, 81);
@@ -48,7 +48,7 @@ namespace CalcEZ
             
             var startAge = EMC.Indiv1BirthDate.Age();
 
-            var maxAgeToCalculate = ((ReportCalculatorBase)EMC).CalculateYears();
+            var maxAgeToCalculate = SocialSecurityHelper.CalculateYears(EMC, ReportBaseTypeCode.EasyMoney);
             // Point k (0-based) sums the first StartAgeOffset+1+k yearly amounts, so the first
             // point already holds StartAgeOffset+1 years and is labeled age
             // startAge+StartAgeOffset. Example: age 60, StartAge1 62 gives offset 2, so the first
@@ -58,10 +58,10 @@ namespace CalcEZ
                 // Each iteration re-enumerates the whole benefit sequence, so the cost grows with
                 // the square of the year count. The four lists always have equal length, which the
                 // chart and subreport rely on to line up by age.
-                currentAmounts.Add(EngineResults.PreCalc.SocialSecurityResultData.SocialSecurityResultManual.GetSocialSecurityBenefitsTodaysDollars(null, SocialSecurityType.Total).Take(i).Sum());
-                optimalAmounts.Add(EngineResults.PreCalc.SocialSecurityResultData.SocialSecurityResultOptimal.GetSocialSecurityBenefitsTodaysDollars(null, SocialSecurityType.Total).Take(i).Sum());
-                forcedEarlyAmounts.Add(EngineResults.PreCalc.SocialSecurityResultData.SocialSecurityResultForcedEarly.GetSocialSecurityBenefitsTodaysDollars(null, SocialSecurityType.Total).Take(i).Sum());
-                forcedFullAmounts.Add(EngineResults.PreCalc.SocialSecurityResultData.SocialSecurityResultForcedFull.GetSocialSecurityBenefitsTodaysDollars(null, SocialSecurityType.Total).Take(i).Sum());
+                currentAmounts.Add(EngineResults.PreCalc.SocialSecurityResultData.SocialSecurityResultManual.GetSocialSecurityBenefitsTodaysDollars(null, null).Take(i).Sum());
+                optimalAmounts.Add(EngineResults.PreCalc.SocialSecurityResultData.SocialSecurityResultOptimal.GetSocialSecurityBenefitsTodaysDollars(null, null).Take(i).Sum());
+                forcedEarlyAmounts.Add(EngineResults.PreCalc.SocialSecurityResultData.SocialSecurityResultForcedEarly.GetSocialSecurityBenefitsTodaysDollars(null, null).Take(i).Sum());
+                forcedFullAmounts.Add(EngineResults.PreCalc.SocialSecurityResultData.SocialSecurityResultForcedFull.GetSocialSecurityBenefitsTodaysDollars(null, null).Take(i).Sum());
 
             }
 
@@ -153,7 +153,7 @@ namespace CalcEZ
                     IsStartedFromZero = true,
                     IsMarginVisible = false,
                     LineColor = Color.LightGray,
-                    Interval = ((ReportCalculatorBase)EMC).ComputeYearIntervals(10, EMC.LastLifeExpectancy),
+                    Interval = CalcTPS.PreCalcs.SocialSecurityCalcs.SocialSecurityHelpers.ComputeYearIntervals(EMC, 10, EMC.LastLifeExpectancy),
                     TitleForeColor = _colorForOptimal,
                     LabelStyle = { Font = _RCB.GraphLabelFont },
                 },
@@ -198,7 +198,7 @@ namespace CalcEZ
         /// </summary>
         public override bool CanNotGenerate(string range)
 		{
-			return !EngineResults.PreCalc.SocialSecurityResultData.SocialSecurityResultManual.Benefits.Any(d => d.Benefits.Any(t => t > 0)) || EMC.AllIndividualsOverMaxSSAge();
+			return !EngineResults.PreCalc.SocialSecurityResultData.SocialSecurityResultManual.Benefits.Any(d => d.Benefits.Any(t => t > 0)) || CalcTPS.PreCalcs.SocialSecurityCalcs.SocialSecurityHelpers.AllIndividualsOverMaxSSAge(EMC);
         }
 
         private void SocialSecurityBreakEven_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)

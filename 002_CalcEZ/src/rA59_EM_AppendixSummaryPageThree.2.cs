@@ -81,8 +81,8 @@ namespace CalcEZ
                 var interestOverride = taxDetailsAE.Interest;
                 // When the taxable interest is overridden, the gross and taxable values below both
                 // become the override amount. Otherwise they come from the asset base separately.
-                decimal interest = interestOverride.OverrideTaxable ? interestOverride.Taxable : (decimal)results.AssetBase.GrossInterestForYear();
-                decimal taxableInterest = interestOverride.OverrideTaxable ? interestOverride.Taxable : (decimal)results.AssetBase.TaxableInterestForYear();
+                decimal interest = interestOverride.OverrideTaxable ? interestOverride.Taxable : (decimal)results.AssetBase.GrossInterestForYear(0);
+                decimal taxableInterest = interestOverride.OverrideTaxable ? interestOverride.Taxable : (decimal)results.AssetBase.TaxableInterestForYear(0);
 
                 // The first-year override tax year is used whenever it is non-null. Otherwise the
                 // first tax year is used.
@@ -174,25 +174,24 @@ namespace CalcEZ
                 // The Schedule E tax figure adds the rental taxable income or loss to the federal
                 // Schedule E tax data. A loss lowers the total.
                 lblSchedETax.TextAsDouble = rentalPropertyAnalysis + (double)taxYear.TaxImpacts.FederalTaxImpacts.TaxDataScheduleE;
-                lblSchedECashFlow.TextAsDouble = (double)taxx[TaxDataItemTypeCode.RentalProperty].Cashflow;
+                lblSchedECashFlow.TextAsDouble = (double)taxx[TaxDataItemTypeCode.PassiveGain].Cashflow;
                 lblSchedEDisability.TextAsDouble = cDST.ScheduleE;
 
                 var pensionTotalFederal = results.PreCalc.Cashflow[0];
 
-                // Other taxable cash flow combines four tax-detail categories: other taxable,
-                // trust, self-employment pension, and partnership/S-corporation/estate.
-                var taxableIncome = taxx[TaxDataItemTypeCode.OtherTaxable].Cashflow + taxx[TaxDataItemTypeCode.Trust].Cashflow + taxx[TaxDataItemTypeCode.SelfEmployment_Pension].Cashflow + taxx[TaxDataItemTypeCode.PartnershipCorporateSOrEstate].Cashflow;
+                // Other taxable cash flow is the other-taxable-income tax-detail category.
+                var taxableIncome = taxx[TaxDataItemTypeCode.OtherTaxableIncome].Cashflow;
 
-                lblOtherTaxableTax.TextAsDouble = (double)results.TaxBase.GrossOtherIncome();
+                lblOtherTaxableTax.TextAsDouble = (double)results.TaxBase.GrossOtherIncome(0);
                 lblOtherTaxableCashFlow.TextAsDouble = (double)taxableIncome;
                 lblOtherTaxableDisability.TextAsDouble = cDST.OtherTaxableIncomeLoss;
 
-                lblOtherNonTaxableTax.TextAsDouble = (double)results.Assets.AnnualAssetInfo.TaxFree.GrowthDetail().Interest;
+                lblOtherNonTaxableTax.TextAsDouble = (double)results.Assets.AnnualAssetInfo.TaxFree.GrowthDetail(0).Interest;
                 lblOtherNonTaxableDisability.TextAsDouble = cDST.OtherNonTaxableIncome;
 
                 // The pension tax figure adds the federally taxable pension amount for the first
                 // year to the total gross distributions.
-                lblPensionTax.TextAsDouble = (double)(results.PreCalc.Pensions.Details[0].FederallyTaxable + results.TaxBase.TotalGrossDistributions());
+                lblPensionTax.TextAsDouble = (double)(results.PreCalc.Pensions.Details[0].FederallyTaxable + results.TaxBase.TotalGrossDistributions(0));
                 lblPensionCashFlow.TextAsDouble = (double)pensionTotalFederal.Pensions;
                 lblPensionDisability.TextAsDouble = cDST.PensionIncome;
 
@@ -218,12 +217,12 @@ namespace CalcEZ
 
                 // A missing tax data item makes FirstOrDefault return null, and reading
                 // CurrentAnnualAmt then throws.
-                lblIncrFedIncomeTax.TextAsDouble = (double)results.Scenario.TaxDataItems.FirstOrDefault(x => x.TaxDataItem == TaxDataItemTypeCode.IncrementalFederalIncomeTax).CurrentAnnualAmt;
-                lblOtherFedIncomeTax.TextAsDouble = results.Scenario.TaxDataItems.FirstOrDefault(x => x.TaxDataItem == TaxDataItemTypeCode.OtherFederalIncomeTax).CurrentAnnualAmt;
-                lblAMT.TextAsDouble = (double)results.Scenario.TaxDataItems.FirstOrDefault(x => x.TaxDataItem == TaxDataItemTypeCode.AlternativeMinimumTax).CurrentAnnualAmt;
-                lblIncrStateIncomeTax.TextAsDouble = (double)results.Scenario.TaxDataItems.FirstOrDefault(x => x.TaxDataItem == TaxDataItemTypeCode.IncrementalStateIncomeTax).CurrentAnnualAmt;
+                lblIncrFedIncomeTax.TextAsDouble = (double)results.Scenario.TaxDataItems.FirstOrDefault(x => x.TaxDataItemTypeCode == (int)TaxDataItemTypeCode.FederalTaxableIncome).CurrentAnnualAmt;
+                lblOtherFedIncomeTax.TextAsDouble = results.Scenario.TaxDataItems.FirstOrDefault(x => x.TaxDataItemTypeCode == (int)TaxDataItemTypeCode.OtherFederalTaxOrCredit).CurrentAnnualAmt;
+                lblAMT.TextAsDouble = (double)results.Scenario.TaxDataItems.FirstOrDefault(x => x.TaxDataItemTypeCode == (int)TaxDataItemTypeCode.AMTPreferenceIncomeItems).CurrentAnnualAmt;
+                lblIncrStateIncomeTax.TextAsDouble = (double)results.Scenario.TaxDataItems.FirstOrDefault(x => x.TaxDataItemTypeCode == (int)TaxDataItemTypeCode.StateTaxableIncome).CurrentAnnualAmt;
                 lblStateItemDed.TextAsDouble = results.Scenario.TaxData.StateTaxItemizedDeductionTaxReportOverrideAmt;
-                lblOtherStateIncomeTax.TextAsDouble = (double)results.Scenario.TaxDataItems.FirstOrDefault(x => x.TaxDataItem == TaxDataItemTypeCode.OtherStateIncomeTax).CurrentAnnualAmt;
+                lblOtherStateIncomeTax.TextAsDouble = (double)results.Scenario.TaxDataItems.FirstOrDefault(x => x.TaxDataItemTypeCode == (int)TaxDataItemTypeCode.OtherStateTaxOrCredit).CurrentAnnualAmt;
 
                 var taxDeduct = results.Scenario.ItemizedDeductions;
                 var taxCharitable = taxDeduct.FirstOrDefault(x => x.ItemizedDeductionType == ItemizedDeductionTypeCode.CharitableContributions);
@@ -260,7 +259,7 @@ namespace CalcEZ
                 lblIDMedicalExpenseAnnual.TextAsDouble = clientRetired == true ? taxMedicalExpense.RetiredAnnualAmt : taxMedicalExpense.PreRetiredAnnualAmt;
                 lblIDMedicalExpenseIncrease.TextAsDouble = clientRetired == true ? taxMedicalExpense.RetiredIncreaseRate : taxMedicalExpense.PreRetiredIncreaseRate;
 
-                var fundingFilingStatus = results.Scenario.TaxData.FilingStatus;
+                var fundingFilingStatus = (TaxFilingStatusCode?)results.Scenario.TaxData.TaxFilingStatusCode;
                 // Only three filing statuses have text. For any other status, the label keeps its
                 // existing text.
                 switch (fundingFilingStatus)
@@ -271,7 +270,7 @@ namespace CalcEZ
                     case (TaxFilingStatusCode.HeadOfHousehold):
                         lblTaxFilingStatus.Text = "Head of H.";
                         break;
-                    case (TaxFilingStatusCode.MarriedFilingJointly):
+                    case (TaxFilingStatusCode.Joint):
                         lblTaxFilingStatus.Text = "Joint";
                         break;
                 }
@@ -287,7 +286,7 @@ namespace CalcEZ
             }
             catch (Exception ex)
             {
-                ErrorRecorder.LogError(ex, "549B1A41-F7EB-424B-B3DD-2C1EAAF59D75");
+                ErrorRecorder.LogError(ex, "549B1A41-F7EB-424B-B3DD-2C1EAAF59D75", System.Diagnostics.EventLogEntryType.Information);
             }
         }
 

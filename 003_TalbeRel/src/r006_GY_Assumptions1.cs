@@ -116,8 +116,8 @@ namespace TalbeRel
 				// The heading mentions HSAs only when the two HSA opening balances sum to more
 				// than zero. A zero or negative sum keeps the Roth-only wording.
 				lblRothIRA.Text = (firstYearBalanceHSAs > 0) ? "Roth IRA, Roth 401(k) and HSA Accounts:" : "Roth IRA and Roth 401(k) Accounts:";
-				lblATSS_Indiv1.ValueAsDouble = GyResults.Introduction.GetAgeWhenIncomeStarts(GyResults.Indiv1Age, WhatIfIncomeType.LagStatePensionAge_Indiv1);
-				lblATSS_Indiv2.ValueAsDouble = GyResults.Introduction.GetAgeWhenIncomeStarts(GyResults.Indiv2Age, WhatIfIncomeType.LagStatePensionAge_Indiv2);
+				lblATSS_Indiv1.ValueAsDouble = GyResults.Introduction.GetAgeWhenIncomeStarts(GyResults.Indiv1Age, WhatIfIncomeType.Indiv1SocialSecurity);
+				lblATSS_Indiv2.ValueAsDouble = GyResults.Introduction.GetAgeWhenIncomeStarts(GyResults.Indiv2Age, WhatIfIncomeType.Indiv2SocialSecurity);
 				// The caption is hidden only when both start ages are zero. Both values must be
 				// assigned before this line.
 				lblATSS.Visible = !lblATSS_Indiv1.ValueAsDouble.IsZero() || !lblATSS_Indiv2.ValueAsDouble.IsZero();

@@ -107,12 +107,12 @@ namespace TalbeRel
 					var row = new AccountRow
 					{
 						AccountName = account.description,
-						Amount = account.details.BeginningYearTotalValue(year),
-						MonthlyAdditions = account.details.PersonalContribution(year) / 12.0,
-						InterestRate = account.details.EffectiveRatesOfReturn(year).Interest * 100.0,
-						DividendRate = account.details.EffectiveRatesOfReturn(year).Dividends * 100.0,
-						CapGainRate = account.details.EffectiveRatesOfReturn(year).CapitalGains * 100.0,
-						ApprRate = account.details.EffectiveRatesOfReturn(year).Appreciation * 100.0
+						Amount = (double)account.details.BeginningYearTotalValue(year),
+						MonthlyAdditions = (double)account.details.PersonalContribution(year) / 12.0,
+						InterestRate = (double)account.details.EffectiveRatesOfReturn(year).Interest * 100.0,
+						DividendRate = (double)account.details.EffectiveRatesOfReturn(year).Dividends * 100.0,
+						CapGainRate = (double)account.details.EffectiveRatesOfReturn(year).CapitalGains * 100.0,
+						ApprRate = (double)account.details.EffectiveRatesOfReturn(year).Appreciation * 100.0
 					};
 					rows.Add(row);
 				}

@@ -82,9 +82,9 @@ namespace TalbeRel
 					var row = new AccountRow()
 					{
 						AccountName = details.owner,
-						Amount = details.details.BeginningYearTotalValue(0),
+						Amount = (double)details.details.BeginningYearTotalValue(0),
 						MonthlyAdditions = assetResults.GetContributionsText(details.details, 0),
-						RateOfReturn = details.details.RawRatesOfReturn(0).Sum() * 100
+						RateOfReturn = (double)details.details.RawRatesOfReturn(0).Sum() * 100
 					};
 
 					// A row is kept if it has a non-zero starting balance or any contributions

@@ -65,10 +65,10 @@ namespace TalbeRel
 
                     // Expenses whose annual amount is zero (within double.Epsilon) get no row, so
                     // the page lists only nonzero expenses; negative amounts are kept.
-                    if (!(Math.Abs(detail.AnnualAmount) < double.Epsilon))
+                    if (!((double)Math.Abs(detail.AnnualAmount) < double.Epsilon))
                     {
                         expense.Description = detail.Name;
-                        expense.Annual = detail.AnnualAmount;
+                        expense.Annual = (double)detail.AnnualAmount;
                         // Each row's monthly figure is rounded to whole dollars, e.g. 1000 / 12 =
                         // 83.33 shows as 83.
                         expense.Monthly = Math.Round(expense.Annual / 12);

@@ -97,7 +97,7 @@ namespace TalbeRel
 			}
 			catch (Exception ex)
 			{
-				ErrorRecorder.LogError(ex, "8B994B39-6F0D-491E-9889-8FC975DB2D21");
+				ErrorRecorder.LogError(ex, "8B994B39-6F0D-491E-9889-8FC975DB2D21", System.Diagnostics.EventLogEntryType.Error);
 			}
 		}
 

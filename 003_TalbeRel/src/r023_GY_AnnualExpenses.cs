@@ -79,12 +79,12 @@ public class r023_GY_AnnualExpenses : GoldenYearsMasterPage
 				// Misc gathers other expenses, itemized deductions and only the negative part of
 				// the miscellaneous flows (each clamped to at most zero), so misc income never
 				// shrinks this column.
-				miscSeries.Points.AddXY(age, -(GyResults.Cashflow.Surplus[i].OtherExpense + CalcEngine.Results.Category.CashflowResults.CategorizeMiscCashFlows(GyResults.Cashflow.Surplus[i], (decimal t) => System.Math.Min(t, decimal.Zero)) + GyResults.Cashflow.Surplus[i].ItemizedDeductions));
+				miscSeries.Points.AddXY(age, -(GyResults.Cashflow.Surplus[i].OtherExpense + (decimal)CalcEngine.Results.Category.CashflowResults.CategorizeMiscCashFlows(GyResults.Cashflow.Surplus[i], (decimal t) => System.Math.Min(t, decimal.Zero)) + GyResults.Cashflow.Surplus[i].ItemizedDeductions));
 				insuranceSeries.Points.AddXY(age, -GyResults.Cashflow.Surplus[i].InsurancePremiums);
 				savingsSeries.Points.AddXY(age, -(GyResults.Cashflow.Surplus[i].InvestmentAccountContributions + GyResults.Cashflow.Surplus[i].RetireRothContributions));
 				taxSeries.Points.AddXY(age, -GyResults.Cashflow.Surplus[i].Tax);
 			}
-			_RCB.LoadChartToPictureBox(chart, XRPB1);
+			_RCB.LoadChartToPictureBox(chart, XRPB1, ReportCalculatorBase.GraphFinalProcessing.None);
 			Chart pieChart = _RCB.CreatePieChart(XRPB2.SizeF, ReportCalculatorBase.CreateChartAreaOption.NoFill, "ExpenseSeries", ReportCalculatorBase.CreateChartLegendOption.Right);
 			Title pieTitle = new Title("Current Year Expenses", Docking.Top, _RCB.GraphTitleFont, Color.Black);
 			pieChart.Titles.Add(pieTitle);
@@ -96,7 +96,7 @@ public class r023_GY_AnnualExpenses : GoldenYearsMasterPage
 			// The share denominator must stay the sum of every term the six slices use, including
 			// the Roth contributions and only the negative misc flows; drop or add a term here and
 			// the percentages stop adding to 100%.
-			double totalExpenses = (double)(-(GyResults.Cashflow.Surplus[0].PersonalExpenses + GyResults.Cashflow.Surplus[0].InsurancePremiums + GyResults.Cashflow.Surplus[0].DebtPayments + GyResults.Cashflow.Surplus[0].InvestmentAccountContributions + GyResults.Cashflow.Surplus[0].OtherExpense + GyResults.Cashflow.Surplus[0].Tax + GyResults.Cashflow.Surplus[0].ItemizedDeductions + GyResults.Cashflow.Surplus[0].RetireRothContributions + CalcEngine.Results.Category.CashflowResults.CategorizeMiscCashFlows(GyResults.Cashflow.Surplus[0], (decimal t) => System.Math.Min(t, decimal.Zero))));
+			double totalExpenses = (double)(-(GyResults.Cashflow.Surplus[0].PersonalExpenses + GyResults.Cashflow.Surplus[0].InsurancePremiums + GyResults.Cashflow.Surplus[0].DebtPayments + GyResults.Cashflow.Surplus[0].InvestmentAccountContributions + GyResults.Cashflow.Surplus[0].OtherExpense + GyResults.Cashflow.Surplus[0].Tax + GyResults.Cashflow.Surplus[0].ItemizedDeductions + GyResults.Cashflow.Surplus[0].RetireRothContributions + (decimal)CalcEngine.Results.Category.CashflowResults.CategorizeMiscCashFlows(GyResults.Cashflow.Surplus[0], (decimal t) => System.Math.Min(t, decimal.Zero))));
 			// An all-zero or net-positive current year gives no meaningful shares, so the pie is
 			// not drawn and its picture box stays empty.
 			if (!(totalExpenses - 0.0 < double.Epsilon))
@@ -105,7 +105,7 @@ public class r023_GY_AnnualExpenses : GoldenYearsMasterPage
 				_RCB.AddPointToSeriesIfNotZero("Insurance Premiums", (double)(-GyResults.Cashflow.Surplus[0].InsurancePremiums) / totalExpenses, colors[1], pieSeries, legend);
 				_RCB.AddPointToSeriesIfNotZero("Debt Payments", (double)(-GyResults.Cashflow.Surplus[0].DebtPayments) / totalExpenses, colors[2], pieSeries, legend);
 				_RCB.AddPointToSeriesIfNotZero("Savings/Investments", (double)(-(GyResults.Cashflow.Surplus[0].InvestmentAccountContributions + GyResults.Cashflow.Surplus[0].RetireRothContributions)) / totalExpenses, colors[3], pieSeries, legend);
-				_RCB.AddPointToSeriesIfNotZero("Misc", (double)(-(GyResults.Cashflow.Surplus[0].OtherExpense + CalcEngine.Results.Category.CashflowResults.CategorizeMiscCashFlows(GyResults.Cashflow.Surplus[0], (decimal t) => System.Math.Min(t, decimal.Zero)) + GyResults.Cashflow.Surplus[0].ItemizedDeductions)) / totalExpenses, colors[4], pieSeries, legend);
+				_RCB.AddPointToSeriesIfNotZero("Misc", (double)(-(GyResults.Cashflow.Surplus[0].OtherExpense + (decimal)CalcEngine.Results.Category.CashflowResults.CategorizeMiscCashFlows(GyResults.Cashflow.Surplus[0], (decimal t) => System.Math.Min(t, decimal.Zero)) + GyResults.Cashflow.Surplus[0].ItemizedDeductions)) / totalExpenses, colors[4], pieSeries, legend);
 				_RCB.AddPointToSeriesIfNotZero("Taxes", (double)(-GyResults.Cashflow.Surplus[0].Tax) / totalExpenses, colors[5], pieSeries, legend);
 				// The custom palette must list colors in the same order the slices are added, so
 				// each slice matches its column color; a zero slice is skipped by

@@ -200,7 +200,7 @@ namespace TalbeRel
                 LocationF = new PointF(
                     FirstAccountBoxLocation.X,
                     FirstAccountBoxLocation.Y + totalHeight),
-                Font = new Font(_RCB.BaseFont(), FontStyle.Bold),
+                Font = new Font(_RCB.BaseFont(1F), FontStyle.Bold),
             };
         }
 
@@ -284,7 +284,7 @@ namespace TalbeRel
                     rightFlowArrows.LocationF.Y),
                 StyleFormat = MTXRLabel.StyleFormatCode.Percent0,
                 TextAlignment = TextAlignment.MiddleLeft,
-                Font = _RCB.BaseFont(),
+                Font = _RCB.BaseFont(1F),
                 ValueAsDouble = preRetiredPercentage,
             };
 
@@ -297,7 +297,7 @@ namespace TalbeRel
                     rightFlowArrows.LocationF.Y),
                 StyleFormat = MTXRLabel.StyleFormatCode.Percent0,
                 TextAlignment = TextAlignment.MiddleLeft,
-                Font = _RCB.BaseFont(),
+                Font = _RCB.BaseFont(1F),
                 ValueAsDouble = retiredPercentage,
             };
 

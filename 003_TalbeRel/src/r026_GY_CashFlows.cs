@@ -87,7 +87,7 @@ namespace TalbeRel
                 // still computed for every row.
                 lblDetailIndiv2Age.Visible = GYC.Indiv2Exists;
 
-                var ret = new CalcEngine.Results.Category.CashFlowViewCreator().Process(GYC.CalcResultObject);
+                var ret = new CalcEngine.Results.Report.CashFlowViewCreator().Process(GYC.CalcResultObject);
 
                 var rows = new List<CashFlowRow>();
                 // Every engine array is read at indexes 0 to ProjectionYearCount-1, so each must
@@ -99,13 +99,13 @@ namespace TalbeRel
                     {
                         Indiv1Age = GYC.AddRetirementAgeLifeExpectancyInfoIntoAge(GYC.CalcResultObject.Scenario.CurrentAge + i, GYC.Indiv1RetireAge, GYC.Indiv1LifeExpectancy, GYC.Indiv1AlternateLifeExpectancy),
                         Indiv2Age = GYC.AddRetirementAgeLifeExpectancyInfoIntoAge(GYC.CalcResultObject.Scenario.CurrentAge2 + i, GYC.Indiv2RetireAge, GYC.Indiv2LifeExpectancy, GYC.Indiv2AlternateLifeExpectancy),
-                        EarnedIncome = ret.Analysis.Income[i],
-                        RetireAccounts = ret.Analysis.RetirementAccounts[i],
-                        InvestmentsAccounts = ret.Analysis.InvestmentAccounts[i],
-                        Pension = ret.Analysis.PensionAndSocialSecurity[i],
-                        OtherIncome = ret.Analysis.OtherIncome[i],
-                        LessLivingExpenses = ret.Analysis.TotalExpensesAndTaxes[i],
-                        Surplus = ret.Analysis.SurplusOrShortage[i]
+                        EarnedIncome = (double)ret.Analysis.Income[i],
+                        RetireAccounts = (double)ret.Analysis.RetirementAccounts[i],
+                        InvestmentsAccounts = (double)ret.Analysis.InvestmentAccounts[i],
+                        Pension = (double)ret.Analysis.PensionAndSocialSecurity[i],
+                        OtherIncome = (double)ret.Analysis.OtherIncome[i],
+                        LessLivingExpenses = (double)ret.Analysis.TotalExpensesAndTaxes[i],
+                        Surplus = (double)ret.Analysis.SurplusOrShortage[i]
                     });
                 }
 

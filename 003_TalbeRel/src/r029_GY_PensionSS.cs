@@ -90,12 +90,12 @@ namespace TalbeRel
         this.lblHeaderCP2Caption.Text = this.GyResults.PreCalc.Pensions.Name[1];
         this.lblHeaderSP1Caption.Text = this.GyResults.PreCalc.Pensions.Name[2];
         this.lblHeaderSP2Caption.Text = this.GyResults.PreCalc.Pensions.Name[3];
-        this.lblHeaderCP1.ValueAsDouble = this.GyResults.PreCalc.Pensions.AnnualPensionAmt[0];
-        this.lblHeaderCP2.ValueAsDouble = this.GyResults.PreCalc.Pensions.AnnualPensionAmt[1];
-        this.lblHeaderSS1.ValueAsDouble = this.GyResults.PreCalc.SocialSecurityBase[0];
-        this.lblHeaderSP1.ValueAsDouble = this.GyResults.PreCalc.Pensions.AnnualPensionAmt[2];
-        this.lblHeaderSP2.ValueAsDouble = this.GyResults.PreCalc.Pensions.AnnualPensionAmt[3];
-        this.lblHeaderSS2.ValueAsDouble = this.GyResults.PreCalc.SocialSecurityBase[1];
+        this.lblHeaderCP1.ValueAsDouble = (double)this.GyResults.PreCalc.Pensions.AnnualPensionAmt[0];
+        this.lblHeaderCP2.ValueAsDouble = (double)this.GyResults.PreCalc.Pensions.AnnualPensionAmt[1];
+        this.lblHeaderSS1.ValueAsDouble = (double)this.GyResults.PreCalc.SocialSecurityBase[0];
+        this.lblHeaderSP1.ValueAsDouble = (double)this.GyResults.PreCalc.Pensions.AnnualPensionAmt[2];
+        this.lblHeaderSP2.ValueAsDouble = (double)this.GyResults.PreCalc.Pensions.AnnualPensionAmt[3];
+        this.lblHeaderSS2.ValueAsDouble = (double)this.GyResults.PreCalc.SocialSecurityBase[1];
         List<r029_GY_PensionSS.PensionSSRow> PensionSSRows = new List<r029_GY_PensionSS.PensionSSRow>();
         int i = 0;
         ((IEnumerable<PensionDetails>) this.GyResults.PreCalc.Pensions.Details).ToList<PensionDetails>().ForEach((Action<PensionDetails>) (x =>
@@ -105,26 +105,26 @@ namespace TalbeRel
           // row (i = 2) shows age 67. Both ages advance together.
           pensionSsRow.Indiv1Age = (double) (this.GyResults.Indiv1Age + i);
           pensionSsRow.Indiv2Age = (double) (this.GyResults.Indiv2Age + i);
-          pensionSsRow.CP1_A = x.Pensions[0];
-          pensionSsRow.CP2_A = x.Pensions[1];
-          pensionSsRow.SP1_B = x.Pensions[2];
-          pensionSsRow.SP2_B = x.Pensions[3];
+          pensionSsRow.CP1_A = (double)x.Pensions[0];
+          pensionSsRow.CP2_A = (double)x.Pensions[1];
+          pensionSsRow.SP1_B = (double)x.Pensions[2];
+          pensionSsRow.SP2_B = (double)x.Pensions[3];
           // TotalPension starts from the detail's pension sum, and both social security amounts
           // are added to it below, so the yellow total covers every column in the row.
-          pensionSsRow.TotalPension = x.Pension;
+          pensionSsRow.TotalPension = (double)x.Pension;
           IncomeItem ii = new IncomeItem();
           // Income can hold fewer years than the pension details. For those later rows the lookup
           // is skipped and ii keeps its fresh IncomeItem.
           if (i < this.GyResults.PreCalc.Income.Count)
             this.GyResults.PreCalc.Income[i].TryGetValue(WhatIfIncomeType.Indiv1SocialSecurity, out ii);
-          pensionSsRow.SS_A = ii.CashflowAmount;
-          pensionSsRow.TotalPension += ii.CashflowAmount;
+          pensionSsRow.SS_A = (double)ii.CashflowAmount;
+          pensionSsRow.TotalPension += (double)ii.CashflowAmount;
           // ii is reused for the second person's lookup, so its value here comes from this lookup
           // or from the first one.
           if (i < this.GyResults.PreCalc.Income.Count)
             this.GyResults.PreCalc.Income[i].TryGetValue(WhatIfIncomeType.Indiv2SocialSecurity, out ii);
-          pensionSsRow.SS_B = ii.CashflowAmount;
-          pensionSsRow.TotalPension += ii.CashflowAmount;
+          pensionSsRow.SS_B = (double)ii.CashflowAmount;
+          pensionSsRow.TotalPension += (double)ii.CashflowAmount;
           // i is advanced only after both Income lookups, so the ages and the Income index use the
           // same year as this row.
           int num = i;

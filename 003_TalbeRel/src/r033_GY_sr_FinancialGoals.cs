@@ -77,7 +77,7 @@ namespace TalbeRel
         }
         protected List<FinancialGoalRow> GetFinancialGoalRows(double goalRate)
         {
-            FinancialGoalViewCreator jobCreator = new FinancialGoalViewCreator();
+            CalcEngine.Results.Report.FinancialGoalViewCreator jobCreator = new CalcEngine.Results.Report.FinancialGoalViewCreator();
             // Rows are built from the whole calculation result, not just GyResults.
             return jobCreator.Process(this.GYC.CalcResultObject).FinancialGoalsAnalysis;
         }

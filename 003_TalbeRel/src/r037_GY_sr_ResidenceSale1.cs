@@ -46,7 +46,7 @@ namespace TalbeRel
 
                     // scheduled residences (don't need applying the appreciation rate)
                     var scheduledSalesAssets = gyCalc.CalcResultObject.EngineResults.Scenario.ScenarioAssets
-                        .FindAll(z => z.AssetSubGroupCode == ((int)AssetSubGroup.House)
+                        .FindAll(z => z.AssetSubGroupCode == ((int)DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Residence)
                         && z.SoldAtIndiv1Age == gyResults.Indiv1Age + i).OrderBy(z => z.Name);
 
                     // Mortgage payoffs

@@ -228,14 +228,14 @@ namespace TalbeRel
             // The effective rates are summed and scaled to percent for a Percent-formatted label,
             // e.g. 0.04 + 0.015 gives 5.5. A sum of zero prints blank because StyleShowZeroAsBlank
             // is set.
-            this.lblHeaderTA_Pcnt.ValueAsDouble = annualAssetInfo.Taxable.EffectiveRatesOfReturn(projectionYear).Sum() * 100d;
-            this.lblHeaderEO_Pcnt.ValueAsDouble = annualAssetInfo.EquityOther.EffectiveRatesOfReturn(projectionYear).Sum() * 100d;
-            this.lblHeaderTF_Pcnt.ValueAsDouble = annualAssetInfo.TaxFree.EffectiveRatesOfReturn(projectionYear).Sum() * 100d;
-            this.lblHeaderTD_Pcnt.ValueAsDouble = annualAssetInfo.TaxDeferred.EffectiveRatesOfReturn(projectionYear).Sum() * 100d;
-            this.lblHeaderRA_1_Pcnt.ValueAsDouble = annualAssetInfo.Indiv1DeductibleRetirement.EffectiveRatesOfReturn(projectionYear).Sum() * 100d;
-            this.lblHeaderRA_2_Pcnt.ValueAsDouble = annualAssetInfo.Indiv2DeductibleRetirement.EffectiveRatesOfReturn(projectionYear).Sum() * 100d;
-            this.lblHeaderRI_1_Pcnt.ValueAsDouble = annualAssetInfo.Indiv1Roth.EffectiveRatesOfReturn(projectionYear).Sum() * 100d;
-            this.lblHeaderRI_2_Pcnt.ValueAsDouble = annualAssetInfo.Indiv2Roth.EffectiveRatesOfReturn(projectionYear).Sum() * 100d;
+            this.lblHeaderTA_Pcnt.ValueAsDouble = (double)annualAssetInfo.Taxable.EffectiveRatesOfReturn(projectionYear).Sum() * 100d;
+            this.lblHeaderEO_Pcnt.ValueAsDouble = (double)annualAssetInfo.EquityOther.EffectiveRatesOfReturn(projectionYear).Sum() * 100d;
+            this.lblHeaderTF_Pcnt.ValueAsDouble = (double)annualAssetInfo.TaxFree.EffectiveRatesOfReturn(projectionYear).Sum() * 100d;
+            this.lblHeaderTD_Pcnt.ValueAsDouble = (double)annualAssetInfo.TaxDeferred.EffectiveRatesOfReturn(projectionYear).Sum() * 100d;
+            this.lblHeaderRA_1_Pcnt.ValueAsDouble = (double)annualAssetInfo.Indiv1DeductibleRetirement.EffectiveRatesOfReturn(projectionYear).Sum() * 100d;
+            this.lblHeaderRA_2_Pcnt.ValueAsDouble = (double)annualAssetInfo.Indiv2DeductibleRetirement.EffectiveRatesOfReturn(projectionYear).Sum() * 100d;
+            this.lblHeaderRI_1_Pcnt.ValueAsDouble = (double)annualAssetInfo.Indiv1Roth.EffectiveRatesOfReturn(projectionYear).Sum() * 100d;
+            this.lblHeaderRI_2_Pcnt.ValueAsDouble = (double)annualAssetInfo.Indiv2Roth.EffectiveRatesOfReturn(projectionYear).Sum() * 100d;
         }
 
         #endregion

@@ -152,15 +152,15 @@ namespace TalbeRel
 					var detRow = new AccountRow
 					{
 						Age = ownerAge + t,
-						Balance = asset.BeginningYearTotalValue(t),
-						ByParticipant = asset.PersonalContribution(t),
-						ByCompany = asset.CompanyContribution(t),
-						Scheduled = asset.CashWithdrawal(t),
-						RequiredMinDistr = -asset.RmdCashflowAmount(t),
-						ForSpendShortage = asset.CashFlowSurplusOrShortage(t),
-						Rate = asset.EffectiveRatesOfReturn(t).Sum() * 100,
-						AnnualInterest = asset.GrowthDetail(t).Sum(),
-						GrossMinimumDistribution = asset.GrossMinimumDistribution(t)
+						Balance = (double)asset.BeginningYearTotalValue(t),
+						ByParticipant = (double)asset.PersonalContribution(t),
+						ByCompany = (double)asset.CompanyContribution(t),
+						Scheduled = (double)asset.CashWithdrawal(t),
+						RequiredMinDistr = (double)-asset.RmdCashflowAmount(t),
+						ForSpendShortage = (double)asset.CashFlowSurplusOrShortage(t),
+						Rate = (double)asset.EffectiveRatesOfReturn(t).Sum() * 100,
+						AnnualInterest = (double)asset.GrowthDetail(t).Sum(),
+						GrossMinimumDistribution = (double)asset.GrossMinimumDistribution(t)
 					};
 					accountRows.Add(detRow);
 				}
@@ -170,7 +170,7 @@ namespace TalbeRel
 				AddRowAfterLifeEx(accountRows, year => new AccountRow
 				{
 					Age = ownerAge + year,
-					Balance = asset.BeginningYearTotalValue(year)
+					Balance = (double)asset.BeginningYearTotalValue(year)
 				});
 
 				this.DataSource = accountRows;

@@ -96,8 +96,6 @@ namespace TalbeRel
 
       switch (grant.GrantDetails.ExerciseMethod)
       {
-        case EmployeeStockOptionExerciseTypeCode.SellShares:
-        case EmployeeStockOptionExerciseTypeCode.HoldAll:
         default:
           return "";
 

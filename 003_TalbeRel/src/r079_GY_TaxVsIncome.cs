@@ -62,7 +62,7 @@ public class r079_GY_TaxVsIncome : GoldenYearsMasterPage
                 int age = GyResults.Indiv1Age + i;
                 TaxYear taxYear = GyResults.Taxes.TaxYears[i];
                 decimal tax = taxYear.FedTaxAmount + taxYear.StateTaxAmount + taxYear.FICATax.TotalFICATax;
-                decimal incomeSources = (decimal)GyResults.Cashflow.Surplus[i].GetTotalSources();
+                decimal incomeSources = (decimal)CalcEngine.Results.Category.CashflowResults.GetTotalSources(GyResults.Cashflow.Surplus[i]);
                 // Clamped at zero so a year whose taxes exceed its income sources plots an empty
                 // spendable column instead of a negative bar; the tax column still shows the full
                 // amount. Example: sources 40,000 and tax 45,000 give 0 spendable and 45,000 tax.

@@ -56,18 +56,18 @@ namespace TalbeRel {
                     var row = new IntDivCapGainSourceRow {
                         Indiv1Age = GyResults.Indiv1Age + i,
                         Indiv2Age = GyResults.Indiv2Age + i,
-                        TaxableAccount = annualAssetInfo.Taxable.GrowthDetail(i).Sum(),
-                        TaxDeferredAccount = ti.FederalTaxImpacts.TaxDeferredOrdinaryIncome,
-                        EquityAccount = annualAssetInfo.EquityOther.GrowthDetail(i).Interest,
-                        Dividends = annualAssetInfo.EquityOther.GrowthDetail(i).Dividends,
-                        EquityCGDistr = annualAssetInfo.EquityOther.GrowthDetail(i).CapitalGains,
-                        SaleOfAssets = ti.FederalTaxImpacts.EquityOtherGainFromSale
+                        TaxableAccount = (double)annualAssetInfo.Taxable.GrowthDetail(i).Sum(),
+                        TaxDeferredAccount = (double)ti.FederalTaxImpacts.TaxDeferredOrdinaryIncome,
+                        EquityAccount = (double)annualAssetInfo.EquityOther.GrowthDetail(i).Interest,
+                        Dividends = (double)annualAssetInfo.EquityOther.GrowthDetail(i).Dividends,
+                        EquityCGDistr = (double)annualAssetInfo.EquityOther.GrowthDetail(i).CapitalGains,
+                        SaleOfAssets = (double)(ti.FederalTaxImpacts.EquityOtherGainFromSale
                                                     + ti.FederalTaxImpacts.CapitalLoss
                                                     + ti.FederalTaxImpacts.AssetPersonalPropertySaleCapitalGain
-                                                    + ti.FederalTaxImpacts.CapitalGainCollectible,
+                                                    + ti.FederalTaxImpacts.CapitalGainCollectible),
                         RESale = GyResults.Taxes.GainFromMiscSales(i),
-                        AdditionalGainLoss = GyResults.PreCalc.TaxDetails[i][DataModels.UtilityClasses.ReferenceData.TaxDataItemTypeCode.CapitalGain].Taxable,
-                        Recapture = ti.Unrecaptured1250Gain,
+                        AdditionalGainLoss = (double)GyResults.PreCalc.TaxDetails[i][DataModels.UtilityClasses.ReferenceData.TaxDataItemTypeCode.CapitalGain].Taxable,
+                        Recapture = (double)ti.Unrecaptured1250Gain,
                     };
                     theRows.Add(row);
                 }

@@ -63,8 +63,8 @@ namespace TalbeRel {
 					row.Indiv1Age = GyResults.Indiv1Age + yrIndx;
 					// This is filled even with no second individual; the label is hidden instead.
 					row.Indiv2Age = GyResults.Indiv2Age + yrIndx;
-					row.AdjustedGrossIncome = GyResults.Taxes.TaxYears[yrIndx].FedTax.AdjustedGrossIncomeNegative;
-					row.TaxFreeInterest = GyResults.Taxes.TaxYears[yrIndx].TaxImpacts.FederalTaxImpacts.TaxFreeInterest;
+					row.AdjustedGrossIncome = (double)GyResults.Taxes.TaxYears[yrIndx].FedTax.AdjustedGrossIncomeNegative;
+					row.TaxFreeInterest = (double)GyResults.Taxes.TaxYears[yrIndx].TaxImpacts.FederalTaxImpacts.TaxFreeInterest;
 
 					// Sum taxable portions of both Social Security incomes
 					IncomeItem incomeA;
@@ -75,17 +75,17 @@ namespace TalbeRel {
 
 					// The column shows the sum of the taxable amounts of both Social Security
 					// incomes, not the gross benefits.
-					row.SocialSecurity = incomeA.TaxableAmount + incomeD.TaxableAmount;
+					row.SocialSecurity = (double)incomeA.TaxableAmount + (double)incomeD.TaxableAmount;
 					// The 50% exclusion is the Breakpoint alone, looked up by the year's filing
 					// status.
-					row.ExclAmt50 = GyResults.Taxes.TaxYears[yrIndx].TaxImpacts.TaxSettings.SocialSecurityTaxConstants.Breakpoint[GyResults.Taxes.TaxYears[yrIndx].TaxImpacts.ClientTaxImpacts.FilingStatus];
-					row.TaxableSS50 = GyResults.Taxes.TaxYears[yrIndx].FedTax.TaxableSocialSecurityPre94;
+					row.ExclAmt50 = (double)GyResults.Taxes.TaxYears[yrIndx].TaxImpacts.TaxSettings.SocialSecurityTaxConstants.Breakpoint[GyResults.Taxes.TaxYears[yrIndx].TaxImpacts.ClientTaxImpacts.FilingStatus];
+					row.TaxableSS50 = (double)GyResults.Taxes.TaxYears[yrIndx].FedTax.TaxableSocialSecurityPre94;
 					// The 85% exclusion is the Exclusion constant plus the Breakpoint for the same
 					// filing status. For example, a Breakpoint of 25,000 and an Exclusion of 9,000
 					// print as 34,000.
-					row.ExclAmt85 = GyResults.Taxes.TaxYears[yrIndx].TaxImpacts.TaxSettings.SocialSecurityTaxConstants.Exclusion[GyResults.Taxes.TaxYears[yrIndx].TaxImpacts.ClientTaxImpacts.FilingStatus] + GyResults.Taxes.TaxYears[yrIndx].TaxImpacts.TaxSettings.SocialSecurityTaxConstants.Breakpoint[GyResults.Taxes.TaxYears[yrIndx].TaxImpacts.ClientTaxImpacts.FilingStatus];
-					row.TaxableSS85 = GyResults.Taxes.TaxYears[yrIndx].FedTax.TaxableSocialSecurityPost93;
-					row.CurrentYearTaxable = GyResults.Taxes.TaxYears[yrIndx].FedTax.TaxableSocialSecurity;
+					row.ExclAmt85 = (double)GyResults.Taxes.TaxYears[yrIndx].TaxImpacts.TaxSettings.SocialSecurityTaxConstants.Exclusion[GyResults.Taxes.TaxYears[yrIndx].TaxImpacts.ClientTaxImpacts.FilingStatus] + (double)GyResults.Taxes.TaxYears[yrIndx].TaxImpacts.TaxSettings.SocialSecurityTaxConstants.Breakpoint[GyResults.Taxes.TaxYears[yrIndx].TaxImpacts.ClientTaxImpacts.FilingStatus];
+					row.TaxableSS85 = (double)GyResults.Taxes.TaxYears[yrIndx].FedTax.TaxableSocialSecurityPost93;
+					row.CurrentYearTaxable = (double)GyResults.Taxes.TaxYears[yrIndx].FedTax.TaxableSocialSecurity;
 
 					data.Add(row);
 				}

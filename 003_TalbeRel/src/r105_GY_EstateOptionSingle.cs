@@ -244,7 +244,7 @@ namespace TalbeRel
             lblFinalExpenses_AP.ValueAsDouble = afterPlanning.FinalExpenses;
 
             // The administration rate is formatted as a percent into Value1 of the caption.
-            ReplaceLabelText(Value1, _firstToDie.AdministrationRate.ToPercentFormat(false), lblAdministrationAndProbate);
+            ReplaceLabelText(Value1, GYC.ToPercentFormat(_firstToDie.AdministrationRate, false), lblAdministrationAndProbate);
             lblAdministrationAndProbate_BP.ValueAsDouble = beforePlanning.AdministrationAndProbate;
             lblAdministrationAndProbate_AP.ValueAsDouble = afterPlanning.AdministrationAndProbate;
 
@@ -299,10 +299,10 @@ namespace TalbeRel
             lblLessFederalEstateTax_BP.ValueAsDouble = beforePlanning.LessFederalEstateTax;
             lblLessFederalEstateTax_AP.ValueAsDouble = afterPlanning.LessFederalEstateTax;
 
-            ReplaceLabelText(Value1, _planningOptions.QualifiedPlanTaxRate.ToPercentFormat(false), lblLessEstimatedIncomeTax);
+            ReplaceLabelText(Value1, GYC.ToPercentFormat(_planningOptions.QualifiedPlanTaxRate, false), lblLessEstimatedIncomeTax);
             //Checks for positive balance in RetirementPlan on death year
             if (_firstToDie.EstateOwnership.NonRothRetirementTotalPerYear(_planningOptions.FirstDeathPlanYear) > 0.01)
-                ReplaceLabelText(Value1, _planningOptions.QualifiedPlanTaxRate.ToPercentFormat(false), lblLessEstimatedIncomeTax);
+                ReplaceLabelText(Value1, GYC.ToPercentFormat(_planningOptions.QualifiedPlanTaxRate, false), lblLessEstimatedIncomeTax);
             else
                 lblLessEstimatedIncomeTax.Visible = false;
 
@@ -348,7 +348,7 @@ namespace TalbeRel
         private void ReplaceLabelCurrency(string placeholder, double dollarValue, MTXRLabel label)
         {
             // Formats the amount as currency before putting it into the token.
-            label.Text = label.Text.Replace(placeholder, dollarValue.ToCurrencyFormat(false));
+            label.Text = label.Text.Replace(placeholder, GYC.ToCurrencyFormat(dollarValue, false));
         }
 
         protected override void Dispose(bool disposing)

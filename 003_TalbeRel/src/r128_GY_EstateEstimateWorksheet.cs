@@ -112,10 +112,10 @@ namespace TalbeRel
                 lblHeaderIndiv2DiesFirst.Text = GyResults.Indiv2Exists ? GyResults.Indiv2Name + " dies first" : string.Empty;
                 // Both spouses' columns show the same two rates. The first-to-die rate and the
                 // second-to-die rate come from different EstateLogic methods.
-                lblHeaderIndiv1FirstToDie.Text = "@ " + administrationRateFirstToDie.ToPercentFormat();
-                lblHeaderIndiv1SecondToDie.Text = "@ " + administrationRateSecondToDie.ToPercentFormat();
-                lblHeaderIndiv2FirstToDie.Text = "@ " + administrationRateFirstToDie.ToPercentFormat();
-                lblHeaderIndiv2SecondToDie.Text = "@ " + administrationRateSecondToDie.ToPercentFormat();
+                lblHeaderIndiv1FirstToDie.Text = "@ " + GYC.ToPercentFormat(administrationRateFirstToDie);
+                lblHeaderIndiv1SecondToDie.Text = "@ " + GYC.ToPercentFormat(administrationRateSecondToDie);
+                lblHeaderIndiv2FirstToDie.Text = "@ " + GYC.ToPercentFormat(administrationRateFirstToDie);
+                lblHeaderIndiv2SecondToDie.Text = "@ " + GYC.ToPercentFormat(administrationRateSecondToDie);
                 // These captions overwrite the designer text at print time, so edits to them
                 // belong here and not in InitializeComponent.
                 lblHeaderIndiv2SP.Text = "Sp";
@@ -238,10 +238,10 @@ namespace TalbeRel
             var ownerPersonalPropertyPlusResidence = estateDetailsIndiv.GetOwnersPersonalProperty(year) + estateDetailsIndiv.GetOwnerResidenceValue(year);
             // These use BeginningYearTotalValue, which matches the footnote that beginning-of-year
             // values are illustrated.
-            var ownerTaxable = assetInfo.Taxable.BeginningYearTotalValue(year) * estateDetailsIndiv.GetAssetRatio(AssetTypeCode.Taxable);
-            var ownerEquityOther = assetInfo.EquityOther.BeginningYearTotalValue(year) * estateDetailsIndiv.GetAssetRatio(AssetTypeCode.Other);
-            var ownerTaxFree = assetInfo.TaxFree.BeginningYearTotalValue(year) * estateDetailsIndiv.GetAssetRatio(AssetTypeCode.TaxFree);
-            var ownerTaxDeferred = assetInfo.TaxDeferred.BeginningYearTotalValue(year) * estateDetailsIndiv.GetAssetRatio(AssetTypeCode.TaxDeferred);
+            var ownerTaxable = (double)assetInfo.Taxable.BeginningYearTotalValue(year) * estateDetailsIndiv.GetAssetRatio(AssetTypeCode.Taxable);
+            var ownerEquityOther = (double)assetInfo.EquityOther.BeginningYearTotalValue(year) * estateDetailsIndiv.GetAssetRatio(AssetTypeCode.Other);
+            var ownerTaxFree = (double)assetInfo.TaxFree.BeginningYearTotalValue(year) * estateDetailsIndiv.GetAssetRatio(AssetTypeCode.TaxFree);
+            var ownerTaxDeferred = (double)assetInfo.TaxDeferred.BeginningYearTotalValue(year) * estateDetailsIndiv.GetAssetRatio(AssetTypeCode.TaxDeferred);
             var retirementIncomes = estateDetailsIndiv.RetirementTotal(year);
             var ownerRentals = estateDetailsIndiv.GetOwnersRentals(year);
             var ownerLifeInsurance = estateDetailsIndiv.GetLifeInsurance(year);

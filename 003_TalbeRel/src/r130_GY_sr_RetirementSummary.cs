@@ -467,7 +467,7 @@ namespace TalbeRel
             bool suppressIndiv2LI = results.Scenario.SuppressLifeInsuranceBenefits2;
             int indiv1Age = results.Indiv1Age + year;
             int indiv2Age = results.Indiv2Age + year;
-            List<PreCalculations.InsuranceDetail> insDetails = results.PreCalc.ExpenseDetails[year].LifeInsuranceDetails;
+            List<CalcEngine.PreCalculations.InsuranceDetail> insDetails = results.PreCalc.ExpenseDetails[year].LifeInsuranceDetails;
             if (!suppressIndiv1LI && indiv1LifeExpectancy == indiv1Age)
             {
                 returnVal += (insDetails.Where(t => t.InsuredTypeCode != DataModels.UtilityClasses.ReferenceData.InsuredTypeCode.Individual2).Sum(t => t.FaceAmount - t.LoanAmount));

@@ -190,7 +190,7 @@ namespace TalbeRel
                 lblARAT1.TextAsDouble = (Double)(tempXXAssetRate?.Appreciation ?? 0m) * 100;
                 // PersonalContribution is divided by 12 to show a monthly amount. For example,
                 // 12,000 a year shows as 1,000.
-                lblCMAAT1.TextAsDouble = (Double)_annualTaxableInfo.PersonalContribution() / 12;
+                lblCMAAT1.TextAsDouble = (Double)_annualTaxableInfo.PersonalContribution(0) / 12;
 
 
                 _annualTaxableInfo = GyResults.Assets.AnnualAssetInfo.TaxDeferred;
@@ -200,7 +200,7 @@ namespace TalbeRel
                 lblDRAT2.TextAsDouble = (Double)(tempXXAssetRate?.Dividends ?? 0m) * 100;
                 lblCGRAT2.TextAsDouble = (Double)(tempXXAssetRate?.CapitalGains ?? 0m) * 100;
                 lblARAT2.TextAsDouble = (Double)(tempXXAssetRate?.Appreciation ?? 0m) * 100;
-                lblCMAAT2.TextAsDouble = (Double)_annualTaxableInfo.PersonalContribution() / 12;
+                lblCMAAT2.TextAsDouble = (Double)_annualTaxableInfo.PersonalContribution(0) / 12;
 
 
 
@@ -211,7 +211,7 @@ namespace TalbeRel
                 lblDRAT3.TextAsDouble = (Double)(tempXXAssetRate?.Dividends ?? 0m) * 100;
                 lblCGRAT3.TextAsDouble = (Double)(tempXXAssetRate?.CapitalGains ?? 0m) * 100;
                 lblARAT3.TextAsDouble = (Double)(tempXXAssetRate?.Appreciation ?? 0m) * 100;
-                lblCMAAT3.TextAsDouble = (Double)_annualTaxableInfo.PersonalContribution() / 12;
+                lblCMAAT3.TextAsDouble = (Double)_annualTaxableInfo.PersonalContribution(0) / 12;
 
 
                 _annualTaxableInfo = GyResults.Assets.AnnualAssetInfo.EquityOther;
@@ -223,7 +223,7 @@ namespace TalbeRel
                 lblDRAT4.TextAsDouble = (Double)(tempXXAssetRate?.Dividends ?? 0m) * 100;
                 lblCGRAT4.TextAsDouble = (Double)(tempXXAssetRate?.CapitalGains ?? 0m) * 100;
                 lblARAT4.TextAsDouble = (Double)(tempXXAssetRate?.Appreciation ?? 0m) * 100;
-                lblCMAAT4.TextAsDouble = (Double)_annualTaxableInfo.PersonalContribution() / 12;
+                lblCMAAT4.TextAsDouble = (Double)_annualTaxableInfo.PersonalContribution(0) / 12;
 
                 // Withdrawal rates are shown as stored, with no ×100 scaling, unlike the return
                 // rates above. Whatever unit AccountList holds is what prints.

@@ -282,161 +282,161 @@ namespace TalbeRel {
       lblPersonalAssetIR1.Text 															 = "0";
       lblPersonalAssetIR1.TextAlignment 										 = DevExpress.XtraPrinting.TextAlignment.TopRight;
       //
-      // welsaRa49
+      // mtxrLabel49
       //
-      welsaRa49.Borders               = DevExpress.XtraPrinting.BorderSide.Top 
+      mtxrLabel49.Borders               = DevExpress.XtraPrinting.BorderSide.Top 
                                         | DevExpress.XtraPrinting.BorderSide.Right;
-      welsaRa49.BackColor             = System.Drawing.Color.Transparent;
-      welsaRa49.CanGrow               = false;
-      welsaRa49.Font                  = new System.Drawing.Font("Times New Roman", 9.0F);
-      welsaRa49.ForeColor             = System.Drawing.Color.Black;
-      welsaRa49.LocationFloat         = new DevExpress.Utils.PointFloat(385.4522F, 742.9464F);
-      welsaRa49.Name                  = "welsaRa49";
-      welsaRa49.Padding               =
+      mtxrLabel49.BackColor             = System.Drawing.Color.Transparent;
+      mtxrLabel49.CanGrow               = false;
+      mtxrLabel49.Font                  = new System.Drawing.Font("Times New Roman", 9.0F);
+      mtxrLabel49.ForeColor             = System.Drawing.Color.Black;
+      mtxrLabel49.LocationFloat         = new DevExpress.Utils.PointFloat(385.4522F, 742.9464F);
+      mtxrLabel49.Name                  = "mtxrLabel49";
+      mtxrLabel49.Padding               =
         new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100);
-      welsaRa49.SizeF                 = new System.Drawing.SizeF(88.19235F, 15.00006F);
-      welsaRa49.StyleCaptionPrefix    = "";
-      welsaRa49.StyleDollarSignOnce   = true;
-      welsaRa49.StyleFormat           = MTXRLabel.StyleFormatCode.Text;
-      welsaRa49.StyleLevel            = MTXRLabel.StyleLevelCode.AttributeValue;
-      welsaRa49.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.Normal;
-      welsaRa49.StyleOverrideColor    = System.Drawing.Color.Transparent;
-      welsaRa49.StyleOverrideFontSize = 9;
-      welsaRa49.StylePriority.UseBorders        	= false;
-      welsaRa49.StylePriority.UseFont           	= false;
-      welsaRa49.StylePriority.UseTextAlignment  	= false;
-      welsaRa49.StyleShowZeroAsBlank              = true;
-      welsaRa49.Text 															= "Increase or";
-      welsaRa49.TextAlignment 										= DevExpress.XtraPrinting.TextAlignment.TopCenter;
+      mtxrLabel49.SizeF                 = new System.Drawing.SizeF(88.19235F, 15.00006F);
+      mtxrLabel49.StyleCaptionPrefix    = "";
+      mtxrLabel49.StyleDollarSignOnce   = true;
+      mtxrLabel49.StyleFormat           = MTXRLabel.StyleFormatCode.Text;
+      mtxrLabel49.StyleLevel            = MTXRLabel.StyleLevelCode.AttributeValue;
+      mtxrLabel49.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.Normal;
+      mtxrLabel49.StyleOverrideColor    = System.Drawing.Color.Transparent;
+      mtxrLabel49.StyleOverrideFontSize = 9;
+      mtxrLabel49.StylePriority.UseBorders        	= false;
+      mtxrLabel49.StylePriority.UseFont           	= false;
+      mtxrLabel49.StylePriority.UseTextAlignment  	= false;
+      mtxrLabel49.StyleShowZeroAsBlank              = true;
+      mtxrLabel49.Text 															= "Increase or";
+      mtxrLabel49.TextAlignment 										= DevExpress.XtraPrinting.TextAlignment.TopCenter;
       //
-      // welsaRa50
+      // mtxrLabel50
       //
-      welsaRa50.Borders               = DevExpress.XtraPrinting.BorderSide.Right;
-      welsaRa50.BackColor             = System.Drawing.Color.Transparent;
-      welsaRa50.CanGrow               = false;
-      welsaRa50.Font                  = new System.Drawing.Font("Times New Roman", 9.0F);
-      welsaRa50.ForeColor             = System.Drawing.Color.Black;
-      welsaRa50.LocationFloat         = new DevExpress.Utils.PointFloat(385.4522F, 757.9465F);
-      welsaRa50.Name                  = "welsaRa50";
-      welsaRa50.Padding               =
+      mtxrLabel50.Borders               = DevExpress.XtraPrinting.BorderSide.Right;
+      mtxrLabel50.BackColor             = System.Drawing.Color.Transparent;
+      mtxrLabel50.CanGrow               = false;
+      mtxrLabel50.Font                  = new System.Drawing.Font("Times New Roman", 9.0F);
+      mtxrLabel50.ForeColor             = System.Drawing.Color.Black;
+      mtxrLabel50.LocationFloat         = new DevExpress.Utils.PointFloat(385.4522F, 757.9465F);
+      mtxrLabel50.Name                  = "mtxrLabel50";
+      mtxrLabel50.Padding               =
         new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100);
-      welsaRa50.SizeF                 = new System.Drawing.SizeF(88.19235F, 15F);
-      welsaRa50.StyleCaptionPrefix    = "";
-      welsaRa50.StyleDollarSignOnce   = true;
-      welsaRa50.StyleFormat           = MTXRLabel.StyleFormatCode.Text;
-      welsaRa50.StyleLevel            = MTXRLabel.StyleLevelCode.AttributeValue;
-      welsaRa50.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.Normal;
-      welsaRa50.StyleOverrideColor    = System.Drawing.Color.Transparent;
-      welsaRa50.StyleOverrideFontSize = 9;
-      welsaRa50.StylePriority.UseBorders        	= false;
-      welsaRa50.StylePriority.UseFont           	= false;
-      welsaRa50.StylePriority.UseTextAlignment  	= false;
-      welsaRa50.StyleShowZeroAsBlank              = true;
-      welsaRa50.Text 															= "decrease rate";
-      welsaRa50.TextAlignment 										= DevExpress.XtraPrinting.TextAlignment.TopCenter;
+      mtxrLabel50.SizeF                 = new System.Drawing.SizeF(88.19235F, 15F);
+      mtxrLabel50.StyleCaptionPrefix    = "";
+      mtxrLabel50.StyleDollarSignOnce   = true;
+      mtxrLabel50.StyleFormat           = MTXRLabel.StyleFormatCode.Text;
+      mtxrLabel50.StyleLevel            = MTXRLabel.StyleLevelCode.AttributeValue;
+      mtxrLabel50.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.Normal;
+      mtxrLabel50.StyleOverrideColor    = System.Drawing.Color.Transparent;
+      mtxrLabel50.StyleOverrideFontSize = 9;
+      mtxrLabel50.StylePriority.UseBorders        	= false;
+      mtxrLabel50.StylePriority.UseFont           	= false;
+      mtxrLabel50.StylePriority.UseTextAlignment  	= false;
+      mtxrLabel50.StyleShowZeroAsBlank              = true;
+      mtxrLabel50.Text 															= "decrease rate";
+      mtxrLabel50.TextAlignment 										= DevExpress.XtraPrinting.TextAlignment.TopCenter;
       //
-      // welsaRa51
+      // mtxrLabel51
       //
-      welsaRa51.Borders               = DevExpress.XtraPrinting.BorderSide.Left 
+      mtxrLabel51.Borders               = DevExpress.XtraPrinting.BorderSide.Left 
                                         | DevExpress.XtraPrinting.BorderSide.Top;
-      welsaRa51.BackColor             = System.Drawing.Color.Transparent;
-      welsaRa51.CanGrow               = false;
-      welsaRa51.Font                  = new System.Drawing.Font("Times New Roman", 9.0F);
-      welsaRa51.ForeColor             = System.Drawing.Color.Black;
-      welsaRa51.LocationFloat         = new DevExpress.Utils.PointFloat(299.7597F, 742.9464F);
-      welsaRa51.Name                  = "welsaRa51";
-      welsaRa51.Padding               =
+      mtxrLabel51.BackColor             = System.Drawing.Color.Transparent;
+      mtxrLabel51.CanGrow               = false;
+      mtxrLabel51.Font                  = new System.Drawing.Font("Times New Roman", 9.0F);
+      mtxrLabel51.ForeColor             = System.Drawing.Color.Black;
+      mtxrLabel51.LocationFloat         = new DevExpress.Utils.PointFloat(299.7597F, 742.9464F);
+      mtxrLabel51.Name                  = "mtxrLabel51";
+      mtxrLabel51.Padding               =
         new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100);
-      welsaRa51.SizeF                 = new System.Drawing.SizeF(86.3847F, 15.00006F);
-      welsaRa51.StyleCaptionPrefix    = "";
-      welsaRa51.StyleDollarSignOnce   = true;
-      welsaRa51.StyleFormat           = MTXRLabel.StyleFormatCode.Text;
-      welsaRa51.StyleLevel            = MTXRLabel.StyleLevelCode.AttributeValue;
-      welsaRa51.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.Normal;
-      welsaRa51.StyleOverrideColor    = System.Drawing.Color.Transparent;
-      welsaRa51.StyleOverrideFontSize = 9;
-      welsaRa51.StylePriority.UseBorders        	= false;
-      welsaRa51.StylePriority.UseFont           	= false;
-      welsaRa51.StylePriority.UseTextAlignment  	= false;
-      welsaRa51.StyleShowZeroAsBlank              = true;
-      welsaRa51.Text 															= "Current";
-      welsaRa51.TextAlignment 										= DevExpress.XtraPrinting.TextAlignment.TopCenter;
+      mtxrLabel51.SizeF                 = new System.Drawing.SizeF(86.3847F, 15.00006F);
+      mtxrLabel51.StyleCaptionPrefix    = "";
+      mtxrLabel51.StyleDollarSignOnce   = true;
+      mtxrLabel51.StyleFormat           = MTXRLabel.StyleFormatCode.Text;
+      mtxrLabel51.StyleLevel            = MTXRLabel.StyleLevelCode.AttributeValue;
+      mtxrLabel51.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.Normal;
+      mtxrLabel51.StyleOverrideColor    = System.Drawing.Color.Transparent;
+      mtxrLabel51.StyleOverrideFontSize = 9;
+      mtxrLabel51.StylePriority.UseBorders        	= false;
+      mtxrLabel51.StylePriority.UseFont           	= false;
+      mtxrLabel51.StylePriority.UseTextAlignment  	= false;
+      mtxrLabel51.StyleShowZeroAsBlank              = true;
+      mtxrLabel51.Text 															= "Current";
+      mtxrLabel51.TextAlignment 										= DevExpress.XtraPrinting.TextAlignment.TopCenter;
       //
-      // welsaRa52
+      // mtxrLabel52
       //
-      welsaRa52.Borders               = DevExpress.XtraPrinting.BorderSide.Left;
-      welsaRa52.BackColor             = System.Drawing.Color.Transparent;
-      welsaRa52.CanGrow               = false;
-      welsaRa52.Font                  = new System.Drawing.Font("Times New Roman", 9.0F);
-      welsaRa52.ForeColor             = System.Drawing.Color.Black;
-      welsaRa52.LocationFloat         = new DevExpress.Utils.PointFloat(299.7597F, 757.9464F);
-      welsaRa52.Name                  = "welsaRa52";
-      welsaRa52.Padding               =
+      mtxrLabel52.Borders               = DevExpress.XtraPrinting.BorderSide.Left;
+      mtxrLabel52.BackColor             = System.Drawing.Color.Transparent;
+      mtxrLabel52.CanGrow               = false;
+      mtxrLabel52.Font                  = new System.Drawing.Font("Times New Roman", 9.0F);
+      mtxrLabel52.ForeColor             = System.Drawing.Color.Black;
+      mtxrLabel52.LocationFloat         = new DevExpress.Utils.PointFloat(299.7597F, 757.9464F);
+      mtxrLabel52.Name                  = "mtxrLabel52";
+      mtxrLabel52.Padding               =
         new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100);
-      welsaRa52.SizeF                 = new System.Drawing.SizeF(86.3847F, 15.00006F);
-      welsaRa52.StyleCaptionPrefix    = "";
-      welsaRa52.StyleDollarSignOnce   = true;
-      welsaRa52.StyleFormat           = MTXRLabel.StyleFormatCode.Text;
-      welsaRa52.StyleLevel            = MTXRLabel.StyleLevelCode.AttributeValue;
-      welsaRa52.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.Normal;
-      welsaRa52.StyleOverrideColor    = System.Drawing.Color.Transparent;
-      welsaRa52.StyleOverrideFontSize = 9;
-      welsaRa52.StylePriority.UseBorders        	= false;
-      welsaRa52.StylePriority.UseFont           	= false;
-      welsaRa52.StylePriority.UseTextAlignment  	= false;
-      welsaRa52.StyleShowZeroAsBlank              = true;
-      welsaRa52.Text 															= "value";
-      welsaRa52.TextAlignment 										= DevExpress.XtraPrinting.TextAlignment.TopCenter;
+      mtxrLabel52.SizeF                 = new System.Drawing.SizeF(86.3847F, 15.00006F);
+      mtxrLabel52.StyleCaptionPrefix    = "";
+      mtxrLabel52.StyleDollarSignOnce   = true;
+      mtxrLabel52.StyleFormat           = MTXRLabel.StyleFormatCode.Text;
+      mtxrLabel52.StyleLevel            = MTXRLabel.StyleLevelCode.AttributeValue;
+      mtxrLabel52.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.Normal;
+      mtxrLabel52.StyleOverrideColor    = System.Drawing.Color.Transparent;
+      mtxrLabel52.StyleOverrideFontSize = 9;
+      mtxrLabel52.StylePriority.UseBorders        	= false;
+      mtxrLabel52.StylePriority.UseFont           	= false;
+      mtxrLabel52.StylePriority.UseTextAlignment  	= false;
+      mtxrLabel52.StyleShowZeroAsBlank              = true;
+      mtxrLabel52.Text 															= "value";
+      mtxrLabel52.TextAlignment 										= DevExpress.XtraPrinting.TextAlignment.TopCenter;
       //
-      // welsaRa53
+      // mtxrLabel53
       //
-      welsaRa53.BackColor             = System.Drawing.Color.Transparent;
-      welsaRa53.CanGrow               = false;
-      welsaRa53.Font                  = new System.Drawing.Font("Times New Roman", 9.0F, System.Drawing.FontStyle.Bold);
-      welsaRa53.ForeColor             = System.Drawing.Color.Black;
-      welsaRa53.LocationFloat         = new DevExpress.Utils.PointFloat(1.874944F, 758.351F);
-      welsaRa53.Name                  = "welsaRa53";
-      welsaRa53.Padding               =
+      mtxrLabel53.BackColor             = System.Drawing.Color.Transparent;
+      mtxrLabel53.CanGrow               = false;
+      mtxrLabel53.Font                  = new System.Drawing.Font("Times New Roman", 9.0F, System.Drawing.FontStyle.Bold);
+      mtxrLabel53.ForeColor             = System.Drawing.Color.Black;
+      mtxrLabel53.LocationFloat         = new DevExpress.Utils.PointFloat(1.874944F, 758.351F);
+      mtxrLabel53.Name                  = "mtxrLabel53";
+      mtxrLabel53.Padding               =
         new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100);
-      welsaRa53.SizeF                 = new System.Drawing.SizeF(171.368F, 13.5954F);
-      welsaRa53.StyleCaptionPrefix    = "";
-      welsaRa53.StyleDollarSignOnce   = true;
-      welsaRa53.StyleFormat           = MTXRLabel.StyleFormatCode.Text;
-      welsaRa53.StyleLevel            = MTXRLabel.StyleLevelCode.AttributeValue;
-      welsaRa53.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.Bold;
-      welsaRa53.StyleOverrideColor    = System.Drawing.Color.Transparent;
-      welsaRa53.StyleOverrideFontSize = 9;
-      welsaRa53.StylePriority.UseFont             	= false;
-      welsaRa53.StyleShowZeroAsBlank              = true;
-      welsaRa53.Text 															= "Personal Assets:";
+      mtxrLabel53.SizeF                 = new System.Drawing.SizeF(171.368F, 13.5954F);
+      mtxrLabel53.StyleCaptionPrefix    = "";
+      mtxrLabel53.StyleDollarSignOnce   = true;
+      mtxrLabel53.StyleFormat           = MTXRLabel.StyleFormatCode.Text;
+      mtxrLabel53.StyleLevel            = MTXRLabel.StyleLevelCode.AttributeValue;
+      mtxrLabel53.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.Bold;
+      mtxrLabel53.StyleOverrideColor    = System.Drawing.Color.Transparent;
+      mtxrLabel53.StyleOverrideFontSize = 9;
+      mtxrLabel53.StylePriority.UseFont             	= false;
+      mtxrLabel53.StyleShowZeroAsBlank              = true;
+      mtxrLabel53.Text 															= "Personal Assets:";
 //
-      // welsaRa27
+      // mtxrLabel27
       //
-      welsaRa27.Borders               = DevExpress.XtraPrinting.BorderSide.Top;
-      welsaRa27.BackColor             = System.Drawing.Color.Transparent;
-      welsaRa27.CanGrow               = false;
-      welsaRa27.Font                  = new System.Drawing.Font("Times New Roman", 9.0F);
-      welsaRa27.ForeColor             = System.Drawing.Color.Black;
-      welsaRa27.LocationFloat         = new DevExpress.Utils.PointFloat(368.8751F, 146F);
-      welsaRa27.Multiline             = true;
-      welsaRa27.Name                  = "welsaRa27";
-      welsaRa27.NavigateUrl           = null;
-      welsaRa27.Padding               =
+      mtxrLabel27.Borders               = DevExpress.XtraPrinting.BorderSide.Top;
+      mtxrLabel27.BackColor             = System.Drawing.Color.Transparent;
+      mtxrLabel27.CanGrow               = false;
+      mtxrLabel27.Font                  = new System.Drawing.Font("Times New Roman", 9.0F);
+      mtxrLabel27.ForeColor             = System.Drawing.Color.Black;
+      mtxrLabel27.LocationFloat         = new DevExpress.Utils.PointFloat(368.8751F, 146F);
+      mtxrLabel27.Multiline             = true;
+      mtxrLabel27.Name                  = "mtxrLabel27";
+      mtxrLabel27.NavigateUrl           = null;
+      mtxrLabel27.Padding               =
         new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100);
-      welsaRa27.SizeF                 = new System.Drawing.SizeF(155.3763F, 14.62495F);
-      welsaRa27.StyleCaptionPrefix    = null;
-      welsaRa27.StyleDollarSignOnce   = true;
-      welsaRa27.StyleFormat           = MTXRLabel.StyleFormatCode.Text;
-      welsaRa27.StyleLevel            = MTXRLabel.StyleLevelCode.AttributeValue;
-      welsaRa27.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.Normal;
-      welsaRa27.StyleOverrideColor    = System.Drawing.Color.Transparent;
-      welsaRa27.StyleOverrideFontSize = 9;
-      welsaRa27.StylePriority.UseBorders        	= false;
-      welsaRa27.StylePriority.UseFont           	= false;
-      welsaRa27.StylePriority.UseTextAlignment  	= false;
-      welsaRa27.StyleShowZeroAsBlank              = true;
-      welsaRa27.Tag                               = null;
-      welsaRa27.TextAlignment 										= DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+      mtxrLabel27.SizeF                 = new System.Drawing.SizeF(155.3763F, 14.62495F);
+      mtxrLabel27.StyleCaptionPrefix    = null;
+      mtxrLabel27.StyleDollarSignOnce   = true;
+      mtxrLabel27.StyleFormat           = MTXRLabel.StyleFormatCode.Text;
+      mtxrLabel27.StyleLevel            = MTXRLabel.StyleLevelCode.AttributeValue;
+      mtxrLabel27.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.Normal;
+      mtxrLabel27.StyleOverrideColor    = System.Drawing.Color.Transparent;
+      mtxrLabel27.StyleOverrideFontSize = 9;
+      mtxrLabel27.StylePriority.UseBorders        	= false;
+      mtxrLabel27.StylePriority.UseFont           	= false;
+      mtxrLabel27.StylePriority.UseTextAlignment  	= false;
+      mtxrLabel27.StyleShowZeroAsBlank              = true;
+      mtxrLabel27.Tag                               = null;
+      mtxrLabel27.TextAlignment 										= DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 
       //
       // lblPersonalAssetName2

@@ -278,7 +278,7 @@ namespace TalbeRel
                 // list is sorted by name so the order is stable, then cut to the number of label
                 // rows.
                 DataModels.Scenario_Asset[] scenAssets = GYC.CalcResultObject.EngineResults.Scenario.ScenarioAssets
-                    .FindAll(z => z.AssetSubGroupCode == (int) AssetGroupSubCategory.PrimaryResidence && z.SoldAtIndiv1Age >= GYC.CalcResultObject.EngineResults.Indiv1Age)
+                    .FindAll(z => z.AssetSubGroupCode == (int) DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Residence && z.SoldAtIndiv1Age >= GYC.CalcResultObject.EngineResults.Indiv1Age)
                     .OrderBy(z => z.Name).Take(NO_OF_RESIDENCES_ALLOWED).ToArray();
 
                 if (scenAssets.Length > 0)

@@ -16,14 +16,14 @@ namespace TalbeRel
         /// </summary>
         private void SetIndividual2SelfEmployment()
         {
-            lblIndiv2SEText.Text = GyResults.GetIncomeHeader(WhatIfIncomeType.SelfEmploymentIncome);
+            lblIndiv2SEText.Text = GyResults.GetIncomeHeader(WhatIfIncomeType.Indiv2SelfEmployment);
             if (GyResults.PreCalc.Income.Count > 0)
             {
 	            // Only the first six five-year steps are shown; a shorter Income list leaves the
 	            // later labels at whatever they already held. The TryGetValue result is ignored,
 	            // so a year with no self-employment entry leaves incomeItem null and the property
 	            // read below throws.
-	            GyResults.PreCalc.Income[0].TryGetValue(WhatIfIncomeType.SelfEmploymentIncome, out IncomeItem incomeItem);
+	            GyResults.PreCalc.Income[0].TryGetValue(WhatIfIncomeType.Indiv2SelfEmployment, out IncomeItem incomeItem);
 	            lblIndiv2Age1SE.TextAsDouble = GyResults.Indiv2Age + 0;
 	            lblIndiv2Age1AmtSE.TextAsDouble = (double)incomeItem.TodayDollarsTaxableAmount;
 	            // AnnualIncreaseRate is a fraction and is shown as a percent, e.g. 0.03 becomes 3.
@@ -35,7 +35,7 @@ namespace TalbeRel
 	            // Income holds one entry per year from Indiv2Age, so index N is the year at age
 	            // Indiv2Age + N; each block needs Count > N before reading index N, e.g. 6 entries
 	            // for index 5.
-	            GyResults.PreCalc.Income[5].TryGetValue(WhatIfIncomeType.SelfEmploymentIncome, out IncomeItem incomeItem);
+	            GyResults.PreCalc.Income[5].TryGetValue(WhatIfIncomeType.Indiv2SelfEmployment, out IncomeItem incomeItem);
 	            lblIndiv2Age2SE.TextAsDouble = GyResults.Indiv2Age + 5;
 	            lblIndiv2Age2AmtSE.TextAsDouble = (double)incomeItem.TodayDollarsTaxableAmount;
 	            lblIndiv2Age2RateSE.TextAsDouble = (double)incomeItem.AnnualIncreaseRate * 100;
@@ -43,7 +43,7 @@ namespace TalbeRel
 
             if (GyResults.PreCalc.Income.Count >= 11)
             {
-	            GyResults.PreCalc.Income[10].TryGetValue(WhatIfIncomeType.SelfEmploymentIncome, out IncomeItem incomeItem);
+	            GyResults.PreCalc.Income[10].TryGetValue(WhatIfIncomeType.Indiv2SelfEmployment, out IncomeItem incomeItem);
 	            lblIndiv2Age3SE.TextAsDouble = GyResults.Indiv2Age + 10;
 	            lblIndiv2Age3AmtSE.TextAsDouble = (double)incomeItem.TodayDollarsTaxableAmount;
 	            lblIndiv2Age3RateSE.TextAsDouble = (double)incomeItem.AnnualIncreaseRate * 100;
@@ -51,7 +51,7 @@ namespace TalbeRel
 
             if (GyResults.PreCalc.Income.Count >= 16)
             {
-	            GyResults.PreCalc.Income[15].TryGetValue(WhatIfIncomeType.SelfEmploymentIncome, out IncomeItem incomeItem);
+	            GyResults.PreCalc.Income[15].TryGetValue(WhatIfIncomeType.Indiv2SelfEmployment, out IncomeItem incomeItem);
 	            lblIndiv2Age4SE.TextAsDouble = GyResults.Indiv2Age + 15;
 	            lblIndiv2Age4AmtSE.TextAsDouble = (double)incomeItem.TodayDollarsTaxableAmount;
 	            lblIndiv2Age4RateSE.TextAsDouble = (double)incomeItem.AnnualIncreaseRate * 100;
@@ -59,7 +59,7 @@ namespace TalbeRel
 
             if (GyResults.PreCalc.Income.Count >= 21)
             {
-	            GyResults.PreCalc.Income[20].TryGetValue(WhatIfIncomeType.SelfEmploymentIncome, out IncomeItem incomeItem);
+	            GyResults.PreCalc.Income[20].TryGetValue(WhatIfIncomeType.Indiv2SelfEmployment, out IncomeItem incomeItem);
 	            lblIndiv2Age5SE.TextAsDouble = GyResults.Indiv2Age + 20;
 	            lblIndiv2Age5AmtSE.TextAsDouble = (double)incomeItem.TodayDollarsTaxableAmount;
 	            lblIndiv2Age5RateSE.TextAsDouble = (double)incomeItem.AnnualIncreaseRate * 100;
@@ -67,7 +67,7 @@ namespace TalbeRel
 
             if (GyResults.PreCalc.Income.Count >= 26)
             {
-	            GyResults.PreCalc.Income[25].TryGetValue(WhatIfIncomeType.SelfEmploymentIncome, out IncomeItem incomeItem);
+	            GyResults.PreCalc.Income[25].TryGetValue(WhatIfIncomeType.Indiv2SelfEmployment, out IncomeItem incomeItem);
 	            lblIndiv2Age6SE.TextAsDouble = GyResults.Indiv2Age + 25;
 	            lblIndiv2Age6AmtSE.TextAsDouble = (double)incomeItem.TodayDollarsTaxableAmount;
 	            lblIndiv2Age6RateSE.TextAsDouble = (double)incomeItem.AnnualIncreaseRate * 100;

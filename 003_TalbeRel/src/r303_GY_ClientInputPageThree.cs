@@ -233,10 +233,10 @@ namespace TalbeRel
                 // not read from the income entry. For example, at age 47 the six rows show 47, 52,
                 // 57, 62, 67 and 72.
                 lblIndiv1Age1SE.TextAsDouble = base.GyResults.Indiv1Age;
-                lblIndiv1Age1AmtSE.TextAsDouble = incomeItem.TodayDollarsTaxableAmount;
+                lblIndiv1Age1AmtSE.TextAsDouble = (double)incomeItem.TodayDollarsTaxableAmount;
                 // The stored rate is a fraction and the label shows a percentage, so 0.035
                 // displays as 3.5.
-                lblIndiv1Age1RateSE.TextAsDouble = incomeItem.AnnualIncreaseRate * 100;
+                lblIndiv1Age1RateSE.TextAsDouble = (double)incomeItem.AnnualIncreaseRate * 100;
             }
 
             // Index 5 is five years out. The age written below must use the same offset as the
@@ -245,32 +245,32 @@ namespace TalbeRel
             {
                 GyResults.PreCalc.Income[5].TryGetValue(WhatIfIncomeType.Indiv1SelfEmployment, out incomeItem);
                 lblIndiv1Age2SE.TextAsDouble = base.GyResults.Indiv1Age + 5;
-                lblIndiv1Age2AmtSE.TextAsDouble = incomeItem.TodayDollarsTaxableAmount;
-                lblIndiv1Age2RateSE.TextAsDouble = incomeItem.AnnualIncreaseRate * 100;
+                lblIndiv1Age2AmtSE.TextAsDouble = (double)incomeItem.TodayDollarsTaxableAmount;
+                lblIndiv1Age2RateSE.TextAsDouble = (double)incomeItem.AnnualIncreaseRate * 100;
             }
 
             if (GyResults.PreCalc.Income.Count > 10)
             {
                 GyResults.PreCalc.Income[10].TryGetValue(WhatIfIncomeType.Indiv1SelfEmployment, out incomeItem);
                 lblIndiv1Age3SE.TextAsDouble = base.GyResults.Indiv1Age + 10;
-                lblIndiv1Age3AmtSE.TextAsDouble = incomeItem.TodayDollarsTaxableAmount;
-                lblIndiv1Age3RateSE.TextAsDouble = incomeItem.AnnualIncreaseRate * 100;
+                lblIndiv1Age3AmtSE.TextAsDouble = (double)incomeItem.TodayDollarsTaxableAmount;
+                lblIndiv1Age3RateSE.TextAsDouble = (double)incomeItem.AnnualIncreaseRate * 100;
             }
 
             if (GyResults.PreCalc.Income.Count > 15)
             {
                 GyResults.PreCalc.Income[15].TryGetValue(WhatIfIncomeType.Indiv1SelfEmployment, out incomeItem);
                 lblIndiv1Age4SE.TextAsDouble = base.GyResults.Indiv1Age + 15;
-                lblIndiv1Age4AmtSE.TextAsDouble = incomeItem.TodayDollarsTaxableAmount;
-                lblIndiv1Age4RateSE.TextAsDouble = incomeItem.AnnualIncreaseRate * 100;
+                lblIndiv1Age4AmtSE.TextAsDouble = (double)incomeItem.TodayDollarsTaxableAmount;
+                lblIndiv1Age4RateSE.TextAsDouble = (double)incomeItem.AnnualIncreaseRate * 100;
             }
 
             if (GyResults.PreCalc.Income.Count > 20)
             {
                 GyResults.PreCalc.Income[20].TryGetValue(WhatIfIncomeType.Indiv1SelfEmployment, out incomeItem);
                 lblIndiv1Age5SE.TextAsDouble = base.GyResults.Indiv1Age + 20;
-                lblIndiv1Age5AmtSE.TextAsDouble = incomeItem.TodayDollarsTaxableAmount;
-                lblIndiv1Age5RateSE.TextAsDouble = incomeItem.AnnualIncreaseRate * 100;
+                lblIndiv1Age5AmtSE.TextAsDouble = (double)incomeItem.TodayDollarsTaxableAmount;
+                lblIndiv1Age5RateSE.TextAsDouble = (double)incomeItem.AnnualIncreaseRate * 100;
             }
 
             // Index 25 is the sixth and last sampled year. It exists only when the projection
@@ -279,8 +279,8 @@ namespace TalbeRel
             {
                 GyResults.PreCalc.Income[25].TryGetValue(WhatIfIncomeType.Indiv1SelfEmployment, out incomeItem);
                 lblIndiv1Age6SE.TextAsDouble = base.GyResults.Indiv1Age + 25;
-                lblIndiv1Age6AmtSE.TextAsDouble = incomeItem.TodayDollarsTaxableAmount;
-                lblIndiv1Age6RateSE.TextAsDouble = incomeItem.AnnualIncreaseRate * 100;
+                lblIndiv1Age6AmtSE.TextAsDouble = (double)incomeItem.TodayDollarsTaxableAmount;
+                lblIndiv1Age6RateSE.TextAsDouble = (double)incomeItem.AnnualIncreaseRate * 100;
             }
         }
 
@@ -299,8 +299,8 @@ namespace TalbeRel
                 {
                     GyResults.PreCalc.Income[0].TryGetValue(WhatIfIncomeType.Indiv1SalaryAndWages, out incomeItem);
                     lblIndiv1Age1.TextAsDouble = base.GyResults.Indiv1Age;
-                    lblIndiv1Age1Amt.TextAsDouble = incomeItem.TodayDollarsTaxableAmount;
-                    lblIndiv1Age1Rate.TextAsDouble = incomeItem.AnnualIncreaseRate * 100;
+                    lblIndiv1Age1Amt.TextAsDouble = (double)incomeItem.TodayDollarsTaxableAmount;
+                    lblIndiv1Age1Rate.TextAsDouble = (double)incomeItem.AnnualIncreaseRate * 100;
                 }
 
                 // The offset in the index and the offset added to the age must match, here both 5.
@@ -308,40 +308,40 @@ namespace TalbeRel
                 {
                     GyResults.PreCalc.Income[5].TryGetValue(WhatIfIncomeType.Indiv1SalaryAndWages, out incomeItem);
                     lblIndiv1Age2.TextAsDouble = base.GyResults.Indiv1Age + 5;
-                    lblIndiv1Age2Amt.TextAsDouble = incomeItem.TodayDollarsTaxableAmount;
-                    lblIndiv1Age2Rate.TextAsDouble = incomeItem.AnnualIncreaseRate * 100;
+                    lblIndiv1Age2Amt.TextAsDouble = (double)incomeItem.TodayDollarsTaxableAmount;
+                    lblIndiv1Age2Rate.TextAsDouble = (double)incomeItem.AnnualIncreaseRate * 100;
                 }
 
                 if (GyResults.PreCalc.Income.Count > 10)
                 {
                     GyResults.PreCalc.Income[10].TryGetValue(WhatIfIncomeType.Indiv1SalaryAndWages, out incomeItem);
                     lblIndiv1Age3.TextAsDouble = base.GyResults.Indiv1Age + 10;
-                    lblIndiv1Age3Amt.TextAsDouble = incomeItem.TodayDollarsTaxableAmount;
-                    lblIndiv1Age3Rate.TextAsDouble = incomeItem.AnnualIncreaseRate * 100;
+                    lblIndiv1Age3Amt.TextAsDouble = (double)incomeItem.TodayDollarsTaxableAmount;
+                    lblIndiv1Age3Rate.TextAsDouble = (double)incomeItem.AnnualIncreaseRate * 100;
                 }
 
                 if (GyResults.PreCalc.Income.Count > 15)
                 {
                     GyResults.PreCalc.Income[15].TryGetValue(WhatIfIncomeType.Indiv1SalaryAndWages, out incomeItem);
                     lblIndiv1Age4.TextAsDouble = base.GyResults.Indiv1Age + 15;
-                    lblIndiv1Age4Amt.TextAsDouble = incomeItem.TodayDollarsTaxableAmount;
-                    lblIndiv1Age4Rate.TextAsDouble = incomeItem.AnnualIncreaseRate * 100;
+                    lblIndiv1Age4Amt.TextAsDouble = (double)incomeItem.TodayDollarsTaxableAmount;
+                    lblIndiv1Age4Rate.TextAsDouble = (double)incomeItem.AnnualIncreaseRate * 100;
                 }
 
                 if (GyResults.PreCalc.Income.Count > 20)
                 {
                     GyResults.PreCalc.Income[20].TryGetValue(WhatIfIncomeType.Indiv1SalaryAndWages, out incomeItem);
                     lblIndiv1Age5.TextAsDouble = base.GyResults.Indiv1Age + 20;
-                    lblIndiv1Age5Amt.TextAsDouble = incomeItem.TodayDollarsTaxableAmount;
-                    lblIndiv1Age5Rate.TextAsDouble = incomeItem.AnnualIncreaseRate * 100;
+                    lblIndiv1Age5Amt.TextAsDouble = (double)incomeItem.TodayDollarsTaxableAmount;
+                    lblIndiv1Age5Rate.TextAsDouble = (double)incomeItem.AnnualIncreaseRate * 100;
                 }
 
                 if (GyResults.PreCalc.Income.Count > 25)
                 {
                     GyResults.PreCalc.Income[25].TryGetValue(WhatIfIncomeType.Indiv1SalaryAndWages, out incomeItem);
                     lblIndiv1Age6.TextAsDouble = base.GyResults.Indiv1Age + 25;
-                    lblIndiv1Age6Amt.TextAsDouble = incomeItem.TodayDollarsTaxableAmount;
-                    lblIndiv1Age6Rate.TextAsDouble = incomeItem.AnnualIncreaseRate * 100;
+                    lblIndiv1Age6Amt.TextAsDouble = (double)incomeItem.TodayDollarsTaxableAmount;
+                    lblIndiv1Age6Rate.TextAsDouble = (double)incomeItem.AnnualIncreaseRate * 100;
                 }
         }
 
@@ -356,13 +356,13 @@ namespace TalbeRel
             lblIndiv1Pension1.Text = benefitPlans[0].Name;
             // The annual pension is shown per month. Dividing by 12.0 keeps the result fractional,
             // so an annual amount of 25,000 shows as 2,083.33.
-            lblIndiv1P1Monthly.TextAsDouble = base.GyResults.PreCalc.Pensions.AnnualPensionAmt[0] / 12.0;
+            lblIndiv1P1Monthly.TextAsDouble = (double)base.GyResults.PreCalc.Pensions.AnnualPensionAmt[0] / 12.0;
             lblIndiv1P1Surv.TextAsDouble = benefitPlans[0].SurvivorPct;
             // A null flag counts as false, so the cell is blank and not "No". Only a true value
             // prints "Yes".
             lblIndiv1P1StateTaxExempt.Text = benefitPlans[0].StateTaxExempt.GetValueOrDefault() ? "Yes" : string.Empty;
             lblIndiv1Pension2.Text = benefitPlans[1].Name;
-            lblIndiv1P2Monthly.TextAsDouble = base.GyResults.PreCalc.Pensions.AnnualPensionAmt[1] / 12.0;
+            lblIndiv1P2Monthly.TextAsDouble = (double)base.GyResults.PreCalc.Pensions.AnnualPensionAmt[1] / 12.0;
             lblIndiv1P2Surv.TextAsDouble = benefitPlans[1].SurvivorPct;
             lblIndiv1P2StateTaxExempt.Text = benefitPlans[1].StateTaxExempt.GetValueOrDefault() ? "Yes" : string.Empty;
         }
@@ -386,11 +386,11 @@ namespace TalbeRel
             lblIndiv1Name1.Text = GyResults.Indiv1Name;
             // SocialSecurityBase is indexed by individual, with 0 for the client and 1 for the
             // partner. The annual figure is shown monthly, so 30,000 shows as 2,500.
-            lblSSIndiv1BenefitAmt.TextAsDouble = base.GyResults.PreCalc.SocialSecurityBase[0] / 12.0;
+            lblSSIndiv1BenefitAmt.TextAsDouble = (double)base.GyResults.PreCalc.SocialSecurityBase[0] / 12.0;
             lblSSIndiv1BenefitMaxAmt.TextAsDouble =
                 base.GyResults.Scenario.TaxData.Indiv1SocialSecurityToShowOnReportPct;
             // COLA is stored as a fraction and shown as a percentage, so 0.02 displays as 2.
-            lblSSIndiv1COLA.TextAsDouble = taxData.COLA * 100.0;
+            lblSSIndiv1COLA.TextAsDouble = (double)taxData.COLA * 100.0;
             var taxData2 = base.GyResults.Scenario.TaxData;
             // A null exemption flag counts as not exempt and leaves the cell blank.
             lblSSIndiv1FICA.Text = taxData2.Indiv1ExemptFromFica.GetValueOrDefault() ? "Exempt" : string.Empty;
@@ -418,10 +418,10 @@ namespace TalbeRel
                 : GYC.Indiv2RetireAge;
             lblIndiv2Name1.Text = GyResults.Indiv2Name;
             // Index 1 is the partner's entry in SocialSecurityBase.
-            lblSSIndiv2BenefitAmt.TextAsDouble = base.GyResults.PreCalc.SocialSecurityBase[1] / 12.0;
+            lblSSIndiv2BenefitAmt.TextAsDouble = (double)base.GyResults.PreCalc.SocialSecurityBase[1] / 12.0;
             lblSSIndiv2BenefitMaxAmt.TextAsDouble =
                 base.GyResults.Scenario.TaxData.Indiv2SocialSecurityToShowOnReportPct;
-            lblSSIndiv2COLA.TextAsDouble = taxData.COLA * 100.0;
+            lblSSIndiv2COLA.TextAsDouble = (double)taxData.COLA * 100.0;
             var taxData2 = base.GyResults.Scenario.TaxData;
             lblSSIndiv2FICA.Text = taxData2.Indiv2ExemptFromFica.GetValueOrDefault() ? "Exempt" : string.Empty;
             lblSSIndiv2BenefitsQualified.Text = taxData2.Indiv2UnqualifiedForSocialSecurity.GetValueOrDefault()
@@ -444,40 +444,40 @@ namespace TalbeRel
                 // The partner's ages come from Indiv2Age, so the partner's rows can show different
                 // ages than the client's rows for the same projection year.
                 lblIndiv2Age1.TextAsDouble = base.GyResults.Indiv2Age;
-                lblIndiv2Age1Amt.TextAsDouble = incomeItem2.TodayDollarsTaxableAmount;
-                lblIndiv2Age1Rate.TextAsDouble = incomeItem2.AnnualIncreaseRate * 100;
+                lblIndiv2Age1Amt.TextAsDouble = (double)incomeItem2.TodayDollarsTaxableAmount;
+                lblIndiv2Age1Rate.TextAsDouble = (double)incomeItem2.AnnualIncreaseRate * 100;
             }
 
             if (GyResults.PreCalc.Income.Count > 5)
             {
                 GyResults.PreCalc.Income[5].TryGetValue(WhatIfIncomeType.Indiv2SalaryAndWages, out incomeItem2);
                 lblIndiv2Age2.TextAsDouble = base.GyResults.Indiv2Age + 5;
-                lblIndiv2Age2Amt.TextAsDouble = incomeItem2.TodayDollarsTaxableAmount;
-                lblIndiv2Age2Rate.TextAsDouble = incomeItem2.AnnualIncreaseRate * 100;
+                lblIndiv2Age2Amt.TextAsDouble = (double)incomeItem2.TodayDollarsTaxableAmount;
+                lblIndiv2Age2Rate.TextAsDouble = (double)incomeItem2.AnnualIncreaseRate * 100;
             }
 
             if (GyResults.PreCalc.Income.Count > 10)
             {
                 GyResults.PreCalc.Income[10].TryGetValue(WhatIfIncomeType.Indiv2SalaryAndWages, out incomeItem2);
                 lblIndiv2Age3.TextAsDouble = base.GyResults.Indiv2Age + 10;
-                lblIndiv2Age3Amt.TextAsDouble = incomeItem2.TodayDollarsTaxableAmount;
-                lblIndiv2Age3Rate.TextAsDouble = incomeItem2.AnnualIncreaseRate * 100;
+                lblIndiv2Age3Amt.TextAsDouble = (double)incomeItem2.TodayDollarsTaxableAmount;
+                lblIndiv2Age3Rate.TextAsDouble = (double)incomeItem2.AnnualIncreaseRate * 100;
             }
 
             if (GyResults.PreCalc.Income.Count > 15)
             {
                 GyResults.PreCalc.Income[15].TryGetValue(WhatIfIncomeType.Indiv2SalaryAndWages, out incomeItem2);
                 lblIndiv2Age4.TextAsDouble = base.GyResults.Indiv2Age + 15;
-                lblIndiv2Age4Amt.TextAsDouble = incomeItem2.TodayDollarsTaxableAmount;
-                lblIndiv2Age4Rate.TextAsDouble = incomeItem2.AnnualIncreaseRate * 100;
+                lblIndiv2Age4Amt.TextAsDouble = (double)incomeItem2.TodayDollarsTaxableAmount;
+                lblIndiv2Age4Rate.TextAsDouble = (double)incomeItem2.AnnualIncreaseRate * 100;
             }
 
             if (GyResults.PreCalc.Income.Count > 20)
             {
                 GyResults.PreCalc.Income[20].TryGetValue(WhatIfIncomeType.Indiv2SalaryAndWages, out incomeItem2);
                 lblIndiv2Age5.TextAsDouble = base.GyResults.Indiv2Age + 20;
-                lblIndiv2Age5Amt.TextAsDouble = incomeItem2.TodayDollarsTaxableAmount;
-                lblIndiv2Age5Rate.TextAsDouble = incomeItem2.AnnualIncreaseRate * 100;
+                lblIndiv2Age5Amt.TextAsDouble = (double)incomeItem2.TodayDollarsTaxableAmount;
+                lblIndiv2Age5Rate.TextAsDouble = (double)incomeItem2.AnnualIncreaseRate * 100;
             }
 
             // The early return leaves the sixth row unset when there are fewer than 26 years,
@@ -491,8 +491,8 @@ namespace TalbeRel
             GyResults.PreCalc.Income[25].TryGetValue(WhatIfIncomeType.Indiv2SalaryAndWages, out incomeItem2);
             // Index 25 pairs with the partner's age plus 25.
             lblIndiv2Age6.TextAsDouble = base.GyResults.Indiv2Age + 25;
-            lblIndiv2Age6Amt.TextAsDouble = incomeItem2.TodayDollarsTaxableAmount;
-            lblIndiv2Age6Rate.TextAsDouble = incomeItem2.AnnualIncreaseRate * 100;
+            lblIndiv2Age6Amt.TextAsDouble = (double)incomeItem2.TodayDollarsTaxableAmount;
+            lblIndiv2Age6Rate.TextAsDouble = (double)incomeItem2.AnnualIncreaseRate * 100;
         }
     }
 }

@@ -134,42 +134,42 @@ namespace TalbeRel
 
                 // Unlike the other five rows, this value is shown without the ×100 scaling.
                 lblID1GI.TextAsDouble = (double)id1.GetPercentValue();
-                lblID1Amt.TextAsDouble = id1.GetHardAmountComponent();
+                lblID1Amt.TextAsDouble = (double)id1.GetHardAmountComponent();
                 // IncreaseRate is scaled by 100 here, but the self-employed and alimony rates
                 // further down are shown as stored.
-                lblID1Rate.TextAsDouble = id1.IncreaseRate * 100;
+                lblID1Rate.TextAsDouble = (double)id1.IncreaseRate * 100;
 
                 CalcEngine.WhatifItemizedDeduction id2 = itemizedDeductions[DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.CharitableContributions];
 
                 // Converts a fraction to a percent for display, so 0.035 becomes 3.50 under the
                 // fixed2 format.
                 lblID2GI.TextAsDouble = (double)id2.GetPercentValue() * 100;
-                lblID2Amt.TextAsDouble = id2.GetHardAmountComponent();
-                lblID2Rate.TextAsDouble = id2.IncreaseRate * 100;
+                lblID2Amt.TextAsDouble = (double)id2.GetHardAmountComponent();
+                lblID2Rate.TextAsDouble = (double)id2.IncreaseRate * 100;
 
                 CalcEngine.WhatifItemizedDeduction id3 = itemizedDeductions[DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.OtherDeductableInterest];
 
                 lblID3GI.TextAsDouble = (double)id3.GetPercentValue() * 100;
-                lblID3Amt.TextAsDouble = id3.GetHardAmountComponent();
-                lblID3Rate.TextAsDouble = id3.IncreaseRate * 100;
+                lblID3Amt.TextAsDouble = (double)id3.GetHardAmountComponent();
+                lblID3Rate.TextAsDouble = (double)id3.IncreaseRate * 100;
 
                 CalcEngine.WhatifItemizedDeduction id4 = itemizedDeductions[DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.OtherNonPropertyOrStateTax];
 
                 lblID4GI.TextAsDouble = (double)id4.GetPercentValue() * 100;
-                lblID4Amt.TextAsDouble = id4.GetHardAmountComponent();
-                lblID4Rate.TextAsDouble = id4.IncreaseRate * 100;
+                lblID4Amt.TextAsDouble = (double)id4.GetHardAmountComponent();
+                lblID4Rate.TextAsDouble = (double)id4.IncreaseRate * 100;
 
                 CalcEngine.WhatifItemizedDeduction id5 = itemizedDeductions[DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.PropertyTax];
 
                 lblID5GI.TextAsDouble = (double)id5.GetPercentValue() * 100;
-                lblID5Amt.TextAsDouble = id5.GetHardAmountComponent();
-                lblID5Rate.TextAsDouble = id5.IncreaseRate * 100;
+                lblID5Amt.TextAsDouble = (double)id5.GetHardAmountComponent();
+                lblID5Rate.TextAsDouble = (double)id5.IncreaseRate * 100;
 
                 CalcEngine.WhatifItemizedDeduction id6 = itemizedDeductions[DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.MedicalExpenses];
 
                 lblID6GI.TextAsDouble = (double)id6.GetPercentValue() * 100;
-                lblID6Amt.TextAsDouble = id6.GetHardAmountComponent();
-                lblID6Rate.TextAsDouble = id6.IncreaseRate * 100;
+                lblID6Amt.TextAsDouble = (double)id6.GetHardAmountComponent();
+                lblID6Rate.TextAsDouble = (double)id6.IncreaseRate * 100;
 
                 // A missing end age becomes 0, which prints blank.
                 lblAlimonyPayableAge.TextAsDouble = GyResults.Scenario.TaxData.AlimonyEndAge.GetValueOrDefault();

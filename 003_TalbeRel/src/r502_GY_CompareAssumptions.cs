@@ -213,8 +213,8 @@ namespace TalbeRel
                 lblS1AS_Indiv2.ValueAsDouble = GyResults.Introduction.GetFirstYearIncomeAmount(WhatIfIncomeType.Indiv2SocialSecurity);
                 lblS1SEI_Indiv1.ValueAsDouble = GyResults.Introduction.GetFirstYearIncomeAmount(WhatIfIncomeType.Indiv1SelfEmployment);
                 lblS1SEI_Indiv2.ValueAsDouble = GyResults.Introduction.GetFirstYearIncomeAmount(WhatIfIncomeType.Indiv2SelfEmployment);
-                lblS1ATSS_Indiv1.ValueAsDouble = GyResults.Introduction.GetAgeWhenIncomeStarts(GyResults.Indiv1Age,WhatIfIncomeType.Individual1SocialSecurityStart);
-                lblS1ATSS_Indiv2.ValueAsDouble = GyResults.Introduction.GetAgeWhenIncomeStarts(GyResults.Indiv2Age, WhatIfIncomeType.Individual2SocialSecurityStart);
+                lblS1ATSS_Indiv1.ValueAsDouble = GyResults.Introduction.GetAgeWhenIncomeStarts(GyResults.Indiv1Age,WhatIfIncomeType.Indiv1SocialSecurity);
+                lblS1ATSS_Indiv2.ValueAsDouble = GyResults.Introduction.GetAgeWhenIncomeStarts(GyResults.Indiv2Age, WhatIfIncomeType.Indiv2SocialSecurity);
                 lblS1MPB_Indiv1.ValueAsDouble = GyResults.Introduction.GetPensionBenefitSummary(PensionId.Indiv1Pension1);
                 lblS1MPB_Indiv2.ValueAsDouble = GyResults.Introduction.GetPensionBenefitSummary(PensionId.Indiv2Pension1);
                 lblS1APP_Indiv1.ValueAsDouble = GyResults.Introduction.GetPensionBenefitSummary(PensionId.Indiv1Pension2);
@@ -233,8 +233,8 @@ namespace TalbeRel
                 // The age passed in comes from the first scenario's GyResults, not from
                 // _gyCompareResult. If the two scenarios can hold different current ages, this
                 // start age is worked out from scenario 1's age.
-                lblS2ATSS_Indiv1.ValueAsDouble = _gyCompareResult.Introduction.GetAgeWhenIncomeStarts(GyResults.Indiv1Age,WhatIfIncomeType.Individual1SocialSecurityStart);
-                lblS2ATSS_Indiv2.ValueAsDouble = _gyCompareResult.Introduction.GetAgeWhenIncomeStarts(GyResults.Indiv2Age, WhatIfIncomeType.Individual2SocialSecurityStart);
+                lblS2ATSS_Indiv1.ValueAsDouble = _gyCompareResult.Introduction.GetAgeWhenIncomeStarts(GyResults.Indiv1Age,WhatIfIncomeType.Indiv1SocialSecurity);
+                lblS2ATSS_Indiv2.ValueAsDouble = _gyCompareResult.Introduction.GetAgeWhenIncomeStarts(GyResults.Indiv2Age, WhatIfIncomeType.Indiv2SocialSecurity);
                 lblS2MPB_Indiv1.ValueAsDouble = _gyCompareResult.Introduction.GetPensionBenefitSummary(PensionId.Indiv1Pension1);
                 lblS2MPB_Indiv2.ValueAsDouble = _gyCompareResult.Introduction.GetPensionBenefitSummary(PensionId.Indiv2Pension1);
                 lblS2APP_Indiv1.ValueAsDouble = _gyCompareResult.Introduction.GetPensionBenefitSummary(PensionId.Indiv1Pension2);
@@ -253,46 +253,46 @@ namespace TalbeRel
                 // Year index 0 is the first projection year. Every asset row shows starting values
                 // only, not values later in the plan.
                 int iYear = 0;
-                lblS1A1Amt.ValueAsDouble = annualAssetInformation.Taxable.BeginningYearTotalValue(iYear);
+                lblS1A1Amt.ValueAsDouble = (double)annualAssetInformation.Taxable.BeginningYearTotalValue(iYear);
                 // The annual personal contribution is divided by 12 to show a monthly addition.
                 // For example, 6000 a year shows as 500 a month.
-                lblS1A1MA.ValueAsDouble = annualAssetInformation.Taxable.PersonalContribution(iYear) / 12;
+                lblS1A1MA.ValueAsDouble = (double)annualAssetInformation.Taxable.PersonalContribution(iYear) / 12;
                 // The effective rates of return for the year are summed and then scaled to a
                 // percentage. For example, parts of 0.03 and 0.02 show as 5.
-                lblS1A1WR.ValueAsDouble = annualAssetInformation.Taxable.EffectiveRatesOfReturn(iYear).Sum() * 100;
+                lblS1A1WR.ValueAsDouble = (double)annualAssetInformation.Taxable.EffectiveRatesOfReturn(iYear).Sum() * 100;
 
-                lblS1A2Amt.ValueAsDouble = annualAssetInformation.EquityOther.BeginningYearTotalValue(iYear);
-                lblS1A2MA.ValueAsDouble = annualAssetInformation.EquityOther.PersonalContribution(iYear) / 12;
-                lblS1A2WR.ValueAsDouble = annualAssetInformation.EquityOther.EffectiveRatesOfReturn(iYear).Sum() * 100;
+                lblS1A2Amt.ValueAsDouble = (double)annualAssetInformation.EquityOther.BeginningYearTotalValue(iYear);
+                lblS1A2MA.ValueAsDouble = (double)annualAssetInformation.EquityOther.PersonalContribution(iYear) / 12;
+                lblS1A2WR.ValueAsDouble = (double)annualAssetInformation.EquityOther.EffectiveRatesOfReturn(iYear).Sum() * 100;
 
-                lblS1A3Amt.ValueAsDouble = annualAssetInformation.TaxDeferred.BeginningYearTotalValue(iYear);
-                lblS1A3MA.ValueAsDouble = annualAssetInformation.TaxDeferred.PersonalContribution(iYear) / 12;
-                lblS1A3WR.ValueAsDouble = annualAssetInformation.TaxDeferred.EffectiveRatesOfReturn(iYear).Sum() * 100;
+                lblS1A3Amt.ValueAsDouble = (double)annualAssetInformation.TaxDeferred.BeginningYearTotalValue(iYear);
+                lblS1A3MA.ValueAsDouble = (double)annualAssetInformation.TaxDeferred.PersonalContribution(iYear) / 12;
+                lblS1A3WR.ValueAsDouble = (double)annualAssetInformation.TaxDeferred.EffectiveRatesOfReturn(iYear).Sum() * 100;
 
-                lblS1A4Amt.ValueAsDouble = annualAssetInformation.TaxFree.BeginningYearTotalValue(iYear);
-                lblS1A4MA.ValueAsDouble = annualAssetInformation.TaxFree.PersonalContribution(iYear) / 12;
-                lblS1A4WR.ValueAsDouble = annualAssetInformation.TaxFree.EffectiveRatesOfReturn(iYear).Sum() * 100;
+                lblS1A4Amt.ValueAsDouble = (double)annualAssetInformation.TaxFree.BeginningYearTotalValue(iYear);
+                lblS1A4MA.ValueAsDouble = (double)annualAssetInformation.TaxFree.PersonalContribution(iYear) / 12;
+                lblS1A4WR.ValueAsDouble = (double)annualAssetInformation.TaxFree.EffectiveRatesOfReturn(iYear).Sum() * 100;
                 
                 // The asset rows for the comparison scenario use the same year index and the same
                 // per-month and percentage scaling as scenario 1, so both columns line up.
                 var annualAssetInformation2 = _gyCompareResult.Assets.AnnualAssetInfo;
                 
 
-                lblS2A1Amt.ValueAsDouble = annualAssetInformation2.Taxable.BeginningYearTotalValue(iYear);
-                lblS2A1MA.ValueAsDouble = annualAssetInformation2.Taxable.PersonalContribution(iYear) / 12;
-                lblS2A1WR.ValueAsDouble = annualAssetInformation2.Taxable.EffectiveRatesOfReturn(iYear).Sum() * 100;
+                lblS2A1Amt.ValueAsDouble = (double)annualAssetInformation2.Taxable.BeginningYearTotalValue(iYear);
+                lblS2A1MA.ValueAsDouble = (double)annualAssetInformation2.Taxable.PersonalContribution(iYear) / 12;
+                lblS2A1WR.ValueAsDouble = (double)annualAssetInformation2.Taxable.EffectiveRatesOfReturn(iYear).Sum() * 100;
 
-                lblS2A2Amt.ValueAsDouble = annualAssetInformation2.EquityOther.BeginningYearTotalValue(iYear);
-                lblS2A2MA.ValueAsDouble = annualAssetInformation2.EquityOther.PersonalContribution(iYear) / 12;
-                lblS2A2WR.ValueAsDouble = annualAssetInformation2.EquityOther.EffectiveRatesOfReturn(iYear).Sum() * 100;
+                lblS2A2Amt.ValueAsDouble = (double)annualAssetInformation2.EquityOther.BeginningYearTotalValue(iYear);
+                lblS2A2MA.ValueAsDouble = (double)annualAssetInformation2.EquityOther.PersonalContribution(iYear) / 12;
+                lblS2A2WR.ValueAsDouble = (double)annualAssetInformation2.EquityOther.EffectiveRatesOfReturn(iYear).Sum() * 100;
 
-                lblS2A3Amt.ValueAsDouble = annualAssetInformation2.TaxDeferred.BeginningYearTotalValue(iYear);
-                lblS2A3MA.ValueAsDouble = annualAssetInformation2.TaxDeferred.PersonalContribution(iYear) / 12;
-                lblS2A3WR.ValueAsDouble = annualAssetInformation2.TaxDeferred.EffectiveRatesOfReturn(iYear).Sum() * 100;
+                lblS2A3Amt.ValueAsDouble = (double)annualAssetInformation2.TaxDeferred.BeginningYearTotalValue(iYear);
+                lblS2A3MA.ValueAsDouble = (double)annualAssetInformation2.TaxDeferred.PersonalContribution(iYear) / 12;
+                lblS2A3WR.ValueAsDouble = (double)annualAssetInformation2.TaxDeferred.EffectiveRatesOfReturn(iYear).Sum() * 100;
 
-                lblS2A4Amt.ValueAsDouble = annualAssetInformation2.TaxFree.BeginningYearTotalValue(iYear);
-                lblS2A4MA.ValueAsDouble = annualAssetInformation2.TaxFree.PersonalContribution(iYear) / 12;
-                lblS2A4WR.ValueAsDouble = annualAssetInformation2.TaxFree.EffectiveRatesOfReturn(iYear).Sum() * 100;
+                lblS2A4Amt.ValueAsDouble = (double)annualAssetInformation2.TaxFree.BeginningYearTotalValue(iYear);
+                lblS2A4MA.ValueAsDouble = (double)annualAssetInformation2.TaxFree.PersonalContribution(iYear) / 12;
+                lblS2A4WR.ValueAsDouble = (double)annualAssetInformation2.TaxFree.EffectiveRatesOfReturn(iYear).Sum() * 100;
 
                 
 

@@ -56,14 +56,14 @@ namespace TalbeRel
                     new
                     {
                         owner = _gyResults.Indiv1Name,
-                        details = _gyResults.Assets.AnnualAssetInfo.Indiv1DeductibleRetirement,
-                        comparisonDetails = _gyCompareResults.Assets.AnnualAssetInfo.Indiv1DeductibleRetirement
+                        details = (CalcEngine.Results.Report.AssetInformation.AnnualInformationByAssetType)_gyResults.Assets.AnnualAssetInfo.Indiv1DeductibleRetirement,
+                        comparisonDetails = (CalcEngine.Results.Report.AssetInformation.AnnualInformationByAssetType)_gyCompareResults.Assets.AnnualAssetInfo.Indiv1DeductibleRetirement
                     },
                     new
                     {
                         owner = _gyResults.Indiv2Name,
-                        details = _gyResults.Assets.AnnualAssetInfo.Indiv2DeductibleRetirement,
-                        comparisonDetails = _gyCompareResults.Assets.AnnualAssetInfo.Indiv2DeductibleRetirement
+                        details = (CalcEngine.Results.Report.AssetInformation.AnnualInformationByAssetType)_gyResults.Assets.AnnualAssetInfo.Indiv2DeductibleRetirement,
+                        comparisonDetails = (CalcEngine.Results.Report.AssetInformation.AnnualInformationByAssetType)_gyCompareResults.Assets.AnnualAssetInfo.Indiv2DeductibleRetirement
                     }
                 }.ToList();
 

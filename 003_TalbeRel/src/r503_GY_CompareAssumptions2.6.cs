@@ -170,7 +170,7 @@ namespace TalbeRel
             this.lblAudit.StylePriority.UseTextAlignment = false;
             this.lblAudit.StyleShowZeroAsBlank = false;
             this.lblAudit.Tag = null;
-            this.lblAudit.Text = this.Audit;
+            this.lblAudit.Text = Audit;
             this.lblAudit.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
 			// Add report components.

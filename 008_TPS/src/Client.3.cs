@@ -82,7 +82,7 @@ namespace TPS
       string doomedClientID = UI_Utilities.NewGUID;
       try
       {
-        UI_Utilities.LoadClient(originalClientId);
+        Client.LoadClient(originalClientId);
         // Each Select takes element [0], so a missing client, individual or company throws
         // IndexOutOfRangeException and the method returns "".
         TPSDataSet.ClientListRow row = (TPSDataSet.ClientListRow) TPSContext.TPSdata.ClientList.Select("ClientID='" + originalClientId + "'")[0];

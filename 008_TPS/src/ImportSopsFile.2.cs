@@ -102,7 +102,7 @@ namespace TPS
                 addition = !thisIndividual.IsStockAmtAdditionNull() ? thisIndividual.StockAmtAddition : 0;
                 // Stocks and stock mutual funds pass an asset type but no liquidity level or
                 // category, so those take whatever AddAsset uses when they are left out.
-                AddAsset("Common Stocks", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Stock, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Variable);
+                AddAsset("Common Stocks", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.CommonStock, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Variable);
 
                 liquidity = !thisIndividual.IsStockMutualFundAmtNull() ? thisIndividual.StockMutualFundAmt : 0;
                 addition = !thisIndividual.IsStockMutualFundAmtAdditionNull() ? thisIndividual.StockMutualFundAmtAddition : 0;
@@ -114,7 +114,7 @@ namespace TPS
 
                 liquidity = !thisIndividual.IsBusinessAmtNull() ? thisIndividual.BusinessAmt : 0;
                 addition = !thisIndividual.IsBusinessAmtAdditionNull() ? thisIndividual.BusinessAmtAddition : 0;
-                AddAsset("Other Business Investments", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Business, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Variable, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level3, "Misc");
+                AddAsset("Other Business Investments", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.OtherBusiness, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Variable, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level3, "Misc");
 
                 liquidity = !thisIndividual.IsRealEstateAmtNull() ? thisIndividual.RealEstateAmt : 0;
                 addition = !thisIndividual.IsRealEstateAmtAdditionNull() ? thisIndividual.RealEstateAmtAddition : 0;
@@ -128,13 +128,13 @@ namespace TPS
                 addition = !thisIndividual.IsTangibleAmtAdditionNull() ? thisIndividual.TangibleAmtAddition : 0;
                 // Tangible assets and Other pass only the owner after the subgroup, with no type,
                 // liquidity level or category.
-                AddAsset("Tangible Assets", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Tangible, owner);
+                AddAsset("Tangible Assets", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.PersonalProperty, owner);
 
                 liquidity = !thisIndividual.IsOtherSavingsAndInvestmentAmtNull() ? thisIndividual.OtherSavingsAndInvestmentAmt : 0;
                 addition = !thisIndividual.IsOtherSavingsAndInvestmentAmtAdditionNull() ? thisIndividual.OtherSavingsAndInvestmentAmtAddition : 0;
                 // The "Other" asset is filed under the Business subgroup, the same subgroup as
                 // "Other Business Investments". The same mapping is used in ImportAssets.
-                AddAsset("Other", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Business, owner);
+                AddAsset("Other", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.OtherBusiness, owner);
             }
 
 
@@ -194,7 +194,7 @@ namespace TPS
                 // asset to the next and are always reassigned before use.
                 p = !srcResponse.IsTangibleAssetValueNull() ? srcResponse.TangibleAssetValue : 0;
                 a = !srcResponse.IsTangibleAssetAnnualAdditionNull() ? srcResponse.TangibleAssetAnnualAddition : 0;
-                    AddAsset("Tangible Assets", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Tangible, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint);
+                    AddAsset("Tangible Assets", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.PersonalProperty, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint);
                 p = !srcResponse.IsPersonalVehicleValueNull() ? srcResponse.PersonalVehicleValue : 0;
                 // c holds a growth rate, used for assets that appreciate or depreciate instead of
                 // receiving additions. For these the addition argument is 0, for example a vehicle
@@ -209,7 +209,7 @@ namespace TPS
                 AddAsset("Personal Checking Accounts", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.PersonalChecking, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Liquid, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level1, "Cash");
                 p = !srcResponse.IsCommonStockValueNull() ? srcResponse.CommonStockValue : 0;
                 a = !srcResponse.IsCommonStockAnnualAdditionNull() ? srcResponse.CommonStockAnnualAddition : 0;
-                AddAsset("Common Stocks", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Stock, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Variable);
+                AddAsset("Common Stocks", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.CommonStock, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Variable);
                 p = !srcResponse.IsCorpBondValueNull() ? srcResponse.CorpBondValue : 0;
                 a = !srcResponse.IsCorpBondAnnualAdditionNull() ? srcResponse.CorpBondAnnualAddition : 0;
                 AddAsset("Corporate Bonds", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.CorporateBond, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Liquid, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level2, "Income");
@@ -226,13 +226,13 @@ namespace TPS
                 AddAsset("Mortgages and/or Notes", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.MortgageNote, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Variable, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level3, "Misc");
                 p = !srcResponse.IsOtherBusinessValueNull() ? srcResponse.OtherBusinessValue : 0;
                 a = !srcResponse.IsOtherBusinessAnnualAdditionNull() ? srcResponse.OtherBusinessAnnualAddition : 0;
-                AddAsset("Other Business Investments", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Business, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Variable, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level3, "Misc");
+                AddAsset("Other Business Investments", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.OtherBusiness, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Variable, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level3, "Misc");
                 p = !srcResponse.IsOtherPartnershipValueNull() ? srcResponse.OtherPartnershipValue : 0;
                 a = !srcResponse.IsOtherPartnershipAnnualAdditionNull() ? srcResponse.OtherPartnershipAnnualAddition : 0;
                 AddAsset("Other Partnerships", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.OtherPartnership, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Variable, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level3, "Misc");
                 p = !srcResponse.IsOtherPersonalAssetValueNull() ? srcResponse.OtherPersonalAssetValue : 0;
                 a = !srcResponse.IsOtherPersonalAssetAnnualAdditionNull() ? srcResponse.OtherPersonalAssetAnnualAddition : 0;
-                AddAsset("Other", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Business, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint);
+                AddAsset("Other", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.OtherBusiness, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint);
                 p = !srcResponse.IsOtherTaxFreeValueNull() ? srcResponse.OtherTaxFreeValue : 0;
                 a = !srcResponse.IsOtherTaxFreeAnnualAdditionNull() ? srcResponse.OtherTaxFreeAnnualAddition : 0;
                 AddAsset("Other Tax-Free Bonds/Funds", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.OtherTaxFree, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxFree, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level2, "Income");

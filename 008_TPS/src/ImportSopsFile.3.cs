@@ -45,7 +45,7 @@ namespace TPS
         /// <summary>
         /// Adds the retirement asset.
         /// </summary>
-        private void AddRetirementAsset(string name, decimal amount, decimal additions, decimal contributions, string scenarioID, int quantity, ReferenceData.OwnerTypeEnum owner, ReferenceData.AssetSubGroupCode assetGroup, ReferenceData.RetirementPlanTypeCode retirementPlanTypeCode, string stockSymbol, ReferenceData.AssetLiquidityCode? liquidity = null, ReferenceData.AssetTypeCode assetType = ReferenceData.AssetTypeCode.Stock, string assetClassName = "Growth and Income")
+        private void AddRetirementAsset(string name, decimal amount, decimal additions, decimal contributions, string scenarioID, int quantity, ReferenceData.OwnerTypeEnum owner, ReferenceData.AssetSubGroupCode assetGroup, ReferenceData.RetirementPlanTypeCode retirementPlanTypeCode, string stockSymbol, ReferenceData.AssetLiquidityCode? liquidity = null, ReferenceData.AssetTypeCode assetType = ReferenceData.AssetTypeCode.Taxable, string assetClassName = "Growth and Income")
         {
             TPSDataSet.Scenario_AssetRow row = SopsImportedDataSet.Scenario_Asset.NewScenario_AssetRow();
 
@@ -61,8 +61,8 @@ namespace TPS
             // scenario. ImportAssetClasses must therefore run before any retirement asset is
             // added, or every asset gets a null class ID.
             row.AssetClassID = this.GetAssetClassID(assetClassName);
-            // When no liquidity is passed, the asset uses AssetLiquidityCode.None.
-            row.AssetLiquidityCode = (int)(liquidity.HasValue ? liquidity.Value : ReferenceData.AssetLiquidityCode.None);
+            // When no liquidity is passed, the asset uses AssetLiquidityCode.Unspecified.
+            row.AssetLiquidityCode = (int)(liquidity.HasValue ? liquidity.Value : ReferenceData.AssetLiquidityCode.Unspecified);
             row.BeneficiaryTypeCode = (int)ReferenceData.BeneficiaryTypeCode.None;
             row.SubjectToAMT = false;
             row.UsedForEstate1594 = false;
@@ -158,7 +158,7 @@ namespace TPS
             {
                 // New York City clients get every retirement account marked illiquid. Everyone
                 // else gets no liquidity code.
-                ReferenceData.AssetLiquidityCode assetLiquidityCode = ReferenceData.AssetLiquidityCode.None;
+                ReferenceData.AssetLiquidityCode assetLiquidityCode = ReferenceData.AssetLiquidityCode.Unspecified;
 
                 if (isNewYork)
                 {

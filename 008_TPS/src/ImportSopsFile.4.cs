@@ -29,9 +29,9 @@ namespace TPS
 			string scenarioID,
 			DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planType,
 			DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum individual,
-			DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode assetType = DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.EmployeeDeferredComp,
-			DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode liquidity = DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Restricted,
-			DataModels.UtilityClasses.ReferenceData.AssetTypeCode assetTaxType = DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxedInvestment,
+			DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode assetType = DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.OtherTaxDeferred,
+			DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode liquidity = DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.NonLiquid,
+			DataModels.UtilityClasses.ReferenceData.AssetTypeCode assetTaxType = DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Taxable,
 			string assetClassName = "Growth and Income"
 		)
 		{
@@ -68,9 +68,9 @@ namespace TPS
 			// Several of these constants share one plan type code, so the title passed with each
 			// account is what tells them apart in the scenario.
 			const DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planType457DCPAfter = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.B457DeferredCompPlanAfterTax;
-			const DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planTypeDalsafenIra = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.IndividualRetirementAccount;
+			const DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planTypeDalsafenIra = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.Ira;
 			const DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planTypeDalsafenRothIra = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.RothIndividualRetirementAccount;
-			const DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planTypeTradIRA = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.IndividualRetirementAccount;
+			const DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planTypeTradIRA = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.Ira;
 			const DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planTypeRothIRA = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.RothIndividualRetirementAccount;
 			const DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planType401k = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.ProfitSharingLikePlan;
 			const DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planTypeOutside401K = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.ProfitSharingLikePlanPost;
@@ -97,11 +97,11 @@ namespace TPS
 			if (!srcDALSAFENIndividual.IsOUTSIDErothIRANull())
 				ImportDALSAFENRetirementAccount(srcDALSAFENIndividual.OUTSIDErothIRA, "Outside Roth IRA", NewScenarioID, planTypeRothIRA, indv);
 
-			const DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode assetTypeForExcess = DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.EmployeeDeferredComp;
-			const DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode assetLiquidityForExcess = DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Restricted;
-			const DataModels.UtilityClasses.ReferenceData.AssetTypeCode assetTaxTypeForExcess = DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxedInvestment;
-			const DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode assetLiquidityForExcessCash = DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.HighlyLiquid;
-			const DataModels.UtilityClasses.ReferenceData.AssetTypeCode assetTaxTypeForExcessCash = DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Cash;
+			const DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode assetTypeForExcess = DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.OtherTaxDeferred;
+			const DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode assetLiquidityForExcess = DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.NonLiquid;
+			const DataModels.UtilityClasses.ReferenceData.AssetTypeCode assetTaxTypeForExcess = DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Taxable;
+			const DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode assetLiquidityForExcessCash = DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.CashReserve;
+			const DataModels.UtilityClasses.ReferenceData.AssetTypeCode assetTaxTypeForExcessCash = DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Taxable;
 			const DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode assetTypeUnionAnnuity = default(DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode);
 
 			if (!srcDALSAFENIndividual.Is_401kDCPNull())
@@ -146,7 +146,7 @@ namespace TPS
 			// retirement asset.
 			if (!srcDALSAFENIndividual.IsManagerialLumpSumNull())
 				ImportDALSAFENRetirementAccount(srcDALSAFENIndividual.ManagerialLumpSum, "Managerial Lump Sum", NewScenarioID, planTypeMLS, indv, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Cash,
-					DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.HighlyLiquid, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Cash, "Cash");
+					DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.CashReserve, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Taxable, "Cash");
 
 			if (!srcDALSAFENIndividual.IsFinalPensionLoanNull())
 				ImportDALSAFENRetirementAccount(srcDALSAFENIndividual.FinalPensionLoan, "Final Pension Loan", NewScenarioID, planTypeFinalPensionLoan, indv);
@@ -172,7 +172,7 @@ namespace TPS
 				ImportDALSAFENRetirementAssetsForIndividual(mainIndividual, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.MainIndividual);
 				// Runs only if the main individual's import did not throw. One exception stops
 				// both, and the catch only logs it.
-				ImportDALSAFENRetirementAssetsForIndividual(spouse, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Spouse);
+				ImportDALSAFENRetirementAssetsForIndividual(spouse, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2);
 			}
 			catch (Exception ex)
 			{

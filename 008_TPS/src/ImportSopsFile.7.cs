@@ -18,7 +18,7 @@ namespace TPS
         /// </summary>
         public class ImportDALSAFENTaxedAccountParams
         {
-            public ImportDALSAFENTaxedAccountParams(int taxedaccount, string title, string scenarioID, ReferenceData.RetirementPlanTypeCode planType, ReferenceData.OwnerTypeEnum individual, ReferenceData.AssetSubGroupCode assetTypePre = ReferenceData.AssetSubGroupCode.Stock, ReferenceData.AssetSubGroupCode assetTypePost = ReferenceData.AssetSubGroupCode.Stock, ReferenceData.AssetLiquidityCode liquidityPre = ReferenceData.AssetLiquidityCode.Liquid, ReferenceData.AssetLiquidityCode liquidityPost = ReferenceData.AssetLiquidityCode.Liquid, ReferenceData.AssetTypeCode assetTaxTypePre = ReferenceData.AssetTypeCode.StockHoldings, ReferenceData.AssetTypeCode assetTaxTypePost = ReferenceData.AssetTypeCode.StockHoldings, string assetClassNamePre = "Growth and Income", string assetClassNamePost = "Growth and Income")
+            public ImportDALSAFENTaxedAccountParams(int taxedaccount, string title, string scenarioID, ReferenceData.RetirementPlanTypeCode planType, ReferenceData.OwnerTypeEnum individual, ReferenceData.AssetSubGroupCode assetTypePre = ReferenceData.AssetSubGroupCode.CommonStock, ReferenceData.AssetSubGroupCode assetTypePost = ReferenceData.AssetSubGroupCode.CommonStock, ReferenceData.AssetLiquidityCode liquidityPre = ReferenceData.AssetLiquidityCode.Liquid, ReferenceData.AssetLiquidityCode liquidityPost = ReferenceData.AssetLiquidityCode.Liquid, ReferenceData.AssetTypeCode assetTaxTypePre = ReferenceData.AssetTypeCode.Taxable, ReferenceData.AssetTypeCode assetTaxTypePost = ReferenceData.AssetTypeCode.Taxable, string assetClassNamePre = "Growth and Income", string assetClassNamePost = "Growth and Income")
             {
                 this.Taxedaccount = taxedaccount;
                 this.Title = title;
@@ -118,11 +118,11 @@ namespace TPS
                 // life carries a cash value.
                 Decimal faceValue = srcResponse.IsIndiv1PermLifeInsFaceValueNull() ? 0m : srcResponse.Indiv1PermLifeInsFaceValue;
                 Decimal cashValue = srcResponse.IsIndiv1PermLifeInsCashValueNull() ? 0m : srcResponse.Indiv1PermLifeInsCashValue;
-                AddInsurancePolicy(ownerName + "Permanent Life", NewScenarioID, ownerType, insuredType, ReferenceData.InsurancePolicyTypeCode.Permanent, premium, faceValue, cashValue);
+                AddInsurancePolicy(ownerName + "Permanent Life", NewScenarioID, ownerType, insuredType, ReferenceData.InsurancePolicyTypeCode.PermanentLife, premium, faceValue, cashValue);
 
                 premium = (!srcResponse.IsIndiv1TermLifeInsPremiumNull()) ? srcResponse.Indiv1TermLifeInsPremium : 0m;
                 faceValue = srcResponse.IsIndiv1TermLifeInsFaceValueNull() ? 0m : srcResponse.Indiv1TermLifeInsFaceValue;
-                AddInsurancePolicy(ownerName + "Term Life", NewScenarioID, ownerType, insuredType, ReferenceData.InsurancePolicyTypeCode.Term, premium, faceValue);
+                AddInsurancePolicy(ownerName + "Term Life", NewScenarioID, ownerType, insuredType, ReferenceData.InsurancePolicyTypeCode.PersonalTermLife, premium, faceValue);
 
                 // The same seven coverages are then created for Individual 2, whether or not a
                 // second individual is present.
@@ -148,11 +148,11 @@ namespace TPS
                 premium = (!srcResponse.IsIndiv2PermLifeInsPremiumNull()) ? srcResponse.Indiv2PermLifeInsPremium : 0m;
                 faceValue = srcResponse.IsIndiv2PermLifeInsFaceValueNull() ? 0m : srcResponse.Indiv2PermLifeInsFaceValue;
                 cashValue = srcResponse.IsIndiv2PermLifeInsCashValueNull() ? 0m : srcResponse.Indiv2PermLifeInsCashValue;
-                AddInsurancePolicy(ownerName + "Permanent Life", NewScenarioID, ownerType, insuredType, ReferenceData.InsurancePolicyTypeCode.Permanent, premium, faceValue, cashValue);
+                AddInsurancePolicy(ownerName + "Permanent Life", NewScenarioID, ownerType, insuredType, ReferenceData.InsurancePolicyTypeCode.PermanentLife, premium, faceValue, cashValue);
 
                 premium = (!srcResponse.IsIndiv2TermLifeInsPremiumNull()) ? srcResponse.Indiv2TermLifeInsPremium : 0m;
                 faceValue = srcResponse.IsIndiv2TermLifeInsFaceValueNull() ? 0m : srcResponse.Indiv2TermLifeInsFaceValue;
-                AddInsurancePolicy(ownerName + "Term Life", NewScenarioID, ownerType, insuredType, ReferenceData.InsurancePolicyTypeCode.Term, premium, faceValue);
+                AddInsurancePolicy(ownerName + "Term Life", NewScenarioID, ownerType, insuredType, ReferenceData.InsurancePolicyTypeCode.PersonalTermLife, premium, faceValue);
 
                 // Accepting changes marks the new policy rows as unchanged. This runs only if
                 // every policy above was added without an exception.

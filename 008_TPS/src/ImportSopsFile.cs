@@ -469,8 +469,8 @@ namespace TPS
                       bool stateTaxExempt,
                       AssetSubGroupCode assetSubGroupCode,
                       DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum owner,
-                      AssetTypeCode assetTypeCode = AssetTypeCode.None,
-                      AssetLiquidityCode liquidity = AssetLiquidityCode.None,
+                      AssetTypeCode assetTypeCode = AssetTypeCode.Unspecified,
+                      AssetLiquidityCode liquidity = AssetLiquidityCode.Unspecified,
                       string assetClassName = null)
         {
             // An asset with no price and no yearly additions is not recorded. A negative value is
@@ -492,7 +492,7 @@ namespace TPS
             rowAs.AssetLiquidityCode = (int)liquidity;
             rowAs.BeneficiaryTypeCode = -1;
             // This is overwritten by the assetTypeCode argument further down.
-            rowAs.AssetTypeCode = (int)AssetTypeCode.None;
+            rowAs.AssetTypeCode = (int)AssetTypeCode.Unspecified;
             rowAs.QualifiedPlanTypeCode = (int)QualifiedPlanTypeCode.None;
             rowAs.SubjectToAMT = false;
             rowAs.UsedForEstate1594 = false;

@@ -82,7 +82,7 @@ namespace TPS
         /// Throws IndexOutOfRangeException when no row matches. The callers sit inside try blocks,
         /// so the step is skipped.
         /// </summary>
-        private static DataRow ScenarioRow(DataTable table, string scenarioId)
+        private static DataRow DefaultScenarioRow(DataTable table, string scenarioId)
         {
             return table.Select(ScenarioFilter(scenarioId))[0];
         }
@@ -196,7 +196,7 @@ namespace TPS
                     TPSDataSet.Scenario_TaxDataRow taxData = ds.Scenario_TaxData.NewScenario_TaxDataRow();
                     // The new row takes every value from the default row, then gets its own
                     // scenario and a fresh ID.
-                    CopyValues(ScenarioRow(defaults.Scenario_TaxData, DefaultScenarioID), taxData);
+                    CopyValues(DefaultScenarioRow(defaults.Scenario_TaxData, DefaultScenarioID), taxData);
                     taxData.ScenarioID = scenarioId;
                     taxData.TaxDataID = UI_Utilities.NewGUID;
                     ds.Scenario_TaxData.AddScenario_TaxDataRow(taxData);
@@ -224,7 +224,7 @@ namespace TPS
                 if (!HasScenarioRows(ds.Scenario_AccountList, scenarioId))
                 {
                     TPSDataSet.Scenario_AccountListRow accountList = ds.Scenario_AccountList.NewScenario_AccountListRow();
-                    CopyValues(ScenarioRow(defaults.Scenario_AccountList, DefaultScenarioID), accountList);
+                    CopyValues(DefaultScenarioRow(defaults.Scenario_AccountList, DefaultScenarioID), accountList);
                     accountList.ScenarioID = scenarioId;
                     accountList.AccountListID = UI_Utilities.NewGUID;
                     ds.Scenario_AccountList.AddScenario_AccountListRow(accountList);
@@ -252,7 +252,7 @@ namespace TPS
                 if (!HasScenarioRows(ds.Scenario_CashFlowList, scenarioId))
                 {
                     TPSDataSet.Scenario_CashFlowListRow cashFlowList = ds.Scenario_CashFlowList.NewScenario_CashFlowListRow();
-                    CopyValues(ScenarioRow(defaults.Scenario_CashFlowList, DefaultScenarioID), cashFlowList);
+                    CopyValues(DefaultScenarioRow(defaults.Scenario_CashFlowList, DefaultScenarioID), cashFlowList);
                     cashFlowList.ScenarioID = scenarioId;
                     cashFlowList.CashFlowListID = UI_Utilities.NewGUID;
                     ds.Scenario_CashFlowList.AddScenario_CashFlowListRow(cashFlowList);
@@ -280,7 +280,7 @@ namespace TPS
                 if (!HasScenarioRows(ds.Scenario_RiskList, scenarioId))
                 {
                     TPSDataSet.Scenario_RiskListRow riskList = ds.Scenario_RiskList.NewScenario_RiskListRow();
-                    CopyValues(ScenarioRow(defaults.Scenario_RiskList, DefaultScenarioID), riskList);
+                    CopyValues(DefaultScenarioRow(defaults.Scenario_RiskList, DefaultScenarioID), riskList);
                     riskList.RiskListID = UI_Utilities.NewGUID;
                     riskList.ScenarioID = scenarioId;
                     ds.Scenario_RiskList.AddScenario_RiskListRow(riskList);
@@ -309,7 +309,7 @@ namespace TPS
                 {
                     // One template row is shared by all six deduction rows. Only the type code
                     // differs between them.
-                    DataRow template = ScenarioRow(defaults.Scenario_ItemizedDeduction, DefaultScenarioID);
+                    DataRow template = DefaultScenarioRow(defaults.Scenario_ItemizedDeduction, DefaultScenarioID);
 
                     TPSDataSet.Scenario_ItemizedDeductionRow deduction = NewItemizedDeduction(ds, template, scenarioId);
                     // Type codes are added in the order 1, 5, 0, 2, 3, 4. Together they cover
@@ -459,7 +459,7 @@ namespace TPS
                 if (!HasScenarioRows(ds.Scenario_DependentList, scenarioId))
                 {
                     TPSDataSet.Scenario_DependentListRow dependentList = ds.Scenario_DependentList.NewScenario_DependentListRow();
-                    CopyValues(ScenarioRow(defaults.Scenario_DependentList, DefaultScenarioID), dependentList);
+                    CopyValues(DefaultScenarioRow(defaults.Scenario_DependentList, DefaultScenarioID), dependentList);
                     dependentList.DependentListID = UI_Utilities.NewGUID;
                     dependentList.ScenarioID = scenarioId;
                     ds.Scenario_DependentList.AddScenario_DependentListRow(dependentList);
@@ -487,7 +487,7 @@ namespace TPS
                 if (!HasScenarioRows(ds.Scenario_EmployeeStockOptionList, scenarioId))
                 {
                     TPSDataSet.Scenario_EmployeeStockOptionListRow stockOptionList = ds.Scenario_EmployeeStockOptionList.NewScenario_EmployeeStockOptionListRow();
-                    CopyValues(ScenarioRow(defaults.Scenario_EmployeeStockOptionList, DefaultScenarioID), stockOptionList);
+                    CopyValues(DefaultScenarioRow(defaults.Scenario_EmployeeStockOptionList, DefaultScenarioID), stockOptionList);
                     stockOptionList.ScenarioID = scenarioId;
                     stockOptionList.EmployeeStockOptonListID = UI_Utilities.NewGUID;
                     ds.Scenario_EmployeeStockOptionList.AddScenario_EmployeeStockOptionListRow(stockOptionList);
@@ -543,7 +543,7 @@ namespace TPS
                         // The template is looked up by the ID of the first scenario in the
                         // defaults' ScenarioList, not by DefaultScenarioID. An empty list throws,
                         // and the inner catch skips the step.
-                        DataRow templateIndiv = ScenarioRow(defaults.Scenario_InsuranceIndiv, defaults.ScenarioList[0].ScenarioID);
+                        DataRow templateIndiv = DefaultScenarioRow(defaults.Scenario_InsuranceIndiv, defaults.ScenarioList[0].ScenarioID);
                         // Both individuals are copied from the same template row and differ only
                         // in their new IDs.
                         CopyValues(templateIndiv, indiv1);
@@ -558,7 +558,7 @@ namespace TPS
                         // The insurance row is built after both individuals are added, so its two
                         // individual IDs refer to existing rows.
                         TPSDataSet.Scenario_InsuranceRow insurance = ds.Scenario_Insurance.NewScenario_InsuranceRow();
-                        CopyValues(ScenarioRow(defaults.Scenario_Insurance, defaults.ScenarioList[0].ScenarioID), insurance);
+                        CopyValues(DefaultScenarioRow(defaults.Scenario_Insurance, defaults.ScenarioList[0].ScenarioID), insurance);
                         insurance.ScenarioID = scenarioId;
                         insurance.InsuranceID = UI_Utilities.NewGUID;
                         insurance.Indiv1InsuranceIndivID = indiv1.InsuranceIndivID;
@@ -633,7 +633,7 @@ namespace TPS
                 {
                     // Four plans are built from one template: two owned by individual 1 and two by
                     // individual 2.
-                    DataRow template = ScenarioRow(defaults.Scenario_DefinedBenefitPlan, DefaultScenarioID);
+                    DataRow template = DefaultScenarioRow(defaults.Scenario_DefinedBenefitPlan, DefaultScenarioID);
 
                     TPSDataSet.Scenario_DefinedBenefitPlanRow plan = NewDefinedBenefitPlan(ds, template, scenarioId);
                     // The owner type code decides which individual owns each plan. The name only

@@ -503,7 +503,7 @@ namespace TPS
                                 newRow.ItemArray = (Object[])oldRow.ItemArray.Clone();
                                 newRow.ScenarioID = scenario_id;
                                 newRow.ItemizedDeductionID = UI_Utilities.NewGUID;
-                                newRow.ItemizedDeductionTypeCode = (int)ItemizedDeductionTypeCode.RealEstateTax;
+                                newRow.ItemizedDeductionTypeCode = (int)ItemizedDeductionTypeCode.PropertyTax;
                                 TPSContext.TPSdata.Scenario_ItemizedDeduction.AddScenario_ItemizedDeductionRow(newRow);
                             }
                             #endregion        
@@ -533,7 +533,7 @@ namespace TPS
                                 newRow.ItemArray = (Object[])oldRow.ItemArray.Clone();
                                 newRow.ScenarioID = scenario_id;
                                 newRow.ItemizedDeductionID = UI_Utilities.NewGUID;
-                                newRow.ItemizedDeductionTypeCode = (int)ItemizedDeductionTypeCode.MedicalExpense;
+                                newRow.ItemizedDeductionTypeCode = (int)ItemizedDeductionTypeCode.MedicalExpenses;
                                 TPSContext.TPSdata.Scenario_ItemizedDeduction.AddScenario_ItemizedDeductionRow(newRow);
                             }
                             #endregion
@@ -543,7 +543,7 @@ namespace TPS
                                 newRow.ItemArray = (Object[])oldRow.ItemArray.Clone();
                                 newRow.ScenarioID = scenario_id;
                                 newRow.ItemizedDeductionID = UI_Utilities.NewGUID;
-                                newRow.ItemizedDeductionTypeCode = (int)ItemizedDeductionTypeCode.CharitableDeductions;
+                                newRow.ItemizedDeductionTypeCode = (int)ItemizedDeductionTypeCode.CharitableContributions;
                                 TPSContext.TPSdata.Scenario_ItemizedDeduction.AddScenario_ItemizedDeductionRow(newRow);
                             }
                             #endregion    
@@ -553,7 +553,7 @@ namespace TPS
                                 newRow.ItemArray = (Object[])oldRow.ItemArray.Clone();
                                 newRow.ScenarioID = scenario_id;
                                 newRow.ItemizedDeductionID = UI_Utilities.NewGUID;
-                                newRow.ItemizedDeductionTypeCode = (int)ItemizedDeductionTypeCode.Interest;
+                                newRow.ItemizedDeductionTypeCode = (int)ItemizedDeductionTypeCode.OtherDeductableInterest;
                                 TPSContext.TPSdata.Scenario_ItemizedDeduction.AddScenario_ItemizedDeductionRow(newRow);
                             }
                             #endregion    
@@ -607,7 +607,7 @@ namespace TPS
                             CalcTPS.TPSDataSet.Scenario_IncomeRow newRow = TPSContext.TPSdata.Scenario_Income.NewScenario_IncomeRow();
                             newRow.Imported = false;
                             newRow.IncomeID = UI_Utilities.NewGUID;
-                            newRow.IncomeTypeCode = (int)IncomeTypeCode.Employee_Ind1;
+                            newRow.IncomeTypeCode = (int)IncomeTypeCode.Indiv1SalaryAndWages;
                             newRow.PreRetiredAnnualAmt = 0;
                             newRow.PreRetiredCashFlowAmt = 0;
                             newRow.PreRetiredDisabilityAmt = 0;
@@ -631,7 +631,7 @@ namespace TPS
                             CalcTPS.TPSDataSet.Scenario_IncomeRow newRow = TPSContext.TPSdata.Scenario_Income.NewScenario_IncomeRow();
                             newRow.Imported = false;
                             newRow.IncomeID = UI_Utilities.NewGUID;
-                            newRow.IncomeTypeCode = (int)IncomeTypeCode.SelfEmployed_Ind1;
+                            newRow.IncomeTypeCode = (int)IncomeTypeCode.Indiv1SelfEmployment;
                             newRow.PreRetiredAnnualAmt = 0;
                             newRow.PreRetiredCashFlowAmt = 0;
                             newRow.PreRetiredDisabilityAmt = 0;
@@ -655,7 +655,7 @@ namespace TPS
                             CalcTPS.TPSDataSet.Scenario_IncomeRow newRow = TPSContext.TPSdata.Scenario_Income.NewScenario_IncomeRow();
                             newRow.Imported = false;
                             newRow.IncomeID = UI_Utilities.NewGUID;
-                            newRow.IncomeTypeCode = (int)IncomeTypeCode.SocialSecurity_Ind1;
+                            newRow.IncomeTypeCode = (int)IncomeTypeCode.Indiv1SocialSecurity;
                             newRow.PreRetiredAnnualAmt = 0;
                             newRow.PreRetiredCashFlowAmt = 0;
                             newRow.PreRetiredDisabilityAmt = 0;
@@ -679,7 +679,7 @@ namespace TPS
                             CalcTPS.TPSDataSet.Scenario_IncomeRow newRow = TPSContext.TPSdata.Scenario_Income.NewScenario_IncomeRow();
                             newRow.Imported = false;
                             newRow.IncomeID = UI_Utilities.NewGUID;
-                            newRow.IncomeTypeCode = (int) IncomeTypeCode.Employee_Ind2;
+                            newRow.IncomeTypeCode = (int) IncomeTypeCode.Indiv2SalaryAndWages;
                             newRow.PreRetiredAnnualAmt = 0;
                             newRow.PreRetiredCashFlowAmt = 0;
                             newRow.PreRetiredDisabilityAmt = 0;
@@ -703,7 +703,7 @@ namespace TPS
                             CalcTPS.TPSDataSet.Scenario_IncomeRow newRow = TPSContext.TPSdata.Scenario_Income.NewScenario_IncomeRow();
                             newRow.Imported = false;
                             newRow.IncomeID = UI_Utilities.NewGUID;
-                            newRow.IncomeTypeCode = (int)IncomeTypeCode.SelfEmployed_Ind2;
+                            newRow.IncomeTypeCode = (int)IncomeTypeCode.Indiv2SelfEmployment;
                             newRow.PreRetiredAnnualAmt = 0;
                             newRow.PreRetiredCashFlowAmt = 0;
                             newRow.PreRetiredDisabilityAmt = 0;
@@ -727,7 +727,7 @@ namespace TPS
                             CalcTPS.TPSDataSet.Scenario_IncomeRow newRow = TPSContext.TPSdata.Scenario_Income.NewScenario_IncomeRow();
                             newRow.Imported = false;
                             newRow.IncomeID = UI_Utilities.NewGUID;
-                            newRow.IncomeTypeCode = (int)IncomeTypeCode.SocialSecurity_Ind2;
+                            newRow.IncomeTypeCode = (int)IncomeTypeCode.Indiv2SocialSecurity;
                             newRow.PreRetiredAnnualAmt = 0;
                             newRow.PreRetiredCashFlowAmt = 0;
                             newRow.PreRetiredDisabilityAmt = 0;
@@ -1007,7 +1007,7 @@ namespace TPS
                         // If the income row is missing, the type is null and the row only loses
                         // its flag.
                         var type = (IncomeTypeCode?)TPSContext.TPSdata.Scenario_Income.FirstOrDefault(t => t.IncomeID == iAgeChange.IncomeID)?.IncomeTypeCode;
-                        if (type == IncomeTypeCode.SocialSecurity_Ind1 || type == IncomeTypeCode.SocialSecurity_Ind2)
+                        if (type == IncomeTypeCode.Indiv1SocialSecurity || type == IncomeTypeCode.Indiv2SocialSecurity)
                         {
                             // If any one of the four amounts is zero, the zero amounts are
                             // re-estimated and the nonzero ones are kept, except that annual and
@@ -1016,16 +1016,16 @@ namespace TPS
                             {   // If any of the amounts were zero (importing from an old database), then recalculate them based on pre retired amount and add it to existing amount
                                 var scenario = TPSContext.TPSdata.ScenarioList.FirstOrDefault(t => t.ScenarioID == iAgeChange.ScenarioID);
                                 var client = TPSContext.TPSdata.ClientList.FirstOrDefault(t => t.ClientID == scenario?.ClientID);
-                                var birthDate = type == IncomeTypeCode.SocialSecurity_Ind1 ?
+                                var birthDate = type == IncomeTypeCode.Indiv1SocialSecurity ?
                                                 TPSContext.TPSdata.Client_Individual.FirstOrDefault(y => y.IndividualID == client?.Individual1ID)?.BirthDate :
                                                 TPSContext.TPSdata.Client_Individual.FirstOrDefault(y => y.IndividualID == client?.Individual2ID)?.BirthDate;
                                 // The estimate is based on this individual's pre-retirement cash
                                 // flow summed over employee, self-employed and social security
                                 // rows. Example: employee 50000 + self-employed 10000 + social
                                 // security 0 = 60000.
-                                decimal income = (decimal)(type == IncomeTypeCode.SocialSecurity_Ind1 ?
-                                                           TPSContext.TPSdata.Scenario_Income.Where(x => x.ScenarioID == iAgeChange.ScenarioID && (x.IncomeTypeCode == (int)IncomeTypeCode.SelfEmployed_Ind1 || x.IncomeTypeCode == (int)IncomeTypeCode.SocialSecurity_Ind1 || x.IncomeTypeCode == (int)IncomeTypeCode.Employee_Ind1)).Sum(y => y.PreRetiredCashFlowAmt) :
-                                                           TPSContext.TPSdata.Scenario_Income.Where(x => x.ScenarioID == iAgeChange.ScenarioID && (x.IncomeTypeCode == (int)IncomeTypeCode.SelfEmployed_Ind2 || x.IncomeTypeCode == (int)IncomeTypeCode.SocialSecurity_Ind2 || x.IncomeTypeCode == (int)IncomeTypeCode.Employee_Ind2)).Sum(y => y.PreRetiredCashFlowAmt));
+                                decimal income = (decimal)(type == IncomeTypeCode.Indiv1SocialSecurity ?
+                                                           TPSContext.TPSdata.Scenario_Income.Where(x => x.ScenarioID == iAgeChange.ScenarioID && (x.IncomeTypeCode == (int)IncomeTypeCode.Indiv1SelfEmployment || x.IncomeTypeCode == (int)IncomeTypeCode.Indiv1SocialSecurity || x.IncomeTypeCode == (int)IncomeTypeCode.Indiv1SalaryAndWages)).Sum(y => y.PreRetiredCashFlowAmt) :
+                                                           TPSContext.TPSdata.Scenario_Income.Where(x => x.ScenarioID == iAgeChange.ScenarioID && (x.IncomeTypeCode == (int)IncomeTypeCode.Indiv2SelfEmployment || x.IncomeTypeCode == (int)IncomeTypeCode.Indiv2SocialSecurity || x.IncomeTypeCode == (int)IncomeTypeCode.Indiv2SalaryAndWages)).Sum(y => y.PreRetiredCashFlowAmt));
                                 // With no birth date, today's date is used.
                                 double amt = (double)new PIACalcs(income, birthDate ?? DateTime.Now).CalculateManualPIA(Indiv: (int)IndividualCode.Ind1, Age: (int)iAgeChange.IncomeAgeChangeID);
                                 if (iAgeChange.AnnualAmt == 0 || iAgeChange.CashFlowAmt == 0)

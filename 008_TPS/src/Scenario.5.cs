@@ -255,12 +255,12 @@ namespace TPS
 				TPSContext.TPSdata.Scenario_AccountList.AddScenario_AccountListRow(row2);
 
 				//copy/create scenario incomerow
-				CreateScenarioIncomeRow(NewScenarioID, ReferenceData.IncomeTypeCode.Salary);
-				CreateScenarioIncomeRow(NewScenarioID, ReferenceData.IncomeTypeCode.Pension);
-				CreateScenarioIncomeRow(NewScenarioID, ReferenceData.IncomeTypeCode.ImputedNetRentalIncome);
-				CreateScenarioIncomeRow(NewScenarioID, ReferenceData.IncomeTypeCode.PartTimeIncome);
-				CreateScenarioIncomeRow(NewScenarioID, ReferenceData.IncomeTypeCode.Bonus);
-				CreateScenarioIncomeRow(NewScenarioID, ReferenceData.IncomeTypeCode.SelfEmployedIncome);
+				CreateScenarioIncomeRow(NewScenarioID, ReferenceData.IncomeTypeCode.Indiv1SalaryAndWages);
+				CreateScenarioIncomeRow(NewScenarioID, ReferenceData.IncomeTypeCode.Indiv1SelfEmployment);
+				CreateScenarioIncomeRow(NewScenarioID, ReferenceData.IncomeTypeCode.Indiv2SalaryAndWages);
+				CreateScenarioIncomeRow(NewScenarioID, ReferenceData.IncomeTypeCode.Indiv2SelfEmployment);
+				CreateScenarioIncomeRow(NewScenarioID, ReferenceData.IncomeTypeCode.Indiv1SocialSecurity);
+				CreateScenarioIncomeRow(NewScenarioID, ReferenceData.IncomeTypeCode.Indiv2SocialSecurity);
 
 				//copy scenario_taxdata
 				TPSDataSet.Scenario_TaxDataRow row4 = TPSContext.TPSdata.Scenario_TaxData.NewScenario_TaxDataRow();

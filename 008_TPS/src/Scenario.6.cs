@@ -42,10 +42,10 @@ namespace TPS
             newIncomeRow.ScenarioID = scenarioID;
 
             //Defaults to Advanced Estimation Choice Yes for Social Security and Supplemental Security Income
-            if (incomeTypeCode == ReferenceData.IncomeTypeCode.Social_Security || incomeTypeCode == ReferenceData.IncomeTypeCode.Supplemental_Security_Income)
+            if (incomeTypeCode == ReferenceData.IncomeTypeCode.Indiv1SocialSecurity || incomeTypeCode == ReferenceData.IncomeTypeCode.Indiv2SocialSecurity)
             {
                 // Other income types leave AdvancedEstimationChoice at the row's default.
-                newIncomeRow.AdvancedEstimationChoice = (int)ReferenceData.AdvancedEstimationChoiceCode.Yes;
+                newIncomeRow.AdvancedEstimationChoice = (int)CalcEngine.PreCalculations.PIACalcs.EstimationChoice.EarnedIncome;
             }
 
             // Added last so the row enters the table fully populated.

@@ -14,6 +14,7 @@ namespace TPS
 
         static private bool m_ScenarioModified = false;
 
+        public static CalcTPS.TPSDataSet.ScenarioListRow ScenarioRow;
         #endregion
         #region Accessors
 

@@ -69,7 +69,7 @@ namespace TPS
                 string scenarioKey = EscapeSqlLiteral(DoomedScenarioID);
 
                 TPSDataSet.ScenarioListDataTable scenarios = new TPSDataSet.ScenarioListDataTable();
-                TPSContext.FillTable(scenarios, "WHERE ScenarioID='" + scenarioKey + "'", forAdapter: true);
+                TPSContext.FillTable(scenarios, "WHERE ScenarioID='" + scenarioKey + "'", clear: true);
 
                 // Indexing [0] throws when the scenario is not found; the catch then reports the
                 // failure and returns false.

@@ -197,7 +197,7 @@ namespace TPS
             System.TimeSpan timespan;
             int i2, i3;
 
-            Convert(this.sourceDatabase, SourceFileName, out timespan, out i2, out i3);
+            ConvertDatabase(this.sourceDatabase, SourceFileName, out timespan, out i2, out i3);
         }
 
         public string EncodePassword(string originalPassword)
@@ -301,7 +301,7 @@ namespace TPS
     }
 
 
-        public void Convert(string oldFilePath, string newConnection, out TimeSpan convertTime, out int AssetCount, out int ScenarioCount)
+        public void ConvertDatabase(string oldFilePath, string newConnection, out TimeSpan convertTime, out int AssetCount, out int ScenarioCount)
         {
             VistaDBConnection conn = null;
             if (targetDatabase == String.Empty)
@@ -338,7 +338,7 @@ namespace TPS
             }
         }
 
-        public void Convert(Total3XDataset oldTPSDataSet, bool ImportAsNewClient, out TimeSpan convertTime, out int AssetCount, out int ScenarioCount,
+        public void ConvertDatabase(Total3XDataset oldTPSDataSet, bool ImportAsNewClient, out TimeSpan convertTime, out int AssetCount, out int ScenarioCount,
             out string ClientID)
         {
             DateTime startTime;

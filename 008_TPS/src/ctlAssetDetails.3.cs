@@ -604,7 +604,7 @@ public partial class ctlAssetDetails : ctlBaseControl
         gvAssets.RefreshData();
         LoadAssetDetails();
 
-        UsageStatistics.EnterLogEntry(DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.OpenAssetClasses);
+        UsageStatistics.EnterLogEntry(DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.LaunchCustomizeAssetClasses);
     }
 
     /// <summary>
@@ -631,7 +631,7 @@ public partial class ctlAssetDetails : ctlBaseControl
         catch (Exception ex)
         {
             string errMsg = ex.Message;
-            ErrorRecorder.LogError(ex, "7D4692B2-8FD6-455A-BF86-7AC82A3B5334");
+            ErrorRecorder.LogError(ex, "7D4692B2-8FD6-455A-BF86-7AC82A3B5334", System.Diagnostics.EventLogEntryType.Error);
         }
     }
 
@@ -706,7 +706,7 @@ public partial class ctlAssetDetails : ctlBaseControl
         catch (Exception ex)
         {
             string errMsg = ex.Message;
-            ErrorRecorder.LogError(ex, "775B2442-FDC1-4C09-9BB5-68846BD0134C");
+            ErrorRecorder.LogError(ex, "775B2442-FDC1-4C09-9BB5-68846BD0134C", System.Diagnostics.EventLogEntryType.Error);
         }
     }
 

@@ -20,7 +20,7 @@ namespace TPS
 
 			this.lstInheritor.DataValueAllRows = false;
 			this.lstInheritor.DataValueDisplayCodes = null;
-			this.lstInheritor.DataValueOption = TPSForm.fcReferenceDataCombo.DataValueDisplayType.OwnerType;
+			this.lstInheritor.DataValueOption = fcReferenceDataCombo.DataValueDisplayType.OwnerType;
 			this._controlHelp.SetHelpKeyword(lstInheritor, "HelpTopics\\Asset Details\\assetDetails.htm");
 			this._controlHelp.SetHelpNavigator(lstInheritor, System.Windows.Forms.HelpNavigator.Topic);
 			this.lstInheritor.Location = new System.Drawing.Point(125, 10);

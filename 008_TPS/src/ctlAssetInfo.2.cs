@@ -176,7 +176,7 @@ namespace TPS
                 row.Name = "<New Account>";
                 row.OpenedDate = DateTime.Now;
                 row.OwnerTypeCode = -1;
-                row.ScenarioID = this.Scenario.ScenarioID;
+                row.ScenarioID = Scenario.ScenarioID;
 
                 // The row is saved straight away so the grid can locate it by ID and focus it for
                 // renaming.
@@ -256,7 +256,7 @@ namespace TPS
                 this.gvAccounts.RefreshData();
 
                 Client.ClientModified = true;
-                this.Scenario.ScenarioModified = true;
+                Scenario.ScenarioModified = true;
 
                 // With no accounts left, the grid and the detail group are disabled so no edit
                 // handler runs without a focused row.
@@ -319,7 +319,7 @@ namespace TPS
                 this.gvAccounts.RefreshData();
 
                 Client.ClientModified = true;
-                this.Scenario.ScenarioModified = true;
+                Scenario.ScenarioModified = true;
 
                 if (TPSContext.TPSdata.Scenario_AssetAccount.Rows.Count == 0)
                 {
@@ -626,7 +626,7 @@ namespace TPS
                     this.cbeRiskEdit.SelectedIndex = riskTest.RiskLevelCode - 1;
                 }
                 // Usage is logged whether the dialog was accepted or cancelled.
-                UsageStatistics.EnterLogEntry(DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.Client_RiskLevelTest);
+                UsageStatistics.EnterLogEntry(DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.LaunchRiskTest);
             }
             catch
             { }
@@ -710,7 +710,7 @@ namespace TPS
                 {
                     TAM.Scenario_AssetTypeAgeChangeTableAdapter.Update(TPSContext.TPSdata.Scenario_AssetTypeAgeChange);
                     TPSContext.TPSdata.Scenario_AssetTypeAgeChange.AcceptChanges();
-                    this.Scenario.ScenarioModified = true;
+                    Scenario.ScenarioModified = true;
                 }
             }
             catch (Exception ex)
@@ -828,7 +828,7 @@ namespace TPS
                     TPSContext.TPSdata.Scenario_AssetTypeAgeChange.AcceptChanges();
 
                     Client.ClientModified = true;
-                    this.Scenario.ScenarioModified = true;
+                    Scenario.ScenarioModified = true;
                 }
             }
             catch (Exception ex)
@@ -896,7 +896,7 @@ namespace TPS
                 // Marks the client and scenario as modified even when only an unsaved new row was
                 // cancelled.
                 Client.ClientModified = true;
-                this.Scenario.ScenarioModified = true;
+                Scenario.ScenarioModified = true;
 
             }
             catch (Exception ex)

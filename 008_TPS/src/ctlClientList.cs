@@ -745,7 +745,7 @@ namespace TPS {
 						MessageBox.Show("Client exported successfully.");
 					}
 
-					UsageStatistics.EnterLogEntry(UsageStatisticsTopic.ContactsPlanningSuite5Export);
+					UsageStatistics.EnterLogEntry(UsageStatisticsTopic.ClientExport);
 				}
 				}
 			catch (Exception ex)
@@ -757,7 +757,7 @@ namespace TPS {
 
 		public void bbiClientImport_ItemClick(object sender, ItemClickEventArgs e) {
 			try {
-				UsageStatistics.EnterLogEntry(UsageStatisticsTopic.ContactsPlanningSuite5Import);
+				UsageStatistics.EnterLogEntry(UsageStatisticsTopic.ClientImport);
 				Client.LoadClient(GetGridSelectedClientID());
 
 				var openFileDialog = new OpenFileDialog {
@@ -1107,7 +1107,7 @@ namespace TPS {
                     this.Cursor = Cursors.WaitCursor;
                     TimeSpan elapsedTime;
                     int afterSave, beforeSave;
-                    _ocImporter.Convert(totalDS, fullOverwrite, out elapsedTime, out beforeSave, out afterSave, out overwriteResult);
+                    _ocImporter.ConvertDatabase(totalDS, fullOverwrite, out elapsedTime, out beforeSave, out afterSave, out overwriteResult);
                     if (overwriteResult == "") {
                         MessageBox.Show("There was an error during the import process.", "Import Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     } else {

@@ -81,7 +81,7 @@ namespace TPS
 
             catch (Exception ex)
             {
-                ErrorRecorder.LogError(ex, "335BB741-E43E-46DB-A787-738A34231B1D");
+                ErrorRecorder.LogError(ex, "335BB741-E43E-46DB-A787-738A34231B1D", System.Diagnostics.EventLogEntryType.Error);
             }
         }
 
@@ -136,7 +136,7 @@ namespace TPS
 
             catch (Exception ex)
             {
-                ErrorRecorder.LogError(ex, "BD5A3CF0-5F21-4F1A-9743-BD731B7C6101");
+                ErrorRecorder.LogError(ex, "BD5A3CF0-5F21-4F1A-9743-BD731B7C6101", System.Diagnostics.EventLogEntryType.Error);
             }
         }
 
@@ -194,7 +194,7 @@ namespace TPS
 
             catch (Exception ex)
             {
-                ErrorRecorder.LogError(ex, "68E8501E-F9CE-41E4-8832-007A560ABC25");
+                ErrorRecorder.LogError(ex, "68E8501E-F9CE-41E4-8832-007A560ABC25", System.Diagnostics.EventLogEntryType.Error);
             }
         }
         private void btnCalcFirstYearAttendance_Click(object sender, EventArgs e)
@@ -215,7 +215,7 @@ namespace TPS
             }
             // Usage is recorded only after an accepted estimate has been written to the annual
             // cost.
-            UsageStatistics.EnterLogEntry(ReferenceData.UsageStatisticsTopic.UsedCollegeCalc);
+            UsageStatistics.EnterLogEntry(ReferenceData.UsageStatisticsTopic.LaunchCollegeCostEstimator);
         }
 
         private void btnCollegeCostEstimatorAgeChange_Click(object sender, EventArgs e)

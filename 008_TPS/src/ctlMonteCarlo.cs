@@ -35,8 +35,8 @@ namespace TPS
                   txtStandardDeviationOfPortfolioRate.DataValueAsDouble = scenarioRow.StandardDeviationOfPortfolioRate;                  
                   txtStandardDeviationOfPreRetiredInflationRate.DataValueAsDouble = scenarioRow.StandardDeviationOfPreRetiredInflationRate;
 
-                  UtilityClasses.WeightedAverage preRetiredWeightedAvg = new CalcTPS.UtilityClasses.WeightedAverage();
-                  UtilityClasses.WeightedAverage retiredWeightedAvg = new CalcTPS.UtilityClasses.WeightedAverage();
+                  CalcTPS.UtilityClasses.WeightedAverage preRetiredWeightedAvg = new CalcTPS.UtilityClasses.WeightedAverage();
+                  CalcTPS.UtilityClasses.WeightedAverage retiredWeightedAvg = new CalcTPS.UtilityClasses.WeightedAverage();
 
                   foreach (TPSDataSet.Scenario_CashFlowItemRow row in TPSContext.TPSdata.Scenario_CashFlowItem)
                   {
@@ -52,7 +52,7 @@ namespace TPS
 
                   // This must be set before CheckMonteCarloStandardDeviation, because an unset
                   // deviation is derived from this rate.
-                  txtMonteCarloRate.DataValueAsDouble = UtilityClasses.MonteCarloHelper.CalculateMonteCarloRate(TPSContext.TPSdata);
+                  txtMonteCarloRate.DataValueAsDouble = CalcTPS.UtilityClasses.MonteCarloHelper.CalculateMonteCarloRate(TPSContext.TPSdata);
 
                   // This runs before the range calculations so that the high/low boxes use the
                   // final deviation, including an auto-filled one.
@@ -84,7 +84,7 @@ namespace TPS
                         txtStandardDeviationOfPortfolioRate.Focus();
                     }
 
-                    UsageStatistics.EnterLogEntry(DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.StandardDeviationAutoCalculate);
+                    UsageStatistics.EnterLogEntry(DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.MonteCarloButtonClick);
                 }
                 catch (System.Exception err)
                 { 
@@ -190,7 +190,7 @@ namespace TPS
         {
             txtStandardDeviationOfPortfolioRate.DataValueAsDouble = CalcEngine.UtilityClasses.DoubleCalc.MonteCarloStandardDeviation(txtMonteCarloRate.DataValueAsDouble);
             txtStandardDeviationOfPortfolioRate.Focus();
-            UsageStatistics.EnterLogEntry(DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.StandardDeviationCalculate);
+            UsageStatistics.EnterLogEntry(DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.MonteCarloCalcStdDev);
         }
 
         /// <summary>

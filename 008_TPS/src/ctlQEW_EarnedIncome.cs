@@ -134,36 +134,36 @@ namespace TPS
           try 
           {
             //Salary Income
-            AddIncome(DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Earned,
+            AddIncome(DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv1SalaryAndWages,
                       this.txtIndiv1Salary.DataValueAsDouble,
                       this.txtIndiv1SalaryIncreaseRate.DataValueAsDouble,
                       NewScenarioID);
 
             //Self-Employment Income
-            AddIncome(DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.SelfEmployment,
+            AddIncome(DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv1SelfEmployment,
                       this.txtIndiv1SelfEmployment.DataValueAsDouble,
                       this.txtIndiv1SelfEmploymentIncreaseRate.DataValueAsDouble,
                       NewScenarioID);
 
 			//Individual 2
-			AddIncome(DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.EarnedIndiv2,
+			AddIncome(DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv2SalaryAndWages,
 					this.txtIndiv2Salary.DataValueAsDouble,
 					this.txtIndiv2SalaryIncreaseRate.DataValueAsDouble,
 					NewScenarioID);
 
-			AddIncome(DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.SelfEmploymentIndiv2,
+			AddIncome(DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv2SelfEmployment,
 					this.txtIndiv2SelfEmployment.DataValueAsDouble,
 					this.txtIndiv2SelfEmploymentIncreaseRate.DataValueAsDouble,
 					NewScenarioID);
 
             //Social Security
-            AddSocialSecurity(DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.SocialSecurity, 
+            AddSocialSecurity(DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv1SocialSecurity, 
                               this.txtIndiv1SocSecBenefit.DataValueAsDouble, 
                               this.txtIndiv1SocSecStartAge.DataValueAsDouble,
                               NewScenarioID);
 
 			// Individual 2
-			AddSocialSecurity(DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.SocialSecurityIndiv2, 
+			AddSocialSecurity(DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv2SocialSecurity, 
 							this.txtIndiv2SocSecBenefit.DataValueAsDouble, 
 							this.txtIndiv2SocSecStartAge.DataValueAsDouble,
 							NewScenarioID);

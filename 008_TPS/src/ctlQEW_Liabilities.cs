@@ -153,17 +153,17 @@ namespace TPS
 			try{
 				// Save everything we've just created.
 
-				AddLiability((double)txtResidence.DataValueAsDouble, (double)txtResidencePayment.DataValueAsDouble, (double)txtResidenceRate.DataValueAsDouble, "Residence", DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.Mortgage, true, NewScenarioID);
+				AddLiability((double)txtResidence.DataValueAsDouble, (double)txtResidencePayment.DataValueAsDouble, (double)txtResidenceRate.DataValueAsDouble, "Residence", DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.HomeMortgage, true, NewScenarioID);
 
 				AddLiability((double)txtCreditCard.DataValueAsDouble, (double)txtCreditCardPayment.DataValueAsDouble, (double)txtCreditCardRate.DataValueAsDouble, "Credit Card", DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.CreditCard, false, NewScenarioID);
 
-				AddLiability((double)txtAuto.DataValueAsDouble, (double)txtAutoPayment.DataValueAsDouble, (double)txtAutoRate.DataValueAsDouble, "Auto", DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.Auto, false, NewScenarioID);
+				AddLiability((double)txtAuto.DataValueAsDouble, (double)txtAutoPayment.DataValueAsDouble, (double)txtAutoRate.DataValueAsDouble, "Auto", DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.AutoLoan, false, NewScenarioID);
 
-				AddLiability((double)txtBoat.DataValueAsDouble, (double)txtBoatPayment.DataValueAsDouble, (double)txtBoatRate.DataValueAsDouble, "Boat/RV", DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.BoatRVBike, false, NewScenarioID);
+				AddLiability((double)txtBoat.DataValueAsDouble, (double)txtBoatPayment.DataValueAsDouble, (double)txtBoatRate.DataValueAsDouble, "Boat/RV", DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.RVLoan, false, NewScenarioID);
 
-				AddLiability((double)txtPersonal.DataValueAsDouble, (double)txtPersonalPayment.DataValueAsDouble, (double)txtPersonalRate.DataValueAsDouble, "Personal", DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.NoSecurity, false, NewScenarioID);
+				AddLiability((double)txtPersonal.DataValueAsDouble, (double)txtPersonalPayment.DataValueAsDouble, (double)txtPersonalRate.DataValueAsDouble, "Personal", DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.PersonalLoan, false, NewScenarioID);
 
-				AddLiability((double)txtInvestment.DataValueAsDouble, (double)txtInvestmentPayment.DataValueAsDouble, (double)txtInvestmentRate.DataValueAsDouble, "Investment", DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.InvestmentProperty, false, NewScenarioID);
+				AddLiability((double)txtInvestment.DataValueAsDouble, (double)txtInvestmentPayment.DataValueAsDouble, (double)txtInvestmentRate.DataValueAsDouble, "Investment", DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.RealEstateInvestment, false, NewScenarioID);
 
 			// GetChanges returns null when no loan had a positive balance, which skips the
 			// database round trip.

@@ -80,43 +80,43 @@ namespace TPS
 				// Individual 1 with a term amount of 500,000 at 600 a year and a permanent amount
 				// of 0 gives exactly one Term row.
 				this.AddLifeInsuranceItem(
-					InsurancePolicyTypeCode.Term,
-					OwnerTypeEnum.Client1,
+					InsurancePolicyTypeCode.PersonalTermLife,
+					OwnerTypeEnum.Individual1,
 					"Term Life",
 					this.txtIndiv1TermAnnualPremium.DataValueAsDouble,
 					this.txtIndiv1TermAmount.DataValueAsDouble,
 					0,
-					InsuredTypeCode.Client1,
+					InsuredTypeCode.Individual1,
 					sScenarioID);
 
 				this.AddLifeInsuranceItem(
-					InsurancePolicyTypeCode.Permanent,
-					OwnerTypeEnum.Client1,
+					InsurancePolicyTypeCode.PermanentLife,
+					OwnerTypeEnum.Individual1,
 					"Permanent Life",
 					this.txtIindiv1PermAnnualPremium.DataValueAsDouble,
 					this.txtIndiv1PermAmount.DataValueAsDouble,
 					this.txtIndiv1PermCashValue.DataValueAsDouble,
-					InsuredTypeCode.Client1,
+					InsuredTypeCode.Individual1,
 					sScenarioID);
 
 				this.AddLifeInsuranceItem(
-					InsurancePolicyTypeCode.Term,
-					OwnerTypeEnum.Client2,
+					InsurancePolicyTypeCode.PersonalTermLife,
+					OwnerTypeEnum.Individual2,
 					"Term Life",
 					this.txtIndiv2TermAnnualPremium.DataValueAsDouble,
 					this.txtIndiv2TermAmount.DataValueAsDouble,
 					0,
-					InsuredTypeCode.Client2,
+					InsuredTypeCode.Individual2,
 					sScenarioID);
 
 				this.AddLifeInsuranceItem(
-					InsurancePolicyTypeCode.Permanent,
-					OwnerTypeEnum.Client2,
+					InsurancePolicyTypeCode.PermanentLife,
+					OwnerTypeEnum.Individual2,
 					"Permanent Life",
 					this.txtIindiv2PermAnnualPremium.DataValueAsDouble,
 					this.txtIndiv2PermAmount.DataValueAsDouble,
 					this.txtIndiv2PermCashValue.DataValueAsDouble,
-					InsuredTypeCode.Client2,
+					InsuredTypeCode.Individual2,
 					sScenarioID);
 
 				// GetChanges returns null when no entry had coverage, so no database round trip is
@@ -198,7 +198,7 @@ namespace TPS
 					insurancepolicy.PreRetiredFaceValue = coverageValue;
 					insurancepolicy.RetiredFaceValue = coverageValue;
 					// Term rows keep the cash value of 0 set above, whatever is passed in.
-					if(policyCode == InsurancePolicyTypeCode.Permanent)
+					if(policyCode == InsurancePolicyTypeCode.PermanentLife)
 					{
 						insurancepolicy.PreRetiredCashValue = cashvalue;
 						insurancepolicy.RetiredCashValue = cashvalue;

@@ -81,10 +81,10 @@ namespace TPS
 			{
 				// Each call catches and logs its own errors, so a failed asset neither stops the
 				// later ones nor makes this method return false.
-				AddPersonalAsset(txtResidence.DataValueAsDouble, txtResidenceRate.DataValueAsDouble, "Residence", DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Real_estate_residence, text);
-				AddPersonalAsset(txtVehicles.DataValueAsDouble, txtVehiclesRate.DataValueAsDouble, "Vehicles", DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Automobiles, text);
-				AddPersonalAsset(txtRVBoat.DataValueAsDouble, txtRVBoatRate.DataValueAsDouble, "RV", DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Boats, text);
-				AddPersonalAsset(txtOther.DataValueAsDouble, txtOtherRate.DataValueAsDouble, "Other PersonalAssets", DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Personal_possessions, text);
+				AddPersonalAsset(txtResidence.DataValueAsDouble, txtResidenceRate.DataValueAsDouble, "Residence", DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Residence, text);
+				AddPersonalAsset(txtVehicles.DataValueAsDouble, txtVehiclesRate.DataValueAsDouble, "Vehicles", DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Automobile, text);
+				AddPersonalAsset(txtRVBoat.DataValueAsDouble, txtRVBoatRate.DataValueAsDouble, "RV", DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.RV, text);
+				AddPersonalAsset(txtOther.DataValueAsDouble, txtOtherRate.DataValueAsDouble, "Other PersonalAssets", DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.PersonalProperty, text);
 				// GetChanges returns null when no row was added, which skips the database round
 				// trip when every value is zero.
 				if (TPSContext.TPSdata.Scenario_Asset.GetChanges() != null)

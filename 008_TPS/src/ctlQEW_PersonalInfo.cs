@@ -158,7 +158,7 @@ namespace TPS
 			catch (Exception Ex)
 			{
 				string err = Ex.Message;
-				ErrorRecorder.LogError(Ex, "F7F3FEBA-6167-4D95-A988-18D0E77233E4");
+				ErrorRecorder.LogError(Ex, "F7F3FEBA-6167-4D95-A988-18D0E77233E4", System.Diagnostics.EventLogEntryType.Error);
 			}
 		}
 
@@ -265,7 +265,7 @@ namespace TPS
 			}
 			catch (Exception Exp)
 			{
-				ErrorRecorder.LogError(Exp, "D5E9049C-8A6F-4D44-9DCA-1B18A220475D");
+				ErrorRecorder.LogError(Exp, "D5E9049C-8A6F-4D44-9DCA-1B18A220475D", System.Diagnostics.EventLogEntryType.Error);
 				Saved = false;
 			}
 

@@ -85,11 +85,11 @@ namespace TPS
                 AddItemizedDeduction(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.CharitableContributions
                     , txtCharitableContributions.DataValueAsDouble, NewScenarioID);
 
-                AddItemizedDeduction(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.MedicalExpense
+                AddItemizedDeduction(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.MedicalExpenses
                     , txtMedicalExpenses.DataValueAsDouble, NewScenarioID);
                 AddItemizedDeduction(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.Miscellaneous
                     , txtMiscellaneous.DataValueAsDouble, NewScenarioID);
-                AddItemizedDeduction(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.OtherDeductibleInterest
+                AddItemizedDeduction(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.OtherDeductableInterest
                     , txtTaxDeductableInterest.DataValueAsDouble, NewScenarioID);
                 AddItemizedDeduction(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.PropertyTax
                     , txtPropertyTax.DataValueAsDouble, NewScenarioID);

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using CalcEngine;
 using CalcEZ;
 using CalcTPS;
 using CalcTPS.Reporting;

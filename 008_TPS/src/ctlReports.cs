@@ -105,8 +105,8 @@ namespace TPS
 			BaseControlEventArgs baseControlEventArgs = new BaseControlEventArgs(BaseControlEventArgs.BaseControlStatusType.ScenarioSelected);
 			// Client and Scenario are read without a null check, so both must be set before this
 			// button is clicked.
-			baseControlEventArgs.ClientID = this.Client.ClientID;
-			baseControlEventArgs.ScenarioID = this.Scenario.ScenarioID;
+			baseControlEventArgs.ClientID = Client.ClientID;
+			baseControlEventArgs.ScenarioID = Scenario.ScenarioID;
 			// Raised directly with no null check, so a subscriber must be attached before this
 			// runs.
 			this.BaseControlEvent(this, baseControlEventArgs);

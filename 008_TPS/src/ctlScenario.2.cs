@@ -15,7 +15,7 @@ namespace TPS
 
             // The scenario row and both individual rows must exist. If an ID is not found, FindBy
             // returns null and the first assignment below throws.
-            CalcTPS.TPSDataSet.ScenarioListRow scenarioListRow = TPSContext.TPSdata.ScenarioList.FindByScenarioID(this.Scenario.ScenarioID);
+            CalcTPS.TPSDataSet.ScenarioListRow scenarioListRow = TPSContext.TPSdata.ScenarioList.FindByScenarioID(Scenario.ScenarioID);
             CalcTPS.TPSDataSet.Scenario_ScenarioIndivRow rowSIL1 = TPSContext.TPSdata.Scenario_ScenarioIndiv.FindByScenarioIndivID(scenarioListRow.Indiv1ScenarioIndivID);
             CalcTPS.TPSDataSet.Scenario_ScenarioIndivRow rowSIL2 = TPSContext.TPSdata.Scenario_ScenarioIndiv.FindByScenarioIndivID(scenarioListRow.Indiv2ScenarioIndivID);
             // Each of these tables is expected to hold exactly one row for the loaded scenario.
@@ -118,46 +118,46 @@ namespace TPS
                 // AcceptChanges runs after the adapter Update so the rows go back to Unchanged.
                 // Without it, the next GetChanges check would report the same edits again.
                 TPSContext.TPSdata.ScenarioList.AcceptChanges();
-                this.Client.ClientModified = true;
-                this.Scenario.ScenarioModified = true;
+                Client.ClientModified = true;
+                Scenario.ScenarioModified = true;
             }
 
             if(TPSContext.TPSdata.Scenario_ScenarioIndiv.GetChanges() != null)
             {
                 TAM.Scenario_ScenarioIndivTableAdapter.Update(TPSContext.TPSdata.Scenario_ScenarioIndiv);
                 TPSContext.TPSdata.Scenario_ScenarioIndiv.AcceptChanges();
-                this.Client.ClientModified = true;
-                this.Scenario.ScenarioModified = true;
+                Client.ClientModified = true;
+                Scenario.ScenarioModified = true;
             }
 
             if(TPSContext.TPSdata.Scenario_TaxData.GetChanges() != null)
             {
                 TAM.Scenario_TaxDataTableAdapter.Update(TPSContext.TPSdata.Scenario_TaxData);
                 TPSContext.TPSdata.Scenario_TaxData.AcceptChanges();
-                this.Client.ClientModified = true;
-                this.Scenario.ScenarioModified = true;
+                Client.ClientModified = true;
+                Scenario.ScenarioModified = true;
             }
 
             // The account list is written and both modified flags are set on every call, whether
             // or not anything changed. This is the only table saved without a GetChanges check.
             TAM.Scenario_AccountListTableAdapter.Update(TPSContext.TPSdata.Scenario_AccountList);
             TPSContext.TPSdata.Scenario_AccountList.AcceptChanges();
-            this.Client.ClientModified = true;
-            this.Scenario.ScenarioModified = true;
+            Client.ClientModified = true;
+            Scenario.ScenarioModified = true;
 
             if(TPSContext.TPSdata.Scenario_CashFlowList.GetChanges() != null)
             {
                 TAM.Scenario_CashFlowListTableAdapter.Update(TPSContext.TPSdata.Scenario_CashFlowList);
                 TPSContext.TPSdata.Scenario_CashFlowList.AcceptChanges();
-                this.Client.ClientModified = true;
-                this.Scenario.ScenarioModified = true;
+                Client.ClientModified = true;
+                Scenario.ScenarioModified = true;
             }
 
             // Update Scenario Control object
-            this.Scenario.Indiv1RetireAge = this.txtIndiv1RetireAge.DataValueAsInt;
-            this.Scenario.Indiv2RetireAge = this.txtIndiv2RetireAge.DataValueAsInt;
-            this.Scenario.Indiv1AltLife = this.txtIndiv1AltLifeExp.DataValueAsInt;
-            this.Scenario.Indiv2AltLife = this.txtIndiv2AltLifeExp.DataValueAsInt;
+            Scenario.Indiv1RetireAge = this.txtIndiv1RetireAge.DataValueAsInt;
+            Scenario.Indiv2RetireAge = this.txtIndiv2RetireAge.DataValueAsInt;
+            Scenario.Indiv1AltLife = this.txtIndiv1AltLifeExp.DataValueAsInt;
+            Scenario.Indiv2AltLife = this.txtIndiv2AltLifeExp.DataValueAsInt;
         }
 
         /// <summary>
@@ -382,8 +382,8 @@ namespace TPS
             ((CalcTPS.TPSDataSet.Scenario_AccountListRow)TPSContext.TPSdata.Scenario_AccountList.Rows[0]).ReallocateReinvestmentAge = this.txtReallocateReinvestmentAge.DataValueAsInt;
             TAM.Scenario_AccountListTableAdapter.Update(TPSContext.TPSdata.Scenario_AccountList);
             TPSContext.TPSdata.Scenario_AccountList.AcceptChanges();
-            this.Client.ClientModified = true;
-            this.Scenario.ScenarioModified = true;
+            Client.ClientModified = true;
+            Scenario.ScenarioModified = true;
         }
 
         /// <summary>
@@ -395,7 +395,7 @@ namespace TPS
             // Tell navigator and ...
             BaseControlEventArgs daEvent = new BaseControlEventArgs(BaseControlEventArgs.BaseControlStatusType.ScenarioNameChange);
             daEvent.ScenarioName = this.txtScenarioName.Text;
-            this.Scenario.ScenarioName = daEvent.ScenarioName;
+            Scenario.ScenarioName = daEvent.ScenarioName;
             this.BaseControlEvent(this, daEvent);
         }
 

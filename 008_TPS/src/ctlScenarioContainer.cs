@@ -93,53 +93,53 @@ namespace TPS
 			// SelectedLinkIndex = 1 below.
 			ClientControl = new ctlClient();
 			btnClientControl.Caption = Client.Indiv1FirstName + " " + Client.Indiv1LastName;
-			LoadNavBarItem(nbgSD, btnClientControl, ClientControl, "Client", "HelpTopics\\ClientInformation\\clientInformation.htm", UsageStatisticsTopic.Client);
+			LoadNavBarItem(nbgSD, btnClientControl, ClientControl, "Client", "HelpTopics\\ClientInformation\\clientInformation.htm", UsageStatisticsTopic.ShowClientControl);
 			ClientControl.SetSideBarVisibility();
 			ClientControl.BaseControlEvent += new BaseControlEvent(ScenarioControl_BaseControlEvent);
 
 			ScenarioControl = new ctlScenario();
-			LoadNavBarItem(nbgSD, btnSD_Assumptions, ScenarioControl, "Assumptions", "HelpTopics\\Assumptions\\index.htm", UsageStatisticsTopic.Assumptions);
+			LoadNavBarItem(nbgSD, btnSD_Assumptions, ScenarioControl, "Assumptions", "HelpTopics\\Assumptions\\index.htm", UsageStatisticsTopic.ScenarioAssumptions);
 			btnSD_Assumptions.SmallImageIndex = 72;
 			ScenarioControl.BaseControlEvent += new BaseControlEvent(ScenarioControl_BaseControlEvent);
 
 			AssetDetailsControl = new ctlAssetDetails();
-			LoadNavBarItem(nbgSD, btnSD_AssetDetails, AssetDetailsControl, "Asset Details", "HelpTopics\\Asset Details\\index.htm", UsageStatisticsTopic.AssetDetails);
+			LoadNavBarItem(nbgSD, btnSD_AssetDetails, AssetDetailsControl, "Asset Details", "HelpTopics\\Asset Details\\index.htm", UsageStatisticsTopic.ScenarioAssetDetails);
 
 			AssetInfoControl = new ctlAssetInfo();
-			LoadNavBarItem(nbgSD, btnSD_AssetSummary, AssetInfoControl, "Asset Summary", "HelpTopics\\Assets\\summary.htm", UsageStatisticsTopic.AssetSummary);
+			LoadNavBarItem(nbgSD, btnSD_AssetSummary, AssetInfoControl, "Asset Summary", "HelpTopics\\Assets\\summary.htm", UsageStatisticsTopic.ScenarioAssetInfo);
 
 			DependentsControl = new ctlDependents();
-			LoadNavBarItem(nbgSD, btnSD_Dependents, DependentsControl, "Dependents", "HelpTopics\\Dependents\\index.htm", UsageStatisticsTopic.Dependents);
+			LoadNavBarItem(nbgSD, btnSD_Dependents, DependentsControl, "Dependents", "HelpTopics\\Dependents\\index.htm", UsageStatisticsTopic.ScenarioDependents);
 
 			EstateControl = new ctlEstate();
-			LoadNavBarItem(nbgSD, btnSD_Estate, EstateControl, "Estate", "HelpTopics\\Estate\\index.htm", UsageStatisticsTopic.Estate);
+			LoadNavBarItem(nbgSD, btnSD_Estate, EstateControl, "Estate", "HelpTopics\\Estate\\index.htm", UsageStatisticsTopic.ScenarioEstate);
 
 			IncomeControl = new ctlIncome();
-			LoadNavBarItem(nbgSD, btnSD_Income, IncomeControl, "Income", "HelpTopics\\Income\\index.htm", UsageStatisticsTopic.Income);
+			LoadNavBarItem(nbgSD, btnSD_Income, IncomeControl, "Income", "HelpTopics\\Income\\index.htm", UsageStatisticsTopic.ScenarioIncome);
 
 			IncomeTaxControl = new ctlIncomeTaxData();
-			LoadNavBarItem(nbgSD, btnSD_TaxData, IncomeTaxControl, "Income Tax", "HelpTopics\\IncomeTaxData\\index.htm", UsageStatisticsTopic.IncomeTax);
+			LoadNavBarItem(nbgSD, btnSD_TaxData, IncomeTaxControl, "Income Tax", "HelpTopics\\IncomeTaxData\\index.htm", UsageStatisticsTopic.ScenarioIncomeTax);
 
 			LiabilitiesControl = new ctlLiabilities();
-			LoadNavBarItem(nbgSD, btnSD_Liabilities, LiabilitiesControl, "Liabilities", "HelpTopics\\Liabilities\\index.htm", UsageStatisticsTopic.Liabilities);
+			LoadNavBarItem(nbgSD, btnSD_Liabilities, LiabilitiesControl, "Liabilities", "HelpTopics\\Liabilities\\index.htm", UsageStatisticsTopic.ScenarioLiabilities);
 
 			InsuranceControl = new ctlInsurance();
-			LoadNavBarItem(nbgSD, btnSD_Insurance, InsuranceControl, "Insurance", "HelpTopics\\Insurance\\index.htm", UsageStatisticsTopic.Insurance);
+			LoadNavBarItem(nbgSD, btnSD_Insurance, InsuranceControl, "Insurance", "HelpTopics\\Insurance\\index.htm", UsageStatisticsTopic.ScenarioInsurance);
 
 			PersonalExpensesControl = new ctlPersonalExpenses();
-			LoadNavBarItem(nbgSD, btnSD_PersonalExpenses, PersonalExpensesControl, "Personal Expenses", "HelpTopics\\PersonalExpenses\\index.htm", UsageStatisticsTopic.PersonalExpenses);
+			LoadNavBarItem(nbgSD, btnSD_PersonalExpenses, PersonalExpensesControl, "Personal Expenses", "HelpTopics\\PersonalExpenses\\index.htm", UsageStatisticsTopic.ScenarioPersonalExpenses);
 
 			RealEstateControl = new ctlRealEstate();
-			LoadNavBarItem(nbgSD, btnSD_RealEstate, RealEstateControl, "Rental Real Estate", "HelpTopics\\RealEstate\\index.htm", UsageStatisticsTopic.RealEstate);
+			LoadNavBarItem(nbgSD, btnSD_RealEstate, RealEstateControl, "Rental Real Estate", "HelpTopics\\RealEstate\\index.htm", UsageStatisticsTopic.ScenarioRealEstate);
 
 			SurvivorControl = new ctlSurvivor();
-			LoadNavBarItem(nbgSD, btnSD_Survivor, SurvivorControl, "Survivor", "HelpTopics\\Survivor\\index.htm", UsageStatisticsTopic.Survivor);
+			LoadNavBarItem(nbgSD, btnSD_Survivor, SurvivorControl, "Survivor", "HelpTopics\\Survivor\\index.htm", UsageStatisticsTopic.ScenarioSurvivor);
 
 			StockOptionsControl = new ctlStockOptions();
-			LoadNavBarItem(nbgSD, btnSD_StockOptions, StockOptionsControl, "Stock Options", "HelpTopics\\StockOptions\\stockOptions.htm", UsageStatisticsTopic.StockOptions);
+			LoadNavBarItem(nbgSD, btnSD_StockOptions, StockOptionsControl, "Stock Options", "HelpTopics\\StockOptions\\stockOptions.htm", UsageStatisticsTopic.ScenarioStockOptions);
 
 			FinancialGoalsControl = new ctlFinancialGoals();
-			LoadNavBarItem(nbgSD, btnSD_FinancialGoals, FinancialGoalsControl, "Financial Goals", "HelpTopics\\FinancialGoals\\index.htm", UsageStatisticsTopic.FinancialGoals);
+			LoadNavBarItem(nbgSD, btnSD_FinancialGoals, FinancialGoalsControl, "Financial Goals", "HelpTopics\\FinancialGoals\\index.htm", UsageStatisticsTopic.ScenarioFinancialGoals);
 
 			// When Monte Carlo is skipped its control is never created, so NavigationList has one
 			// entry fewer and NavigateNext stops at Financial Goals.
@@ -150,7 +150,7 @@ namespace TPS
 			else
 			{
 				MonteCarloControl = new ctlMonteCarlo();
-				LoadNavBarItem(nbgSD, btnSD_MonteCarlo, MonteCarloControl, "Monte Carlo", "HelpTopics\\MonteCarlo\\monteCarlo.htm", UsageStatisticsTopic.MonteCarlo);
+				LoadNavBarItem(nbgSD, btnSD_MonteCarlo, MonteCarloControl, "Monte Carlo", "HelpTopics\\MonteCarlo\\monteCarlo.htm", UsageStatisticsTopic.ScenarioMonteCarlo);
 			}
 
 			// The Assumptions page is shown first, so NavigationIndex starting at 0 does not yet

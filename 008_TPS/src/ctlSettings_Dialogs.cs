@@ -69,7 +69,7 @@ namespace TPS
                 // Errors are logged and swallowed, so the page can show only part of the loaded
                 // values.
                 string m = ex.Message;
-                ErrorRecorder.LogError(ex, "D229C94A-7C20-4DF2-C1BD-175A440D62E5", System.Diagnostics.EventLogEntryType.Error);
+                CalcTPS.ErrorRecorder.LogError(ex, "D229C94A-7C20-4DF2-C1BD-175A440D62E5", System.Diagnostics.EventLogEntryType.Error);
             }
         }
 
@@ -126,7 +126,7 @@ namespace TPS
             catch (Exception ex)
             {
                 string m = ex.Message;
-                ErrorRecorder.LogError(ex, "D259C94A-7C20-4DF2-C1BD-175A440D62E5", System.Diagnostics.EventLogEntryType.Error);
+                CalcTPS.ErrorRecorder.LogError(ex, "D259C94A-7C20-4DF2-C1BD-175A440D62E5", System.Diagnostics.EventLogEntryType.Error);
             }
         }
         #endregion

@@ -143,7 +143,7 @@ namespace TPS {
             }
             catch (Exception ex) {
                 string s = ex.Message;
-                CalcTPS.ErrorRecorder.LogError(ex, "7CBFCFC5-1ED9-46E1-A73B-7586C8F1ED3A");
+                CalcTPS.ErrorRecorder.LogError(ex, "7CBFCFC5-1ED9-46E1-A73B-7586C8F1ED3A", System.Diagnostics.EventLogEntryType.Error);
             }
         }
         /// <summary>
@@ -276,7 +276,7 @@ namespace TPS {
             }
             catch (Exception ex) {
                 string s = ex.Message;
-                CalcTPS.ErrorRecorder.LogError(ex, "9FF0E5ED-0C78-4EFE-817E-9A72411B2C0C");
+                CalcTPS.ErrorRecorder.LogError(ex, "9FF0E5ED-0C78-4EFE-817E-9A72411B2C0C", System.Diagnostics.EventLogEntryType.Error);
             }
         }
         //---------------------------------------------------------------------------------------------
@@ -331,7 +331,7 @@ namespace TPS {
             }
             catch (Exception ex) {
                 string s = ex.Message;
-                CalcTPS.ErrorRecorder.LogError(ex, "1A7E954A-991F-4987-84F4-F251876B6C1A");
+                CalcTPS.ErrorRecorder.LogError(ex, "1A7E954A-991F-4987-84F4-F251876B6C1A", System.Diagnostics.EventLogEntryType.Error);
             }
         }
         private void ClearCompanyDetails() {
@@ -368,7 +368,7 @@ namespace TPS {
                 }
             }
             catch (Exception ex) {
-                CalcTPS.ErrorRecorder.LogError(ex, "8A8F5993-3D38-4E42-820F-13EE38FF83C6");
+                CalcTPS.ErrorRecorder.LogError(ex, "8A8F5993-3D38-4E42-820F-13EE38FF83C6", System.Diagnostics.EventLogEntryType.Error);
                 string s = ex.Message;
             }
         }
@@ -405,7 +405,7 @@ namespace TPS {
                 }
             }
             catch (Exception ex) {
-                CalcTPS.ErrorRecorder.LogError(ex, "10CF38DC-4786-4CDB-90F5-52893F11436E");
+                CalcTPS.ErrorRecorder.LogError(ex, "10CF38DC-4786-4CDB-90F5-52893F11436E", System.Diagnostics.EventLogEntryType.Error);
                 string s = ex.Message;
             }
         }
@@ -419,7 +419,7 @@ namespace TPS {
                 }
             }
             catch (Exception ex) {
-                CalcTPS.ErrorRecorder.LogError(ex, "3EBB9B09-9825-4CCF-A2A5-821F0C42039A");
+                CalcTPS.ErrorRecorder.LogError(ex, "3EBB9B09-9825-4CCF-A2A5-821F0C42039A", System.Diagnostics.EventLogEntryType.Error);
                 string s = ex.Message;
             }
         }
@@ -493,7 +493,7 @@ namespace TPS {
                 bLoadingGrant = false;
             }
             catch (Exception ex) {
-                CalcTPS.ErrorRecorder.LogError(ex, "AD9117F2-D19E-4BB8-9D15-973CF069573D");
+                CalcTPS.ErrorRecorder.LogError(ex, "AD9117F2-D19E-4BB8-9D15-973CF069573D", System.Diagnostics.EventLogEntryType.Error);
                 string s = ex.Message;
             }
         }
@@ -579,7 +579,7 @@ namespace TPS {
                 CheckTPSOnlineFeatures(esogr);
             }
             catch (Exception ex) {
-                CalcTPS.ErrorRecorder.LogError(ex, "98F657A1-7436-4C43-83CD-C88B755A1A79");
+                CalcTPS.ErrorRecorder.LogError(ex, "98F657A1-7436-4C43-83CD-C88B755A1A79", System.Diagnostics.EventLogEntryType.Error);
                 string s = ex.Message;
             }
         }
@@ -624,7 +624,7 @@ namespace TPS {
                 CheckGrantsState();
             }
             catch (Exception ex) {
-                CalcTPS.ErrorRecorder.LogError(ex, "A20B91B2-14F6-46E8-A128-504FB1662628");
+                CalcTPS.ErrorRecorder.LogError(ex, "A20B91B2-14F6-46E8-A128-504FB1662628", System.Diagnostics.EventLogEntryType.Error);
                 string s = ex.Message;
             }
 
@@ -662,7 +662,7 @@ namespace TPS {
                 CheckGrantsState();
             }
             catch (Exception ex) {
-                CalcTPS.ErrorRecorder.LogError(ex, "B2A0467A-ECDE-4596-901D-89233C0387E6");
+                CalcTPS.ErrorRecorder.LogError(ex, "B2A0467A-ECDE-4596-901D-89233C0387E6", System.Diagnostics.EventLogEntryType.Error);
             }
         }
         private void btnDeleteGrant_Click(object sender, System.EventArgs e) {
@@ -692,7 +692,7 @@ namespace TPS {
             }
             catch (Exception ex) {
                 string s = ex.Message;
-                CalcTPS.ErrorRecorder.LogError(ex, "6EB2016B-727E-46D5-9FA0-4EB7786620EE");
+                CalcTPS.ErrorRecorder.LogError(ex, "6EB2016B-727E-46D5-9FA0-4EB7786620EE", System.Diagnostics.EventLogEntryType.Error);
             }
         }
         //---------------------------------------------------------------------------------------------

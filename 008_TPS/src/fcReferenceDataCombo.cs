@@ -1699,6 +1699,41 @@ namespace TPS
 		}
 
 		/// <summary>
+		/// Gets the selected liability type.
+		/// </summary>
+		[Browsable(false)]
+		[DesignerSerializationVisibility(DR.Hidden)]
+		public ReferenceData.LiabilityType LiabilityType
+		{
+			get { return (ReferenceData.LiabilityType)SelectedItem; }
+			set
+			{
+				m_SuppressChangedEvent = true;
+				this.SelectedItem = value;
+				m_SuppressChangedEvent = false;
+			}
+		}
+
+		/// <summary>
+		/// Selects the liability type with specified code if it is in the list; an unknown code
+		/// (such as -1) clears the selection.
+		/// </summary>
+		public void SelectLiabilityType(int LTcode)
+		{
+			m_SuppressChangedEvent = true;
+			this.SelectedItem = null;
+			foreach (ReferenceData.LiabilityType lt in Globals.Reference.LiabilityTypes)
+			{
+				if (lt.Code == LTcode)
+				{
+					this.SelectedItem = lt;
+					break;
+				}
+			}
+			m_SuppressChangedEvent = false;
+		}
+
+		/// <summary>
 		/// Selects the report font option with specified code if it is in the list.
 		/// </summary>
 		public void SelectReportFontOption(int RFOcode)

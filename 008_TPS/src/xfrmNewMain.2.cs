@@ -242,7 +242,7 @@ namespace TPS
         {
             if (TPSContext.TPSdata.Scenario_Asset.Rows.Count > 0)
             {
-                foreach (CalcTPS.TPSDataSet.Scenario_AssetRow row in CalcTPS.TPSContext.TPSdata.Scenario_Asset.Rows)
+                foreach (CalcTPS.TPSDataSet.Scenario_AssetRow row in TPSContext.TPSdata.Scenario_Asset.Rows)
                 {
                     if (row.AssetTypeCode != 6)
                     {
@@ -251,7 +251,7 @@ namespace TPS
                 }
                 // AcceptChanges runs after the adapter Update so the saved rows are not seen as
                 // pending changes again.
-                TAM.Scenario_AssetTableAdapter.Update(CalcTPS.TPSContext.TPSdata.Scenario_Asset);
+                TAM.Scenario_AssetTableAdapter.Update(TPSContext.TPSdata.Scenario_Asset);
                 TPSContext.TPSdata.Scenario_Asset.AcceptChanges();
                 Client.ClientModified = true;
                 Scenario.ScenarioModified = true;
@@ -357,7 +357,7 @@ namespace TPS
             {
                 frmStocksAndMutualFunds objFrmGYCustomBenefitItems = new frmStocksAndMutualFunds();
                 objFrmGYCustomBenefitItems.ShowDialog();
-                CalcTPS.UsageStatistics.EnterLogEntry(UsageStatisticsTopic.StocksValueAdjustments);
+                UsageStatistics.EnterLogEntry(UsageStatisticsTopic.LaunchStockForm);
             }
             catch (Exception err)
             {
@@ -371,7 +371,7 @@ namespace TPS
                 {
                     if (o_RestoreScenario.Length > 0)
                     {
-                        this.Scenario.LoadScenario(o_RestoreScenario);
+                        Scenario.LoadScenario(o_RestoreScenario);
                     }
                     this.CurrentControl.BindData();
                 }
@@ -395,7 +395,7 @@ namespace TPS
 
             // The client is loaded first so the list control opens with Client already set to the
             // grid selection.
-            this.Client.LoadClient(((ctlClientList)this.ClientListControl).GetGridSelectedClientID());
+            Client.LoadClient(((ctlClientList)this.ClientListControl).GetGridSelectedClientID());
             ((ctlClientList)ClientListControl).ClientOpen(sender, e);
 
         }
@@ -598,7 +598,7 @@ namespace TPS
                     this.CurrentControl.BindData();
                     this.TPSBaseControlEventHandler(this, bcea);
                     MessageBox.Show("Scenario Created Successfully.", "Scenario Created", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    UsageStatistics.EnterLogEntry(UsageStatisticsTopic.QuickEntryWizard);
+                    UsageStatistics.EnterLogEntry(UsageStatisticsTopic.CreateScenarioQuickEntry);
                 }
                 else
                 {
@@ -613,7 +613,7 @@ namespace TPS
                     this.CurrentControl.BindData();
                     this.TPSBaseControlEventHandler(this, bcea);
                     MessageBox.Show("Scenario Created Successfully.", "Scenario Created", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    UsageStatistics.EnterLogEntry(UsageStatisticsTopic.CreateScenario);
+                    UsageStatistics.EnterLogEntry(UsageStatisticsTopic.CreateScenarioEmpty);
                 }
             }
             catch (Exception loadErr)
@@ -714,7 +714,7 @@ namespace TPS
         {
             frmComputerInformation objcomputerInformation = new frmComputerInformation();
             objcomputerInformation.ShowDialog();
-            UsageStatistics.EnterLogEntry(UsageStatisticsTopic.ComputerInformation);
+            UsageStatistics.EnterLogEntry(UsageStatisticsTopic.LaunchSystemInfo);
         }
     }
 }

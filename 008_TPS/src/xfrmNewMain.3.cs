@@ -38,19 +38,19 @@ namespace TPS
         private void bbiHelpContents_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             Help.ShowHelp(this, Manager.HelpFilePath, HelpNavigator.TableOfContents);
-            UsageStatistics.EnterLogEntry(UsageStatisticsTopic.ddTpsHelpOpened);
+            UsageStatistics.EnterLogEntry(UsageStatisticsTopic.Launchhelpfile);
 		}
 
         private void bbiHelpIndex_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             Help.ShowHelp(this, Manager.HelpFilePath, HelpNavigator.Index);
-            UsageStatistics.EnterLogEntry(UsageStatisticsTopic.ddTpsHelpOpened);
+            UsageStatistics.EnterLogEntry(UsageStatisticsTopic.Launchhelpfile);
         }
 
         private void bbiHelp_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             SendKeys.Send("{F1}");
-            UsageStatistics.EnterLogEntry(UsageStatisticsTopic.ddTpsHelpOpened);
+            UsageStatistics.EnterLogEntry(UsageStatisticsTopic.Launchhelpfile);
 		}
 
         private void bbiHelpForm_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -60,7 +60,7 @@ namespace TPS
 
             TPS.Dialogs.frmHelpSupport f = new TPS.Dialogs.frmHelpSupport();
             f.ShowDialog(this);
-            UsageStatistics.EnterLogEntry(UsageStatisticsTopic.btnHelpForm);
+            UsageStatistics.EnterLogEntry(UsageStatisticsTopic.LaunchHelpDialog);
         }
 
 		private void bbiExitTPS_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -139,7 +139,7 @@ namespace TPS
 							        "Database Backed up!", 
 							        MessageBoxButtons.OK, 
 							        MessageBoxIcon.Information);
-						        UsageStatistics.EnterLogEntry(UsageStatisticsTopic.ddBackupSuccesfull);
+						        UsageStatistics.EnterLogEntry(UsageStatisticsTopic.Backupdatabase);
 
 						        // assign Database last backed up Value & save
 						        Properties.Settings.Default.DatabaseLastBackedUp = System.DateTime.Now;
@@ -295,7 +295,7 @@ namespace TPS
 
         private void btnChangePassword_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            Guid AdvisorGuid;
+            string AdvisorGuid;
 
             // Pending edits are written back before the password dialog opens.
             CurrentControl.UpdateClient();
@@ -353,7 +353,7 @@ namespace TPS
             try
             {
                 System.Diagnostics.Process.Start("http://www.planning-vendor.example");
-                UsageStatistics.EnterLogEntry(UsageStatisticsTopic.btnObreNo);
+                UsageStatistics.EnterLogEntry(UsageStatisticsTopic.LaunchObreNoHomePage);
             }
             catch (Exception)
             {
@@ -368,7 +368,7 @@ namespace TPS
 			try
 			{
 				System.Diagnostics.Process.Start("http://www.planning-vendor.example/Support/tabid/78/Default.aspx");
-                UsageStatistics.EnterLogEntry(UsageStatisticsTopic.ddCustomerSupport);
+                UsageStatistics.EnterLogEntry(UsageStatisticsTopic.LaunchObreNoSupportPage);
 			}
 			catch(Exception)
 			{
@@ -382,7 +382,7 @@ namespace TPS
             try
             {
                 System.Diagnostics.Process.Start(AppDomain.CurrentDomain.BaseDirectory + "TotalPlanningSuiteReleaseNotes.rtf");
-                UsageStatistics.EnterLogEntry(UsageStatisticsTopic.btnReleaseNotes);
+                UsageStatistics.EnterLogEntry(UsageStatisticsTopic.LaunchReleaseNotes);
             }
             catch (ExternalException ex)
             {
@@ -398,19 +398,19 @@ namespace TPS
         {
             TPS.Dialogs.AboutTPS aboutTps = new TPS.Dialogs.AboutTPS();
             aboutTps.ShowDialog();
-            UsageStatistics.EnterLogEntry(UsageStatisticsTopic.btnHelpForm);
+            UsageStatistics.EnterLogEntry(UsageStatisticsTopic.LaunchHelpDialog);
         }
 
         private void bbBoxStyle_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             LaunchRTFdocument("tpsDQBox.rtf");
-            UsageStatistics.EnterLogEntry(UsageStatisticsTopic.dqBoxStyleOpened);
+            UsageStatistics.EnterLogEntry(UsageStatisticsTopic.LaunchBoxQuestionaire);
         }
 
         private void bbListBox_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
 			LaunchRTFdocument("tpsDQList.rtf");
-            UsageStatistics.EnterLogEntry(UsageStatisticsTopic.dqListStyleOpened);
+            UsageStatistics.EnterLogEntry(UsageStatisticsTopic.LaunchListQuestionaire);
 		}
 
 		/// <summary>
@@ -478,8 +478,8 @@ namespace TPS
             CurrentControl.UpdateClient();
             string cID = Client.ClientID;
             string sID = Scenario.ScenarioID;
-            Guid GuidA = Client.DefaultClientID;
-            Guid GuidC = Scenario.DefaultScenarioID;
+            string GuidA = Client.DefaultClientID;
+            string GuidC = Scenario.DefaultScenarioID;
 
             try
             {

@@ -30,8 +30,6 @@ using Microsoft.Win32;
 using System.Threading;
 using static CalcTPS.Reporting.ReportCalculatorBase;
 using static TPS.UI_Utilities.ReportSupport;
-using static CalcEZ.CalcToSetDefaultPlaceHolderValues.DefaultValuesRetriever;
-using static TalbeRel.CalcToSetDefaultPlaceHolderValues.DefaultValuesRetriever;
 using CalcTPS.Reporting;
 using static TPS.UI_Utilities;
 using TPS.Properties;
@@ -158,7 +156,7 @@ namespace TPS
 			}
 			// Only these two module codes are remembered as the last report type, and other module
 			// codes leave the setting unchanged.
-			if ((reportModuleCode == (int)ReportingModuleCodes.EasyMoney) || (reportModuleCode == (int)ReportingModuleCodes.GoldenYears))
+			if ((reportModuleCode == (int)DataModels.UtilityClasses.ReferenceData.ReportModuleCode.EasyMoney) || (reportModuleCode == (int)DataModels.UtilityClasses.ReferenceData.ReportModuleCode.GoldenYears))
 			{
 				Settings.Default.LastReportTypeGenerated = reportModuleCode;
 			}
@@ -206,11 +204,11 @@ namespace TPS
 				Scenario.LoadScenario(frmCompareScenarioReport.SelectedScenarioID);
 				StaticGlobals.ScenarioBName = Scenario.ScenarioName;
 				ReportCalculatorBase scenarioB = null;
-				if (reportModuleCode == (int)ReportingModuleCodes.GoldenYears)
+				if (reportModuleCode == (int)DataModels.UtilityClasses.ReferenceData.ReportModuleCode.GoldenYears)
 				{
 					scenarioB = new GoldenYearsCalc(ref TPSContext.TPSdata, frmCompareScenarioReport.SelectedScenarioID, Advisor.DefaultAdvisorID, ref TPSContext.TPSdefault);
 				}
-				else if (reportModuleCode == (int)ReportingModuleCodes.EasyMoney)
+				else if (reportModuleCode == (int)DataModels.UtilityClasses.ReferenceData.ReportModuleCode.EasyMoney)
 				{
 					// The right-hand sheet reference is collected from this calculator's workbook
 					// before its calculations run. The same instance is then calculated as the
@@ -275,12 +273,12 @@ namespace TPS
 				{
 					switch (reportModuleCode)
 					{
-						case (int)ReportingModuleCodes.EasyMoney:
+						case (int)DataModels.UtilityClasses.ReferenceData.ReportModuleCode.EasyMoney:
 							// Create an instance of the EasyMoneyCalc class to use for the report spec Load in xfrmNewMain
 							RCB = new CalcEZ.EasyMoneyCalc(ref TPSContext.TPSdata, Scenario.ScenarioID, Advisor.DefaultAdvisorID, ref TPSContext.TPSdefault, null);
 							RCB.ScenarioBName = StaticGlobals.ScenarioBName;
 							break;
-						case (int)ReportingModuleCodes.GoldenYears:
+						case (int)DataModels.UtilityClasses.ReferenceData.ReportModuleCode.GoldenYears:
 							// Create an instance of the GoldenYearsCalc class to use for the report spec Load in xfrmNewMain
 							RCB = new TalbeRel.GoldenYearsCalc(ref TPSContext.TPSdata, Scenario.ScenarioID, Advisor.DefaultAdvisorID, ref TPSContext.TPSdefault);
 							RCB.ScenarioBName = StaticGlobals.ScenarioBName;
@@ -726,7 +724,7 @@ namespace TPS
 		{
 			try
 			{
-				if (!TPS.Classes.LicenseInformation.IsEMActive)
+				if (!LicenseInformation.IsEMActive)
 				{
 					MessageBox.Show("You are not registered to use Aspire", "Un registered Aspire");
 					return;
@@ -762,7 +760,7 @@ namespace TPS
 		{
 			try
 			{
-				if (!TPS.Classes.LicenseInformation.IsGYActive)
+				if (!LicenseInformation.IsGYActive)
 				{
 					MessageBox.Show("You are not registered to use Prosper", "Unregistered Prosper");
 					return;

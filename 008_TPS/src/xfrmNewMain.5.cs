@@ -354,7 +354,7 @@ namespace TPS
                                     // the copy succeeds.
                                     System.IO.File.Copy(sourceFile, destinationFile, false);
                                     MessageBox.Show("File has been Successfully backed up.", "Database Backed up!", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                    UsageStatistics.EnterLogEntry(ReferenceData.UsageStatisticsTopic.InputData);
+                                    UsageStatistics.EnterLogEntry(ReferenceData.UsageStatisticsTopic.Backupdatabase);
                                     TPS.Properties.Settings.Default.DatabaseLastBackedUp = DateTime.Now;
                                     TPS.Properties.Settings.Default.Save();
                                     break;
@@ -406,7 +406,7 @@ namespace TPS
         private void bbiActivateComponents_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // The window's navigation is turned back on only when activation returns OK.
-            ActivationRegistrationFormNew form = new ActivationRegistrationFormNew(CalcTPS.Licensing.LicensingManager.AssemblyContext);
+            ActivationRegistrationFormNew form = new ActivationRegistrationFormNew(LicensingManager.AssemblyContext);
             if (DialogResult.OK == form.ShowDialog())
             {
                 EnableNavigation();
@@ -432,7 +432,7 @@ namespace TPS
 
         private void bbiCheckForUpdates_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            CalcTPS.Licensing.LicensingManager.CheckForUpdates(this, true);
+            LicensingManager.CheckForUpdates(this, true);
         }
 
         private void bbiCreateScenario_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

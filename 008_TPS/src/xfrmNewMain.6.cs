@@ -760,7 +760,7 @@ namespace TPS
                 TAM.Company_SettingTableAdapter.Update(TPSContext.TPSdata.Company_Setting);
                 TPSContext.TPSdata.Company_Setting.AcceptChanges();
 
-                UsageStatistics.EnterLogEntry(DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.CDACTIONPLANIMPORT);
+                UsageStatistics.EnterLogEntry(DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.ImportCompanyDocActionPlan);
             }
             catch (Exception)
             {
@@ -808,7 +808,7 @@ namespace TPS
                 TAM.Company_SettingTableAdapter.Update(TPSContext.TPSdata.Company_Setting);
                 TPSContext.TPSdata.Company_Setting.AcceptChanges();
 
-                UsageStatistics.EnterLogEntry(DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.CDDISCLAIMERIMPORT);
+                UsageStatistics.EnterLogEntry(DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.ImportCompanyDocDisclaimer);
             }
             catch (Exception)
             {

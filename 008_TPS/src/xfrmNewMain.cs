@@ -126,7 +126,7 @@ namespace TPS
         private BarButtonItem btnReleaseNotes;
         private BarButtonItem bbiActivateComponents;
         private BarButtonItem bbiCheckForUpdates;
-        private BarButtonItem bbiMoneyTreeHomePage;
+        private BarButtonItem bbiObreNoHomePage;
         private BarButtonItem bbiCustomerSupport;
         private BarButtonItem btnAboutTPS;
         private BarButtonItem btnSendScenario;

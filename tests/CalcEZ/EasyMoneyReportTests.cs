@@ -16,13 +16,14 @@ namespace Tests.CalcEZ
     public class EasyMoneyReportTests
     {
         private const string EasyMoneyExampleReport = "AA9D083E-FE7F-4B07-8819-21E0C24054B5";
+        private const string Advisor = "DEFAULTO-84B4-4D04-B874-0B6542E94D9F";
 
         [Fact]
         public void ExampleReportShowsCoverNamesAndTheComputedCashFlow()
         {
             TPSDataSet data = NewScenario();
             var defaults = new TPSDataSet();
-            var emc = new EasyMoneyCalc(ref data, "S1", "DEFAULTO-84B4-4D04-B874-0B6542E94D9F", ref defaults, null);
+            var emc = new EasyMoneyCalc(ref data, "S1", Advisor, ref defaults, null);
 
             emc.DoCalculations(false, false);
             var catalogue = new SSReportDataSet();
@@ -32,14 +33,50 @@ namespace Tests.CalcEZ
             emc.ShowTableOfContents = false;
             XtraReport report = spec.GenerateDocument(emc, false);
 
-            string text = string.Join(Environment.NewLine, report.Pages.Select(p => p.Text));
-            Assert.Contains("Ann", text);
-            Assert.Contains("Bob", text);
-            // The cash-flow page totals this year's income as the engine projected it.
-            var income = ((EZResults)emc.CalcResultObject.EngineResults).Cashflow.ReportInformation.IncomeYears[0];
-            decimal totalIncome = income.Sum(x => x.AnnualAmount);
-            Assert.True(totalIncome >= 120000m);
-            Assert.Contains(totalIncome.ToString("N0", CultureInfo.GetCultureInfo("en-US")), text);
+            var pages = report.Pages.Select(p => p.Text).ToList();
+            string cover = pages.First(p => p.Contains("Personal Financial Analysis"));
+            Assert.Contains("Ann and Bob Smith", cover);
+            // This year's spending on the cash-flow page: living expenses plus the income tax the
+            // engine worked out on the two salaries.
+            var cashflow = ((EZResults)emc.CalcResultObject.EngineResults).Cashflow.ReportInformation;
+            decimal spending = cashflow.ExpenseYears[0].Sum(x => x.AnnualAmount);
+            Assert.True(spending > 60000m);
+            string cashflowPage = pages.First(p => p.Contains("Total spending and savings")).Replace(",", "").Replace("$", "");
+            Assert.Contains(Math.Round(spending).ToString("0", CultureInfo.InvariantCulture), cashflowPage);
+        }
+
+        [Fact]
+        public void EachRentalPropertyGetsItsOwnRealEstatePages()
+        {
+            TPSDataSet data = NewScenario();
+            Add(data.Scenario_RealEstate, ("RealEstateID", "RE1"), ("ScenarioID", "S1"), ("PropertyName", "Lake house"));
+            Add(data.Scenario_RealEstate, ("RealEstateID", "RE2"), ("ScenarioID", "S1"), ("PropertyName", "Duplex"));
+            var defaults = new TPSDataSet();
+
+            var emc = new EasyMoneyCalc(ref data, "S1", Advisor, ref defaults, null);
+
+            Assert.Equal(typeof(rA53_EM_RealEstateAssumption).ToString(), emc.ReportAssemblyMap["REassum2"]);
+            // Page codes are looked up without regard to case.
+            Assert.Equal(typeof(rA56_EM_RealEstateIncomeAndExpense).ToString(), emc.ReportAssemblyMap["reincexp1"]);
+            Assert.False(emc.ReportAssemblyMap.ContainsKey("REassum3"));
+        }
+
+        [Fact]
+        public void PageTheSetDoesNotHoldIsLeftOutOfTheDocument()
+        {
+            TPSDataSet data = NewScenario();
+            var defaults = new TPSDataSet();
+            var emc = new EasyMoneyCalc(ref data, "S1", Advisor, ref defaults, null);
+            emc.DoCalculations(false, false);
+            var spec = new ReportSpec("HelpKeyword");
+            // "Arisk" names a risk page that no file of the set holds.
+            spec.ReportSpecPages.Add(new ReportSpecPage("", emc.ReportAssemblyMap["Arisk"], "Risk", "Arisk", ""));
+            spec.ReportSpecPages.Add(new ReportSpecPage("", emc.ReportAssemblyMap["Cover"], "Cover", "Cover", ""));
+            emc.ShowTableOfContents = false;
+
+            XtraReport report = spec.GenerateDocument(emc, false);
+
+            Assert.Contains("Ann and Bob Smith", Assert.Single(report.Pages).Text);
         }
 
         private static TPSDataSet NewScenario()
@@ -61,12 +98,18 @@ namespace Tests.CalcEZ
             Add(data.Scenario_RiskList, ("RiskListID", "R1"), ("ScenarioID", "S1"));
             Add(data.Scenario_EmployeeStockOptionList, ("ScenarioID", "S1"));
             // Salaries of both, a 401(k) of Ann's, and the household's living expenses.
-            Add(data.Scenario_Income, ("IncomeID", "INC1"), ("ScenarioID", "S1"), ("IncomeTypeCode", 0), ("PreRetiredAnnualAmt", 90000.0));
-            Add(data.Scenario_Income, ("IncomeID", "INC2"), ("ScenarioID", "S1"), ("IncomeTypeCode", 2), ("PreRetiredAnnualAmt", 30000.0));
+            Add(data.Scenario_Income, ("IncomeID", "INC1"), ("ScenarioID", "S1"), ("IncomeTypeCode", 0), ("PreRetiredAnnualAmt", 90000.0), ("PreRetiredCashFlowAmt", 90000.0));
+            Add(data.Scenario_Income, ("IncomeID", "INC2"), ("ScenarioID", "S1"), ("IncomeTypeCode", 2), ("PreRetiredAnnualAmt", 30000.0), ("PreRetiredCashFlowAmt", 30000.0));
             Add(data.Scenario_Asset, ("AssetID", "A1"), ("ScenarioID", "S1"), ("Name", "Ann 401(k)"), ("Quantity", 1.0), ("Price", 250000.0),
                 ("OwnerTypeCode", 1), ("AssetTypeCode", 6), ("QualifiedPlanTypeCode", 1));
             Add(data.Scenario_CashFlowItem, ("CashFlowItemID", "E1"), ("ScenarioID", "S1"), ("Name", "Living expenses"),
                 ("PreRetiredAnnualAmt", 60000.0), ("RetiredAnnualAmt", 50000.0), ("SurvivorPct", 75.0), ("DisabilityPct", 100.0));
+            // The scenario editor keeps two pension slots per individual and one itemized
+            // deduction row of each kind.
+            for (int slot = 0; slot < 4; slot++)
+                Add(data.Scenario_DefinedBenefitPlan, ("DefinedBenefitPlanID", "P" + slot), ("ScenarioID", "S1"), ("OwnerTypeCode", slot < 2 ? 1 : 2));
+            for (int type = 0; type <= 5; type++)
+                Add(data.Scenario_ItemizedDeduction, ("ItemizedDeductionID", type + 1), ("ScenarioID", "S1"), ("ItemizedDeductionTypeCode", type));
             return data;
         }
 

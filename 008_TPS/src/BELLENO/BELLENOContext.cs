@@ -8,6 +8,7 @@ using CalcTPS;
 using VistaDB.Provider;
 
 using TPS.Properties;
+using TPS.Dialogs;
 using DataModels.UtilityClasses.Database;
 using DevExpress.XtraEditors.DXErrorProvider;
 

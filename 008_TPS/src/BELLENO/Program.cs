@@ -187,7 +187,7 @@ static class Program
 					if (fLogin.ShowDialog() == DialogResult.OK)
 					{
 						splash.Close();
-						UsageStatistics.EnterLogEntry(DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.LoginSuccess);
+						UsageStatistics.EnterLogEntry(DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.ApplicationStart);
 						if (!fLogin.SecurityAnswerExists)
 						{
 							frmEnterSecurityQuestionAnswer dlgSecurityNextTimeUsername = new frmEnterSecurityQuestionAnswer();
@@ -211,7 +211,7 @@ static class Program
 				else
 				{
 					splash.Close();
-					UsageStatistics.EnterLogEntry(DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.LoginSuccess);
+					UsageStatistics.EnterLogEntry(DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.ApplicationStart);
 					if (!fLogin.SecurityAnswerExists)
 					{
 						frmEnterSecurityQuestionAnswer dlgSecurityNextTimeUsername = new frmEnterSecurityQuestionAnswer();
@@ -246,12 +246,14 @@ static class Program
 	private static void InitMainForm()
 	{
         ReportSupport.ReadReportDataSet();
+        ctlReportTemplates.LoadCustomReports(ReportSupport.ReportDataSet);
 		TPSContext.TPSdata = new TPSDataSet();
 	}
 
 	private static void InitMainFormFirstRun()
 	{
 		ReportSupport.ReadReportDataSet();
+		ctlReportTemplates.LoadCustomReports(ReportSupport.ReportDataSet);
     }
 }
 }

@@ -1,4 +1,6 @@
+using System.Data;
 using System.Data.Common;
+using System.Windows.Forms;
 
 namespace TPS
 {
@@ -62,6 +64,36 @@ namespace TPS
                 parameter.ParameterName = (string)namesAndValues[i];
                 parameter.Value = namesAndValues[i + 1] ?? System.DBNull.Value;
                 command.Parameters.Add(parameter);
+            }
+        }
+
+        /// <summary>
+        /// Binds a look-up editor to a table so that its value may also be empty: the editor lists
+        /// the table's rows by displayMember and stores valueMember, and an empty choice shows as blank.
+        /// </summary>
+        public static void BindComboToNullableValues(DevExpress.XtraEditors.LookUpEdit lookUp, DataTable table, string displayMember, string valueMember)
+        {
+            lookUp.Properties.DataSource = table;
+            lookUp.Properties.DisplayMember = displayMember;
+            lookUp.Properties.ValueMember = valueMember;
+            lookUp.Properties.NullText = "";
+            lookUp.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
+        }
+
+        /// <summary>Messages of the stock price update.</summary>
+        public static class StockUpdater
+        {
+            /// <summary>
+            /// Tells the user which symbols got no price (a comma-separated list, possibly ending in
+            /// ", "); says nothing when the list is empty.
+            /// </summary>
+            public static void StockUpdateErrorMessage(string symbols)
+            {
+                string list = (symbols ?? "").Trim().TrimEnd(',');
+                if (list.Length == 0)
+                    return;
+                MessageBox.Show("No current price was found for: " + list + "." + System.Environment.NewLine +
+                    "Their values were left unchanged.", "Update Stock Prices", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
     }

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Security.Permissions;
 using System.Diagnostics;
+using System.Data;
 using System.Data.Common;
 using System.Reflection;
 using DataModels.UtilityClasses;
@@ -343,7 +344,7 @@ namespace TPS.Dialogs
                             TPS.Properties.Settings.Default.CurrentDatabase = this.lstViewDBLocation.SelectedItems[0].Text.ToString();
                             TPS.Properties.Settings.Default.Save();
                             DBChanged = true;
-                            UsageStatistics.EnterLogEntry(UsageStatisticsTopic.OpenChangeDatabase);
+                            UsageStatistics.EnterLogEntry(UsageStatisticsTopic.ConnectToDifferentDatabase);
                             ReloadApp.ReLoadApplication();//ReLoad
                             this.DialogResult = DialogResult.OK;
                             Cursor.Current = System.Windows.Forms.Cursors.Default;
@@ -421,7 +422,7 @@ namespace TPS.Dialogs
                             }
                             TPS.Properties.Settings.Default.CurrentDatabase = this.lstViewDBLocation.SelectedItems[0].Text.ToString();
                             TPS.Properties.Settings.Default.Save();
-                            UsageStatistics.EnterLogEntry(UsageStatisticsTopic.OpenChangeDatabase);
+                            UsageStatistics.EnterLogEntry(UsageStatisticsTopic.ConnectToDifferentDatabase);
                             DBChanged = true;
                             // The connection is reloaded before the insert runs, and the
                             // application is reloaded only after the insert and the default client
@@ -811,7 +812,7 @@ namespace TPS.Dialogs
                             MessageBox.Show("Database created successfully.", "Database Created", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             fs.Close();
 
-                            UsageStatistics.EnterLogEntry(UsageStatisticsTopic.CreateNewDatabase);
+                            UsageStatistics.EnterLogEntry(UsageStatisticsTopic.CreateDatabase);
                             
                             ListViewItem item = lstViewDBLocation.Items.Add(dbFile);
                             item.Selected = true;

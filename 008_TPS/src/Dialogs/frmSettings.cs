@@ -110,7 +110,7 @@ namespace TPS.Dialogs
             _controlHelp.SetHelpNavigator(this, HelpNavigator.Topic);
             // init controls
             AccountTypesControl = new ctlSettings_AccountTypes();
-            LoadNavBarItem(nbgSettings, btnSC_AccountTypes, AccountTypesControl, "Account Types", "HelpTopics\\Settings\\accountTypes.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.AccountTypes);
+            LoadNavBarItem(nbgSettings, btnSC_AccountTypes, AccountTypesControl, "Account Types", "HelpTopics\\Settings\\accountTypes.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.SettingsAccountTypes);
 
             if (CustomizationManager.CustomTypeCode == CustomizationManager.CustomCustomerTypeCode.Fenrotix)
             {
@@ -123,53 +123,53 @@ namespace TPS.Dialogs
             else
             {
                 AssetAllocationControl = new ctlSettings_AssetAllocation();
-                LoadNavBarItem(nbgSettings, btnSC_AssetClassAllocation, AssetAllocationControl, "Asset Class Allocation", "HelpTopics\\Settings\\assetClassAllocation.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.AssetClassAllocation);
+                LoadNavBarItem(nbgSettings, btnSC_AssetClassAllocation, AssetAllocationControl, "Asset Class Allocation", "HelpTopics\\Settings\\assetClassAllocation.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.SettingsAssetAllocation);
 
                 AssetClassesControl = new ctlSettings_AssetClasses();
-                LoadNavBarItem(nbgSettings, btnSC_AssetClasses, AssetClassesControl, "Asset Classes", "HelpTopics\\Settings\\assetClasses.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.AssetClasses);
+                LoadNavBarItem(nbgSettings, btnSC_AssetClasses, AssetClassesControl, "Asset Classes", "HelpTopics\\Settings\\assetClasses.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.SettingsAssetClasses);
             }
 
             AssetsControl = new ctlSettings_Assets();
-            LoadNavBarItem(nbgSettings, btnSC_Assets, AssetsControl, "Assets", "HelpTopics\\Settings\\assets.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.Assets);
+            LoadNavBarItem(nbgSettings, btnSC_Assets, AssetsControl, "Assets", "HelpTopics\\Settings\\assets.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.SettingsAssets);
 
             RiskNamesControl = new ctlSettings_RiskLevelNames();
-            LoadNavBarItem(nbgSettings, btnSC_RiskNames, RiskNamesControl, "Risk Level Names", "HelpTopics\\Settings\\riskLevelNames.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.RiskLevelNames);
+            LoadNavBarItem(nbgSettings, btnSC_RiskNames, RiskNamesControl, "Risk Level Names", "HelpTopics\\Settings\\riskLevelNames.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.SettingsRiskNames);
 
             PersonalExpensesControl = new ctlSettings_PersonalExpenses();
-            LoadNavBarItem(nbgSettings, btnSC_PersonalExpenses, PersonalExpensesControl, "Personal Expenses", "HelpTopics\\Settings\\personalExpenses.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.PersonalExpenses);
+            LoadNavBarItem(nbgSettings, btnSC_PersonalExpenses, PersonalExpensesControl, "Personal Expenses", "HelpTopics\\Settings\\personalExpenses.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.SettingsPersonalExpenses);
 
             CompanyInfoControl = new ctlSettings_CompanyInfo();
-            LoadNavBarItem(nbgSettings, btnSC_Company, CompanyInfoControl, "Company Information", "HelpTopics\\Settings\\company.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.Company);
+            LoadNavBarItem(nbgSettings, btnSC_Company, CompanyInfoControl, "Company Information", "HelpTopics\\Settings\\company.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.SettingsCompanyInfo);
 
             CoverPageControl = new ctlSettings_CoverPage();
-            LoadNavBarItem(nbgSettings, btnSC_CoverPage, CoverPageControl, "Cover Page Logo/Title", "HelpTopics\\Settings\\coverPageLogo.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.CoverPageLogo);
+            LoadNavBarItem(nbgSettings, btnSC_CoverPage, CoverPageControl, "Cover Page Logo/Title", "HelpTopics\\Settings\\coverPageLogo.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.SettingsCoverPage);
 
             CityStateControl = new ctlSettings_CityState();
-            LoadNavBarItem(nbgSettings, btnSC_CityState, CityStateControl, "City/State", "HelpTopics\\Settings\\CityState.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.CityState);
+            LoadNavBarItem(nbgSettings, btnSC_CityState, CityStateControl, "City/State", "HelpTopics\\Settings\\CityState.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.SettingsCityState);
 
             DependentsControl = new ctlSettings_Dependents();
-            LoadNavBarItem(nbgSettings, btnSC_Dependents, DependentsControl, "Dependents", "HelpTopics\\Settings\\dependents.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.Dependents);
+            LoadNavBarItem(nbgSettings, btnSC_Dependents, DependentsControl, "Dependents", "HelpTopics\\Settings\\dependents.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.SettingsDependents);
 
             ReportDefaultsControl = new ctlSettings_ReportDefaults();
-            LoadNavBarItem(nbgSettings, btnSC_ReportDefaults, ReportDefaultsControl, "Report Settings", "HelpTopics\\Settings\\reports.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.ReportDefaults);
+            LoadNavBarItem(nbgSettings, btnSC_ReportDefaults, ReportDefaultsControl, "Report Settings", "HelpTopics\\Settings\\reports.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.SettingsReportDefaults);
 
             ReportTemplatesControl = new ctlSettings_ReportTemplates();
-            LoadNavBarItem(nbgSettings, btnSC_ReportTemplates, ReportTemplatesControl, "Report Templates", "HelpTopics\\Settings\\reportTemplates.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.ReportTemplates);
+            LoadNavBarItem(nbgSettings, btnSC_ReportTemplates, ReportTemplatesControl, "Report Templates", "HelpTopics\\Settings\\reportTemplates.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.SettingsReportTemplates);
 
             EasyMoneyRatesControl = new ctlSettings_EasyMoneyRates();
-            LoadNavBarItem(nbgSettings, btnSC_EasyMoneyRates, EasyMoneyRatesControl, "Aspire Rates", "HelpTopics\\Settings\\easyMoneyRates.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.ManagedMoneyRates);
+            LoadNavBarItem(nbgSettings, btnSC_EasyMoneyRates, EasyMoneyRatesControl, "Aspire Rates", "HelpTopics\\Settings\\easyMoneyRates.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.SettingsEasyMoneyRates);
 
             DialogsControl = new ctlSettings_Dialogs();
-            LoadNavBarItem(nbgSettings, btnSC_Dialogs, DialogsControl, "Dialogs", "HelpTopics\\Settings\\Dialog.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.Dialogs);
+            LoadNavBarItem(nbgSettings, btnSC_Dialogs, DialogsControl, "Dialogs", "HelpTopics\\Settings\\Dialog.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.SettingsDialogs);
 
             ScenarioDefaultsControl = new ctlSettings_Scenario();
-            LoadNavBarItem(nbgSettings, btnSC_Scenario, ScenarioDefaultsControl, "Scenario Defaults", "HelpTopics\\Settings\\scenario.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.ScenarioDefaults);
+            LoadNavBarItem(nbgSettings, btnSC_Scenario, ScenarioDefaultsControl, "Scenario Defaults", "HelpTopics\\Settings\\scenario.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.SettingsScenarioDefaults);
 
             StateTaxControl = new ctlSettings_StateTax();
-            LoadNavBarItem(nbgSettings, btnSC_StateTax, StateTaxControl, "State Tax", "HelpTopics\\Settings\\stateTax.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.StateTax);
+            LoadNavBarItem(nbgSettings, btnSC_StateTax, StateTaxControl, "State Tax", "HelpTopics\\Settings\\stateTax.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.SettingsStateTax);
 
             SurvivorControl = new ctlSettings_Survivor();
-            LoadNavBarItem(nbgSettings, btnSC_Survivor, SurvivorControl, "Survivor", "HelpTopics\\Settings\\survivor.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.Survivor);
+            LoadNavBarItem(nbgSettings, btnSC_Survivor, SurvivorControl, "Survivor", "HelpTopics\\Settings\\survivor.htm", DataModels.UtilityClasses.ReferenceData.UsageStatisticsTopic.SettingsSurvivor);
 
             // Select the first one
             NavBar.ActiveGroup = nbgSettings;

@@ -72,7 +72,7 @@ namespace TPS.Dialogs
         private void rbEstimateFromSalary_CheckedChanged(object sender, EventArgs e)
         {
             SetBold(rbEstimateFromSalary, lblEstimateFromSalary);
-            SetEstimationChoice(rbEstimateFromSalary, CalcEngine.PreCalculations.PIACalcs.EstimationChoice.SalaryEstimation);
+            SetEstimationChoice(rbEstimateFromSalary, CalcEngine.PreCalculations.PIACalcs.EstimationChoice.EarnedIncome);
         }
 
         private void SetEstimationChoice(RadioButton rb, CalcEngine.PreCalculations.PIACalcs.EstimationChoice estimationChoice)
@@ -159,7 +159,7 @@ namespace TPS.Dialogs
         private void rbEnterDirectly_CheckedChanged(object sender, EventArgs e)
         {
             SetBold(rbEnterDirectly, fcEnterDirectly);
-            SetEstimationChoice(rbEnterDirectly, CalcEngine.PreCalculations.PIACalcs.EstimationChoice.Manual);
+            SetEstimationChoice(rbEnterDirectly, CalcEngine.PreCalculations.PIACalcs.EstimationChoice.Entered);
         }
 
         private void SetBold(RadioButton rb, Control label)
@@ -212,9 +212,9 @@ namespace TPS.Dialogs
             // Setting Checked raises the handlers, which apply bold and update _estimationChoice.
             // Rows must already exist here so the age-change handler can bold the stored id. A
             // stored choice matching none of the three leaves every option unchecked.
-            rbEstimateFromSalary.Checked = EstimationChoice == (int)CalcEngine.PreCalculations.PIACalcs.EstimationChoice.SalaryEstimation;
+            rbEstimateFromSalary.Checked = EstimationChoice == (int)CalcEngine.PreCalculations.PIACalcs.EstimationChoice.EarnedIncome;
             rbEstimateFromAgeChanges.Checked = EstimationChoice == (int)CalcEngine.PreCalculations.PIACalcs.EstimationChoice.AgeChange;
-            rbEnterDirectly.Checked = EstimationChoice == (int)CalcEngine.PreCalculations.PIACalcs.EstimationChoice.Manual;
+            rbEnterDirectly.Checked = EstimationChoice == (int)CalcEngine.PreCalculations.PIACalcs.EstimationChoice.Entered;
         }
 
         private double GetInflatedBenefit(Scenario_IncomeAgeChangeRow ageChange)

@@ -25,7 +25,7 @@ namespace TPS.Conversion
                 Columns.Add("SectionName", typeof(string));
                 Columns.Add("GroupName", typeof(string));
                 Columns.Add("GroupID", typeof(string));
-                Columns.Add("ScenarioID", typeof(int));
+                Columns.Add("ScenarioID", typeof(string));
                 Columns.Add("ClientID", typeof(string));
                 Columns.Add("ErrorDateTime", typeof(DateTime));
                 Columns.Add("ErrorMessage", typeof(string));
@@ -64,7 +64,7 @@ namespace TPS.Conversion
 
             public string GroupName { get => (string)this["GroupName"]; set => this["GroupName"] = value; }
 
-            public int ScenarioID { get => (int)this["ScenarioID"]; set => this["ScenarioID"] = value; }
+            public string ScenarioID { get => (string)this["ScenarioID"]; set => this["ScenarioID"] = value; }
 
             public string SectionName { get => (string)this["SectionName"]; set => this["SectionName"] = value; }
         }

@@ -916,7 +916,7 @@ namespace TPS.Conversion
             {
                 TableName = "DependantChild";
                 Columns.Add("Name", typeof(string));
-                Columns.Add("Age", typeof(sbyte));
+                Columns.Add("Age", typeof(int));
                 Columns.Add("AnnualAdditions", typeof(decimal));
                 Columns.Add("AnnualEducationCost", typeof(decimal));
                 Columns.Add("CollegeSavingsAmount", typeof(decimal));
@@ -945,7 +945,7 @@ namespace TPS.Conversion
             {
             }
 
-            public sbyte Age { get => (sbyte)this["Age"]; set => this["Age"] = value; }
+            public int Age { get => (int)this["Age"]; set => this["Age"] = value; }
 
             public decimal AnnualAdditions { get => (decimal)this["AnnualAdditions"]; set => this["AnnualAdditions"] = value; }
 

@@ -1614,6 +1614,9 @@ namespace TPS.Conversion
             {
                 TableName = "RetirementAccounts";
                 Columns.Add("ID", typeof(int));
+                Columns.Add("Value", typeof(decimal));
+                Columns.Add("PersonalAdditions", typeof(decimal));
+                Columns.Add("EmployerContributions", typeof(decimal));
             }
 
             public int Count => Rows.Count;
@@ -1637,7 +1640,19 @@ namespace TPS.Conversion
             {
             }
 
+            public decimal EmployerContributions { get => (decimal)this["EmployerContributions"]; set => this["EmployerContributions"] = value; }
+
             public int ID { get => (int)this["ID"]; set => this["ID"] = value; }
+
+            public decimal PersonalAdditions { get => (decimal)this["PersonalAdditions"]; set => this["PersonalAdditions"] = value; }
+
+            public decimal Value { get => (decimal)this["Value"]; set => this["Value"] = value; }
+
+            public bool IsEmployerContributionsNull() => IsNull("EmployerContributions");
+
+            public bool IsPersonalAdditionsNull() => IsNull("PersonalAdditions");
+
+            public bool IsValueNull() => IsNull("Value");
         }
 
         public class AdvisorDataTable : TypedTableBase<AdvisorRow>

@@ -185,6 +185,79 @@ namespace TPS.Conversion
                 TableName = "Scenario";
                 Columns.Add("id", typeof(string));
                 Columns.Add("Name", typeof(string));
+                Columns.Add("contactRefId", typeof(string));
+                Columns.Add("Indiv1RetirementAge", typeof(string));
+                Columns.Add("Indiv1FinalExpenseAmt", typeof(double));
+                Columns.Add("Indiv1AltLifeExpectancy", typeof(string));
+                Columns.Add("Indiv1EmergencyFundAmt", typeof(double));
+                Columns.Add("Indiv1OtherSurvivorAmt", typeof(double));
+                Columns.Add("Indiv1CapitalToRetainAtLifeExpectancyAmt", typeof(double));
+                Columns.Add("Indiv1EarnedIncomeTaxRate", typeof(double));
+                Columns.Add("Indiv1DeferRmdStartAge", typeof(string));
+                Columns.Add("Indiv2RetirementAge", typeof(string));
+                Columns.Add("Indiv2FinalExpenseAmt", typeof(double));
+                Columns.Add("Indiv2AltLifeExpectancy", typeof(string));
+                Columns.Add("Indiv2EmergencyFundAmt", typeof(double));
+                Columns.Add("Indiv2OtherSurvivorAmt", typeof(double));
+                Columns.Add("Indiv2CapitalToRetainAtLifeExpectancyAmt", typeof(double));
+                Columns.Add("Indiv2EarnedIncomeTaxRate", typeof(double));
+                Columns.Add("Indiv2DeferRmdStartAge", typeof(string));
+                Columns.Add("preparedByRefId", typeof(string));
+                Columns.Add("CoverName", typeof(string));
+                Columns.Add("CoverDate", typeof(DateTime));
+                Columns.Add("Footnote", typeof(string));
+                Columns.Add("FirstDeathEstateAdminRate", typeof(double));
+                Columns.Add("SecondDeathEstateAdminRate", typeof(double));
+                Columns.Add("UseFinancialGoalsInRetirement", typeof(bool));
+                Columns.Add("FinancialGoalRate", typeof(double));
+                Columns.Add("NetPresentValueDiscountRate", typeof(double));
+                Columns.Add("IncreaseRateForPersonalAdditions", typeof(double));
+                Columns.Add("IncreaseRateForNeededAdditions", typeof(double));
+                Columns.Add("IncludeAuditTrailNotesOnReports", typeof(bool));
+                Columns.Add("ContinueIndiv2IncomePastIndiv1RetirementIfStillWorking", typeof(bool));
+                Columns.Add("MaximizeIRAContributions", typeof(bool));
+                Columns.Add("UnifiedCreditTrustIllustratesJointProperty", typeof(bool));
+                Columns.Add("UnifiedCreditTrustFundedByLifeInsurance", typeof(bool));
+                Columns.Add("UnifiedCreditTrustFundedByRetirementAccts", typeof(bool));
+                Columns.Add("IncludeRetirementOnMixPyramidLiquidityReports", typeof(bool));
+                Columns.Add("PreRetiredInflationRate", typeof(double));
+                Columns.Add("RetiredInflationRate", typeof(double));
+                Columns.Add("StandardDeviationOfPortfolioRate", typeof(double));
+                Columns.Add("StandardDeviationOfPreRetiredInflationRate", typeof(double));
+                Columns.Add("ShowOtherSurvivorAmtOnEstateRpt", typeof(bool));
+                Columns.Add("QualifiedPlanIncomeTaxRate", typeof(double));
+                Columns.Add("AssetDetailSortReportStyleCode", typeof(string));
+                Columns.Add("CashFlowReportStyle", typeof(string));
+                Columns.Add("MonteCarloDistributionReportStyle", typeof(string));
+                Columns.Add("NetWorthReportStyle", typeof(string));
+                Columns.Add("TaxFavorInitialInvestmentAmt", typeof(double));
+                Columns.Add("TaxFavorAnnualAdditionAmt", typeof(double));
+                Columns.Add("TaxFavorTaxableRate", typeof(double));
+                Columns.Add("TaxFavorTaxDeferredRate", typeof(double));
+                Columns.Add("TaxFavorTaxFreeRate", typeof(double));
+                Columns.Add("TaxFavorTaxDeductableRate", typeof(double));
+                Columns.Add("TaxFavorCapitalGainRate", typeof(double));
+                Columns.Add("MonthlyAccumulationLowRate", typeof(double));
+                Columns.Add("MonthlyAccumulationMediumRate", typeof(double));
+                Columns.Add("MonthlyAccumulationHighRate", typeof(double));
+                Columns.Add("ReportCoverLine1", typeof(string));
+                Columns.Add("ReportCoverLine2", typeof(string));
+                Columns.Add("ReportCoverLine3", typeof(string));
+                Columns.Add("ReportCoverLine4", typeof(string));
+                Columns.Add("ReportCoverLine5", typeof(string));
+                Columns.Add("ReportCoverLine6", typeof(string));
+                Columns.Add("NetWorthRptsAllowTaxLiability", typeof(bool));
+                Columns.Add("DrawAssetsEachYear", typeof(bool));
+                Columns.Add("DrawAssetsEachYearPct", typeof(double));
+                Columns.Add("EstateExemptionUsedAmt", typeof(double));
+                Columns.Add("ReportHAlignStyleCode", typeof(string));
+                Columns.Add("ReportCoverHAlignStyleCode", typeof(string));
+                Columns.Add("ReportDividerHAlignStyleCode", typeof(string));
+                Columns.Add("ShowNameOnReports", typeof(bool));
+                Columns.Add("ShowSocSecNumbersOnReports", typeof(bool));
+                Columns.Add("EasyMoneyReportTitle", typeof(string));
+                Columns.Add("GoldenYearsReportTitle", typeof(string));
+                Columns.Add("UseFatTails", typeof(bool));
             }
 
             public int Count => Rows.Count;
@@ -218,6 +291,14 @@ namespace TPS.Conversion
             public DefinedBenefitPlanDataTable()
             {
                 TableName = "DefinedBenefitPlan";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("OwnerTypeCode", typeof(int));
+                Columns.Add("id", typeof(string));
+                Columns.Add("Name", typeof(string));
+                Columns.Add("SurvivorPct", typeof(double));
+                Columns.Add("StateTaxExempt", typeof(bool));
+                Columns.Add("CurrentMonthlySurvivorAmt", typeof(double));
+                Columns.Add("TaxablePct", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -247,6 +328,12 @@ namespace TPS.Conversion
             public DefinedBenefitPlanAgeChangeDataTable()
             {
                 TableName = "DefinedBenefitPlanAgeChange";
+                Columns.Add("definedBenefitPlanRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("StartAge", typeof(int));
+                Columns.Add("MonthlyAmt", typeof(double));
+                Columns.Add("IncreaseRate", typeof(double));
+                Columns.Add("IncreaseAmt", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -276,6 +363,14 @@ namespace TPS.Conversion
             public CashFlowDataTable()
             {
                 TableName = "CashFlow";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("IgnorePreRetirementCashFlow", typeof(bool));
+                Columns.Add("IgnorePreRetirementCashFlowRate", typeof(double));
+                Columns.Add("SurvivorPct", typeof(double));
+                Columns.Add("DisabilityPct", typeof(double));
+                Columns.Add("MinCashAcctBal", typeof(double));
+                Columns.Add("MinCashAcctBalRate", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -305,6 +400,12 @@ namespace TPS.Conversion
             public DependantsDataTable()
             {
                 TableName = "Dependants";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("EducationCostParentPct", typeof(double));
+                Columns.Add("EducationAfterTaxEarningRate", typeof(double));
+                Columns.Add("EducationExpenseInflationRate", typeof(double));
+                Columns.Add("EducationDeductedFromRetirement", typeof(bool));
             }
 
             public int Count => Rows.Count;
@@ -334,6 +435,20 @@ namespace TPS.Conversion
             public DependantDataTable()
             {
                 TableName = "Dependant";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("FirstName", typeof(string));
+                Columns.Add("MiddleName", typeof(string));
+                Columns.Add("LastName", typeof(string));
+                Columns.Add("Birthdate", typeof(DateTime));
+                Columns.Add("id", typeof(string));
+                Columns.Add("CollegeTypeCode", typeof(int));
+                Columns.Add("EducationCostParentPct", typeof(double));
+                Columns.Add("FirstYearOfCollege", typeof(int));
+                Columns.Add("NumberOfCollegeYears", typeof(int));
+                Columns.Add("AnnualCollegeCost", typeof(double));
+                Columns.Add("AvailableFunds", typeof(double));
+                Columns.Add("MonthlyAdditions", typeof(double));
+                Columns.Add("DependantTillAge", typeof(int));
             }
 
             public int Count => Rows.Count;
@@ -363,6 +478,58 @@ namespace TPS.Conversion
             public ElderlyTaxPlanCalcDataTable()
             {
                 TableName = "ElderlyTaxPlanCalc";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("ReinvestmentRate", typeof(double));
+                Columns.Add("StateTaxRate", typeof(double));
+                Columns.Add("StateTaxMethod", typeof(int));
+                Columns.Add("TaxBreakpointIndexRate", typeof(double));
+                Columns.Add("CurrentTaxableBalance", typeof(double));
+                Columns.Add("CurrentTaxableTaxableRate", typeof(double));
+                Columns.Add("CurrentTaxableSpendableRate", typeof(double));
+                Columns.Add("CurrentTaxableGrowthRate", typeof(double));
+                Columns.Add("CurrentTaxDeferredBalance", typeof(double));
+                Columns.Add("CurrentTaxDeferredTaxableRate", typeof(double));
+                Columns.Add("CurrentTaxDeferredSpendableRate", typeof(double));
+                Columns.Add("CurrentTaxDeferredGrowthRate", typeof(double));
+                Columns.Add("CurrentTaxFreeBalance", typeof(double));
+                Columns.Add("CurrentTaxFreeSpendableRate", typeof(double));
+                Columns.Add("CurrentTaxFreeGrowthRate", typeof(double));
+                Columns.Add("CurrentEquityBalance", typeof(double));
+                Columns.Add("CurrentEquityTaxableRate", typeof(double));
+                Columns.Add("CurrentEquitySpendableRate", typeof(double));
+                Columns.Add("CurrentEquityGrowthRate", typeof(double));
+                Columns.Add("CurrentOtherBalance", typeof(double));
+                Columns.Add("CurrentOtherTaxableRate", typeof(double));
+                Columns.Add("CurrentOtherSpendableRate", typeof(double));
+                Columns.Add("CurrentOtherGrowthRate", typeof(double));
+                Columns.Add("CurrentRetireAcctBalance", typeof(double));
+                Columns.Add("CurrentRetireAcctTaxableRate", typeof(double));
+                Columns.Add("CurrentRetireAcctSpendableRate", typeof(double));
+                Columns.Add("CurrentRetireAcctGrowthRate", typeof(double));
+                Columns.Add("RevisedTaxableBalance", typeof(double));
+                Columns.Add("RevisedTaxableTaxableRate", typeof(double));
+                Columns.Add("RevisedTaxableSpendableRate", typeof(double));
+                Columns.Add("RevisedTaxableGrowthRate", typeof(double));
+                Columns.Add("RevisedTaxDeferredBalance", typeof(double));
+                Columns.Add("RevisedTaxDeferredTaxableRate", typeof(double));
+                Columns.Add("RevisedTaxDeferredSpendableRate", typeof(double));
+                Columns.Add("RevisedTaxDeferredGrowthRate", typeof(double));
+                Columns.Add("RevisedTaxFreeBalance", typeof(double));
+                Columns.Add("RevisedTaxFreeSpendableRate", typeof(double));
+                Columns.Add("RevisedTaxFreeGrowthRate", typeof(double));
+                Columns.Add("RevisedEquityBalance", typeof(double));
+                Columns.Add("RevisedEquityTaxableRate", typeof(double));
+                Columns.Add("RevisedEquitySpendableRate", typeof(double));
+                Columns.Add("RevisedEquityGrowthRate", typeof(double));
+                Columns.Add("RevisedOtherBalance", typeof(double));
+                Columns.Add("RevisedOtherTaxableRate", typeof(double));
+                Columns.Add("RevisedOtherSpendableRate", typeof(double));
+                Columns.Add("RevisedOtherGrowthRate", typeof(double));
+                Columns.Add("RevisedRetireAcctBalance", typeof(double));
+                Columns.Add("RevisedRetireAcctTaxableRate", typeof(double));
+                Columns.Add("RevisedRetireAcctSpendableRate", typeof(double));
+                Columns.Add("RevisedRetireAcctGrowthRate", typeof(double));
+                Columns.Add("SunsetIncomeTaxTakesEffectPre2001AndAfter2011", typeof(bool));
             }
 
             public int Count => Rows.Count;
@@ -392,6 +559,18 @@ namespace TPS.Conversion
             public CashFlowItemDataTable()
             {
                 TableName = "CashFlowItem";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("ListOrder", typeof(int));
+                Columns.Add("Name", typeof(string));
+                Columns.Add("PreRetiredMonthlyAmt", typeof(double));
+                Columns.Add("PreRetiredAnnualAmt", typeof(double));
+                Columns.Add("PreRetiredIncreaseRate", typeof(double));
+                Columns.Add("RetiredMonthlyAmt", typeof(double));
+                Columns.Add("RetiredAnnualAmt", typeof(double));
+                Columns.Add("RetiredIncreaseRate", typeof(double));
+                Columns.Add("DisabilityPct", typeof(double));
+                Columns.Add("SurvivorPct", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -421,6 +600,12 @@ namespace TPS.Conversion
             public CashFlowItemAgeChangeDataTable()
             {
                 TableName = "CashFlowItemAgeChange";
+                Columns.Add("cashFlowItemRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("StartAge", typeof(int));
+                Columns.Add("MonthlyAmt", typeof(double));
+                Columns.Add("AnnualAmt", typeof(double));
+                Columns.Add("IncreaseRate", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -450,6 +635,13 @@ namespace TPS.Conversion
             public RealEstateExpensesDataTable()
             {
                 TableName = "RealEstateExpenses";
+                Columns.Add("realEstateId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("ExpenseType", typeof(string));
+                Columns.Add("ExpenseName", typeof(string));
+                Columns.Add("AnnualAmount", typeof(double));
+                Columns.Add("MonthlyAmount", typeof(double));
+                Columns.Add("IncreaseRate", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -479,6 +671,12 @@ namespace TPS.Conversion
             public RealEstateExpensesAgeChangeDataTable()
             {
                 TableName = "RealEstateExpensesAgeChange";
+                Columns.Add("expenseId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("Age", typeof(string));
+                Columns.Add("AnnualAmount", typeof(double));
+                Columns.Add("MonthlyAmount", typeof(double));
+                Columns.Add("IncreaseRate", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -508,6 +706,14 @@ namespace TPS.Conversion
             public RealEstateMortgageDataTable()
             {
                 TableName = "RealEstateMortgage";
+                Columns.Add("realEstateId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("Amount", typeof(double));
+                Columns.Add("MortgageNumber", typeof(string));
+                Columns.Add("Balance", typeof(double));
+                Columns.Add("InterestRate", typeof(double));
+                Columns.Add("MonthlyPayment", typeof(double));
+                Columns.Add("DateOpened", typeof(DateTime));
             }
 
             public int Count => Rows.Count;
@@ -537,6 +743,13 @@ namespace TPS.Conversion
             public RealEstateMortgageAgeChangeDataTable()
             {
                 TableName = "RealEstateMortgageAgeChange";
+                Columns.Add("mortgageId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("Age", typeof(string));
+                Columns.Add("MortgageNumber", typeof(string));
+                Columns.Add("Balance", typeof(double));
+                Columns.Add("InterestRate", typeof(double));
+                Columns.Add("MonthlyPayment", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -566,6 +779,30 @@ namespace TPS.Conversion
             public RealEstateDataTable()
             {
                 TableName = "RealEstate";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("PropertyNumber", typeof(string));
+                Columns.Add("PropertyName", typeof(string));
+                Columns.Add("PurchasePrice", typeof(double));
+                Columns.Add("DownPayment", typeof(double));
+                Columns.Add("YearPurchased", typeof(string));
+                Columns.Add("CurrentMktValue", typeof(double));
+                Columns.Add("AppreciationRate", typeof(double));
+                Columns.Add("AdjustedCostBasis", typeof(double));
+                Columns.Add("RentYr", typeof(decimal));
+                Columns.Add("RentIncRate", typeof(double));
+                Columns.Add("OtherIncYr", typeof(decimal));
+                Columns.Add("OtherIncomeIncRate", typeof(double));
+                Columns.Add("DepreciationMethod", typeof(string));
+                Columns.Add("DepreciationPerYear", typeof(string));
+                Columns.Add("ClientAgeAtSale", typeof(string));
+                Columns.Add("DepreciationYearsRemaining", typeof(string));
+                Columns.Add("SalesCost", typeof(double));
+                Columns.Add("City", typeof(string));
+                Columns.Add("State", typeof(string));
+                Columns.Add("VacancyRate", typeof(double));
+                Columns.Add("OwnerTypeCode", typeof(int));
+                Columns.Add("ReInvestPreRetRentIncome", typeof(bool));
             }
 
             public int Count => Rows.Count;
@@ -595,6 +832,14 @@ namespace TPS.Conversion
             public RealEstateCapitalImprovementsDataTable()
             {
                 TableName = "RealEstateCapitalImprovements";
+                Columns.Add("realEstateId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("ImprovementNumber", typeof(string));
+                Columns.Add("ImprovementName", typeof(string));
+                Columns.Add("AnnualAmount", typeof(double));
+                Columns.Add("IncreaseRate", typeof(double));
+                Columns.Add("DepreciationYearsRemaining", typeof(string));
+                Columns.Add("Indiv1Age", typeof(string));
             }
 
             public int Count => Rows.Count;
@@ -624,6 +869,19 @@ namespace TPS.Conversion
             public DefaultAssetClassDataTable()
             {
                 TableName = "DefaultAssetClass";
+                Columns.Add("Name", typeof(string));
+                Columns.Add("Abbreviation", typeof(string));
+                Columns.Add("ListOrder", typeof(string));
+                Columns.Add("InterestRate", typeof(string));
+                Columns.Add("DividendRate", typeof(string));
+                Columns.Add("CapitalGainRate", typeof(string));
+                Columns.Add("AppreciationRate", typeof(string));
+                Columns.Add("ProposedAllocationPct", typeof(string));
+                Columns.Add("Risk1Pct", typeof(string));
+                Columns.Add("Risk2Pct", typeof(string));
+                Columns.Add("Risk3Pct", typeof(string));
+                Columns.Add("Risk4Pct", typeof(string));
+                Columns.Add("Risk5Pct", typeof(string));
             }
 
             public int Count => Rows.Count;
@@ -688,6 +946,8 @@ namespace TPS.Conversion
             public DefaultCashFlowItemDataTable()
             {
                 TableName = "DefaultCashFlowItem";
+                Columns.Add("Name", typeof(string));
+                Columns.Add("ListOrder", typeof(int));
             }
 
             public int Count => Rows.Count;
@@ -717,6 +977,18 @@ namespace TPS.Conversion
             public RealEstateAgeChangeDataTable()
             {
                 TableName = "RealEstateAgeChange";
+                Columns.Add("realEstateId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("PropertyNumber", typeof(string));
+                Columns.Add("Vacancy", typeof(bool));
+                Columns.Add("age", typeof(string));
+                Columns.Add("CurrentMktValue", typeof(double));
+                Columns.Add("AppreciationRate", typeof(double));
+                Columns.Add("AdjustedCostBasis", typeof(double));
+                Columns.Add("RentYr", typeof(string));
+                Columns.Add("RentIncRate", typeof(double));
+                Columns.Add("OtherIncYr", typeof(string));
+                Columns.Add("OtherIncomeIncRate", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -746,6 +1018,8 @@ namespace TPS.Conversion
             public DefaultTaxDataDataTable()
             {
                 TableName = "DefaultTaxData";
+                Columns.Add("CostOfLivingAdjustmentRate", typeof(string));
+                Columns.Add("StateTaxStateCode", typeof(string));
             }
 
             public int Count => Rows.Count;
@@ -775,6 +1049,8 @@ namespace TPS.Conversion
             public DefaultRiskLevelsDataTable()
             {
                 TableName = "DefaultRiskLevels";
+                Columns.Add("RiskName", typeof(string));
+                Columns.Add("RiskCode", typeof(string));
             }
 
             public int Count => Rows.Count;
@@ -804,6 +1080,26 @@ namespace TPS.Conversion
             public DefaultAssetsDataTable()
             {
                 TableName = "DefaultAssets";
+                Columns.Add("UseAssetTypeRatesWhenRetired", typeof(bool));
+                Columns.Add("PreRetiredTaxableRate", typeof(string));
+                Columns.Add("PreRetiredTaxDeferredRate", typeof(string));
+                Columns.Add("PreRetiredTaxFreeRate", typeof(string));
+                Columns.Add("PreRetiredOtherRate", typeof(string));
+                Columns.Add("PreRetiredAccountsRate", typeof(string));
+                Columns.Add("RetiredTaxableRate", typeof(string));
+                Columns.Add("RetiredTaxDeferredRate", typeof(string));
+                Columns.Add("RetiredTaxFreeRate", typeof(string));
+                Columns.Add("RetiredOtherRate", typeof(string));
+                Columns.Add("RetiredAccountsRate", typeof(string));
+                Columns.Add("ReinvestTaxableSurplusPct", typeof(string));
+                Columns.Add("ReinvestTaxDeferredSurplusPct", typeof(string));
+                Columns.Add("ReinvestTaxFreeSurplusPct", typeof(string));
+                Columns.Add("ReinvestOtherSurplusPct", typeof(string));
+                Columns.Add("ReallocateReinvestmentAge", typeof(string));
+                Columns.Add("ReallocateReinvestmentTaxableSurplusPct", typeof(string));
+                Columns.Add("ReallocateReinvestmentTaxDeferredSurplusPct", typeof(string));
+                Columns.Add("ReallocateReinvestmentTaxFreeSurplusPct", typeof(string));
+                Columns.Add("ReallocateReinvestmentOtherSurplusPct", typeof(string));
             }
 
             public int Count => Rows.Count;
@@ -833,6 +1129,16 @@ namespace TPS.Conversion
             public CompanyDataTable()
             {
                 TableName = "Company";
+                Columns.Add("Name", typeof(string));
+                Columns.Add("Address", typeof(string));
+                Columns.Add("City", typeof(string));
+                Columns.Add("State", typeof(string));
+                Columns.Add("PostalCode", typeof(string));
+                Columns.Add("Phone", typeof(string));
+                Columns.Add("Phone2", typeof(string));
+                Columns.Add("Fax", typeof(string));
+                Columns.Add("Email", typeof(string));
+                Columns.Add("HomePage", typeof(string));
             }
 
             public int Count => Rows.Count;
@@ -862,6 +1168,45 @@ namespace TPS.Conversion
             public DefaultScenarioDataTable()
             {
                 TableName = "DefaultScenario";
+                Columns.Add("FirstDeathEstateAdminRate", typeof(string));
+                Columns.Add("SecondDeathEstateAdminRate", typeof(string));
+                Columns.Add("NetPresentValueDiscountRate", typeof(string));
+                Columns.Add("IncreaseRateForPersonalAdditions", typeof(string));
+                Columns.Add("IncreaseRateForNeededAdditions", typeof(string));
+                Columns.Add("PreRetiredInflationRate", typeof(string));
+                Columns.Add("RetiredInflationRate", typeof(string));
+                Columns.Add("AssetDetailSortReportStyleCode", typeof(string));
+                Columns.Add("CashFlowReportStyle", typeof(string));
+                Columns.Add("MonteCarloDistributionReportStyle", typeof(string));
+                Columns.Add("NetWorthReportStyle", typeof(string));
+                Columns.Add("TaxFavorInitialInvestmentAmt", typeof(string));
+                Columns.Add("TaxFavorAnnualAdditionAmt", typeof(string));
+                Columns.Add("TaxFavorTaxableRate", typeof(string));
+                Columns.Add("TaxFavorTaxDeferredRate", typeof(string));
+                Columns.Add("TaxFavorTaxFreeRate", typeof(string));
+                Columns.Add("TaxFavorTaxDeductableRate", typeof(string));
+                Columns.Add("TaxFavorCapitalGainRate", typeof(string));
+                Columns.Add("MonthlyAccumulationLowRate", typeof(string));
+                Columns.Add("MonthlyAccumulationMediumRate", typeof(string));
+                Columns.Add("MonthlyAccumulationHighRate", typeof(string));
+                Columns.Add("ReportHAlignStyleCode", typeof(string));
+                Columns.Add("ReportCoverHAlignStyleCode", typeof(string));
+                Columns.Add("ReportDividerHAlignStyleCode", typeof(string));
+                Columns.Add("IncludeAuditTrailNotesOnReports", typeof(bool));
+                Columns.Add("UnifiedCreditTrustIllustratesJointProperty", typeof(bool));
+                Columns.Add("UnifiedCreditTrustFundedByLifeInsurance", typeof(bool));
+                Columns.Add("UnifiedCreditTrustFundedByRetirementAccts", typeof(bool));
+                Columns.Add("IncludeRetirementOnMixPyramidLiquidityReports", typeof(bool));
+                Columns.Add("ShowNameOnReports", typeof(bool));
+                Columns.Add("ShowSocSecNumbersOnReports", typeof(bool));
+                Columns.Add("ReportCoverLine1", typeof(string));
+                Columns.Add("ReportCoverLine2", typeof(string));
+                Columns.Add("ReportCoverLine3", typeof(string));
+                Columns.Add("ReportCoverLine4", typeof(string));
+                Columns.Add("ReportCoverLine5", typeof(string));
+                Columns.Add("ReportCoverLine6", typeof(string));
+                Columns.Add("EasyMoneyReportTitle", typeof(string));
+                Columns.Add("GoldenYearsReportTitle", typeof(string));
             }
 
             public int Count => Rows.Count;
@@ -891,6 +1236,10 @@ namespace TPS.Conversion
             public DefaultContactDataTable()
             {
                 TableName = "DefaultContact";
+                Columns.Add("City", typeof(string));
+                Columns.Add("PostalCode", typeof(string));
+                Columns.Add("AreaCode", typeof(string));
+                Columns.Add("State", typeof(string));
             }
 
             public int Count => Rows.Count;
@@ -920,6 +1269,12 @@ namespace TPS.Conversion
             public DefaultDependantsDataTable()
             {
                 TableName = "DefaultDependants";
+                Columns.Add("EducationCostParentPct", typeof(double));
+                Columns.Add("EducationAfterTaxEarningRate", typeof(double));
+                Columns.Add("EducationExpenseInflationRate", typeof(double));
+                Columns.Add("EducationDeductedFromRetirement", typeof(bool));
+                Columns.Add("AnnualPublicEducationCost", typeof(double));
+                Columns.Add("AnnualPrivateEducationCost", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -987,6 +1342,13 @@ namespace TPS.Conversion
                 Columns.Add("Indiv2CompanyPostalCode", typeof(string));
                 Columns.Add("Indiv2CompanyPhone", typeof(string));
                 Columns.Add("Indiv2CompanyFax", typeof(string));
+                Columns.Add("Indiv1Birthdate", typeof(DateTime));
+                Columns.Add("Indiv1CompanyJobTitle", typeof(string));
+                Columns.Add("Indiv2Birthdate", typeof(DateTime));
+                Columns.Add("Indiv2CompanyJobTitle", typeof(string));
+                Columns.Add("Pwd", typeof(string));
+                Columns.Add("IsActive", typeof(bool));
+                Columns.Add("IsClient", typeof(bool));
             }
 
             public int Count => Rows.Count;
@@ -1092,6 +1454,19 @@ namespace TPS.Conversion
             public StateTaxDataDataTable()
             {
                 TableName = "StateTaxData";
+                Columns.Add("StateCode", typeof(string));
+                Columns.Add("NoTaxOnSocialSecurity", typeof(bool));
+                Columns.Add("PersonalExemptionTaxpayer", typeof(double));
+                Columns.Add("PersonalExemptionChild", typeof(double));
+                Columns.Add("PersonalCreditTaxpayer", typeof(double));
+                Columns.Add("PersonalCreditChild", typeof(double));
+                Columns.Add("StateTaxAGIPct", typeof(double));
+                Columns.Add("StateTaxFederalPct", typeof(double));
+                Columns.Add("StateTaxGrossPct", typeof(double));
+                Columns.Add("StateTaxTaxablePct", typeof(double));
+                Columns.Add("StateTaxTableEffectCode", typeof(int));
+                Columns.Add("SingleZeroTaxRate", typeof(double));
+                Columns.Add("JointZeroTaxRate", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -1121,6 +1496,8 @@ namespace TPS.Conversion
             public SubContactTypeDataTable()
             {
                 TableName = "SubContactType";
+                Columns.Add("id", typeof(string));
+                Columns.Add("Name", typeof(string));
             }
 
             public int Count => Rows.Count;
@@ -1150,6 +1527,8 @@ namespace TPS.Conversion
             public ContactTypeDataTable()
             {
                 TableName = "ContactType";
+                Columns.Add("id", typeof(string));
+                Columns.Add("Name", typeof(string));
             }
 
             public int Count => Rows.Count;
@@ -1214,6 +1593,11 @@ namespace TPS.Conversion
             public StockSymbolDataTable()
             {
                 TableName = "StockSymbol";
+                Columns.Add("Symbol", typeof(string));
+                Columns.Add("Name", typeof(string));
+                Columns.Add("CurrentUnitPrice", typeof(double));
+                Columns.Add("LastUpdated", typeof(DateTime));
+                Columns.Add("id", typeof(string));
             }
 
             public int Count => Rows.Count;
@@ -1243,6 +1627,8 @@ namespace TPS.Conversion
             public SigninRoleDataTable()
             {
                 TableName = "SigninRole";
+                Columns.Add("signinRefId", typeof(string));
+                Columns.Add("Code", typeof(string));
             }
 
             public int Count => Rows.Count;
@@ -1272,6 +1658,23 @@ namespace TPS.Conversion
             public SubContactDataTable()
             {
                 TableName = "SubContact";
+                Columns.Add("id", typeof(string));
+                Columns.Add("contactRefId", typeof(string));
+                Columns.Add("subContactTypeRefId", typeof(string));
+                Columns.Add("OwnerTypeCode", typeof(int));
+                Columns.Add("CompanyName", typeof(string));
+                Columns.Add("FirstName", typeof(string));
+                Columns.Add("MiddleName", typeof(string));
+                Columns.Add("LastName", typeof(string));
+                Columns.Add("Email", typeof(string));
+                Columns.Add("Address", typeof(string));
+                Columns.Add("City", typeof(string));
+                Columns.Add("State", typeof(string));
+                Columns.Add("PostalCode", typeof(string));
+                Columns.Add("Phone", typeof(string));
+                Columns.Add("Fax", typeof(string));
+                Columns.Add("MobilePhone", typeof(string));
+                Columns.Add("WebPage", typeof(string));
             }
 
             public int Count => Rows.Count;
@@ -1301,6 +1704,10 @@ namespace TPS.Conversion
             public SigninDataTable()
             {
                 TableName = "Signin";
+                Columns.Add("id", typeof(string));
+                Columns.Add("Disabled", typeof(bool));
+                Columns.Add("Email", typeof(string));
+                Columns.Add("Pwd", typeof(string));
             }
 
             public int Count => Rows.Count;
@@ -1330,6 +1737,9 @@ namespace TPS.Conversion
             public ContactTypeFilterDataTable()
             {
                 TableName = "ContactTypeFilter";
+                Columns.Add("id", typeof(string));
+                Columns.Add("contactTypeRefId", typeof(string));
+                Columns.Add("contactRefId", typeof(string));
             }
 
             public int Count => Rows.Count;
@@ -1363,6 +1773,7 @@ namespace TPS.Conversion
                 Columns.Add("EnterDate", typeof(DateTime));
                 Columns.Add("id", typeof(string));
                 Columns.Add("Note", typeof(string));
+                Columns.Add("EnteredByEmail", typeof(string));
             }
 
             public int Count => Rows.Count;
@@ -1400,6 +1811,7 @@ namespace TPS.Conversion
             public CompanyContactDataTable()
             {
                 TableName = "CompanyContact";
+                Columns.Add("id", typeof(string));
             }
 
             public int Count => Rows.Count;
@@ -1429,6 +1841,83 @@ namespace TPS.Conversion
             public ElderlyTaxPlanCalcYearsDataTable()
             {
                 TableName = "ElderlyTaxPlanCalcYears";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("FirstYear", typeof(string));
+                Columns.Add("TaxFilingStatusCodeYr0", typeof(string));
+                Columns.Add("TaxFilingStatusCodeYr1", typeof(string));
+                Columns.Add("TaxFilingStatusCodeYr2", typeof(string));
+                Columns.Add("TaxFilingStatusCodeYr3", typeof(string));
+                Columns.Add("TaxFilingStatusCodeYr4", typeof(string));
+                Columns.Add("ExemptionsYr0", typeof(string));
+                Columns.Add("ExemptionsYr1", typeof(string));
+                Columns.Add("ExemptionsYr2", typeof(string));
+                Columns.Add("ExemptionsYr3", typeof(string));
+                Columns.Add("ExemptionsYr4", typeof(string));
+                Columns.Add("Over65ExemptionYr0", typeof(string));
+                Columns.Add("Over65ExemptionYr1", typeof(string));
+                Columns.Add("Over65ExemptionYr2", typeof(string));
+                Columns.Add("Over65ExemptionYr3", typeof(string));
+                Columns.Add("Over65ExemptionYr4", typeof(string));
+                Columns.Add("IncomeNeededRate", typeof(double));
+                Columns.Add("IncomeNeededAmtYr0", typeof(double));
+                Columns.Add("IncomeNeededAmtYr1", typeof(double));
+                Columns.Add("IncomeNeededAmtYr2", typeof(double));
+                Columns.Add("IncomeNeededAmtYr3", typeof(double));
+                Columns.Add("IncomeNeededAmtYr4", typeof(double));
+                Columns.Add("SocialSecurityRate", typeof(double));
+                Columns.Add("SocialSecurityAmtYr0", typeof(double));
+                Columns.Add("SocialSecurityAmtYr1", typeof(double));
+                Columns.Add("SocialSecurityAmtYr2", typeof(double));
+                Columns.Add("SocialSecurityAmtYr3", typeof(double));
+                Columns.Add("SocialSecurityAmtYr4", typeof(double));
+                Columns.Add("TaxablePensionRate", typeof(double));
+                Columns.Add("TaxablePensionAmtYr0", typeof(double));
+                Columns.Add("TaxablePensionAmtYr1", typeof(double));
+                Columns.Add("TaxablePensionAmtYr2", typeof(double));
+                Columns.Add("TaxablePensionAmtYr3", typeof(double));
+                Columns.Add("TaxablePensionAmtYr4", typeof(double));
+                Columns.Add("NonTaxablePensionRate", typeof(double));
+                Columns.Add("NonTaxablePensionAmtYr0", typeof(double));
+                Columns.Add("NonTaxablePensionAmtYr1", typeof(double));
+                Columns.Add("NonTaxablePensionAmtYr2", typeof(double));
+                Columns.Add("NonTaxablePensionAmtYr3", typeof(double));
+                Columns.Add("NonTaxablePensionAmtYr4", typeof(double));
+                Columns.Add("EarnedIncomeRate", typeof(double));
+                Columns.Add("EarnedIncomeAmtYr0", typeof(double));
+                Columns.Add("EarnedIncomeAmtYr1", typeof(double));
+                Columns.Add("EarnedIncomeAmtYr2", typeof(double));
+                Columns.Add("EarnedIncomeAmtYr3", typeof(double));
+                Columns.Add("EarnedIncomeAmtYr4", typeof(double));
+                Columns.Add("OtherNonTaxableRate", typeof(double));
+                Columns.Add("OtherNonTaxableAmtYr0", typeof(double));
+                Columns.Add("OtherNonTaxableAmtYr1", typeof(double));
+                Columns.Add("OtherNonTaxableAmtYr2", typeof(double));
+                Columns.Add("OtherNonTaxableAmtYr3", typeof(double));
+                Columns.Add("OtherNonTaxableAmtYr4", typeof(double));
+                Columns.Add("ItemizedDeductionRate", typeof(double));
+                Columns.Add("ItemizedDeductionAmtYr0", typeof(double));
+                Columns.Add("ItemizedDeductionAmtYr1", typeof(double));
+                Columns.Add("ItemizedDeductionAmtYr2", typeof(double));
+                Columns.Add("ItemizedDeductionAmtYr3", typeof(double));
+                Columns.Add("ItemizedDeductionAmtYr4", typeof(double));
+                Columns.Add("AdjustmentRate", typeof(double));
+                Columns.Add("AdjustmentAmtYr0", typeof(double));
+                Columns.Add("AdjustmentAmtYr1", typeof(double));
+                Columns.Add("AdjustmentAmtYr2", typeof(double));
+                Columns.Add("AdjustmentAmtYr3", typeof(double));
+                Columns.Add("AdjustmentAmtYr4", typeof(double));
+                Columns.Add("CurrentTaxCreditRate", typeof(double));
+                Columns.Add("CurrentTaxCreditAmtYr0", typeof(double));
+                Columns.Add("CurrentTaxCreditAmtYr1", typeof(double));
+                Columns.Add("CurrentTaxCreditAmtYr2", typeof(double));
+                Columns.Add("CurrentTaxCreditAmtYr3", typeof(double));
+                Columns.Add("CurrentTaxCreditAmtYr4", typeof(double));
+                Columns.Add("RevisedTaxCreditRate", typeof(double));
+                Columns.Add("RevisedTaxCreditAmtYr0", typeof(double));
+                Columns.Add("RevisedTaxCreditAmtYr1", typeof(double));
+                Columns.Add("RevisedTaxCreditAmtYr2", typeof(double));
+                Columns.Add("RevisedTaxCreditAmtYr3", typeof(double));
+                Columns.Add("RevisedTaxCreditAmtYr4", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -1458,6 +1947,41 @@ namespace TPS.Conversion
             public AssetsDataTable()
             {
                 TableName = "Assets";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("TaxFreeInterestAMTPct", typeof(double));
+                Columns.Add("Indiv1MaximizeQualifiedPlanTypeCode", typeof(string));
+                Columns.Add("Indiv1MaximizeRothIRAs", typeof(bool));
+                Columns.Add("Indiv2MaximizeQualifiedPlanTypeCode", typeof(string));
+                Columns.Add("Indiv2MaximizeRothIRAs", typeof(bool));
+                Columns.Add("PreRetiredTaxableRate", typeof(double));
+                Columns.Add("PreRetiredTaxDeferredRate", typeof(double));
+                Columns.Add("PreRetiredTaxFreeRate", typeof(double));
+                Columns.Add("PreRetiredOtherRate", typeof(double));
+                Columns.Add("PreRetiredAccountsRate", typeof(double));
+                Columns.Add("RetiredTaxableRate", typeof(double));
+                Columns.Add("RetiredTaxDeferredRate", typeof(double));
+                Columns.Add("RetiredTaxFreeRate", typeof(double));
+                Columns.Add("RetiredOtherRate", typeof(double));
+                Columns.Add("RetiredAccountsRate", typeof(double));
+                Columns.Add("UseAssetTypeRatesWhenRetired", typeof(bool));
+                Columns.Add("ReinvestTaxableSurplusPct", typeof(double));
+                Columns.Add("ReinvestTaxDeferredSurplusPct", typeof(double));
+                Columns.Add("ReinvestTaxFreeSurplusPct", typeof(double));
+                Columns.Add("ReinvestOtherSurplusPct", typeof(double));
+                Columns.Add("ReallocateReinvestmentAge", typeof(string));
+                Columns.Add("ReallocateReinvestmentTaxableSurplusPct", typeof(double));
+                Columns.Add("ReallocateReinvestmentTaxDeferredSurplusPct", typeof(double));
+                Columns.Add("ReallocateReinvestmentTaxFreeSurplusPct", typeof(double));
+                Columns.Add("ReallocateReinvestmentOtherSurplusPct", typeof(double));
+                Columns.Add("AssetValuationOverride", typeof(bool));
+                Columns.Add("AssetValuationOverrideDate", typeof(DateTime));
+                Columns.Add("CashOutTaxable", typeof(bool));
+                Columns.Add("CashOutOther", typeof(bool));
+                Columns.Add("CashOutTaxDeferred", typeof(bool));
+                Columns.Add("CashOutTaxFree", typeof(bool));
+                Columns.Add("CashOutQualifiedPlan", typeof(bool));
+                Columns.Add("CashOutRothIra", typeof(bool));
             }
 
             public int Count => Rows.Count;
@@ -1487,6 +2011,50 @@ namespace TPS.Conversion
             public AssetDataTable()
             {
                 TableName = "Asset";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("assetSubGroupCode", typeof(int));
+                Columns.Add("assetClassRefId", typeof(string));
+                Columns.Add("assetTypeCode", typeof(int));
+                Columns.Add("assetLiquidityCode", typeof(int));
+                Columns.Add("stockSymbolRefId", typeof(string));
+                Columns.Add("beneficiaryTypeCode", typeof(int));
+                Columns.Add("qualifiedPlanTypeCode", typeof(int));
+                Columns.Add("ownerTypeCode", typeof(int));
+                Columns.Add("reinvestmentTypeCode", typeof(int));
+                Columns.Add("AssetAccountId", typeof(string));
+                Columns.Add("Name", typeof(string));
+                Columns.Add("CreateDate", typeof(DateTime));
+                Columns.Add("Price", typeof(double));
+                Columns.Add("Quantity", typeof(double));
+                Columns.Add("AccountNumber", typeof(string));
+                Columns.Add("InterestRate", typeof(double));
+                Columns.Add("DividendRate", typeof(double));
+                Columns.Add("CapitalGainRate", typeof(double));
+                Columns.Add("AppreciationRate", typeof(double));
+                Columns.Add("MonthlyAmtIncreaseRate", typeof(double));
+                Columns.Add("PersonalMonthlyAmt", typeof(double));
+                Columns.Add("PersonalSalaryPct", typeof(double));
+                Columns.Add("CompanyMonthlyAmt", typeof(double));
+                Columns.Add("CompanySalaryPct", typeof(double));
+                Columns.Add("UseInRetirement", typeof(bool));
+                Columns.Add("Note", typeof(string));
+                Columns.Add("LastUpdated", typeof(DateTime));
+                Columns.Add("MaturityDate", typeof(DateTime));
+                Columns.Add("CostBasis", typeof(double));
+                Columns.Add("ManuallyCalculate", typeof(bool));
+                Columns.Add("SoldAtIndiv1Age", typeof(int));
+                Columns.Add("CostOfSalePct", typeof(double));
+                Columns.Add("NewLiabilityReplacementCost", typeof(double));
+                Columns.Add("NewLiabilityAmountFinancedPct", typeof(double));
+                Columns.Add("NewLiabilityRate", typeof(double));
+                Columns.Add("NewLiabilityNumberOfYears", typeof(int));
+                Columns.Add("SubjectToAMT", typeof(bool));
+                Columns.Add("UsedForEstate1594", typeof(bool));
+                Columns.Add("ResidenceEligibleForExclusion", typeof(bool));
+                Columns.Add("ReportSeparately", typeof(bool));
+                Columns.Add("MaximizeQualifiedPlanContributions", typeof(bool));
+                Columns.Add("StateTaxExempt", typeof(bool));
             }
 
             public int Count => Rows.Count;
@@ -1516,6 +2084,14 @@ namespace TPS.Conversion
             public AssetAgeChangeDataTable()
             {
                 TableName = "AssetAgeChange";
+                Columns.Add("assetRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("StartAge", typeof(int));
+                Columns.Add("PersonalMonthlyAmt", typeof(double));
+                Columns.Add("PersonalSalaryPct", typeof(double));
+                Columns.Add("CompanyMonthlyAmt", typeof(double));
+                Columns.Add("CompanySalaryPct", typeof(double));
+                Columns.Add("IncreaseRate", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -1545,6 +2121,21 @@ namespace TPS.Conversion
             public AssetClassDataTable()
             {
                 TableName = "AssetClass";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("Name", typeof(string));
+                Columns.Add("Abbreviation", typeof(string));
+                Columns.Add("ListOrder", typeof(int));
+                Columns.Add("InterestRate", typeof(double));
+                Columns.Add("DividendRate", typeof(double));
+                Columns.Add("CapitalGainRate", typeof(double));
+                Columns.Add("AppreciationRate", typeof(double));
+                Columns.Add("ProposedAllocationPct", typeof(double));
+                Columns.Add("Risk1Pct", typeof(double));
+                Columns.Add("Risk2Pct", typeof(double));
+                Columns.Add("Risk3Pct", typeof(double));
+                Columns.Add("Risk4Pct", typeof(double));
+                Columns.Add("Risk5Pct", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -1574,6 +2165,58 @@ namespace TPS.Conversion
             public TaxDataDataTable()
             {
                 TableName = "TaxData";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("StandardExemption", typeof(int));
+                Columns.Add("Over65Exeption", typeof(int));
+                Columns.Add("Indiv1ExemptFromFica", typeof(bool));
+                Columns.Add("Indiv2ExemptFromFica", typeof(bool));
+                Columns.Add("TaxFilingStatusCode", typeof(int));
+                Columns.Add("PreRetiredOptionalTaxableRate", typeof(double));
+                Columns.Add("PreRetiredOptionalOtherRate", typeof(double));
+                Columns.Add("RetiredOptionalTaxableRate", typeof(double));
+                Columns.Add("RetiredOptionalOtherRate", typeof(double));
+                Columns.Add("CapitalGainTreatmentCode", typeof(int));
+                Columns.Add("CalcPenaltyTaxFor59Dash5Distribution", typeof(bool));
+                Columns.Add("CostOfLivingAdjustmentRate", typeof(double));
+                Columns.Add("Indiv1UnqualifiedForSocialSecurity", typeof(bool));
+                Columns.Add("Indiv1SocialSecurityToShowOnReportPct", typeof(double));
+                Columns.Add("Indiv2UnqualifiedForSocialSecurity", typeof(bool));
+                Columns.Add("Indiv2SocialSecurityToShowOnReportPct", typeof(double));
+                Columns.Add("FederalPriorYearTaxableIncome", typeof(double));
+                Columns.Add("FederalPriorYearTaxesDue", typeof(double));
+                Columns.Add("FederalTaxIndexRate", typeof(double));
+                Columns.Add("StateTaxStateCode", typeof(string));
+                Columns.Add("StateAgeChange", typeof(int));
+                Columns.Add("StateTaxStateAgeChangeCode", typeof(string));
+                Columns.Add("SelfEmployedAnnualPremiumAmt", typeof(double));
+                Columns.Add("SelfEmployedlIncreaseRate", typeof(double));
+                Columns.Add("AlimonyEndAge", typeof(int));
+                Columns.Add("AlimonyAnnualAmt", typeof(double));
+                Columns.Add("AlimonyIncreaseRate", typeof(double));
+                Columns.Add("InterestTaxReportOverride", typeof(bool));
+                Columns.Add("InterestTaxReportOverrideAmt", typeof(double));
+                Columns.Add("InterestCashFlowOverride", typeof(bool));
+                Columns.Add("InterestCashFlowOverrideAmt", typeof(double));
+                Columns.Add("InterestDisabilityOverride", typeof(bool));
+                Columns.Add("InterestDisabilityOverrideAmt", typeof(double));
+                Columns.Add("DividendTaxReportOverride", typeof(bool));
+                Columns.Add("DividendTaxReportOverrideAmt", typeof(double));
+                Columns.Add("DividendCashFlowOverride", typeof(bool));
+                Columns.Add("DividendCashFlowOverrideAmt", typeof(double));
+                Columns.Add("DividendDisabilityOverride", typeof(bool));
+                Columns.Add("DividendDisabilityOverrideAmt", typeof(double));
+                Columns.Add("CapitalGainTaxReportOverride", typeof(bool));
+                Columns.Add("CapitalGainTaxReportOverrideAmt", typeof(double));
+                Columns.Add("CapitalGainCashFlowOverride", typeof(bool));
+                Columns.Add("CapitalGainCashFlowOverrideAmt", typeof(double));
+                Columns.Add("CapitalGainDisabilityOverride", typeof(bool));
+                Columns.Add("CapitalGainDisabilityOverrideAmt", typeof(double));
+                Columns.Add("StateTaxItemizedDeductionTaxReportOverride", typeof(bool));
+                Columns.Add("StateTaxItemizedDeductionTaxReportOverrideAmt", typeof(double));
+                Columns.Add("EstateSunsetCode", typeof(int));
+                Columns.Add("IncomeTaxSunsetCode", typeof(int));
+                Columns.Add("SocSecEZTaxableAmt", typeof(string));
             }
 
             public int Count => Rows.Count;
@@ -1603,6 +2246,13 @@ namespace TPS.Conversion
             public TaxDataItemDataTable()
             {
                 TableName = "TaxDataItem";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("TaxDataItemTypeCode", typeof(int));
+                Columns.Add("id", typeof(string));
+                Columns.Add("CurrentAnnualAmt", typeof(double));
+                Columns.Add("CurrentCashFlowAmt", typeof(double));
+                Columns.Add("CurrentDisabilityAmt", typeof(double));
+                Columns.Add("IncreaseRate", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -1632,6 +2282,13 @@ namespace TPS.Conversion
             public TaxDataItemAgeChangeDataTable()
             {
                 TableName = "TaxDataItemAgeChange";
+                Columns.Add("taxDataItemRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("StartAge", typeof(int));
+                Columns.Add("AnnualAmt", typeof(double));
+                Columns.Add("CashFlowAmt", typeof(double));
+                Columns.Add("DisabilityAmt", typeof(double));
+                Columns.Add("IncreaseRate", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -1661,6 +2318,15 @@ namespace TPS.Conversion
             public AssetTypeAgeChangeDataTable()
             {
                 TableName = "AssetTypeAgeChange";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("AssetTypeCode", typeof(int));
+                Columns.Add("StartAge", typeof(int));
+                Columns.Add("AppreciationRate", typeof(double));
+                Columns.Add("CapitalGainRate", typeof(double));
+                Columns.Add("DividendRate", typeof(double));
+                Columns.Add("InterestRate", typeof(double));
+                Columns.Add("CashOut", typeof(bool));
             }
 
             public int Count => Rows.Count;
@@ -1690,6 +2356,13 @@ namespace TPS.Conversion
             public AssetAccountDataTable()
             {
                 TableName = "AssetAccount";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("Name", typeof(string));
+                Columns.Add("AccountNumber", typeof(string));
+                Columns.Add("OpenedDate", typeof(DateTime));
+                Columns.Add("ownerTypeCode", typeof(int));
+                Columns.Add("beneficiaryTypeCode", typeof(int));
             }
 
             public int Count => Rows.Count;
@@ -1719,6 +2392,69 @@ namespace TPS.Conversion
             public EstateCalcDataTable()
             {
                 TableName = "EstateCalc";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("LastToDieCharitableGiftAmt", typeof(double));
+                Columns.Add("LastToDieCharitableGiftPct", typeof(double));
+                Columns.Add("LastToDieBequestAmt", typeof(double));
+                Columns.Add("LastToDieBequestPct", typeof(double));
+                Columns.Add("Indiv1CharityAmt", typeof(double));
+                Columns.Add("Indiv1CharityPct", typeof(double));
+                Columns.Add("Indiv1UseCharityAmt", typeof(bool));
+                Columns.Add("Indiv1BequestAmt", typeof(double));
+                Columns.Add("Indiv1BequestPct", typeof(double));
+                Columns.Add("Indiv1UseBequestAmt", typeof(bool));
+                Columns.Add("Indiv1AssetDiscountAmt", typeof(double));
+                Columns.Add("Indiv1ExcessDeathTaxAmt", typeof(double));
+                Columns.Add("Indiv1CreditShelterExclusionAmt", typeof(double));
+                Columns.Add("Indiv1UtcAmt", typeof(double));
+                Columns.Add("Indiv1EstateDeathAge", typeof(int));
+                Columns.Add("Indiv1GiftRecipientCount", typeof(int));
+                Columns.Add("Indiv1GiftPerRecipientAmt", typeof(double));
+                Columns.Add("Indiv1GiftIncreaseRate", typeof(double));
+                Columns.Add("Indiv1UseMaxAllowedPerYear", typeof(bool));
+                Columns.Add("Indiv1GiftStartAge", typeof(int));
+                Columns.Add("Indiv1GiftYearCount", typeof(int));
+                Columns.Add("Indiv1HasWill", typeof(bool));
+                Columns.Add("Indiv1HasRevocableTrust", typeof(bool));
+                Columns.Add("Indiv1HasMaritalTrust", typeof(bool));
+                Columns.Add("Indiv1HasCreditShelterTrust", typeof(bool));
+                Columns.Add("Indiv1HasQtipTrust", typeof(bool));
+                Columns.Add("Indiv1HasIrrevocableLifeInsTrust", typeof(bool));
+                Columns.Add("Indiv1HasGeneralPowerOfAttorney", typeof(bool));
+                Columns.Add("Indiv1HasHealthCarePowerOfAttorney", typeof(bool));
+                Columns.Add("Indiv1HasLivingWill", typeof(bool));
+                Columns.Add("Indiv1HasGenerationSkipTrust", typeof(bool));
+                Columns.Add("Indiv1HasJointRevocableTrust", typeof(bool));
+                Columns.Add("Indiv1HasTestamentaryTrust", typeof(bool));
+                Columns.Add("Indiv2CharityAmt", typeof(double));
+                Columns.Add("Indiv2CharityPct", typeof(double));
+                Columns.Add("Indiv2UseCharityAmt", typeof(bool));
+                Columns.Add("Indiv2BequestAmt", typeof(double));
+                Columns.Add("Indiv2BequestPct", typeof(double));
+                Columns.Add("Indiv2UseBequestAmt", typeof(bool));
+                Columns.Add("Indiv2AssetDiscountAmt", typeof(double));
+                Columns.Add("Indiv2ExcessDeathTaxAmt", typeof(double));
+                Columns.Add("Indiv2CreditShelterExclusionAmt", typeof(double));
+                Columns.Add("Indiv2UtcAmt", typeof(double));
+                Columns.Add("Indiv2EstateDeathAge", typeof(int));
+                Columns.Add("Indiv2GiftRecipientCount", typeof(int));
+                Columns.Add("Indiv2GiftPerRecipientAmt", typeof(double));
+                Columns.Add("Indiv2GiftIncreaseRate", typeof(double));
+                Columns.Add("Indiv2UseMaxAllowedPerYear", typeof(bool));
+                Columns.Add("Indiv2GiftStartAge", typeof(int));
+                Columns.Add("Indiv2GiftYearCount", typeof(int));
+                Columns.Add("Indiv2HasWill", typeof(bool));
+                Columns.Add("Indiv2HasRevocableTrust", typeof(bool));
+                Columns.Add("Indiv2HasMaritalTrust", typeof(bool));
+                Columns.Add("Indiv2HasCreditShelterTrust", typeof(bool));
+                Columns.Add("Indiv2HasQtipTrust", typeof(bool));
+                Columns.Add("Indiv2HasIrrevocableLifeInsTrust", typeof(bool));
+                Columns.Add("Indiv2HasGeneralPowerOfAttorney", typeof(bool));
+                Columns.Add("Indiv2HasHealthCarePowerOfAttorney", typeof(bool));
+                Columns.Add("Indiv2HasLivingWill", typeof(bool));
+                Columns.Add("Indiv2HasGenerationSkipTrust", typeof(bool));
+                Columns.Add("Indiv2HasJointRevocableTrust", typeof(bool));
+                Columns.Add("Indiv2HasTestamentaryTrust", typeof(bool));
             }
 
             public int Count => Rows.Count;
@@ -1748,6 +2484,13 @@ namespace TPS.Conversion
             public EmployeeStockOptionsDataTable()
             {
                 TableName = "EmployeeStockOptions";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("PreRetiredTaxRate", typeof(double));
+                Columns.Add("RetiredTaxRate", typeof(double));
+                Columns.Add("CapitalGainsTaxRate", typeof(double));
+                Columns.Add("AMTTaxRate", typeof(double));
+                Columns.Add("IncludeBargainElementOnNetWorth", typeof(bool));
             }
 
             public int Count => Rows.Count;
@@ -1777,6 +2520,12 @@ namespace TPS.Conversion
             public FinancialGoalDataTable()
             {
                 TableName = "FinancialGoal";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("Name", typeof(string));
+                Columns.Add("Indiv1Age", typeof(int));
+                Columns.Add("Amount", typeof(double));
+                Columns.Add("InflationRate", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -1806,6 +2555,29 @@ namespace TPS.Conversion
             public CapAccumCalcDataTable()
             {
                 TableName = "CapAccumCalc";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("InitialLumpSumDepositAmt", typeof(double));
+                Columns.Add("Frequency", typeof(int));
+                Columns.Add("PreRetiredFrequencyAmt", typeof(double));
+                Columns.Add("PreRetiredFrequencyRate", typeof(double));
+                Columns.Add("RetiredFrequencyAmt", typeof(double));
+                Columns.Add("RetiredFrequencyRate", typeof(double));
+                Columns.Add("SnapshotAge0", typeof(int));
+                Columns.Add("SnapshotAge1", typeof(int));
+                Columns.Add("SnapshotAge2", typeof(int));
+                Columns.Add("SnapshotAge3", typeof(int));
+                Columns.Add("AccountName0", typeof(string));
+                Columns.Add("AccountAppreciationRate0", typeof(double));
+                Columns.Add("AccountTaxRate0", typeof(double));
+                Columns.Add("AccountName1", typeof(string));
+                Columns.Add("AccountAppreciationRate1", typeof(double));
+                Columns.Add("AccountTaxRate1", typeof(double));
+                Columns.Add("AccountName2", typeof(string));
+                Columns.Add("AccountAppreciationRate2", typeof(double));
+                Columns.Add("AccountTaxRate2", typeof(double));
+                Columns.Add("AccountName3", typeof(string));
+                Columns.Add("AccountAppreciationRate3", typeof(double));
+                Columns.Add("AccountTaxRate3", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -1835,6 +2607,11 @@ namespace TPS.Conversion
             public CapAccumCalcAgeChangeDataTable()
             {
                 TableName = "CapAccumCalcAgeChange";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("StartAge", typeof(int));
+                Columns.Add("FrequencyAmt", typeof(double));
+                Columns.Add("IncreaseRate", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -1864,6 +2641,14 @@ namespace TPS.Conversion
             public FinancialObjectiveDataTable()
             {
                 TableName = "FinancialObjective";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("RiskCode", typeof(int));
+                Columns.Add("ReduceTaxRiskCode", typeof(int));
+                Columns.Add("InflationProtectionRiskCode", typeof(int));
+                Columns.Add("MaximizeGrowthRiskCode", typeof(int));
+                Columns.Add("CurrentIncomeRiskCode", typeof(int));
+                Columns.Add("LiquidityRiskCode", typeof(int));
             }
 
             public int Count => Rows.Count;
@@ -1893,6 +2678,13 @@ namespace TPS.Conversion
             public EmployeeStockOptionDataTable()
             {
                 TableName = "EmployeeStockOption";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("CompanyName", typeof(string));
+                Columns.Add("QuoteDate", typeof(DateTime));
+                Columns.Add("QuotePrice", typeof(double));
+                Columns.Add("AnnualAppreciationRate", typeof(double));
+                Columns.Add("OwnerTypeCode", typeof(int));
             }
 
             public int Count => Rows.Count;
@@ -1922,6 +2714,16 @@ namespace TPS.Conversion
             public EmployeeStockOptionGrantDataTable()
             {
                 TableName = "EmployeeStockOptionGrant";
+                Columns.Add("employeeStockOptionRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("EmployeeStockOptionGrantTypeCode", typeof(int));
+                Columns.Add("GrantDate", typeof(DateTime));
+                Columns.Add("GrantQuantity", typeof(int));
+                Columns.Add("GrantPrice", typeof(double));
+                Columns.Add("VestingDate", typeof(DateTime));
+                Columns.Add("ExerciseDate", typeof(DateTime));
+                Columns.Add("SaleDate", typeof(DateTime));
+                Columns.Add("EmployeeStockOptionExerciseTypeCode", typeof(int));
             }
 
             public int Count => Rows.Count;
@@ -1951,6 +2753,31 @@ namespace TPS.Conversion
             public InsuranceDataTable()
             {
                 TableName = "Insurance";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("Indiv1SuppressedOnRetirementReport", typeof(bool));
+                Columns.Add("Indiv1ShortTermDisabilityMonthlyBenefitAmt", typeof(double));
+                Columns.Add("Indiv1LongTermDisabilityMonthlyBenefitAmt", typeof(double));
+                Columns.Add("Indiv1ShortTermCompanyDisabilityMonthlyBenefitAmt", typeof(double));
+                Columns.Add("Indiv1LongTermCompanyDisabilityMonthlyBenefitAmt", typeof(double));
+                Columns.Add("Indiv1ShortTermTaxableDisabilityPct", typeof(double));
+                Columns.Add("Indiv1LongTermTaxableDisabilityPct", typeof(double));
+                Columns.Add("Indiv1HasLongTermCare", typeof(bool));
+                Columns.Add("Indiv2SuppressedOnRetirementReport", typeof(bool));
+                Columns.Add("Indiv2ShortTermDisabilityMonthlyBenefitAmt", typeof(double));
+                Columns.Add("Indiv2LongTermDisabilityMonthlyBenefitAmt", typeof(double));
+                Columns.Add("Indiv2ShortTermCompanyDisabilityMonthlyBenefitAmt", typeof(double));
+                Columns.Add("Indiv2LongTermCompanyDisabilityMonthlyBenefitAmt", typeof(double));
+                Columns.Add("Indiv2ShortTermTaxableDisabilityPct", typeof(double));
+                Columns.Add("Indiv2LongTermTaxableDisabilityPct", typeof(double));
+                Columns.Add("Indiv2HasLongTermCare", typeof(bool));
+                Columns.Add("id", typeof(string));
+                Columns.Add("IncludeCashValuesInAssetAllocation", typeof(bool));
+                Columns.Add("MakeLowerLimitEqualToImmediateCashNeed", typeof(bool));
+                Columns.Add("LongTermCareAnnualPremium", typeof(double));
+                Columns.Add("LongTermCareDailyBenefitAmt", typeof(double));
+                Columns.Add("LongTermCarePremiumEndAge", typeof(int));
+                Columns.Add("LongTermCareMonthlyFacilityAmt", typeof(double));
+                Columns.Add("LongTermCareMonthsOfAnticipatedCare", typeof(int));
             }
 
             public int Count => Rows.Count;
@@ -1980,6 +2807,19 @@ namespace TPS.Conversion
             public IncomeDataTable()
             {
                 TableName = "Income";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("IncomeTypeCode", typeof(int));
+                Columns.Add("PreRetiredAnnualAmt", typeof(double));
+                Columns.Add("PreRetiredIncreaseRate", typeof(double));
+                Columns.Add("PreRetiredCashFlowAmt", typeof(double));
+                Columns.Add("PreRetiredDisabilityAmt", typeof(double));
+                Columns.Add("PreRetiredSurvivorAmt", typeof(double));
+                Columns.Add("RetiredAnnualAmt", typeof(double));
+                Columns.Add("RetiredIncreaseRate", typeof(double));
+                Columns.Add("RetiredCashFlowAmt", typeof(double));
+                Columns.Add("RetiredDisabilityAmt", typeof(double));
+                Columns.Add("RetiredSurvivorAmt", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -2009,6 +2849,23 @@ namespace TPS.Conversion
             public InsurancePolicyDataTable()
             {
                 TableName = "InsurancePolicy";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("CompanyName", typeof(string));
+                Columns.Add("PolicyId", typeof(string));
+                Columns.Add("OwnerTypeCode", typeof(int));
+                Columns.Add("BeneficiaryTypeCode", typeof(int));
+                Columns.Add("Description", typeof(string));
+                Columns.Add("InsurancePolicyTypeCode", typeof(int));
+                Columns.Add("InsuredTypeCode", typeof(int));
+                Columns.Add("PreRetiredAnnualPremium", typeof(double));
+                Columns.Add("PreRetiredFaceValue", typeof(double));
+                Columns.Add("PreRetiredCashValue", typeof(double));
+                Columns.Add("RetiredAnnualPremium", typeof(double));
+                Columns.Add("RetiredFaceValue", typeof(double));
+                Columns.Add("RetiredCashValue", typeof(double));
+                Columns.Add("LoanAmt", typeof(double));
+                Columns.Add("InflationRate", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -2038,6 +2895,12 @@ namespace TPS.Conversion
             public InsurancePolicyAgeChangeDataTable()
             {
                 TableName = "InsurancePolicyAgeChange";
+                Columns.Add("insurancePolicyRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("StartAge", typeof(int));
+                Columns.Add("AnnualPremium", typeof(double));
+                Columns.Add("FaceValue", typeof(double));
+                Columns.Add("CashValue", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -2067,6 +2930,12 @@ namespace TPS.Conversion
             public IraBreakevenCalcDataTable()
             {
                 TableName = "IraBreakevenCalc";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("CurrentIndiv1Age", typeof(int));
+                Columns.Add("AnnualDepositAmt", typeof(double));
+                Columns.Add("NonIraIncreaseRate", typeof(double));
+                Columns.Add("IraIncreaseRate", typeof(double));
+                Columns.Add("TaxRate", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -2096,6 +2965,14 @@ namespace TPS.Conversion
             public IncomeAgeChangeDataTable()
             {
                 TableName = "IncomeAgeChange";
+                Columns.Add("incomeRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("StartAge", typeof(int));
+                Columns.Add("AnnualAmt", typeof(double));
+                Columns.Add("IncreaseRate", typeof(double));
+                Columns.Add("CashFlowAmt", typeof(double));
+                Columns.Add("DisabilityAmt", typeof(double));
+                Columns.Add("SurvivorAmt", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -2125,6 +3002,25 @@ namespace TPS.Conversion
             public LiabilityDataTable()
             {
                 TableName = "Liability";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("assetRefId", typeof(string));
+                Columns.Add("Name", typeof(string));
+                Columns.Add("CreditorName", typeof(string));
+                Columns.Add("LiabilityTypeCode", typeof(int));
+                Columns.Add("OwnerTypeCode", typeof(int));
+                Columns.Add("LiabilityPayoffTypeCode", typeof(int));
+                Columns.Add("OpenBalanceDate", typeof(DateTime));
+                Columns.Add("OpenBalance", typeof(double));
+                Columns.Add("CurrentBalance", typeof(double));
+                Columns.Add("MonthlyPayment", typeof(double));
+                Columns.Add("InterestRate", typeof(double));
+                Columns.Add("InterestTaxDeductable", typeof(bool));
+                Columns.Add("Indiv1PayoffAge", typeof(int));
+                Columns.Add("Purpose", typeof(string));
+                Columns.Add("Note", typeof(string));
+                Columns.Add("OverrideCurrentBalanceAge", typeof(bool));
+                Columns.Add("Indiv1CurrentBalanceAge", typeof(int));
             }
 
             public int Count => Rows.Count;
@@ -2154,6 +3050,11 @@ namespace TPS.Conversion
             public LiabilityAgeChangeDataTable()
             {
                 TableName = "LiabilityAgeChange";
+                Columns.Add("liabilityRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("StartAge", typeof(int));
+                Columns.Add("MonthlyPayment", typeof(double));
+                Columns.Add("InterestRate", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -2183,6 +3084,38 @@ namespace TPS.Conversion
             public LumpSumDistCalcDataTable()
             {
                 TableName = "LumpSumDistCalc";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("FirstYearOfDistribution", typeof(int));
+                Columns.Add("Indiv1DistributionAge", typeof(int));
+                Columns.Add("BeneficiaryDistributionAge", typeof(int));
+                Columns.Add("Indiv1IncomePayoutStartAge", typeof(int));
+                Columns.Add("IsBenificiarySpouse", typeof(bool));
+                Columns.Add("ExemptFromEaryDistributionPenalty", typeof(bool));
+                Columns.Add("InPlan5PlusYears", typeof(bool));
+                Columns.Add("PlanDistributionAmt", typeof(double));
+                Columns.Add("IsPre1974CapitalGainAmt", typeof(bool));
+                Columns.Add("Pre1974CapitalGainAmt", typeof(double));
+                Columns.Add("Pre1974CapitalGainYears", typeof(int));
+                Columns.Add("Post1973CapitalGainYears", typeof(int));
+                Columns.Add("OtherTaxableIncomeYearDistributionAmt", typeof(double));
+                Columns.Add("OtherTaxableIncomeDuringPayoutAmt", typeof(double));
+                Columns.Add("TaxFilingStatusCode", typeof(int));
+                Columns.Add("DistributionDueToJobChange", typeof(bool));
+                Columns.Add("NpvDiscountRate", typeof(double));
+                Columns.Add("NonIraRolloverStateTaxAdjustmentAmt", typeof(double));
+                Columns.Add("IraRolloverStateTaxAdjustmentAmt", typeof(double));
+                Columns.Add("MarginalStateTaxRate", typeof(double));
+                Columns.Add("AnnualOptionalLevelPayoutAmt", typeof(double));
+                Columns.Add("IncludeNvpOnSummaryPage", typeof(bool));
+                Columns.Add("MinimumDistributionOptionCode", typeof(int));
+                Columns.Add("TaxBreakpointIndexRate", typeof(double));
+                Columns.Add("NoSpecialTreatmentInterestRate", typeof(double));
+                Columns.Add("NoSpecialTreatmentBeforePayoutPortion", typeof(double));
+                Columns.Add("NoSpecialTreatmentAfterPayoutPortion", typeof(double));
+                Columns.Add("TenYearAvgInterestRate", typeof(double));
+                Columns.Add("TenYearAvgBeforePayoutPortion", typeof(double));
+                Columns.Add("TenYearAvgAfterPayoutPortion", typeof(double));
+                Columns.Add("IraRolloverInterestRate", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -2212,6 +3145,15 @@ namespace TPS.Conversion
             public ItemizedDeductionDataTable()
             {
                 TableName = "ItemizedDeduction";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("ItemizedDeductionCode", typeof(int));
+                Columns.Add("id", typeof(string));
+                Columns.Add("PreRetiredGrossIncomePct", typeof(double));
+                Columns.Add("PreRetiredAnnualAmt", typeof(double));
+                Columns.Add("PreRetiredIncreaseRate", typeof(double));
+                Columns.Add("RetiredGrossIncomePct", typeof(double));
+                Columns.Add("RetiredAnnualAmt", typeof(double));
+                Columns.Add("RetiredIncreaseRate", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -2241,6 +3183,19 @@ namespace TPS.Conversion
             public LumpSumVsAnnuityCalcDataTable()
             {
                 TableName = "LumpSumVsAnnuityCalc";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("Indiv1LumpSumPayoutStartAge", typeof(int));
+                Columns.Add("Indiv2LumpSumPayoutStartAge", typeof(int));
+                Columns.Add("LumpSumDistributionAmt", typeof(double));
+                Columns.Add("LumpSumRate", typeof(double));
+                Columns.Add("LumpSumTreatmentCode", typeof(int));
+                Columns.Add("LumpSumDistributionTaxRate", typeof(double));
+                Columns.Add("PensionSurvivorPct", typeof(double));
+                Columns.Add("PensionIncreaseRate", typeof(double));
+                Columns.Add("PensionAnnualIncreaseAmt", typeof(double));
+                Columns.Add("PensionIncomeTaxRate", typeof(double));
+                Columns.Add("MonthlyDistributionOptionCode", typeof(int));
+                Columns.Add("MonthlyDistributionOverrideAmt", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -2270,6 +3225,24 @@ namespace TPS.Conversion
             public LumpSumVsPensionCalcDataTable()
             {
                 TableName = "LumpSumVsPensionCalc";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("PensionStartAge", typeof(int));
+                Columns.Add("LumpSumStartAge", typeof(double));
+                Columns.Add("ParticipantIncomeCode", typeof(int));
+                Columns.Add("ParticipantIncome", typeof(double));
+                Columns.Add("PensionSurvivorPct", typeof(double));
+                Columns.Add("PensionColaIncreaseRate", typeof(double));
+                Columns.Add("PensionAnnualIncreaseRate", typeof(double));
+                Columns.Add("PensionIncomeTaxRate", typeof(double));
+                Columns.Add("LumpSumDistributionAmt", typeof(double));
+                Columns.Add("LumpSumEstimatedTaxAmt", typeof(double));
+                Columns.Add("LumpSumRate", typeof(double));
+                Columns.Add("LumpSumTreatmentCode", typeof(int));
+                Columns.Add("LumpSumDistributionTaxRate", typeof(double));
+                Columns.Add("MonthlyDistributionOptionCode", typeof(int));
+                Columns.Add("MonthlyDistributionOverrideAmt", typeof(double));
+                Columns.Add("MonthlyDistributionIncreaseRate", typeof(double));
+                Columns.Add("NvpRate", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -2299,6 +3272,14 @@ namespace TPS.Conversion
             public OtherIncomeExpenseDataTable()
             {
                 TableName = "OtherIncomeExpense";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("Name", typeof(string));
+                Columns.Add("PreRetiredAnnualAmt", typeof(double));
+                Columns.Add("PreRetiredIncreaseRate", typeof(double));
+                Columns.Add("PreRetiredIndiv1SurvivorReportAmt", typeof(double));
+                Columns.Add("PreRetiredIndiv2SurvivorReportAmt", typeof(double));
+                Columns.Add("PreRetiredTaxablePct", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -2328,6 +3309,14 @@ namespace TPS.Conversion
             public OtherIncomeExpenseAgeChangeDataTable()
             {
                 TableName = "OtherIncomeExpenseAgeChange";
+                Columns.Add("otherIncomeExpenseRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("StartAge", typeof(int));
+                Columns.Add("AnnualAmt", typeof(double));
+                Columns.Add("Indiv1SurvivorReportAmt", typeof(double));
+                Columns.Add("Indiv2SurvivorReportAmt", typeof(double));
+                Columns.Add("IncreaseRate", typeof(double));
+                Columns.Add("TaxablePct", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -2357,6 +3346,9 @@ namespace TPS.Conversion
             public CostOfWaitingCalcDataTable()
             {
                 TableName = "CostOfWaitingCalc";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("DepositAmt", typeof(double));
+                Columns.Add("DepositRate", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -2386,6 +3378,12 @@ namespace TPS.Conversion
             public ItemizedDeductionAgeChangeDataTable()
             {
                 TableName = "ItemizedDeductionAgeChange";
+                Columns.Add("itemizedDeductionRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("StartAge", typeof(int));
+                Columns.Add("AnnualAmt", typeof(double));
+                Columns.Add("GrossIncomePct", typeof(double));
+                Columns.Add("IncreaseRate", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -2415,6 +3413,34 @@ namespace TPS.Conversion
             public RetCapCalcDataTable()
             {
                 TableName = "RetCapCalc";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("UseRevisedValues", typeof(bool));
+                Columns.Add("MonthlyIncomeNeededAmt", typeof(double));
+                Columns.Add("PreRetireInflationRate", typeof(double));
+                Columns.Add("PreRetireSocialSecurityIncreaseRate", typeof(double));
+                Columns.Add("RetireInflationRate", typeof(double));
+                Columns.Add("RetireSocialSecurityIncreaseRate", typeof(double));
+                Columns.Add("Indiv1MonthlyDefinedBenefitAmt", typeof(double));
+                Columns.Add("Indiv1DefinedBenefitStartAge", typeof(string));
+                Columns.Add("Indiv1PreRetireBenefitInflationRate", typeof(double));
+                Columns.Add("Indiv1RetireBenefitInflationRate", typeof(double));
+                Columns.Add("Indiv1SocialSecurityStartAge", typeof(string));
+                Columns.Add("Indiv1MaxSocialSecurityCoveragePct", typeof(double));
+                Columns.Add("Indiv1SocialSecurityBenefitOverrideAmt", typeof(double));
+                Columns.Add("Indiv2MonthlyDefinedBenefitAmt", typeof(double));
+                Columns.Add("Indiv2DefinedBenefitStartAge", typeof(string));
+                Columns.Add("Indiv2PreRetireBenefitInflationRate", typeof(double));
+                Columns.Add("Indiv2RetireBenefitInflationRate", typeof(double));
+                Columns.Add("Indiv2SocialSecurityStartAge", typeof(string));
+                Columns.Add("Indiv2MaxSocialSecurityCoveragePct", typeof(double));
+                Columns.Add("Indiv2SocialSecurityBenefitOverrideAmt", typeof(double));
+                Columns.Add("CurrentCapitalMonthlyAdditionsAmt", typeof(double));
+                Columns.Add("CurrentCapitalMonthlyAdditionsIncreaseRate", typeof(double));
+                Columns.Add("RevisedCapitalMonthlyAdditionsAmt", typeof(double));
+                Columns.Add("RevisedCapitalMonthlyAdditionsIncreaseRate", typeof(double));
+                Columns.Add("MonteCarloUseRateCode", typeof(string));
+                Columns.Add("MonteCarloPortfolioStdDeviation", typeof(double));
+                Columns.Add("MonteCarloPreRetireStdDeviation", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -2444,6 +3470,34 @@ namespace TPS.Conversion
             public PenDimCalcDataTable()
             {
                 TableName = "PenDimCalc";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("YearsToExtendIncPastIndiv1LifeExp", typeof(string));
+                Columns.Add("CostOfLivingAdjustmentRate", typeof(double));
+                Columns.Add("InterestRate", typeof(double));
+                Columns.Add("Option1MonthlyIncome", typeof(double));
+                Columns.Add("Option2MonthlyIncome", typeof(double));
+                Columns.Add("Option2SurvivorRate", typeof(double));
+                Columns.Add("Option3MonthlyIncome", typeof(double));
+                Columns.Add("Option3SurvivorRate", typeof(double));
+                Columns.Add("YearsOfCoveredService", typeof(string));
+                Columns.Add("CurrentCoveredSalary", typeof(double));
+                Columns.Add("PayIncreaseRate", typeof(double));
+                Columns.Add("HighestAvgSalaryYearQty", typeof(string));
+                Columns.Add("SalaryPerYearOfServicePct", typeof(double));
+                Columns.Add("MaximumCreditableYearsOfService", typeof(string));
+                Columns.Add("Option2MaxBenefitPct", typeof(double));
+                Columns.Add("Option3MaxBenefitPct", typeof(double));
+                Columns.Add("PremiumAmt", typeof(double));
+                Columns.Add("PolicyFee", typeof(double));
+                Columns.Add("YearsToPayPremiumQty", typeof(string));
+                Columns.Add("Year1CashValueAmt", typeof(double));
+                Columns.Add("Year2CashValueAmt", typeof(double));
+                Columns.Add("Year3CashValueAmt", typeof(double));
+                Columns.Add("Year4CashValueAmt", typeof(double));
+                Columns.Add("Year5CashValueAmt", typeof(double));
+                Columns.Add("Year10CashValueAmt", typeof(double));
+                Columns.Add("Year15CashValueAmt", typeof(double));
+                Columns.Add("Year20CashValueAmt", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -2473,6 +3527,13 @@ namespace TPS.Conversion
             public RetCapCalcAssetGroupDataTable()
             {
                 TableName = "RetCapCalcAssetGroup";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("Name", typeof(string));
+                Columns.Add("CurrentValue", typeof(double));
+                Columns.Add("CurrentRate", typeof(double));
+                Columns.Add("RevisedValue", typeof(double));
+                Columns.Add("RevisedRate", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -2502,6 +3563,11 @@ namespace TPS.Conversion
             public RetCapCalcOtherIncExpDataTable()
             {
                 TableName = "RetCapCalcOtherIncExp";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("Name", typeof(string));
+                Columns.Add("PreRetiredAnnualAmt", typeof(double));
+                Columns.Add("PreRetiredAnnualRate", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -2531,6 +3597,11 @@ namespace TPS.Conversion
             public RetCapCalcOtherIncExpAgeChangeDataTable()
             {
                 TableName = "RetCapCalcOtherIncExpAgeChange";
+                Columns.Add("RetCapCalcOtherIncExpRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("StartAge", typeof(string));
+                Columns.Add("Amount", typeof(double));
+                Columns.Add("IncreaseRate", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -2560,6 +3631,14 @@ namespace TPS.Conversion
             public RetPlanExchangeCalcDataTable()
             {
                 TableName = "RetPlanExchangeCalc";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("RetiredTaxRate", typeof(double));
+                Columns.Add("CurrentAccountBalance", typeof(double));
+                Columns.Add("TransferAndAquisitionCost", typeof(double));
+                Columns.Add("PersonalAnnualAdditionAmt", typeof(double));
+                Columns.Add("IncreaseRate", typeof(double));
+                Columns.Add("CurrentPlanRate", typeof(double));
+                Columns.Add("NewPlanRate", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -2589,6 +3668,35 @@ namespace TPS.Conversion
             public Rmd72tCalcDataTable()
             {
                 TableName = "Rmd72tCalc";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("Indiv1AltLifeExpectancy", typeof(string));
+                Columns.Add("BeneficiaryName", typeof(string));
+                Columns.Add("BeneficiaryBirthdate", typeof(DateTime));
+                Columns.Add("BeneficiaryTypeCode", typeof(string));
+                Columns.Add("BeneficiaryAltLifeExpectancy", typeof(string));
+                Columns.Add("Beneficiary2Name", typeof(string));
+                Columns.Add("Beneficiary2Birthdate", typeof(DateTime));
+                Columns.Add("Beneficiary2TypeCode", typeof(string));
+                Columns.Add("Beneficiary2AltLifeExpectancy", typeof(string));
+                Columns.Add("RetirementAcctsValue", typeof(double));
+                Columns.Add("RetirementAcctsAdditionsAmt", typeof(double));
+                Columns.Add("RetirementAcctsAdditionsRate", typeof(double));
+                Columns.Add("Indiv1RetireAcctAdditionsStopAge", typeof(string));
+                Columns.Add("AmoritizedPayoutRate", typeof(double));
+                Columns.Add("AnnuityPayoutRate", typeof(double));
+                Columns.Add("Period1IncreaseRate", typeof(double));
+                Columns.Add("Period2IncreaseRateStartAge", typeof(string));
+                Columns.Add("Period2IncreaseRate", typeof(double));
+                Columns.Add("Indiv1DistributionStartAge", typeof(string));
+                Columns.Add("Period1TaxableIncomeAmt", typeof(double));
+                Columns.Add("Period2TaxableIncomeStartAge", typeof(string));
+                Columns.Add("Period2TaxableIncomeAmt", typeof(double));
+                Columns.Add("TaxFilingStatusCode", typeof(string));
+                Columns.Add("StateMarginalIncomeTaxRate", typeof(double));
+                Columns.Add("LifeExpectancyCode", typeof(string));
+                Columns.Add("MinDistributionStartAge", typeof(string));
+                Columns.Add("PayoutOptionIncreaseRate", typeof(double));
+                Columns.Add("TaxBreakpointIndexRate", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -2618,6 +3726,11 @@ namespace TPS.Conversion
             public Rmd72tCalcPayoutAgeChangeDataTable()
             {
                 TableName = "Rmd72tCalcPayoutAgeChange";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("id", typeof(string));
+                Columns.Add("StartAge", typeof(string));
+                Columns.Add("Rmd72tPayoutOptionCode", typeof(string));
+                Columns.Add("Amount", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -2647,6 +3760,11 @@ namespace TPS.Conversion
             public StateTaxTableDataTable()
             {
                 TableName = "StateTaxTable";
+                Columns.Add("id", typeof(string));
+                Columns.Add("StateCode", typeof(string));
+                Columns.Add("StateTaxTableTypeCode", typeof(string));
+                Columns.Add("IncomeFloorAmt", typeof(double));
+                Columns.Add("TaxRate", typeof(double));
             }
 
             public int Count => Rows.Count;
@@ -2676,6 +3794,18 @@ namespace TPS.Conversion
             public QualifiedPlanCalcDataTable()
             {
                 TableName = "QualifiedPlanCalc";
+                Columns.Add("scenarioRefId", typeof(string));
+                Columns.Add("PreRetiredTaxRate", typeof(double));
+                Columns.Add("RetiredTaxRate", typeof(double));
+                Columns.Add("TaxFilingStatusCode", typeof(string));
+                Columns.Add("PersonalAnnualAmt", typeof(double));
+                Columns.Add("CompanyAnnualAmt", typeof(double));
+                Columns.Add("IncreaseRate", typeof(double));
+                Columns.Add("PlanRate", typeof(double));
+                Columns.Add("NoPlanRate", typeof(double));
+                Columns.Add("QualifiedPlanRecipient", typeof(bool));
+                Columns.Add("PrePlanAdjustedGrossIncomeAmt", typeof(double));
+                Columns.Add("QualifiedPlanTypeCode", typeof(string));
             }
 
             public int Count => Rows.Count;

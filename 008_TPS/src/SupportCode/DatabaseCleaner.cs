@@ -292,8 +292,8 @@ namespace TPS.SupportCode
 
                 var owners =
                     new System.Collections.Generic.List<DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum>();
-                owners.Add(DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Client);
-                owners.Add(DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Spouse);
+                owners.Add(DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1);
+                owners.Add(DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2);
                 foreach (var owner in owners)
                 {
                     var pensions = TPSContext.TPSdata.Scenario_DefinedBenefitPlan

@@ -47,7 +47,7 @@ namespace TPS.SupportCode
         {
             foreach (var r in dt.Where(z => !ReferenceData.IsLifeInsurance(z.InsurancePolicyTypeCode) && z.InsuredTypeCode == -1))
             {
-                r.InsuredTypeCode = (int)OwnerTypeEnum.Spouse;
+                r.InsuredTypeCode = (int)OwnerTypeEnum.Individual2;
             }
         }
 
@@ -78,16 +78,16 @@ namespace TPS.SupportCode
             string retVal = "";
             switch (realEstateExpenseTypeCode)
             {
-                case RentalRealEstateExpenseTypeCode.ManagementOffice:
+                case RentalRealEstateExpenseTypeCode.Management:
                     retVal = "Management";
                     break;
-                case RentalRealEstateExpenseTypeCode.RepairMaintenance:
+                case RentalRealEstateExpenseTypeCode.RepairAndMaintenance:
                     retVal = "Repair and Maintenance";
                     break;
                 case RentalRealEstateExpenseTypeCode.Insurance:
                     retVal = "Insurance";
                     break;
-                case RentalRealEstateExpenseTypeCode.Tax:
+                case RentalRealEstateExpenseTypeCode.PropertyTax:
                     retVal = "Property Tax";
                     break;
                 case RentalRealEstateExpenseTypeCode.Other:

@@ -322,7 +322,7 @@ namespace TPS.Controls.Scenario_Controls
                         _bsPensionIncomeAgeChange.Filter = "DefinedBenefitplanID='" + plan.DefinedBenefitPlanID + "'";
                         // Owner code 1 is shown as individual 1, and every other code as
                         // individual 2.
-                        fcNameAgeLabel3.IndivType = plan.OwnerTypeCode == 1 ? fcNameAgeLabel.OwnerType.Indiv1 : fcNameAgeLabel.OwnerType.Indiv2;
+                        fcNameAgeLabel3.IndivType = plan.OwnerTypeCode == 1 ? fcNameAgeLabel.OwnerType.Individual1 : fcNameAgeLabel.OwnerType.Individual2;
                         fcNameAgeLabel3.UpdateText();
                         txtNotePension.Text = plan.Note;
                     }

@@ -172,10 +172,10 @@ namespace TPS.Controls.Scenario_Controls {
 			// Only these four earned-income codes appear in the list. Social security, pensions
 			// and other income are handled on their own tabs.
 			lstEarnedIncomeTypes.DataValueDisplayCodes = new List<int>() { 
-				(int)DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.PreRetirementEarnedIncomeIndiv1,
-				(int)DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.RetirementEarnedIncomeIndiv1,
-				(int)DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.PreRetirementEarnedIncomeIndiv2,
-				(int)DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.RetirementEarnedIncomeIndiv2 
+				(int)DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv1SalaryAndWages,
+				(int)DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv1SalaryAndWages,
+				(int)DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv2SalaryAndWages,
+				(int)DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv2SalaryAndWages 
 			};
 
 			fcNameAgeLabel1.UpdateText();
@@ -184,8 +184,8 @@ namespace TPS.Controls.Scenario_Controls {
 
 			// Each social security control is tied to one individual's income type, so the two
 			// panels edit separate rows.
-			ctlSocialSecurity1.IncomeTypeCode = DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.SocialSecurityIndiv1;
-			ctlSocialSecurity2.IncomeTypeCode = DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.SocialSecurityIndiv2;
+			ctlSocialSecurity1.IncomeTypeCode = DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv1SocialSecurity;
+			ctlSocialSecurity2.IncomeTypeCode = DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv2SocialSecurity;
 		}
 		#region Form Methods
 		public override void BindData() {
@@ -438,8 +438,8 @@ namespace TPS.Controls.Scenario_Controls {
 					_bsIncomeAgeChange.Filter = "IncomeID='" + drInfo.IncomeID + "'";
 					// Both the pre-retirement and retirement codes for Individual 1 select
 					// Individual 1; every other code in the list falls to Individual 2.
-					if ((sIncomeTypeCode == ((int)DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.PreRetirementEarnedIncomeIndiv1).ToString()) ||
-						(sIncomeTypeCode == ((int)DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.RetirementEarnedIncomeIndiv1).ToString())) {
+					if ((sIncomeTypeCode == ((int)DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv1SalaryAndWages).ToString()) ||
+						(sIncomeTypeCode == ((int)DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv1SalaryAndWages).ToString())) {
 						fcNameAgeLabel1.IndivType = fcNameAgeLabel.OwnerType.Individual1;
 						_disabilityLabel.Text = "*Amount of earned income " +
 							"available by Individual 1 to be shown on the Survivor or Disability report pages." +

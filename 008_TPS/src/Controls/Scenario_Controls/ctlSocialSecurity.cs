@@ -50,7 +50,7 @@ public class ctlSocialSecurity : UserControl
             _incomeTypeCode = value;
             // The group box title follows the individual. Any code other than Indiv1SS is shown as
             // individual 2.
-            grpMain.Text = _incomeTypeCode == IncomeTypeCode.Indiv1SS
+            grpMain.Text = _incomeTypeCode == IncomeTypeCode.Indiv1SocialSecurity
                 ? "Indiv 1's Monthly Benefits"
                 : "Indiv 2's Monthly Benefits";
         }
@@ -98,7 +98,7 @@ public class ctlSocialSecurity : UserControl
         var taxData = TPSContext.TPSdata.Scenario_TaxData[0];
 
         // Update the underlying data
-        if (_incomeTypeCode == IncomeTypeCode.Indiv1SS)
+        if (_incomeTypeCode == IncomeTypeCode.Indiv1SocialSecurity)
         {
             // The enum value is stored as an int in the column of the matching individual.
             taxData.SocialSecurityClaimOption1 = (int) cbClaimingStrategy.SelectedValue;
@@ -188,7 +188,7 @@ public class ctlSocialSecurity : UserControl
     {
         BindAgeChangeGrid(GridAccess.ReadOnly);
         var taxData = TPSContext.TPSdata.Scenario_TaxData[0];
-        if (_incomeTypeCode == IncomeTypeCode.Indiv1SS)
+        if (_incomeTypeCode == IncomeTypeCode.Indiv1SocialSecurity)
         {
             // Setting SelectedValue can raise SelectedValueChanged, which saves the option and
             // re-estimates.
@@ -265,7 +265,7 @@ public class ctlSocialSecurity : UserControl
 
     private DateTime? GetBirthdate()
     {
-        if (_incomeTypeCode == IncomeTypeCode.Indiv1SS)
+        if (_incomeTypeCode == IncomeTypeCode.Indiv1SocialSecurity)
         {
             // Individual 1 and individual 2 come from the first client. Null is returned when
             // there is no matching individual or birthdate.
@@ -348,7 +348,7 @@ public class ctlSocialSecurity : UserControl
     {
         // Income type codes 0 and 1 are summed for individual 1, and 2 and 3 for individual 2. The
         // total is the pre-retirement annual amount.
-        var totalAnnualRetirementIncome = _incomeTypeCode == IncomeTypeCode.Indiv1SS
+        var totalAnnualRetirementIncome = _incomeTypeCode == IncomeTypeCode.Indiv1SocialSecurity
             ? TPSContext.TPSdata.Scenario_Income.Where(x =>
                     x.IncomeTypeCode == 1 || x.IncomeTypeCode == 0)
                 .Sum(y => y.PreRetiredAnnualAmt)
@@ -421,7 +421,7 @@ public class ctlSocialSecurity : UserControl
         // The Optimal strategy, or a manual estimation choice, uses the stored full retirement age
         // benefit as it is. Only the other manual paths recompute from income or age changes.
         if ((SocialSecurityClaimOptions) cbClaimingStrategy.SelectedValue == SocialSecurityClaimOptions.Optimal ||
-            rowIncome.AdvancedEstimationChoice == (int) PIACalcs.EstimationChoice.Manual)
+            rowIncome.AdvancedEstimationChoice == (int) PIACalcs.EstimationChoice.Entered)
         {
             calculation = (decimal)rowIncome.FullRetirementAgeSSBenefit;
         }
@@ -430,7 +430,7 @@ public class ctlSocialSecurity : UserControl
             var granularAgeChanges = TPSContext.TPSdata.Scenario_IncomeAgeChange
                 .Where(t => t.IncomeID == rowIncome.IncomeID).Select(t => PreCalcs.GetGenericAgeChange(t))
                 .ToList();
-            var totalAnnualRetirementIncome = (decimal)(_incomeTypeCode == IncomeTypeCode.Indiv1SS
+            var totalAnnualRetirementIncome = (decimal)(_incomeTypeCode == IncomeTypeCode.Indiv1SocialSecurity
                 ? TPSContext.TPSdata.Scenario_Income.Where(x =>
                         x.IncomeTypeCode == 1 || x.IncomeTypeCode == 0)
                     .Sum(y => y.PreRetiredAnnualAmt)
@@ -472,7 +472,7 @@ public class ctlSocialSecurity : UserControl
 
             switch (rowIncome.AdvancedEstimationChoice)
             {
-                case (int) PIACalcs.EstimationChoice.ManualPathA:
+                case (int) PIACalcs.EstimationChoice.AgeChange:
                     var ageChange = TPSContext.TPSdata.Scenario_IncomeAgeChange.FirstOrDefault(a => a.IncomeAgeChangeID == advancedEstimationAgeChangeId);
                     // When the referenced age change is not in the table, a generic wording is
                     // used.
@@ -480,7 +480,7 @@ public class ctlSocialSecurity : UserControl
                         ? "PIA estimated from age change amount."
                         : $"PIA estimated from amount at age {ageChange.StartAge}.";
                     break;
-                case (int) PIACalcs.EstimationChoice.ManualPathB:
+                case (int) PIACalcs.EstimationChoice.EarnedIncome:
                     toolTipMessageForEstimate = "PIA estimated from current salary.";
                     break;
                 default:
@@ -562,14 +562,14 @@ public class ctlSocialSecurity : UserControl
             .Where(a => a.IncomeID == income.IncomeID).OrderByDescending(a => a.StartAge);
 
         // The focused age change strategy should always correspond with the number of age changes!
-        if (income.AdvancedEstimationChoice is (int) PIACalcs.EstimationChoice.ManualPathA
-            or (int) PIACalcs.EstimationChoice.ManualPathB)
+        if (income.AdvancedEstimationChoice is (int) PIACalcs.EstimationChoice.AgeChange
+            or (int) PIACalcs.EstimationChoice.EarnedIncome)
         {
             // Path A or B becomes path A as long as any age changes exist. If the stored age
             // change ID is empty or no longer matches a row, it is pointed at the oldest-age row.
             if (ageChangesForSelectedIncome.Any())
             {
-                income.AdvancedEstimationChoice = (int) PIACalcs.EstimationChoice.ManualPathA;
+                income.AdvancedEstimationChoice = (int) PIACalcs.EstimationChoice.AgeChange;
                 // if there are age changes, and the income row does not specifically point to one of them
                 // by default, we point to the top one, and recompute social security estimation
                 if (income.IsAdvancedEstimationAgeChangeIDNullish() || ageChangesForSelectedIncome.All(t =>
@@ -586,10 +586,10 @@ public class ctlSocialSecurity : UserControl
 
         // Path A with no age changes left falls back to path B and clears the age change
         // reference.
-        if (income.AdvancedEstimationChoice == (int) PIACalcs.EstimationChoice.ManualPathA &&
+        if (income.AdvancedEstimationChoice == (int) PIACalcs.EstimationChoice.AgeChange &&
             !ageChangesForSelectedIncome.Any())
         {
-            income.AdvancedEstimationChoice = (int) PIACalcs.EstimationChoice.ManualPathB;
+            income.AdvancedEstimationChoice = (int) PIACalcs.EstimationChoice.EarnedIncome;
             income.AdvancedEstimationAgeChangeID = null;
             TAM.Scenario_IncomeTableAdapter.Update(TPSContext.TPSdata.Scenario_Income);
             TPSContext.TPSdata.Scenario_Income.AcceptChanges();

@@ -1,0 +1,148 @@
+using System;
+using System.Data;
+using System.Data.Common;
+using System.IO;
+using System.IO.Compression;
+using System.Reflection;
+using System.Text;
+using TPS;
+using TPS.Conversion;
+using Xunit;
+
+namespace Tests.Imports
+{
+    /// <summary>
+    /// Client imports into a new database copied from the CalcSS template (as Tests.Database does):
+    /// the program's own .mttps export, a SOPS survey file and a TPS 3.x client file, each written
+    /// here in the form its importer reads.
+    /// </summary>
+    public class ImportTests : IDisposable
+    {
+        const string DefaultClientID = "DEFAULTO-709A-4068-A60B-F138315E335D";
+        const string DefaultScenarioID = "DEFAULTO-A2FF-4EB8-8F08-1492523235EA";
+        // The key ctlClientList gives GZipConnection for 3.x client files.
+        static readonly Guid TpsFileKey = new Guid("763C2820-1790-46D3-80B9-AC4C568C37E5");
+
+        readonly string folder = Path.Combine(Path.GetTempPath(), "tps-import-" + Guid.NewGuid().ToString("N"));
+
+        public ImportTests()
+        {
+            Directory.CreateDirectory(folder);
+            string database = Path.Combine(folder, "TPS.vdb4");
+            using (Stream resource = Assembly.Load("CalcSS").GetManifestResourceStream("CalcSS.SupportFiles.TPS.vdb4"))
+            using (FileStream target = File.Create(database))
+                resource.CopyTo(target);
+            TPS.Properties.Settings.Default.CurrentDatabase = database;
+            TPSContext.LoadBELLENOContext();
+        }
+
+        public void Dispose() => Directory.Delete(folder, true);
+
+        [Fact]
+        public void ExportedClientImportsBackAsNewClientWithItsScenario()
+        {
+            string file = Path.Combine(folder, "client.mttps");
+            Client.LoadClient(DefaultClientID);
+
+            Assert.True(Client.SaveClientToFile(file, DefaultClientID, DefaultScenarioID, false, ""));
+            string newClientID = Client.SaveNewClientToDatabase(file, true, DefaultClientID);
+
+            Assert.NotEqual("", newClientID);
+            Assert.NotEqual(DefaultClientID, newClientID);
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM ClientList WHERE ClientID='" + newClientID + "'"));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + newClientID + "'"));
+        }
+
+        [Fact]
+        public void SopsSurveyImportsThePersonAndTheirStocks()
+        {
+            var survey = new SopsDataSet();
+            SopsDataSet.ResponseRow response = survey.Response.NewResponseRow();
+            response.Indiv1FirstName = "Sofia";
+            response.Indiv1LastName = "Survey";
+            response.Married = false;
+            response.CommonStockValue = 25000M;
+            survey.Response.AddResponseRow(response);
+
+            // The file: one enciphered XML document whose first element holds the survey data set
+            // as Base64 in Data64, beside the file's password.
+            string data64 = Convert.ToBase64String(Encoding.UTF8.GetBytes(survey.GetXml()));
+            string file = Path.Combine(folder, "survey.sops");
+            File.WriteAllText(file, new SopsCipher().Encrypt("<Survey><Package Password=\"\" Data64=\"" + data64 + "\" /></Survey>"));
+
+            string clientID = Client.SaveNewClientToDatabase(file, true, "");
+
+            Assert.NotEqual("", clientID);
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM Client_Individual WHERE ClientID='" + clientID + "' AND FirstName='Sofia' AND LastName='Survey'"));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM Scenario_Asset WHERE Name='Common Stocks' AND ScenarioID IN (SELECT ScenarioID FROM ScenarioList WHERE ClientID='" + clientID + "')"));
+        }
+
+        [Fact]
+        public void TpsClientFileImportsThePersonAndTheAsset()
+        {
+            var old = new Total3XDataset();
+            DataRow contact = NewRow(old.Contact);
+            contact["id"] = "A1C1E7A4-0000-4000-8000-000000000001";
+            contact["Indiv1FirstName"] = "Theo";
+            contact["Indiv1LastName"] = "Thirdx";
+            old.Contact.Rows.Add(contact);
+            DataRow scenario = NewRow(old.Scenario);
+            scenario["id"] = "A1C1E7A4-0000-4000-8000-000000000002";
+            scenario["contactRefId"] = contact["id"];
+            scenario["Name"] = "Plan";
+            old.Scenario.Rows.Add(scenario);
+            DataRow asset = NewRow(old.Asset);
+            asset["id"] = "A1C1E7A4-0000-4000-8000-000000000003";
+            asset["scenarioRefId"] = scenario["id"];
+            asset["Name"] = "Savings";
+            asset["Price"] = 1200.0;
+            old.Asset.Rows.Add(asset);
+            string file = Path.Combine(folder, "client.tps");
+            WriteTpsFile(file, old);
+
+            IFileStorage storage = new GZipConnection(file, TpsFileKey);
+            Total3XDataset read = storage.ReadXml(file);
+            new TPS3xImporter().Convert(read, true, out TimeSpan time, out int assets, out int scenarios, out string clientID);
+
+            Assert.Equal(1, assets);
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM Client_Individual WHERE FirstName='Theo' AND LastName='Thirdx'"));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM Scenario_Asset WHERE AssetID='" + asset["id"] + "' AND Name='Savings'"));
+        }
+
+        /// <summary>
+        /// A 3.x client file: the data set XML as Base64 in the Data64 attribute of a package
+        /// document, GZip-compressed, then enciphered with the file key.
+        /// </summary>
+        static void WriteTpsFile(string file, Total3XDataset data)
+        {
+            string data64 = Convert.ToBase64String(Encoding.UTF8.GetBytes(data.GetXml()));
+            byte[] package = Encoding.UTF8.GetBytes("<PackageDataSet><Package Password=\"\" Data64=\"" + data64 + "\" /></PackageDataSet>");
+            var compressed = new MemoryStream();
+            using (var zip = new GZipStream(compressed, CompressionMode.Compress, true))
+                zip.Write(package, 0, package.Length);
+            using (FileStream target = File.Create(file))
+                new RijndaelCipher(TpsFileKey.ToByteArray()).Encrypt(target, compressed);
+        }
+
+        /// <summary>A row with every column set, as a row read from a 3.x database has.</summary>
+        static DataRow NewRow(DataTable table)
+        {
+            DataRow row = table.NewRow();
+            foreach (DataColumn column in table.Columns)
+            {
+                Type type = column.DataType;
+                row[column] = type == typeof(string) ? "" : type == typeof(DateTime) ? (object)new DateTime(2000, 1, 1) : Activator.CreateInstance(type);
+            }
+            return row;
+        }
+
+        static int Count(string sql)
+        {
+            using (DbDataReader reader = UI_Utilities.Reader(sql))
+            {
+                Assert.True(reader.Read());
+                return Convert.ToInt32(reader.GetValue(0));
+            }
+        }
+    }
+}
