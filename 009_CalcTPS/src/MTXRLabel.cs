@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using DevExpress.Drawing;
 using DevExpress.XtraReports.UI;
 using CalcTPS.Reporting;
@@ -1614,8 +1615,48 @@ namespace CalcTPS
 
         private bool IsAuditTrail => StyleLevel == StyleLevelCode.AuditTrailAnchor || StyleLevel == StyleLevelCode.AuditTrailReference;
 
-        private bool IsNumericFormat => StyleFormat != StyleFormatCode.None && StyleFormat != StyleFormatCode.BulletDot
-            && StyleFormat != StyleFormatCode.BulletDash && StyleFormat != StyleFormatCode.Date;
+        private bool IsNumericFormat => Basic != StyleFormatCode.None && Basic != StyleFormatCode.BulletDot
+            && Basic != StyleFormatCode.BulletDash && Basic != StyleFormatCode.Date;
+
+        /// <summary>
+        /// The report sets name their formats in many ways; each name past Date is read for the
+        /// basic format it stands for (a percentage, an amount in dollars, a plain number, an age or
+        /// year, a date), with two decimals where the name asks for them. Other names are text.
+        /// </summary>
+        private StyleFormatCode Basic
+        {
+            get
+            {
+                if (StyleFormat <= StyleFormatCode.Date)
+                {
+                    return StyleFormat;
+                }
+                string n = StyleFormat.ToString().ToLowerInvariant();
+                bool Has(params string[] parts) => parts.Any(n.Contains);
+                bool two = (Has("2", "two", "cent") && !Has("nocent", "0")) || Has("withdecimals", "decimal2");
+                if (Has("date", "mmdd", "mmyy"))
+                {
+                    return StyleFormatCode.Date;
+                }
+                if (Has("percent", "pct"))
+                {
+                    return two ? StyleFormatCode.Percentage2 : StyleFormatCode.Percentage0;
+                }
+                if (Has("dollar", "currency", "money", "usd", "cur", "acct", "accounting", "monetary", "price"))
+                {
+                    return two ? StyleFormatCode.Currency2 : StyleFormatCode.Currency0;
+                }
+                if (Has("age", "year"))
+                {
+                    return StyleFormatCode.WholeNumber;
+                }
+                if (Has("number", "num", "int", "comma", "dec", "whole", "thousand", "amount", "fixed", "count", "n0", "n2", "f0"))
+                {
+                    return two ? StyleFormatCode.Number2 : StyleFormatCode.Number0;
+                }
+                return StyleFormatCode.None;
+            }
+        }
 
         private void ApplyFormat()
         {
@@ -1656,9 +1697,9 @@ namespace CalcTPS
                 return;
             }
 
-            if (StyleFormat == StyleFormatCode.BulletDot || StyleFormat == StyleFormatCode.BulletDash)
+            if (Basic == StyleFormatCode.BulletDot || Basic == StyleFormatCode.BulletDash)
             {
-                string bullet = StyleFormat == StyleFormatCode.BulletDot ? "\u2022 " : "\u2013 ";
+                string bullet = Basic == StyleFormatCode.BulletDot ? "\u2022 " : "\u2013 ";
                 if (!string.IsNullOrEmpty(Text) && !Text.StartsWith(bullet, StringComparison.Ordinal))
                 {
                     Text = bullet + Text;
@@ -1696,7 +1737,7 @@ namespace CalcTPS
         {
             get
             {
-                switch (StyleFormat)
+                switch (Basic)
                 {
                     case StyleFormatCode.Currency2:
                     case StyleFormatCode.Number2:
@@ -1706,7 +1747,7 @@ namespace CalcTPS
             }
         }
 
-        private bool IsPositiveFormat => StyleFormat == StyleFormatCode.PositiveCurrency0 || StyleFormat == StyleFormatCode.PositiveNumber0;
+        private bool IsPositiveFormat => Basic == StyleFormatCode.PositiveCurrency0 || Basic == StyleFormatCode.PositiveNumber0;
 
         private string FormatValue(double value)
         {
@@ -1726,7 +1767,7 @@ namespace CalcTPS
             }
 
             string text;
-            switch (StyleFormat)
+            switch (Basic)
             {
                 case StyleFormatCode.Currency0:
                 case StyleFormatCode.PositiveCurrency0:
