@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
-using System.IO;
 using System.Linq;
 using CalcEngine.Results;
 using CalcTPS;
@@ -35,8 +34,58 @@ namespace Tests.TalbeRel
             XtraReport report = spec.GenerateDocument(gyc, false);
 
             var pages = report.Pages.Select(p => p.Text).ToList();
-            File.WriteAllText("/tmp/trtest/doc.txt", string.Join("\n=====PAGE=====\n", pages));
-            Assert.NotEmpty(pages);
+            string cover = pages.First(p => p.Contains("Personal Retirement Analysis"));
+            Assert.Contains("Ann and Bob Smith", cover);
+            // This year's federal income tax, as the engine worked it out on the couple's
+            // retirement income, on the current-year income tax page.
+            var firstYear = gyc.CalcResultObject.EngineResults.TaxBase.TaxYears[0];
+            decimal federalTax = (firstYear.FirstYearOverrideTaxYear ?? firstYear).FedTax.IncomeAndCapitalGainsTax;
+            Assert.True(federalTax > 0m);
+            string taxPage = pages.First(p => p.Contains("Income Tax - Current Year")).Replace(",", "").Replace("$", "");
+            Assert.Contains(Math.Round(federalTax).ToString("0", CultureInfo.InvariantCulture), taxPage);
+        }
+
+        [Fact]
+        public void MedicarePartBPageShowsThePremiumsTheEngineCharged()
+        {
+            TPSDataSet data = NewScenario();
+            // Both are past 65 and have Part B figured for them.
+            for (int insured = 1; insured <= 2; insured++)
+                Add(data.Scenario_InsurancePolicy, ("InsurancePolicyID", "M" + insured), ("ScenarioID", "S1"), ("InsurancePolicyTypeCode", 8),
+                    ("InsuredTypeCode", insured), ("MedicareCalculatePartB", true), ("StartAgeMediCarePartB", 65));
+            var defaults = new TPSDataSet();
+            var gyc = new GoldenYearsCalc(ref data, "S1", Advisor, ref defaults);
+            gyc.DoCalculations(false, false);
+            var spec = new ReportSpec("HelpKeyword");
+            spec.ReportSpecPages.Add(new ReportSpecPage("", gyc.ReportAssemblyMap[MedicarePartB.Range], "Medicare Part B", MedicarePartB.Range, ""));
+            gyc.ShowTableOfContents = false;
+
+            XtraReport report = spec.GenerateDocument(gyc, false);
+
+            // This year's Part B premiums come out of the cash flow, and the page prints them beside
+            // the standard premium of the lowest income bracket.
+            var results = (GYResults)gyc.CalcResultObject.EngineResults;
+            decimal premium = -results.Cashflow.Surplus[0].InsuranceComponentMedicarePartB.Sum(z => z.Amount);
+            Assert.True(premium > 0m);
+            string page = Assert.Single(report.Pages).Text.Replace(",", "").Replace("$", "");
+            Assert.Contains(Math.Round(premium).ToString("0", CultureInfo.InvariantCulture), page);
+            Assert.Contains(Math.Round(results.PreCalc.TaxSetting[0].MedicarePartB[0].Premium * 12).ToString("0", CultureInfo.InvariantCulture), page);
+        }
+
+        [Fact]
+        public void EachRentalPropertyGetsItsOwnRealEstatePages()
+        {
+            TPSDataSet data = NewScenario();
+            Add(data.Scenario_RealEstate, ("RealEstateID", "RE1"), ("ScenarioID", "S1"), ("PropertyName", "Lake house"));
+            Add(data.Scenario_RealEstate, ("RealEstateID", "RE2"), ("ScenarioID", "S1"), ("PropertyName", "Duplex"));
+            var defaults = new TPSDataSet();
+
+            var gyc = new GoldenYearsCalc(ref data, "S1", Advisor, ref defaults);
+
+            Assert.Equal(typeof(r204_GY_RealEstateAssumption).ToString(), gyc.ReportAssemblyMap["REassum2"]);
+            // Page codes are looked up without regard to case.
+            Assert.Equal(typeof(r207_GY_RealEstateIncomeAndExpense).ToString(), gyc.ReportAssemblyMap["reincexp1"]);
+            Assert.False(gyc.ReportAssemblyMap.ContainsKey("REassum3"));
         }
 
         private static TPSDataSet NewScenario()
@@ -57,7 +106,8 @@ namespace Tests.TalbeRel
             Add(data.Scenario_Insurance, ("InsuranceID", "IN1"), ("ScenarioID", "S1"));
             Add(data.Scenario_RiskList, ("RiskListID", "R1"), ("ScenarioID", "S1"));
             Add(data.Scenario_EmployeeStockOptionList, ("ScenarioID", "S1"));
-            // Salaries of both, a 401(k) of Ann's, and the household's living expenses.
+            // Salaries of both until retirement (both are past 65 already), a 401(k) of Ann's, and
+            // the household's living expenses.
             Add(data.Scenario_Income, ("IncomeID", "INC1"), ("ScenarioID", "S1"), ("IncomeTypeCode", 0), ("PreRetiredAnnualAmt", 90000.0), ("PreRetiredCashFlowAmt", 90000.0));
             Add(data.Scenario_Income, ("IncomeID", "INC2"), ("ScenarioID", "S1"), ("IncomeTypeCode", 2), ("PreRetiredAnnualAmt", 30000.0), ("PreRetiredCashFlowAmt", 30000.0));
             Add(data.Scenario_Asset, ("AssetID", "A1"), ("ScenarioID", "S1"), ("Name", "Ann 401(k)"), ("Quantity", 1.0), ("Price", 250000.0),
