@@ -7,7 +7,7 @@ export MONO_IOMAP=all LANG=en_US.UTF-8
 dotnet build Program.sln -nologo -v:q -clp:ErrorsOnly || exit 1
 runner=$(dotnet msbuild tests/Tests.csproj -t:PrintRunnerPath -nologo | sed -n 's/^ *RUNNER=//p')
 out=$(mktemp)
-xvfb-run -a mono "$runner" tests/bin/Debug/net48/Tests.dll -noshadow 2>&1 | tee "$out"
+xvfb-run -a mono "$runner" tests/bin/Debug/net48/Tests.dll -noshadow -parallel none 2>&1 | tee "$out"
 line=$(grep -E "Total: [0-9]+" "$out" | tail -1)
 rm -f "$out"
 [ -n "$line" ] || { echo "0 passed, 1 failed"; exit 1; }

@@ -219,7 +219,7 @@ namespace TPS
                     // lookup is then called with age 0.
                     Indiv1Age = Indiv1BirthDate == null ? 0 : Indiv1BirthDate.Value.Age();
 
-                    Indiv1LifeExpectancy = LifeExpectancyCalc.LifeExpectancy(ReferenceData.LifeExpectancyCode.BasedOnGender, Indiv1Age);
+                    Indiv1LifeExpectancy = LifeExpectancyCalc.LifeExpectancy(ReferenceData.LifeExpectancyCode.Single, Indiv1Age);
                     Indiv1FirstName = individual1.FirstName;
                     Indiv1LastName = individual1.LastName;
                     Indiv1StateCode = individual1.StateCode;
@@ -239,7 +239,7 @@ namespace TPS
 
                     Indiv2Age = Indiv2BirthDate == null ? 0 : Indiv2BirthDate.Value.Age();
 
-                    Indiv2LifeExpectancy = LifeExpectancyCalc.LifeExpectancy(ReferenceData.LifeExpectancyCode.BasedOnGender, Indiv2Age);
+                    Indiv2LifeExpectancy = LifeExpectancyCalc.LifeExpectancy(ReferenceData.LifeExpectancyCode.Single, Indiv2Age);
                     Indiv2FirstName = individual2.FirstName;
                     Indiv2LastName = individual2.LastName;
 

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using CalcTPS;
 using DevExpress.XtraEditors;
-using TPS.Conversion.SopsDataSetTableAdapters;
-using ConversionScenario = TPS.Conversion.SopsDataSetTableAdapters.ScenarioTableAdapter;
 
 namespace TPS
 {
@@ -30,7 +28,7 @@ namespace TPS
             // Each tuple pairs a source individual with the owner type written on that person's
             // assets. Primary is processed before Secondary, so the primary's rows are added
             // first.
-            foreach (var individual in new[] { Tuple.Create(primary, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Primary), Tuple.Create(secondary, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Secondary) }.Where(t => t.Item1 != null))
+            foreach (var individual in new[] { Tuple.Create(primary, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1), Tuple.Create(secondary, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2) }.Where(t => t.Item1 != null))
             {
                 var owner = individual.Item2;
                 var thisIndividual = individual.Item1;
@@ -42,21 +40,21 @@ namespace TPS
                     // The growth rate for each person's primary residence comes from the shared
                     // srcResponse row, not from the individual. Both spouses therefore get the
                     // same rate.
-                    AddAsset("Primary Residence", NewScenarioID, thisIndividual.PrimaryResidenceAssetAmt, !srcResponse.IsPersonalResidenceAnnualRateNull() ? srcResponse.PersonalResidenceAnnualRate : 0, 0, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.PrincipalResidence, owner);
+                    AddAsset("Primary Residence", NewScenarioID, thisIndividual.PrimaryResidenceAssetAmt, !srcResponse.IsPersonalResidenceAnnualRateNull() ? srcResponse.PersonalResidenceAnnualRate : 0, 0, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Residence, owner);
                 }
                 if (!thisIndividual.IsSecondaryResidenceAssetAmtNull())
                 {
                     // The secondary residence rate is taken from srcNYResponse, while the amount
                     // comes from the individual.
-                    AddAsset("Secondary Residence", NewScenarioID, thisIndividual.SecondaryResidenceAssetAmt, !srcNYResponse.IsSecondaryResidenceAppreciationNull() ? srcNYResponse.SecondaryResidenceAppreciation : 0, 0, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.PrincipalResidence, owner);
+                    AddAsset("Secondary Residence", NewScenarioID, thisIndividual.SecondaryResidenceAssetAmt, !srcNYResponse.IsSecondaryResidenceAppreciationNull() ? srcNYResponse.SecondaryResidenceAppreciation : 0, 0, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Residence, owner);
                 }
                 if (!thisIndividual.IsVehiclesAssetAmtNull())
                 {
-                    AddAsset("Personal Vehicles", NewScenarioID, thisIndividual.VehiclesAssetAmt, !srcResponse.IsPersonalVehicleAnnualRateNull() ? srcResponse.PersonalVehicleAnnualRate : 0, 0, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.PersonalVehicles, owner);
+                    AddAsset("Personal Vehicles", NewScenarioID, thisIndividual.VehiclesAssetAmt, !srcResponse.IsPersonalVehicleAnnualRateNull() ? srcResponse.PersonalVehicleAnnualRate : 0, 0, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Automobile, owner);
                 }
                 if (!thisIndividual.IsOtherAssetAmtNull())
                 {
-                    AddAsset("Other Personal Property", NewScenarioID, thisIndividual.OtherAssetAmt, !srcResponse.IsOtherPersonalPropertyRateNull() ? srcResponse.OtherPersonalPropertyRate : 0, 0, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.OtherPersonalProperty, owner);
+                    AddAsset("Other Personal Property", NewScenarioID, thisIndividual.OtherAssetAmt, !srcResponse.IsOtherPersonalPropertyRateNull() ? srcResponse.OtherPersonalPropertyRate : 0, 0, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.OtherPersonalAsset, owner);
                 }
 
                 // liquidity and addition are reset from the source on every asset below. A missing
@@ -68,61 +66,61 @@ namespace TPS
                 // For the liquid assets the fourth argument is 0 and the yearly addition goes in
                 // the fifth. The residence and vehicle calls above do the reverse and pass a rate
                 // in the fourth.
-                AddAsset("Personal Checking Accounts", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.PersonalChecking, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Liquid, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level1, "Cash");
+                AddAsset("Personal Checking Accounts", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.CheckingAccount, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Taxable, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.CashReserve, "Cash");
 
                 liquidity = !thisIndividual.IsSavingsAccountAmtNull() ? thisIndividual.SavingsAccountAmt : 0;
                 addition = !thisIndividual.IsSavingsAccountAmtAdditionNull() ? thisIndividual.SavingsAccountAmtAddition : 0;
-                AddAsset("Personal Savings Accounts", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.PersonalSavings, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Liquid, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level1, "Cash");
+                AddAsset("Personal Savings Accounts", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.SavingsAccount, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Taxable, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.CashReserve, "Cash");
 
                 liquidity = !thisIndividual.IsMoneyMarketAccountAmtNull() ? thisIndividual.MoneyMarketAccountAmt : 0;
                 addition = !thisIndividual.IsMoneyMarketAccountAmtAdditonNull() ? thisIndividual.MoneyMarketAccountAmtAdditon : 0;
-                AddAsset("Money Market Accounts", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.MoneyMarket, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Liquid, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level1, "Cash");
+                AddAsset("Money Market Accounts", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.MoneyMarket, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Taxable, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.CashReserve, "Cash");
 
                 liquidity = !thisIndividual.IsCertificateOfDepositAmtNull() ? thisIndividual.CertificateOfDepositAmt : 0;
                 addition = !thisIndividual.IsCertificateOfDepositAmtAdditionNull() ? thisIndividual.CertificateOfDepositAmtAddition : 0;
-                AddAsset("Certificates Of Deposit", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.CertificateOfDeposit, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Liquid, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level1, "Income");
+                AddAsset("Certificates Of Deposit", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.CertificateOfDeposit, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Taxable, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.CashReserve, "Income");
 
                 liquidity = !thisIndividual.IsGovernmentBondAmtNull() ? thisIndividual.GovernmentBondAmt : 0;
                 addition = !thisIndividual.IsGovernmentBondAmtAdditionNull() ? thisIndividual.GovernmentBondAmtAddition : 0;
-                AddAsset("Government Bond", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.GovernmentBond, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Liquid, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level2, "Income");
+                AddAsset("Government Bond", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.GovernmentBond, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Taxable, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Liquid, "Income");
 
                 liquidity = !thisIndividual.IsTaxFreeBondOrFundAmtNull() ? thisIndividual.TaxFreeBondOrFundAmt : 0;
                 addition = !thisIndividual.IsTaxFreeBondOrFundAmtAdditionNull() ? thisIndividual.TaxFreeBondOrFundAmtAddition : 0;
-                AddAsset("Other Tax-Free Bonds/Funds", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.OtherTaxFree, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxFree, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level2, "Income");
+                AddAsset("Other Tax-Free Bonds/Funds", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.OtherTaxFree, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxFree, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Liquid, "Income");
 
                 liquidity = !thisIndividual.IsCorporateBondOrFundAmtNull() ? thisIndividual.CorporateBondOrFundAmt : 0;
                 addition = !thisIndividual.IsCorporateBondOrFundAmtAdditionNull() ? thisIndividual.CorporateBondOrFundAmtAddition : 0;
-                AddAsset("Corporate Bonds", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.CorporateBond, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Liquid, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level2, "Income");
+                AddAsset("Corporate Bonds", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.CorporateBond, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Taxable, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Liquid, "Income");
 
                 liquidity = !thisIndividual.IsAnnuityAmtNull() ? thisIndividual.AnnuityAmt : 0;
                 addition = !thisIndividual.IsAnnuityAmtAdditionNull() ? thisIndividual.AnnuityAmtAddition : 0;
-                AddAsset("Variable Annuities", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.VariableAnnuity, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Fixed, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level2, "Income");
+                AddAsset("Variable Annuities", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.VariableAnnuity, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxDeferred, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Liquid, "Income");
 
                 liquidity = !thisIndividual.IsStockAmtNull() ? thisIndividual.StockAmt : 0;
                 addition = !thisIndividual.IsStockAmtAdditionNull() ? thisIndividual.StockAmtAddition : 0;
                 // Stocks and stock mutual funds pass an asset type but no liquidity level or
                 // category, so those take whatever AddAsset uses when they are left out.
-                AddAsset("Common Stocks", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.CommonStock, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Variable);
+                AddAsset("Common Stocks", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.CommonStock, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Other);
 
                 liquidity = !thisIndividual.IsStockMutualFundAmtNull() ? thisIndividual.StockMutualFundAmt : 0;
                 addition = !thisIndividual.IsStockMutualFundAmtAdditionNull() ? thisIndividual.StockMutualFundAmtAddition : 0;
-                AddAsset("Stock Mutual Funds", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.StockMutualFund, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Variable);
+                AddAsset("Stock Mutual Funds", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.StockMutualFund, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Other);
 
                 liquidity = !thisIndividual.IsLimitedPartnershipAmtNull() ? thisIndividual.LimitedPartnershipAmt : 0;
                 addition = !thisIndividual.IsLimitedPartnershipAmtAdditionNull() ? thisIndividual.LimitedPartnershipAmtAddition : 0;
-                AddAsset("Other Partnerships", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.OtherPartnership, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Variable, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level3, "Misc");
+                AddAsset("Other Partnerships", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.OtherPartnership, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Other, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.NonLiquid, "Misc");
 
                 liquidity = !thisIndividual.IsBusinessAmtNull() ? thisIndividual.BusinessAmt : 0;
                 addition = !thisIndividual.IsBusinessAmtAdditionNull() ? thisIndividual.BusinessAmtAddition : 0;
-                AddAsset("Other Business Investments", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.OtherBusiness, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Variable, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level3, "Misc");
+                AddAsset("Other Business Investments", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.OtherBusiness, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Other, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.NonLiquid, "Misc");
 
                 liquidity = !thisIndividual.IsRealEstateAmtNull() ? thisIndividual.RealEstateAmt : 0;
                 addition = !thisIndividual.IsRealEstateAmtAdditionNull() ? thisIndividual.RealEstateAmtAddition : 0;
-                AddAsset("Real Estate Investments", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.RealEstate, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Variable, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level3, "Misc");
+                AddAsset("Real Estate Investments", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.RealEstate, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Other, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.NonLiquid, "Misc");
 
                 liquidity = !thisIndividual.IsNoteOrMortgageAmtNull() ? thisIndividual.NoteOrMortgageAmt : 0;
                 addition = !thisIndividual.IsNoteOrMortgageAmtAdditionNull() ? thisIndividual.NoteOrMortgageAmtAddition : 0;
-                AddAsset("Mortgages and/or Notes", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.MortgageNote, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Variable, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level3, "Misc");
+                AddAsset("Mortgages and/or Notes", NewScenarioID, liquidity, 0, addition, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Mortgage, owner, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Other, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.NonLiquid, "Misc");
 
                 liquidity = !thisIndividual.IsTangibleAmtNull() ? thisIndividual.TangibleAmt : 0;
                 addition = !thisIndividual.IsTangibleAmtAdditionNull() ? thisIndividual.TangibleAmtAddition : 0;
@@ -147,7 +145,7 @@ namespace TPS
                 // The appreciation is passed in the fourth position, where the per-person calls
                 // put a rate, and the addition is 0. Both spouses' own secondary residences above
                 // also use this same appreciation as their rate.
-                AddAsset("Secondary Residence", NewScenarioID, liq, add, 0, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.PrincipalResidence, ownerType);
+                AddAsset("Secondary Residence", NewScenarioID, liq, add, 0, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Residence, ownerType);
         }
         #endregion
 
@@ -200,64 +198,64 @@ namespace TPS
                 // receiving additions. For these the addition argument is 0, for example a vehicle
                 // worth 20000 with rate -10 passes (20000, -10, 0).
                 decimal c = !srcResponse.IsPersonalVehicleAnnualRateNull() ? srcResponse.PersonalVehicleAnnualRate : 0;
-                    AddAsset("Personal Vehicles", NewScenarioID, p, c, 0, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.PersonalVehicles, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint);
+                    AddAsset("Personal Vehicles", NewScenarioID, p, c, 0, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Automobile, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint);
                 p = !srcResponse.IsCertOfDepositValueNull() ? srcResponse.CertOfDepositValue : 0;
                 a = !srcResponse.IsCertOfDepositAnnualAdditionNull() ? srcResponse.CertOfDepositAnnualAddition : 0;
-                AddAsset("Certificates Of Deposit", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.CertificateOfDeposit, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Liquid, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level1, "Income");
+                AddAsset("Certificates Of Deposit", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.CertificateOfDeposit, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Taxable, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.CashReserve, "Income");
                 p = !srcResponse.IsPersonalCheckingValueNull() ? srcResponse.PersonalCheckingValue : 0;
                 a = !srcResponse.IsPersonalCheckingAnnualAdditionNull() ? srcResponse.PersonalCheckingAnnualAddition : 0;
-                AddAsset("Personal Checking Accounts", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.PersonalChecking, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Liquid, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level1, "Cash");
+                AddAsset("Personal Checking Accounts", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.CheckingAccount, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Taxable, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.CashReserve, "Cash");
                 p = !srcResponse.IsCommonStockValueNull() ? srcResponse.CommonStockValue : 0;
                 a = !srcResponse.IsCommonStockAnnualAdditionNull() ? srcResponse.CommonStockAnnualAddition : 0;
-                AddAsset("Common Stocks", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.CommonStock, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Variable);
+                AddAsset("Common Stocks", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.CommonStock, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Other);
                 p = !srcResponse.IsCorpBondValueNull() ? srcResponse.CorpBondValue : 0;
                 a = !srcResponse.IsCorpBondAnnualAdditionNull() ? srcResponse.CorpBondAnnualAddition : 0;
-                AddAsset("Corporate Bonds", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.CorporateBond, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Liquid, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level2, "Income");
+                AddAsset("Corporate Bonds", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.CorporateBond, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Taxable, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Liquid, "Income");
                 // The fixed annuity fields are stored under the "Variable Annuities" name and
                 // subgroup, with the Fixed asset type.
                 p = !srcResponse.IsFixedAnnuityValueNull() ? srcResponse.FixedAnnuityValue : 0;
                 a = !srcResponse.IsFixedAnnuityAnnualAdditionNull() ? srcResponse.FixedAnnuityAnnualAddition : 0;
-                AddAsset("Variable Annuities", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.VariableAnnuity, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Fixed, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level2, "Income");
+                AddAsset("Variable Annuities", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.VariableAnnuity, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxDeferred, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Liquid, "Income");
                 p = !srcResponse.IsMoneyMarketValueNull() ? srcResponse.MoneyMarketValue : 0;
                 a = !srcResponse.IsMoneyMarketAnnualAdditionNull() ? srcResponse.MoneyMarketAnnualAddition : 0;
-                AddAsset("Money Market Accounts", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.MoneyMarket, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Liquid, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level1, "Cash");
+                AddAsset("Money Market Accounts", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.MoneyMarket, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Taxable, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.CashReserve, "Cash");
                 p = !srcResponse.IsMortgageNoteValueNull() ? srcResponse.MortgageNoteValue : 0;
                 a = !srcResponse.IsMortgageNoteAnnualAdditionNull() ? srcResponse.MortgageNoteAnnualAddition : 0;
-                AddAsset("Mortgages and/or Notes", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.MortgageNote, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Variable, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level3, "Misc");
+                AddAsset("Mortgages and/or Notes", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Mortgage, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Other, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.NonLiquid, "Misc");
                 p = !srcResponse.IsOtherBusinessValueNull() ? srcResponse.OtherBusinessValue : 0;
                 a = !srcResponse.IsOtherBusinessAnnualAdditionNull() ? srcResponse.OtherBusinessAnnualAddition : 0;
-                AddAsset("Other Business Investments", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.OtherBusiness, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Variable, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level3, "Misc");
+                AddAsset("Other Business Investments", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.OtherBusiness, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Other, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.NonLiquid, "Misc");
                 p = !srcResponse.IsOtherPartnershipValueNull() ? srcResponse.OtherPartnershipValue : 0;
                 a = !srcResponse.IsOtherPartnershipAnnualAdditionNull() ? srcResponse.OtherPartnershipAnnualAddition : 0;
-                AddAsset("Other Partnerships", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.OtherPartnership, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Variable, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level3, "Misc");
+                AddAsset("Other Partnerships", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.OtherPartnership, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Other, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.NonLiquid, "Misc");
                 p = !srcResponse.IsOtherPersonalAssetValueNull() ? srcResponse.OtherPersonalAssetValue : 0;
                 a = !srcResponse.IsOtherPersonalAssetAnnualAdditionNull() ? srcResponse.OtherPersonalAssetAnnualAddition : 0;
                 AddAsset("Other", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.OtherBusiness, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint);
                 p = !srcResponse.IsOtherTaxFreeValueNull() ? srcResponse.OtherTaxFreeValue : 0;
                 a = !srcResponse.IsOtherTaxFreeAnnualAdditionNull() ? srcResponse.OtherTaxFreeAnnualAddition : 0;
-                AddAsset("Other Tax-Free Bonds/Funds", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.OtherTaxFree, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxFree, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level2, "Income");
+                AddAsset("Other Tax-Free Bonds/Funds", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.OtherTaxFree, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxFree, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Liquid, "Income");
                 p = !srcResponse.IsOtherPersonalPropertyValueNull() ? srcResponse.OtherPersonalPropertyValue : 0;
                 c = !srcResponse.IsOtherPersonalPropertyRateNull() ? srcResponse.OtherPersonalPropertyRate : 0;
-                AddAsset("Other Personal Property", NewScenarioID, p, c, 0, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.OtherPersonalProperty, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint);
+                AddAsset("Other Personal Property", NewScenarioID, p, c, 0, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.OtherPersonalAsset, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint);
                 p = !srcResponse.IsRealEstateValueNull() ? srcResponse.RealEstateValue : 0;
                 a = !srcResponse.IsRealEstateAnnualAdditionNull() ? srcResponse.RealEstateAnnualAddition : 0;
-                AddAsset("Real Estate Investments", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.RealEstate, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Variable, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level3, "Misc");
+                AddAsset("Real Estate Investments", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.RealEstate, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Other, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.NonLiquid, "Misc");
                 p = !srcResponse.IsPersonalResidenceValueNull() ? srcResponse.PersonalResidenceValue : 0;
                 c = !srcResponse.IsPersonalResidenceAnnualRateNull() ? srcResponse.PersonalResidenceAnnualRate : 0;
-                AddAsset("Primary Residence", NewScenarioID, p, c, 0, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.PrincipalResidence, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint);
+                AddAsset("Primary Residence", NewScenarioID, p, c, 0, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Residence, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint);
                 p = !srcResponse.IsPersonalRecVehicleValueNull() ? srcResponse.PersonalRecVehicleValue : 0;
                 c = !srcResponse.IsPersonalRecVehicleAnnualRateNull() ? srcResponse.PersonalRecVehicleAnnualRate : 0;
                 // Recreational vehicles are filed under the Aircraft subgroup.
-                AddAsset("Personal Recreational Vehicles", NewScenarioID, p, c, 0, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Aircraft, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint);
+                AddAsset("Personal Recreational Vehicles", NewScenarioID, p, c, 0, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.RV, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint);
                 p = !srcResponse.IsPersonalSavingsValueNull() ? srcResponse.PersonalSavingsValue : 0;
                 a = !srcResponse.IsPersonalSavingsAnnualAdditionNull() ? srcResponse.PersonalSavingsAnnualAddition : 0;
-                AddAsset("Personal Savings Accounts", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.PersonalSavings, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Liquid, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level1, "Cash");
+                AddAsset("Personal Savings Accounts", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.SavingsAccount, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Taxable, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.CashReserve, "Cash");
                 p = !srcResponse.IsStockMutualFundValueNull() ? srcResponse.StockMutualFundValue : 0;
                 a = !srcResponse.IsStockMutualFundAnnualAdditionNull() ? srcResponse.StockMutualFundAnnualAddition : 0;
-                AddAsset("Stock Mutual Funds", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.StockMutualFund, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Variable);
+                AddAsset("Stock Mutual Funds", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.StockMutualFund, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Other);
                 p = !srcResponse.IsGovBondTBillValueNull() ? srcResponse.GovBondTBillValue : 0;
                 a = !srcResponse.IsGovBondTBillAnnualAdditionNull() ? srcResponse.GovBondTBillAnnualAddition : 0;
-                AddAsset("Government Bond", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.GovernmentBond, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Liquid, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Level2, "Income");
+                AddAsset("Government Bond", NewScenarioID, p, 0, a, true, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.GovernmentBond, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Taxable, DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.Liquid, "Income");
 
                 // This runs only after every AddAsset call has returned. If one of them throws,
                 // the rows added before it keep their added state.

@@ -7,7 +7,6 @@ using CalcTPS;
 using DataModels;
 using DataModels.UtilityClasses;
 using TPS.Conversion;
-using TPS.Conversion.SopsDataSetTableAdapters;
 
 namespace TPS
 {
@@ -63,7 +62,7 @@ namespace TPS
             row.AssetClassID = this.GetAssetClassID(assetClassName);
             // When no liquidity is passed, the asset uses AssetLiquidityCode.Unspecified.
             row.AssetLiquidityCode = (int)(liquidity.HasValue ? liquidity.Value : ReferenceData.AssetLiquidityCode.Unspecified);
-            row.BeneficiaryTypeCode = (int)ReferenceData.BeneficiaryTypeCode.None;
+            row.BeneficiaryTypeCode = (int)ReferenceData.BeneficiaryTypeCode.Undefined;
             row.SubjectToAMT = false;
             row.UsedForEstate1594 = false;
             row.UseInRetirement = true;
@@ -162,7 +161,7 @@ namespace TPS
 
                 if (isNewYork)
                 {
-                    assetLiquidityCode = ReferenceData.AssetLiquidityCode.Illiquid;
+                    assetLiquidityCode = ReferenceData.AssetLiquidityCode.NonLiquid;
                 }
 
                 #region Indiv 1
@@ -177,11 +176,11 @@ namespace TPS
                 // own assets with the same name. The two are told apart only by OwnerTypeCode.
                 if (isNewYork)
                 {
-                    this.AddRetirementAsset("457 DCP Pre-Tax", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual1, ReferenceData.AssetSubGroupCode.NoRiskRetirement, ReferenceData.RetirementPlanTypeCode.NYDeferredCompensation457, string.Empty, assetLiquidityCode);
+                    this.AddRetirementAsset("457 DCP Pre-Tax", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual1, ReferenceData.AssetSubGroupCode.OtherTaxDeferred, ReferenceData.RetirementPlanTypeCode.DeferredCompansation457, string.Empty, assetLiquidityCode);
                 }
                 else
                 {
-                    this.AddRetirementAsset("Indiv 1 DCP Accounts", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual1, ReferenceData.AssetSubGroupCode.NoRiskRetirement, ReferenceData.RetirementPlanTypeCode.NYDeferredCompensation457, string.Empty, assetLiquidityCode);
+                    this.AddRetirementAsset("Indiv 1 DCP Accounts", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual1, ReferenceData.AssetSubGroupCode.OtherTaxDeferred, ReferenceData.RetirementPlanTypeCode.DeferredCompansation457, string.Empty, assetLiquidityCode);
                 }
 
                 balance = !this.srcResponse.IsIndiv1RetIraValueNull() ? this.srcResponse.Indiv1RetIraValue : decimal.Zero;
@@ -192,17 +191,17 @@ namespace TPS
 
                 if (isNewYork)
                 {
-                    this.AddRetirementAsset("Outside Traditional IRA", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual1, ReferenceData.AssetSubGroupCode.NoRiskRetirement, ReferenceData.RetirementPlanTypeCode.TraditionalIRA, string.Empty, assetLiquidityCode);
+                    this.AddRetirementAsset("Outside Traditional IRA", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual1, ReferenceData.AssetSubGroupCode.OtherTaxDeferred, ReferenceData.RetirementPlanTypeCode.Ira, string.Empty, assetLiquidityCode);
                 }
                 else
                 {
-                    this.AddRetirementAsset("Indiv 1 Outside Traditional IRA Accounts", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual1, ReferenceData.AssetSubGroupCode.NoRiskRetirement, ReferenceData.RetirementPlanTypeCode.TraditionalIRA, string.Empty, assetLiquidityCode);
+                    this.AddRetirementAsset("Indiv 1 Outside Traditional IRA Accounts", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual1, ReferenceData.AssetSubGroupCode.OtherTaxDeferred, ReferenceData.RetirementPlanTypeCode.Ira, string.Empty, assetLiquidityCode);
                 }
 
                 balance = !this.srcResponse.IsIndiv1RetKeoghValueNull() ? this.srcResponse.Indiv1RetKeoghValue : decimal.Zero;
                 additions = !this.srcResponse.IsIndiv1RetKeoghPersonalAnnualAdditionNull() ? this.srcResponse.Indiv1RetKeoghPersonalAnnualAddition : decimal.Zero;
                 contributions = !this.srcResponse.IsIndiv1RetKeoghCompanyAnnualAdditionNull() ? this.srcResponse.Indiv1RetKeoghCompanyAnnualAddition : decimal.Zero;
-                this.AddRetirementAsset("Indiv 1 Keogh Accounts", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual1, ReferenceData.AssetSubGroupCode.NoRiskRetirement, ReferenceData.RetirementPlanTypeCode.Keogh, string.Empty, assetLiquidityCode);
+                this.AddRetirementAsset("Indiv 1 Keogh Accounts", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual1, ReferenceData.AssetSubGroupCode.OtherTaxDeferred, ReferenceData.RetirementPlanTypeCode.Keogh, string.Empty, assetLiquidityCode);
 
                 balance = !this.srcResponse.IsIndiv1Ret401kValueNull() ? this.srcResponse.Indiv1Ret401kValue : decimal.Zero;
                 additions = !this.srcResponse.IsIndiv1Ret401kPersonalAnnualAdditionNull() ? this.srcResponse.Indiv1Ret401kPersonalAnnualAddition : decimal.Zero;
@@ -210,41 +209,41 @@ namespace TPS
 
                 if (isNewYork)
                 {
-                    this.AddRetirementAsset("Outside 401(k) Pre-Tax", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual1, ReferenceData.AssetSubGroupCode.NoRiskRetirement, ReferenceData.RetirementPlanTypeCode.K401, string.Empty, assetLiquidityCode);
+                    this.AddRetirementAsset("Outside 401(k) Pre-Tax", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual1, ReferenceData.AssetSubGroupCode.OtherTaxDeferred, ReferenceData.RetirementPlanTypeCode.Plan401K, string.Empty, assetLiquidityCode);
                 }
                 else
                 {
-                    this.AddRetirementAsset("Indiv 1 401(k) Accounts", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual1, ReferenceData.AssetSubGroupCode.NoRiskRetirement, ReferenceData.RetirementPlanTypeCode.K401, string.Empty, assetLiquidityCode);
+                    this.AddRetirementAsset("Indiv 1 401(k) Accounts", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual1, ReferenceData.AssetSubGroupCode.OtherTaxDeferred, ReferenceData.RetirementPlanTypeCode.Plan401K, string.Empty, assetLiquidityCode);
                 }
 
                 balance = !this.srcResponse.IsIndiv1RetProfitSharingValueNull() ? this.srcResponse.Indiv1RetProfitSharingValue : decimal.Zero;
                 additions = !this.srcResponse.IsIndiv1RetProfitSharingPersonalAnnualAdditionNull() ? this.srcResponse.Indiv1RetProfitSharingPersonalAnnualAddition : decimal.Zero;
                 contributions = !this.srcResponse.IsIndiv1RetProfitSharingCompanyAnnualAdditionNull() ? this.srcResponse.Indiv1RetProfitSharingCompanyAnnualAddition : decimal.Zero;
-                this.AddRetirementAsset("Indiv 1 Profit Sharing Accounts", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual1, ReferenceData.AssetSubGroupCode.NoRiskRetirement, ReferenceData.RetirementPlanTypeCode.ProfitSharing, string.Empty, assetLiquidityCode);
+                this.AddRetirementAsset("Indiv 1 Profit Sharing Accounts", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual1, ReferenceData.AssetSubGroupCode.OtherTaxDeferred, ReferenceData.RetirementPlanTypeCode.ProfitSharing, string.Empty, assetLiquidityCode);
 
                 balance = !this.srcResponse.IsIndiv1RetSepValueNull() ? this.srcResponse.Indiv1RetSepValue : decimal.Zero;
                 additions = !this.srcResponse.IsIndiv1RetSepPersonalAnnualAdditionNull() ? this.srcResponse.Indiv1RetSepPersonalAnnualAddition : decimal.Zero;
                 contributions = !this.srcResponse.IsIndiv1RetSepCompanyAnnualAdditionNull() ? this.srcResponse.Indiv1RetSepCompanyAnnualAddition : decimal.Zero;
-                this.AddRetirementAsset("Indiv 1 SEP Accounts", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual1, ReferenceData.AssetSubGroupCode.NoRiskRetirement, ReferenceData.RetirementPlanTypeCode.PensionSEP, string.Empty, assetLiquidityCode);
+                this.AddRetirementAsset("Indiv 1 SEP Accounts", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual1, ReferenceData.AssetSubGroupCode.OtherTaxDeferred, ReferenceData.RetirementPlanTypeCode.SEP, string.Empty, assetLiquidityCode);
 
                 balance = !this.srcResponse.IsIndiv1RetSimpleIra401kValueNull() ? this.srcResponse.Indiv1RetSimpleIra401kValue : decimal.Zero;
                 additions = !this.srcResponse.IsIndiv1RetSimpleIra401kPersonalAnnualAdditionNull() ? this.srcResponse.Indiv1RetSimpleIra401kPersonalAnnualAddition : decimal.Zero;
                 contributions = !this.srcResponse.IsIndiv1RetSimpleIra401kCompanyAnnualAdditionNull() ? this.srcResponse.Indiv1RetSimpleIra401kCompanyAnnualAddition : decimal.Zero;
-                this.AddRetirementAsset("Indiv 1 Simple (IRA or 401K) Accounts", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual1, ReferenceData.AssetSubGroupCode.NoRiskRetirement, ReferenceData.RetirementPlanTypeCode.SIMPLE_IRA_or_401K, string.Empty, assetLiquidityCode);
+                this.AddRetirementAsset("Indiv 1 Simple (IRA or 401K) Accounts", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual1, ReferenceData.AssetSubGroupCode.OtherTaxDeferred, ReferenceData.RetirementPlanTypeCode.SimpleIraOr401K, string.Empty, assetLiquidityCode);
 
                 balance = !this.srcResponse.IsIndiv1RetTsa403bValueNull() ? this.srcResponse.Indiv1RetTsa403bValue : decimal.Zero;
                 additions = !this.srcResponse.IsIndiv1RetTsa403bPersonalAnnualAdditionNull() ? this.srcResponse.Indiv1RetTsa403bPersonalAnnualAddition : decimal.Zero;
                 contributions = !this.srcResponse.IsIndiv1RetTsa403bCompanyAnnualAdditionNull() ? this.srcResponse.Indiv1RetTsa403bCompanyAnnualAddition : decimal.Zero;
                 // This name carries no individual prefix in either branch. Individual 2's TSA
                 // account is prefixed only for clients outside New York.
-                this.AddRetirementAsset("TSA/403b Accounts", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual1, ReferenceData.AssetSubGroupCode.NoRiskRetirement, ReferenceData.RetirementPlanTypeCode.Tsa403b, string.Empty, assetLiquidityCode);
+                this.AddRetirementAsset("TSA/403b Accounts", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual1, ReferenceData.AssetSubGroupCode.OtherTaxDeferred, ReferenceData.RetirementPlanTypeCode.TSA403b, string.Empty, assetLiquidityCode);
 
                 balance = !this.srcResponse.IsIndiv1RetRothIraValueNull() ? this.srcResponse.Indiv1RetRothIraValue : decimal.Zero;
                 additions = !this.srcResponse.IsIndiv1RetRothIraPersonalAnnualAdditionNull() ? this.srcResponse.Indiv1RetRothIraPersonalAnnualAddition : decimal.Zero;
                 // Roth IRA accounts never get an employer contribution, so the company amount is
                 // forced to zero.
                 contributions = decimal.Zero;
-                this.AddRetirementAsset("Indiv 1 Roth IRA Accounts", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual1, ReferenceData.AssetSubGroupCode.NoRiskRetirement, ReferenceData.RetirementPlanTypeCode.RothIRA, string.Empty, assetLiquidityCode);
+                this.AddRetirementAsset("Indiv 1 Roth IRA Accounts", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual1, ReferenceData.AssetSubGroupCode.OtherTaxDeferred, ReferenceData.RetirementPlanTypeCode.RothIra, string.Empty, assetLiquidityCode);
                 #endregion
 
                 #region Indiv 2
@@ -255,11 +254,11 @@ namespace TPS
 
                 if (isNewYork)
                 {
-                    this.AddRetirementAsset("457 DCP Pre-Tax", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual2, ReferenceData.AssetSubGroupCode.NoRiskRetirement, ReferenceData.RetirementPlanTypeCode.NYDeferredCompensation457, string.Empty, assetLiquidityCode);
+                    this.AddRetirementAsset("457 DCP Pre-Tax", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual2, ReferenceData.AssetSubGroupCode.OtherTaxDeferred, ReferenceData.RetirementPlanTypeCode.DeferredCompansation457, string.Empty, assetLiquidityCode);
                 }
                 else
                 {
-                    this.AddRetirementAsset("Indiv 2 Deferred Compensation Accounts", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual2, ReferenceData.AssetSubGroupCode.NoRiskRetirement, ReferenceData.RetirementPlanTypeCode.NYDeferredCompensation457, string.Empty, assetLiquidityCode);
+                    this.AddRetirementAsset("Indiv 2 Deferred Compensation Accounts", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual2, ReferenceData.AssetSubGroupCode.OtherTaxDeferred, ReferenceData.RetirementPlanTypeCode.DeferredCompansation457, string.Empty, assetLiquidityCode);
                 }
 
                 balance = !this.srcResponse.IsIndiv2RetIraValueNull() ? this.srcResponse.Indiv2RetIraValue : decimal.Zero;
@@ -268,17 +267,17 @@ namespace TPS
 
                 if (isNewYork)
                 {
-                    this.AddRetirementAsset("Outside Traditional IRA", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual2, ReferenceData.AssetSubGroupCode.NoRiskRetirement, ReferenceData.RetirementPlanTypeCode.TraditionalIRA, string.Empty, assetLiquidityCode);
+                    this.AddRetirementAsset("Outside Traditional IRA", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual2, ReferenceData.AssetSubGroupCode.OtherTaxDeferred, ReferenceData.RetirementPlanTypeCode.Ira, string.Empty, assetLiquidityCode);
                 }
                 else
                 {
-                    this.AddRetirementAsset("Indiv 2 IRA Accounts", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual2, ReferenceData.AssetSubGroupCode.NoRiskRetirement, ReferenceData.RetirementPlanTypeCode.TraditionalIRA, string.Empty, assetLiquidityCode);
+                    this.AddRetirementAsset("Indiv 2 IRA Accounts", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual2, ReferenceData.AssetSubGroupCode.OtherTaxDeferred, ReferenceData.RetirementPlanTypeCode.Ira, string.Empty, assetLiquidityCode);
                 }
 
                 balance = !this.srcResponse.IsIndiv2RetKeoghValueNull() ? this.srcResponse.Indiv2RetKeoghValue : decimal.Zero;
                 additions = !this.srcResponse.IsIndiv2RetKeoghPersonalAnnualAdditionNull() ? this.srcResponse.Indiv2RetKeoghPersonalAnnualAddition : decimal.Zero;
                 contributions = !this.srcResponse.IsIndiv2RetKeoghCompanyAnnualAdditionNull() ? this.srcResponse.Indiv2RetKeoghCompanyAnnualAddition : decimal.Zero;
-                this.AddRetirementAsset("Indiv 2 Keogh Accounts", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual2, ReferenceData.AssetSubGroupCode.NoRiskRetirement, ReferenceData.RetirementPlanTypeCode.Keogh, string.Empty, assetLiquidityCode);
+                this.AddRetirementAsset("Indiv 2 Keogh Accounts", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual2, ReferenceData.AssetSubGroupCode.OtherTaxDeferred, ReferenceData.RetirementPlanTypeCode.Keogh, string.Empty, assetLiquidityCode);
 
                 balance = !this.srcResponse.IsIndiv2Ret401kValueNull() ? this.srcResponse.Indiv2Ret401kValue : decimal.Zero;
                 additions = !this.srcResponse.IsIndiv2Ret401kPersonalAnnualAdditionNull() ? this.srcResponse.Indiv2Ret401kPersonalAnnualAddition : decimal.Zero;
@@ -286,11 +285,11 @@ namespace TPS
 
                 if (isNewYork)
                 {
-                    this.AddRetirementAsset("Outside 401(k) Pre-Tax", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual2, ReferenceData.AssetSubGroupCode.NoRiskRetirement, ReferenceData.RetirementPlanTypeCode.K401, string.Empty, assetLiquidityCode);
+                    this.AddRetirementAsset("Outside 401(k) Pre-Tax", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual2, ReferenceData.AssetSubGroupCode.OtherTaxDeferred, ReferenceData.RetirementPlanTypeCode.Plan401K, string.Empty, assetLiquidityCode);
                 }
                 else
                 {
-                    this.AddRetirementAsset("Indiv 2 401(k) Accounts", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual2, ReferenceData.AssetSubGroupCode.NoRiskRetirement, ReferenceData.RetirementPlanTypeCode.K401, string.Empty, assetLiquidityCode);
+                    this.AddRetirementAsset("Indiv 2 401(k) Accounts", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual2, ReferenceData.AssetSubGroupCode.OtherTaxDeferred, ReferenceData.RetirementPlanTypeCode.Plan401K, string.Empty, assetLiquidityCode);
                 }
 
                 // For individual 2, outside New York the plan name gets an "Indiv 2 " prefix,
@@ -306,7 +305,7 @@ namespace TPS
                 balance = !this.srcResponse.IsIndiv2RetProfitSharingValueNull() ? this.srcResponse.Indiv2RetProfitSharingValue : decimal.Zero;
                 additions = !this.srcResponse.IsIndiv2RetProfitSharingPersonalAnnualAdditionNull() ? this.srcResponse.Indiv2RetProfitSharingPersonalAnnualAddition : decimal.Zero;
                 contributions = !this.srcResponse.IsIndiv2RetProfitSharingCompanyAnnualAdditionNull() ? this.srcResponse.Indiv2RetProfitSharingCompanyAnnualAddition : decimal.Zero;
-                this.AddRetirementAsset(name, balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual2, ReferenceData.AssetSubGroupCode.NoRiskRetirement, ReferenceData.RetirementPlanTypeCode.ProfitSharing, string.Empty, assetLiquidityCode);
+                this.AddRetirementAsset(name, balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual2, ReferenceData.AssetSubGroupCode.OtherTaxDeferred, ReferenceData.RetirementPlanTypeCode.ProfitSharing, string.Empty, assetLiquidityCode);
 
                 name = "SEP Accounts";
 
@@ -318,7 +317,7 @@ namespace TPS
                 balance = !this.srcResponse.IsIndiv2RetSepValueNull() ? this.srcResponse.Indiv2RetSepValue : decimal.Zero;
                 additions = !this.srcResponse.IsIndiv2RetSepPersonalAnnualAdditionNull() ? this.srcResponse.Indiv2RetSepPersonalAnnualAddition : decimal.Zero;
                 contributions = !this.srcResponse.IsIndiv2RetSepCompanyAnnualAdditionNull() ? this.srcResponse.Indiv2RetSepCompanyAnnualAddition : decimal.Zero;
-                this.AddRetirementAsset(name, balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual2, ReferenceData.AssetSubGroupCode.NoRiskRetirement, ReferenceData.RetirementPlanTypeCode.PensionSEP, string.Empty, assetLiquidityCode);
+                this.AddRetirementAsset(name, balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual2, ReferenceData.AssetSubGroupCode.OtherTaxDeferred, ReferenceData.RetirementPlanTypeCode.SEP, string.Empty, assetLiquidityCode);
 
                 name = "Simple (IRA or 401K) Accounts";
 
@@ -330,7 +329,7 @@ namespace TPS
                 balance = !this.srcResponse.IsIndiv2RetSimpleIra401kValueNull() ? this.srcResponse.Indiv2RetSimpleIra401kValue : decimal.Zero;
                 additions = !this.srcResponse.IsIndiv2RetSimpleIra401kPersonalAnnualAdditionNull() ? this.srcResponse.Indiv2RetSimpleIra401kPersonalAnnualAddition : decimal.Zero;
                 contributions = !this.srcResponse.IsIndiv2RetSimpleIra401kCompanyAnnualAdditionNull() ? this.srcResponse.Indiv2RetSimpleIra401kCompanyAnnualAddition : decimal.Zero;
-                this.AddRetirementAsset(name, balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual2, ReferenceData.AssetSubGroupCode.NoRiskRetirement, ReferenceData.RetirementPlanTypeCode.SIMPLE_IRA_or_401K, string.Empty, assetLiquidityCode);
+                this.AddRetirementAsset(name, balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual2, ReferenceData.AssetSubGroupCode.OtherTaxDeferred, ReferenceData.RetirementPlanTypeCode.SimpleIraOr401K, string.Empty, assetLiquidityCode);
 
                 name = "TSA/403b Accounts";
 
@@ -342,12 +341,12 @@ namespace TPS
                 balance = !this.srcResponse.IsIndiv2RetTsa403bValueNull() ? this.srcResponse.Indiv2RetTsa403bValue : decimal.Zero;
                 additions = !this.srcResponse.IsIndiv2RetTsa403bPersonalAnnualAdditionNull() ? this.srcResponse.Indiv2RetTsa403bPersonalAnnualAddition : decimal.Zero;
                 contributions = !this.srcResponse.IsIndiv2RetTsa403bCompanyAnnualAdditionNull() ? this.srcResponse.Indiv2RetTsa403bCompanyAnnualAddition : decimal.Zero;
-                this.AddRetirementAsset(name, balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual2, ReferenceData.AssetSubGroupCode.NoRiskRetirement, ReferenceData.RetirementPlanTypeCode.Tsa403b, string.Empty, assetLiquidityCode);
+                this.AddRetirementAsset(name, balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual2, ReferenceData.AssetSubGroupCode.OtherTaxDeferred, ReferenceData.RetirementPlanTypeCode.TSA403b, string.Empty, assetLiquidityCode);
 
                 balance = !this.srcResponse.IsIndiv2RetRothIraValueNull() ? this.srcResponse.Indiv2RetRothIraValue : decimal.Zero;
                 additions = !this.srcResponse.IsIndiv2RetRothIraPersonalAnnualAdditionNull() ? this.srcResponse.Indiv2RetRothIraPersonalAnnualAddition : decimal.Zero;
                 contributions = decimal.Zero;
-                this.AddRetirementAsset("Indiv 2 Roth IRA Accounts", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual2, ReferenceData.AssetSubGroupCode.NoRiskRetirement, ReferenceData.RetirementPlanTypeCode.RothIRA, string.Empty, assetLiquidityCode);
+                this.AddRetirementAsset("Indiv 2 Roth IRA Accounts", balance, additions, contributions, this.NewScenarioID, 1, ReferenceData.OwnerTypeEnum.Individual2, ReferenceData.AssetSubGroupCode.OtherTaxDeferred, ReferenceData.RetirementPlanTypeCode.RothIra, string.Empty, assetLiquidityCode);
 
                 #endregion
 

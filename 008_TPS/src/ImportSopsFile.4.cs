@@ -10,13 +10,6 @@ using CalcTPS;
 using TPS.Conversion;
 using System.Diagnostics;
 using SpreadsheetGear;
-using LiabilityModel = TPS.Conversion.LiabilityModel;
-using PropertyOwnershipModel = TPS.Conversion.PropertyOwnershipModel;
-using PayerModel = TPS.Conversion.PayerModel;
-using CreditorModel = TPS.Conversion.CreditorModel;
-using DependentModel = TPS.Conversion.DependentModel;
-using InvestmentModel = TPS.Conversion.InvestmentModel;
-using PropertyModel = TPS.Conversion.PropertyModel;
 
 namespace TPS
 {
@@ -67,18 +60,18 @@ namespace TPS
 
 			// Several of these constants share one plan type code, so the title passed with each
 			// account is what tells them apart in the scenario.
-			const DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planType457DCPAfter = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.B457DeferredCompPlanAfterTax;
+			const DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planType457DCPAfter = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.Roth457;
 			const DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planTypeDalsafenIra = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.Ira;
-			const DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planTypeDalsafenRothIra = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.RothIndividualRetirementAccount;
+			const DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planTypeDalsafenRothIra = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.RothIra;
 			const DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planTypeTradIRA = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.Ira;
-			const DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planTypeRothIRA = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.RothIndividualRetirementAccount;
-			const DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planType401k = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.ProfitSharingLikePlan;
-			const DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planTypeOutside401K = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.ProfitSharingLikePlanPost;
-			const DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planTypeVSF = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.ProfitSharingLikePlan;
-			const DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planTypeUnionAnnuity = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.ProfitSharingLikePlan;
-			const DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planTypeExcessPensionContributions = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.ProfitSharingLikePlan;
-			const DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planTypeMLS = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.DefinedContributionPlan;
-			const DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planTypeFinalPensionLoan = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.ProfitSharingLikePlan;
+			const DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planTypeRothIRA = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.RothIra;
+			const DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planType401k = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.ProfitSharing;
+			const DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planTypeOutside401K = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.Roth401k;
+			const DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planTypeVSF = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.ProfitSharing;
+			const DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planTypeUnionAnnuity = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.ProfitSharing;
+			const DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planTypeExcessPensionContributions = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.ProfitSharing;
+			const DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planTypeMLS = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.Other;
+			const DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode planTypeFinalPensionLoan = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.ProfitSharing;
 
 			// Each field holds the ID of a row in the DALSAFEN retirement account list, not an amount.
 			// A null field means the account was not answered.
@@ -112,7 +105,7 @@ namespace TPS
 				(
 					new ImportDALSAFENTaxedAccountParams(srcDALSAFENIndividual._401kDCP, "401(k) DCP", NewScenarioID, planType401k, indv)
 					{
-						PlanTypePost = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.ProfitSharingLikePlanPost
+						PlanTypePost = DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.Roth401k
 					}
 				);
 			}
@@ -137,7 +130,7 @@ namespace TPS
 				ImportDALSAFENTaxedAccount
 				(
 					new ImportDALSAFENTaxedAccountParams(srcDALSAFENIndividual.ExcessPensionContributions, "Excess Pension Contributions", NewScenarioID, planTypeExcessPensionContributions,
-						indv, assetTypeForExcess, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Cash, assetLiquidityForExcess, assetLiquidityForExcessCash, assetTaxTypeForExcess,
+						indv, assetTypeForExcess, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.CashOrEquivalent, assetLiquidityForExcess, assetLiquidityForExcessCash, assetTaxTypeForExcess,
 						assetTaxTypeForExcessCash, "Growth and Income", "Cash")
 				);
 			}
@@ -145,7 +138,7 @@ namespace TPS
 			// The managerial lump sum is classed as highly liquid cash rather than as a restricted
 			// retirement asset.
 			if (!srcDALSAFENIndividual.IsManagerialLumpSumNull())
-				ImportDALSAFENRetirementAccount(srcDALSAFENIndividual.ManagerialLumpSum, "Managerial Lump Sum", NewScenarioID, planTypeMLS, indv, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Cash,
+				ImportDALSAFENRetirementAccount(srcDALSAFENIndividual.ManagerialLumpSum, "Managerial Lump Sum", NewScenarioID, planTypeMLS, indv, DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.CashOrEquivalent,
 					DataModels.UtilityClasses.ReferenceData.AssetLiquidityCode.CashReserve, DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Taxable, "Cash");
 
 			if (!srcDALSAFENIndividual.IsFinalPensionLoanNull())
@@ -169,7 +162,7 @@ namespace TPS
 				var spouse = srcDalsafenIndividualsList.FirstOrDefault(t => t.ID == srcNYResponse.SecondaryIndividual);
 
 				// Import retirement assets DALSAFEN...
-				ImportDALSAFENRetirementAssetsForIndividual(mainIndividual, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.MainIndividual);
+				ImportDALSAFENRetirementAssetsForIndividual(mainIndividual, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1);
 				// Runs only if the main individual's import did not throw. One exception stops
 				// both, and the catch only logs it.
 				ImportDALSAFENRetirementAssetsForIndividual(spouse, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2);
@@ -399,7 +392,7 @@ namespace TPS
 						? DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint
 						: GetOwnerFromSopsMap(nyResponse.ResidenceLoanOwner))
 					: DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint;
-				AddLiability("Home Mortgages", NewScenarioID, balance, monthlyPayment, rate, owner, DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.MortgageLoan, true);
+				AddLiability("Home Mortgages", NewScenarioID, balance, monthlyPayment, rate, owner, DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.HomeMortgage, true);
 
 				balance = !srcResponse.IsCreditCardLoanBalanceNull() ? srcResponse.CreditCardLoanBalance : 0M;
 				monthlyPayment = !srcResponse.IsCreditCardLoanMonthlyPaymentNull() ? srcResponse.CreditCardLoanMonthlyPayment : 0M;
@@ -409,7 +402,7 @@ namespace TPS
 						? DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint
 						: GetOwnerFromSopsMap(nyResponse.CreditCardLoanOwner))
 					: DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint;
-				AddLiability("Credit Card", NewScenarioID, balance, monthlyPayment, rate, owner, DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.CreditCardLoan, false);
+				AddLiability("Credit Card", NewScenarioID, balance, monthlyPayment, rate, owner, DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.CreditCard, false);
 
 				balance = !srcResponse.IsAutoLoanBalanceNull() ? srcResponse.AutoLoanBalance : 0M;
 				monthlyPayment = !srcResponse.IsAutoLoanMonthlyPaymentNull() ? srcResponse.AutoLoanMonthlyPayment : 0M;
@@ -423,7 +416,7 @@ namespace TPS
 				monthlyPayment = !srcResponse.IsRecVehicleLoanMonthlyPaymentNull() ? srcResponse.RecVehicleLoanMonthlyPayment : 0M;
 				rate = !srcResponse.IsRecVehicleLoanRateNull() ? srcResponse.RecVehicleLoanRate : 0M;
 				// RV loans have no owner field and are always Joint.
-				AddLiability("RV Loans", NewScenarioID, balance, monthlyPayment, rate, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.RecVehicleLoan, false);
+				AddLiability("RV Loans", NewScenarioID, balance, monthlyPayment, rate, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint, DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.RVLoan, false);
 
 				balance = !srcResponse.IsPersonalLoanBalanceNull() ? srcResponse.PersonalLoanBalance : 0M;
 				monthlyPayment = !srcResponse.IsPersonalLoanMonthlyPaymentNull() ? srcResponse.PersonalLoanMonthlyPayment : 0M;
@@ -452,7 +445,7 @@ namespace TPS
 				var otherLiabilityTitle = nyResponse != null && !nyResponse.IsOtherLiabilityTitleNull() && !string.IsNullOrWhiteSpace(nyResponse.OtherLiabilityTitle)
 					? nyResponse.OtherLiabilityTitle
 					: "Other Loans";
-				AddLiability(otherLiabilityTitle, NewScenarioID, balance, monthlyPayment, rate, owner, DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.Other, false);
+				AddLiability(otherLiabilityTitle, NewScenarioID, balance, monthlyPayment, rate, owner, DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.OtherLiability, false);
 
 				// Reached only if every liability was added. Any exception skips it, and the catch
 				// logs it.
@@ -482,7 +475,7 @@ namespace TPS
 				? srcDalsafenLiabilitiesRows.FirstOrDefault(t => t.ID == srcNYResponse.SecondaryResidenceLiability) 
 				: null;
 				// Secondary Residence...
-				AddDALSAFENLiability("Secondary Residence", NewScenarioID, row, DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.MortgageLoan, true);
+				AddDALSAFENLiability("Secondary Residence", NewScenarioID, row, DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.HomeMortgage, true);
 
 			row = !srcNYResponse.IsAuto2LoanNull() 
 				? srcDalsafenLiabilitiesRows.FirstOrDefault(t => t.ID == srcNYResponse.Auto2Loan) 
@@ -494,13 +487,13 @@ namespace TPS
 				? srcDalsafenLiabilitiesRows.FirstOrDefault(t => t.ID == srcNYResponse.CreditCard2Loan) 
 				: null;
 				// 2nd Credit Card...
-				AddDALSAFENLiability("2nd Credit Card", NewScenarioID, row, DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.CreditCardLoan, false);
+				AddDALSAFENLiability("2nd Credit Card", NewScenarioID, row, DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.CreditCard, false);
 
 			row = !srcNYResponse.IsCreditCard3LoanNull() 
 				? srcDalsafenLiabilitiesRows.FirstOrDefault(t => t.ID == srcNYResponse.CreditCard3Loan) 
 				: null;
 				// 3rd Credit Card...
-				AddDALSAFENLiability("3rd Credit Card", NewScenarioID, row, DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.CreditCardLoan, false);
+				AddDALSAFENLiability("3rd Credit Card", NewScenarioID, row, DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.CreditCard, false);
 		}
 	}
 }

@@ -31,7 +31,7 @@ namespace TPS
                 // value to link back to the income.
                 tempIncomeRow.IncomeID = System.Guid.NewGuid().ToString().ToUpper();
                 tempIncomeRow.ScenarioID = this.NewScenarioID;
-                tempIncomeRow.IncomeTypeCode = (int)DataModels.UtilityClasses.ReferenceData.IncomeTypeEnum.Salary1;
+                tempIncomeRow.IncomeTypeCode = (int)DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv1SalaryAndWages;
                 tempIncomeRow.Note = "";
                 tempIncomeRow.PreRetiredAnnualAmt = 0.0;
                 tempIncomeRow.PreRetiredCashFlowAmt = 0.0;
@@ -77,7 +77,7 @@ namespace TPS
                 tempIncomeRow.Imported = true;
                 tempIncomeRow.IncomeID = System.Guid.NewGuid().ToString().ToUpper();
                 tempIncomeRow.ScenarioID = this.NewScenarioID;
-                tempIncomeRow.IncomeTypeCode = (int)DataModels.UtilityClasses.ReferenceData.IncomeTypeEnum.SelfEmploy1;
+                tempIncomeRow.IncomeTypeCode = (int)DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv1SelfEmployment;
                 tempIncomeRow.Note = "";
                 tempIncomeRow.PreRetiredAnnualAmt = 0.0;
                 tempIncomeRow.PreRetiredCashFlowAmt = 0.0;
@@ -112,7 +112,7 @@ namespace TPS
                 tempIncomeRow.Imported = true;
                 tempIncomeRow.IncomeID = System.Guid.NewGuid().ToString().ToUpper();
                 tempIncomeRow.ScenarioID = this.NewScenarioID;
-                tempIncomeRow.IncomeTypeCode = (int)DataModels.UtilityClasses.ReferenceData.IncomeTypeEnum.SocialSecurity;
+                tempIncomeRow.IncomeTypeCode = (int)DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv1SocialSecurity;
                 tempIncomeRow.Note = "";
                 tempIncomeRow.PreRetiredAnnualAmt = 0.0;
                 tempIncomeRow.PreRetiredCashFlowAmt = 0.0;
@@ -173,7 +173,7 @@ namespace TPS
                 tempIncomeRow.Imported = true;
                 tempIncomeRow.IncomeID = System.Guid.NewGuid().ToString().ToUpper();
                 tempIncomeRow.ScenarioID = this.NewScenarioID;
-                tempIncomeRow.IncomeTypeCode = (int)DataModels.UtilityClasses.ReferenceData.IncomeTypeEnum.Salary2;
+                tempIncomeRow.IncomeTypeCode = (int)DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv2SalaryAndWages;
                 tempIncomeRow.Note = "";
                 tempIncomeRow.PreRetiredAnnualAmt = 0.0;
                 tempIncomeRow.PreRetiredCashFlowAmt = 0.0;
@@ -217,7 +217,7 @@ namespace TPS
                 tempIncomeRow.Imported = true;
                 tempIncomeRow.IncomeID=System.Guid.NewGuid().ToString().ToUpper();
                 tempIncomeRow.ScenarioID = this.NewScenarioID;
-                tempIncomeRow.IncomeTypeCode = (int)DataModels.UtilityClasses.ReferenceData.IncomeTypeEnum.SelfEmploy2;
+                tempIncomeRow.IncomeTypeCode = (int)DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv2SelfEmployment;
                 tempIncomeRow.Note = "";
                 tempIncomeRow.PreRetiredAnnualAmt = 0.0;
                 tempIncomeRow.PreRetiredCashFlowAmt = 0.0;
@@ -250,7 +250,7 @@ namespace TPS
                 tempIncomeRow.Imported = true;
                 tempIncomeRow.IncomeID = System.Guid.NewGuid().ToString().ToUpper();
                 tempIncomeRow.ScenarioID = this.NewScenarioID;
-                tempIncomeRow.IncomeTypeCode = (int)DataModels.UtilityClasses.ReferenceData.IncomeTypeEnum.SocialSecurity2;
+                tempIncomeRow.IncomeTypeCode = (int)DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv2SocialSecurity;
                 tempIncomeRow.Note = "";
                 tempIncomeRow.PreRetiredAnnualAmt = 0.0;
                 tempIncomeRow.PreRetiredCashFlowAmt = 0.0;
@@ -446,7 +446,7 @@ namespace TPS
 
                 tempDeductionRow = SopsImportedDataSet.Scenario_ItemizedDeduction.NewScenario_ItemizedDeductionRow();
                 tempDeductionRow.ItemizedDeductionID = System.Guid.NewGuid().ToString().ToUpper();
-                tempDeductionRow.ItemizedDeductionTypeCode = (int)DataModels.UtilityClasses.ReferenceData.TaxItemizedDeductionType.CharitableContribution;
+                tempDeductionRow.ItemizedDeductionTypeCode = (int)DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.CharitableContributions;
                 tempDeductionRow.Note = "";
                 tempDeductionRow.PreRetiredAnnualAmt = 0.0;
                 tempDeductionRow.PreRetiredGrossIncomePct = 0.0;
@@ -471,7 +471,7 @@ namespace TPS
 
                 tempDeductionRow = SopsImportedDataSet.Scenario_ItemizedDeduction.NewScenario_ItemizedDeductionRow();
                 tempDeductionRow.ItemizedDeductionID = System.Guid.NewGuid().ToString().ToUpper();
-                tempDeductionRow.ItemizedDeductionTypeCode = (int)DataModels.UtilityClasses.ReferenceData.TaxItemizedDeductionType.MedicalExpenses;
+                tempDeductionRow.ItemizedDeductionTypeCode = (int)DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.MedicalExpenses;
                 tempDeductionRow.Note = "";
                 tempDeductionRow.PreRetiredAnnualAmt = 0.0;
                 tempDeductionRow.PreRetiredGrossIncomePct = 0.0;
@@ -497,7 +497,7 @@ namespace TPS
 
                 tempDeductionRow = SopsImportedDataSet.Scenario_ItemizedDeduction.NewScenario_ItemizedDeductionRow();
                 tempDeductionRow.ItemizedDeductionID = System.Guid.NewGuid().ToString().ToUpper();
-                tempDeductionRow.ItemizedDeductionTypeCode = (int)DataModels.UtilityClasses.ReferenceData.TaxItemizedDeductionType.MiscellaneousExpenses;
+                tempDeductionRow.ItemizedDeductionTypeCode = (int)DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.Miscellaneous;
                 tempDeductionRow.Note = "";
                 tempDeductionRow.PreRetiredAnnualAmt = 0.0;
                 tempDeductionRow.PreRetiredGrossIncomePct = 0.0;
@@ -522,7 +522,7 @@ namespace TPS
 
                 tempDeductionRow = SopsImportedDataSet.Scenario_ItemizedDeduction.NewScenario_ItemizedDeductionRow();
                 tempDeductionRow.ItemizedDeductionID = System.Guid.NewGuid().ToString().ToUpper();
-                tempDeductionRow.ItemizedDeductionTypeCode = (int)DataModels.UtilityClasses.ReferenceData.TaxItemizedDeductionType.Interest;
+                tempDeductionRow.ItemizedDeductionTypeCode = (int)DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.OtherDeductableInterest;
                 tempDeductionRow.Note = "";
                 tempDeductionRow.PreRetiredAnnualAmt = 0.0;
                 tempDeductionRow.PreRetiredGrossIncomePct = 0.0;
@@ -547,7 +547,7 @@ namespace TPS
 
                 tempDeductionRow = SopsImportedDataSet.Scenario_ItemizedDeduction.NewScenario_ItemizedDeductionRow();
                 tempDeductionRow.ItemizedDeductionID = System.Guid.NewGuid().ToString().ToUpper();
-                tempDeductionRow.ItemizedDeductionTypeCode = (int)DataModels.UtilityClasses.ReferenceData.TaxItemizedDeductionType.OtherTaxes;
+                tempDeductionRow.ItemizedDeductionTypeCode = (int)DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.OtherNonPropertyOrStateTax;
                 tempDeductionRow.Note = "";
                 tempDeductionRow.PreRetiredAnnualAmt = 0.0;
                 tempDeductionRow.PreRetiredGrossIncomePct = 0.0;
@@ -574,7 +574,7 @@ namespace TPS
                 {
                     tempDeductionRow = SopsImportedDataSet.Scenario_ItemizedDeduction.NewScenario_ItemizedDeductionRow();
                     tempDeductionRow.ItemizedDeductionID = System.Guid.NewGuid().ToString().ToUpper();
-                    tempDeductionRow.ItemizedDeductionTypeCode = (int)DataModels.UtilityClasses.ReferenceData.TaxItemizedDeductionType.PropertyTax;
+                    tempDeductionRow.ItemizedDeductionTypeCode = (int)DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.PropertyTax;
                     tempDeductionRow.Note = "";
                     tempDeductionRow.PreRetiredAnnualAmt = 0.0;
                     tempDeductionRow.PreRetiredGrossIncomePct = 0.0;
@@ -608,7 +608,7 @@ namespace TPS
 
                     tempDeductionRow = SopsImportedDataSet.Scenario_ItemizedDeduction.NewScenario_ItemizedDeductionRow();
                     tempDeductionRow.ItemizedDeductionID = System.Guid.NewGuid().ToString().ToUpper();
-                    tempDeductionRow.ItemizedDeductionTypeCode = (int)DataModels.UtilityClasses.ReferenceData.TaxItemizedDeductionType.PropertyTax;
+                    tempDeductionRow.ItemizedDeductionTypeCode = (int)DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.PropertyTax;
                     tempDeductionRow.Note = "";
                     tempDeductionRow.PreRetiredAnnualAmt = 0.0;
                     tempDeductionRow.PreRetiredGrossIncomePct = 0.0;

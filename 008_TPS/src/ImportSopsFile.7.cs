@@ -70,13 +70,13 @@ namespace TPS
                     // A missing renters' premium becomes 0, and the policy is still created.
                     // Renters' coverage is stored under the Homeowner policy type.
                     rentersInsurancePremium = (!ind1.IsRentersInsurancePremiumNull()) ? ind1.RentersInsurancePremium : 0m;
-                    AddInsurancePolicy("Individual 1 Renters Insurance", NewScenarioID, ReferenceData.OwnerTypeEnum.Individual1, ReferenceData.InsuredTypeCode.Individual1, ReferenceData.InsurancePolicyTypeCode.Homeowner, rentersInsurancePremium);
+                    AddInsurancePolicy("Individual 1 Renters Insurance", NewScenarioID, ReferenceData.OwnerTypeEnum.Individual1, ReferenceData.InsuredTypeCode.Individual1, ReferenceData.InsurancePolicyTypeCode.Other, rentersInsurancePremium);
                 }
                 // Individual 2 is optional. Without one, the method stops after Individual 1.
                 if (ind2 == null)
                     return;
                 rentersInsurancePremium = (!ind2.IsRentersInsurancePremiumNull()) ? ind2.RentersInsurancePremium : 0m;
-                AddInsurancePolicy("Individual 2 Renters Insurance", NewScenarioID, ReferenceData.OwnerTypeEnum.Individual2, ReferenceData.InsuredTypeCode.Individual2, ReferenceData.InsurancePolicyTypeCode.Homeowner, rentersInsurancePremium);
+                AddInsurancePolicy("Individual 2 Renters Insurance", NewScenarioID, ReferenceData.OwnerTypeEnum.Individual2, ReferenceData.InsuredTypeCode.Individual2, ReferenceData.InsurancePolicyTypeCode.Other, rentersInsurancePremium);
             }
             catch (Exception ex)
             {
@@ -111,7 +111,7 @@ namespace TPS
                 AddInsurancePolicy(ownerName + "Medical", NewScenarioID, ownerType, insuredType, ReferenceData.InsurancePolicyTypeCode.Medical, premium);
 
                 premium = (!srcResponse.IsIndiv1HomeownersInsPremiumNull()) ? srcResponse.Indiv1HomeownersInsPremium : 0m;
-                AddInsurancePolicy(ownerName + "Homeowner's Insurance", NewScenarioID, ownerType, insuredType, ReferenceData.InsurancePolicyTypeCode.Homeowner, premium);
+                AddInsurancePolicy(ownerName + "Homeowner's Insurance", NewScenarioID, ownerType, insuredType, ReferenceData.InsurancePolicyTypeCode.Other, premium);
 
                 premium = (!srcResponse.IsIndiv1PermLifeInsPremiumNull()) ? srcResponse.Indiv1PermLifeInsPremium : 0m;
                 // Only the permanent and term life policies carry a face value, and only permanent
@@ -143,7 +143,7 @@ namespace TPS
                 AddInsurancePolicy(ownerName + "Medical", NewScenarioID, ownerType, insuredType, ReferenceData.InsurancePolicyTypeCode.Medical, premium);
 
                 premium = (!srcResponse.IsIndiv2HomeownersInsPremiumNull()) ? srcResponse.Indiv2HomeownersInsPremium : 0m;
-                AddInsurancePolicy(ownerName + "Homeowner's Insurance", NewScenarioID, ownerType, insuredType, ReferenceData.InsurancePolicyTypeCode.Homeowner, premium);
+                AddInsurancePolicy(ownerName + "Homeowner's Insurance", NewScenarioID, ownerType, insuredType, ReferenceData.InsurancePolicyTypeCode.Other, premium);
 
                 premium = (!srcResponse.IsIndiv2PermLifeInsPremiumNull()) ? srcResponse.Indiv2PermLifeInsPremium : 0m;
                 faceValue = srcResponse.IsIndiv2PermLifeInsFaceValueNull() ? 0m : srcResponse.Indiv2PermLifeInsFaceValue;

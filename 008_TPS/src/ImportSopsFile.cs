@@ -241,7 +241,7 @@ namespace TPS
                 rowClientList.IsMarried = srcResponse.Married;
                 rowClientList.MarriedDate = DateTime.Now;
                 rowClientList.Password = "";
-                rowClientList.ActiveScenarioID = CalcTPS.DataModels.Scenario.DefaultScenarioID;
+                rowClientList.ActiveScenarioID = Scenario.DefaultScenarioID;
                 rowClientList.DateLastModified = DateTime.Now;
                 rowClientList.Private = false;
                 rowClientList.PlannerID = Advisor.DefaultAdvisorID;
@@ -328,7 +328,7 @@ namespace TPS
             try
             {
                 var scenarioRow = SopsImportedDataSet.ScenarioList.NewScenarioListRow();
-                var DefaultScenario = CalcTPS.TPSContext.TPSdefault.ScenarioList[0];
+                var DefaultScenario = TPSContext.TPSdefault.ScenarioList[0];
 
                 // Copying the whole default row first fills every column the import never sets;
                 // the ID fields are then overwritten so the copy does not share keys with the
@@ -343,7 +343,7 @@ namespace TPS
                 scenarioRow.ScenarioName = "New Scenario (" + DateTime.Now.ToString() + ")";
                 scenarioRow.CoverDate = DateTime.Now.Date;
 
-                CalcTPS.TPSDataSet.Scenario_ScenarioIndivRow DefaultIndivRow = CalcTPS.TPSContext.TPSdefault.Scenario_ScenarioIndiv[0];
+                CalcTPS.TPSDataSet.Scenario_ScenarioIndivRow DefaultIndivRow = TPSContext.TPSdefault.Scenario_ScenarioIndiv[0];
 
                 CalcTPS.TPSDataSet.Scenario_ScenarioIndivRow ScenarioRow1 = SopsImportedDataSet.Scenario_ScenarioIndiv.NewScenario_ScenarioIndivRow();
                 ScenarioRow1.ItemArray = (object[])DefaultIndivRow.ItemArray.Clone();
@@ -426,7 +426,7 @@ namespace TPS
         private void ImportMisc()
         {
             var RiskRow = SopsImportedDataSet.Scenario_RiskList.NewScenario_RiskListRow();
-            CalcTPS.TPSDataSet.Scenario_RiskListRow tpsRiskRow = CalcTPS.TPSContext.TPSdefault.Scenario_RiskList[0];
+            CalcTPS.TPSDataSet.Scenario_RiskListRow tpsRiskRow = TPSContext.TPSdefault.Scenario_RiskList[0];
             RiskRow.ItemArray = (object[])tpsRiskRow.ItemArray.Clone();
             RiskRow.RiskListID = Guid.NewGuid().ToString().ToUpper();
             RiskRow.ScenarioID = NewScenarioID;
@@ -440,7 +440,7 @@ namespace TPS
                 var StockOption = SopsImportedDataSet.Scenario_EmployeeStockOptionList.NewScenario_EmployeeStockOptionListRow();
                 try
                 {
-                    var tpsStockRow = CalcTPS.TPSContext.TPSdefault.Scenario_EmployeeStockOptionList[0];
+                    var tpsStockRow = TPSContext.TPSdefault.Scenario_EmployeeStockOptionList[0];
                     StockOption.ItemArray = (object[])tpsStockRow.ItemArray.Clone();
                     StockOption.EmployeeStockOptonListID = Guid.NewGuid().ToString().ToUpper();
                     StockOption.ScenarioID = NewScenarioID;
@@ -493,7 +493,7 @@ namespace TPS
             rowAs.BeneficiaryTypeCode = -1;
             // This is overwritten by the assetTypeCode argument further down.
             rowAs.AssetTypeCode = (int)AssetTypeCode.Unspecified;
-            rowAs.QualifiedPlanTypeCode = (int)QualifiedPlanTypeCode.None;
+            rowAs.QualifiedPlanTypeCode = (int)QualifiedPlanTypeCode.Undefined;
             rowAs.SubjectToAMT = false;
             rowAs.UsedForEstate1594 = false;
             rowAs.UseInRetirement = true;
@@ -547,9 +547,9 @@ namespace TPS
                 case 1: //Joint
                     return DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint;
                 case 2: //Individual 2
-                    return DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Indiv2;
+                    return DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2;
                 default: // Individual 1 or default
-                    return DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual;
+                    return DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1;
             }
         }
     }

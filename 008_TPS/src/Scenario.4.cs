@@ -287,7 +287,7 @@ namespace TPS
                         // 1.
                         if (rwRealEstate.OwnerTypeCode == 0)
                         {
-                            rwRealEstate.OwnerTypeCode = (int) RealEstateOwnerTypeCode.Ind1;
+                            rwRealEstate.OwnerTypeCode = (int)ReferenceData.OwnerTypeEnum.Individual1;
                         }
                     }
                     // This runs outside any inner try, so a failed save here ends the load through
@@ -513,7 +513,7 @@ namespace TPS
                                 newRow.ItemArray = (Object[])oldRow.ItemArray.Clone();
                                 newRow.ScenarioID = scenario_id;
                                 newRow.ItemizedDeductionID = UI_Utilities.NewGUID;
-                                newRow.ItemizedDeductionTypeCode = (int)ItemizedDeductionTypeCode.Spouse2Tax;
+                                newRow.ItemizedDeductionTypeCode = (int)ItemizedDeductionTypeCode.Miscellaneous;
                                 TPSContext.TPSdata.Scenario_ItemizedDeduction.AddScenario_ItemizedDeductionRow(newRow);
                             }
                             #endregion        
@@ -523,7 +523,7 @@ namespace TPS
                                 newRow.ItemArray = (Object[])oldRow.ItemArray.Clone();
                                 newRow.ScenarioID = scenario_id;
                                 newRow.ItemizedDeductionID = UI_Utilities.NewGUID;
-                                newRow.ItemizedDeductionTypeCode = (int)ItemizedDeductionTypeCode.StateTax;
+                                newRow.ItemizedDeductionTypeCode = (int)ItemizedDeductionTypeCode.OtherNonPropertyOrStateTax;
                                 TPSContext.TPSdata.Scenario_ItemizedDeduction.AddScenario_ItemizedDeductionRow(newRow);
                             }
                             #endregion
@@ -960,7 +960,7 @@ namespace TPS
                                 newRow.ItemArray = (Object[])oldRow.ItemArray.Clone();
                                 newRow.ScenarioID = ScenarioID;
                                 newRow.DefinedBenefitPlanID = UI_Utilities.NewGUID;
-                                newRow.OwnerTypeCode = (int) OwnerTypeCode.Ind1;
+                                newRow.OwnerTypeCode = (int)ReferenceData.OwnerTypeEnum.Individual1;
                                 newRow.Name = "Individual 1 Benefit 1";
                                 TPSContext.TPSdata.Scenario_DefinedBenefitPlan.AddScenario_DefinedBenefitPlanRow(newRow);
                             }
@@ -970,7 +970,7 @@ namespace TPS
                                 newRow.ItemArray = (Object[])oldRow.ItemArray.Clone();
                                 newRow.ScenarioID = ScenarioID;
                                 newRow.DefinedBenefitPlanID = UI_Utilities.NewGUID;
-                                newRow.OwnerTypeCode = (int)OwnerTypeCode.Ind1;
+                                newRow.OwnerTypeCode = (int)ReferenceData.OwnerTypeEnum.Individual1;
                                 newRow.Name = "Individual 1 Benefit 2";
                                 TPSContext.TPSdata.Scenario_DefinedBenefitPlan.AddScenario_DefinedBenefitPlanRow(newRow);
                             }
@@ -980,7 +980,7 @@ namespace TPS
                                 newRow.ItemArray = (Object[])oldRow.ItemArray.Clone();
                                 newRow.ScenarioID = ScenarioID;
                                 newRow.DefinedBenefitPlanID = UI_Utilities.NewGUID;
-                                newRow.OwnerTypeCode = (int)OwnerTypeCode.Ind2;
+                                newRow.OwnerTypeCode = (int)ReferenceData.OwnerTypeEnum.Individual2;
                                 newRow.Name = "Individual 2 Benefit 1";
                                 TPSContext.TPSdata.Scenario_DefinedBenefitPlan.AddScenario_DefinedBenefitPlanRow(newRow);
                             }
@@ -990,7 +990,7 @@ namespace TPS
                                 newRow.ItemArray = (Object[])oldRow.ItemArray.Clone();
                                 newRow.ScenarioID = ScenarioID;
                                 newRow.DefinedBenefitPlanID = UI_Utilities.NewGUID;
-                                newRow.OwnerTypeCode = (int)OwnerTypeCode.Ind2;
+                                newRow.OwnerTypeCode = (int)ReferenceData.OwnerTypeEnum.Individual2;
                                 newRow.Name = "Individual 2 Benefit 2";
                                 TPSContext.TPSdata.Scenario_DefinedBenefitPlan.AddScenario_DefinedBenefitPlanRow(newRow);
                             }
@@ -1027,7 +1027,7 @@ namespace TPS
                                                            TPSContext.TPSdata.Scenario_Income.Where(x => x.ScenarioID == iAgeChange.ScenarioID && (x.IncomeTypeCode == (int)IncomeTypeCode.Indiv1SelfEmployment || x.IncomeTypeCode == (int)IncomeTypeCode.Indiv1SocialSecurity || x.IncomeTypeCode == (int)IncomeTypeCode.Indiv1SalaryAndWages)).Sum(y => y.PreRetiredCashFlowAmt) :
                                                            TPSContext.TPSdata.Scenario_Income.Where(x => x.ScenarioID == iAgeChange.ScenarioID && (x.IncomeTypeCode == (int)IncomeTypeCode.Indiv2SelfEmployment || x.IncomeTypeCode == (int)IncomeTypeCode.Indiv2SocialSecurity || x.IncomeTypeCode == (int)IncomeTypeCode.Indiv2SalaryAndWages)).Sum(y => y.PreRetiredCashFlowAmt));
                                 // With no birth date, today's date is used.
-                                double amt = (double)new PIACalcs(income, birthDate ?? DateTime.Now).CalculateManualPIA(Indiv: (int)IndividualCode.Ind1, Age: (int)iAgeChange.IncomeAgeChangeID);
+                                double amt = (double)new PIACalcs(income, birthDate ?? DateTime.Now).CalculateManualPIA((int)PIACalcs.EstimationChoice.EarnedIncome, iAgeChange.IncomeAgeChangeID, 0m, null);
                                 if (iAgeChange.AnnualAmt == 0 || iAgeChange.CashFlowAmt == 0)
                                 {
                                     iAgeChange.AnnualAmt = amt;

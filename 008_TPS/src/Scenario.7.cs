@@ -626,10 +626,10 @@ namespace TPS
                             insertDepC1Row.ItemArray = (object[])depC1Row.ItemArray.Clone();
                             TPSContext.TPSdata.Client_Individual.AddClient_IndividualRow(insertDepC1Row);
 
-                            TPSDataSet.Scenario_DependentRow insertRow = TPSContext.TPSdata.Scenario_Dependent.NewScenario_DependentRow();
-                            insertRow.ItemArray = (object[])indRow.ItemArray.Clone();
+                            TPSDataSet.Scenario_DependentRow insertDependentRow = TPSContext.TPSdata.Scenario_Dependent.NewScenario_DependentRow();
+                            insertDependentRow.ItemArray = (object[])indRow.ItemArray.Clone();
 
-                            TPSContext.TPSdata.Scenario_Dependent.AddScenario_DependentRow(insertRow);
+                            TPSContext.TPSdata.Scenario_Dependent.AddScenario_DependentRow(insertDependentRow);
 
                         }
                         if (TPSContext.TPSdata.Scenario_Dependent.GetChanges() != null)

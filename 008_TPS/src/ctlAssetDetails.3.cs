@@ -23,7 +23,7 @@ public partial class ctlAssetDetails : ctlBaseControl
 
         switch (lstAssetType.AssetType.Code)
         {
-            case (int)Utility.AssetTypes.Qualified:
+            case (int)DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxDeferred:
                 gridAdditions.MainView = gvQualified;
                 lstRetirementPlan.Enabled = false;
                 lstRetirementPlan.SelectRetirementPlanType(-1);
@@ -39,7 +39,7 @@ public partial class ctlAssetDetails : ctlBaseControl
                 txtPersonalSalaryPct.DataValueAsDouble = 0;
 
                 break;
-            case (int)Utility.AssetTypes.Roth:
+            case (int)DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxFree:
                 chkReportSeparately.Visible = false;
                 gridAdditions.MainView = gvQualified;
                 chkUsedInRetirement.Enabled = true;
@@ -60,7 +60,7 @@ public partial class ctlAssetDetails : ctlBaseControl
                 chkReportSeparately.Checked = false;
                 break;
 
-            case (int)Utility.AssetTypes.Pension:
+            case (int)DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Other:
                 chkReportSeparately.Visible = false;
                 lstRetirementPlan.Enabled = false;
                 lstRetirementPlan.SelectRetirementPlanType(-1);
@@ -76,7 +76,7 @@ public partial class ctlAssetDetails : ctlBaseControl
                 txtPersonalSalaryPct.DataValueAsDouble = 0;
                 break;
 
-            case (int)Utility.AssetTypes.Liability:
+            case (int)DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Taxable:
                 chkReportSeparately.Visible = false;
 
                 gridAdditions.MainView = gvQualified;
@@ -95,7 +95,7 @@ public partial class ctlAssetDetails : ctlBaseControl
 
                 chkReportSeparately.Checked = false;
                 break;
-            case (int)Utility.AssetTypes.NA:
+            case (int)DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Unspecified:
                 chkReportSeparately.Visible = false;
                 gridAdditions.MainView = gvQualified;
 
@@ -109,7 +109,7 @@ public partial class ctlAssetDetails : ctlBaseControl
                 break;
 
 
-            case (int)Utility.AssetTypes.Non_Qualified:
+            case (int)DataModels.UtilityClasses.ReferenceData.AssetTypeCode.RetirementPlan:
                 lstRetirementPlan.Enabled = true;
                 chkUsedInRetirement.Enabled = false;
                 chkUsedInRetirement.Checked = true;
@@ -118,7 +118,7 @@ public partial class ctlAssetDetails : ctlBaseControl
                 if (lstRetirementPlan.RetirementPlanType is not null)
                     switch (lstRetirementPlan.RetirementPlanType.Code)
                     {
-                        case (int)FinanceTypes.RetirementPlanTypes._403B:
+                        case (int)DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.TSA403b:
                             gridAdditions.MainView = gvQualified;
                             txtCompanyMonthlyAmt.Enabled = false;
                             txtCompanyMonthlyAmt.DataValueAsDouble = 0;
@@ -129,7 +129,7 @@ public partial class ctlAssetDetails : ctlBaseControl
 
                             chkReportSeparately.Visible = true;
                             break;
-                        case (int)FinanceTypes.RetirementPlanTypes.Pension:
+                        case (int)DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.Other:
                             gridAdditions.MainView = gvQualified;
                             txtCompanyMonthlyAmt.Enabled = false;
                             txtCompanyMonthlyAmt.DataValueAsDouble = 0;
@@ -140,8 +140,8 @@ public partial class ctlAssetDetails : ctlBaseControl
 
                             chkReportSeparately.Visible = false;
                             break;
-                        case (int)FinanceTypes.RetirementPlanTypes.Deferred_Compensation_Plan_457:
-                        case (int)FinanceTypes.RetirementPlanTypes.Deferred_Compensation_Plan_457b:
+                        case (int)DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.DeferredCompansation457:
+                        case (int)DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.Roth457:
                             // 457 and 457b plans switch to the non-qualified additions grid and
                             // keep the company and personal contribution fields editable.
                             gridAdditions.MainView = gvNonQualified;
@@ -152,7 +152,7 @@ public partial class ctlAssetDetails : ctlBaseControl
                             break;
                         // An inherited IRA only hides monthly additions and leaves the rest of the
                         // layout as it was.
-                        case (int)FinanceTypes.RetirementPlanTypes.IRA_Beneficiary:
+                        case (int)DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.InheritedIRA:
                             tpMonthlyAdds.PageVisible = false;
                             break;
                         default:
@@ -182,18 +182,18 @@ public partial class ctlAssetDetails : ctlBaseControl
     {
         // The ordinary-income note is shown only on rate fields with a value above zero. It goes
         // to the info provider, so it informs and does not block.
-        string errMsg = lstAssetType.AssetType.Code == (int)Utility.AssetTypes.Non_Qualified || lstAssetType.AssetType.Code == (int)Utility.AssetTypes.Qualified || lstAssetType.AssetType.Code == (int)Utility.AssetTypes.Roth ? "This will be treated as ordinary income when distributed." : "";
+        string errMsg = lstAssetType.AssetType.Code == (int)DataModels.UtilityClasses.ReferenceData.AssetTypeCode.RetirementPlan || lstAssetType.AssetType.Code == (int)DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxDeferred || lstAssetType.AssetType.Code == (int)DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxFree ? "This will be treated as ordinary income when distributed." : "";
         _infoProvider.SetError(txtAppreciationRateAssumption, txtAppreciationRateAssumption.DataValueAsDouble > 0 ? errMsg : "");
         _infoProvider.SetError(txtCapitalGainRateAssumption, txtCapitalGainRateAssumption.DataValueAsDouble > 0 ? errMsg : "");
         _infoProvider.SetError(txtDividendRateAssumption, txtDividendRateAssumption.DataValueAsDouble > 0 ? errMsg : "");
 
         // Non-qualified assets must belong to Individual 1 or Individual 2, and this message goes
         // to the error provider.
-        string newMsg = lstAssetType.AssetType.Code == (int)Utility.AssetTypes.Non_Qualified && lstAccountOwner.OwnerType.Code != (int)Utility.RetirementPlanOwners.Individual_1 && lstAccountOwner.OwnerType.Code != (int)Utility.RetirementPlanOwners.Individual_2 ? "Owner must be Individual 1 or Individual 2" : "";
+        string newMsg = lstAssetType.AssetType.Code == (int)DataModels.UtilityClasses.ReferenceData.AssetTypeCode.RetirementPlan && lstAccountOwner.OwnerType.Code != (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1 && lstAccountOwner.OwnerType.Code != (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2 ? "Owner must be Individual 1 or Individual 2" : "";
         _errorProvider.SetError(lstAccountOwner, newMsg);
         // A code of -1 means no plan is selected, the same value SwitchPlanType selects when it
         // clears the plan list.
-        string retPlanErrMsg = lstAssetType.AssetType.Code == (int)Utility.AssetTypes.Non_Qualified && lstRetirementPlan.RetirementPlanType.Code == -1 ? "A plan type must be selected" : "";
+        string retPlanErrMsg = lstAssetType.AssetType.Code == (int)DataModels.UtilityClasses.ReferenceData.AssetTypeCode.RetirementPlan && lstRetirementPlan.RetirementPlanType.Code == -1 ? "A plan type must be selected" : "";
         _errorProvider.SetError(lstRetirementPlan, retPlanErrMsg);
 
         Check4PlansProjectedSeparately();
@@ -384,7 +384,7 @@ public partial class ctlAssetDetails : ctlBaseControl
         // We need to show this table if this record is an asset but not a liability.
         if (lstAssetType.Enabled)
         {
-            if (selRow.QualifiedPlanTypeCode != (int)FinanceTypes.RetirementPlanTypes.IRA_Beneficiary)
+            if (selRow.QualifiedPlanTypeCode != (int)DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.InheritedIRA)
                 tpMonthlyAdds.PageVisible = true;
         }
         else
@@ -414,7 +414,7 @@ public partial class ctlAssetDetails : ctlBaseControl
             selRow.AssetSubGroupCode = iAssetSubGroupCode;
 
         // AMT applies only to the private stock and employee stock option sub-group.
-        chkSubjectToAMT.Enabled = lstAssetSubGroup.AssetSubGroup.Code == (int)Utility.AssetSubGroupType.Sales_of_Private_Stock_and_Employee_Stock_Options;
+        chkSubjectToAMT.Enabled = lstAssetSubGroup.AssetSubGroup.Code == (int)DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Options;
 
         // Non-traditional and residence assets clear liquidity, class, type and rates, and hide
         // the tabs that do not apply. SwitchPlanType then sees a null asset type and disables
@@ -445,7 +445,7 @@ public partial class ctlAssetDetails : ctlBaseControl
             SwitchPlanType();
         }
         else
-            if (lstAssetSubGroup.AssetSubGroup.Code == (int)FinanceTypes.AssetSubGroupTypes.Asset_Residence1)
+            if (lstAssetSubGroup.AssetSubGroup.Code == (int)DataModels.UtilityClasses.ReferenceData.AssetSubGroupCode.Residence)
         {
             lstLiquidity.Enabled = false;
             lstLiquidity.SelectAssetLiquidity(-1);
@@ -573,7 +573,7 @@ public partial class ctlAssetDetails : ctlBaseControl
         selRow.AssetTypeCode = lstAssetType.AssetType.Code;
         // The inherited IRA tab is set up before SwitchPlanType, because the Roth case reads
         // tpInheritedIRA.PageVisible.
-        if (lstRetirementPlan.RetirementPlanType.Code == (int)FinanceTypes.RetirementPlanTypes.IRA_Beneficiary)
+        if (lstRetirementPlan.RetirementPlanType.Code == (int)DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.InheritedIRA)
         {
             tpInheritedIRA.PageVisible = true;
             LoadInheritedIRAValues(selRow);

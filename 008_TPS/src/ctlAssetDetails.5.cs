@@ -103,15 +103,15 @@ namespace TPS
                     case "lstRelationToOwner":
                         if (lstRelationToOwner.EditValue.ToString().ToLower() == "non-spouse")
                         {
-                            inheritedIRARow.RelationshipToOwner = (Int32)CommonEnums.DOA.NonSpouse;
+                            inheritedIRARow.RelationshipToOwner = (Int32)DataModels.UtilityClasses.ReferenceData.InheritorRelationshipToOwner.NonSpouse;
                             break;
                         }
                         if (lstRelationToOwner.EditValue.ToString().ToLower() == "spouse")
                         {
-                            inheritedIRARow.RelationshipToOwner = (Int32)CommonEnums.DOA.Spouse;
+                            inheritedIRARow.RelationshipToOwner = (Int32)DataModels.UtilityClasses.ReferenceData.InheritorRelationshipToOwner.Spouse;
                             break;
                         }
-                        inheritedIRARow.RelationshipToOwner = (Int32)CommonEnums.DOA.NonDefinedBeneficiary;
+                        inheritedIRARow.RelationshipToOwner = (Int32)DataModels.UtilityClasses.ReferenceData.InheritorRelationshipToOwner.EstateOrTrust;
                         break;
                     case "txtIncreaseRate":
                         assetRow.MonthlyAmtIncreaseRate = txtIncreaseRate.DataValueAsDouble;

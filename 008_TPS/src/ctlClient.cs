@@ -474,7 +474,7 @@ namespace TPS
 
                 // Life expectancy is always looked up with the Male code whatever gender is
                 // selected in cboIndiv1Gender.
-                int expectancy = DataModels.UtilityClasses.LifeExpectancyCalc.LifeExpectancy(DataModels.UtilityClasses.ReferenceData.LifeExpectancyCode.Male, age);
+                int expectancy = DataModels.UtilityClasses.LifeExpectancyCalc.LifeExpectancy(DataModels.UtilityClasses.ReferenceData.LifeExpectancyCode.Single, age);
                 Client.Indiv1LifeExpectancy = expectancy;
             }
             else
@@ -495,7 +495,7 @@ namespace TPS
                 Client.Indiv2Age = age;
                 lblIndiv2Age.Text = age.ToString();
                 // The Male code is used here too, independent of cboIndiv2Gender.
-                int expectancy = DataModels.UtilityClasses.LifeExpectancyCalc.LifeExpectancy(DataModels.UtilityClasses.ReferenceData.LifeExpectancyCode.Male, age);
+                int expectancy = DataModels.UtilityClasses.LifeExpectancyCalc.LifeExpectancy(DataModels.UtilityClasses.ReferenceData.LifeExpectancyCode.Single, age);
                 Client.Indiv2LifeExpectancy = expectancy;
             }
             else

@@ -98,9 +98,9 @@ namespace TPS
 				ptaxdatarow.ACABenchmarkPremium = txtACABenchmarkPremium.DataValueAsDouble;
 				ptaxdatarow.Indiv1ExemptFromFica = chkIndiv1ExemptFromFica.Checked;
 				ptaxdatarow.Indiv2ExemptFromFica = chkIndiv2ExemptFromFica.Checked;
-				ptaxdatarow.StateTaxStateCode = (int)cboStateBefore.TaxState.Code;
+				ptaxdatarow.StateTaxStateCode = cboStateBefore.TaxState.Code;
 				ptaxdatarow.StateAgeChange = txtStateAgeChange.DataValueAsInt;
-				ptaxdatarow.StateTaxStateAgeChangeCode = (int)cboStateAfter.TaxState.Code;
+				ptaxdatarow.StateTaxStateAgeChangeCode = cboStateAfter.TaxState.Code;
 				ptaxdatarow.PreRetiredOptionalTaxableRate = txtPreRetiredOptionalTaxableRate.DataValueAsDouble;
 				ptaxdatarow.PreRetiredOptionalOtherRate = txtPreRetiredOptionalOtherRate.DataValueAsDouble;
 				ptaxdatarow.RetiredOptionalOtherRate = txtRetiredOptionalOtherRate.DataValueAsDouble;

@@ -210,11 +210,11 @@ namespace TPS
 
                 // Any insured code other than IndividualTwo, including a joint or unset code,
                 // labels the policy with the first individual's name and age.
-                if (rowPolicy.InsuredTypeCode == (int)InsuredTypeValues.IndividualOne)
+                if (rowPolicy.InsuredTypeCode == (int)DataModels.UtilityClasses.ReferenceData.InsuredTypeCode.Individual1)
                 {
                     fcNameAgeLabel1.IndivType = fcNameAgeLabel.OwnerType.Individual1;
                 }
-                else if (rowPolicy.InsuredTypeCode == (int)InsuredTypeValues.IndividualTwo)
+                else if (rowPolicy.InsuredTypeCode == (int)DataModels.UtilityClasses.ReferenceData.InsuredTypeCode.Individual2)
                 {
                     fcNameAgeLabel1.IndivType = fcNameAgeLabel.OwnerType.Individual2;
                 }
@@ -638,11 +638,11 @@ namespace TPS
                   
                     txtMiscNote.Text = rowPolicy.Note;
 
-                    if (rowPolicy.InsuredTypeCode == (int)InsuredTypeValues.IndividualOne)
+                    if (rowPolicy.InsuredTypeCode == (int)DataModels.UtilityClasses.ReferenceData.InsuredTypeCode.Individual1)
                     {
                         fcNameAgeLabel2.IndivType = fcNameAgeLabel.OwnerType.Individual1;
                     }
-                    else if (rowPolicy.InsuredTypeCode == (int)InsuredTypeValues.IndividualTwo)
+                    else if (rowPolicy.InsuredTypeCode == (int)DataModels.UtilityClasses.ReferenceData.InsuredTypeCode.Individual2)
                     {
                         fcNameAgeLabel2.IndivType = fcNameAgeLabel.OwnerType.Individual2;
                     }

@@ -187,8 +187,8 @@ namespace TPS
                     R.AssetLiquidityCode = -1;
                     R.BeneficiaryTypeCode = -1;
                     R.AssetTypeCode = -1;
-                    R.QualifiedPlanTypeCode = (Int32)DataModels.UtilityClasses.ReferenceData.QualifiedPlanTypeCode.NonQualified;
-                    R.OwnerTypeCode = (Int32)DataModels.UtilityClasses.ReferenceData.OwnerTypeCode.Self;
+                    R.QualifiedPlanTypeCode = (Int32)DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.Unspecified;
+                    R.OwnerTypeCode = (Int32)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1;
                     R.SubjectToAMT = false;
                     R.UsedForEstate1594 = false;
                     R.UseInRetirement = true;
@@ -238,7 +238,7 @@ namespace TPS
                     R.PersonalMonthlyAmt = Convert.ToDouble(addValue);
                     // This replaces the Self owner set above, so every asset from this page is
                     // stored under Dependents.
-                    R.OwnerTypeCode = (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeCode.Dependents;
+                    R.OwnerTypeCode = (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Child;
                     TPSContext.TPSdata.Scenario_Asset.AddScenario_AssetRow(R);
 
                 }
@@ -277,8 +277,8 @@ namespace TPS
                     R.AssetLiquidityCode = -1;
                     R.BeneficiaryTypeCode = -1;
                     R.AssetTypeCode = -1;
-                    R.QualifiedPlanTypeCode = (Int32)DataModels.UtilityClasses.ReferenceData.QualifiedPlanTypeCode.NonQualified;
-                    R.OwnerTypeCode = (Int32)DataModels.UtilityClasses.ReferenceData.OwnerTypeCode.Self;
+                    R.QualifiedPlanTypeCode = (Int32)DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.Unspecified;
+                    R.OwnerTypeCode = (Int32)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1;
                     R.SubjectToAMT = false;
                     R.UsedForEstate1594 = false;
                     R.UseInRetirement = true;
@@ -318,7 +318,7 @@ namespace TPS
                     Decimal addValue = Math.Round(Convert.ToDecimal(additions) / 12, 0);
    
                     R.PersonalMonthlyAmt = Convert.ToDouble(addValue);
-                    R.OwnerTypeCode = (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeCode.Dependents;
+                    R.OwnerTypeCode = (int)DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Child;
                     TPSContext.TPSdata.Scenario_Asset.AddScenario_AssetRow(R);
 
                 }

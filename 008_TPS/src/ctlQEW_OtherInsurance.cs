@@ -75,12 +75,12 @@ namespace TPS
         AddOtherInsuranceItem(ReferenceData.InsurancePolicyTypeCode.Auto, ReferenceData.OwnerTypeEnum.Individual1, "Auto Insurance", this.txtIndiv1Auto.DataValueAsDouble, ReferenceData.InsuredTypeCode.Individual1, Path);
         AddOtherInsuranceItem(ReferenceData.InsurancePolicyTypeCode.Medical, ReferenceData.OwnerTypeEnum.Individual1, "Medical", this.txtIndiv1Medical.DataValueAsDouble, ReferenceData.InsuredTypeCode.Individual1, Path);
         AddOtherInsuranceItem(ReferenceData.InsurancePolicyTypeCode.LongTermCare, ReferenceData.OwnerTypeEnum.Individual1, "LTC", this.txtIndiv1LongTermCare.DataValueAsDouble, ReferenceData.InsuredTypeCode.Individual1, Path);
-        AddOtherInsuranceItem(ReferenceData.InsurancePolicyTypeCode.HomeOwners, ReferenceData.OwnerTypeEnum.Individual1, "Home Owners", this.txtIndiv1HomeOwners.DataValueAsDouble, ReferenceData.InsuredTypeCode.Individual1, Path);
+        AddOtherInsuranceItem(ReferenceData.InsurancePolicyTypeCode.Other, ReferenceData.OwnerTypeEnum.Individual1, "Home Owners", this.txtIndiv1HomeOwners.DataValueAsDouble, ReferenceData.InsuredTypeCode.Individual1, Path);
         AddOtherInsuranceItem(ReferenceData.InsurancePolicyTypeCode.Disability, ReferenceData.OwnerTypeEnum.Individual1, "Disability", this.txtIndiv1Disability.DataValueAsDouble, ReferenceData.InsuredTypeCode.Individual1, Path);
         AddOtherInsuranceItem(ReferenceData.InsurancePolicyTypeCode.Auto, ReferenceData.OwnerTypeEnum.Individual2, "Auto Insurance", this.txtIndiv2Auto.DataValueAsDouble, ReferenceData.InsuredTypeCode.Individual2, Path);
         AddOtherInsuranceItem(ReferenceData.InsurancePolicyTypeCode.Medical, ReferenceData.OwnerTypeEnum.Individual2, "Medical", this.txtIndiv2Medical.DataValueAsDouble, ReferenceData.InsuredTypeCode.Individual2, Path);
         AddOtherInsuranceItem(ReferenceData.InsurancePolicyTypeCode.LongTermCare, ReferenceData.OwnerTypeEnum.Individual2, "LTC", this.txtIndiv2LongTermCare.DataValueAsDouble, ReferenceData.InsuredTypeCode.Individual2, Path);
-        AddOtherInsuranceItem(ReferenceData.InsurancePolicyTypeCode.HomeOwners, ReferenceData.OwnerTypeEnum.Individual2, "Home Owners", this.txtIndiv2HomeOwners.DataValueAsDouble, ReferenceData.InsuredTypeCode.Individual2, Path);
+        AddOtherInsuranceItem(ReferenceData.InsurancePolicyTypeCode.Other, ReferenceData.OwnerTypeEnum.Individual2, "Home Owners", this.txtIndiv2HomeOwners.DataValueAsDouble, ReferenceData.InsuredTypeCode.Individual2, Path);
         AddOtherInsuranceItem(ReferenceData.InsurancePolicyTypeCode.Disability, ReferenceData.OwnerTypeEnum.Individual2, "Disability", this.txtIndiv2Disability.DataValueAsDouble, ReferenceData.InsuredTypeCode.Individual2, Path);
 
         // The adapter is called only when the table holds pending changes. AcceptChanges must

@@ -93,7 +93,7 @@ namespace TPS
                     , txtTaxDeductableInterest.DataValueAsDouble, NewScenarioID);
                 AddItemizedDeduction(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.PropertyTax
                     , txtPropertyTax.DataValueAsDouble, NewScenarioID);
-                AddItemizedDeduction(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.OtherTax
+                AddItemizedDeduction(DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.OtherNonPropertyOrStateTax
                     , txtOther.DataValueAsDouble, NewScenarioID);
 
                 // The table is sent to the database only when it has pending edits. AcceptChanges

@@ -398,7 +398,7 @@ namespace TPS
 			set
 			{
 				m_DataValueDisplayCodes = value;
-				if (!IsDesignMode) LoadDisplayOptions();
+				if (!DesignMode) LoadDisplayOptions();
 			}
 		}
 

@@ -381,7 +381,7 @@ namespace TPS
         {
             try
             {
-                System.Diagnostics.Process.Start(AppDomain.CurrentDomain.BaseDirectory + "TotalPlanningSuiteReleaseNotes.rtf");
+                System.Diagnostics.Process.Start(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TotalPlanningSuiteReleaseNotes.rtf"));
                 UsageStatistics.EnterLogEntry(UsageStatisticsTopic.LaunchReleaseNotes);
             }
             catch (ExternalException ex)
@@ -425,7 +425,7 @@ namespace TPS
                 byte[] buff = null;
 
                 // get stream from calc ss dll
-                using (Stream stream = Assembly.LoadFrom(AppDomain.CurrentDomain.BaseDirectory + "CalcSS.dll").GetManifestResourceStream("CalcSS.SupportFiles." + rtf_name))
+                using (Stream stream = Assembly.LoadFrom(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CalcSS.dll")).GetManifestResourceStream("CalcSS.SupportFiles." + rtf_name))
                 {
                     // A single Read is assumed to fill the whole buffer of stream.Length bytes.
                     buff = new byte[stream.Length];

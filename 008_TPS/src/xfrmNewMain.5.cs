@@ -11,6 +11,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using System.Data.OleDb;
 using System.Data;
+using CentricServices.Licensing;
 using DataModels.UtilityClasses;
 using CalcEngine;
 using DevExpress.XtraReports.UI;

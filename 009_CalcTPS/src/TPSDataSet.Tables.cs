@@ -501,6 +501,7 @@ namespace CalcTPS {
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new Company_SettingRow(builder);
             public Company_SettingRow NewCompany_SettingRow() => (Company_SettingRow)NewRow();
             public void AddCompany_SettingRow(Company_SettingRow row) => Rows.Add(row);
+            public Company_SettingRow AddCompany_SettingRow(string SettingID, string SettingKey, string SettingValue) => (Company_SettingRow)Rows.Add(SettingID, SettingKey, SettingValue);
             public Company_SettingRow FindBySettingID(string SettingID) => (Company_SettingRow)Rows.Find(SettingID);
         }
         public partial class Company_SettingRow : TPSDataRow {

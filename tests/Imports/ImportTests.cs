@@ -18,8 +18,6 @@ namespace Tests.Imports
     /// </summary>
     public class ImportTests : IDisposable
     {
-        const string DefaultClientID = "DEFAULTO-709A-4068-A60B-F138315E335D";
-        const string DefaultScenarioID = "DEFAULTO-A2FF-4EB8-8F08-1492523235EA";
         // The key ctlClientList gives GZipConnection for 3.x client files.
         static readonly Guid TpsFileKey = new Guid("763C2820-1790-46D3-80B9-AC4C568C37E5");
 
@@ -34,6 +32,10 @@ namespace Tests.Imports
                 resource.CopyTo(target);
             TPS.Properties.Settings.Default.CurrentDatabase = database;
             TPSContext.LoadBELLENOContext();
+            // The working data set, as the program's start makes it (Program.InitMainForm).
+            TPSContext.TPSdata = new global::CalcTPS.TPSDataSet();
+            // The defaults a sign-in as the template's advisor loads (Advisor.GetAdvisorValues).
+            Advisor.LoadAdvisorDefaults("DEFAULTO-84B4-4D04-B874-0B6542E94D9F", "DEFAULTO-A2FF-4EB8-8F08-1492523235EA", "DEFAULTO-709A-4068-A60B-F138315E335D");
         }
 
         public void Dispose() => Directory.Delete(folder, true);
@@ -42,15 +44,20 @@ namespace Tests.Imports
         public void ExportedClientImportsBackAsNewClientWithItsScenario()
         {
             string file = Path.Combine(folder, "client.mttps");
-            Client.LoadClient(DefaultClientID);
+            string clientID = Client.CreateClient();
+            string scenarioID = Scenario.CreateScenario(Scenario.DefaultScenarioID);
 
-            Assert.True(Client.SaveClientToFile(file, DefaultClientID, DefaultScenarioID, false, ""));
-            string newClientID = Client.SaveNewClientToDatabase(file, true, DefaultClientID);
+            Assert.True(Client.SaveClientToFile(file, clientID, scenarioID, false, ""));
+            // The file keeps the client's IDs, so it comes back into a database that no longer
+            // holds the client.
+            Assert.True(Client.DeleteClient(clientID));
+            TPSContext.TPSdata.Clear();
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM ClientList WHERE ClientID='" + clientID + "'"));
 
-            Assert.NotEqual("", newClientID);
-            Assert.NotEqual(DefaultClientID, newClientID);
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM ClientList WHERE ClientID='" + newClientID + "'"));
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + newClientID + "'"));
+            Assert.Equal(clientID, Client.SaveNewClientToDatabase(file, true, clientID));
+
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM ClientList WHERE ClientID='" + clientID + "'"));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + clientID + "' AND ScenarioID='" + scenarioID + "'"));
         }
 
         [Fact]
@@ -102,7 +109,7 @@ namespace Tests.Imports
 
             IFileStorage storage = new GZipConnection(file, TpsFileKey);
             Total3XDataset read = storage.ReadXml(file);
-            new TPS3xImporter().Convert(read, true, out TimeSpan time, out int assets, out int scenarios, out string clientID);
+            new TPS3xImporter().ConvertDatabase(read, true, out TimeSpan time, out int assets, out int scenarios, out string clientID);
 
             Assert.Equal(1, assets);
             Assert.Equal(1, Count("SELECT COUNT(*) FROM Client_Individual WHERE FirstName='Theo' AND LastName='Thirdx'"));

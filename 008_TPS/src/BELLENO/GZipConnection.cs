@@ -12,7 +12,7 @@ namespace TPS
 /// FilePath. The import branches show errors in a message box and return whatever was merged so far
 /// instead of throwing.
 /// </summary>
-public class GZipConnection
+public class GZipConnection : IFileStorage
 {
 	public byte[] Password;
 	public string FilePath = "";
@@ -151,7 +151,7 @@ public class GZipConnection
                 // This branch has no inner try; its failures reach the outer catch, which shows
                 // the same message.
                 var nds = new DataSet();
-                BellenoFileCipher bellenoFileCipher = new BellenoFileCipher();
+                TpsFileCipher bellenoFileCipher = new TpsFileCipher();
                 string xmlStringTPSS2 = bellenoFileCipher.ReadTextFile(filepath);
                 int start = xmlStringTPSS2.IndexOf("Password");
                 int end = xmlStringTPSS2.IndexOf("Data64");

@@ -4,6 +4,7 @@ using System.Management;
 using System.Reflection;
 using System.Drawing;
 using DevExpress.XtraEditors;
+using CentricServices.Licensing;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 using TPS.Properties;

@@ -261,7 +261,7 @@ namespace TPS.Dialogs
             byte[] fileBytes = null;
             try
             {
-                using (Stream resource = Assembly.LoadFrom(AppDomain.CurrentDomain.BaseDirectory + "CalcSS.dll").GetManifestResourceStream("CalcSS.SupportFiles.TPS.vdb4"))
+                using (Stream resource = Assembly.LoadFrom(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CalcSS.dll")).GetManifestResourceStream("CalcSS.SupportFiles.TPS.vdb4"))
                 {
                     fileBytes = new Byte[resource.Length];
                     // The length is cast to int, so the resource must be under 2 GB.
@@ -1036,7 +1036,7 @@ namespace TPS.Dialogs
 
                 byte[] fileBytes = null;
                 // extract special support file from assembly
-                using (Stream resource = Assembly.LoadFrom(AppDomain.CurrentDomain.BaseDirectory + "CalcSS.dll").GetManifestResourceStream("CalcSS.SupportFiles." + rtf_name))
+                using (Stream resource = Assembly.LoadFrom(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CalcSS.dll")).GetManifestResourceStream("CalcSS.SupportFiles." + rtf_name))
                 {
                     fileBytes = new Byte[resource.Length];
                     resource.Read(fileBytes, 0, (int)resource.Length);

@@ -843,7 +843,7 @@ namespace TPS.Dialogs
             // The template database is an embedded resource in CalcSS.dll, loaded from the
             // application base directory. A missing resource leaves the stream null, and Read
             // throws into the caller's catch.
-            Assembly assemblyExe = Assembly.LoadFrom(System.AppDomain.CurrentDomain.BaseDirectory + "CalcSS.dll");
+            Assembly assemblyExe = Assembly.LoadFrom(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "CalcSS.dll"));
 
             byte[] fileBytes = null;
             using (Stream bufferStream = assemblyExe.GetManifestResourceStream("CalcSS.SupportFiles.TPS.vdb4"))

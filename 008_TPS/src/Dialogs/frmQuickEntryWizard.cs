@@ -452,7 +452,7 @@ namespace TPS.Dialogs
 
 				// The document is read from a resource embedded in CalcSS.dll in the application
 				// folder. A missing resource makes the stream null and lands in the general catch.
-				using (Stream LogoStream = System.Reflection.Assembly.LoadFrom(AppDomain.CurrentDomain.BaseDirectory + "CalcSS.dll").GetManifestResourceStream("CalcSS.SupportFiles." + rtf_name))
+				using (Stream LogoStream = System.Reflection.Assembly.LoadFrom(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CalcSS.dll")).GetManifestResourceStream("CalcSS.SupportFiles." + rtf_name))
 				{
 					binary_data = new byte[LogoStream.Length];
 					LogoStream.Read(binary_data, 0, (int)LogoStream.Length);

@@ -1340,7 +1340,7 @@ namespace TPS.Conversion
                 Columns.Add("VSFDrop", typeof(int));
                 Columns.Add("UnionAnnuity", typeof(int));
                 Columns.Add("ExcessPensionContributions", typeof(int));
-                Columns.Add("ManagerialLumpSum", typeof(decimal));
+                Columns.Add("ManagerialLumpSum", typeof(int));
                 Columns.Add("FinalPensionLoan", typeof(int));
                 Columns.Add("_457DCPAfter", typeof(int));
                 Columns.Add("DALSAFENEira", typeof(int));
@@ -1366,6 +1366,42 @@ namespace TPS.Conversion
                 Columns.Add("CharitableContributions", typeof(decimal));
                 Columns.Add("PensionContributions", typeof(decimal));
                 Columns.Add("UnionDues", typeof(decimal));
+                Columns.Add("StockAmt", typeof(decimal));
+                Columns.Add("StockAmtAddition", typeof(decimal));
+                Columns.Add("StockMutualFundAmt", typeof(decimal));
+                Columns.Add("StockMutualFundAmtAddition", typeof(decimal));
+                Columns.Add("LimitedPartnershipAmt", typeof(decimal));
+                Columns.Add("LimitedPartnershipAmtAddition", typeof(decimal));
+                Columns.Add("BusinessAmt", typeof(decimal));
+                Columns.Add("BusinessAmtAddition", typeof(decimal));
+                Columns.Add("RealEstateAmt", typeof(decimal));
+                Columns.Add("RealEstateAmtAddition", typeof(decimal));
+                Columns.Add("NoteOrMortgageAmt", typeof(decimal));
+                Columns.Add("NoteOrMortgageAmtAddition", typeof(decimal));
+                Columns.Add("TangibleAmt", typeof(decimal));
+                Columns.Add("TangibleAmtAddition", typeof(decimal));
+                Columns.Add("OtherSavingsAndInvestmentAmt", typeof(decimal));
+                Columns.Add("OtherSavingsAndInvestmentAmtAddition", typeof(decimal));
+                Columns.Add("PrimaryResidenceAssetAmt", typeof(decimal));
+                Columns.Add("SecondaryResidenceAssetAmt", typeof(decimal));
+                Columns.Add("VehiclesAssetAmt", typeof(decimal));
+                Columns.Add("OtherAssetAmt", typeof(decimal));
+                Columns.Add("CheckingAccountAmt", typeof(decimal));
+                Columns.Add("CheckingAccountAmtAddition", typeof(decimal));
+                Columns.Add("SavingsAccountAmt", typeof(decimal));
+                Columns.Add("SavingsAccountAmtAddition", typeof(decimal));
+                Columns.Add("MoneyMarketAccountAmt", typeof(decimal));
+                Columns.Add("MoneyMarketAccountAmtAdditon", typeof(decimal));
+                Columns.Add("CertificateOfDepositAmt", typeof(decimal));
+                Columns.Add("CertificateOfDepositAmtAddition", typeof(decimal));
+                Columns.Add("GovernmentBondAmt", typeof(decimal));
+                Columns.Add("GovernmentBondAmtAddition", typeof(decimal));
+                Columns.Add("TaxFreeBondOrFundAmt", typeof(decimal));
+                Columns.Add("TaxFreeBondOrFundAmtAddition", typeof(decimal));
+                Columns.Add("CorporateBondOrFundAmt", typeof(decimal));
+                Columns.Add("CorporateBondOrFundAmtAddition", typeof(decimal));
+                Columns.Add("AnnuityAmt", typeof(decimal));
+                Columns.Add("AnnuityAmtAddition", typeof(decimal));
             }
 
             public int Count => Rows.Count;
@@ -1391,13 +1427,33 @@ namespace TPS.Conversion
 
             public string ActivelyEmployed { get => (string)this["ActivelyEmployed"]; set => this["ActivelyEmployed"] = value; }
 
+            public decimal AnnuityAmt { get => (decimal)this["AnnuityAmt"]; set => this["AnnuityAmt"] = value; }
+
+            public decimal AnnuityAmtAddition { get => (decimal)this["AnnuityAmtAddition"]; set => this["AnnuityAmtAddition"] = value; }
+
+            public decimal BusinessAmt { get => (decimal)this["BusinessAmt"]; set => this["BusinessAmt"] = value; }
+
+            public decimal BusinessAmtAddition { get => (decimal)this["BusinessAmtAddition"]; set => this["BusinessAmtAddition"] = value; }
+
             public decimal CarExpenses { get => (decimal)this["CarExpenses"]; set => this["CarExpenses"] = value; }
 
+            public decimal CertificateOfDepositAmt { get => (decimal)this["CertificateOfDepositAmt"]; set => this["CertificateOfDepositAmt"] = value; }
+
+            public decimal CertificateOfDepositAmtAddition { get => (decimal)this["CertificateOfDepositAmtAddition"]; set => this["CertificateOfDepositAmtAddition"] = value; }
+
             public decimal CharitableContributions { get => (decimal)this["CharitableContributions"]; set => this["CharitableContributions"] = value; }
+
+            public decimal CheckingAccountAmt { get => (decimal)this["CheckingAccountAmt"]; set => this["CheckingAccountAmt"] = value; }
+
+            public decimal CheckingAccountAmtAddition { get => (decimal)this["CheckingAccountAmtAddition"]; set => this["CheckingAccountAmtAddition"] = value; }
 
             public decimal ChildcareExpenses { get => (decimal)this["ChildcareExpenses"]; set => this["ChildcareExpenses"] = value; }
 
             public decimal CommutingExpenses { get => (decimal)this["CommutingExpenses"]; set => this["CommutingExpenses"] = value; }
+
+            public decimal CorporateBondOrFundAmt { get => (decimal)this["CorporateBondOrFundAmt"]; set => this["CorporateBondOrFundAmt"] = value; }
+
+            public decimal CorporateBondOrFundAmtAddition { get => (decimal)this["CorporateBondOrFundAmtAddition"]; set => this["CorporateBondOrFundAmtAddition"] = value; }
 
             public int DALSAFENEira { get => (int)this["DALSAFENEira"]; set => this["DALSAFENEira"] = value; }
 
@@ -1409,17 +1465,39 @@ namespace TPS.Conversion
 
             public int FinalPensionLoan { get => (int)this["FinalPensionLoan"]; set => this["FinalPensionLoan"] = value; }
 
+            public decimal GovernmentBondAmt { get => (decimal)this["GovernmentBondAmt"]; set => this["GovernmentBondAmt"] = value; }
+
+            public decimal GovernmentBondAmtAddition { get => (decimal)this["GovernmentBondAmtAddition"]; set => this["GovernmentBondAmtAddition"] = value; }
+
             public decimal HomeMaintenanceExpenses { get => (decimal)this["HomeMaintenanceExpenses"]; set => this["HomeMaintenanceExpenses"] = value; }
 
             public int ID { get => (int)this["ID"]; set => this["ID"] = value; }
 
-            public decimal ManagerialLumpSum { get => (decimal)this["ManagerialLumpSum"]; set => this["ManagerialLumpSum"] = value; }
+            public decimal LimitedPartnershipAmt { get => (decimal)this["LimitedPartnershipAmt"]; set => this["LimitedPartnershipAmt"] = value; }
+
+            public decimal LimitedPartnershipAmtAddition { get => (decimal)this["LimitedPartnershipAmtAddition"]; set => this["LimitedPartnershipAmtAddition"] = value; }
+
+            public int ManagerialLumpSum { get => (int)this["ManagerialLumpSum"]; set => this["ManagerialLumpSum"] = value; }
 
             public decimal MedicalExpenses { get => (decimal)this["MedicalExpenses"]; set => this["MedicalExpenses"] = value; }
+
+            public decimal MoneyMarketAccountAmt { get => (decimal)this["MoneyMarketAccountAmt"]; set => this["MoneyMarketAccountAmt"] = value; }
+
+            public decimal MoneyMarketAccountAmtAdditon { get => (decimal)this["MoneyMarketAccountAmtAdditon"]; set => this["MoneyMarketAccountAmtAdditon"] = value; }
+
+            public decimal NoteOrMortgageAmt { get => (decimal)this["NoteOrMortgageAmt"]; set => this["NoteOrMortgageAmt"] = value; }
+
+            public decimal NoteOrMortgageAmtAddition { get => (decimal)this["NoteOrMortgageAmtAddition"]; set => this["NoteOrMortgageAmtAddition"] = value; }
 
             public int OUTSIDErothIRA { get => (int)this["OUTSIDErothIRA"]; set => this["OUTSIDErothIRA"] = value; }
 
             public int OUTSIDEtradIRA { get => (int)this["OUTSIDEtradIRA"]; set => this["OUTSIDEtradIRA"] = value; }
+
+            public decimal OtherAssetAmt { get => (decimal)this["OtherAssetAmt"]; set => this["OtherAssetAmt"] = value; }
+
+            public decimal OtherSavingsAndInvestmentAmt { get => (decimal)this["OtherSavingsAndInvestmentAmt"]; set => this["OtherSavingsAndInvestmentAmt"] = value; }
+
+            public decimal OtherSavingsAndInvestmentAmtAddition { get => (decimal)this["OtherSavingsAndInvestmentAmtAddition"]; set => this["OtherSavingsAndInvestmentAmtAddition"] = value; }
 
             public decimal OutOfPocketMedical { get => (decimal)this["OutOfPocketMedical"]; set => this["OutOfPocketMedical"] = value; }
 
@@ -1429,15 +1507,43 @@ namespace TPS.Conversion
 
             public decimal PetExpenses { get => (decimal)this["PetExpenses"]; set => this["PetExpenses"] = value; }
 
+            public decimal PrimaryResidenceAssetAmt { get => (decimal)this["PrimaryResidenceAssetAmt"]; set => this["PrimaryResidenceAssetAmt"] = value; }
+
             public decimal PropertyTax { get => (decimal)this["PropertyTax"]; set => this["PropertyTax"] = value; }
 
             public int ROTHnyceIRA { get => (int)this["ROTHnyceIRA"]; set => this["ROTHnyceIRA"] = value; }
+
+            public decimal RealEstateAmt { get => (decimal)this["RealEstateAmt"]; set => this["RealEstateAmt"] = value; }
+
+            public decimal RealEstateAmtAddition { get => (decimal)this["RealEstateAmtAddition"]; set => this["RealEstateAmtAddition"] = value; }
 
             public decimal RentPayment { get => (decimal)this["RentPayment"]; set => this["RentPayment"] = value; }
 
             public decimal RentersInsurancePremium { get => (decimal)this["RentersInsurancePremium"]; set => this["RentersInsurancePremium"] = value; }
 
+            public decimal SavingsAccountAmt { get => (decimal)this["SavingsAccountAmt"]; set => this["SavingsAccountAmt"] = value; }
+
+            public decimal SavingsAccountAmtAddition { get => (decimal)this["SavingsAccountAmtAddition"]; set => this["SavingsAccountAmtAddition"] = value; }
+
+            public decimal SecondaryResidenceAssetAmt { get => (decimal)this["SecondaryResidenceAssetAmt"]; set => this["SecondaryResidenceAssetAmt"] = value; }
+
+            public decimal StockAmt { get => (decimal)this["StockAmt"]; set => this["StockAmt"] = value; }
+
+            public decimal StockAmtAddition { get => (decimal)this["StockAmtAddition"]; set => this["StockAmtAddition"] = value; }
+
+            public decimal StockMutualFundAmt { get => (decimal)this["StockMutualFundAmt"]; set => this["StockMutualFundAmt"] = value; }
+
+            public decimal StockMutualFundAmtAddition { get => (decimal)this["StockMutualFundAmtAddition"]; set => this["StockMutualFundAmtAddition"] = value; }
+
             public decimal SubscriptionExpenses { get => (decimal)this["SubscriptionExpenses"]; set => this["SubscriptionExpenses"] = value; }
+
+            public decimal TangibleAmt { get => (decimal)this["TangibleAmt"]; set => this["TangibleAmt"] = value; }
+
+            public decimal TangibleAmtAddition { get => (decimal)this["TangibleAmtAddition"]; set => this["TangibleAmtAddition"] = value; }
+
+            public decimal TaxFreeBondOrFundAmt { get => (decimal)this["TaxFreeBondOrFundAmt"]; set => this["TaxFreeBondOrFundAmt"] = value; }
+
+            public decimal TaxFreeBondOrFundAmtAddition { get => (decimal)this["TaxFreeBondOrFundAmtAddition"]; set => this["TaxFreeBondOrFundAmtAddition"] = value; }
 
             public int UnionAnnuity { get => (int)this["UnionAnnuity"]; set => this["UnionAnnuity"] = value; }
 
@@ -1449,19 +1555,41 @@ namespace TPS.Conversion
 
             public decimal VactionExpenses { get => (decimal)this["VactionExpenses"]; set => this["VactionExpenses"] = value; }
 
+            public decimal VehiclesAssetAmt { get => (decimal)this["VehiclesAssetAmt"]; set => this["VehiclesAssetAmt"] = value; }
+
             public int _401kDCP { get => (int)this["_401kDCP"]; set => this["_401kDCP"] = value; }
 
             public int _457DCPAfter { get => (int)this["_457DCPAfter"]; set => this["_457DCPAfter"] = value; }
 
             public bool IsActivelyEmployedNull() => IsNull("ActivelyEmployed");
 
+            public bool IsAnnuityAmtNull() => IsNull("AnnuityAmt");
+
+            public bool IsAnnuityAmtAdditionNull() => IsNull("AnnuityAmtAddition");
+
+            public bool IsBusinessAmtNull() => IsNull("BusinessAmt");
+
+            public bool IsBusinessAmtAdditionNull() => IsNull("BusinessAmtAddition");
+
             public bool IsCarExpensesNull() => IsNull("CarExpenses");
 
+            public bool IsCertificateOfDepositAmtNull() => IsNull("CertificateOfDepositAmt");
+
+            public bool IsCertificateOfDepositAmtAdditionNull() => IsNull("CertificateOfDepositAmtAddition");
+
             public bool IsCharitableContributionsNull() => IsNull("CharitableContributions");
+
+            public bool IsCheckingAccountAmtNull() => IsNull("CheckingAccountAmt");
+
+            public bool IsCheckingAccountAmtAdditionNull() => IsNull("CheckingAccountAmtAddition");
 
             public bool IsChildcareExpensesNull() => IsNull("ChildcareExpenses");
 
             public bool IsCommutingExpensesNull() => IsNull("CommutingExpenses");
+
+            public bool IsCorporateBondOrFundAmtNull() => IsNull("CorporateBondOrFundAmt");
+
+            public bool IsCorporateBondOrFundAmtAdditionNull() => IsNull("CorporateBondOrFundAmtAddition");
 
             public bool IsDALSAFENEiraNull() => IsNull("DALSAFENEira");
 
@@ -1473,15 +1601,37 @@ namespace TPS.Conversion
 
             public bool IsFinalPensionLoanNull() => IsNull("FinalPensionLoan");
 
+            public bool IsGovernmentBondAmtNull() => IsNull("GovernmentBondAmt");
+
+            public bool IsGovernmentBondAmtAdditionNull() => IsNull("GovernmentBondAmtAddition");
+
             public bool IsHomeMaintenanceExpensesNull() => IsNull("HomeMaintenanceExpenses");
+
+            public bool IsLimitedPartnershipAmtNull() => IsNull("LimitedPartnershipAmt");
+
+            public bool IsLimitedPartnershipAmtAdditionNull() => IsNull("LimitedPartnershipAmtAddition");
 
             public bool IsManagerialLumpSumNull() => IsNull("ManagerialLumpSum");
 
             public bool IsMedicalExpensesNull() => IsNull("MedicalExpenses");
 
+            public bool IsMoneyMarketAccountAmtNull() => IsNull("MoneyMarketAccountAmt");
+
+            public bool IsMoneyMarketAccountAmtAdditonNull() => IsNull("MoneyMarketAccountAmtAdditon");
+
+            public bool IsNoteOrMortgageAmtNull() => IsNull("NoteOrMortgageAmt");
+
+            public bool IsNoteOrMortgageAmtAdditionNull() => IsNull("NoteOrMortgageAmtAddition");
+
             public bool IsOUTSIDErothIRANull() => IsNull("OUTSIDErothIRA");
 
             public bool IsOUTSIDEtradIRANull() => IsNull("OUTSIDEtradIRA");
+
+            public bool IsOtherAssetAmtNull() => IsNull("OtherAssetAmt");
+
+            public bool IsOtherSavingsAndInvestmentAmtNull() => IsNull("OtherSavingsAndInvestmentAmt");
+
+            public bool IsOtherSavingsAndInvestmentAmtAdditionNull() => IsNull("OtherSavingsAndInvestmentAmtAddition");
 
             public bool IsOutOfPocketMedicalNull() => IsNull("OutOfPocketMedical");
 
@@ -1491,15 +1641,43 @@ namespace TPS.Conversion
 
             public bool IsPetExpensesNull() => IsNull("PetExpenses");
 
+            public bool IsPrimaryResidenceAssetAmtNull() => IsNull("PrimaryResidenceAssetAmt");
+
             public bool IsPropertyTaxNull() => IsNull("PropertyTax");
 
             public bool IsROTHnyceIRANull() => IsNull("ROTHnyceIRA");
+
+            public bool IsRealEstateAmtNull() => IsNull("RealEstateAmt");
+
+            public bool IsRealEstateAmtAdditionNull() => IsNull("RealEstateAmtAddition");
 
             public bool IsRentPaymentNull() => IsNull("RentPayment");
 
             public bool IsRentersInsurancePremiumNull() => IsNull("RentersInsurancePremium");
 
+            public bool IsSavingsAccountAmtNull() => IsNull("SavingsAccountAmt");
+
+            public bool IsSavingsAccountAmtAdditionNull() => IsNull("SavingsAccountAmtAddition");
+
+            public bool IsSecondaryResidenceAssetAmtNull() => IsNull("SecondaryResidenceAssetAmt");
+
+            public bool IsStockAmtNull() => IsNull("StockAmt");
+
+            public bool IsStockAmtAdditionNull() => IsNull("StockAmtAddition");
+
+            public bool IsStockMutualFundAmtNull() => IsNull("StockMutualFundAmt");
+
+            public bool IsStockMutualFundAmtAdditionNull() => IsNull("StockMutualFundAmtAddition");
+
             public bool IsSubscriptionExpensesNull() => IsNull("SubscriptionExpenses");
+
+            public bool IsTangibleAmtNull() => IsNull("TangibleAmt");
+
+            public bool IsTangibleAmtAdditionNull() => IsNull("TangibleAmtAddition");
+
+            public bool IsTaxFreeBondOrFundAmtNull() => IsNull("TaxFreeBondOrFundAmt");
+
+            public bool IsTaxFreeBondOrFundAmtAdditionNull() => IsNull("TaxFreeBondOrFundAmtAddition");
 
             public bool IsUnionAnnuityNull() => IsNull("UnionAnnuity");
 
@@ -1510,6 +1688,8 @@ namespace TPS.Conversion
             public bool IsVSFDropNull() => IsNull("VSFDrop");
 
             public bool IsVactionExpensesNull() => IsNull("VactionExpenses");
+
+            public bool IsVehiclesAssetAmtNull() => IsNull("VehiclesAssetAmt");
 
             public bool Is_401kDCPNull() => IsNull("_401kDCP");
 

@@ -291,9 +291,9 @@ namespace TPS.Conversion
             public DefinedBenefitPlanDataTable()
             {
                 TableName = "DefinedBenefitPlan";
+                Columns.Add("id", typeof(string));
                 Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("OwnerTypeCode", typeof(int));
-                Columns.Add("id", typeof(string));
                 Columns.Add("Name", typeof(string));
                 Columns.Add("SurvivorPct", typeof(double));
                 Columns.Add("StateTaxExempt", typeof(bool));
@@ -328,8 +328,8 @@ namespace TPS.Conversion
             public DefinedBenefitPlanAgeChangeDataTable()
             {
                 TableName = "DefinedBenefitPlanAgeChange";
-                Columns.Add("definedBenefitPlanRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("definedBenefitPlanRefId", typeof(string));
                 Columns.Add("StartAge", typeof(int));
                 Columns.Add("MonthlyAmt", typeof(double));
                 Columns.Add("IncreaseRate", typeof(double));
@@ -363,8 +363,8 @@ namespace TPS.Conversion
             public CashFlowDataTable()
             {
                 TableName = "CashFlow";
-                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("IgnorePreRetirementCashFlow", typeof(bool));
                 Columns.Add("IgnorePreRetirementCashFlowRate", typeof(double));
                 Columns.Add("SurvivorPct", typeof(double));
@@ -400,8 +400,8 @@ namespace TPS.Conversion
             public DependantsDataTable()
             {
                 TableName = "Dependants";
-                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("EducationCostParentPct", typeof(double));
                 Columns.Add("EducationAfterTaxEarningRate", typeof(double));
                 Columns.Add("EducationExpenseInflationRate", typeof(double));
@@ -435,12 +435,12 @@ namespace TPS.Conversion
             public DependantDataTable()
             {
                 TableName = "Dependant";
+                Columns.Add("id", typeof(string));
                 Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("FirstName", typeof(string));
                 Columns.Add("MiddleName", typeof(string));
                 Columns.Add("LastName", typeof(string));
                 Columns.Add("Birthdate", typeof(DateTime));
-                Columns.Add("id", typeof(string));
                 Columns.Add("CollegeTypeCode", typeof(int));
                 Columns.Add("EducationCostParentPct", typeof(double));
                 Columns.Add("FirstYearOfCollege", typeof(int));
@@ -559,8 +559,8 @@ namespace TPS.Conversion
             public CashFlowItemDataTable()
             {
                 TableName = "CashFlowItem";
-                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("ListOrder", typeof(int));
                 Columns.Add("Name", typeof(string));
                 Columns.Add("PreRetiredMonthlyAmt", typeof(double));
@@ -600,8 +600,8 @@ namespace TPS.Conversion
             public CashFlowItemAgeChangeDataTable()
             {
                 TableName = "CashFlowItemAgeChange";
-                Columns.Add("cashFlowItemRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("cashFlowItemRefId", typeof(string));
                 Columns.Add("StartAge", typeof(int));
                 Columns.Add("MonthlyAmt", typeof(double));
                 Columns.Add("AnnualAmt", typeof(double));
@@ -635,8 +635,8 @@ namespace TPS.Conversion
             public RealEstateExpensesDataTable()
             {
                 TableName = "RealEstateExpenses";
-                Columns.Add("realEstateId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("realEstateId", typeof(string));
                 Columns.Add("ExpenseType", typeof(string));
                 Columns.Add("ExpenseName", typeof(string));
                 Columns.Add("AnnualAmount", typeof(double));
@@ -671,8 +671,8 @@ namespace TPS.Conversion
             public RealEstateExpensesAgeChangeDataTable()
             {
                 TableName = "RealEstateExpensesAgeChange";
-                Columns.Add("expenseId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("expenseId", typeof(string));
                 Columns.Add("Age", typeof(string));
                 Columns.Add("AnnualAmount", typeof(double));
                 Columns.Add("MonthlyAmount", typeof(double));
@@ -706,8 +706,8 @@ namespace TPS.Conversion
             public RealEstateMortgageDataTable()
             {
                 TableName = "RealEstateMortgage";
-                Columns.Add("realEstateId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("realEstateId", typeof(string));
                 Columns.Add("Amount", typeof(double));
                 Columns.Add("MortgageNumber", typeof(string));
                 Columns.Add("Balance", typeof(double));
@@ -743,8 +743,8 @@ namespace TPS.Conversion
             public RealEstateMortgageAgeChangeDataTable()
             {
                 TableName = "RealEstateMortgageAgeChange";
-                Columns.Add("mortgageId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("mortgageId", typeof(string));
                 Columns.Add("Age", typeof(string));
                 Columns.Add("MortgageNumber", typeof(string));
                 Columns.Add("Balance", typeof(double));
@@ -779,8 +779,8 @@ namespace TPS.Conversion
             public RealEstateDataTable()
             {
                 TableName = "RealEstate";
-                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("PropertyNumber", typeof(string));
                 Columns.Add("PropertyName", typeof(string));
                 Columns.Add("PurchasePrice", typeof(double));
@@ -832,8 +832,8 @@ namespace TPS.Conversion
             public RealEstateCapitalImprovementsDataTable()
             {
                 TableName = "RealEstateCapitalImprovements";
-                Columns.Add("realEstateId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("realEstateId", typeof(string));
                 Columns.Add("ImprovementNumber", typeof(string));
                 Columns.Add("ImprovementName", typeof(string));
                 Columns.Add("AnnualAmount", typeof(double));
@@ -977,8 +977,8 @@ namespace TPS.Conversion
             public RealEstateAgeChangeDataTable()
             {
                 TableName = "RealEstateAgeChange";
-                Columns.Add("realEstateId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("realEstateId", typeof(string));
                 Columns.Add("PropertyNumber", typeof(string));
                 Columns.Add("Vacancy", typeof(bool));
                 Columns.Add("age", typeof(string));
@@ -1593,11 +1593,11 @@ namespace TPS.Conversion
             public StockSymbolDataTable()
             {
                 TableName = "StockSymbol";
+                Columns.Add("id", typeof(string));
                 Columns.Add("Symbol", typeof(string));
                 Columns.Add("Name", typeof(string));
                 Columns.Add("CurrentUnitPrice", typeof(double));
                 Columns.Add("LastUpdated", typeof(DateTime));
-                Columns.Add("id", typeof(string));
             }
 
             public int Count => Rows.Count;
@@ -1769,9 +1769,9 @@ namespace TPS.Conversion
             public ContactNoteDataTable()
             {
                 TableName = "ContactNote";
+                Columns.Add("id", typeof(string));
                 Columns.Add("contactRefId", typeof(string));
                 Columns.Add("EnterDate", typeof(DateTime));
-                Columns.Add("id", typeof(string));
                 Columns.Add("Note", typeof(string));
                 Columns.Add("EnteredByEmail", typeof(string));
             }
@@ -1947,8 +1947,8 @@ namespace TPS.Conversion
             public AssetsDataTable()
             {
                 TableName = "Assets";
-                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("TaxFreeInterestAMTPct", typeof(double));
                 Columns.Add("Indiv1MaximizeQualifiedPlanTypeCode", typeof(string));
                 Columns.Add("Indiv1MaximizeRothIRAs", typeof(bool));
@@ -2011,8 +2011,8 @@ namespace TPS.Conversion
             public AssetDataTable()
             {
                 TableName = "Asset";
-                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("assetSubGroupCode", typeof(int));
                 Columns.Add("assetClassRefId", typeof(string));
                 Columns.Add("assetTypeCode", typeof(int));
@@ -2084,8 +2084,8 @@ namespace TPS.Conversion
             public AssetAgeChangeDataTable()
             {
                 TableName = "AssetAgeChange";
-                Columns.Add("assetRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("assetRefId", typeof(string));
                 Columns.Add("StartAge", typeof(int));
                 Columns.Add("PersonalMonthlyAmt", typeof(double));
                 Columns.Add("PersonalSalaryPct", typeof(double));
@@ -2121,8 +2121,8 @@ namespace TPS.Conversion
             public AssetClassDataTable()
             {
                 TableName = "AssetClass";
-                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("Name", typeof(string));
                 Columns.Add("Abbreviation", typeof(string));
                 Columns.Add("ListOrder", typeof(int));
@@ -2165,8 +2165,8 @@ namespace TPS.Conversion
             public TaxDataDataTable()
             {
                 TableName = "TaxData";
-                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("StandardExemption", typeof(int));
                 Columns.Add("Over65Exeption", typeof(int));
                 Columns.Add("Indiv1ExemptFromFica", typeof(bool));
@@ -2246,9 +2246,9 @@ namespace TPS.Conversion
             public TaxDataItemDataTable()
             {
                 TableName = "TaxDataItem";
+                Columns.Add("id", typeof(string));
                 Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("TaxDataItemTypeCode", typeof(int));
-                Columns.Add("id", typeof(string));
                 Columns.Add("CurrentAnnualAmt", typeof(double));
                 Columns.Add("CurrentCashFlowAmt", typeof(double));
                 Columns.Add("CurrentDisabilityAmt", typeof(double));
@@ -2282,8 +2282,8 @@ namespace TPS.Conversion
             public TaxDataItemAgeChangeDataTable()
             {
                 TableName = "TaxDataItemAgeChange";
-                Columns.Add("taxDataItemRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("taxDataItemRefId", typeof(string));
                 Columns.Add("StartAge", typeof(int));
                 Columns.Add("AnnualAmt", typeof(double));
                 Columns.Add("CashFlowAmt", typeof(double));
@@ -2318,8 +2318,8 @@ namespace TPS.Conversion
             public AssetTypeAgeChangeDataTable()
             {
                 TableName = "AssetTypeAgeChange";
-                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("AssetTypeCode", typeof(int));
                 Columns.Add("StartAge", typeof(int));
                 Columns.Add("AppreciationRate", typeof(double));
@@ -2356,8 +2356,8 @@ namespace TPS.Conversion
             public AssetAccountDataTable()
             {
                 TableName = "AssetAccount";
-                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("Name", typeof(string));
                 Columns.Add("AccountNumber", typeof(string));
                 Columns.Add("OpenedDate", typeof(DateTime));
@@ -2484,8 +2484,8 @@ namespace TPS.Conversion
             public EmployeeStockOptionsDataTable()
             {
                 TableName = "EmployeeStockOptions";
-                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("PreRetiredTaxRate", typeof(double));
                 Columns.Add("RetiredTaxRate", typeof(double));
                 Columns.Add("CapitalGainsTaxRate", typeof(double));
@@ -2520,8 +2520,8 @@ namespace TPS.Conversion
             public FinancialGoalDataTable()
             {
                 TableName = "FinancialGoal";
-                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("Name", typeof(string));
                 Columns.Add("Indiv1Age", typeof(int));
                 Columns.Add("Amount", typeof(double));
@@ -2607,8 +2607,8 @@ namespace TPS.Conversion
             public CapAccumCalcAgeChangeDataTable()
             {
                 TableName = "CapAccumCalcAgeChange";
-                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("StartAge", typeof(int));
                 Columns.Add("FrequencyAmt", typeof(double));
                 Columns.Add("IncreaseRate", typeof(double));
@@ -2641,8 +2641,8 @@ namespace TPS.Conversion
             public FinancialObjectiveDataTable()
             {
                 TableName = "FinancialObjective";
-                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("RiskCode", typeof(int));
                 Columns.Add("ReduceTaxRiskCode", typeof(int));
                 Columns.Add("InflationProtectionRiskCode", typeof(int));
@@ -2678,8 +2678,8 @@ namespace TPS.Conversion
             public EmployeeStockOptionDataTable()
             {
                 TableName = "EmployeeStockOption";
-                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("CompanyName", typeof(string));
                 Columns.Add("QuoteDate", typeof(DateTime));
                 Columns.Add("QuotePrice", typeof(double));
@@ -2714,8 +2714,8 @@ namespace TPS.Conversion
             public EmployeeStockOptionGrantDataTable()
             {
                 TableName = "EmployeeStockOptionGrant";
-                Columns.Add("employeeStockOptionRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("employeeStockOptionRefId", typeof(string));
                 Columns.Add("EmployeeStockOptionGrantTypeCode", typeof(int));
                 Columns.Add("GrantDate", typeof(DateTime));
                 Columns.Add("GrantQuantity", typeof(int));
@@ -2753,6 +2753,7 @@ namespace TPS.Conversion
             public InsuranceDataTable()
             {
                 TableName = "Insurance";
+                Columns.Add("id", typeof(string));
                 Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("Indiv1SuppressedOnRetirementReport", typeof(bool));
                 Columns.Add("Indiv1ShortTermDisabilityMonthlyBenefitAmt", typeof(double));
@@ -2770,7 +2771,6 @@ namespace TPS.Conversion
                 Columns.Add("Indiv2ShortTermTaxableDisabilityPct", typeof(double));
                 Columns.Add("Indiv2LongTermTaxableDisabilityPct", typeof(double));
                 Columns.Add("Indiv2HasLongTermCare", typeof(bool));
-                Columns.Add("id", typeof(string));
                 Columns.Add("IncludeCashValuesInAssetAllocation", typeof(bool));
                 Columns.Add("MakeLowerLimitEqualToImmediateCashNeed", typeof(bool));
                 Columns.Add("LongTermCareAnnualPremium", typeof(double));
@@ -2807,8 +2807,8 @@ namespace TPS.Conversion
             public IncomeDataTable()
             {
                 TableName = "Income";
-                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("IncomeTypeCode", typeof(int));
                 Columns.Add("PreRetiredAnnualAmt", typeof(double));
                 Columns.Add("PreRetiredIncreaseRate", typeof(double));
@@ -2849,8 +2849,8 @@ namespace TPS.Conversion
             public InsurancePolicyDataTable()
             {
                 TableName = "InsurancePolicy";
-                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("CompanyName", typeof(string));
                 Columns.Add("PolicyId", typeof(string));
                 Columns.Add("OwnerTypeCode", typeof(int));
@@ -2895,8 +2895,8 @@ namespace TPS.Conversion
             public InsurancePolicyAgeChangeDataTable()
             {
                 TableName = "InsurancePolicyAgeChange";
-                Columns.Add("insurancePolicyRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("insurancePolicyRefId", typeof(string));
                 Columns.Add("StartAge", typeof(int));
                 Columns.Add("AnnualPremium", typeof(double));
                 Columns.Add("FaceValue", typeof(double));
@@ -2965,8 +2965,8 @@ namespace TPS.Conversion
             public IncomeAgeChangeDataTable()
             {
                 TableName = "IncomeAgeChange";
-                Columns.Add("incomeRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("incomeRefId", typeof(string));
                 Columns.Add("StartAge", typeof(int));
                 Columns.Add("AnnualAmt", typeof(double));
                 Columns.Add("IncreaseRate", typeof(double));
@@ -3002,8 +3002,8 @@ namespace TPS.Conversion
             public LiabilityDataTable()
             {
                 TableName = "Liability";
-                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("assetRefId", typeof(string));
                 Columns.Add("Name", typeof(string));
                 Columns.Add("CreditorName", typeof(string));
@@ -3050,8 +3050,8 @@ namespace TPS.Conversion
             public LiabilityAgeChangeDataTable()
             {
                 TableName = "LiabilityAgeChange";
-                Columns.Add("liabilityRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("liabilityRefId", typeof(string));
                 Columns.Add("StartAge", typeof(int));
                 Columns.Add("MonthlyPayment", typeof(double));
                 Columns.Add("InterestRate", typeof(double));
@@ -3145,9 +3145,9 @@ namespace TPS.Conversion
             public ItemizedDeductionDataTable()
             {
                 TableName = "ItemizedDeduction";
+                Columns.Add("id", typeof(string));
                 Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("ItemizedDeductionCode", typeof(int));
-                Columns.Add("id", typeof(string));
                 Columns.Add("PreRetiredGrossIncomePct", typeof(double));
                 Columns.Add("PreRetiredAnnualAmt", typeof(double));
                 Columns.Add("PreRetiredIncreaseRate", typeof(double));
@@ -3272,8 +3272,8 @@ namespace TPS.Conversion
             public OtherIncomeExpenseDataTable()
             {
                 TableName = "OtherIncomeExpense";
-                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("Name", typeof(string));
                 Columns.Add("PreRetiredAnnualAmt", typeof(double));
                 Columns.Add("PreRetiredIncreaseRate", typeof(double));
@@ -3309,8 +3309,8 @@ namespace TPS.Conversion
             public OtherIncomeExpenseAgeChangeDataTable()
             {
                 TableName = "OtherIncomeExpenseAgeChange";
-                Columns.Add("otherIncomeExpenseRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("otherIncomeExpenseRefId", typeof(string));
                 Columns.Add("StartAge", typeof(int));
                 Columns.Add("AnnualAmt", typeof(double));
                 Columns.Add("Indiv1SurvivorReportAmt", typeof(double));
@@ -3378,8 +3378,8 @@ namespace TPS.Conversion
             public ItemizedDeductionAgeChangeDataTable()
             {
                 TableName = "ItemizedDeductionAgeChange";
-                Columns.Add("itemizedDeductionRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("itemizedDeductionRefId", typeof(string));
                 Columns.Add("StartAge", typeof(int));
                 Columns.Add("AnnualAmt", typeof(double));
                 Columns.Add("GrossIncomePct", typeof(double));
@@ -3527,8 +3527,8 @@ namespace TPS.Conversion
             public RetCapCalcAssetGroupDataTable()
             {
                 TableName = "RetCapCalcAssetGroup";
-                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("Name", typeof(string));
                 Columns.Add("CurrentValue", typeof(double));
                 Columns.Add("CurrentRate", typeof(double));
@@ -3563,8 +3563,8 @@ namespace TPS.Conversion
             public RetCapCalcOtherIncExpDataTable()
             {
                 TableName = "RetCapCalcOtherIncExp";
-                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("Name", typeof(string));
                 Columns.Add("PreRetiredAnnualAmt", typeof(double));
                 Columns.Add("PreRetiredAnnualRate", typeof(double));
@@ -3597,8 +3597,8 @@ namespace TPS.Conversion
             public RetCapCalcOtherIncExpAgeChangeDataTable()
             {
                 TableName = "RetCapCalcOtherIncExpAgeChange";
-                Columns.Add("RetCapCalcOtherIncExpRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("RetCapCalcOtherIncExpRefId", typeof(string));
                 Columns.Add("StartAge", typeof(string));
                 Columns.Add("Amount", typeof(double));
                 Columns.Add("IncreaseRate", typeof(double));
@@ -3726,8 +3726,8 @@ namespace TPS.Conversion
             public Rmd72tCalcPayoutAgeChangeDataTable()
             {
                 TableName = "Rmd72tCalcPayoutAgeChange";
-                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("id", typeof(string));
+                Columns.Add("scenarioRefId", typeof(string));
                 Columns.Add("StartAge", typeof(string));
                 Columns.Add("Rmd72tPayoutOptionCode", typeof(string));
                 Columns.Add("Amount", typeof(double));

@@ -68,7 +68,7 @@ namespace TPS.SupportCode
                 return new List<decimal>();
             }
 
-            ScenarioList scenario = convert.Convert(data, clientId, scenarioId, null);
+            WhatIfScenario scenario = convert.Convert(data, clientId, scenarioId, null);
 
             return
                 (new Calculator(scenario, CalculatorConfiguration.CreateConfig(TPS.Properties.Settings.Default.LastReportTypeGenerated == 0, CalculationType.RefreshGraphs)).Calculate(null).NetWorth).ToList();

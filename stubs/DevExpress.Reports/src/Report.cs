@@ -34,7 +34,9 @@ namespace DevExpress.XtraReports.UI
 		public T GetCurrentColumnValue<T>(string columnName)
 		{
 			object value = GetCurrentColumnValue(columnName);
-			return value == null || value is T ? (T)value : (T)Convert.ChangeType(value, typeof(T));
+			if (value == null || value == DBNull.Value)
+				return default;
+			return value is T typed ? typed : (T)Convert.ChangeType(value, typeof(T));
 		}
 
 		/// <summary>Prints the report header, the groups with their detail rows and nested reports, then the report footer.</summary>

@@ -17,9 +17,19 @@ namespace DevExpress.XtraEditors
     public enum LineLocation { Default, Top, Right, Bottom }
     public enum LabelLineOrientation { Default, Horizontal, Vertical }
     public enum SplitFixedPanel { None, Panel1, Panel2 }
+    public enum ColumnAutoFilterMode { Default, Value, DisplayText }
+
+    /// <summary>Program-wide editor settings; plain holders.</summary>
+    public static class WindowsFormsSettings
+    {
+        public static DefaultBoolean AllowAutoFilterConditionChange { get; set; }
+        public static ColumnAutoFilterMode ColumnAutoFilterMode { get; set; }
+    }
 
     public class XtraForm : Form
     {
+        /// <summary>Whether the title bar offers closing (the whole control box here).</summary>
+        public bool CloseBox { get => ControlBox; set => ControlBox = value; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }

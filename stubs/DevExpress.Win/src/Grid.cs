@@ -36,7 +36,7 @@ namespace DevExpress.XtraGrid
         public new string DataMember { get => base.DataMember; set { base.DataMember = value ?? ""; SyncView(); } }
         public BaseView MainView { get => mainView; set { mainView = value; if (!ViewCollection.Contains(value)) ViewCollection.Add(value); value?.SetGridControl(this); SyncView(); } }
         public BaseView DefaultView => mainView;
-        public BaseView FocusedView { get => mainView; set { } }
+        public BaseView FocusedView => mainView;
         public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public bool ShowOnlyPredefinedDetails { get; set; }
@@ -192,6 +192,7 @@ namespace DevExpress.XtraGrid.Columns
     }
     public class GridColumnSortInfoCollection : List<GridColumnSortInfo>
     {
+        public void Add(GridColumn column, ColumnSortOrder sortOrder) => Add(new GridColumnSortInfo(column, sortOrder));
         public void AddRange(GridColumnSortInfo[] infos, int groupCount) => AddRange(infos);
     }
 }

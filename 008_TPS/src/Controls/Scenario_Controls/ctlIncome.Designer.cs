@@ -2136,7 +2136,7 @@ namespace TPS.Controls.Scenario_Controls
             // 
             this.ctlSocialSecurity1.AutoSize = true;
             this.ctlSocialSecurity1.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.ctlSocialSecurity1.IncomeTypeCode = DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.FirstBenefitAmount;
+            this.ctlSocialSecurity1.IncomeTypeCode = DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv1SocialSecurity;
             this.ctlSocialSecurity1.Ineligible = false;
             this.ctlSocialSecurity1.Location = new System.Drawing.Point(10, 151);
             this.ctlSocialSecurity1.Margin = new System.Windows.Forms.Padding(10, 3, 3, 0);
@@ -2148,7 +2148,7 @@ namespace TPS.Controls.Scenario_Controls
             // 
             this.ctlSocialSecurity2.AutoSize = true;
             this.ctlSocialSecurity2.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.ctlSocialSecurity2.IncomeTypeCode = DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.FirstBenefitAmount;
+            this.ctlSocialSecurity2.IncomeTypeCode = DataModels.UtilityClasses.ReferenceData.IncomeTypeCode.Indiv2SocialSecurity;
             this.ctlSocialSecurity2.Ineligible = false;
             this.ctlSocialSecurity2.Location = new System.Drawing.Point(10, 465);
             this.ctlSocialSecurity2.Margin = new System.Windows.Forms.Padding(10, 3, 3, 0);

@@ -1,0 +1,117 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using TPS.Dialogs;
+using TPS.Properties;
+using Xunit;
+
+namespace Tests.Program
+{
+    /// <summary>
+    /// One new database, made by the first-run wizard's create-database step, for all the tests
+    /// of the class (the program opens one database per run).
+    /// </summary>
+    public class NewDatabase : IDisposable
+    {
+        public readonly string File = Path.Combine(Path.GetTempPath(), "tps-firstrun-" + Guid.NewGuid().ToString("N") + ".vdb4");
+
+        public NewDatabase()
+        {
+            TPS.Properties.Settings.Default.AppFirstRun = true;
+            using (ApplicationFirstRun wizard = new ApplicationFirstRun())
+            {
+                wizard.FileLocation = File;
+                wizard.CreateDB();
+            }
+        }
+
+        public void Dispose() => System.IO.File.Delete(File);
+    }
+
+    /// <summary>
+    /// The first-run wizard's create-database step, then the planner sign-in it asks for, checked
+    /// by the login against the new database. The forms are built (not shown), so a display is
+    /// needed: run under xvfb.
+    /// </summary>
+    public class FirstRunTests : IClassFixture<NewDatabase>
+    {
+        readonly NewDatabase database;
+
+        public FirstRunTests(NewDatabase database)
+        {
+            this.database = database;
+        }
+
+        static void Set(object form, string field, string text) =>
+            ((Control)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Text = text;
+
+        static void Click(object form, string handler) =>
+            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+
+        /// <summary>Fills the planner dialog and presses Create; returns the dialog's result.</summary>
+        static DialogResult AddPlanner(string user, string password, string confirmation)
+        {
+            using (frmCreatePlanner planner = new frmCreatePlanner())
+            {
+                Set(planner, "txtUsername", user);
+                Set(planner, "txtPassword", password);
+                Set(planner, "txtConfirmPassword", confirmation);
+                Set(planner, "txtSecurityAnswer", "Elm Street");
+                Click(planner, "btnCreate_Click");
+                return planner.DialogResult;
+            }
+        }
+
+        [Fact]
+        public void CreatedDatabaseTakesAPlannerWhoseSignInTheLoginChecks()
+        {
+            Assert.True(File.Exists(database.File));
+            Assert.Equal(database.File, TPS.Properties.Settings.Default.CurrentDatabase);
+            Assert.False(TPS.Properties.Settings.Default.AppFirstRun);
+
+            Assert.Equal(DialogResult.OK, AddPlanner("planner1", "s3cret", "s3cret"));
+
+            bool answerExists;
+            Assert.True(frmApplicationLogin.CheckSignIn("planner1", "s3cret", out answerExists));
+            Assert.True(answerExists);
+            Assert.False(frmApplicationLogin.CheckSignIn("planner1", "wrong", out answerExists));
+            Assert.False(frmApplicationLogin.CheckSignIn("nobody", "s3cret", out answerExists));
+        }
+
+        [Fact]
+        public void PlannerIsRefusedWhenTheConfirmationDiffersOrTheNameIsTaken()
+        {
+            Assert.NotEqual(DialogResult.OK, AddPlanner("planner2", "a", "b"));
+            Assert.Equal(DialogResult.OK, AddPlanner("planner2", "a", "a"));
+            Assert.NotEqual(DialogResult.OK, AddPlanner("planner2", "c", "c"));
+            bool answerExists;
+            Assert.True(frmApplicationLogin.CheckSignIn("planner2", "a", out answerExists));
+        }
+
+        [Fact]
+        public void RememberedSignInSkipsTheLoginScreenOnlyWhileItIsValid()
+        {
+            Assert.Equal(DialogResult.OK, AddPlanner("planner3", "pw", "pw"));
+            TPS.Properties.Settings.Default.ShowLoginScreen = false;
+            TPS.Properties.Settings.Default.Username = "planner3";
+            try
+            {
+                TPS.Properties.Settings.Default.UserPassword = "pw";
+                using (frmApplicationLogin login = new frmApplicationLogin())
+                {
+                    Assert.False(login.ShowLoginScreen);
+                    Assert.True(login.SecurityAnswerExists);
+                }
+                TPS.Properties.Settings.Default.UserPassword = "stale";
+                using (frmApplicationLogin login = new frmApplicationLogin())
+                    Assert.True(login.ShowLoginScreen);
+            }
+            finally
+            {
+                TPS.Properties.Settings.Default.ShowLoginScreen = true;
+                TPS.Properties.Settings.Default.UserPassword = "";
+            }
+        }
+    }
+}

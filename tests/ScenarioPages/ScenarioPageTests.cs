@@ -1,0 +1,192 @@
+using System;
+using System.Data.Common;
+using System.IO;
+using System.Reflection;
+using TPS;
+using Xunit;
+
+namespace Tests.ScenarioPages
+{
+    /// <summary>
+    /// One new database for the class (TAM's adapters keep the connection they were built with):
+    /// copied from the template embedded in CalcSS as the first-run wizard does, loaded, and signed
+    /// in as the template's planner.
+    /// </summary>
+    public sealed class PageDatabase : IDisposable
+    {
+        readonly string folder = Path.Combine(Path.GetTempPath(), "tps-pages-" + Guid.NewGuid().ToString("N"));
+
+        public PageDatabase()
+        {
+            Directory.CreateDirectory(folder);
+            string database = Path.Combine(folder, "TPS.vdb4");
+            using (Stream resource = Assembly.Load("CalcSS").GetManifestResourceStream("CalcSS.SupportFiles.TPS.vdb4"))
+            using (FileStream target = File.Create(database))
+                resource.CopyTo(target);
+            TPS.Properties.Settings.Default.CurrentDatabase = database;
+            TPSContext.LoadBELLENOContext();
+            // As Program's InitMainForm worker does before the main window opens.
+            TPSContext.TPSdata = new global::CalcTPS.TPSDataSet();
+            // The template's planner signs in: its defaults are the template's default client and scenario.
+            Advisor.LoadAdvisorDefaults("DEFAULTO-84B4-4D04-B874-0B6542E94D9F", "DEFAULTO-A2FF-4EB8-8F08-1492523235EA", "DEFAULTO-709A-4068-A60B-F138315E335D");
+        }
+
+        public void Dispose()
+        {
+            TPSContext.Connection?.Close();
+            try { Directory.Delete(folder, true); } catch (IOException) { }
+        }
+    }
+
+    /// <summary>
+    /// The scenario pages of ctlScenarioContainer, driven as the container drives them (behind the
+    /// licence check, without the main window): a new client's scenario is opened, the page binds
+    /// it, an edit goes into the page's own editor, and the page's UpdateClient saves it through TAM.
+    /// </summary>
+    [Collection("TPSContext")]
+    public class ScenarioPageTests : IClassFixture<PageDatabase>
+    {
+        readonly string scenarioID;
+
+        public ScenarioPageTests(PageDatabase database)
+        {
+            // The previous test's edits are saved; LoadClient would otherwise stamp that client's
+            // DateLastModified with a culture-formatted text the VistaDB stand-in cannot read back.
+            Client.ClientModified = false;
+            // A client made as ctlClientList.ClientCreate makes one, with a scenario from the default.
+            string clientID = Client.CreateClient();
+            scenarioID = Scenario.CreateScenario(Scenario.DefaultScenarioID);
+            Assert.True(Client.LoadClient(clientID));
+            Scenario.LoadScenario(scenarioID);
+        }
+
+        static T Field<T>(object page, string name) =>
+            (T)page.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(page);
+
+        // The page's own click handler, as its button raises it.
+        static void Click(object page, string handler) =>
+            page.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, new object[] { page, EventArgs.Empty });
+
+        static object Scalar(string sql)
+        {
+            using (DbDataReader reader = TPS.UI_Utilities.Reader(sql))
+                return reader.Read() ? reader.GetValue(0) : null;
+        }
+
+        [Fact]
+        public void MonteCarloPageSavesTheDeviationAndShowsTheRange()
+        {
+            var page = new ctlMonteCarlo();
+            page.BindData();
+            var deviation = Field<fcNumericEdit>(page, "txtStandardDeviationOfPortfolioRate");
+            deviation.DataValueAsDouble = 0.15;
+            page.UpdateClient();
+
+            Assert.Equal(0.15, Convert.ToDouble(Scalar("SELECT StandardDeviationOfPortfolioRate FROM ScenarioList WHERE ScenarioID='" + scenarioID + "'")), 6);
+            double rate = Field<fcBoxedInfoLabel>(page, "txtMonteCarloRate").DataValueAsDouble;
+            Assert.Equal(rate + 0.30, Field<fcBoxedInfoLabel>(page, "txtHighPortfolioRate").DataValueAsDouble, 6);
+        }
+
+        [Fact]
+        public void AssumptionsPageSavesTheRetirementAgeAndScenarioName()
+        {
+            var page = new ctlScenario();
+            // ctlScenarioContainer listens to the page: a new name goes to the navigator.
+            string announced = null;
+            page.BaseControlEvent += (sender, e) => { if (e.ModalDialogStatus == BaseControlEventArgs.BaseControlStatusType.ScenarioNameChange) announced = e.ScenarioName; };
+            page.BindData();
+            Field<fcNumericEdit>(page, "txtIndiv1RetireAge").DataValueAsInt = 62;
+            Field<fcTextEdit>(page, "txtScenarioName").Text = "Early retirement";
+            page.UpdateClient();
+
+            Assert.Equal("Early retirement", announced);
+
+            Assert.Equal("Early retirement", Scalar("SELECT ScenarioName FROM ScenarioList WHERE ScenarioID='" + scenarioID + "'"));
+            Assert.Equal(62L, Convert.ToInt64(Scalar("SELECT SI.RetirementAge FROM Scenario_ScenarioIndiv SI JOIN ScenarioList SL ON SI.ScenarioIndivID = SL.Indiv1ScenarioIndivID WHERE SL.ScenarioID='" + scenarioID + "'")));
+        }
+
+        [Fact]
+        public void SurvivorPageSavesTheFinalExpenses()
+        {
+            var page = new ctlSurvivor();
+            page.BindData();
+            Field<fcNumericEdit>(page, "txtIndiv1FinalExpenseAmt").DataValueAsDouble = 15000;
+            page.UpdateClient();
+
+            Assert.Equal(15000.0, Convert.ToDouble(Scalar("SELECT SI.FinalExpenseAmt FROM Scenario_ScenarioIndiv SI JOIN ScenarioList SL ON SI.ScenarioIndivID = SL.Indiv1ScenarioIndivID WHERE SL.ScenarioID='" + scenarioID + "'")));
+        }
+
+        [Fact]
+        public void IncomeTaxPageSavesTheStateAsItsTwoLetterCode()
+        {
+            var page = new ctlIncomeTaxData();
+            page.BindData();
+            Field<fcReferenceDataCombo>(page, "cboStateBefore").SelectTaxState("CA");
+            page.UpdateClient();
+
+            Assert.Equal("CA", Scalar("SELECT StateTaxStateCode FROM Scenario_TaxData WHERE ScenarioID='" + scenarioID + "'"));
+        }
+
+        [Fact]
+        public void FinancialGoalsPageAddsAGoalAndSavesItsAmount()
+        {
+            var page = new ctlFinancialGoals();
+            page.BindData();
+            Click(page, "btnAddGoal_Click");
+            Field<fcTextEdit>(page, "txtName").Text = "New roof";
+            Field<fcNumericEdit>(page, "txtAmount").DataValueAsDouble = 20000;
+            page.UpdateClient();
+
+            Assert.Equal(20000.0, Convert.ToDouble(Scalar("SELECT Amount FROM Scenario_FinancialGoal WHERE Name='New roof' AND ScenarioID='" + scenarioID + "'")));
+        }
+
+        [Fact]
+        public void PersonalExpensesPageAddsAnExpenseAndSavesItsMonthlyAmount()
+        {
+            var page = new ctlPersonalExpenses();
+            page.BindData();
+            Click(page, "btnAddExpense_Click");
+            Field<fcTextEdit>(page, "txtDescription").Text = "Groceries";
+            Field<fcNumericEdit>(page, "txtCurrentMonthly").DataValueAsDouble = 800;
+            page.UpdateClient();
+
+            Assert.Equal(800.0, Convert.ToDouble(Scalar("SELECT PreRetiredMonthlyAmt FROM Scenario_CashFlowItem WHERE Name='Groceries' AND ScenarioID='" + scenarioID + "'")));
+        }
+
+        [Fact]
+        public void EstatePageSavesTheLivingWill()
+        {
+            var page = new ctlEstate();
+            page.BindData();
+            Field<fcCheckBox>(page, "chkIndiv1HasLivingWill").Checked = true;
+            page.UpdateClient();
+
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT I.HasLivingWill FROM Scenario_EstateCalcIndiv I JOIN Scenario_EstateCalc E ON I.EstateCalcIndivID = E.EsateCalcIndiv1ID WHERE E.ScenarioID='" + scenarioID + "'")));
+        }
+
+        [Fact]
+        public void RealEstatePageAddsAPropertyAndSavesItsName()
+        {
+            var page = new ctlRealEstate();
+            page.BindData();
+            Click(page, "btnAddProperty_Click");
+            Field<fcTextEdit>(page, "txtPropertyName").Text = "Duplex";
+            page.UpdateClient();
+
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Scenario_RealEstate WHERE PropertyName='Duplex' AND ScenarioID='" + scenarioID + "'")));
+            Assert.Equal(2L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Scenario_RealEstateMortgage WHERE ScenarioID='" + scenarioID + "'")));
+        }
+
+        [Fact]
+        public void StockOptionsPageAddsACompanyAndSavesItsName()
+        {
+            var page = new ctlStockOptions();
+            page.BindData();
+            Click(page, "btnAddCompany_Click");
+            Field<fcTextEdit>(page, "txtCompanyName").Text = "Acme";
+            page.UpdateClient();
+
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Scenario_EmployeeStockOption WHERE CompanyName='Acme' AND ScenarioID='" + scenarioID + "'")));
+        }
+    }
+}

@@ -1,0 +1,274 @@
+using System;
+using System.IO;
+using System.Reflection;
+using CalcTPS;
+using TPS;
+using Xunit;
+
+namespace Tests.Settings
+{
+    /// <summary>
+    /// One new database from the template for all the pages (as the first-run wizard makes it),
+    /// made the current database before TPSContext is touched, and the planner's defaults loaded.
+    /// </summary>
+    public class SettingsDatabase : IDisposable
+    {
+        readonly string file = Path.Combine(Path.GetTempPath(), "tps-settings-" + Guid.NewGuid().ToString("N") + ".vdb4");
+
+        public SettingsDatabase()
+        {
+            using (Stream resource = Assembly.Load("CalcSS").GetManifestResourceStream("CalcSS.SupportFiles.TPS.vdb4"))
+            using (FileStream target = File.Create(file))
+                resource.CopyTo(target);
+            TPS.Properties.Settings.Default.CurrentDatabase = file;
+            TPSContext.LoadBELLENOContext();
+        }
+
+        public void Dispose() => File.Delete(file);
+    }
+
+    /// <summary>
+    /// Each settings page of frmSettings, behind the licence check: the page bound to the
+    /// defaults, one edit taken and saved through the page, the defaults reloaded from the
+    /// database and the edit seen on a new page. TPSContext and TAM are static: classes that load
+    /// a database share the "TPSContext" collection, so they do not run at the same time.
+    /// </summary>
+    [Collection("TPSContext")]
+    public class SettingsPageTests : IClassFixture<SettingsDatabase>
+    {
+        const string AdvisorID = "DEFAULTO-84B4-4D04-B874-0B6542E94D9F";
+        const string ScenarioID = "DEFAULTO-A2FF-4EB8-8F08-1492523235EA";
+        const string ClientID = "DEFAULTO-709A-4068-A60B-F138315E335D";
+
+        public SettingsPageTests(SettingsDatabase database) => Reload();
+
+        static void Reload() => Assert.True(Advisor.LoadAdvisorDefaults(AdvisorID, ScenarioID, ClientID));
+
+        static T Get<T>(object page, string name) =>
+            (T)page.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(page);
+
+        static void Call(object page, string handler) =>
+            page.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, new object[] { page, EventArgs.Empty });
+
+        /// <summary>Binds a new page, lets edit change it, saves, reloads the defaults and binds a new page.</summary>
+        static P EditSaveReload<P>(Action<P> edit) where P : ctlBaseSettingsControl, new()
+        {
+            using (P page = new P())
+            {
+                page.BindData();
+                edit(page);
+                page.UpdateData();
+            }
+            Reload();
+            P again = new P();
+            again.BindData();
+            return again;
+        }
+
+        [Fact]
+        public void CompanyInfo()
+        {
+            var page = EditSaveReload<ctlSettings_CompanyInfo>(p => Get<fcTextEdit>(p, "txtName").Text = "Harbor Planning LLC");
+            Assert.Equal("Harbor Planning LLC", Get<fcTextEdit>(page, "txtName").Text);
+        }
+
+        [Fact]
+        public void EasyMoneyRates()
+        {
+            var page = EditSaveReload<ctlSettings_EasyMoneyRates>(p => Get<fcNumericEdit>(p, "txtMonthlyAccumulationHighRate").DataValueAsDouble = 9.25);
+            Assert.Equal(9.25, Get<fcNumericEdit>(page, "txtMonthlyAccumulationHighRate").DataValueAsDouble, 6);
+        }
+
+        [Fact]
+        public void RiskLevelNames()
+        {
+            var page = EditSaveReload<ctlSettings_RiskLevelNames>(p => Get<fcTextEdit>(p, "txtRiskName3").Text = "Balanced");
+            Assert.Equal("Balanced", Get<fcTextEdit>(page, "txtRiskName3").Text);
+        }
+
+        [Fact]
+        public void CityState()
+        {
+            var page = EditSaveReload<ctlSettings_CityState>(p => Get<fcTextEdit>(p, "txtCity").Text = "Bend");
+            Assert.Equal("Bend", Get<fcTextEdit>(page, "txtCity").Text);
+        }
+
+        [Fact]
+        public void Dependents()
+        {
+            var page = EditSaveReload<ctlSettings_Dependents>(p => Get<fcNumericEdit>(p, "txtAnnualPrivateEducationCost").DataValueAsDouble = 41000);
+            Assert.Equal(41000, Get<fcNumericEdit>(page, "txtAnnualPrivateEducationCost").DataValueAsDouble);
+        }
+
+        [Fact]
+        public void Survivor()
+        {
+            var page = EditSaveReload<ctlSettings_Survivor>(p => Get<fcNumericEdit>(p, "txtFinalExpenses").DataValueAsDouble = 18000);
+            Assert.Equal(18000, Get<fcNumericEdit>(page, "txtFinalExpenses").DataValueAsDouble);
+        }
+
+        [Fact]
+        public void ReportSettings()
+        {
+            var page = EditSaveReload<ctlSettings_ReportDefaults>(p =>
+            {
+                Get<fcTextEdit>(p, "txtPageHeader").Text = "Prepared for planning purposes";
+                Get<fcCheckBox>(p, "chkShowNameOnReports").Checked = true;
+            });
+            Assert.Equal("Prepared for planning purposes", Get<fcTextEdit>(page, "txtPageHeader").Text);
+            Assert.True(Get<fcCheckBox>(page, "chkShowNameOnReports").Checked);
+        }
+
+        [Fact]
+        public void StateTax()
+        {
+            var page = EditSaveReload<ctlSettings_StateTax>(p =>
+            {
+                Get<fcReferenceDataCombo>(p, "cboState").SelectTaxState("MS");
+                System.Data.DataView brackets = Get<System.Data.DataView>(p, "m_Brackets");
+                Assert.NotEqual(0, brackets.Count);
+                brackets[0]["TaxRate"] = 4.4;
+            });
+            Get<fcReferenceDataCombo>(page, "cboState").SelectTaxState("MS");
+            Assert.Equal(4.4, (double)Get<System.Data.DataView>(page, "m_Brackets")[0]["TaxRate"]);
+        }
+
+        [Fact]
+        public void ScenarioDefaults()
+        {
+            var page = EditSaveReload<ctlSettings_Scenario>(p => Get<fcNumericEdit>(p, "txtNetPresentValueDiscountRate").DataValueAsDouble = 4.75);
+            Assert.Equal(4.75, Get<fcNumericEdit>(page, "txtNetPresentValueDiscountRate").DataValueAsDouble);
+        }
+
+        [Fact]
+        public void CoverPageTitle()
+        {
+            var page = EditSaveReload<ctlSettings_CoverPage>(p => Get<fcTextEdit>(p, "txtEasyMoneyReportTitle").Text = "Your Financial Picture");
+            Assert.Equal("Your Financial Picture", Get<fcTextEdit>(page, "txtEasyMoneyReportTitle").Text);
+        }
+
+        [Fact]
+        public void DialogOptionsAreKeptInTheProgramSettings()
+        {
+            bool before = TPS.Properties.Settings.Default.CloseTPSWarning;
+            try
+            {
+                var page = EditSaveReload<ctlSettings_Dialogs>(p => Get<fcCheckBox>(p, "chkShowCloseDialog").Checked = !before);
+                TPS.Properties.Settings.Default.Reload();
+                Assert.Equal(!before, TPS.Properties.Settings.Default.CloseTPSWarning);
+                page.BindData();
+                Assert.Equal(!before, Get<fcCheckBox>(page, "chkShowCloseDialog").Checked);
+            }
+            finally
+            {
+                TPS.Properties.Settings.Default.CloseTPSWarning = before;
+                TPS.Properties.Settings.Default.Save();
+            }
+        }
+
+        [Fact]
+        public void AccountTypes()
+        {
+            // The account types are the planner's whole Advisor_ClientType table in TPSdata, as
+            // loading a client reads it.
+            TPSContext.TPSdata = new TPSDataSet();
+            TPSContext.TPSdata.Advisor_ClientType.FillTable();
+            int before = TPSContext.TPSdata.Advisor_ClientType.Count;
+            using (var page = new ctlSettings_AccountTypes())
+            {
+                page.BindData();
+                Call(page, "btnAddAccountType_Click");
+                Get<fcTextEdit>(page, "txtDescription").Text = "Trust Accounts";
+                page.UpdateData();
+            }
+            TPSContext.TPSdata.Advisor_ClientType.FillTable();
+            Assert.Equal(before + 1, TPSContext.TPSdata.Advisor_ClientType.Count);
+            Assert.Single(TPSContext.TPSdata.Advisor_ClientType.Select("TypeName='Trust Accounts'"));
+        }
+
+        [Fact]
+        public void AssetClassAllocationWarnsUntilEachRiskLevelAddsTo100()
+        {
+            using (var form = new System.Windows.Forms.Form())
+            {
+                var page = new ctlSettings_AssetAllocation();
+                form.Controls.Add(page);
+                form.Show();
+                page.BindData();
+                var view = Get<DevExpress.XtraGrid.Views.Grid.GridView>(page, "gvAllocation");
+                var warning = Get<System.Windows.Forms.Control>(page, "lblAllocationWarning");
+                // Row by row, as the user edits the cells and moves on (which posts the row).
+                for (int row = 0; row < view.RowCount; row++)
+                {
+                    view.FocusedRowHandle = row;
+                    for (int level = 1; level <= 5; level++)
+                        view.SetRowCellValue(row, "Risk" + level + "Pct", row == 0 ? 100.0 : 0.0);
+                    view.UpdateCurrentRow();
+                }
+                Assert.False(warning.Visible);
+                view.FocusedRowHandle = 0;
+                view.SetRowCellValue(0, "Risk1Pct", 90.0);
+                view.UpdateCurrentRow();
+                Assert.True(warning.Visible);
+                page.UpdateData();
+            }
+            Reload();
+            var again = new ctlSettings_AssetAllocation();
+            again.BindData();
+            Assert.Equal(90.0, Convert.ToDouble(Get<DevExpress.XtraGrid.Views.Grid.GridView>(again, "gvAllocation").GetRowCellValue(0, "Risk1Pct")));
+        }
+
+        [Fact]
+        public void AssetRates()
+        {
+            var page = EditSaveReload<ctlSettings_Assets>(p => Get<fcNumericEdit>(p, "txtPreRetirementTaxableRate").DataValueAsDouble = 6.5);
+            Assert.Equal(6.5, Get<fcNumericEdit>(page, "txtPreRetirementTaxableRate").DataValueAsDouble);
+        }
+
+        [Fact]
+        public void PersonalExpenses()
+        {
+            var page = EditSaveReload<ctlSettings_PersonalExpenses>(p => Get<fcNumericEdit>(p, "txtGlobalSurv").DataValueAsDouble = 70);
+            Assert.Equal(70, Get<fcNumericEdit>(page, "txtGlobalSurv").DataValueAsDouble);
+        }
+
+        [Fact]
+        public void AssetClassAddedAndNamed()
+        {
+            int before = TPSContext.TPSdefault.Scenario_AssetClass.Count;
+            var page = EditSaveReload<ctlSettings_AssetClasses>(p =>
+            {
+                Call(p, "btnAdd_Click");
+                Get<fcTextEdit>(p, "txtName").Text = "Emerging Markets";
+            });
+            Assert.Equal(before + 1, TPSContext.TPSdefault.Scenario_AssetClass.Count);
+            var added = (TPSDataSet.Scenario_AssetClassRow)Assert.Single(TPSContext.TPSdefault.Scenario_AssetClass.Select("Name='Emerging Markets'"));
+            Assert.Equal(before + 1, added.ListOrder);
+        }
+
+        [Fact]
+        public void BuiltInAccountTypesCannotBeRenamedOrDeleted()
+        {
+            TPSContext.TPSdata = new TPSDataSet();
+            TPSContext.TPSdata.Advisor_ClientType.FillTable();
+            using (var form = new System.Windows.Forms.Form())
+            {
+                var page = new ctlSettings_AccountTypes();
+                form.Controls.Add(page);
+                form.Show();
+                page.BindData();
+                var view = Get<DevExpress.XtraGrid.Views.Grid.GridView>(page, "gvAccountTypes");
+                foreach (string id in new[] { "5248E9AE-9374-4D9B-BBA0-5AE62F930675", "DB268058-3CCC-4CF7-A3C2-F343F3E75416" })
+                {
+                    view.FocusedRowHandle = view.LocateByValue(0, view.Columns.ColumnByFieldName("ClientTypeID"), id);
+                    Assert.Equal(id, page.GetGridSelectedClientTypeID());
+                    Assert.False(Get<fcTextEdit>(page, "txtDescription").Enabled);
+                    Assert.False(Get<System.Windows.Forms.Control>(page, "btnDeleteAccountType").Visible);
+                }
+                Call(page, "btnAddAccountType_Click");
+                Assert.True(Get<fcTextEdit>(page, "txtDescription").Enabled);
+                Assert.True(Get<System.Windows.Forms.Control>(page, "btnDeleteAccountType").Visible);
+            }
+        }
+    }
+}
