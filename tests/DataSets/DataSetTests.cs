@@ -44,9 +44,9 @@ namespace Tests.DataSets
         [Fact]
         public void CatalogueHasOneExampleReportPerModuleWithItsPages()
         {
-            var catalogue = new SSReportDataSet();
-            using (var reader = ReportData.GetReportXml())
-                catalogue.ReadXml(reader, XmlReadMode.IgnoreSchema);
+            // The program loads the catalogue on its start-up worker thread.
+            TPS.UI_Utilities.ReportSupport.ReadReportDataSet();
+            var catalogue = TPS.UI_Utilities.ReportSupport.ReportDataSet;
 
             // The ids the main window falls back to when no report was chosen before.
             var easyMoney = Assert.Single(catalogue.ExampleReport.Where(r => r.ReportModuleCode == 0));
