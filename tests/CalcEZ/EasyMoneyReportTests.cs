@@ -19,6 +19,19 @@ namespace Tests.CalcEZ
         private const string Advisor = "DEFAULTO-84B4-4D04-B874-0B6542E94D9F";
 
         [Fact]
+        public void SpreadsheetCalculationsWriteTheScenarioIntoTheDatasheet()
+        {
+            TPSDataSet data = NewScenario();
+            var defaults = new TPSDataSet();
+            var emc = new EasyMoneyCalc(ref data, "S1", Advisor, ref defaults, null);
+
+            emc.DoSpreadsheetCalculations();
+
+            var input = emc.calc_book.Datasheet.Worksheets["ScenarioInput"];
+            Assert.Equal("Ann", input.Cells["A8"].Text);
+        }
+
+        [Fact]
         public void ExampleReportShowsCoverNamesAndTheComputedCashFlow()
         {
             TPSDataSet data = NewScenario();
