@@ -6,6 +6,7 @@ using CalcTPS;
 using CalcTPS.Reporting;
 using DevExpress.XtraReports.UI;
 using Xunit;
+using static Tests.TestData;
 
 namespace Tests.CalcTPS
 {
@@ -51,27 +52,6 @@ namespace Tests.CalcTPS
         {
             Add(data.Scenario_Asset, ("AssetID", Guid.NewGuid().ToString()), ("ScenarioID", "S1"), ("Name", name), ("Quantity", quantity),
                 ("Price", price), ("OwnerTypeCode", 3), ("AssetTypeCode", 1));
-        }
-
-        /// <summary>
-        /// Adds a row with the given values; every other column gets its type's empty value, as
-        /// the program's editors store them.
-        /// </summary>
-        private static void Add(DataTable table, params (string Column, object Value)[] values)
-        {
-            DataRow row = table.NewRow();
-            foreach (DataColumn column in table.Columns)
-            {
-                if (row[column] != DBNull.Value) continue;
-                Type type = column.DataType;
-                row[column] = type == typeof(string) ? "" : type == typeof(DateTime) ? (object)DateTime.Today
-                    : type == typeof(bool) ? (object)false : type == typeof(Guid) ? (object)Guid.Empty : Convert.ChangeType(0, type);
-            }
-            foreach (var (column, value) in values)
-            {
-                row[column] = value;
-            }
-            table.Rows.Add(row);
         }
     }
 }

@@ -10,6 +10,7 @@ using CalcTPS.Reporting;
 using DevExpress.XtraReports.UI;
 using TalbeRel;
 using Xunit;
+using static Tests.TestData;
 
 namespace Tests.TalbeRel
 {
@@ -88,60 +89,8 @@ namespace Tests.TalbeRel
             Assert.False(gyc.ReportAssemblyMap.ContainsKey("REassum3"));
         }
 
-        private static TPSDataSet NewScenario()
-        {
-            var data = new TPSDataSet();
-            Add(data.Client_Individual, ("IndividualID", "I1"), ("ClientID", "C1"), ("FirstName", "Ann"), ("LastName", "Smith"), ("BirthDate", new DateTime(1958, 5, 1)));
-            Add(data.Client_Individual, ("IndividualID", "I2"), ("ClientID", "C1"), ("FirstName", "Bob"), ("LastName", "Smith"), ("BirthDate", new DateTime(1957, 9, 1)));
-            Add(data.ClientList, ("ClientID", "C1"), ("Individual1ID", "I1"), ("Individual2ID", "I2"));
-            Add(data.Scenario_ScenarioIndiv, ("ScenarioIndivID", "SI1"), ("ScenarioID", "S1"), ("RetirementAge", 65));
-            Add(data.Scenario_ScenarioIndiv, ("ScenarioIndivID", "SI2"), ("ScenarioID", "S1"), ("RetirementAge", 65));
-            Add(data.ScenarioList, ("ScenarioID", "S1"), ("ClientID", "C1"), ("ScenarioName", "Base plan"), ("CoverName", "Ann and Bob Smith"),
-                ("Indiv1ScenarioIndivID", "SI1"), ("Indiv2ScenarioIndivID", "SI2"), ("ReportHighlightColor", "#000080"),
-                ("GoldenYearsReportTitle", "Personal Retirement Analysis"));
-            Add(data.Scenario_TaxData, ("TaxDataID", "T1"), ("ScenarioID", "S1"));
-            Add(data.Scenario_AccountList, ("AccountListID", "AL1"), ("ScenarioID", "S1"));
-            Add(data.Scenario_CashFlowList, ("CashFlowListID", "CF1"), ("ScenarioID", "S1"));
-            Add(data.Scenario_DependentList, ("DependentListID", "DL1"), ("ScenarioID", "S1"));
-            Add(data.Scenario_Insurance, ("InsuranceID", "IN1"), ("ScenarioID", "S1"));
-            Add(data.Scenario_RiskList, ("RiskListID", "R1"), ("ScenarioID", "S1"));
-            Add(data.Scenario_EmployeeStockOptionList, ("ScenarioID", "S1"));
-            // Salaries of both until retirement (both are past 65 already), a 401(k) of Ann's, and
-            // the household's living expenses.
-            Add(data.Scenario_Income, ("IncomeID", "INC1"), ("ScenarioID", "S1"), ("IncomeTypeCode", 0), ("PreRetiredAnnualAmt", 90000.0), ("PreRetiredCashFlowAmt", 90000.0));
-            Add(data.Scenario_Income, ("IncomeID", "INC2"), ("ScenarioID", "S1"), ("IncomeTypeCode", 2), ("PreRetiredAnnualAmt", 30000.0), ("PreRetiredCashFlowAmt", 30000.0));
-            Add(data.Scenario_Asset, ("AssetID", "A1"), ("ScenarioID", "S1"), ("Name", "Ann 401(k)"), ("Quantity", 1.0), ("Price", 250000.0),
-                ("OwnerTypeCode", 1), ("AssetTypeCode", 6), ("QualifiedPlanTypeCode", 1));
-            Add(data.Scenario_CashFlowItem, ("CashFlowItemID", "E1"), ("ScenarioID", "S1"), ("Name", "Living expenses"),
-                ("PreRetiredAnnualAmt", 60000.0), ("RetiredAnnualAmt", 50000.0), ("SurvivorPct", 75.0), ("DisabilityPct", 100.0));
-            // The scenario editor keeps two pension slots per individual and one itemized
-            // deduction row of each kind.
-            for (int slot = 0; slot < 4; slot++)
-                Add(data.Scenario_DefinedBenefitPlan, ("DefinedBenefitPlanID", "P" + slot), ("ScenarioID", "S1"), ("OwnerTypeCode", slot < 2 ? 1 : 2));
-            for (int type = 0; type <= 5; type++)
-                Add(data.Scenario_ItemizedDeduction, ("ItemizedDeductionID", type + 1), ("ScenarioID", "S1"), ("ItemizedDeductionTypeCode", type));
-            return data;
-        }
-
-        /// <summary>
-        /// Adds a row with the given values; every other column gets its type's empty value, as the
-        /// program's editors store them.
-        /// </summary>
-        private static void Add(DataTable table, params (string Column, object Value)[] values)
-        {
-            DataRow row = table.NewRow();
-            foreach (DataColumn column in table.Columns)
-            {
-                if (row[column] != DBNull.Value) continue;
-                Type type = column.DataType;
-                row[column] = type == typeof(string) ? "" : type == typeof(DateTime) ? (object)DateTime.Today
-                    : type == typeof(bool) ? (object)false : type == typeof(Guid) ? (object)Guid.Empty : Convert.ChangeType(0, type);
-            }
-            foreach (var (column, value) in values)
-            {
-                row[column] = value;
-            }
-            table.Rows.Add(row);
-        }
+        // Both are past 65 already.
+        private static TPSDataSet NewScenario() =>
+            TestData.TwoEarnerScenario(new DateTime(1958, 5, 1), new DateTime(1957, 9, 1), "GoldenYearsReportTitle", "Personal Retirement Analysis");
     }
 }
