@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
@@ -1623,39 +1624,42 @@ namespace CalcTPS
         /// basic format it stands for (a percentage, an amount in dollars, a plain number, an age or
         /// year, a date), with two decimals where the name asks for them. Other names are text.
         /// </summary>
-        private StyleFormatCode Basic
+        private StyleFormatCode Basic => BasicFormats[StyleFormat];
+
+        // Read once per format name rather than on every print.
+        private static readonly Dictionary<StyleFormatCode, StyleFormatCode> BasicFormats =
+            Enum.GetValues(typeof(StyleFormatCode)).Cast<StyleFormatCode>().Distinct().ToDictionary(f => f, ReadBasicFormat);
+
+        private static StyleFormatCode ReadBasicFormat(StyleFormatCode format)
         {
-            get
+            if (format <= StyleFormatCode.Date)
             {
-                if (StyleFormat <= StyleFormatCode.Date)
-                {
-                    return StyleFormat;
-                }
-                string n = StyleFormat.ToString().ToLowerInvariant();
-                bool Has(params string[] parts) => parts.Any(n.Contains);
-                bool two = (Has("2", "two", "cent") && !Has("nocent", "0")) || Has("withdecimals", "decimal2");
-                if (Has("date", "mmdd", "mmyy"))
-                {
-                    return StyleFormatCode.Date;
-                }
-                if (Has("percent", "pct"))
-                {
-                    return two ? StyleFormatCode.Percentage2 : StyleFormatCode.Percentage0;
-                }
-                if (Has("dollar", "currency", "money", "usd", "cur", "acct", "accounting", "monetary", "price"))
-                {
-                    return two ? StyleFormatCode.Currency2 : StyleFormatCode.Currency0;
-                }
-                if (Has("age", "year"))
-                {
-                    return StyleFormatCode.WholeNumber;
-                }
-                if (Has("number", "num", "int", "comma", "dec", "whole", "thousand", "amount", "fixed", "count", "n0", "n2", "f0"))
-                {
-                    return two ? StyleFormatCode.Number2 : StyleFormatCode.Number0;
-                }
-                return StyleFormatCode.None;
+                return format;
             }
+            string n = format.ToString().ToLowerInvariant();
+            bool Has(params string[] parts) => parts.Any(n.Contains);
+            bool two = (Has("2", "two", "cent") && !Has("nocent", "0")) || Has("withdecimals", "decimal2");
+            if (Has("date", "mmdd", "mmyy"))
+            {
+                return StyleFormatCode.Date;
+            }
+            if (Has("percent", "pct"))
+            {
+                return two ? StyleFormatCode.Percentage2 : StyleFormatCode.Percentage0;
+            }
+            if (Has("dollar", "currency", "money", "usd", "cur", "acct", "accounting", "monetary", "price"))
+            {
+                return two ? StyleFormatCode.Currency2 : StyleFormatCode.Currency0;
+            }
+            if (Has("age", "year"))
+            {
+                return StyleFormatCode.WholeNumber;
+            }
+            if (Has("number", "num", "int", "comma", "dec", "whole", "thousand", "amount", "fixed", "count", "n0", "n2", "f0"))
+            {
+                return two ? StyleFormatCode.Number2 : StyleFormatCode.Number0;
+            }
+            return StyleFormatCode.None;
         }
 
         private void ApplyFormat()
