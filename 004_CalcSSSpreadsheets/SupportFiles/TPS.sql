@@ -1,7 +1,9 @@
 -- Template database for a new planning database: the build runs this file through SQLite to make TPS.vdb4.
 -- Plainest working form: every table the program adapts, the columns its code, data set and models use,
 -- and the DEFAULTO-* and reference rows it reads. Ids are text. Scenario_InheritedIRA, Scenario_InheritedIRAAgeChange
--- and the columns that TPSContext.UpdateDatabase adds are left to that upgrade, which runs on every database it opens.
+-- and the columns that TPSContext.UpdateDatabase adds are left to that upgrade, which runs on every database it opens,
+-- except in the tables whose default row the 3.x importer copies by position (GetRowDefaults): there every column
+-- stands where the data set has it.
 -- Text compares ignore case, as the program's engine does. Advisor_Planner, Scenario_AssetClass and
 -- Scenario_CashFlowItem keep their column count and order: the importers insert into them by position.
 
@@ -473,11 +475,13 @@ CREATE TABLE [Scenario_DefinedBenefitPlan] (
   [Name] nvarchar(255) COLLATE NOCASE,
   [SurvivorPct] float,
   [StateTaxExempt] bit,
+  [FederalTaxExempt] bit NULL,
   [CurrentMonthlySurvivorAmt] float,
   [TaxablePct] float,
   [Note] nvarchar(255) COLLATE NOCASE,
   [StartAge] int,
   [ShowRecursionSection] bit,
+  [Amount] float NOT NULL DEFAULT 0,
   [IncreaseRate] float,
   [DoNotReinvest] bit,
   [IncreaseAmount] float,
@@ -832,6 +836,7 @@ CREATE TABLE [Scenario_Insurance] (
   [Indiv1InsuranceIndivID] nvarchar(50) COLLATE NOCASE,
   [Indiv2InsuranceIndivID] nvarchar(50) COLLATE NOCASE,
   [Imported] bit,
+  [LongTermCareInflationRate] float NOT NULL DEFAULT 0,
   [Note] nvarchar(255) COLLATE NOCASE,
   [TwoYearPriorMAGI] float,
   [YearPriorMAGI] float,
@@ -1294,7 +1299,6 @@ CREATE TABLE [Scenario_RetPlanExchangeCalc] (
   PRIMARY KEY ([RetPlanExchangeCalcID])
 );
 CREATE TABLE [Scenario_RiskList] (
-  [RiskListID] nvarchar(50) COLLATE NOCASE NOT NULL,
   [ScenarioID] nvarchar(50) COLLATE NOCASE,
   [RiskCode] int,
   [ReduceTaxRiskCode] int,
@@ -1302,6 +1306,7 @@ CREATE TABLE [Scenario_RiskList] (
   [MaximizeGrowthRiskCode] int,
   [CurrentIncomeRiskCode] int,
   [LiquidityRiskCode] int,
+  [RiskListID] nvarchar(50) COLLATE NOCASE NOT NULL,
   PRIMARY KEY ([RiskListID])
 );
 CREATE TABLE [ScenarioList] (
@@ -1469,6 +1474,9 @@ CREATE TABLE [Scenario_TaxData] (
   [StateTaxItemizedDeductionTaxReportOverride] bit,
   [StateTaxItemizedDeductionTaxReportOverrideAmt] float,
   [SocSecEZTaxableAmt] float,
+  [ACABenchmarkPremium] float NOT NULL DEFAULT 0,
+  [SocialSecurityClaimOption1] int NOT NULL DEFAULT 0,
+  [SocialSecurityClaimOption2] int NOT NULL DEFAULT 0,
   [Indiv1SocialSecurityStartAge] int,
   [Indiv2SocialSecurityStartAge] int,
   [CostBasisPercentageOverride] float,

@@ -779,7 +779,7 @@ namespace TPS {
                     if (!File.Exists(fileName)) {
                         return;
                     }
-                    SilverCipher decrypt = new SilverCipher("<SILVER_CIPHER_KEY>");
+                    SilverCipher decrypt = new SilverCipher("SILVER_FILE_KEY_PLACEHOLDER");
 
                     StreamReader sr = new StreamReader(fileName);
                     byte[] decryptedFile = Convert.FromBase64String(decrypt.Decrypt(sr.ReadToEnd()));

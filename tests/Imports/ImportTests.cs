@@ -77,7 +77,8 @@ namespace Tests.Imports
             string file = Path.Combine(folder, "survey.sops");
             File.WriteAllText(file, new SopsCipher().Encrypt("<Survey><Package Password=\"\" Data64=\"" + data64 + "\" /></Survey>"));
 
-            string clientID = Client.SaveNewClientToDatabase(file, true, "");
+            // As the client list's import of a .sops file for a client not yet in the database.
+            string clientID = Client.SaveClientToDatabase(file, true, "");
 
             Assert.NotEqual("", clientID);
             Assert.Equal(1, Count("SELECT COUNT(*) FROM Client_Individual WHERE ClientID='" + clientID + "' AND FirstName='Sofia' AND LastName='Survey'"));
@@ -113,7 +114,10 @@ namespace Tests.Imports
 
             Assert.Equal(1, assets);
             Assert.Equal(1, Count("SELECT COUNT(*) FROM Client_Individual WHERE FirstName='Theo' AND LastName='Thirdx'"));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM ScenarioList WHERE ScenarioID='" + scenario["id"] + "' AND ClientID='" + clientID + "'"));
             Assert.Equal(1, Count("SELECT COUNT(*) FROM Scenario_Asset WHERE AssetID='" + asset["id"] + "' AND Name='Savings'"));
+            // Sections the file lacks get the template's default rows, copied by position.
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM Scenario_Insurance WHERE ScenarioID='" + scenario["id"] + "'"));
         }
 
         /// <summary>
@@ -131,14 +135,17 @@ namespace Tests.Imports
                 new RijndaelCipher(TpsFileKey.ToByteArray()).Encrypt(target, compressed);
         }
 
-        /// <summary>A row with every column set, as a row read from a 3.x database has.</summary>
+        /// <summary>
+        /// A row with every column set, as a row read from a 3.x database has; text columns hold "0",
+        /// since the 3.x data keeps ages and codes as text that the importer parses as numbers.
+        /// </summary>
         static DataRow NewRow(DataTable table)
         {
             DataRow row = table.NewRow();
             foreach (DataColumn column in table.Columns)
             {
                 Type type = column.DataType;
-                row[column] = type == typeof(string) ? "" : type == typeof(DateTime) ? (object)new DateTime(2000, 1, 1) : Activator.CreateInstance(type);
+                row[column] = type == typeof(string) ? "0" : type == typeof(DateTime) ? (object)new DateTime(2000, 1, 1) : Activator.CreateInstance(type);
             }
             return row;
         }

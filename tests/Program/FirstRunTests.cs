@@ -113,5 +113,26 @@ namespace Tests.Program
                 TPS.Properties.Settings.Default.UserPassword = "";
             }
         }
+
+        /// <summary>The start after the login: the main window refuses the licence and shows the client list.</summary>
+        [Fact]
+        public void MainWindowOpensWithTheLicenceRefusedAndTheClientList()
+        {
+            Assert.Equal(DialogResult.OK, AddPlanner("planner4", "pw", "pw"));
+            TPS.Properties.Settings.Default.Username = "planner4";
+            TPS.UI_Utilities.ReportSupport.ReadReportDataSet();
+            using (TPS.xfrmNewMain main = new TPS.xfrmNewMain())
+            {
+                var messages = MessageBoxes.Closed(main.Show);
+                Assert.Contains(messages, m => m.Contains("license"));
+                object clientList = Field(main, "ClientListControl");
+                Assert.Same(clientList, Field(main, "CurrentControl"));
+                Assert.True(((Control)clientList).Visible);
+                Assert.False(((DevExpress.XtraBars.BarItem)Field(main, "barSubItemFile")).Enabled);
+            }
+        }
+
+        static object Field(object form, string name) =>
+            form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
     }
 }

@@ -20,6 +20,20 @@ namespace Tests.TalbeRel
         private const string Advisor = "DEFAULTO-84B4-4D04-B874-0B6542E94D9F";
 
         [Fact]
+        public void SpreadsheetCalculationsWriteTheScenarioIntoTheDatasheet()
+        {
+            TPSDataSet data = NewScenario();
+            var defaults = new TPSDataSet();
+            var gyc = new GoldenYearsCalc(ref data, "S1", Advisor, ref defaults);
+
+            CalcBook book = gyc.DoSpreadsheetCalculations();
+
+            // Ann's birth date, as a spreadsheet date number.
+            var input = book.Datasheet.Worksheets["ScenarioInput"];
+            Assert.Equal(new DateTime(1958, 5, 1), DateTime.FromOADate((double)input.Cells["D8"].Value));
+        }
+
+        [Fact]
         public void ExampleReportShowsClientNamesAndTheComputedIncomeTax()
         {
             TPSDataSet data = NewScenario();

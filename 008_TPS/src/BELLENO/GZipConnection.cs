@@ -35,7 +35,7 @@ public class GZipConnection : IFileStorage
 		{
 			string filepath = FilePath;
 			string tempfilepath = Path.GetTempFileName();
-			if (fileExt != null && fileExt.ToLower().Equals(".belleno"))
+			if (fileExt != null && fileExt.ToLower().Equals(".tps"))
 			{
 				var nds = new DataSet();
 				try

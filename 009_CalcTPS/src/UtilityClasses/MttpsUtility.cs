@@ -64,7 +64,7 @@ public class MttpsUtility
         // Disposing the StreamReader also closes the stream the caller passed in.
         using (var sr = new StreamReader(stream))
         {
-            var decryptString = new TPSCipher("YOUR_CIPHER_KEY").Decrypt(sr.ReadToEnd());
+            var decryptString = new TPSCipher("EXPORT_CIPHER_KEY").Decrypt(sr.ReadToEnd());
             var bytes = System.Convert.FromBase64String(decryptString);
 
             using (var ms = new MemoryStream(bytes, 0, bytes.Length))

@@ -544,7 +544,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     /// <summary>The table view: puts its columns on the grid control and turns the grid's events into view events.</summary>
     public class GridView : ColumnView
     {
-        GridControl hooked; bool syncing;
+        GridControl hooked; bool syncing; int rowCount;
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
         public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
@@ -580,8 +580,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.DataError += (s, e) => { if (e.Context.HasFlag(DataGridViewDataErrorContexts.Commit) && grid.IsCurrentCellInEditMode && KeepInvalidValue(grid.CurrentCell.EditedFormattedValue, e.Exception.Message)) e.Cancel = true; else grid.CancelEdit(); };
             grid.CellEndEdit += (s, e) => grid.Rows[e.RowIndex].ErrorText = "";
             grid.UserAddedRow += (s, e) => UserAddedRow(e.Row.Index - 1);
-            grid.RowsAdded += (s, e) => RaiseRowCountChanged();
-            grid.RowsRemoved += (s, e) => RaiseRowCountChanged();
+            grid.RowsAdded += (s, e) => RowsChanged(grid);
+            grid.RowsRemoved += (s, e) => RowsChanged(grid);
             grid.Sorted += (s, e) => RaiseStartSorting();
             grid.CellMouseClick += (s, e) => { if (e.RowIndex >= 0) RowClick?.Invoke(this, new RowClickEventArgs(e, e.RowIndex)); };
             grid.CellContentClick += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && grid.Columns[e.ColumnIndex] is DataGridViewButtonColumn && (grid.Columns[e.ColumnIndex].Tag as GridColumn)?.ColumnEdit is RepositoryItemButtonEdit b && b.Buttons.Count > 0) { FocusedRowHandle = e.RowIndex; b.RaiseButtonClick(this, b.Buttons[0]); b.RaiseClick(this); } };
@@ -593,6 +593,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.KeyPress += (s, e) => RaiseKeyPress(e);
             grid.MouseDown += (s, e) => RaiseMouseDown(e);
             grid.LostFocus += (s, e) => RaiseLostFocus(e);
+        }
+        // The row count leaves out the grid's new-item row, whose coming and going is not a change.
+        void RowsChanged(GridControl grid)
+        {
+            int count = grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
+            if (count == rowCount) return;
+            rowCount = count;
+            RaiseRowCountChanged();
         }
         void EditorKeyPressed(object sender, KeyPressEventArgs e) { RaiseEditorKeyPress(e); GridControl?.RaiseEditorKeyPress(GridControl, e); }
         void FormatCell(DataGridViewCellFormattingEventArgs e)

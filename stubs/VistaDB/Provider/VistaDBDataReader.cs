@@ -18,8 +18,8 @@ namespace VistaDB.Provider
             this.inner = inner;
         }
 
-        public override object this[int ordinal] => inner[ordinal];
-        public override object this[string name] => inner[name];
+        public override object this[int ordinal] => GetValue(ordinal);
+        public override object this[string name] => GetValue(GetOrdinal(name));
         public override int Depth => inner.Depth;
         public override int FieldCount => inner.FieldCount;
         public override bool HasRows => inner.HasRows;
@@ -38,7 +38,7 @@ namespace VistaDB.Provider
         public override char GetChar(int ordinal) => inner.GetChar(ordinal);
         public override long GetChars(int ordinal, long dataOffset, char[] buffer, int bufferOffset, int length) => inner.GetChars(ordinal, dataOffset, buffer, bufferOffset, length);
         public override string GetDataTypeName(int ordinal) => inner.GetDataTypeName(ordinal);
-        public override DateTime GetDateTime(int ordinal) => inner.GetDateTime(ordinal);
+        public override DateTime GetDateTime(int ordinal) => (DateTime)GetValue(ordinal);
         public override decimal GetDecimal(int ordinal) => Convert.ToDecimal(inner.GetValue(ordinal));
         public override double GetDouble(int ordinal) => Convert.ToDouble(inner.GetValue(ordinal));
         public override IEnumerator GetEnumerator() => new DbEnumerator(this);
@@ -79,8 +79,22 @@ namespace VistaDB.Provider
             return schema;
         }
         public override string GetString(int ordinal) => Convert.ToString(inner.GetValue(ordinal));
-        public override object GetValue(int ordinal) => inner.GetValue(ordinal);
-        public override int GetValues(object[] values) => inner.GetValues(values);
+        // The engine turns a date given as text (as SQL that puts DateTime.Now into a literal does)
+        // into a date in the regional format; SQLite keeps the text, so it is read in that format.
+        public override object GetValue(int ordinal)
+        {
+            try { return inner.GetValue(ordinal); }
+            catch (FormatException) when (inner.GetFieldType(ordinal) == typeof(DateTime))
+            {
+                return DateTime.Parse(inner.GetString(ordinal), System.Globalization.CultureInfo.CurrentCulture);
+            }
+        }
+        public override int GetValues(object[] values)
+        {
+            int count = Math.Min(values.Length, FieldCount);
+            for (int i = 0; i < count; i++) values[i] = GetValue(i);
+            return count;
+        }
         public override bool IsDBNull(int ordinal) => inner.IsDBNull(ordinal);
         public override bool NextResult() => inner.NextResult();
         public override bool Read() => inner.Read();
