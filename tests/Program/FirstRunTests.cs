@@ -24,6 +24,9 @@ namespace Tests.Program
                 wizard.FileLocation = File;
                 wizard.CreateDB();
             }
+            // In the program this step touches TPSContext first, which then loads the new database;
+            // in the test process it is loaded already, onto an earlier test's database.
+            TPS.TPSContext.LoadBELLENOContext();
         }
 
         public void Dispose() => System.IO.File.Delete(File);
@@ -58,7 +61,7 @@ namespace Tests.Program
                 Set(planner, "txtPassword", password);
                 Set(planner, "txtConfirmPassword", confirmation);
                 Set(planner, "txtSecurityAnswer", "Elm Street");
-                Click(planner, "btnCreate_Click");
+                Assert.Empty(MessageBoxes.Closed(() => Click(planner, "btnCreate_Click")));
                 return planner.DialogResult;
             }
         }

@@ -1,7 +1,11 @@
 using System;
+using System.Collections.Generic;
+using System.Configuration;
 using System.Data.Common;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using QuoteService;
 using TPS;
 using Xunit;
 
@@ -187,6 +191,58 @@ namespace Tests.ScenarioPages
             page.UpdateClient();
 
             Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Scenario_EmployeeStockOption WHERE CompanyName='Acme' AND ScenarioID='" + scenarioID + "'")));
+        }
+
+        [Fact]
+        public void AssetInfoChartsTheCurrentAllocationOfTheAssetClasses()
+        {
+            // Two assets of the scenario, in its second and third asset class: 75% and 25%.
+            var classes = TPSContext.TPSdata.Scenario_AssetClass.Select("", "ListOrder ASC").Cast<global::CalcTPS.TPSDataSet.Scenario_AssetClassRow>().ToArray();
+            TestData.Add(TPSContext.TPSdata.Scenario_Asset, ("AssetID", Guid.NewGuid().ToString()), ("ScenarioID", scenarioID),
+                ("AssetClassID", classes[1].AssetClassID), ("Quantity", 100.0), ("Price", 300.0));
+            TestData.Add(TPSContext.TPSdata.Scenario_Asset, ("AssetID", Guid.NewGuid().ToString()), ("ScenarioID", scenarioID),
+                ("AssetClassID", classes[2].AssetClassID), ("Quantity", 1.0), ("Price", 10000.0));
+
+            var page = new ctlAssetInfo();
+            page.BindData();
+
+            var chart = Field<Dundas.Charting.WinControl.Chart>(page, "AllocationChart");
+            Assert.Equal("Current Allocation", chart.Titles[0].Text);
+            Assert.Equal("Pie", chart.Series[0].ChartType);
+            Assert.Equal(classes.Select(c => c.Name), chart.Series[0].Points.Select(p => p.AxisLabel));
+            Assert.Equal(new[] { 0.0, 75.0, 25.0 }, chart.Series[0].Points.Take(3).Select(p => Math.Round(p.YValues[0], 6)));
+        }
+
+        [Fact]
+        public void UpdateStockPricesTakesThePriceTheQuoteServiceGives()
+        {
+            // Under Mono, once a report has asked HostingEnvironment.IsHosted in the runner's domain, System.Web
+            // takes over ConfigurationManager and no longer reads the tests' config: it goes back to the client's.
+            typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null,
+                Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
+            string assetID = Guid.NewGuid().ToString();
+            TestData.Add(TPSContext.TPSdata.Scenario_Asset, ("AssetID", assetID), ("ScenarioID", scenarioID), ("StockSymbolCode", "ACME"), ("Quantity", 1.0), ("Price", 10.0));
+            var page = new ctlAssetDetails();
+            page.BindData();
+            // As on the program's UI thread, the progress dialog's awaits resume through its message loop.
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new System.Windows.Forms.WindowsFormsSynchronizationContext());
+            int waited = 0;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                // The handler's progress dialog closes itself once its work is done (or the test fails after 30 s).
+                timer.Tick += (s, e) => System.Windows.Forms.Application.OpenForms.OfType<TPS.Dialogs.frmProgressPoll>()
+                    .Where(f => f.DialogResult == System.Windows.Forms.DialogResult.OK || ++waited > 150).ToList().ForEach(f => f.Close());
+                timer.Start();
+                // The stand-in answers at the address the tests' config gives the service (this machine).
+                using (new QuoteServer(ConfigurationManager.AppSettings["alphavantageUrl"], new Dictionary<string, double> { ["ACME"] = 42.5 }))
+                    Assert.Empty(MessageBoxes.Closed(() => Click(page, "btnUpdateStockPrices_Click")));
+                Assert.True(waited <= 150);
+                Assert.Equal(42.5, Convert.ToDouble(Scalar("SELECT Price FROM Scenario_Asset WHERE AssetID='" + assetID + "'")));
+
+                // Nothing answers: the handler says so and keeps the price.
+                Assert.Single(MessageBoxes.Closed(() => Click(page, "btnUpdateStockPrices_Click")));
+                Assert.Equal(42.5, TPSContext.TPSdata.Scenario_Asset.FindByAssetID(assetID).Price);
+            }
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Linq;
 using System.Net.Http;
 using System.Threading;
@@ -61,7 +62,7 @@ namespace CalcEngine.UtilityClasses
         /// <summary>
         /// API DOCs https://www.alphavantage.co/documentation/
         /// </summary>
-        private string ALPHA_VANTAGE_URL = "https://www.alphavantage.co/query?function=GLOBAL_QUOTE&symbol={0}&apikey={1}";
+        private string ALPHA_VANTAGE_URL = ConfigurationManager.AppSettings["alphavantageUrl"] + "?function=GLOBAL_QUOTE&symbol={0}&apikey={1}";
 
         public QuoteRetriever(string[] symbols, Hashtable dictionary, string apiKey)
         {
