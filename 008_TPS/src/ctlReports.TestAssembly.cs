@@ -47,6 +47,7 @@ namespace TPS
                 EasyMoneyCalc emc = RCB as EasyMoneyCalc;
                 if (this.chkSS.Checked && emc != null)
                 {
+                    emc.DoSpreadsheetCalculations();
                     this.WBV.ActiveWorkbook = emc.calc_book.WorkBookSet.Workbooks[0];
                     this.grpSpreadsheetViewer.Visible = true;
                 }

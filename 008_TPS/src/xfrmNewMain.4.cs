@@ -494,6 +494,7 @@ namespace TPS
 					EasyMoneyCalc emp = RCB as EasyMoneyCalc;
 					if (emp != null)
 					{
+						emp.DoSpreadsheetCalculations();
 						spreadsheet = emp.calc_book.WorkBookSet.Workbooks[0];
 					}
 					else

@@ -1991,7 +1991,7 @@ namespace CalcTPS {
                 "TipsCashFlowDollar", typeof(double),
                 "OvertimeCashFlowDollar", typeof(double),
                 "TipsTaxDollar", typeof(double),
-                "OvertimeTaxDollar", typeof(double)) { }
+                "OvertimeTaxDollar", typeof(double)) { Columns["ShowAmountDetails"].DefaultValue = false; Columns["Note"].DefaultValue = ""; }
             internal Scenario_IncomeDataTable(DataTable table) : base(table) { }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new Scenario_IncomeRow(builder);
             public DataColumn IncomeIDColumn => Columns["IncomeID"];

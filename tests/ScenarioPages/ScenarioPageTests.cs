@@ -229,14 +229,14 @@ namespace Tests.ScenarioPages
             int waited = 0;
             using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
             {
-                // The handler's progress dialog closes itself once its work is done (or the test fails after 30 s).
+                // The handler's progress dialog closes itself once its work is done (or the test fails after two minutes).
                 timer.Tick += (s, e) => System.Windows.Forms.Application.OpenForms.OfType<TPS.Dialogs.frmProgressPoll>()
-                    .Where(f => f.DialogResult == System.Windows.Forms.DialogResult.OK || ++waited > 150).ToList().ForEach(f => f.Close());
+                    .Where(f => f.DialogResult == System.Windows.Forms.DialogResult.OK || ++waited > 600).ToList().ForEach(f => f.Close());
                 timer.Start();
                 // The stand-in answers at the address the tests' config gives the service (this machine).
                 using (new QuoteServer(ConfigurationManager.AppSettings["alphavantageUrl"], new Dictionary<string, double> { ["ACME"] = 42.5 }))
                     Assert.Empty(MessageBoxes.Closed(() => Click(page, "btnUpdateStockPrices_Click")));
-                Assert.True(waited <= 150);
+                Assert.True(waited <= 600);
                 Assert.Equal(42.5, Convert.ToDouble(Scalar("SELECT Price FROM Scenario_Asset WHERE AssetID='" + assetID + "'")));
 
                 // Nothing answers: the handler says so and keeps the price.

@@ -373,7 +373,14 @@ namespace CalcTPS.UtilityClasses
                 .ForMember(d => d.MarriedDate, o => o.MapFrom(s => s.IsMarriedDateNull() ? (DateTime?)null : s.MarriedDate))
                 .ForMember(d => d.ActiveScenarioID, o => o.MapFrom(s => s.IsActiveScenarioIDNull() ? null : s.ActiveScenarioID))
                 .ForMember(d => d.ClientLocked, o => o.MapFrom(s => s.IsClientLockedNull() ? (bool?)null : s.ClientLocked))
-                .ForMember(d => d.PlannerID, o => o.MapFrom(s => IsPlannerIDNull(s) ? null : s.PlannerID));
+                .ForMember(d => d.PlannerID, o => o.MapFrom(s => IsPlannerIDNull(s) ? null : s.PlannerID))
+                // Columns the program never writes keep the model's own value when empty.
+                .ForMember(d => d.AdvisorCompanyID, o => o.PreCondition(s => !s.IsNull("AdvisorCompanyID")))
+                .ForMember(d => d.IsDefault, o => o.PreCondition(s => !s.IsNull("IsDefault")))
+                .ForMember(d => d.IsVisible, o => o.PreCondition(s => !s.IsNull("IsVisible")))
+                .ForMember(d => d.DBImportId, o => o.PreCondition(s => !s.IsNull("DBImportId")))
+                .ForMember(d => d.CreatedDate, o => o.PreCondition(s => !s.IsNull("CreatedDate")))
+                .ForMember(d => d.ClientStatus, o => o.PreCondition(s => !s.IsNull("ClientStatus")));
             // Dates, gender and CompanyID stay null when missing. Other individual columns are
             // mapped by name.
             CreateMap<Client_IndividualRow, Client_Individual>()
@@ -381,8 +388,13 @@ namespace CalcTPS.UtilityClasses
                 .ForMember(d => d.BirthDate, o => o.MapFrom(s => s.IsBirthDateNull() ? (DateTime?)null : s.BirthDate))
                 .ForMember(d => d.GenderCode, o => o.MapFrom(s => s.IsGenderCodeNull() ? (int?)null : s.GenderCode))
                 .ForMember(d => d.CompanyID, o => o.MapFrom(s => s.IsCompanyIDNull() ? null : s.CompanyID))
+                .ForMember(d => d.IllustrationDeathYear, o => o.PreCondition(s => !s.IsNull("IllustrationDeathYear")))
+                .ForMember(d => d.HasCreditShelterTrust, o => o.PreCondition(s => !s.IsNull("HasCreditShelterTrust")))
+                .ForMember(d => d.FinalExpenses, o => o.PreCondition(s => !s.IsNull("FinalExpenses")))
                 ;
-            CreateMap<Client_CompanyRow, Client_Company>();
+            CreateMap<Client_CompanyRow, Client_Company>()
+                .ForMember(d => d.LogoURL, o => o.PreCondition(s => !s.IsNull("LogoURL")))
+                .ForMember(d => d.AttachmentPath, o => o.PreCondition(s => !s.IsNull("AttachmentPath")));
             #endregion
             #region Estate
             // The ScenarioID and both notes stay null when the columns are empty.

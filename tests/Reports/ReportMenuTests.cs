@@ -1,0 +1,224 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CalcTPS.DataSets;
+using DevExpress.XtraBars;
+using TPS;
+using TPS.Dialogs;
+using Xunit;
+using static Tests.TestData;
+
+namespace Tests.Reports
+{
+    /// <summary>
+    /// The main window's report menus, behind the licence check: a client and scenario made in a
+    /// new database as the program makes them, given two fund holdings (1,000 shares at $125, and
+    /// $40,500: $165,500 together), opened in the main window. Each job runs through the handler
+    /// its menu calls; the report viewers it opens are read and closed.
+    /// </summary>
+    [Collection("TPSContext")]
+    public class ReportMenuTests : IClassFixture<Tests.ScenarioPages.PageDatabase>, IDisposable
+    {
+        const string Total = "$165,500";
+        readonly xfrmNewMain main;
+
+        public ReportMenuTests(Tests.ScenarioPages.PageDatabase database)
+        {
+            Client.ClientModified = false;
+            string clientID = Client.CreateClient();
+            string scenarioID = Scenario.CreateScenario(Scenario.DefaultScenarioID);
+            Assert.True(Client.LoadClient(clientID));
+            Scenario.LoadScenario(scenarioID);
+            AddAsset(scenarioID, "Brokerage fund", 1000, 125);
+            AddAsset(scenarioID, "Savings account", 1, 40500);
+            TPS.UI_Utilities.ReportSupport.ReadReportDataSet();
+            main = new xfrmNewMain();
+            MessageBoxes.Closed(main.Show);
+            ((ctlClient)Field(main, "ClientControl")).OpenScenario(scenarioID);
+        }
+
+        public void Dispose() => main.Dispose();
+
+        static void AddAsset(string scenarioID, string name, double quantity, double price)
+        {
+            Add(TPSContext.TPSdata.Scenario_Asset, ("AssetID", Guid.NewGuid().ToString()), ("ScenarioID", scenarioID), ("Name", name),
+                ("Quantity", quantity), ("Price", price), ("OwnerTypeCode", 3), ("AssetTypeCode", 1), ("AssetSubGroupCode", 16));
+            TAM.Scenario_AssetTableAdapter.Update(TPSContext.TPSdata.Scenario_Asset);
+        }
+
+        static object Field(object form, string name) =>
+            form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+        static void Call(object target, string method, params object[] args) =>
+            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
+
+        T Item<T>(string name) => (T)Field(main, name);
+
+        /// <summary>Runs the action, presses OK on its message boxes, then reads and closes each report viewer it opened.</summary>
+        static List<string> Viewed(Action action)
+        {
+            MessageBoxes.Closed(action);
+            var viewers = Application.OpenForms.OfType<frmReportViewer>().ToList();
+            var texts = viewers.Select(v => ((Control)Field(v, "txtDocument")).Text).ToList();
+            viewers.ForEach(v => v.Close());
+            return texts;
+        }
+
+        /// <summary>Runs an action that shows a modal dialog, working the dialog from a timer until step returns true.</summary>
+        static void Modal(Action action, Func<bool> step)
+        {
+            bool busy = false, done = false;
+            using (var timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) => { if (busy || done) return; busy = true; try { done = step(); } finally { busy = false; } };
+                timer.Start();
+                action();
+            }
+        }
+
+        /// <summary>The report set chosen in a module's menu, run (spreadsheet view off or on) as its module button runs it.</summary>
+        List<string> RunDefault(string button, bool spreadsheet)
+        {
+            var report = (System.Data.DataRow)Item<BarItem>(button).Tag;
+            return Viewed(() => Call(main, "GenerateAndShowReport", report["ReportModuleCode"], report["id"], spreadsheet));
+        }
+
+        [Fact]
+        public void EasyMoneyReportSetShowsTheScenariosAssetTotal()
+        {
+            string text = Assert.Single(RunDefault("bsiEM", false));
+            Assert.Contains("$125,000", text);
+            Assert.Contains(Total, text);
+            Assert.True(Item<BarItem>("bsiEM").Enabled);
+        }
+
+        [Fact]
+        public void GoldenYearsReportSetShowsTheScenariosAssetTotal()
+        {
+            string text = Assert.Single(RunDefault("btnGYReport", false));
+            Assert.Contains(Total, text);
+        }
+
+        /// <summary>A report picked in each module's menu becomes the module button's report and the remembered setting.</summary>
+        [Fact]
+        public void ReportPickedInTheMenuBecomesTheModulesDefault()
+        {
+            Item<BarItem>("bsiEM").Tag = null;
+            TPS.Properties.Settings.Default.GYLastReportSelected = "";
+            foreach (var (menu, button) in new[] { ("mnuEasyMoney", "bsiEM"), ("mnuGoldenYears", "btnGYReport") })
+            {
+                BarItem pick = Item<BarSubItem>(menu).ItemLinks.Select(l => l.Item).First(i => i.Tag is SSReportDataSet.ExampleReportRow);
+                pick.PerformClick();
+                Assert.Same(pick.Tag, Item<BarItem>(button).Tag);
+            }
+            Assert.Equal(((SSReportDataSet.ExampleReportRow)Item<BarItem>("bsiEM").Tag).id, TPS.Properties.Settings.Default.EMLastReportSelected);
+            Assert.Equal("GoldenYears Example Report", ((SSReportDataSet.ExampleReportRow)Item<BarItem>("btnGYReport").Tag).Name);
+            Assert.Equal(((SSReportDataSet.ExampleReportRow)Item<BarItem>("btnGYReport").Tag).id, TPS.Properties.Settings.Default.GYLastReportSelected);
+        }
+
+        /// <summary>Each express report of the menu, with the asset figures where it lists assets.</summary>
+        [Fact]
+        public void ExpressReportsFromTheMenuShowTheScenariosAssets()
+        {
+            var items = Item<BarSubItem>("bsiER").ItemLinks.Select(l => l.Item).ToList();
+            Assert.Equal(8, items.Count);
+            var texts = items.ToDictionary(i => i.Caption, i => Assert.Single(Viewed(i.PerformClick)));
+            foreach (string report in new[] { "Assets by Account", "Assets by Type", "Assets by Owner", "All Assets", "Net Worth" })
+            {
+                Assert.Contains("$125,000", texts[report]);
+                Assert.Contains(Total, texts[report]);
+            }
+            Assert.Contains("Expense Summary", texts["Expense Summary"]);
+            Assert.Contains("Personal Expenses", texts["Personal Expenses"]);
+            Assert.Contains("Assets by Class", texts["Assets by Class"]);
+        }
+
+        /// <summary>Ctrl+Shift with a report: the report and its calculation workbook in the spreadsheet page.</summary>
+        [Fact]
+        public void SpreadsheetViewShowsTheCalculationWorkbook()
+        {
+            Assert.Contains(Total, Assert.Single(RunDefault("bsiEM", true)));
+            var viewer = (Control)Field(main, "SpreadsheetViewerControl");
+            Assert.True(viewer.Visible);
+            var workbook = ((SpreadsheetGear.Windows.Forms.WorkbookView)Field(viewer, "WBV")).ActiveWorkbook;
+            Assert.Equal(Scenario.ScenarioName, workbook.Worksheets["ScenarioInput"].Cells["B13"].Text);
+        }
+
+        /// <summary>The developer page runs one report page named in its box.</summary>
+        [Fact]
+        public void ReportsPageRunsAPageByItsClassName()
+        {
+            Call(main, "btnReportsSection_ItemClick", null, null);
+            var page = (Control)Field(main, "ReportsControl");
+            Assert.True(page.Visible);
+            ((Control)Field(page, "txtAssemblyName")).Text = "r008_ER_NetWorth";
+            Assert.Contains(Total, Assert.Single(Viewed(() => Call(page, "btnTestAssembly_Click", null, EventArgs.Empty))));
+        }
+
+        /// <summary>A template made and given a page in the templates dialog is listed in the module's menu and runs as a report.</summary>
+        [Fact]
+        public void CustomTemplateIsMadeChangedAndRun()
+        {
+            Form dialog = null;
+            Modal(() => Call(main, "btnCustomizeReports_ItemClick", null, null), () =>
+            {
+                dialog = dialog ?? Application.OpenForms.OfType<frmReportTemplates>().FirstOrDefault();
+                if (dialog == null) return false;
+                var editor = Field(dialog, "ctlReportTemplates1");
+                // The name asked for by the New button.
+                Modal(() => Call(editor, "btnNew_Click", null, EventArgs.Empty), () =>
+                {
+                    var ask = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Controls.OfType<TextBox>().Any() && f != dialog && f != main);
+                    if (ask == null) return false;
+                    ask.Controls.OfType<TextBox>().First().Text = "Asset summary";
+                    ask.Controls.OfType<Button>().First(b => b.DialogResult == DialogResult.OK || b.Text == "OK").PerformClick();
+                    return true;
+                });
+                var available = (ListBox)Field(editor, "lstAvailablePages");
+                available.SelectedItem = available.Items.Cast<object>().First(i => i.ToString() == "Asset Detail");
+                Call(editor, "btnAdd_Click", null, EventArgs.Empty);
+                Call(editor, "btnSave_Click", null, EventArgs.Empty);
+                dialog.Close();
+                return true;
+            });
+            BarItem custom = Item<BarSubItem>("mnuEasyMoney").ItemLinks.Select(l => l.Item).Single(i => i.Caption == "Asset summary");
+            custom.PerformClick();
+            string text = Assert.Single(RunDefault("bsiEM", false));
+            Assert.Contains("$125,000", text);
+            Assert.Contains("$40,500", text);
+            System.IO.File.Delete(ctlReportTemplates.CustomReportsFile);
+        }
+
+        /// <summary>A report with a comparison page asks for the second scenario, calculates it and compares it with the open one.</summary>
+        [Fact]
+        public void ComparisonReportCalculatesTheChosenSecondScenario()
+        {
+            string first = Scenario.ScenarioID;
+            string second = Scenario.CreateScenario(Scenario.DefaultScenarioID);
+            AddAsset(second, "Savings account", 1, 50000);
+            ((ctlClient)Field(main, "ClientControl")).OpenScenario(first);
+            var reports = TPS.UI_Utilities.ReportSupport.ReportDataSet;
+            string id = Guid.NewGuid().ToString();
+            Add(reports.CustomReport, ("id", id), ("Name", "Compare"), ("ReportModuleCode", 1));
+            // The GoldenYears "Net Worth Comparison Report" page.
+            Add(reports.CustomReportDetail, ("customReportRefId", id), ("reportDetailRefId", "A98198FC-5698-585F-B228-393C4058D485"));
+            List<string> texts = null;
+            Modal(() => texts = Viewed(() => Call(main, "GenerateAndShowReport", 1, id, false)), () =>
+            {
+                var choose = Application.OpenForms.OfType<frmCompareScenarioReport>().FirstOrDefault();
+                if (choose == null) return false;
+                ((DevExpress.XtraEditors.BaseEdit)Field(choose, "leScenarioList")).EditValue = second;
+                Call(choose, "btnCompare_Click", null, EventArgs.Empty);
+                return true;
+            });
+            string text = Assert.Single(texts);
+            Assert.Contains(" vs " + StaticGlobals.ScenarioBName, text);
+            // This year's asset values of the two scenarios stand as their assets do: $165,500 to $50,000.
+            var values = text.Split('\n').Where(l => l.StartsWith("$")).Select(l => double.Parse(l.Trim('$').Replace(",", ""))).ToList();
+            Assert.Equal(165500.0 / 50000.0, values[0] / values[2], 6);
+            Assert.Equal(first, Scenario.ScenarioID);
+        }
+    }
+}
