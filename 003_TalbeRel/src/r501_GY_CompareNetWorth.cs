@@ -176,14 +176,14 @@ namespace TalbeRel
         }
 
         /// <summary>
-        /// Total assets are savings, retirement accounts, investment and other-asset net-worth
+        /// Total assets are savings, retirement accounts, personal-property and other-asset net-worth
         /// items, and real estate market value. Liabilities are not part of this sum.
         /// </summary>
         double GetTotalAssets(SummaryResults summary, int year)
         {
             return summary.GetSavingsAccount(year)
                 + summary.GetRetirementAccounts(year)
-                + summary.GetNetWorthItemsValue(NetWorthType.NonProjectionAsset, year)
+                + summary.GetNetWorthItemsValue(NetWorthType.PersonalProperty, year)
                 + summary.GetNetWorthItemsValue(NetWorthType.NonProjectionAsset, year)
                 + summary.GetRealEstateMarketValue(year);
         }

@@ -215,9 +215,9 @@ namespace Tests.Reports
             });
             string text = Assert.Single(texts);
             Assert.Contains(" vs " + StaticGlobals.ScenarioBName, text);
-            // This year's asset values of the two scenarios stand as their assets do: $165,500 to $50,000.
+            // This year's asset values of the two scenarios are their assets: $165,500 and $50,000.
             var values = text.Split('\n').Where(l => l.StartsWith("$")).Select(l => double.Parse(l.Trim('$').Replace(",", ""))).ToList();
-            Assert.Equal(165500.0 / 50000.0, values[0] / values[2], 6);
+            Assert.Equal(new[] { 165500.0, 50000.0 }, new[] { values[0], values[2] });
             Assert.Equal(first, Scenario.ScenarioID);
         }
     }

@@ -224,8 +224,9 @@ namespace Tests.ScenarioPages
             TestData.Add(TPSContext.TPSdata.Scenario_Asset, ("AssetID", assetID), ("ScenarioID", scenarioID), ("StockSymbolCode", "ACME"), ("Quantity", 1.0), ("Price", 10.0));
             var page = new ctlAssetDetails();
             page.BindData();
-            // As on the program's UI thread, the progress dialog's awaits resume through its message loop.
-            System.Threading.SynchronizationContext.SetSynchronizationContext(new System.Windows.Forms.WindowsFormsSynchronizationContext());
+            // As on the program's UI thread, the progress dialog's awaits resume through this thread's message loop
+            // (Mono's own WindowsFormsSynchronizationContext posts to the thread that first made one).
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new ThisThreadContext());
             int waited = 0;
             using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
             {
@@ -243,6 +244,13 @@ namespace Tests.ScenarioPages
                 Assert.Single(MessageBoxes.Closed(() => Click(page, "btnUpdateStockPrices_Click")));
                 Assert.Equal(42.5, TPSContext.TPSdata.Scenario_Asset.FindByAssetID(assetID).Price);
             }
+        }
+
+        sealed class ThisThreadContext : System.Threading.SynchronizationContext
+        {
+            readonly System.Windows.Forms.Control control = new System.Windows.Forms.Control();
+            public ThisThreadContext() { control.CreateControl(); }
+            public override void Post(System.Threading.SendOrPostCallback d, object state) => control.BeginInvoke(d, state);
         }
     }
 }
