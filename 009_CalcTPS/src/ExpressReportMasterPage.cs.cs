@@ -71,8 +71,8 @@ namespace CalcTPS
             lblClientPhoneNumber.Text = Indiv1Phone;
             lblScenarioName.Text = ScenarioName;
 
-            // Needs BindData to have run first, since _RCB is only set there.
-            if (!_RCB.ShowPageNumbers)
+            // _RCB is set by BindData only; the contact-notes log is printed without it.
+            if (_RCB != null && !_RCB.ShowPageNumbers)
             {
                 lblPageCaption.Visible = false;
                 xrPageInfo1.Visible = false;

@@ -1,0 +1,282 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.Common;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+using TPS;
+using Tests.ScenarioPages;
+using Xunit;
+
+namespace Tests.Clients
+{
+    /// <summary>
+    /// The main window on a new database from the template, opened once for the class (the
+    /// licence is refused, so the tests start behind it at the handlers the menus call).
+    /// </summary>
+    public sealed class MainWindow : IDisposable
+    {
+        readonly PageDatabase database = new PageDatabase();
+        public readonly xfrmNewMain Form;
+
+        public MainWindow()
+        {
+            TPS.UI_Utilities.ReportSupport.ReadReportDataSet();
+            Form = new xfrmNewMain();
+            MessageBoxes.Closed(Form.Show);
+        }
+
+        public void Dispose()
+        {
+            Form.Dispose();
+            database.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// The client jobs of the main window: list, create, open and edit, copy, delete, and the
+    /// advisors, contact types and notes of an open client.
+    /// </summary>
+    [Collection("TPSContext")]
+    public class ClientTests : IClassFixture<MainWindow>
+    {
+        const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+        readonly xfrmNewMain main;
+
+        public ClientTests(MainWindow window)
+        {
+            main = window.Form;
+        }
+
+        static object Field(object owner, string name) => owner.GetType().GetField(name, Private).GetValue(owner);
+
+        static void Click(object owner, string handler) =>
+            owner.GetType().GetMethod(handler, Private).Invoke(owner, new object[] { null, null });
+
+        ctlClientList List => (ctlClientList)Field(main, "ClientListControl");
+
+        static object Scalar(string sql)
+        {
+            using (DbDataReader reader = TPS.UI_Utilities.Reader(sql))
+                return reader.Read() ? reader.GetValue(0) : null;
+        }
+
+        static int Count(string sql) => Convert.ToInt32(Scalar(sql));
+
+        /// <summary>
+        /// Runs an action while a timer answers the dialogs it opens: each message box is pressed
+        /// OK or Yes (its text kept), any other modal form is given to answer once, after the tick (a
+        /// message box the answer raises is then pressed by the next tick).
+        /// </summary>
+        static List<string> Answering(Action action, Action<Form> answer = null)
+        {
+            var texts = new List<string>();
+            var answered = new HashSet<Form>();
+            Type box = typeof(Form).Assembly.GetType("System.Windows.Forms.MessageBox+MessageBoxForm");
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms)
+                        if (open.GetType() == box) { texts.Add((string)Field(open, "msgbox_text")); Press(open); return; }
+                    foreach (Form open in Application.OpenForms)
+                        if (open.Modal && answer != null && answered.Add(open)) { open.BeginInvoke(answer, open); return; }
+                };
+                timer.Start();
+                action();
+            }
+            return texts;
+        }
+
+        /// <summary>Presses a message box's OK or Yes button.</summary>
+        static void Press(Form box)
+        {
+            foreach (Control control in box.Controls)
+                if (control is Button button && (button.Text == "OK" || button.Text == "Yes"))
+                {
+                    button.PerformClick();
+                    return;
+                }
+        }
+
+        /// <summary>Focuses the client's row of the list, as a click on it does.</summary>
+        void Select(string clientID)
+        {
+            GridView view = (GridView)Field(List, "gvClientList");
+            view.FocusedRowHandle = view.LocateByValue(0, view.Columns.ColumnByFieldName("ClientID"), clientID);
+            Assert.Equal(clientID, List.GetGridSelectedClientID());
+        }
+
+        /// <summary>A client made through the list's create handler, without dialogs.</summary>
+        string NewClient()
+        {
+            var settings = TPS.Properties.Settings.Default;
+            bool dialog = settings.Client_ShowCreateContactDialog, wizard = settings.Client_UseWizardToCreateContact;
+            settings.Client_ShowCreateContactDialog = settings.Client_UseWizardToCreateContact = false;
+            Answering(() => List.ClientCreate(null, EventArgs.Empty));
+            settings.Client_ShowCreateContactDialog = dialog;
+            settings.Client_UseWizardToCreateContact = wizard;
+            // The new client is opened.
+            string clientID = Client.ClientID;
+            Click(main, "bbiShowClientListMenu_ItemClick");
+            return clientID;
+        }
+
+        [Fact]
+        public void ClientListShowsTheDatabasesClients()
+        {
+            string clientID = Client.CreateClient();
+            Click(main, "bbiShowClientListMenu_ItemClick");
+            Assert.Same(List, Field(main, "CurrentControl"));
+            var rows = (DataTable)((DevExpress.XtraGrid.GridControl)Field(List, "gridClients")).DataSource;
+            Assert.Equal(Count("SELECT COUNT(*) FROM ClientList WHERE ClientID NOT LIKE 'DEFAULTO%'"), rows.Rows.Count);
+            Assert.Single(rows.Select("ClientID='" + clientID + "'"));
+            Assert.NotEqual("", Client.ClientID);
+        }
+
+        [Fact]
+        public void ClientIsCreatedDirectlyThroughTheDialogAndThroughTheWizard()
+        {
+            int clients = Count("SELECT COUNT(*) FROM ClientList");
+            var settings = TPS.Properties.Settings.Default;
+            bool showDialog = settings.Client_ShowCreateContactDialog, useWizard = settings.Client_UseWizardToCreateContact;
+            try
+            {
+                foreach (var (dialog, wizard) in new[] { (false, false), (true, false), (false, true) })
+                {
+                    settings.Client_ShowCreateContactDialog = dialog;
+                    settings.Client_UseWizardToCreateContact = wizard;
+                    var messages = Answering(() => Click(main, "bbiNewClient_ItemClick"), form =>
+                    {
+                        if (form is TPS.Dialogs.frmQuickEntryWizard)
+                        {
+                            // Without a window manager the wizard is never activated; raised here as activation raises it.
+                            Click(form, "frmEntryWizard_Activated");
+                            ((Control)Field(Field(form, "PersonalInfoControl"), "txtIndiv1FirstName")).Text = "Wendy";
+                            Click(form, "btnFinish_Click");
+                        }
+                        else form.DialogResult = DialogResult.OK;
+                    });
+                    Assert.Contains("Client created successfully.", messages);
+                    Assert.Equal(++clients, Count("SELECT COUNT(*) FROM ClientList"));
+                    // The new client opens with a scenario of its own.
+                    Assert.Same(Field(main, "ClientControl"), Field(main, "CurrentControl"));
+                    Assert.Equal(1, Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + Client.ClientID + "'"));
+                    if (wizard) Assert.Equal("Wendy", Client.Indiv1FirstName);
+                }
+            }
+            finally
+            {
+                settings.Client_ShowCreateContactDialog = showDialog;
+                settings.Client_UseWizardToCreateContact = useWizard;
+                Click(main, "bbiShowClientListMenu_ItemClick");
+            }
+        }
+
+        [Fact]
+        public void OpenedClientsEditIsSavedAndReadBack()
+        {
+            string clientID = NewClient();
+            Select(clientID);
+            Click(main, "bbiOpenClient_ItemClick");
+            object page = Field(main, "ClientControl");
+            Assert.Same(page, Field(main, "CurrentControl"));
+            ((Control)Field(page, "txtIndiv1FirstName")).Text = "Edna";
+            // Back to the list: the page saves the client first.
+            Click(main, "bbiShowClientListMenu_ItemClick");
+            Assert.Equal("Edna", Scalar("SELECT I.FirstName FROM ClientList C INNER JOIN Client_Individual I ON I.IndividualID = C.Individual1ID WHERE C.ClientID='" + clientID + "'"));
+            Assert.True(Client.LoadClient(clientID));
+            Assert.Equal("Edna", Client.Indiv1FirstName);
+        }
+
+        [Fact]
+        public void CopiedClientHasItsOwnCopyOfTheScenarios()
+        {
+            string clientID = NewClient();
+            Select(clientID);
+            int clients = Count("SELECT COUNT(*) FROM ClientList");
+            var messages = Answering(() => Click(main, "bbiCopyClient_ItemClick"));
+            Assert.Contains("Client Copied Successfully", messages);
+            Assert.Equal(clients + 1, Count("SELECT COUNT(*) FROM ClientList"));
+            string copy = Client.ClientID;
+            Assert.NotEqual(clientID, copy);
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + copy + "'"));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + clientID + "'"));
+            Click(main, "bbiShowClientListMenu_ItemClick");
+        }
+
+        [Fact]
+        public void DeletedClientLeavesNoScenarios()
+        {
+            NewClient();
+            string clientID = NewClient();
+            Select(clientID);
+            Client.ClientID = "";
+            var messages = Answering(() => Click(main, "bbiDeleteClient_ItemClick"));
+            Assert.Contains(messages, m => m.StartsWith("Are you sure you want to delete the client"));
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM ClientList WHERE ClientID='" + clientID + "'"));
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + clientID + "'"));
+        }
+
+        [Fact]
+        public void OpenClientKeepsAdvisorsContactTypesAndNotesAndPrintsTheLog()
+        {
+            string clientID = NewClient();
+            Select(clientID);
+            Click(main, "bbiOpenClient_ItemClick");
+            object page = Field(main, "ClientControl");
+
+            Click(page, "btnAddAdvisor_Click");
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM Client_SubContact WHERE ClientID='" + clientID + "'"));
+
+            Answering(() => Click(page, "btnAddChangeAdvisorTypes_Click"), form =>
+            {
+                ((Control)Field(form, "txtAdvisorType")).Text = "Accountant";
+                Click(form, "btnAdd_Click");
+                Click(form, "btnOK_Click");
+            });
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM Advisor_SubContactType WHERE Name='Accountant'"));
+
+            Answering(() => Click(page, "btnAddNote_Click"), form =>
+            {
+                ((Control)Field(form, "txtResponse")).Text = "Called about the IRA.";
+                Click(form, "btnOK_Click");
+            });
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM Client_ClientNote WHERE ClientID='" + clientID + "' AND Note='Called about the IRA.'"));
+
+            Assert.Empty(Answering(() => Click(page, "btnViewLog_Load")));
+            TPS.Dialogs.frmReportViewer viewer = null;
+            foreach (Form open in Application.OpenForms)
+                viewer = open as TPS.Dialogs.frmReportViewer ?? viewer;
+            Assert.NotEmpty(viewer.Report.Pages);
+            viewer.Close();
+            Click(main, "bbiShowClientListMenu_ItemClick");
+        }
+
+        [Fact]
+        public void ContactTypeWithoutANameOrWithATakenNameIsRefused()
+        {
+            string clientID = NewClient();
+            Select(clientID);
+            Click(main, "bbiOpenClient_ItemClick");
+            Form dialog = null;
+            var messages = Answering(() => Click(Field(main, "ClientControl"), "btnAddChangeAdvisorTypes_Click"), form =>
+            {
+                var name = (Control)Field(form, "txtAdvisorType");
+                name.Text = " ";
+                Click(form, "btnAdd_Click");
+                name.Text = "Lawyer";
+                Click(form, "btnAdd_Click");
+                Click(form, "btnAdd_Click");
+                Click(form, "btnOK_Click");
+                dialog = form;
+            });
+            // The handler leaves the closed dialog undisposed; its finalizer would lay it out again.
+            dialog.Dispose();
+            Assert.Equal(new[] { "Please enter a new advisor type name.", "Please enter a unique advisor type name." }, messages);
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM Advisor_SubContactType WHERE Name='Lawyer'"));
+            Click(main, "bbiShowClientListMenu_ItemClick");
+        }
+    }
+}
