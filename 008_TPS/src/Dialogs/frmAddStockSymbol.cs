@@ -21,13 +21,14 @@ namespace TPS.Dialogs
                 return;
             try
             {
+                DateTime now = DateTime.Now;
                 UI_Utilities.NonQuery("INSERT INTO Ref_StockSymbol (StockSymbolCode, Name, CurrentPrice, LastUpdatedDate) VALUES (@Code, @Name, @Price, @Date)",
-                    "@Code", StockSymbol, "@Name", StockName, "@Price", StockPrice, "@Date", DateTime.Now);
+                    "@Code", StockSymbol, "@Name", StockName, "@Price", StockPrice, "@Date", now);
                 CalcTPS.TPSDataSet.Ref_StockSymbolRow row = TPSContext.TPSdata.Ref_StockSymbol.NewRef_StockSymbolRow();
                 row.StockSymbolCode = StockSymbol;
                 row.Name = StockName;
                 row.CurrentPrice = StockPrice;
-                row.LastUpdatedDate = DateTime.Now;
+                row.LastUpdatedDate = now;
                 TPSContext.TPSdata.Ref_StockSymbol.AddRef_StockSymbolRow(row);
                 TPSContext.TPSdata.Ref_StockSymbol.AcceptChanges();
             }
