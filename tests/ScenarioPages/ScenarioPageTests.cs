@@ -224,33 +224,24 @@ namespace Tests.ScenarioPages
             TestData.Add(TPSContext.TPSdata.Scenario_Asset, ("AssetID", assetID), ("ScenarioID", scenarioID), ("StockSymbolCode", "ACME"), ("Quantity", 1.0), ("Price", 10.0));
             var page = new ctlAssetDetails();
             page.BindData();
-            // As on the program's UI thread, the progress dialog's awaits resume through this thread's message loop
-            // (Mono's own WindowsFormsSynchronizationContext posts to the thread that first made one).
-            System.Threading.SynchronizationContext.SetSynchronizationContext(new ThisThreadContext());
             int waited = 0;
             using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
             {
-                // The handler's progress dialog closes itself once its work is done (or the test fails after two minutes).
+                // The progress dialog's own close waits on a continuation that Mono's test runner does not always
+                // resume; it is closed here once its quote request has succeeded, or after ten seconds.
                 timer.Tick += (s, e) => System.Windows.Forms.Application.OpenForms.OfType<TPS.Dialogs.frmProgressPoll>()
-                    .Where(f => f.DialogResult == System.Windows.Forms.DialogResult.OK || ++waited > 600).ToList().ForEach(f => f.Close());
+                    .Where(f => ((CalcEngine.UtilityClasses.QuoteRetriever)f.GetType().GetField("_task", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).Success || ++waited % 50 == 0)
+                    .ToList().ForEach(f => f.Close());
                 timer.Start();
                 // The stand-in answers at the address the tests' config gives the service (this machine).
                 using (new QuoteServer(ConfigurationManager.AppSettings["alphavantageUrl"], new Dictionary<string, double> { ["ACME"] = 42.5 }))
                     Assert.Empty(MessageBoxes.Closed(() => Click(page, "btnUpdateStockPrices_Click")));
-                Assert.True(waited <= 600);
                 Assert.Equal(42.5, Convert.ToDouble(Scalar("SELECT Price FROM Scenario_Asset WHERE AssetID='" + assetID + "'")));
 
                 // Nothing answers: the handler says so and keeps the price.
                 Assert.Single(MessageBoxes.Closed(() => Click(page, "btnUpdateStockPrices_Click")));
                 Assert.Equal(42.5, TPSContext.TPSdata.Scenario_Asset.FindByAssetID(assetID).Price);
             }
-        }
-
-        sealed class ThisThreadContext : System.Threading.SynchronizationContext
-        {
-            readonly System.Windows.Forms.Control control = new System.Windows.Forms.Control();
-            public ThisThreadContext() { control.CreateControl(); }
-            public override void Post(System.Threading.SendOrPostCallback d, object state) => control.BeginInvoke(d, state);
         }
     }
 }

@@ -94,7 +94,11 @@ namespace TPS.Dialogs
                     "@SecurityQuestion", this.rdcSecurityQuestion.SecurityQuestionType == null ? "" : this.rdcSecurityQuestion.SecurityQuestionType.Name,
                     "@SecurityAnswer", this.txtSecurityAnswer.Text.Trim());
                 // The planner's own company and default client, as for a converted database's planner.
+                // Making it loads the new planner's defaults: those of the signed-in planner are put back.
+                string advisorID = Advisor.DefaultAdvisorID, scenarioID = Scenario.DefaultScenarioID, clientID = Client.DefaultClientID;
                 Advisor.CreateAdvisorDefaultClient(plannerID);
+                if (advisorID != null)
+                    Advisor.LoadAdvisorDefaults(advisorID, scenarioID, clientID);
                 PlannerID = plannerID;
                 PlannerUsername = this.txtUsername.Text.Trim();
                 this.DialogResult = DialogResult.OK;

@@ -397,7 +397,9 @@ namespace DevExpress.XtraEditors
         {
             base.OnEditValueChanged();
             int index = SelectedIndex;
-            if (index != lastIndex) { lastIndex = index; SelectedIndexChanged?.Invoke(this, EventArgs.Empty); Properties.RaiseSelectedIndexChanged(this); }
+            // Raised when an item becomes the selection: the program's handlers read the chosen
+            // item, none of them expects a cleared one.
+            if (index != lastIndex) { lastIndex = index; if (index < 0) return; SelectedIndexChanged?.Invoke(this, EventArgs.Empty); Properties.RaiseSelectedIndexChanged(this); }
         }
         protected override object ParseEditValue(string text)
         {

@@ -1,0 +1,368 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CalcTPS;
+using TPS;
+using TPS.Dialogs;
+using Xunit;
+
+namespace Tests.DatabaseJobs
+{
+    /// <summary>
+    /// A new database made by the first-run wizard, its first planner (an administrator) signed in,
+    /// and the main window open on it with the licence refused.
+    /// </summary>
+    public class MainWindow : IDisposable
+    {
+        public readonly Tests.Program.NewDatabase Database = new Tests.Program.NewDatabase();
+        public readonly xfrmNewMain Main;
+
+        public MainWindow()
+        {
+            DatabaseJobTests.Answering(() =>
+            {
+                using (var planner = new frmCreatePlanner())
+                {
+                    DatabaseJobTests.Set(planner, "txtUsername", "admin1");
+                    DatabaseJobTests.Set(planner, "txtPassword", "pw1");
+                    DatabaseJobTests.Set(planner, "txtConfirmPassword", "pw1");
+                    DatabaseJobTests.Set(planner, "txtSecurityAnswer", "Oak");
+                    DatabaseJobTests.Click(planner, "btnCreate_Click");
+                }
+                using (var login = new frmApplicationLogin())
+                {
+                    DatabaseJobTests.Set(login, "txtUsername", "admin1");
+                    DatabaseJobTests.Set(login, "txtPassword", "pw1");
+                    DatabaseJobTests.Click(login, "btnLogin_Click");
+                }
+                TPS.UI_Utilities.ReportSupport.ReadReportDataSet();
+            });
+            Main = new xfrmNewMain();
+            DatabaseJobTests.Answering(Main.Show);
+        }
+
+        public void Dispose()
+        {
+            DatabaseJobTests.Answering(Main.Dispose);
+            foreach (string file in Directory.GetFiles(Path.GetTempPath(), "tps-jobs-*").Concat(Directory.GetFiles(Path.GetTempPath(), Path.GetFileName(Database.File) + ".*.bak")))
+                File.Delete(file);
+            Database.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// The database, help and licence jobs of the main window, each started through the handler
+    /// its menu item calls (the licence refusal greys the menus), the dialogs it opens answered
+    /// the way a user would.
+    /// </summary>
+    [Collection("TPSContext")]
+    public class DatabaseJobTests : IClassFixture<MainWindow>
+    {
+        readonly xfrmNewMain main;
+        static readonly string Temp = Path.GetTempPath();
+
+        public DatabaseJobTests(MainWindow window)
+        {
+            main = window.Main;
+        }
+
+        /// <summary>
+        /// File > Open/Change Database: a remote address is registered (an ftp address refused,
+        /// an https one taken), a new database is created from the template and chosen; the
+        /// program reloads onto it with the signed-in planner copied in as its administrator.
+        /// </summary>
+        [Fact]
+        public void NewDatabaseFromTheTemplateIsOpenedWithTheRemoteAddressRegistered()
+        {
+            var settings = TPS.Properties.Settings.Default;
+            string created = NewFile(".vdb4");
+            settings.DatabaseLocationList.Add("https://old.example/tps");
+            settings.Save();
+            var texts = Answering(() => Click(main, "bbiOpenChangeDatabase_ItemClick"),
+                ("frmOpenChangeDatabase", f =>
+                {
+                    foreach (ListViewItem item in ((ListView)Get(f, "lstViewDBLocation")).Items)
+                        item.Selected = item.Text.StartsWith("https:");
+                    Click(f, "btnEditLocation_Click");
+                    Click(f, "btnCreateDatabase_Click");
+                    Click(f, "btnOK_Click");
+                }),
+                ("frmRemoteDatabaseURI", f =>
+                {
+                    var remote = (frmRemoteDatabaseURI)f;
+                    remote.WebAddress = "ftp://127.0.0.1/tps";
+                    Click(f, "btnOK_Click");
+                    remote.WebAddress = "https://127.0.0.1/tps";
+                    Click(f, "btnOK_Click");
+                }),
+                ("DialogForm", FileName(created)));
+            settings.DatabaseLocationList.Remove("https://127.0.0.1/tps");
+            settings.Save();
+
+            Assert.Contains(texts, t => t.StartsWith("Please enter a web address"));
+            Assert.Contains("Database created successfully.", texts);
+            Assert.Equal(created, settings.CurrentDatabase);
+            Assert.Contains(created, settings.DatabaseLocationList.Cast<string>());
+            Assert.Equal(0, Count("SELECT PlannerLevelCode FROM Advisor_Planner WHERE UserName = @U", "@U", "admin1"));
+            Assert.Same(Get(main, "ClientListControl"), Get(main, "CurrentControl"));
+        }
+
+        /// <summary>File > Backup Database, then Exit with the last backup four days old (Yes to the offer, No to closing).</summary>
+        [Fact]
+        public void DatabaseIsBackedUpFromTheMenuAndOnExit()
+        {
+            var settings = TPS.Properties.Settings.Default;
+            string copy = NewFile(".bak"), onExit = NewFile(".bak");
+            var texts = Answering(() => Click(main, "bbiBackupDatabase_ItemClick"),
+                ("frmBackupDatabase", f => { Set(f, "txtBackupFile", copy); Click(f, "btnBackup_Click"); }));
+            Assert.Equal(new FileInfo(settings.CurrentDatabase).Length, new FileInfo(copy).Length);
+            Assert.Equal(DateTime.Today, settings.DatabaseLastBackedUp.Date);
+
+            settings.DatabaseLastBackedUp = DateTime.Now.AddDays(-4);
+            settings.CloseTPSWarning = false;
+            texts.AddRange(Answering(() => Click(main, "bbiExitTPS_ItemClick"),
+                ("DialogForm", FileName(onExit)), ("frmCloseTPS", f => f.DialogResult = DialogResult.No)));
+            Assert.Equal(new FileInfo(settings.CurrentDatabase).Length, new FileInfo(onExit).Length);
+            Assert.Equal(DateTime.Today, settings.DatabaseLastBackedUp.Date);
+            Assert.Contains(texts, t => t.StartsWith("It has been more than 3 days"));
+            Assert.True(main.Visible);
+        }
+
+        /// <summary>
+        /// Tools > Database Administration: a sign-in added, edited, its password reset, the
+        /// administrator defaults opened, the sign-in deleted; then Change Password for myself.
+        /// </summary>
+        [Fact]
+        public void AdministratorManagesSignInsAndChangesOwnPassword()
+        {
+            bool answer;
+            Answering(() => Click(main, "bbiDBAdministration_ItemClick"),
+                ("frmTPSAdministration", f =>
+                {
+                    var admin = (frmTPSAdministration)f;
+                    Assert.True(admin.IsCurrentUserAdmin);
+                    // Each dialog reloads the list: the new sign-in's row is picked again before each button.
+                    Action pick = () => ((DevExpress.XtraGrid.Views.Grid.GridView)Get(f, "gvAdvisors")).FocusedRowHandle =
+                        ((List<frmTPSAdministration.AdvisorSignIn>)((DevExpress.XtraGrid.GridControl)Get(f, "gridAdvisors")).DataSource).FindIndex(r => r.Username == "mlee");
+                    Click(f, "btnAddAdvisor_Click");
+                    pick();
+                    Assert.Equal("mlee", admin.GetGridSelectedAdvisorUsername());
+                    Click(f, "btnEditAdvisor_Click");
+                    pick();
+                    Click(f, "btnChangePassword_Click");
+                    Assert.True(frmApplicationLogin.CheckSignIn("mlee", "Reef-2", out answer));
+                    Assert.Equal(1, Count("SELECT COUNT(*) FROM Advisor_Planner WHERE UserName = @U AND LastName = @L", "@U", "mlee", "@L", "Lee-Park"));
+                    Click(f, "btnChangeDBDefaults_Click");
+                    pick();
+                    Click(f, "btnDeleteAdvisor_Click");
+                    Click(f, "btnOK_Click");
+                }),
+                ("frmCreateNewAdvisorSignin", f =>
+                {
+                    Set(f, "txtUsername", "mlee");
+                    Set(f, "txtPassword", "Reef-1");
+                    Set(f, "txtConfirmPassword", "Reef-1");
+                    Set(f, "txtSecurityAnswer", "Bay");
+                    Click(f, "btnCreate_Click");
+                }),
+                ("frmEditAdvisorSignin", f => { Set(f, "txtLastName", "Lee-Park"); Click(f, "btnSave_Click"); }),
+                ("frmChangeAdvisorPassword", f =>
+                {
+                    Set(f, "txtCurrent", "Reef-1");
+                    Set(f, "txtNew", "Reef-2");
+                    Set(f, "txtConfirm", "Reef-2");
+                    Click(f, "btnOK_Click");
+                }),
+                ("frmSettings", f => { Assert.True(((frmSettings)f).IsAdministrator); f.Close(); }));
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM Advisor_Planner WHERE UserName = @U", "@U", "mlee"));
+
+            Answering(() => Click(main, "btnChangePassword_ItemClick"),
+                ("frmChangeAdvisorPassword", f =>
+                {
+                    Set(f, "txtCurrent", "pw1");
+                    Set(f, "txtNew", "pw2");
+                    Set(f, "txtConfirm", "pw2");
+                    Click(f, "btnOK_Click");
+                }));
+            Assert.True(frmApplicationLogin.CheckSignIn("admin1", "pw2", out answer));
+        }
+
+        /// <summary>The Style menu: the chosen style is marked, applied and saved in the settings.</summary>
+        [Fact]
+        public void ChosenScreenStyleIsKeptInTheSettings()
+        {
+            var link = ((DevExpress.XtraBars.BarSubItem)Get(main, "bsiTheme")).ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>().Last();
+            string skin = link.Item.Tag.ToString();
+            Click(main, "btnStyleChoice_Click", new DevExpress.XtraBars.ItemClickEventArgs(link.Item, link));
+            var saved = (System.Configuration.ApplicationSettingsBase)Activator.CreateInstance(typeof(TPS.Properties.Settings));
+            Assert.Equal(skin, saved["ApplicationSkin"]);
+            Assert.Equal(skin, StaticGlobals.UICustomization.UIstyleChoice);
+            Assert.Equal(87, link.Item.ImageIndex);
+        }
+
+        /// <summary>
+        /// The Help menu: help file, release notes, the printed questionnaires and the web pages
+        /// (no program here opens them: each handler takes its own error path), and the computer
+        /// information.
+        /// </summary>
+        [Fact]
+        public void HelpMenuJobsShowTheirFilesOrTheirErrors()
+        {
+            var pages = new List<string>();
+            string information = null;
+            Action<Form> page = f => { pages.Add(((Control)Get(f, "txtLink")).Text); f.Close(); };
+            var texts = Answering(() =>
+            {
+                foreach (string handler in new[] { "bbiHelpContents_ItemClick", "btnReleaseNotes_ItemClick", "bbBoxStyle_ItemClick", "bbListBox_ItemClick",
+                    "bbiObreNoHomePage_ItemClick", "bbiCustomerSupport_ItemClick", "bbOnlineQuestionnaire_ItemClick", "bbiSystemInfo_ItemClick" })
+                    Click(main, handler);
+            }, ("frmErrorMessage", page), ("frmErrorMessage", page), ("frmErrorMessage", page),
+               ("frmComputerInformation", f => { information = ((Control)Get(f, "txtInformation")).Text; f.Close(); }));
+            Assert.Equal(3, pages.Count(p => p.StartsWith("http://www.planning-vendor.example")));
+            Assert.Contains("Database: " + TPS.Properties.Settings.Default.CurrentDatabase, information);
+            Assert.Equal(new[] { "No word processor on this computer can open a RTF formatted document.",
+                "Unable to create temporary file for questionnaire", "Unable to create temporary file for questionnaire" }, texts);
+        }
+
+        /// <summary>
+        /// Help > Activate Components and Check for Updates go through the refusing licence client:
+        /// activation reports that it cannot be done, the update check cannot reach a server, and
+        /// the menus stay greyed. (The About box itself reads the entry assembly, which the test
+        /// runner's application domain does not have.)
+        /// </summary>
+        [Fact]
+        public void ActivationAndUpdateCheckAreRefusedAndTheMenusStayGreyed()
+        {
+            string refusal = null;
+            var texts = Answering(() =>
+            {
+                Click(main, "bbiActivateComponents_ItemClick");
+                Click(main, "bbiCheckForUpdates_ItemClick");
+            }, ("ActivationRegistrationFormNew", f => { refusal = f.Controls.OfType<Label>().Single().Text; f.Close(); }));
+            Assert.False(string.IsNullOrEmpty(refusal));
+            Assert.Contains(texts, t => t.StartsWith("Unable to connect to the update server"));
+            Assert.True(Greyed(main));
+        }
+
+        /// <summary>
+        /// Help > Send Scenario and Send Activity Log: each writes the zip file it would send, the
+        /// open scenario's client exported with its personal information masked, or the logs picked.
+        /// </summary>
+        [Fact]
+        public void ScenarioAndActivityLogAreWrittenToFilesForSupport()
+        {
+            string clientID = Client.CreateClient();
+            Scenario.CreateScenario(Scenario.DefaultScenarioID);
+            Assert.True(Client.LoadClient(clientID));
+            string scenarioZip = NewFile(".zip"), logZip = NewFile(".zip"), log = NewFile(".log");
+            File.WriteAllText(log, "started");
+            var texts = Answering(() =>
+            {
+                Click(main, "btnSendScenario_ItemClick");
+                Click(main, "btnSendErrorLog_ItemClick");
+            }, ("frmSendClientFile", f => Click(f, "btnCreate_Click")), ("DialogForm", FileName(scenarioZip)),
+               ("frmSendClientFile", f => Click(f, "btnCreate_Click")), ("DialogForm", FileName(logZip)), ("DialogForm", FileName(log)));
+            Assert.Equal(2, texts.Count(t => t.EndsWith("is ready to be sent to support.")));
+            // A zip file keeps its entries' names as they are.
+            Assert.Contains("Scenario.mttps", System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(scenarioZip)));
+            Assert.Contains(Path.GetFileName(log), System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(logZip)));
+        }
+
+        static FieldInfo FieldOf(Type type, string name)
+        {
+            for (; type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (field != null) return field;
+            }
+            throw new MissingFieldException(name);
+        }
+
+        internal static object Get(object o, string name) => FieldOf(o.GetType(), name).GetValue(o);
+
+        internal static void Set(object o, string name, string text) => ((Control)Get(o, name)).Text = text;
+
+        /// <summary>Calls a private click handler (sender null, empty event arguments).</summary>
+        internal static void Click(object o, string handler, EventArgs e = null)
+        {
+            for (Type type = o.GetType(); type != null; type = type.BaseType)
+            {
+                MethodInfo method = type.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+                if (method == null) continue;
+                object args = e ?? (method.GetParameters()[1].ParameterType == typeof(EventArgs) ? EventArgs.Empty : null);
+                try { method.Invoke(o, new object[] { null, args }); }
+                catch (TargetInvocationException ex) { throw ex.InnerException; }
+                return;
+            }
+            throw new MissingMethodException(handler);
+        }
+
+        /// <summary>
+        /// Runs an action; each modal window it opens gets the first answer given for its type
+        /// (run once the window is up). A message box without an answer gets its first button (OK
+        /// or Yes), any other window without one is closed. Returns the message boxes' texts.
+        /// </summary>
+        internal static List<string> Answering(Action action, params (string Window, Action<Form> Answer)[] answers)
+        {
+            var texts = new List<string>();
+            var pending = answers.ToList();
+            var seen = new HashSet<Form>();
+            Exception failure = null;
+            Type box = typeof(Form).Assembly.GetType("System.Windows.Forms.MessageBox+MessageBoxForm");
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
+                    if (top == null) return;
+                    seen.Add(top);
+                    if (top.GetType() == box) texts.Add((string)Get(top, "msgbox_text"));
+                    int i = pending.FindIndex(a => a.Window == top.GetType().Name);
+                    Action<Form> answer = i >= 0 ? pending[i].Answer : top.GetType() == box ? Press(0) : f => f.Close();
+                    if (i >= 0) pending.RemoveAt(i);
+                    // Run from the window's own message loop, so the answer may open further windows.
+                    top.BeginInvoke((Action)(() =>
+                    {
+                        try
+                        {
+                            answer(top);
+                            // An answer that leaves its window open would leave the run waiting.
+                            if (top.Visible && top.DialogResult == DialogResult.None)
+                                throw new Exception(top.GetType().Name + " stayed open: " + string.Join(" ", top.Controls.Cast<Control>().Select(c => c.Text)));
+                        }
+                        catch (Exception ex) { failure = failure ?? ex; top.Close(); }
+                    }));
+                };
+                timer.Start();
+                action();
+            }
+            if (failure != null) throw new Exception("A dialog's answer failed", failure);
+            Assert.Empty(pending.Select(p => p.Window));
+            return texts;
+        }
+
+        /// <summary>Presses a message box's button by its place (0 = OK or Yes).</summary>
+        static Action<Form> Press(int button) => f => ((Button[])Get(f, "buttons"))[button].PerformClick();
+
+        /// <summary>Types a file name into Mono's file dialog and presses Open/Save.</summary>
+        static Action<Form> FileName(string path) => f =>
+        {
+            object dialog = Get(f, "owner");
+            ((Control)Get(dialog, "fileNameComboBox")).Text = path;
+            Click(dialog, "OnClickOpenSaveButton");
+        };
+
+        static string NewFile(string extension) => Path.Combine(Temp, "tps-jobs-" + Guid.NewGuid().ToString("N") + extension);
+
+        static int Count(string sql, params object[] parameters)
+        {
+            using (var reader = UI_Utilities.Reader(sql, parameters))
+                return reader.Read() ? Convert.ToInt32(reader[0]) : -1;
+        }
+
+        static bool Greyed(object main) => !((DevExpress.XtraBars.BarItem)Get(main, "barSubItemFile")).Enabled;
+    }
+}

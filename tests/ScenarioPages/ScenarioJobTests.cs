@@ -1,0 +1,237 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Common;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using TPS;
+using Xunit;
+
+namespace Tests.ScenarioPages
+{
+    /// <summary>
+    /// The template database with one client, and the main window opened over it (the licence is
+    /// refused, so the jobs are started behind that check through the handlers its menus call).
+    /// </summary>
+    public sealed class MainWindowDatabase : IDisposable
+    {
+        readonly PageDatabase database = new PageDatabase();
+        public readonly xfrmNewMain Main;
+        public readonly string ClientID;
+
+        public MainWindowDatabase()
+        {
+            Client.ClientModified = false;
+            ClientID = Client.CreateClient();
+            TPS.UI_Utilities.ReportSupport.ReadReportDataSet();
+            Main = new xfrmNewMain();
+            MessageBoxes.Closed(Main.Show);
+        }
+
+        public void Dispose()
+        {
+            Main.Dispose();
+            database.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// The scenario jobs from the main window: the scenario menu's create, open, copy and delete,
+    /// Next/Prev through the scenario container's pages, and the dialogs those pages open.
+    /// </summary>
+    [Collection("TPSContext")]
+    public class ScenarioJobTests : IClassFixture<MainWindowDatabase>
+    {
+        readonly xfrmNewMain main;
+        readonly string clientID;
+
+        public ScenarioJobTests(MainWindowDatabase fixture)
+        {
+            main = fixture.Main;
+            clientID = fixture.ClientID;
+        }
+
+        static object Field(object owner, string name) =>
+            owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+
+        // The handler a menu item or button calls, as it raises it.
+        static void Call(object owner, string handler, object args) =>
+            owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, new[] { owner, args });
+
+        static void Menu(xfrmNewMain main, string handler) => Call(main, handler, new DevExpress.XtraBars.ItemClickEventArgs(null, null));
+
+        static object Scalar(string sql)
+        {
+            using (DbDataReader reader = TPS.UI_Utilities.Reader(sql))
+                return reader.Read() ? reader.GetValue(0) : null;
+        }
+
+        long Scenarios() => Convert.ToInt64(Scalar("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + clientID + "'"));
+
+        // A scenario of the fixture's client, opened from the main window's scenario menu.
+        string OpenNewScenario()
+        {
+            string scenarioID = Scenario.CreateScenario(Scenario.DefaultScenarioID);
+            main.LoadScenarioList();
+            OpenFromMenu(scenarioID);
+            return scenarioID;
+        }
+
+        void OpenFromMenu(string scenarioID)
+        {
+            var menu = (DevExpress.XtraBars.BarSubItem)Field(main, "bOpenScenario");
+            var link = menu.ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>().First(l => (string)l.Item.Tag == scenarioID);
+            Assert.Empty(MessageBoxes.Closed(() => Call(main, "OpenScenarioFromClientList", new DevExpress.XtraBars.ItemClickEventArgs(link.Item, link))));
+        }
+
+        // Next/Prev of the main window (back to Assumptions, then on) until the container shows the page of type T.
+        T Page<T>() where T : ctlBaseControl
+        {
+            var container = (ctlScenarioContainer)Field(main, "ScenarioInput");
+            for (int i = 0; i < 20 && container.NavigationIndex > 1; i++) Menu(main, "bbiNavPrev_ItemClick");
+            for (int i = 0; i < 20 && !(Field(container, "CurrentControl") is T); i++) Menu(main, "bbiNavNext_ItemClick");
+            return (T)Field(container, "CurrentControl");
+        }
+
+        // Leaves the page as the user does (the container saves it), and back.
+        void Leave() { Menu(main, "bbiNavNext_ItemClick"); Menu(main, "bbiNavPrev_ItemClick"); }
+
+        /// <summary>Runs an action that shows a dialog of type T modally, and acts on the dialog once it is up.</summary>
+        static void WithDialog<T>(Action<T> onShown, Action action) where T : Form
+        {
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal);
+                    if (dialog == null || !dialog.Visible) return;
+                    timer.Stop();
+                    onShown(dialog);
+                };
+                timer.Start();
+                action();
+            }
+        }
+
+        [Fact]
+        public void ScenarioMenuCreatesOpensCopiesAndDeletesAScenario()
+        {
+            TPS.Properties.Settings.Default.Scenario_ShowCreateScenarioDialog = false;
+            TPS.Properties.Settings.Default.Scenario_UseWizardToCreateScenario = false;
+            long before = Scenarios();
+            Assert.Contains("Scenario Created Successfully.", MessageBoxes.Closed(() => Menu(main, "bbiNewScenario_ItemClick")));
+            Assert.Equal(before + 1, Scenarios());
+            string created = Scenario.ScenarioID;
+            Assert.Same(Field(main, "ScenarioInput"), Field(main, "CurrentControl"));
+
+            Assert.Contains("Scenario Copied Successfully.", MessageBoxes.Closed(() => Menu(main, "bbiCopyScenario_ItemClick")));
+            Assert.Equal(before + 2, Scenarios());
+            string copy = Scenario.ScenarioID;
+            Assert.NotEqual(created, copy);
+
+            OpenFromMenu(created);
+            Assert.Equal(created, Scenario.ScenarioID);
+            // Next walks every page of the open scenario to the last one.
+            Assert.IsType<ctlMonteCarlo>(Page<ctlMonteCarlo>());
+
+            // The confirmation is answered with OK.
+            WithDialog<Form>(box => box.DialogResult = DialogResult.OK, () => Menu(main, "btnDeleteScenario_ItemClick"));
+            Assert.Equal(before + 1, Scenarios());
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM ScenarioList WHERE ScenarioID='" + created + "'")));
+            Assert.Same(Field(main, "ClientControl"), Field(main, "CurrentControl"));
+        }
+
+        [Fact]
+        public void LiabilitiesPageAddsTheFirstLiabilityOfAScenario()
+        {
+            string scenarioID = OpenNewScenario();
+            var page = Page<ctlLiabilities>();
+            Call(page, "btnAddLiability_Click", EventArgs.Empty);
+            ((fcTextEdit)Field(page, "txtName")).Text = "Car loan";
+            ((fcNumericEdit)Field(page, "txtCurrentBalance")).DataValueAsDouble = 12000;
+            Leave();
+
+            Assert.Equal(12000.0, Convert.ToDouble(Scalar("SELECT CurrentBalance FROM Scenario_Liability WHERE Name='Car loan' AND ScenarioID='" + scenarioID + "'")));
+        }
+
+        /// <summary>A dependent takes the college cost estimator's figure; a ninth dependent is refused.</summary>
+        [Fact]
+        public void DependentTakesTheCollegeCostEstimateAndANinthIsRefused()
+        {
+            string scenarioID = OpenNewScenario();
+            var page = Page<ctlDependents>();
+            Call(page, "btnAddDependent_Click", EventArgs.Empty);
+            var tabs = (DevExpress.XtraTab.XtraTabControl)Field(page, "tcDependents");
+            var dependent = (ctlDependent)tabs.TabPages[1].Controls[0];
+            WithDialog<TPS.Dialogs.frmCollegeCostEstimator>(estimator =>
+            {
+                // One school in the estimator's list (the program ships none): in-state tuition plus housing.
+                var schools = (CollegeCostDataSet)((BindingSource)Field(estimator, "bsCollegeData")).DataSource;
+                schools.School.Rows.Add(1, "State College", "CA", "Davis", 14000.0, 44000.0, "16000", "");
+                ((RadioButton)Field(estimator, "rbInStateTuition")).Checked = true;
+                ((fcCheckBox)Field(estimator, "chkAddHousingCosts")).Checked = true;
+                var grid = (DevExpress.XtraGrid.Views.Grid.GridView)Field(estimator, "gvSchools");
+                grid.FocusedRowHandle = 0;
+                Call(estimator, "EstimateOptionChanged", EventArgs.Empty);
+                estimator.DialogResult = DialogResult.OK;
+            }, () => Call(dependent, "btnCollegeCostEstimator_Click", EventArgs.Empty));
+            Leave();
+            Assert.Equal(30000.0, Convert.ToDouble(Scalar("SELECT AnnualCollegeCost FROM Scenario_Dependent WHERE ScenarioID='" + scenarioID + "'")));
+
+            page = Page<ctlDependents>();
+            List<string> messages = null;
+            for (int i = 0; i < 8; i++)
+                messages = MessageBoxes.Closed(() => Call(page, "btnAddDependent_Click", EventArgs.Empty));
+            Assert.Equal(new[] { "TPS is limited to 8 dependents." }, messages);
+            Assert.Equal(8L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Scenario_Dependent WHERE ScenarioID='" + scenarioID + "'")));
+        }
+
+        [Fact]
+        public void RiskQuestionnaireSetsTheScenarioRiskLevel()
+        {
+            string scenarioID = OpenNewScenario();
+            var page = Page<ctlAssetInfo>();
+            WithDialog<TPS.Dialogs.frmRiskTest>(test =>
+            {
+                // Two answers of +15 each: a score of 130, the highest level.
+                ((CheckBox)Field(test, "_check6")).Checked = true;
+                ((CheckBox)Field(test, "_check10")).Checked = true;
+                Call(test, "btnClose_Click", EventArgs.Empty);
+            }, () => Call(page, "btnRiskTest_Click", EventArgs.Empty));
+            Leave();
+
+            Assert.Equal(5L, Convert.ToInt64(Scalar("SELECT RiskCode FROM Scenario_RiskList WHERE ScenarioID='" + scenarioID + "'")));
+        }
+
+        [Fact]
+        public void QuickEntryWizardStepsThroughItsPagesAndCreatesTheScenario()
+        {
+            TPS.Properties.Settings.Default.Scenario_ShowCreateScenarioDialog = false;
+            TPS.Properties.Settings.Default.Scenario_UseWizardToCreateScenario = true;
+            try
+            {
+                long before = Scenarios();
+                string step = null;
+                List<string> messages = null;
+                WithDialog<TPS.Dialogs.frmQuickEntryWizard>(wizard =>
+                {
+                    // The window system's activation, which xvfb (no window manager) does not send.
+                    Call(wizard, "frmEntryWizard_Activated", EventArgs.Empty);
+                    ((fcNumericEdit)Field(Field(wizard, "PersonalAssetsControl"), "txtVehicles")).DataValueAsDouble = 25000;
+                    for (int page = 1; page < 13; page++) wizard.btnNavNext_Click(wizard, EventArgs.Empty);
+                    step = ((Control)Field(wizard, "lblStepNumber")).Text;
+                    Call(wizard, "btnFinish_Click", EventArgs.Empty);
+                    // Should Finish refuse, the wizard is let go so the run does not wait on it.
+                    if (wizard.Visible) { wizard.GetType().GetField("bAuthorizeFormClose", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(wizard, true); wizard.Close(); }
+                }, () => messages = MessageBoxes.Closed(() => Menu(main, "bbiNewScenario_ItemClick")));
+
+                Assert.Equal("Step 13 of 13", step);
+                Assert.Contains("Scenario Created Successfully.", messages);
+                Assert.Equal(before + 1, Scenarios());
+                Assert.Same(Field(main, "ScenarioInput"), Field(main, "CurrentControl"));
+                Assert.Equal(25000.0, Convert.ToDouble(Scalar("SELECT SUM(Price * Quantity) FROM Scenario_Asset WHERE ScenarioID='" + Scenario.ScenarioID + "'")));
+            }
+            finally { TPS.Properties.Settings.Default.Scenario_UseWizardToCreateScenario = false; }
+        }
+    }
+}
