@@ -59,6 +59,13 @@ namespace Tests
             return data;
         }
 
+        /// <summary>The first column of the first row a query gives in the program's database, or null.</summary>
+        public static object Scalar(string sql)
+        {
+            using (System.Data.Common.DbDataReader reader = TPS.UI_Utilities.Reader(sql))
+                return reader.Read() ? reader.GetValue(0) : null;
+        }
+
         /// <summary>
         /// Adds a row with the given values; every other column gets its type's empty value, as the
         /// program's editors store them.

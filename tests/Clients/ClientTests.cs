@@ -56,13 +56,7 @@ namespace Tests.Clients
 
         ctlClientList List => (ctlClientList)Field(main, "ClientListControl");
 
-        static object Scalar(string sql)
-        {
-            using (DbDataReader reader = TPS.UI_Utilities.Reader(sql))
-                return reader.Read() ? reader.GetValue(0) : null;
-        }
-
-        static int Count(string sql) => Convert.ToInt32(Scalar(sql));
+        static int Count(string sql) => Convert.ToInt32(TestData.Scalar(sql));
 
         /// <summary>
         /// Runs an action while a timer answers the dialogs it opens: each message box is pressed
@@ -185,7 +179,7 @@ namespace Tests.Clients
             ((Control)Field(page, "txtIndiv1FirstName")).Text = "Edna";
             // Back to the list: the page saves the client first.
             Click(main, "bbiShowClientListMenu_ItemClick");
-            Assert.Equal("Edna", Scalar("SELECT I.FirstName FROM ClientList C INNER JOIN Client_Individual I ON I.IndividualID = C.Individual1ID WHERE C.ClientID='" + clientID + "'"));
+            Assert.Equal("Edna", TestData.Scalar("SELECT I.FirstName FROM ClientList C INNER JOIN Client_Individual I ON I.IndividualID = C.Individual1ID WHERE C.ClientID='" + clientID + "'"));
             Assert.True(Client.LoadClient(clientID));
             Assert.Equal("Edna", Client.Indiv1FirstName);
         }

@@ -60,13 +60,7 @@ namespace Tests.ScenarioPages
 
         static void Menu(xfrmNewMain main, string handler) => Call(main, handler, new DevExpress.XtraBars.ItemClickEventArgs(null, null));
 
-        static object Scalar(string sql)
-        {
-            using (DbDataReader reader = TPS.UI_Utilities.Reader(sql))
-                return reader.Read() ? reader.GetValue(0) : null;
-        }
-
-        long Scenarios() => Convert.ToInt64(Scalar("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + clientID + "'"));
+        long Scenarios() => Convert.ToInt64(TestData.Scalar("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + clientID + "'"));
 
         // A scenario of the fixture's client, opened from the main window's scenario menu.
         string OpenNewScenario()
@@ -137,7 +131,7 @@ namespace Tests.ScenarioPages
             // The confirmation is answered with OK.
             WithDialog<Form>(box => box.DialogResult = DialogResult.OK, () => Menu(main, "btnDeleteScenario_ItemClick"));
             Assert.Equal(before + 1, Scenarios());
-            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM ScenarioList WHERE ScenarioID='" + created + "'")));
+            Assert.Equal(0L, Convert.ToInt64(TestData.Scalar("SELECT COUNT(*) FROM ScenarioList WHERE ScenarioID='" + created + "'")));
             Assert.Same(Field(main, "ClientControl"), Field(main, "CurrentControl"));
         }
 
@@ -151,7 +145,7 @@ namespace Tests.ScenarioPages
             ((fcNumericEdit)Field(page, "txtCurrentBalance")).DataValueAsDouble = 12000;
             Leave();
 
-            Assert.Equal(12000.0, Convert.ToDouble(Scalar("SELECT CurrentBalance FROM Scenario_Liability WHERE Name='Car loan' AND ScenarioID='" + scenarioID + "'")));
+            Assert.Equal(12000.0, Convert.ToDouble(TestData.Scalar("SELECT CurrentBalance FROM Scenario_Liability WHERE Name='Car loan' AND ScenarioID='" + scenarioID + "'")));
         }
 
         /// <summary>A dependent takes the college cost estimator's figure; a ninth dependent is refused.</summary>
@@ -176,14 +170,14 @@ namespace Tests.ScenarioPages
                 estimator.DialogResult = DialogResult.OK;
             }, () => Call(dependent, "btnCollegeCostEstimator_Click", EventArgs.Empty));
             Leave();
-            Assert.Equal(30000.0, Convert.ToDouble(Scalar("SELECT AnnualCollegeCost FROM Scenario_Dependent WHERE ScenarioID='" + scenarioID + "'")));
+            Assert.Equal(30000.0, Convert.ToDouble(TestData.Scalar("SELECT AnnualCollegeCost FROM Scenario_Dependent WHERE ScenarioID='" + scenarioID + "'")));
 
             page = Page<ctlDependents>();
             List<string> messages = null;
             for (int i = 0; i < 8; i++)
                 messages = MessageBoxes.Closed(() => Call(page, "btnAddDependent_Click", EventArgs.Empty));
             Assert.Equal(new[] { "TPS is limited to 8 dependents." }, messages);
-            Assert.Equal(8L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Scenario_Dependent WHERE ScenarioID='" + scenarioID + "'")));
+            Assert.Equal(8L, Convert.ToInt64(TestData.Scalar("SELECT COUNT(*) FROM Scenario_Dependent WHERE ScenarioID='" + scenarioID + "'")));
         }
 
         [Fact]
@@ -200,7 +194,7 @@ namespace Tests.ScenarioPages
             }, () => Call(page, "btnRiskTest_Click", EventArgs.Empty));
             Leave();
 
-            Assert.Equal(5L, Convert.ToInt64(Scalar("SELECT RiskCode FROM Scenario_RiskList WHERE ScenarioID='" + scenarioID + "'")));
+            Assert.Equal(5L, Convert.ToInt64(TestData.Scalar("SELECT RiskCode FROM Scenario_RiskList WHERE ScenarioID='" + scenarioID + "'")));
         }
 
         [Fact]
@@ -229,7 +223,7 @@ namespace Tests.ScenarioPages
                 Assert.Contains("Scenario Created Successfully.", messages);
                 Assert.Equal(before + 1, Scenarios());
                 Assert.Same(Field(main, "ScenarioInput"), Field(main, "CurrentControl"));
-                Assert.Equal(25000.0, Convert.ToDouble(Scalar("SELECT SUM(Price * Quantity) FROM Scenario_Asset WHERE ScenarioID='" + Scenario.ScenarioID + "'")));
+                Assert.Equal(25000.0, Convert.ToDouble(TestData.Scalar("SELECT SUM(Price * Quantity) FROM Scenario_Asset WHERE ScenarioID='" + Scenario.ScenarioID + "'")));
             }
             finally { TPS.Properties.Settings.Default.Scenario_UseWizardToCreateScenario = false; }
         }

@@ -71,12 +71,6 @@ namespace Tests.ScenarioPages
         static void Click(object page, string handler) =>
             page.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, new object[] { page, EventArgs.Empty });
 
-        static object Scalar(string sql)
-        {
-            using (DbDataReader reader = TPS.UI_Utilities.Reader(sql))
-                return reader.Read() ? reader.GetValue(0) : null;
-        }
-
         [Fact]
         public void MonteCarloPageSavesTheDeviationAndShowsTheRange()
         {
@@ -86,7 +80,7 @@ namespace Tests.ScenarioPages
             deviation.DataValueAsDouble = 0.15;
             page.UpdateClient();
 
-            Assert.Equal(0.15, Convert.ToDouble(Scalar("SELECT StandardDeviationOfPortfolioRate FROM ScenarioList WHERE ScenarioID='" + scenarioID + "'")), 6);
+            Assert.Equal(0.15, Convert.ToDouble(TestData.Scalar("SELECT StandardDeviationOfPortfolioRate FROM ScenarioList WHERE ScenarioID='" + scenarioID + "'")), 6);
             double rate = Field<fcBoxedInfoLabel>(page, "txtMonteCarloRate").DataValueAsDouble;
             Assert.Equal(rate + 0.30, Field<fcBoxedInfoLabel>(page, "txtHighPortfolioRate").DataValueAsDouble, 6);
         }
@@ -105,8 +99,8 @@ namespace Tests.ScenarioPages
 
             Assert.Equal("Early retirement", announced);
 
-            Assert.Equal("Early retirement", Scalar("SELECT ScenarioName FROM ScenarioList WHERE ScenarioID='" + scenarioID + "'"));
-            Assert.Equal(62L, Convert.ToInt64(Scalar("SELECT SI.RetirementAge FROM Scenario_ScenarioIndiv SI JOIN ScenarioList SL ON SI.ScenarioIndivID = SL.Indiv1ScenarioIndivID WHERE SL.ScenarioID='" + scenarioID + "'")));
+            Assert.Equal("Early retirement", TestData.Scalar("SELECT ScenarioName FROM ScenarioList WHERE ScenarioID='" + scenarioID + "'"));
+            Assert.Equal(62L, Convert.ToInt64(TestData.Scalar("SELECT SI.RetirementAge FROM Scenario_ScenarioIndiv SI JOIN ScenarioList SL ON SI.ScenarioIndivID = SL.Indiv1ScenarioIndivID WHERE SL.ScenarioID='" + scenarioID + "'")));
         }
 
         [Fact]
@@ -117,7 +111,7 @@ namespace Tests.ScenarioPages
             Field<fcNumericEdit>(page, "txtIndiv1FinalExpenseAmt").DataValueAsDouble = 15000;
             page.UpdateClient();
 
-            Assert.Equal(15000.0, Convert.ToDouble(Scalar("SELECT SI.FinalExpenseAmt FROM Scenario_ScenarioIndiv SI JOIN ScenarioList SL ON SI.ScenarioIndivID = SL.Indiv1ScenarioIndivID WHERE SL.ScenarioID='" + scenarioID + "'")));
+            Assert.Equal(15000.0, Convert.ToDouble(TestData.Scalar("SELECT SI.FinalExpenseAmt FROM Scenario_ScenarioIndiv SI JOIN ScenarioList SL ON SI.ScenarioIndivID = SL.Indiv1ScenarioIndivID WHERE SL.ScenarioID='" + scenarioID + "'")));
         }
 
         [Fact]
@@ -128,7 +122,7 @@ namespace Tests.ScenarioPages
             Field<fcReferenceDataCombo>(page, "cboStateBefore").SelectTaxState("CA");
             page.UpdateClient();
 
-            Assert.Equal("CA", Scalar("SELECT StateTaxStateCode FROM Scenario_TaxData WHERE ScenarioID='" + scenarioID + "'"));
+            Assert.Equal("CA", TestData.Scalar("SELECT StateTaxStateCode FROM Scenario_TaxData WHERE ScenarioID='" + scenarioID + "'"));
         }
 
         [Fact]
@@ -141,7 +135,7 @@ namespace Tests.ScenarioPages
             Field<fcNumericEdit>(page, "txtAmount").DataValueAsDouble = 20000;
             page.UpdateClient();
 
-            Assert.Equal(20000.0, Convert.ToDouble(Scalar("SELECT Amount FROM Scenario_FinancialGoal WHERE Name='New roof' AND ScenarioID='" + scenarioID + "'")));
+            Assert.Equal(20000.0, Convert.ToDouble(TestData.Scalar("SELECT Amount FROM Scenario_FinancialGoal WHERE Name='New roof' AND ScenarioID='" + scenarioID + "'")));
         }
 
         [Fact]
@@ -154,7 +148,7 @@ namespace Tests.ScenarioPages
             Field<fcNumericEdit>(page, "txtCurrentMonthly").DataValueAsDouble = 800;
             page.UpdateClient();
 
-            Assert.Equal(800.0, Convert.ToDouble(Scalar("SELECT PreRetiredMonthlyAmt FROM Scenario_CashFlowItem WHERE Name='Groceries' AND ScenarioID='" + scenarioID + "'")));
+            Assert.Equal(800.0, Convert.ToDouble(TestData.Scalar("SELECT PreRetiredMonthlyAmt FROM Scenario_CashFlowItem WHERE Name='Groceries' AND ScenarioID='" + scenarioID + "'")));
         }
 
         [Fact]
@@ -165,7 +159,7 @@ namespace Tests.ScenarioPages
             Field<fcCheckBox>(page, "chkIndiv1HasLivingWill").Checked = true;
             page.UpdateClient();
 
-            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT I.HasLivingWill FROM Scenario_EstateCalcIndiv I JOIN Scenario_EstateCalc E ON I.EstateCalcIndivID = E.EsateCalcIndiv1ID WHERE E.ScenarioID='" + scenarioID + "'")));
+            Assert.Equal(1L, Convert.ToInt64(TestData.Scalar("SELECT I.HasLivingWill FROM Scenario_EstateCalcIndiv I JOIN Scenario_EstateCalc E ON I.EstateCalcIndivID = E.EsateCalcIndiv1ID WHERE E.ScenarioID='" + scenarioID + "'")));
         }
 
         [Fact]
@@ -177,8 +171,8 @@ namespace Tests.ScenarioPages
             Field<fcTextEdit>(page, "txtPropertyName").Text = "Duplex";
             page.UpdateClient();
 
-            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Scenario_RealEstate WHERE PropertyName='Duplex' AND ScenarioID='" + scenarioID + "'")));
-            Assert.Equal(2L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Scenario_RealEstateMortgage WHERE ScenarioID='" + scenarioID + "'")));
+            Assert.Equal(1L, Convert.ToInt64(TestData.Scalar("SELECT COUNT(*) FROM Scenario_RealEstate WHERE PropertyName='Duplex' AND ScenarioID='" + scenarioID + "'")));
+            Assert.Equal(2L, Convert.ToInt64(TestData.Scalar("SELECT COUNT(*) FROM Scenario_RealEstateMortgage WHERE ScenarioID='" + scenarioID + "'")));
         }
 
         [Fact]
@@ -190,7 +184,7 @@ namespace Tests.ScenarioPages
             Field<fcTextEdit>(page, "txtCompanyName").Text = "Acme";
             page.UpdateClient();
 
-            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Scenario_EmployeeStockOption WHERE CompanyName='Acme' AND ScenarioID='" + scenarioID + "'")));
+            Assert.Equal(1L, Convert.ToInt64(TestData.Scalar("SELECT COUNT(*) FROM Scenario_EmployeeStockOption WHERE CompanyName='Acme' AND ScenarioID='" + scenarioID + "'")));
         }
 
         [Fact]
@@ -236,7 +230,7 @@ namespace Tests.ScenarioPages
                 // The stand-in answers at the address the tests' config gives the service (this machine).
                 using (new QuoteServer(ConfigurationManager.AppSettings["alphavantageUrl"], new Dictionary<string, double> { ["ACME"] = 42.5 }))
                     Assert.Empty(MessageBoxes.Closed(() => Click(page, "btnUpdateStockPrices_Click")));
-                Assert.Equal(42.5, Convert.ToDouble(Scalar("SELECT Price FROM Scenario_Asset WHERE AssetID='" + assetID + "'")));
+                Assert.Equal(42.5, Convert.ToDouble(TestData.Scalar("SELECT Price FROM Scenario_Asset WHERE AssetID='" + assetID + "'")));
 
                 // Nothing answers: the handler says so and keeps the price.
                 Assert.Single(MessageBoxes.Closed(() => Click(page, "btnUpdateStockPrices_Click")));
