@@ -91,6 +91,62 @@ namespace Tests
 
 namespace Tests
 {
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Reflection;
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// Reaches into a form or page as its own events do: its fields, and the handlers its buttons
+    /// and menus call.
+    /// </summary>
+    internal static class Private
+    {
+        static FieldInfo FieldOf(Type type, string name)
+        {
+            for (; type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (field != null) return field;
+            }
+            throw new MissingFieldException(name);
+        }
+
+        public static object Get(object o, string name) => FieldOf(o.GetType(), name).GetValue(o);
+
+        public static T Get<T>(object o, string name) => (T)Get(o, name);
+
+        public static void Set(object o, string name, string text) => ((Control)Get(o, name)).Text = text;
+
+        /// <summary>Calls a private click handler (sender null, empty event arguments).</summary>
+        public static void Click(object o, string handler, EventArgs e = null)
+        {
+            for (Type type = o.GetType(); type != null; type = type.BaseType)
+            {
+                MethodInfo method = type.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+                if (method == null) continue;
+                object args = e ?? (method.GetParameters()[1].ParameterType == typeof(EventArgs) ? EventArgs.Empty : null);
+                try { method.Invoke(o, new object[] { null, args }); }
+                catch (TargetInvocationException ex) { throw ex.InnerException; }
+                return;
+            }
+            throw new MissingMethodException(handler);
+        }
+
+        /// <summary>Calls a private method with the given arguments (its exception thrown as is).</summary>
+        public static object Call(object o, string method, params object[] args)
+        {
+            for (Type type = o.GetType(); type != null; type = type.BaseType)
+            {
+                MethodInfo found = type.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (found == null) continue;
+                try { return found.Invoke(o, args); }
+                catch (TargetInvocationException ex) { throw ex.InnerException; }
+            }
+            throw new MissingMethodException(method);
+        }
+    }
+
     /// <summary>
     /// The runner has no user: presses OK on each message box that an action shows, keeping their
     /// texts (Mono's message box is a form of its own).
@@ -114,5 +170,60 @@ namespace Tests
             }
             return texts;
         }
+
+        /// <summary>
+        /// Runs an action; each modal window it opens gets the first answer given for its type
+        /// (run once the window is up). A message box without an answer gets its first button (OK
+        /// or Yes), any other window without one is closed. Returns the message boxes' texts.
+        /// </summary>
+        public static List<string> Answering(Action action, params (string Window, Action<Form> Answer)[] answers)
+        {
+            var texts = new List<string>();
+            var pending = answers.ToList();
+            var seen = new HashSet<Form>();
+            Exception failure = null;
+            Type box = typeof(Form).Assembly.GetType("System.Windows.Forms.MessageBox+MessageBoxForm");
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
+                    if (top == null) return;
+                    seen.Add(top);
+                    if (top.GetType() == box) texts.Add((string)Private.Get(top, "msgbox_text"));
+                    int i = pending.FindIndex(a => a.Window == top.GetType().Name);
+                    Action<Form> answer = i >= 0 ? pending[i].Answer : top.GetType() == box ? Press(0) : f => f.Close();
+                    if (i >= 0) pending.RemoveAt(i);
+                    // Run from the window's own message loop, so the answer may open further windows.
+                    top.BeginInvoke((Action)(() =>
+                    {
+                        try
+                        {
+                            answer(top);
+                            // An answer that leaves its window open would leave the run waiting.
+                            if (top.Visible && top.DialogResult == DialogResult.None)
+                                throw new Exception(top.GetType().Name + " stayed open: " + string.Join(" ", top.Controls.Cast<Control>().Select(c => c.Text)));
+                        }
+                        catch (Exception ex) { failure = failure ?? ex; top.Close(); }
+                    }));
+                };
+                timer.Start();
+                action();
+            }
+            if (failure != null) throw new Exception("A dialog's answer failed", failure);
+            Xunit.Assert.Empty(pending.Select(p => p.Window));
+            return texts;
+        }
+
+        /// <summary>Presses a message box's button by its place (0 = OK or Yes).</summary>
+        public static Action<Form> Press(int button) => f => ((Button[])Private.Get(f, "buttons"))[button].PerformClick();
+
+        /// <summary>Types a file name into Mono's file dialog and presses Open/Save.</summary>
+        public static Action<Form> FileName(string path) => f =>
+        {
+            object dialog = Private.Get(f, "owner");
+            ((Control)Private.Get(dialog, "fileNameComboBox")).Text = path;
+            Private.Click(dialog, "OnClickOpenSaveButton");
+        };
     }
 }

@@ -8,6 +8,8 @@ using CalcTPS;
 using TPS;
 using TPS.Dialogs;
 using Xunit;
+using static Tests.MessageBoxes;
+using static Tests.Private;
 
 namespace Tests.DatabaseJobs
 {
@@ -22,31 +24,31 @@ namespace Tests.DatabaseJobs
 
         public MainWindow()
         {
-            DatabaseJobTests.Answering(() =>
+            Answering(() =>
             {
                 using (var planner = new frmCreatePlanner())
                 {
-                    DatabaseJobTests.Set(planner, "txtUsername", "admin1");
-                    DatabaseJobTests.Set(planner, "txtPassword", "pw1");
-                    DatabaseJobTests.Set(planner, "txtConfirmPassword", "pw1");
-                    DatabaseJobTests.Set(planner, "txtSecurityAnswer", "Oak");
-                    DatabaseJobTests.Click(planner, "btnCreate_Click");
+                    Set(planner, "txtUsername", "admin1");
+                    Set(planner, "txtPassword", "pw1");
+                    Set(planner, "txtConfirmPassword", "pw1");
+                    Set(planner, "txtSecurityAnswer", "Oak");
+                    Click(planner, "btnCreate_Click");
                 }
                 using (var login = new frmApplicationLogin())
                 {
-                    DatabaseJobTests.Set(login, "txtUsername", "admin1");
-                    DatabaseJobTests.Set(login, "txtPassword", "pw1");
-                    DatabaseJobTests.Click(login, "btnLogin_Click");
+                    Set(login, "txtUsername", "admin1");
+                    Set(login, "txtPassword", "pw1");
+                    Click(login, "btnLogin_Click");
                 }
                 TPS.UI_Utilities.ReportSupport.ReadReportDataSet();
             });
             Main = new xfrmNewMain();
-            DatabaseJobTests.Answering(Main.Show);
+            Answering(Main.Show);
         }
 
         public void Dispose()
         {
-            DatabaseJobTests.Answering(Main.Dispose);
+            Answering(Main.Dispose);
             foreach (string file in Directory.GetFiles(Path.GetTempPath(), "tps-jobs-*").Concat(Directory.GetFiles(Path.GetTempPath(), Path.GetFileName(Database.File) + ".*.bak")))
                 File.Delete(file);
             Database.Dispose();
@@ -270,90 +272,6 @@ namespace Tests.DatabaseJobs
             Assert.Contains("Scenario.mttps", System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(scenarioZip)));
             Assert.Contains(Path.GetFileName(log), System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(logZip)));
         }
-
-        static FieldInfo FieldOf(Type type, string name)
-        {
-            for (; type != null; type = type.BaseType)
-            {
-                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (field != null) return field;
-            }
-            throw new MissingFieldException(name);
-        }
-
-        internal static object Get(object o, string name) => FieldOf(o.GetType(), name).GetValue(o);
-
-        internal static void Set(object o, string name, string text) => ((Control)Get(o, name)).Text = text;
-
-        /// <summary>Calls a private click handler (sender null, empty event arguments).</summary>
-        internal static void Click(object o, string handler, EventArgs e = null)
-        {
-            for (Type type = o.GetType(); type != null; type = type.BaseType)
-            {
-                MethodInfo method = type.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-                if (method == null) continue;
-                object args = e ?? (method.GetParameters()[1].ParameterType == typeof(EventArgs) ? EventArgs.Empty : null);
-                try { method.Invoke(o, new object[] { null, args }); }
-                catch (TargetInvocationException ex) { throw ex.InnerException; }
-                return;
-            }
-            throw new MissingMethodException(handler);
-        }
-
-        /// <summary>
-        /// Runs an action; each modal window it opens gets the first answer given for its type
-        /// (run once the window is up). A message box without an answer gets its first button (OK
-        /// or Yes), any other window without one is closed. Returns the message boxes' texts.
-        /// </summary>
-        internal static List<string> Answering(Action action, params (string Window, Action<Form> Answer)[] answers)
-        {
-            var texts = new List<string>();
-            var pending = answers.ToList();
-            var seen = new HashSet<Form>();
-            Exception failure = null;
-            Type box = typeof(Form).Assembly.GetType("System.Windows.Forms.MessageBox+MessageBoxForm");
-            using (var timer = new Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
-                    if (top == null) return;
-                    seen.Add(top);
-                    if (top.GetType() == box) texts.Add((string)Get(top, "msgbox_text"));
-                    int i = pending.FindIndex(a => a.Window == top.GetType().Name);
-                    Action<Form> answer = i >= 0 ? pending[i].Answer : top.GetType() == box ? Press(0) : f => f.Close();
-                    if (i >= 0) pending.RemoveAt(i);
-                    // Run from the window's own message loop, so the answer may open further windows.
-                    top.BeginInvoke((Action)(() =>
-                    {
-                        try
-                        {
-                            answer(top);
-                            // An answer that leaves its window open would leave the run waiting.
-                            if (top.Visible && top.DialogResult == DialogResult.None)
-                                throw new Exception(top.GetType().Name + " stayed open: " + string.Join(" ", top.Controls.Cast<Control>().Select(c => c.Text)));
-                        }
-                        catch (Exception ex) { failure = failure ?? ex; top.Close(); }
-                    }));
-                };
-                timer.Start();
-                action();
-            }
-            if (failure != null) throw new Exception("A dialog's answer failed", failure);
-            Assert.Empty(pending.Select(p => p.Window));
-            return texts;
-        }
-
-        /// <summary>Presses a message box's button by its place (0 = OK or Yes).</summary>
-        static Action<Form> Press(int button) => f => ((Button[])Get(f, "buttons"))[button].PerformClick();
-
-        /// <summary>Types a file name into Mono's file dialog and presses Open/Save.</summary>
-        static Action<Form> FileName(string path) => f =>
-        {
-            object dialog = Get(f, "owner");
-            ((Control)Get(dialog, "fileNameComboBox")).Text = path;
-            Click(dialog, "OnClickOpenSaveButton");
-        };
 
         static string NewFile(string extension) => Path.Combine(Temp, "tps-jobs-" + Guid.NewGuid().ToString("N") + extension);
 
