@@ -59,6 +59,19 @@ namespace Tests
             return data;
         }
 
+        /// <summary>
+        /// Copies the template database embedded in CalcSS to the file, as the first-run wizard
+        /// does, and makes it the current database before TPSContext is touched (its load would
+        /// otherwise open the database dialog).
+        /// </summary>
+        public static void TemplateDatabase(string file)
+        {
+            using (System.IO.Stream resource = System.Reflection.Assembly.Load("CalcSS").GetManifestResourceStream("CalcSS.SupportFiles.TPS.vdb4"))
+            using (System.IO.FileStream target = System.IO.File.Create(file))
+                resource.CopyTo(target);
+            TPS.Properties.Settings.Default.CurrentDatabase = file;
+        }
+
         /// <summary>The first column of the first row a query gives in the program's database, or null.</summary>
         public static object Scalar(string sql)
         {

@@ -2,12 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using TPS;
 using Tests.ScenarioPages;
 using Xunit;
+using static Tests.MessageBoxes;
+using static Tests.Private;
 
 namespace Tests.Clients
 {
@@ -41,7 +42,6 @@ namespace Tests.Clients
     [Collection("TPSContext")]
     public class ClientTests : IClassFixture<MainWindow>
     {
-        const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
         readonly xfrmNewMain main;
 
         public ClientTests(MainWindow window)
@@ -49,55 +49,14 @@ namespace Tests.Clients
             main = window.Form;
         }
 
-        static object Field(object owner, string name) => owner.GetType().GetField(name, Private).GetValue(owner);
-
-        static void Click(object owner, string handler) =>
-            owner.GetType().GetMethod(handler, Private).Invoke(owner, new object[] { null, null });
-
-        ctlClientList List => (ctlClientList)Field(main, "ClientListControl");
+        ctlClientList List => (ctlClientList)Get(main, "ClientListControl");
 
         static int Count(string sql) => Convert.ToInt32(TestData.Scalar(sql));
-
-        /// <summary>
-        /// Runs an action while a timer answers the dialogs it opens: each message box is pressed
-        /// OK or Yes (its text kept), any other modal form is given to answer once, after the tick (a
-        /// message box the answer raises is then pressed by the next tick).
-        /// </summary>
-        static List<string> Answering(Action action, Action<Form> answer = null)
-        {
-            var texts = new List<string>();
-            var answered = new HashSet<Form>();
-            Type box = typeof(Form).Assembly.GetType("System.Windows.Forms.MessageBox+MessageBoxForm");
-            using (var timer = new Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form open in Application.OpenForms)
-                        if (open.GetType() == box) { texts.Add((string)Field(open, "msgbox_text")); Press(open); return; }
-                    foreach (Form open in Application.OpenForms)
-                        if (open.Modal && answer != null && answered.Add(open)) { open.BeginInvoke(answer, open); return; }
-                };
-                timer.Start();
-                action();
-            }
-            return texts;
-        }
-
-        /// <summary>Presses a message box's OK or Yes button.</summary>
-        static void Press(Form box)
-        {
-            foreach (Control control in box.Controls)
-                if (control is Button button && (button.Text == "OK" || button.Text == "Yes"))
-                {
-                    button.PerformClick();
-                    return;
-                }
-        }
 
         /// <summary>Focuses the client's row of the list, as a click on it does.</summary>
         void Select(string clientID)
         {
-            GridView view = (GridView)Field(List, "gvClientList");
+            GridView view = (GridView)Get(List, "gvClientList");
             view.FocusedRowHandle = view.LocateByValue(0, view.Columns.ColumnByFieldName("ClientID"), clientID);
             Assert.Equal(clientID, List.GetGridSelectedClientID());
         }
@@ -122,8 +81,8 @@ namespace Tests.Clients
         {
             string clientID = Client.CreateClient();
             Click(main, "bbiShowClientListMenu_ItemClick");
-            Assert.Same(List, Field(main, "CurrentControl"));
-            var rows = (DataTable)((DevExpress.XtraGrid.GridControl)Field(List, "gridClients")).DataSource;
+            Assert.Same(List, Get(main, "CurrentControl"));
+            var rows = (DataTable)((DevExpress.XtraGrid.GridControl)Get(List, "gridClients")).DataSource;
             Assert.Equal(Count("SELECT COUNT(*) FROM ClientList WHERE ClientID NOT LIKE 'DEFAULTO%'"), rows.Rows.Count);
             Assert.Single(rows.Select("ClientID='" + clientID + "'"));
             Assert.NotEqual("", Client.ClientID);
@@ -141,21 +100,18 @@ namespace Tests.Clients
                 {
                     settings.Client_ShowCreateContactDialog = dialog;
                     settings.Client_UseWizardToCreateContact = wizard;
-                    var messages = Answering(() => Click(main, "bbiNewClient_ItemClick"), form =>
-                    {
-                        if (form is TPS.Dialogs.frmQuickEntryWizard)
+                    var messages = Answering(() => Click(main, "bbiNewClient_ItemClick"), dialog ? new[] { ("frmNewClientScenarioDialog", (Action<Form>)(form => form.DialogResult = DialogResult.OK)) }
+                        : wizard ? new[] { ("frmQuickEntryWizard", (Action<Form>)(form =>
                         {
                             // Without a window manager the wizard is never activated; raised here as activation raises it.
                             Click(form, "frmEntryWizard_Activated");
-                            ((Control)Field(Field(form, "PersonalInfoControl"), "txtIndiv1FirstName")).Text = "Wendy";
+                            ((Control)Get(Get(form, "PersonalInfoControl"), "txtIndiv1FirstName")).Text = "Wendy";
                             Click(form, "btnFinish_Click");
-                        }
-                        else form.DialogResult = DialogResult.OK;
-                    });
+                        })) } : new (string, Action<Form>)[0]);
                     Assert.Contains("Client created successfully.", messages);
                     Assert.Equal(++clients, Count("SELECT COUNT(*) FROM ClientList"));
                     // The new client opens with a scenario of its own.
-                    Assert.Same(Field(main, "ClientControl"), Field(main, "CurrentControl"));
+                    Assert.Same(Get(main, "ClientControl"), Get(main, "CurrentControl"));
                     Assert.Equal(1, Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + Client.ClientID + "'"));
                     if (wizard) Assert.Equal("Wendy", Client.Indiv1FirstName);
                 }
@@ -174,9 +130,9 @@ namespace Tests.Clients
             string clientID = NewClient();
             Select(clientID);
             Click(main, "bbiOpenClient_ItemClick");
-            object page = Field(main, "ClientControl");
-            Assert.Same(page, Field(main, "CurrentControl"));
-            ((Control)Field(page, "txtIndiv1FirstName")).Text = "Edna";
+            object page = Get(main, "ClientControl");
+            Assert.Same(page, Get(main, "CurrentControl"));
+            ((Control)Get(page, "txtIndiv1FirstName")).Text = "Edna";
             // Back to the list: the page saves the client first.
             Click(main, "bbiShowClientListMenu_ItemClick");
             Assert.Equal("Edna", TestData.Scalar("SELECT I.FirstName FROM ClientList C INNER JOIN Client_Individual I ON I.IndividualID = C.Individual1ID WHERE C.ClientID='" + clientID + "'"));
@@ -219,24 +175,24 @@ namespace Tests.Clients
             string clientID = NewClient();
             Select(clientID);
             Click(main, "bbiOpenClient_ItemClick");
-            object page = Field(main, "ClientControl");
+            object page = Get(main, "ClientControl");
 
             Click(page, "btnAddAdvisor_Click");
             Assert.Equal(1, Count("SELECT COUNT(*) FROM Client_SubContact WHERE ClientID='" + clientID + "'"));
 
-            Answering(() => Click(page, "btnAddChangeAdvisorTypes_Click"), form =>
+            Answering(() => Click(page, "btnAddChangeAdvisorTypes_Click"), ("frmAddChangeAdvisorType", form =>
             {
-                ((Control)Field(form, "txtAdvisorType")).Text = "Accountant";
+                ((Control)Get(form, "txtAdvisorType")).Text = "Accountant";
                 Click(form, "btnAdd_Click");
                 Click(form, "btnOK_Click");
-            });
+            }));
             Assert.Equal(1, Count("SELECT COUNT(*) FROM Advisor_SubContactType WHERE Name='Accountant'"));
 
-            Answering(() => Click(page, "btnAddNote_Click"), form =>
+            Answering(() => Click(page, "btnAddNote_Click"), ("frmNotesInput", form =>
             {
-                ((Control)Field(form, "txtResponse")).Text = "Called about the IRA.";
+                ((Control)Get(form, "txtResponse")).Text = "Called about the IRA.";
                 Click(form, "btnOK_Click");
-            });
+            }));
             Assert.Equal(1, Count("SELECT COUNT(*) FROM Client_ClientNote WHERE ClientID='" + clientID + "' AND Note='Called about the IRA.'"));
 
             Assert.Empty(Answering(() => Click(page, "btnViewLog_Load")));
@@ -255,9 +211,9 @@ namespace Tests.Clients
             Select(clientID);
             Click(main, "bbiOpenClient_ItemClick");
             Form dialog = null;
-            var messages = Answering(() => Click(Field(main, "ClientControl"), "btnAddChangeAdvisorTypes_Click"), form =>
+            var messages = Answering(() => Click(Get(main, "ClientControl"), "btnAddChangeAdvisorTypes_Click"), ("frmAddChangeAdvisorType", form =>
             {
-                var name = (Control)Field(form, "txtAdvisorType");
+                var name = (Control)Get(form, "txtAdvisorType");
                 name.Text = " ";
                 Click(form, "btnAdd_Click");
                 name.Text = "Lawyer";
@@ -265,7 +221,7 @@ namespace Tests.Clients
                 Click(form, "btnAdd_Click");
                 Click(form, "btnOK_Click");
                 dialog = form;
-            });
+            }));
             // The handler leaves the closed dialog undisposed; its finalizer would lay it out again.
             dialog.Dispose();
             Assert.Equal(new[] { "Please enter a new advisor type name.", "Please enter a unique advisor type name." }, messages);

@@ -20,10 +20,7 @@ namespace Tests.Database
 
         public TemplateDatabaseTests()
         {
-            using (Stream resource = Assembly.Load("CalcSS").GetManifestResourceStream("CalcSS.SupportFiles.TPS.vdb4"))
-            using (FileStream target = File.Create(file))
-                resource.CopyTo(target);
-            TPS.Properties.Settings.Default.CurrentDatabase = file;
+            TestData.TemplateDatabase(file);
         }
 
         public void Dispose() => File.Delete(file);

@@ -21,10 +21,7 @@ namespace Tests.DevExpressWin
 
         public DependentPageTests()
         {
-            using (Stream resource = Assembly.Load("CalcSS").GetManifestResourceStream("CalcSS.SupportFiles.TPS.vdb4"))
-            using (FileStream target = File.Create(file))
-                resource.CopyTo(target);
-            TPS.Properties.Settings.Default.CurrentDatabase = file;
+            TestData.TemplateDatabase(file);
         }
 
         public void Dispose()

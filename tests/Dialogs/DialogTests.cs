@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using CalcTPS;
 using CalcEngine;
@@ -11,6 +10,7 @@ using TPS;
 using TPS.Dialogs;
 using Tests.Settings;
 using Xunit;
+using static Tests.Private;
 
 namespace Tests.Dialogs
 {
@@ -26,29 +26,6 @@ namespace Tests.Dialogs
         {
             TPSContext.TPSdata = new TPSDataSet();
             Assert.True(Advisor.LoadAdvisorDefaults("DEFAULTO-84B4-4D04-B874-0B6542E94D9F", "DEFAULTO-A2FF-4EB8-8F08-1492523235EA", "DEFAULTO-709A-4068-A60B-F138315E335D"));
-        }
-
-        static T Get<T>(object form, string name)
-        {
-            for (Type type = form.GetType(); type != null; type = type.BaseType)
-            {
-                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-                if (field != null) return (T)field.GetValue(form);
-            }
-            throw new MissingFieldException(form.GetType().Name, name);
-        }
-
-        static void Set(object form, string name, string text) => Get<Control>(form, name).Text = text;
-
-        static void Click(object form, string handler)
-        {
-            for (Type type = form.GetType(); ; type = type.BaseType)
-            {
-                MethodInfo method = type.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-                if (method == null) continue;
-                method.Invoke(form, new object[] { form, EventArgs.Empty });
-                return;
-            }
         }
 
         [Fact]

@@ -27,10 +27,7 @@ namespace Tests.Imports
         {
             Directory.CreateDirectory(folder);
             string database = Path.Combine(folder, "TPS.vdb4");
-            using (Stream resource = Assembly.Load("CalcSS").GetManifestResourceStream("CalcSS.SupportFiles.TPS.vdb4"))
-            using (FileStream target = File.Create(database))
-                resource.CopyTo(target);
-            TPS.Properties.Settings.Default.CurrentDatabase = database;
+            TestData.TemplateDatabase(database);
             TPSContext.LoadBELLENOContext();
             // The working data set, as the program's start makes it (Program.InitMainForm).
             TPSContext.TPSdata = new global::CalcTPS.TPSDataSet();

@@ -1,10 +1,10 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using TPS.Dialogs;
 using TPS.Properties;
 using Xunit;
+using static Tests.Private;
 
 namespace Tests.Program
 {
@@ -45,12 +45,6 @@ namespace Tests.Program
         {
             this.database = database;
         }
-
-        static void Set(object form, string field, string text) =>
-            ((Control)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Text = text;
-
-        static void Click(object form, string handler) =>
-            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
 
         /// <summary>Fills the planner dialog and presses Create; returns the dialog's result.</summary>
         static DialogResult AddPlanner(string user, string password, string confirmation)
@@ -128,14 +122,11 @@ namespace Tests.Program
             {
                 var messages = MessageBoxes.Closed(main.Show);
                 Assert.Contains(messages, m => m.Contains("license"));
-                object clientList = Field(main, "ClientListControl");
-                Assert.Same(clientList, Field(main, "CurrentControl"));
+                object clientList = Get(main, "ClientListControl");
+                Assert.Same(clientList, Get(main, "CurrentControl"));
                 Assert.True(((Control)clientList).Visible);
-                Assert.False(((DevExpress.XtraBars.BarItem)Field(main, "barSubItemFile")).Enabled);
+                Assert.False(((DevExpress.XtraBars.BarItem)Get(main, "barSubItemFile")).Enabled);
             }
         }
-
-        static object Field(object form, string name) =>
-            form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
     }
 }

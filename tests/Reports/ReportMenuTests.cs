@@ -1,13 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CalcTPS.DataSets;
 using DevExpress.XtraBars;
 using TPS;
 using TPS.Dialogs;
 using Xunit;
+using static Tests.MessageBoxes;
+using static Tests.Private;
 using static Tests.TestData;
 
 namespace Tests.Reports
@@ -36,7 +37,7 @@ namespace Tests.Reports
             TPS.UI_Utilities.ReportSupport.ReadReportDataSet();
             main = new xfrmNewMain();
             MessageBoxes.Closed(main.Show);
-            ((ctlClient)Field(main, "ClientControl")).OpenScenario(scenarioID);
+            ((ctlClient)Get(main, "ClientControl")).OpenScenario(scenarioID);
         }
 
         public void Dispose() => main.Dispose();
@@ -48,34 +49,16 @@ namespace Tests.Reports
             TAM.Scenario_AssetTableAdapter.Update(TPSContext.TPSdata.Scenario_Asset);
         }
 
-        static object Field(object form, string name) =>
-            form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-
-        static void Call(object target, string method, params object[] args) =>
-            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
-
-        T Item<T>(string name) => (T)Field(main, name);
+        T Item<T>(string name) => (T)Get(main, name);
 
         /// <summary>Runs the action, presses OK on its message boxes, then reads and closes each report viewer it opened.</summary>
         static List<string> Viewed(Action action)
         {
             MessageBoxes.Closed(action);
             var viewers = Application.OpenForms.OfType<frmReportViewer>().ToList();
-            var texts = viewers.Select(v => ((Control)Field(v, "txtDocument")).Text).ToList();
+            var texts = viewers.Select(v => ((Control)Get(v, "txtDocument")).Text).ToList();
             viewers.ForEach(v => v.Close());
             return texts;
-        }
-
-        /// <summary>Runs an action that shows a modal dialog, working the dialog from a timer until step returns true.</summary>
-        static void Modal(Action action, Func<bool> step)
-        {
-            bool busy = false, done = false;
-            using (var timer = new Timer { Interval = 200 })
-            {
-                timer.Tick += (s, e) => { if (busy || done) return; busy = true; try { done = step(); } finally { busy = false; } };
-                timer.Start();
-                action();
-            }
         }
 
         /// <summary>The report set chosen in a module's menu, run (spreadsheet view off or on) as its module button runs it.</summary>
@@ -140,9 +123,9 @@ namespace Tests.Reports
         public void SpreadsheetViewShowsTheCalculationWorkbook()
         {
             Assert.Contains(Total, Assert.Single(RunDefault("bsiEM", true)));
-            var viewer = (Control)Field(main, "SpreadsheetViewerControl");
+            var viewer = (Control)Get(main, "SpreadsheetViewerControl");
             Assert.True(viewer.Visible);
-            var workbook = ((SpreadsheetGear.Windows.Forms.WorkbookView)Field(viewer, "WBV")).ActiveWorkbook;
+            var workbook = ((SpreadsheetGear.Windows.Forms.WorkbookView)Get(viewer, "WBV")).ActiveWorkbook;
             Assert.Equal(Scenario.ScenarioName, workbook.Worksheets["ScenarioInput"].Cells["B13"].Text);
         }
 
@@ -151,9 +134,9 @@ namespace Tests.Reports
         public void ReportsPageRunsAPageByItsClassName()
         {
             Call(main, "btnReportsSection_ItemClick", null, null);
-            var page = (Control)Field(main, "ReportsControl");
+            var page = (Control)Get(main, "ReportsControl");
             Assert.True(page.Visible);
-            ((Control)Field(page, "txtAssemblyName")).Text = "r008_ER_NetWorth";
+            ((Control)Get(page, "txtAssemblyName")).Text = "r008_ER_NetWorth";
             Assert.Contains(Total, Assert.Single(Viewed(() => Call(page, "btnTestAssembly_Click", null, EventArgs.Empty))));
         }
 
@@ -161,28 +144,21 @@ namespace Tests.Reports
         [Fact]
         public void CustomTemplateIsMadeChangedAndRun()
         {
-            Form dialog = null;
-            Modal(() => Call(main, "btnCustomizeReports_ItemClick", null, null), () =>
+            Answering(() => Call(main, "btnCustomizeReports_ItemClick", null, null), ("frmReportTemplates", dialog =>
             {
-                dialog = dialog ?? Application.OpenForms.OfType<frmReportTemplates>().FirstOrDefault();
-                if (dialog == null) return false;
-                var editor = Field(dialog, "ctlReportTemplates1");
-                // The name asked for by the New button.
-                Modal(() => Call(editor, "btnNew_Click", null, EventArgs.Empty), () =>
-                {
-                    var ask = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Controls.OfType<TextBox>().Any() && f != dialog && f != main);
-                    if (ask == null) return false;
-                    ask.Controls.OfType<TextBox>().First().Text = "Asset summary";
-                    ask.Controls.OfType<Button>().First(b => b.DialogResult == DialogResult.OK || b.Text == "OK").PerformClick();
-                    return true;
-                });
-                var available = (ListBox)Field(editor, "lstAvailablePages");
+                var editor = Get(dialog, "ctlReportTemplates1");
+                // The name asked for by the New button is answered below.
+                Call(editor, "btnNew_Click", null, EventArgs.Empty);
+                var available = (ListBox)Get(editor, "lstAvailablePages");
                 available.SelectedItem = available.Items.Cast<object>().First(i => i.ToString() == "Asset Detail");
                 Call(editor, "btnAdd_Click", null, EventArgs.Empty);
                 Call(editor, "btnSave_Click", null, EventArgs.Empty);
                 dialog.Close();
-                return true;
-            });
+            }), ("Form", ask =>
+            {
+                ask.Controls.OfType<TextBox>().First().Text = "Asset summary";
+                ask.Controls.OfType<Button>().First(b => b.DialogResult == DialogResult.OK || b.Text == "OK").PerformClick();
+            }));
             BarItem custom = Item<BarSubItem>("mnuEasyMoney").ItemLinks.Select(l => l.Item).Single(i => i.Caption == "Asset summary");
             custom.PerformClick();
             string text = Assert.Single(RunDefault("bsiEM", false));
@@ -198,21 +174,18 @@ namespace Tests.Reports
             string first = Scenario.ScenarioID;
             string second = Scenario.CreateScenario(Scenario.DefaultScenarioID);
             AddAsset(second, "Savings account", 1, 50000);
-            ((ctlClient)Field(main, "ClientControl")).OpenScenario(first);
+            ((ctlClient)Get(main, "ClientControl")).OpenScenario(first);
             var reports = TPS.UI_Utilities.ReportSupport.ReportDataSet;
             string id = Guid.NewGuid().ToString();
             Add(reports.CustomReport, ("id", id), ("Name", "Compare"), ("ReportModuleCode", 1));
             // The GoldenYears "Net Worth Comparison Report" page.
             Add(reports.CustomReportDetail, ("customReportRefId", id), ("reportDetailRefId", "A98198FC-5698-585F-B228-393C4058D485"));
             List<string> texts = null;
-            Modal(() => texts = Viewed(() => Call(main, "GenerateAndShowReport", 1, id, false)), () =>
+            Answering(() => texts = Viewed(() => Call(main, "GenerateAndShowReport", 1, id, false)), ("frmCompareScenarioReport", choose =>
             {
-                var choose = Application.OpenForms.OfType<frmCompareScenarioReport>().FirstOrDefault();
-                if (choose == null) return false;
-                ((DevExpress.XtraEditors.BaseEdit)Field(choose, "leScenarioList")).EditValue = second;
+                ((DevExpress.XtraEditors.BaseEdit)Get(choose, "leScenarioList")).EditValue = second;
                 Call(choose, "btnCompare_Click", null, EventArgs.Empty);
-                return true;
-            });
+            }));
             string text = Assert.Single(texts);
             Assert.Contains(" vs " + StaticGlobals.ScenarioBName, text);
             // This year's asset values of the two scenarios are their assets: $165,500 and $50,000.

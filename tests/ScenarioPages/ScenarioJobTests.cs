@@ -6,6 +6,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using TPS;
 using Xunit;
+using static Tests.MessageBoxes;
+using static Tests.Private;
 
 namespace Tests.ScenarioPages
 {
@@ -51,14 +53,7 @@ namespace Tests.ScenarioPages
             clientID = fixture.ClientID;
         }
 
-        static object Field(object owner, string name) =>
-            owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-
-        // The handler a menu item or button calls, as it raises it.
-        static void Call(object owner, string handler, object args) =>
-            owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, new[] { owner, args });
-
-        static void Menu(xfrmNewMain main, string handler) => Call(main, handler, new DevExpress.XtraBars.ItemClickEventArgs(null, null));
+        static void Menu(xfrmNewMain main, string handler) => Click(main, handler, new DevExpress.XtraBars.ItemClickEventArgs(null, null));
 
         long Scenarios() => Convert.ToInt64(TestData.Scalar("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + clientID + "'"));
 
@@ -73,39 +68,22 @@ namespace Tests.ScenarioPages
 
         void OpenFromMenu(string scenarioID)
         {
-            var menu = (DevExpress.XtraBars.BarSubItem)Field(main, "bOpenScenario");
+            var menu = (DevExpress.XtraBars.BarSubItem)Get(main, "bOpenScenario");
             var link = menu.ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>().First(l => (string)l.Item.Tag == scenarioID);
-            Assert.Empty(MessageBoxes.Closed(() => Call(main, "OpenScenarioFromClientList", new DevExpress.XtraBars.ItemClickEventArgs(link.Item, link))));
+            Assert.Empty(MessageBoxes.Closed(() => Click(main, "OpenScenarioFromClientList", new DevExpress.XtraBars.ItemClickEventArgs(link.Item, link))));
         }
 
         // Next/Prev of the main window (back to Assumptions, then on) until the container shows the page of type T.
         T Page<T>() where T : ctlBaseControl
         {
-            var container = (ctlScenarioContainer)Field(main, "ScenarioInput");
+            var container = (ctlScenarioContainer)Get(main, "ScenarioInput");
             for (int i = 0; i < 20 && container.NavigationIndex > 1; i++) Menu(main, "bbiNavPrev_ItemClick");
-            for (int i = 0; i < 20 && !(Field(container, "CurrentControl") is T); i++) Menu(main, "bbiNavNext_ItemClick");
-            return (T)Field(container, "CurrentControl");
+            for (int i = 0; i < 20 && !(Get(container, "CurrentControl") is T); i++) Menu(main, "bbiNavNext_ItemClick");
+            return (T)Get(container, "CurrentControl");
         }
 
         // Leaves the page as the user does (the container saves it), and back.
         void Leave() { Menu(main, "bbiNavNext_ItemClick"); Menu(main, "bbiNavPrev_ItemClick"); }
-
-        /// <summary>Runs an action that shows a dialog of type T modally, and acts on the dialog once it is up.</summary>
-        static void WithDialog<T>(Action<T> onShown, Action action) where T : Form
-        {
-            using (var timer = new Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal);
-                    if (dialog == null || !dialog.Visible) return;
-                    timer.Stop();
-                    onShown(dialog);
-                };
-                timer.Start();
-                action();
-            }
-        }
 
         [Fact]
         public void ScenarioMenuCreatesOpensCopiesAndDeletesAScenario()
@@ -116,7 +94,7 @@ namespace Tests.ScenarioPages
             Assert.Contains("Scenario Created Successfully.", MessageBoxes.Closed(() => Menu(main, "bbiNewScenario_ItemClick")));
             Assert.Equal(before + 1, Scenarios());
             string created = Scenario.ScenarioID;
-            Assert.Same(Field(main, "ScenarioInput"), Field(main, "CurrentControl"));
+            Assert.Same(Get(main, "ScenarioInput"), Get(main, "CurrentControl"));
 
             Assert.Contains("Scenario Copied Successfully.", MessageBoxes.Closed(() => Menu(main, "bbiCopyScenario_ItemClick")));
             Assert.Equal(before + 2, Scenarios());
@@ -128,11 +106,11 @@ namespace Tests.ScenarioPages
             // Next walks every page of the open scenario to the last one.
             Assert.IsType<ctlMonteCarlo>(Page<ctlMonteCarlo>());
 
-            // The confirmation is answered with OK.
-            WithDialog<Form>(box => box.DialogResult = DialogResult.OK, () => Menu(main, "btnDeleteScenario_ItemClick"));
+            // The confirmation is answered with its first button.
+            Answering(() => Menu(main, "btnDeleteScenario_ItemClick"));
             Assert.Equal(before + 1, Scenarios());
             Assert.Equal(0L, Convert.ToInt64(TestData.Scalar("SELECT COUNT(*) FROM ScenarioList WHERE ScenarioID='" + created + "'")));
-            Assert.Same(Field(main, "ClientControl"), Field(main, "CurrentControl"));
+            Assert.Same(Get(main, "ClientControl"), Get(main, "CurrentControl"));
         }
 
         [Fact]
@@ -140,9 +118,9 @@ namespace Tests.ScenarioPages
         {
             string scenarioID = OpenNewScenario();
             var page = Page<ctlLiabilities>();
-            Call(page, "btnAddLiability_Click", EventArgs.Empty);
-            ((fcTextEdit)Field(page, "txtName")).Text = "Car loan";
-            ((fcNumericEdit)Field(page, "txtCurrentBalance")).DataValueAsDouble = 12000;
+            Click(page, "btnAddLiability_Click");
+            ((fcTextEdit)Get(page, "txtName")).Text = "Car loan";
+            ((fcNumericEdit)Get(page, "txtCurrentBalance")).DataValueAsDouble = 12000;
             Leave();
 
             Assert.Equal(12000.0, Convert.ToDouble(TestData.Scalar("SELECT CurrentBalance FROM Scenario_Liability WHERE Name='Car loan' AND ScenarioID='" + scenarioID + "'")));
@@ -154,28 +132,28 @@ namespace Tests.ScenarioPages
         {
             string scenarioID = OpenNewScenario();
             var page = Page<ctlDependents>();
-            Call(page, "btnAddDependent_Click", EventArgs.Empty);
-            var tabs = (DevExpress.XtraTab.XtraTabControl)Field(page, "tcDependents");
+            Click(page, "btnAddDependent_Click");
+            var tabs = (DevExpress.XtraTab.XtraTabControl)Get(page, "tcDependents");
             var dependent = (ctlDependent)tabs.TabPages[1].Controls[0];
-            WithDialog<TPS.Dialogs.frmCollegeCostEstimator>(estimator =>
+            Answering(() => Click(dependent, "btnCollegeCostEstimator_Click"), ("frmCollegeCostEstimator", estimator =>
             {
                 // One school in the estimator's list (the program ships none): in-state tuition plus housing.
-                var schools = (CollegeCostDataSet)((BindingSource)Field(estimator, "bsCollegeData")).DataSource;
+                var schools = (CollegeCostDataSet)((BindingSource)Get(estimator, "bsCollegeData")).DataSource;
                 schools.School.Rows.Add(1, "State College", "CA", "Davis", 14000.0, 44000.0, "16000", "");
-                ((RadioButton)Field(estimator, "rbInStateTuition")).Checked = true;
-                ((fcCheckBox)Field(estimator, "chkAddHousingCosts")).Checked = true;
-                var grid = (DevExpress.XtraGrid.Views.Grid.GridView)Field(estimator, "gvSchools");
+                ((RadioButton)Get(estimator, "rbInStateTuition")).Checked = true;
+                ((fcCheckBox)Get(estimator, "chkAddHousingCosts")).Checked = true;
+                var grid = (DevExpress.XtraGrid.Views.Grid.GridView)Get(estimator, "gvSchools");
                 grid.FocusedRowHandle = 0;
-                Call(estimator, "EstimateOptionChanged", EventArgs.Empty);
+                Click(estimator, "EstimateOptionChanged");
                 estimator.DialogResult = DialogResult.OK;
-            }, () => Call(dependent, "btnCollegeCostEstimator_Click", EventArgs.Empty));
+            }));
             Leave();
             Assert.Equal(30000.0, Convert.ToDouble(TestData.Scalar("SELECT AnnualCollegeCost FROM Scenario_Dependent WHERE ScenarioID='" + scenarioID + "'")));
 
             page = Page<ctlDependents>();
             List<string> messages = null;
             for (int i = 0; i < 8; i++)
-                messages = MessageBoxes.Closed(() => Call(page, "btnAddDependent_Click", EventArgs.Empty));
+                messages = MessageBoxes.Closed(() => Click(page, "btnAddDependent_Click"));
             Assert.Equal(new[] { "TPS is limited to 8 dependents." }, messages);
             Assert.Equal(8L, Convert.ToInt64(TestData.Scalar("SELECT COUNT(*) FROM Scenario_Dependent WHERE ScenarioID='" + scenarioID + "'")));
         }
@@ -185,13 +163,13 @@ namespace Tests.ScenarioPages
         {
             string scenarioID = OpenNewScenario();
             var page = Page<ctlAssetInfo>();
-            WithDialog<TPS.Dialogs.frmRiskTest>(test =>
+            Answering(() => Click(page, "btnRiskTest_Click"), ("frmRiskTest", test =>
             {
                 // Two answers of +15 each: a score of 130, the highest level.
-                ((CheckBox)Field(test, "_check6")).Checked = true;
-                ((CheckBox)Field(test, "_check10")).Checked = true;
-                Call(test, "btnClose_Click", EventArgs.Empty);
-            }, () => Call(page, "btnRiskTest_Click", EventArgs.Empty));
+                ((CheckBox)Get(test, "_check6")).Checked = true;
+                ((CheckBox)Get(test, "_check10")).Checked = true;
+                Click(test, "btnClose_Click");
+            }));
             Leave();
 
             Assert.Equal(5L, Convert.ToInt64(TestData.Scalar("SELECT RiskCode FROM Scenario_RiskList WHERE ScenarioID='" + scenarioID + "'")));
@@ -206,23 +184,22 @@ namespace Tests.ScenarioPages
             {
                 long before = Scenarios();
                 string step = null;
-                List<string> messages = null;
-                WithDialog<TPS.Dialogs.frmQuickEntryWizard>(wizard =>
+                var messages = Answering(() => Menu(main, "bbiNewScenario_ItemClick"), ("frmQuickEntryWizard", (Action<Form>)(wizard =>
                 {
                     // The window system's activation, which xvfb (no window manager) does not send.
-                    Call(wizard, "frmEntryWizard_Activated", EventArgs.Empty);
-                    ((fcNumericEdit)Field(Field(wizard, "PersonalAssetsControl"), "txtVehicles")).DataValueAsDouble = 25000;
-                    for (int page = 1; page < 13; page++) wizard.btnNavNext_Click(wizard, EventArgs.Empty);
-                    step = ((Control)Field(wizard, "lblStepNumber")).Text;
-                    Call(wizard, "btnFinish_Click", EventArgs.Empty);
+                    Click(wizard, "frmEntryWizard_Activated");
+                    ((fcNumericEdit)Get(Get(wizard, "PersonalAssetsControl"), "txtVehicles")).DataValueAsDouble = 25000;
+                    for (int page = 1; page < 13; page++) ((TPS.Dialogs.frmQuickEntryWizard)wizard).btnNavNext_Click(wizard, EventArgs.Empty);
+                    step = ((Control)Get(wizard, "lblStepNumber")).Text;
+                    Click(wizard, "btnFinish_Click");
                     // Should Finish refuse, the wizard is let go so the run does not wait on it.
                     if (wizard.Visible) { wizard.GetType().GetField("bAuthorizeFormClose", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(wizard, true); wizard.Close(); }
-                }, () => messages = MessageBoxes.Closed(() => Menu(main, "bbiNewScenario_ItemClick")));
+                })));
 
                 Assert.Equal("Step 13 of 13", step);
                 Assert.Contains("Scenario Created Successfully.", messages);
                 Assert.Equal(before + 1, Scenarios());
-                Assert.Same(Field(main, "ScenarioInput"), Field(main, "CurrentControl"));
+                Assert.Same(Get(main, "ScenarioInput"), Get(main, "CurrentControl"));
                 Assert.Equal(25000.0, Convert.ToDouble(TestData.Scalar("SELECT SUM(Price * Quantity) FROM Scenario_Asset WHERE ScenarioID='" + Scenario.ScenarioID + "'")));
             }
             finally { TPS.Properties.Settings.Default.Scenario_UseWizardToCreateScenario = false; }

@@ -8,6 +8,7 @@ using System.Reflection;
 using QuoteService;
 using TPS;
 using Xunit;
+using static Tests.Private;
 
 namespace Tests.ScenarioPages
 {
@@ -24,10 +25,7 @@ namespace Tests.ScenarioPages
         {
             Directory.CreateDirectory(folder);
             string database = Path.Combine(folder, "TPS.vdb4");
-            using (Stream resource = Assembly.Load("CalcSS").GetManifestResourceStream("CalcSS.SupportFiles.TPS.vdb4"))
-            using (FileStream target = File.Create(database))
-                resource.CopyTo(target);
-            TPS.Properties.Settings.Default.CurrentDatabase = database;
+            TestData.TemplateDatabase(database);
             TPSContext.LoadBELLENOContext();
             // As Program's InitMainForm worker does before the main window opens.
             TPSContext.TPSdata = new global::CalcTPS.TPSDataSet();
@@ -64,25 +62,18 @@ namespace Tests.ScenarioPages
             Scenario.LoadScenario(scenarioID);
         }
 
-        static T Field<T>(object page, string name) =>
-            (T)page.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(page);
-
-        // The page's own click handler, as its button raises it.
-        static void Click(object page, string handler) =>
-            page.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, new object[] { page, EventArgs.Empty });
-
         [Fact]
         public void MonteCarloPageSavesTheDeviationAndShowsTheRange()
         {
             var page = new ctlMonteCarlo();
             page.BindData();
-            var deviation = Field<fcNumericEdit>(page, "txtStandardDeviationOfPortfolioRate");
+            var deviation = Get<fcNumericEdit>(page, "txtStandardDeviationOfPortfolioRate");
             deviation.DataValueAsDouble = 0.15;
             page.UpdateClient();
 
             Assert.Equal(0.15, Convert.ToDouble(TestData.Scalar("SELECT StandardDeviationOfPortfolioRate FROM ScenarioList WHERE ScenarioID='" + scenarioID + "'")), 6);
-            double rate = Field<fcBoxedInfoLabel>(page, "txtMonteCarloRate").DataValueAsDouble;
-            Assert.Equal(rate + 0.30, Field<fcBoxedInfoLabel>(page, "txtHighPortfolioRate").DataValueAsDouble, 6);
+            double rate = Get<fcBoxedInfoLabel>(page, "txtMonteCarloRate").DataValueAsDouble;
+            Assert.Equal(rate + 0.30, Get<fcBoxedInfoLabel>(page, "txtHighPortfolioRate").DataValueAsDouble, 6);
         }
 
         [Fact]
@@ -93,8 +84,8 @@ namespace Tests.ScenarioPages
             string announced = null;
             page.BaseControlEvent += (sender, e) => { if (e.ModalDialogStatus == BaseControlEventArgs.BaseControlStatusType.ScenarioNameChange) announced = e.ScenarioName; };
             page.BindData();
-            Field<fcNumericEdit>(page, "txtIndiv1RetireAge").DataValueAsInt = 62;
-            Field<fcTextEdit>(page, "txtScenarioName").Text = "Early retirement";
+            Get<fcNumericEdit>(page, "txtIndiv1RetireAge").DataValueAsInt = 62;
+            Get<fcTextEdit>(page, "txtScenarioName").Text = "Early retirement";
             page.UpdateClient();
 
             Assert.Equal("Early retirement", announced);
@@ -108,7 +99,7 @@ namespace Tests.ScenarioPages
         {
             var page = new ctlSurvivor();
             page.BindData();
-            Field<fcNumericEdit>(page, "txtIndiv1FinalExpenseAmt").DataValueAsDouble = 15000;
+            Get<fcNumericEdit>(page, "txtIndiv1FinalExpenseAmt").DataValueAsDouble = 15000;
             page.UpdateClient();
 
             Assert.Equal(15000.0, Convert.ToDouble(TestData.Scalar("SELECT SI.FinalExpenseAmt FROM Scenario_ScenarioIndiv SI JOIN ScenarioList SL ON SI.ScenarioIndivID = SL.Indiv1ScenarioIndivID WHERE SL.ScenarioID='" + scenarioID + "'")));
@@ -119,7 +110,7 @@ namespace Tests.ScenarioPages
         {
             var page = new ctlIncomeTaxData();
             page.BindData();
-            Field<fcReferenceDataCombo>(page, "cboStateBefore").SelectTaxState("CA");
+            Get<fcReferenceDataCombo>(page, "cboStateBefore").SelectTaxState("CA");
             page.UpdateClient();
 
             Assert.Equal("CA", TestData.Scalar("SELECT StateTaxStateCode FROM Scenario_TaxData WHERE ScenarioID='" + scenarioID + "'"));
@@ -131,8 +122,8 @@ namespace Tests.ScenarioPages
             var page = new ctlFinancialGoals();
             page.BindData();
             Click(page, "btnAddGoal_Click");
-            Field<fcTextEdit>(page, "txtName").Text = "New roof";
-            Field<fcNumericEdit>(page, "txtAmount").DataValueAsDouble = 20000;
+            Get<fcTextEdit>(page, "txtName").Text = "New roof";
+            Get<fcNumericEdit>(page, "txtAmount").DataValueAsDouble = 20000;
             page.UpdateClient();
 
             Assert.Equal(20000.0, Convert.ToDouble(TestData.Scalar("SELECT Amount FROM Scenario_FinancialGoal WHERE Name='New roof' AND ScenarioID='" + scenarioID + "'")));
@@ -144,8 +135,8 @@ namespace Tests.ScenarioPages
             var page = new ctlPersonalExpenses();
             page.BindData();
             Click(page, "btnAddExpense_Click");
-            Field<fcTextEdit>(page, "txtDescription").Text = "Groceries";
-            Field<fcNumericEdit>(page, "txtCurrentMonthly").DataValueAsDouble = 800;
+            Get<fcTextEdit>(page, "txtDescription").Text = "Groceries";
+            Get<fcNumericEdit>(page, "txtCurrentMonthly").DataValueAsDouble = 800;
             page.UpdateClient();
 
             Assert.Equal(800.0, Convert.ToDouble(TestData.Scalar("SELECT PreRetiredMonthlyAmt FROM Scenario_CashFlowItem WHERE Name='Groceries' AND ScenarioID='" + scenarioID + "'")));
@@ -156,7 +147,7 @@ namespace Tests.ScenarioPages
         {
             var page = new ctlEstate();
             page.BindData();
-            Field<fcCheckBox>(page, "chkIndiv1HasLivingWill").Checked = true;
+            Get<fcCheckBox>(page, "chkIndiv1HasLivingWill").Checked = true;
             page.UpdateClient();
 
             Assert.Equal(1L, Convert.ToInt64(TestData.Scalar("SELECT I.HasLivingWill FROM Scenario_EstateCalcIndiv I JOIN Scenario_EstateCalc E ON I.EstateCalcIndivID = E.EsateCalcIndiv1ID WHERE E.ScenarioID='" + scenarioID + "'")));
@@ -168,7 +159,7 @@ namespace Tests.ScenarioPages
             var page = new ctlRealEstate();
             page.BindData();
             Click(page, "btnAddProperty_Click");
-            Field<fcTextEdit>(page, "txtPropertyName").Text = "Duplex";
+            Get<fcTextEdit>(page, "txtPropertyName").Text = "Duplex";
             page.UpdateClient();
 
             Assert.Equal(1L, Convert.ToInt64(TestData.Scalar("SELECT COUNT(*) FROM Scenario_RealEstate WHERE PropertyName='Duplex' AND ScenarioID='" + scenarioID + "'")));
@@ -181,7 +172,7 @@ namespace Tests.ScenarioPages
             var page = new ctlStockOptions();
             page.BindData();
             Click(page, "btnAddCompany_Click");
-            Field<fcTextEdit>(page, "txtCompanyName").Text = "Acme";
+            Get<fcTextEdit>(page, "txtCompanyName").Text = "Acme";
             page.UpdateClient();
 
             Assert.Equal(1L, Convert.ToInt64(TestData.Scalar("SELECT COUNT(*) FROM Scenario_EmployeeStockOption WHERE CompanyName='Acme' AND ScenarioID='" + scenarioID + "'")));
@@ -200,7 +191,7 @@ namespace Tests.ScenarioPages
             var page = new ctlAssetInfo();
             page.BindData();
 
-            var chart = Field<Dundas.Charting.WinControl.Chart>(page, "AllocationChart");
+            var chart = Get<Dundas.Charting.WinControl.Chart>(page, "AllocationChart");
             Assert.Equal("Current Allocation", chart.Titles[0].Text);
             Assert.Equal("Pie", chart.Series[0].ChartType);
             Assert.Equal(classes.Select(c => c.Name), chart.Series[0].Points.Select(p => p.AxisLabel));
@@ -224,7 +215,7 @@ namespace Tests.ScenarioPages
                 // The progress dialog's own close waits on a continuation that Mono's test runner does not always
                 // resume; it is closed here once its quote request has succeeded, or after ten seconds.
                 timer.Tick += (s, e) => System.Windows.Forms.Application.OpenForms.OfType<TPS.Dialogs.frmProgressPoll>()
-                    .Where(f => ((CalcEngine.UtilityClasses.QuoteRetriever)f.GetType().GetField("_task", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).Success || ++waited % 50 == 0)
+                    .Where(f => Get<CalcEngine.UtilityClasses.QuoteRetriever>(f, "_task").Success || ++waited % 50 == 0)
                     .ToList().ForEach(f => f.Close());
                 timer.Start();
                 // The stand-in answers at the address the tests' config gives the service (this machine).

@@ -1,11 +1,12 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using CalcTPS;
 using TPS;
 using TPS.Dialogs;
 using Xunit;
+using static Tests.MessageBoxes;
+using static Tests.Private;
 
 namespace Tests.Settings
 {
@@ -22,8 +23,8 @@ namespace Tests.Settings
             using (frmCreatePlanner planner = new frmCreatePlanner())
             {
                 foreach (var (field, text) in new[] { ("txtUsername", "settings1"), ("txtPassword", "pw"), ("txtConfirmPassword", "pw"), ("txtSecurityAnswer", "Elm") })
-                    SettingsJobTests.Get<Control>(planner, field).Text = text;
-                SettingsJobTests.Call(planner, "btnCreate_Click");
+                    Set(planner, field, text);
+                Click(planner, "btnCreate_Click");
             }
             TPS.Properties.Settings.Default.Username = "settings1";
             ReloadApp.ReloadDatabase(); // as the login loads the planner's defaults
@@ -51,50 +52,6 @@ namespace Tests.Settings
 
         public SettingsJobTests(MainWindowDatabase database) => main = database.Main;
 
-        internal static T Get<T>(object owner, string name)
-        {
-            Type type = owner.GetType();
-            while (type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) == null) type = type.BaseType;
-            return (T)type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-        }
-
-        internal static void Call(object owner, string handler) =>
-            owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { owner, null });
-
-        /// <summary>Runs an action that shows a modal form of the given type and answers it once it is open.</summary>
-        static void Answer<F>(Action action, Action<F> answer) where F : Form => Answer(typeof(F), action, f => answer((F)f));
-
-        static void Answer(Type type, Action action, Action<Form> answer)
-        {
-            Exception failed = null;
-            using (var timer = new Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form open in Application.OpenForms)
-                        if (type.IsInstanceOfType(open) && open.Visible)
-                        {
-                            timer.Stop();
-                            try { answer(open); } catch (Exception ex) { failed = ex; }
-                            if (open.Visible && open.DialogResult == DialogResult.None) { failed = failed ?? new InvalidOperationException("not closed"); open.Close(); }
-                            break;
-                        }
-                };
-                timer.Start();
-                action();
-            }
-            if (failed != null) throw new InvalidOperationException("Answering " + type.Name, failed);
-        }
-
-        /// <summary>Runs an action that shows a file dialog and chooses the file in it (Mono's dialog form).</summary>
-        static void ChooseFile(string file, Action action) =>
-            Answer(typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic), action, form =>
-            {
-                object dialog = form.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-                Get<ComboBox>(dialog, "fileNameComboBox").Text = file;
-                typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { null, EventArgs.Empty });
-            });
-
         static string TempFile(string extension, Action<string> write)
         {
             string file = Path.Combine(Path.GetTempPath(), "tps-settings-" + Guid.NewGuid().ToString("N") + extension);
@@ -114,8 +71,9 @@ namespace Tests.Settings
         public void SettingsFromTheToolsMenuSaveOnCloseAndShowAfterTheReload()
         {
             // The dialog's font check says so for each page label that is not Tahoma (none here).
-            MessageBoxes.Closed(() => Answer<frmSettings>(() => Call(main, "bbiSettings_ItemClick"), settings =>
+            Answering(() => Click(main, "bbiSettings_ItemClick"), ("frmSettings", form =>
             {
+                var settings = (frmSettings)form;
                 settings.SetInitialDialog(frmSettings.SettingsDialogType.ReportDefaults);
                 Get<fcTextEdit>(Get<object>(settings, "ReportDefaultsControl"), "txtPageHeader").Text = "For discussion only";
                 Get<IButtonControl>(settings, "simpleButton14").PerformClick();
@@ -138,8 +96,8 @@ namespace Tests.Settings
                 using (var page = Page(new ctlSettings_CoverPage()))
                 {
                     page.BindData();
-                    ChooseFile(png, () => Call(page, "btnBrowse_Click"));
-                    Assert.Contains("Unable To Load Image", MessageBoxes.Closed(() => ChooseFile(text, () => Call(page, "btnBrowse_Click"))));
+                    Answering(() => Click(page, "btnBrowse_Click"), ("DialogForm", FileName(png)));
+                    Assert.Contains("Unable To Load Image", Answering(() => Click(page, "btnBrowse_Click"), ("DialogForm", FileName(text))));
                     page.FindForm().Dispose();
                 }
                 ReloadApp.ReloadDatabase();
@@ -162,8 +120,9 @@ namespace Tests.Settings
             using (var page = Page(new ctlSettings_Assets()))
             {
                 page.BindData();
-                Answer<frmEditAllocations>(() => Call(page, "btnEditAllocation_Click"), split =>
+                Answering(() => Click(page, "btnEditAllocation_Click"), ("frmEditAllocations", form =>
                 {
+                    var split = (frmEditAllocations)form;
                     split.ReinvestTaxableSurplusPct = 60;
                     split.ReinvestTaxDeferredAmount = 40;
                     split.ReinvestTaxFreeSurplusPct = 0;
@@ -174,7 +133,7 @@ namespace Tests.Settings
                     split.ReallocateReinvestmentTaxFreeSurplusPct = 25;
                     split.ReallocateReinvestmentOtherSurplusPct = 25;
                     Get<IButtonControl>(split, "btnOK").PerformClick();
-                });
+                }));
                 page.UpdateData();
                 page.FindForm().Dispose();
             }
@@ -191,19 +150,21 @@ namespace Tests.Settings
         [Fact]
         public void StockSymbolAddedAndRepricedInItsDialog()
         {
-            var messages = MessageBoxes.Closed(() => Answer<frmStocksAndMutualFunds>(() => Call(main, "bbiStocksMutualFunds_ItemClick"), stocks =>
+            var messages = Answering(() => Click(main, "bbiStocksMutualFunds_ItemClick"), ("frmStocksAndMutualFunds", stocks =>
             {
-                Answer<frmAddStockSymbol>(() => Call(stocks, "btnAdd_Click"), add =>
-                {
-                    add.StockSymbol = "VTI";
-                    add.StockName = "Total Market Index";
-                    add.StockPrice = 250;
-                    Assert.True(Get<Control>(add, "btnOK").Enabled);
-                    add.DialogResult = DialogResult.OK;
-                });
+                // The new symbol is given in its own dialog, answered below.
+                Click(stocks, "btnAdd_Click");
                 var grid = Get<DataGridView>(stocks, "gridSymbols");
                 grid.Rows[0].Cells["CurrentPrice"].Value = 251.5;
-                Call(stocks, "btnSave_Click");
+                Click(stocks, "btnSave_Click");
+            }), ("frmAddStockSymbol", form =>
+            {
+                var add = (frmAddStockSymbol)form;
+                add.StockSymbol = "VTI";
+                add.StockName = "Total Market Index";
+                add.StockPrice = 250;
+                Assert.True(Get<Control>(add, "btnOK").Enabled);
+                add.DialogResult = DialogResult.OK;
             }));
             Assert.Equal(new string[0], messages);
             var symbols = new TPSDataSet().Ref_StockSymbol;
@@ -222,7 +183,7 @@ namespace Tests.Settings
                 string file = TempFile(".rtf", f => File.WriteAllText(f, rtf));
                 try
                 {
-                    ChooseFile(file, () => Call(main, handler));
+                    Answering(() => Click(main, handler), ("DialogForm", FileName(file)));
                 }
                 finally
                 {
@@ -238,7 +199,7 @@ namespace Tests.Settings
         public void TaskWizardThatIsNotInstalledIsSaid()
         {
             Assert.Equal(new[] { "The TOTAL Task Wizard has not been installed. Download it now?" },
-                MessageBoxes.Closed(() => Call(main, "bbiLaunchTotalTaskWizard_ItemClick")));
+                MessageBoxes.Closed(() => Click(main, "bbiLaunchTotalTaskWizard_ItemClick")));
         }
     }
 }

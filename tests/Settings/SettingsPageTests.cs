@@ -1,9 +1,10 @@
 using System;
-using System.IO;
 using System.Reflection;
+using System.IO;
 using CalcTPS;
 using TPS;
 using Xunit;
+using static Tests.Private;
 
 namespace Tests.Settings
 {
@@ -17,10 +18,7 @@ namespace Tests.Settings
 
         public SettingsDatabase()
         {
-            using (Stream resource = Assembly.Load("CalcSS").GetManifestResourceStream("CalcSS.SupportFiles.TPS.vdb4"))
-            using (FileStream target = File.Create(file))
-                resource.CopyTo(target);
-            TPS.Properties.Settings.Default.CurrentDatabase = file;
+            TestData.TemplateDatabase(file);
             TPSContext.LoadBELLENOContext();
         }
 
@@ -43,12 +41,6 @@ namespace Tests.Settings
         public SettingsPageTests(SettingsDatabase database) => Reload();
 
         static void Reload() => Assert.True(Advisor.LoadAdvisorDefaults(AdvisorID, ScenarioID, ClientID));
-
-        static T Get<T>(object page, string name) =>
-            (T)page.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(page);
-
-        static void Call(object page, string handler) =>
-            page.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, new object[] { page, EventArgs.Empty });
 
         /// <summary>Binds a new page, lets edit change it, saves, reloads the defaults and binds a new page.</summary>
         static P EditSaveReload<P>(Action<P> edit) where P : ctlBaseSettingsControl, new()
@@ -177,7 +169,7 @@ namespace Tests.Settings
             using (var page = new ctlSettings_AccountTypes())
             {
                 page.BindData();
-                Call(page, "btnAddAccountType_Click");
+                Click(page, "btnAddAccountType_Click");
                 Get<fcTextEdit>(page, "txtDescription").Text = "Trust Accounts";
                 page.UpdateData();
             }
@@ -238,7 +230,7 @@ namespace Tests.Settings
             int before = TPSContext.TPSdefault.Scenario_AssetClass.Count;
             var page = EditSaveReload<ctlSettings_AssetClasses>(p =>
             {
-                Call(p, "btnAdd_Click");
+                Click(p, "btnAdd_Click");
                 Get<fcTextEdit>(p, "txtName").Text = "Emerging Markets";
             });
             Assert.Equal(before + 1, TPSContext.TPSdefault.Scenario_AssetClass.Count);
@@ -265,7 +257,7 @@ namespace Tests.Settings
                     Assert.False(Get<fcTextEdit>(page, "txtDescription").Enabled);
                     Assert.False(Get<System.Windows.Forms.Control>(page, "btnDeleteAccountType").Visible);
                 }
-                Call(page, "btnAddAccountType_Click");
+                Click(page, "btnAddAccountType_Click");
                 Assert.True(Get<fcTextEdit>(page, "txtDescription").Enabled);
                 Assert.True(Get<System.Windows.Forms.Control>(page, "btnDeleteAccountType").Visible);
             }
