@@ -273,6 +273,75 @@ namespace Tests.DatabaseJobs
             Assert.Contains(Path.GetFileName(log), System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(logZip)));
         }
 
+        /// <summary>
+        /// Tools > Clean Database (enabled for the administrator): a third pension slot left on a
+        /// scenario is removed, the database is backed up first and packed, and stays readable.
+        /// </summary>
+        [Fact]
+        public void CleaningTheDatabaseRemovesAnExtraPensionSlotAndPacksIt()
+        {
+            Assert.True(((DevExpress.XtraBars.BarItem)Get(main, "bbiCleanDb")).Enabled);
+            Client.CreateClient();
+            string scenario = Scenario.CreateScenario(Scenario.DefaultScenarioID);
+            var extra = new TPSDataSet().Scenario_DefinedBenefitPlan;
+            TestData.Add(extra, ("DefinedBenefitPlanID", Guid.NewGuid().ToString()), ("ScenarioID", scenario), ("OwnerTypeCode", 1));
+            TAM.Scenario_DefinedBenefitPlanTableAdapter.Update(extra);
+            const string pensions = "SELECT COUNT(*) FROM Scenario_DefinedBenefitPlan WHERE ScenarioID = @S AND OwnerTypeCode = 1";
+            Assert.Equal(3, Count(pensions, "@S", scenario));
+
+            string step = null;
+            Answering(() => Click(main, "bbiCleanDb_ItemClick"), ("frmCleanDatabase", f =>
+            {
+                // Mono's WinForms context posts every await's continuation to the thread that first
+                // made one; the form's continuations go to its own thread, as on Windows.
+                var previous = System.Threading.SynchronizationContext.Current;
+                System.Threading.SynchronizationContext.SetSynchronizationContext(new FormThread(f));
+                try
+                {
+                    Click(f, "btnCleanDb_Click");
+                    var button = (Control)Get(f, "btnClose");
+                    for (var wait = System.Diagnostics.Stopwatch.StartNew(); !button.Enabled && wait.Elapsed.TotalSeconds < 60; System.Threading.Thread.Sleep(20))
+                        Application.DoEvents();
+                    step = ((Control)Get(f, "lblStatus")).Text + " " + button.Text;
+                }
+                finally { System.Threading.SynchronizationContext.SetSynchronizationContext(previous); }
+                // Its Close button now ends the program: the window is closed instead.
+                f.DialogResult = DialogResult.OK;
+            }));
+            Assert.Equal("Done. Close Application", step);
+            Assert.Equal(2, Count(pensions, "@S", scenario));
+            Assert.True(File.Exists(TPS.Properties.Settings.Default.CurrentDatabase + ".0.bak"));
+        }
+
+        sealed class FormThread : System.Threading.SynchronizationContext
+        {
+            readonly Control form;
+            public FormThread(Control form) { this.form = form; }
+            public override void Post(System.Threading.SendOrPostCallback d, object state) =>
+                form.BeginInvoke((Action)(() => { SetSynchronizationContext(this); d(state); }));
+        }
+
+        /// <summary>
+        /// Help > About: the box's licence lines show the refused licence (no product, key or
+        /// activation code, no expiry date). Its constructor first reads the entry assembly's
+        /// version, which the test runner's application domain does not have (null there): the box
+        /// is built by its base form's constructor and its own InitializeComponent and
+        /// LoadLicensingDetails.
+        /// </summary>
+        [Fact]
+        public void AboutBoxShowsTheRefusedLicence()
+        {
+            var about = (AboutTPS)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(AboutTPS));
+            typeof(DevExpress.XtraEditors.XtraForm).GetConstructor(Type.EmptyTypes).Invoke(about, null);
+            using (about)
+            {
+                Call(about, "InitializeComponent");
+                Call(about, "LoadLicensingDetails");
+                Assert.Equal(new[] { "", DateTime.MinValue.ToShortDateString(), "", "" },
+                    new[] { "lblProductName", "lblExpirationDate", "lblLicenseKey", "lclActivationCode" }.Select(l => ((Control)Get(about, l)).Text));
+            }
+        }
+
         static string NewFile(string extension) => Path.Combine(Temp, "tps-jobs-" + Guid.NewGuid().ToString("N") + extension);
 
         static int Count(string sql, params object[] parameters)
