@@ -267,6 +267,7 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public class GridColumnSummaryCollection : GridSummaryItemCollection { public new GridColumnSummaryItem this[int index] => (GridColumnSummaryItem)base[index]; }
         int lastFocused = GridControl.InvalidRowHandle, newRowHandle = GridControl.InvalidRowHandle, storedFocus;
+        bool posting;
         public ColumnView() { Columns = new GridColumnCollection(this); }
         public GridColumnCollection Columns { get; }
         public GridColumnSortInfoCollection SortInfo { get; } = new GridColumnSortInfoCollection();
@@ -451,9 +452,11 @@ namespace DevExpress.XtraGrid.Views.Base
         // Hooks from the grid control.
         internal bool PostRow(int rowHandle)
         {
-            if (rowHandle < 0 || ValidateRow == null) return true;
+            // A ValidateRow handler may post the row itself (CloseEditor, UpdateCurrentRow): that inner post is not validated again.
+            if (rowHandle < 0 || ValidateRow == null || posting) return true;
             var e = new ValidateRowEventArgs(rowHandle, GetRow(rowHandle));
-            ValidateRow(this, e);
+            posting = true;
+            try { ValidateRow(this, e); } finally { posting = false; }
             if (e.Valid) return true;
             var ie = new InvalidRowExceptionEventArgs(rowHandle, e.Row, e.ErrorText);
             InvalidRowException?.Invoke(this, ie);

@@ -1,0 +1,136 @@
+using System;
+using System.Linq;
+using CalcEngine.PreCalculations;
+using CalcEngine.PreCalculations.SocialSecurityCalcs;
+using DevExpress.XtraBars;
+using TPS;
+using TPS.Controls.Scenario_Controls;
+using Xunit;
+using static Tests.MessageBoxes;
+using static Tests.Private;
+
+namespace Tests.ScenarioPages
+{
+    /// <summary>
+    /// The income page's Social Security panel (its PIA from the engine, the advanced dialog) and
+    /// the insurance page, reached from the main window by Next/Prev behind the licence check.
+    /// </summary>
+    [Collection("TPSContext")]
+    public class IncomeJobTests : IClassFixture<MainWindowDatabase>
+    {
+        readonly xfrmNewMain main;
+
+        public IncomeJobTests(MainWindowDatabase fixture) => main = fixture.Main;
+
+        void Menu(string handler) => Click(main, handler, new ItemClickEventArgs(null, null));
+
+        // A new scenario of the fixture's client, opened from the scenario menu.
+        string OpenNewScenario()
+        {
+            string scenarioID = Scenario.CreateScenario(Scenario.DefaultScenarioID);
+            main.LoadScenarioList();
+            var link = Get<BarSubItem>(main, "bOpenScenario").ItemLinks.Cast<BarItemLink>().First(l => (string)l.Item.Tag == scenarioID);
+            Assert.Empty(Closed(() => Call(main, "OpenScenarioFromClientList", main, new ItemClickEventArgs(link.Item, link))));
+            return scenarioID;
+        }
+
+        // Next/Prev of the main window until the scenario container shows the page of type T.
+        T Page<T>() where T : ctlBaseControl
+        {
+            var container = Get<ctlScenarioContainer>(main, "ScenarioInput");
+            for (int i = 0; i < 20 && container.NavigationIndex > 1; i++) Menu("bbiNavPrev_ItemClick");
+            for (int i = 0; i < 20 && !(Get(container, "CurrentControl") is T); i++) Menu("bbiNavNext_ItemClick");
+            return (T)Get(container, "CurrentControl");
+        }
+
+        void Leave() { Menu("bbiNavNext_ItemClick"); Menu("bbiNavPrev_ItemClick"); }
+
+        // A column of individual 1's Social Security income row in the database.
+        static object SocialSecurity1(string column, string scenarioID) =>
+            TestData.Scalar("SELECT " + column + " FROM Scenario_Income WHERE IncomeTypeCode=4 AND ScenarioID='" + scenarioID + "'");
+
+        // Individual 1 born 1965 with a salary of 80,000 entered on the earned income tab; the Social Security tab shown.
+        ctlSocialSecurity SocialSecurityOfIndividual1(out DateTime born)
+        {
+            born = new DateTime(1965, 3, 10);
+            TPSContext.TPSdata.Client_Individual.FindByIndividualID(TPSContext.TPSdata.ClientList[0].Individual1ID).BirthDate = born;
+            var page = Page<ctlIncome>();
+            Get<fcNumericEdit>(page, "txtPreRetiredAnnualAmt").DataValueAsDouble = 80000;
+            var tabs = Get<DevExpress.XtraTab.XtraTabControl>(page, "tcIncome");
+            tabs.SelectedTabPage = Get<DevExpress.XtraTab.XtraTabPage>(page, "tpSocialSecurity");
+            return Get<ctlSocialSecurity>(page, "ctlSocialSecurity1");
+        }
+
+        [Fact]
+        public void SocialSecurityPanelShowsAndSavesThePiaOfTheEarnings()
+        {
+            string scenarioID = OpenNewScenario();
+            var panel = SocialSecurityOfIndividual1(out DateTime born);
+            decimal pia = SocialSecurityHelpers.CalculatePIA(80000m, born, SocialSecurityHelpers.CalculateAIME);
+            Assert.Equal($"Estimated PIA: {pia:C0}", Get<System.Windows.Forms.Label>(panel, "lblEstimatedPia").Text);
+
+            // Manual claiming with no claiming age picked: refused with the page's own message.
+            Assert.Equal(new[] { "Enter an age in order to compute PIA" }, Closed(() => panel.btnEstimate_Click(null, EventArgs.Empty)));
+
+            // The optimal strategy's Estimate puts the PIA in the full retirement age benefit and saves it.
+            Get<System.Windows.Forms.ComboBox>(panel, "cbClaimingStrategy").SelectedValue = global::DataModels.UtilityClasses.ReferenceData.SocialSecurityClaimOptions.Optimal;
+            panel.btnEstimate_Click(null, EventArgs.Empty);
+            Assert.Equal((double)pia, Convert.ToDouble(SocialSecurity1("FullRetirementAgeSSBenefit", scenarioID)), 2);
+            Assert.Equal(1L, Convert.ToInt64(TestData.Scalar("SELECT SocialSecurityClaimOption1 FROM Scenario_TaxData WHERE ScenarioID='" + scenarioID + "'")));
+            Leave();
+        }
+
+        /// <summary>
+        /// Two claiming ages: the Estimate button of the row at 62 gives it the PIA at the engine's percentage
+        /// for 62; the advanced dialog, told to use the entries, saves the benefit at full retirement age
+        /// worked back from the entry at 70 (3,000 entered).
+        /// </summary>
+        [Fact]
+        public void ClaimingAgeEstimateAndAdvancedDialogSaveTheBenefits()
+        {
+            string scenarioID = OpenNewScenario();
+            var income = TPSContext.TPSdata.Scenario_Income.First(i => i.ScenarioID == scenarioID && i.IncomeTypeCode == 4);
+            string at62ID = Guid.NewGuid().ToString(), at70ID = Guid.NewGuid().ToString();
+            TestData.Add(TPSContext.TPSdata.Scenario_IncomeAgeChange, ("IncomeAgeChangeID", at62ID), ("IncomeID", income.IncomeID), ("ScenarioID", scenarioID), ("StartAge", 62));
+            TestData.Add(TPSContext.TPSdata.Scenario_IncomeAgeChange, ("IncomeAgeChangeID", at70ID), ("IncomeID", income.IncomeID), ("ScenarioID", scenarioID), ("StartAge", 70), ("AnnualAmt", 3000.0));
+            var panel = SocialSecurityOfIndividual1(out DateTime born);
+            Click(panel, "gridAgeChange_Enter");
+            Get<DevExpress.XtraGrid.Views.Grid.GridView>(panel, "gvAgeChange").FocusedRowHandle = 0;
+            panel.btnEstimate_Click(null, EventArgs.Empty);
+            Call(panel, "gridAgeChange_Leave", Get(panel, "gridAgeChange"), EventArgs.Empty);
+
+            decimal pia = SocialSecurityHelpers.CalculatePIA(80000m, born, SocialSecurityHelpers.CalculateAIME);
+            decimal at62 = pia * SocialSecurityHelpers.CalculateFilingAgesOwnPercentage(SocialSecurityHelpers.CalculateFullRetirementAge(born))[62];
+            Assert.Equal((double)at62, Convert.ToDouble(TestData.Scalar("SELECT AnnualAmt FROM Scenario_IncomeAgeChange WHERE IncomeAgeChangeID='" + at62ID + "'")), 2);
+
+            Answering(() => Click(panel, "btnAdvanced_Click"), ("frmSocialSecurityAdvanced", f =>
+            {
+                Get<System.Windows.Forms.RadioButton>(f, "rbEstimateFromAgeChanges").Checked = true;
+                Click(f, "btnOK_Click");
+            }));
+            Leave();
+
+            Assert.Equal(0L, Convert.ToInt64(SocialSecurity1("AdvancedEstimationChoice", scenarioID)));
+            Assert.Equal(at70ID, SocialSecurity1("AdvancedEstimationAgeChangeID", scenarioID));
+            Assert.Equal((double)new PIACalcs(80000m, born).CalculatePIAFromAgeChange(70, 3000m), Convert.ToDouble(SocialSecurity1("FullRetirementAgeSSBenefit", scenarioID)), 2);
+        }
+
+        [Fact]
+        public void InsurancePageSavesAPolicyAndADisabilityBenefit()
+        {
+            string scenarioID = OpenNewScenario();
+            var page = Page<ctlInsurance>();
+            Click(page, "btnAddPolicy_Click");
+            Set(page, "txtDescription", "Term life");
+            Get<fcNumericEdit>(page, "txtPreRetiredFaceValue").DataValueAsDouble = 500000;
+            Get<fcNumericEdit>(page, "txtIndiv1LongTermDisabilityMonthlyBenefit").DataValueAsDouble = 3000;
+            Leave();
+
+            Assert.Equal(500000.0, Convert.ToDouble(TestData.Scalar("SELECT PreRetiredFaceValue FROM Scenario_InsurancePolicy WHERE Description='Term life' AND ScenarioID='" + scenarioID + "'")));
+            Assert.Equal(3000.0, Convert.ToDouble(TestData.Scalar("SELECT I.LongTermDisabilityMonthlyBenefitAmt FROM Scenario_InsuranceIndiv I JOIN Scenario_Insurance S ON I.InsuranceIndivID = S.Indiv1InsuranceIndivID WHERE S.ScenarioID='" + scenarioID + "'")));
+            // The page loads them again.
+            Assert.Equal("Term life", Get<fcTextEdit>(page, "txtDescription").Text);
+            Assert.Equal(3000.0, Get<fcNumericEdit>(page, "txtIndiv1LongTermDisabilityMonthlyBenefit").DataValueAsDouble);
+        }
+    }
+}
