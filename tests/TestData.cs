@@ -161,6 +161,18 @@ namespace Tests
     }
 
     /// <summary>
+    /// Posts each await's continuation to the thread of the given control, as Windows Forms does
+    /// on Windows (Mono's context posts to the thread that first made one, which may not run).
+    /// </summary>
+    internal sealed class FormThread : System.Threading.SynchronizationContext
+    {
+        readonly Control form;
+        public FormThread(Control form) { this.form = form; }
+        public override void Post(System.Threading.SendOrPostCallback d, object state) =>
+            form.BeginInvoke((Action)(() => { SetSynchronizationContext(this); d(state); }));
+    }
+
+    /// <summary>
     /// The runner has no user: presses OK on each message box that an action shows, keeping their
     /// texts (Mono's message box is a form of its own).
     /// </summary>

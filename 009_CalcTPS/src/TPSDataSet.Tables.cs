@@ -1991,7 +1991,9 @@ namespace CalcTPS {
                 "TipsCashFlowDollar", typeof(double),
                 "OvertimeCashFlowDollar", typeof(double),
                 "TipsTaxDollar", typeof(double),
-                "OvertimeTaxDollar", typeof(double)) { Columns["ShowAmountDetails"].DefaultValue = false; Columns["Note"].DefaultValue = ""; }
+                "OvertimeTaxDollar", typeof(double)) { Columns["ShowAmountDetails"].DefaultValue = false; Columns["Note"].DefaultValue = "";
+                // The database's defaults of these NOT NULL columns (BELLENOContext adds them).
+                Columns["FullRetirementAgeSSBenefit"].DefaultValue = 0.0; Columns["AdvancedEstimationChoice"].DefaultValue = 0; }
             internal Scenario_IncomeDataTable(DataTable table) : base(table) { }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new Scenario_IncomeRow(builder);
             public DataColumn IncomeIDColumn => Columns["IncomeID"];

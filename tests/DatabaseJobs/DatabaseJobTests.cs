@@ -313,14 +313,6 @@ namespace Tests.DatabaseJobs
             Assert.True(File.Exists(TPS.Properties.Settings.Default.CurrentDatabase + ".0.bak"));
         }
 
-        sealed class FormThread : System.Threading.SynchronizationContext
-        {
-            readonly Control form;
-            public FormThread(Control form) { this.form = form; }
-            public override void Post(System.Threading.SendOrPostCallback d, object state) =>
-                form.BeginInvoke((Action)(() => { SetSynchronizationContext(this); d(state); }));
-        }
-
         /// <summary>
         /// Help > About: the box's licence lines show the refused licence (no product, key or
         /// activation code, no expiry date). Its constructor first reads the entry assembly's

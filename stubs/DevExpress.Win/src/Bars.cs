@@ -518,7 +518,8 @@ namespace DevExpress.XtraTab
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
-            var prev = lastPage; lastPage = SelectedTabPage;
+            // Until the first change the first page is the selected one (Windows Forms raises no change for it).
+            var prev = lastPage ?? (SelectedIndex > 0 ? TabPages[0] : null); lastPage = SelectedTabPage;
             if (prev != lastPage) SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(prev, lastPage));
         }
     }

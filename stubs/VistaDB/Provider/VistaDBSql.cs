@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
+using System.Globalization;
 using System.Text;
 using System.Text.RegularExpressions;
 
@@ -85,7 +86,8 @@ namespace VistaDB.Provider
 
         static T RunStatement<T>(VistaDBCommand command, string statement, Dictionary<string, object> variables, Func<DbCommand, T> run)
         {
-            string sql = Rewrite(statement);
+            var dates = new Dictionary<string, object>();
+            string sql = DateLiterals(command, Rewrite(statement), dates);
             DbCommand inner = command.Connection.Inner.CreateCommand();
             inner.CommandText = sql;
             inner.CommandTimeout = command.CommandTimeout;
@@ -93,7 +95,40 @@ namespace VistaDB.Provider
                 Bind(inner, sql, p.ParameterName, p.Value);
             foreach (var v in variables)
                 Bind(inner, sql, v.Key, v.Value);
+            foreach (var v in dates)
+                Bind(inner, sql, v.Key, v.Value);
             return run(inner);
+        }
+
+        static readonly Regex UpdateSet = new Regex(@"^\s*UPDATE\s+\[?(\w+)\]?\s+SET\s", RegexOptions.IgnoreCase);
+
+        /// <summary>
+        /// The engine stores a date given as text (as SQL that puts DateTime.Now into a literal does)
+        /// as a date. In an UPDATE, such a literal for a date column goes as a date parameter, so
+        /// SQLite keeps it in the form of the command builder's dates, which its updates compare.
+        /// </summary>
+        static string DateLiterals(VistaDBCommand command, string sql, Dictionary<string, object> dates)
+        {
+            Match update = UpdateSet.Match(sql);
+            if (!update.Success)
+                return sql;
+            return Regex.Replace(sql, @"\[?(\w+)\]?\s*=\s*'([^']*)'", m =>
+            {
+                DateTime date;
+                if (!DateTime.TryParse(m.Groups[2].Value, CultureInfo.CurrentCulture, DateTimeStyles.None, out date))
+                    return m.Value;
+                using (DbCommand type = command.Connection.Inner.CreateCommand())
+                {
+                    type.CommandText = "SELECT type FROM pragma_table_info(@table) WHERE name = @column COLLATE NOCASE";
+                    Bind(type, type.CommandText, "@table", update.Groups[1].Value);
+                    Bind(type, type.CommandText, "@column", m.Groups[1].Value);
+                    if (Convert.ToString(type.ExecuteScalar()).IndexOf("date", StringComparison.OrdinalIgnoreCase) < 0)
+                        return m.Value;
+                }
+                string name = "@literalDate" + dates.Count;
+                dates[name] = date;
+                return m.Value.Substring(0, m.Groups[2].Index - 1 - m.Index) + name;
+            });
         }
 
         // Only the names the statement uses are handed on; ids and guids go as text.

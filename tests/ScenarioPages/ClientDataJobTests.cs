@@ -1,0 +1,86 @@
+using System;
+using System.Linq;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using TPS;
+using Xunit;
+using static Tests.Private;
+using static Tests.MessageBoxes;
+
+namespace Tests.ScenarioPages
+{
+    /// <summary>
+    /// The client data page of an open scenario and the quick-entry wizard's earned-income page,
+    /// from the main window behind the licence check.
+    /// </summary>
+    [Collection("TPSContext")]
+    public class ClientDataJobTests : IClassFixture<MainWindowDatabase>
+    {
+        readonly xfrmNewMain main;
+
+        public ClientDataJobTests(MainWindowDatabase fixture)
+        {
+            main = fixture.Main;
+        }
+
+        void Menu(string handler) => Call(main, handler, null, new ItemClickEventArgs(null, null));
+
+        // A new scenario of the fixture's client, opened from the scenario menu; the container is
+        // then stepped on (Next) and back (Prev) to its first page, the client data.
+        ctlClient OpenClientPage()
+        {
+            string scenarioID = Scenario.CreateScenario(Scenario.DefaultScenarioID);
+            main.LoadScenarioList();
+            var link = Get<BarSubItem>(main, "bOpenScenario").ItemLinks.Cast<BarItemLink>().First(l => (string)l.Item.Tag == scenarioID);
+            Assert.Empty(Closed(() => Call(main, "OpenScenarioFromClientList", null, new ItemClickEventArgs(link.Item, link))));
+            var container = Get<ctlScenarioContainer>(main, "ScenarioInput");
+            Assert.Empty(Closed(() => Menu("bbiNavNext_ItemClick")));
+            for (int i = 0; i < 20 && container.NavigationIndex > 0; i++) Assert.Empty(Closed(() => Menu("bbiNavPrev_ItemClick")));
+            return Get<ctlClient>(container, "CurrentControl");
+        }
+
+        /// <summary>
+        /// Edits are saved when the user leaves the page; opening a scenario again reloads the
+        /// client (stamping its modified date) and shows them, and a second edit is saved too.
+        /// </summary>
+        [Fact]
+        public void ClientPageSavesItsEditsOnNext()
+        {
+            string client = " FROM ClientList WHERE ClientID='" + Client.ClientID + "'";
+            string individual = " FROM Client_Individual WHERE IndividualID=(SELECT Individual1ID" + client + ")";
+            ctlClient page = OpenClientPage();
+            Set(page, "txtIndiv1FirstName", "Annabel");
+            Get<DateEdit>(page, "dtIndiv1BirthDate").EditValue = new DateTime(1961, 5, 2);
+            Assert.Empty(Closed(() => Menu("bbiNavNext_ItemClick")));
+            Assert.Equal("Annabel", TestData.Scalar("SELECT FirstName" + individual));
+            Assert.Equal(new DateTime(1961, 5, 2), Convert.ToDateTime(TestData.Scalar("SELECT BirthDate" + individual)));
+
+            page = OpenClientPage();
+            Assert.Equal("Annabel", Get<fcTextEdit>(page, "txtIndiv1FirstName").Text);
+            Get<CheckEdit>(page, "chkMarried").Checked = true;
+            Get<DateEdit>(page, "dtMarriageDate").EditValue = new DateTime(1985, 6, 1);
+            Assert.Empty(Closed(() => Menu("bbiNavNext_ItemClick")));
+            Assert.Equal(new DateTime(1985, 6, 1), Convert.ToDateTime(TestData.Scalar("SELECT MarriedDate" + client + " AND IsMarried=1")));
+        }
+
+        [Fact]
+        public void QuickEntryWizardSavesTheSalaryOfItsEarnedIncomePage()
+        {
+            TPS.Properties.Settings.Default.Scenario_ShowCreateScenarioDialog = false;
+            TPS.Properties.Settings.Default.Scenario_UseWizardToCreateScenario = true;
+            try
+            {
+                // Finish before the last page asks to save early: answered Yes.
+                var messages = Answering(() => Menu("bbiNewScenario_ItemClick"), ("frmQuickEntryWizard", wizard =>
+                {
+                    Click(wizard, "frmEntryWizard_Activated");
+                    Get<fcNumericEdit>(Get(wizard, "EarnedIncomeControl"), "txtIndiv1Salary").DataValueAsDouble = 84000;
+                    Click(wizard, "btnFinish_Click");
+                }));
+                Assert.Contains("Scenario Created Successfully.", messages);
+                Assert.Equal(84000.0, Convert.ToDouble(TestData.Scalar("SELECT PreRetiredAnnualAmt FROM Scenario_Income WHERE IncomeTypeCode=0 AND ScenarioID='" + Scenario.ScenarioID + "'")));
+            }
+            finally { TPS.Properties.Settings.Default.Scenario_UseWizardToCreateScenario = false; }
+        }
+    }
+}
