@@ -168,8 +168,11 @@ namespace Tests
     {
         readonly Control form;
         public FormThread(Control form) { this.form = form; }
-        public override void Post(System.Threading.SendOrPostCallback d, object state) =>
-            form.BeginInvoke((Action)(() => { SetSynchronizationContext(this); d(state); }));
+        // A continuation that comes after the test has let the control go is dropped.
+        public override void Post(System.Threading.SendOrPostCallback d, object state)
+        {
+            if (!form.IsDisposed) form.BeginInvoke((Action)(() => { SetSynchronizationContext(this); d(state); }));
+        }
     }
 
     /// <summary>

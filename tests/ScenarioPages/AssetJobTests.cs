@@ -15,47 +15,53 @@ namespace Tests.ScenarioPages
     [Collection("TPSContext")]
     public class AssetJobTests : IClassFixture<MainWindowDatabase>
     {
+        readonly MainWindowDatabase window;
         readonly xfrmNewMain main;
         readonly string scenarioID;
 
         public AssetJobTests(MainWindowDatabase fixture)
         {
+            window = fixture;
             main = fixture.Main;
-            scenarioID = Scenario.CreateScenario(Scenario.DefaultScenarioID);
-            main.LoadScenarioList();
-            var link = Get<BarSubItem>(main, "bOpenScenario").ItemLinks.Cast<BarItemLink>().First(l => (string)l.Item.Tag == scenarioID);
-            Assert.Empty(Closed(() => Click(main, "OpenScenarioFromClientList", new ItemClickEventArgs(link.Item, link))));
+            scenarioID = fixture.OpenNewScenario();
         }
-
-        void Menu(string handler) => Click(main, handler, new ItemClickEventArgs(null, null));
-
-        // Next/Prev of the main window until the scenario container shows the page of type T.
-        T Page<T>() where T : ctlBaseControl
-        {
-            var container = Get<ctlScenarioContainer>(main, "ScenarioInput");
-            for (int i = 0; i < 20 && container.NavigationIndex > 1; i++) Menu("bbiNavPrev_ItemClick");
-            for (int i = 0; i < 20 && !(Get(container, "CurrentControl") is T); i++) Menu("bbiNavNext_ItemClick");
-            return Get<T>(container, "CurrentControl");
-        }
-
-        // Leaves the page as the user does (the container saves it), and back.
-        void Leave() { Menu("bbiNavNext_ItemClick"); Menu("bbiNavPrev_ItemClick"); }
 
         object Scalar(string sql) => TestData.Scalar(sql.Replace("@S", "'" + scenarioID + "'"));
 
         [Fact]
         public void NewAccountFromTheAssetPageIsSavedAndTakenByTheAsset()
         {
-            var page = Page<ctlAssetDetails>();
+            var page = window.Page<ctlAssetDetails>();
             Click(page, "btnAddAsset_Click");
             var account = Get<DevExpress.XtraEditors.LookUpEdit>(page, "lkpAssetAccount");
             Assert.Empty(Answering(() => account.EditValue = account.Properties.GetKeyValueByDisplayText("(Create New Account)"),
                 ("frmCreateNewAccount", f => { Set(f, "txtAccountName", " Brokerage "); Click(f, "btnCreateNewAccount_Click"); })));
-            Leave();
+            window.Leave();
 
             string accountID = (string)Scalar("SELECT AssetAccountID FROM Scenario_AssetAccount WHERE Name='Brokerage' AND ScenarioID=@S");
             Assert.NotNull(accountID);
             Assert.Equal(accountID, Scalar("SELECT AssetAccountID FROM Scenario_Asset WHERE ScenarioID=@S AND Name='<New Asset>'"));
+        }
+
+        /// <summary>The symbol search lists the symbols the program knows by their start; the one chosen is linked to the asset.</summary>
+        [Fact]
+        public void SymbolFoundInTheSearchIsLinkedToTheAsset()
+        {
+            TestData.Add(TPSContext.TPSdata.Ref_StockSymbol, ("StockSymbolCode", "VXUS"), ("Name", "Total International"), ("CurrentPrice", 60.0));
+            var page = window.Page<ctlAssetDetails>();
+            Click(page, "btnAddAsset_Click");
+            Answering(() => Call(page, "btnSymbolSearch_Click", Get(page, "btnSymbolSearch"), EventArgs.Empty), ("frmFindStockSymbol", f =>
+            {
+                Set(f, "txtStockSymbolName", "VX");
+                Click(f, "btnSearch_Click");
+                var found = Get<System.Windows.Forms.ListView>(f, "lvStockLookup");
+                Assert.Equal(new[] { "VXUS" }, found.Items.Cast<System.Windows.Forms.ListViewItem>().Select(i => i.Text));
+                found.Items[0].Selected = true;
+                Click(f, "btnOK_Click");
+            }));
+            window.Leave();
+
+            Assert.Equal("VXUS", Scalar("SELECT StockSymbolCode FROM Scenario_Asset WHERE ScenarioID=@S AND Name='<New Asset>'"));
         }
 
         /// <summary>
@@ -65,7 +71,7 @@ namespace Tests.ScenarioPages
         [Fact]
         public void CustomAssetClassSplitIsSavedAndAnIncompleteSplitIsRefused()
         {
-            var page = Page<ctlAssetDetails>();
+            var page = window.Page<ctlAssetDetails>();
             string warning = null;
             var refused = System.Windows.Forms.DialogResult.Cancel;
             Assert.Empty(Answering(() => Click(page, "btnCustomizeAssetClasses_Click"), ("frmAssetClassConfiguration2", f =>
@@ -100,7 +106,7 @@ namespace Tests.ScenarioPages
         [Fact]
         public void AutoFillGivesEveryExpenseTheChosenRates()
         {
-            var page = Page<ctlPersonalExpenses>();
+            var page = window.Page<ctlPersonalExpenses>();
             Click(page, "btnAddExpense_Click");
             Click(page, "btnAddExpense_Click");
             Assert.Empty(Answering(() => Click(page, "btnAutoFillRates_Click"), ("frmAutoFillPersonalExpenseRates", f =>
@@ -113,7 +119,7 @@ namespace Tests.ScenarioPages
                 Get<fcNumericEdit>(f, "txtDisabilityRate").DataValueAsDouble = 60;
                 f.DialogResult = System.Windows.Forms.DialogResult.OK;
             })));
-            Leave();
+            window.Leave();
 
             long expenses = Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Scenario_CashFlowItem WHERE ScenarioID=@S"));
             Assert.True(expenses >= 2);
@@ -136,10 +142,10 @@ namespace Tests.ScenarioPages
                 ("AssetSubGroupCode", 5), ("OwnerTypeCode", 1), ("UseInRetirement", false), ("Quantity", 1.0), ("Price", 1e6), ("InterestRate", 20.0));
             double expected = assets.Sum(a => a.Value * (a.Interest + a.Growth)) / assets.Sum(a => a.Value);
 
-            var page = Page<ctlMonteCarlo>();
+            var page = window.Page<ctlMonteCarlo>();
             Assert.Equal(expected, Get<fcBoxedInfoLabel>(page, "txtMonteCarloRate").DataValueAsDouble, 6);
             Click(page, "btnCalculate_Click");
-            Leave();
+            window.Leave();
 
             Assert.Equal(CalcEngine.UtilityClasses.DoubleCalc.MonteCarloStandardDeviation(expected),
                 Convert.ToDouble(Scalar("SELECT StandardDeviationOfPortfolioRate FROM ScenarioList WHERE ScenarioID=@S")), 6);

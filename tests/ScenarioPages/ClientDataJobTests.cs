@@ -16,26 +16,23 @@ namespace Tests.ScenarioPages
     [Collection("TPSContext")]
     public class ClientDataJobTests : IClassFixture<MainWindowDatabase>
     {
+        readonly MainWindowDatabase window;
         readonly xfrmNewMain main;
 
         public ClientDataJobTests(MainWindowDatabase fixture)
         {
+            window = fixture;
             main = fixture.Main;
         }
-
-        void Menu(string handler) => Call(main, handler, null, new ItemClickEventArgs(null, null));
 
         // A new scenario of the fixture's client, opened from the scenario menu; the container is
         // then stepped on (Next) and back (Prev) to its first page, the client data.
         ctlClient OpenClientPage()
         {
-            string scenarioID = Scenario.CreateScenario(Scenario.DefaultScenarioID);
-            main.LoadScenarioList();
-            var link = Get<BarSubItem>(main, "bOpenScenario").ItemLinks.Cast<BarItemLink>().First(l => (string)l.Item.Tag == scenarioID);
-            Assert.Empty(Closed(() => Call(main, "OpenScenarioFromClientList", null, new ItemClickEventArgs(link.Item, link))));
+            window.OpenNewScenario();
             var container = Get<ctlScenarioContainer>(main, "ScenarioInput");
-            Assert.Empty(Closed(() => Menu("bbiNavNext_ItemClick")));
-            for (int i = 0; i < 20 && container.NavigationIndex > 0; i++) Assert.Empty(Closed(() => Menu("bbiNavPrev_ItemClick")));
+            Assert.Empty(Closed(() => window.Menu("bbiNavNext_ItemClick")));
+            for (int i = 0; i < 20 && container.NavigationIndex > 0; i++) Assert.Empty(Closed(() => window.Menu("bbiNavPrev_ItemClick")));
             return Get<ctlClient>(container, "CurrentControl");
         }
 
@@ -51,7 +48,7 @@ namespace Tests.ScenarioPages
             ctlClient page = OpenClientPage();
             Set(page, "txtIndiv1FirstName", "Annabel");
             Get<DateEdit>(page, "dtIndiv1BirthDate").EditValue = new DateTime(1961, 5, 2);
-            Assert.Empty(Closed(() => Menu("bbiNavNext_ItemClick")));
+            Assert.Empty(Closed(() => window.Menu("bbiNavNext_ItemClick")));
             Assert.Equal("Annabel", TestData.Scalar("SELECT FirstName" + individual));
             Assert.Equal(new DateTime(1961, 5, 2), Convert.ToDateTime(TestData.Scalar("SELECT BirthDate" + individual)));
 
@@ -59,7 +56,7 @@ namespace Tests.ScenarioPages
             Assert.Equal("Annabel", Get<fcTextEdit>(page, "txtIndiv1FirstName").Text);
             Get<CheckEdit>(page, "chkMarried").Checked = true;
             Get<DateEdit>(page, "dtMarriageDate").EditValue = new DateTime(1985, 6, 1);
-            Assert.Empty(Closed(() => Menu("bbiNavNext_ItemClick")));
+            Assert.Empty(Closed(() => window.Menu("bbiNavNext_ItemClick")));
             Assert.Equal(new DateTime(1985, 6, 1), Convert.ToDateTime(TestData.Scalar("SELECT MarriedDate" + client + " AND IsMarried=1")));
         }
 
@@ -71,7 +68,7 @@ namespace Tests.ScenarioPages
             try
             {
                 // Finish before the last page asks to save early: answered Yes.
-                var messages = Answering(() => Menu("bbiNewScenario_ItemClick"), ("frmQuickEntryWizard", wizard =>
+                var messages = Answering(() => window.Menu("bbiNewScenario_ItemClick"), ("frmQuickEntryWizard", wizard =>
                 {
                     Click(wizard, "frmEntryWizard_Activated");
                     Get<fcNumericEdit>(Get(wizard, "EarnedIncomeControl"), "txtIndiv1Salary").DataValueAsDouble = 84000;

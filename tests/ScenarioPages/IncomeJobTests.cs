@@ -18,32 +18,14 @@ namespace Tests.ScenarioPages
     [Collection("TPSContext")]
     public class IncomeJobTests : IClassFixture<MainWindowDatabase>
     {
+        readonly MainWindowDatabase window;
         readonly xfrmNewMain main;
 
-        public IncomeJobTests(MainWindowDatabase fixture) => main = fixture.Main;
-
-        void Menu(string handler) => Click(main, handler, new ItemClickEventArgs(null, null));
-
-        // A new scenario of the fixture's client, opened from the scenario menu.
-        string OpenNewScenario()
+        public IncomeJobTests(MainWindowDatabase fixture)
         {
-            string scenarioID = Scenario.CreateScenario(Scenario.DefaultScenarioID);
-            main.LoadScenarioList();
-            var link = Get<BarSubItem>(main, "bOpenScenario").ItemLinks.Cast<BarItemLink>().First(l => (string)l.Item.Tag == scenarioID);
-            Assert.Empty(Closed(() => Call(main, "OpenScenarioFromClientList", main, new ItemClickEventArgs(link.Item, link))));
-            return scenarioID;
+            window = fixture;
+            main = fixture.Main;
         }
-
-        // Next/Prev of the main window until the scenario container shows the page of type T.
-        T Page<T>() where T : ctlBaseControl
-        {
-            var container = Get<ctlScenarioContainer>(main, "ScenarioInput");
-            for (int i = 0; i < 20 && container.NavigationIndex > 1; i++) Menu("bbiNavPrev_ItemClick");
-            for (int i = 0; i < 20 && !(Get(container, "CurrentControl") is T); i++) Menu("bbiNavNext_ItemClick");
-            return (T)Get(container, "CurrentControl");
-        }
-
-        void Leave() { Menu("bbiNavNext_ItemClick"); Menu("bbiNavPrev_ItemClick"); }
 
         // A column of individual 1's Social Security income row in the database.
         static object SocialSecurity1(string column, string scenarioID) =>
@@ -54,7 +36,7 @@ namespace Tests.ScenarioPages
         {
             born = new DateTime(1965, 3, 10);
             TPSContext.TPSdata.Client_Individual.FindByIndividualID(TPSContext.TPSdata.ClientList[0].Individual1ID).BirthDate = born;
-            var page = Page<ctlIncome>();
+            var page = window.Page<ctlIncome>();
             Get<fcNumericEdit>(page, "txtPreRetiredAnnualAmt").DataValueAsDouble = 80000;
             var tabs = Get<DevExpress.XtraTab.XtraTabControl>(page, "tcIncome");
             tabs.SelectedTabPage = Get<DevExpress.XtraTab.XtraTabPage>(page, "tpSocialSecurity");
@@ -64,7 +46,7 @@ namespace Tests.ScenarioPages
         [Fact]
         public void SocialSecurityPanelShowsAndSavesThePiaOfTheEarnings()
         {
-            string scenarioID = OpenNewScenario();
+            string scenarioID = window.OpenNewScenario();
             var panel = SocialSecurityOfIndividual1(out DateTime born);
             decimal pia = SocialSecurityHelpers.CalculatePIA(80000m, born, SocialSecurityHelpers.CalculateAIME);
             Assert.Equal($"Estimated PIA: {pia:C0}", Get<System.Windows.Forms.Label>(panel, "lblEstimatedPia").Text);
@@ -77,7 +59,7 @@ namespace Tests.ScenarioPages
             panel.btnEstimate_Click(null, EventArgs.Empty);
             Assert.Equal((double)pia, Convert.ToDouble(SocialSecurity1("FullRetirementAgeSSBenefit", scenarioID)), 2);
             Assert.Equal(1L, Convert.ToInt64(TestData.Scalar("SELECT SocialSecurityClaimOption1 FROM Scenario_TaxData WHERE ScenarioID='" + scenarioID + "'")));
-            Leave();
+            window.Leave();
         }
 
         /// <summary>
@@ -88,7 +70,7 @@ namespace Tests.ScenarioPages
         [Fact]
         public void ClaimingAgeEstimateAndAdvancedDialogSaveTheBenefits()
         {
-            string scenarioID = OpenNewScenario();
+            string scenarioID = window.OpenNewScenario();
             var income = TPSContext.TPSdata.Scenario_Income.First(i => i.ScenarioID == scenarioID && i.IncomeTypeCode == 4);
             string at62ID = Guid.NewGuid().ToString(), at70ID = Guid.NewGuid().ToString();
             TestData.Add(TPSContext.TPSdata.Scenario_IncomeAgeChange, ("IncomeAgeChangeID", at62ID), ("IncomeID", income.IncomeID), ("ScenarioID", scenarioID), ("StartAge", 62));
@@ -108,7 +90,7 @@ namespace Tests.ScenarioPages
                 Get<System.Windows.Forms.RadioButton>(f, "rbEstimateFromAgeChanges").Checked = true;
                 Click(f, "btnOK_Click");
             }));
-            Leave();
+            window.Leave();
 
             Assert.Equal(0L, Convert.ToInt64(SocialSecurity1("AdvancedEstimationChoice", scenarioID)));
             Assert.Equal(at70ID, SocialSecurity1("AdvancedEstimationAgeChangeID", scenarioID));
@@ -118,13 +100,13 @@ namespace Tests.ScenarioPages
         [Fact]
         public void InsurancePageSavesAPolicyAndADisabilityBenefit()
         {
-            string scenarioID = OpenNewScenario();
-            var page = Page<ctlInsurance>();
+            string scenarioID = window.OpenNewScenario();
+            var page = window.Page<ctlInsurance>();
             Click(page, "btnAddPolicy_Click");
             Set(page, "txtDescription", "Term life");
             Get<fcNumericEdit>(page, "txtPreRetiredFaceValue").DataValueAsDouble = 500000;
             Get<fcNumericEdit>(page, "txtIndiv1LongTermDisabilityMonthlyBenefit").DataValueAsDouble = 3000;
-            Leave();
+            window.Leave();
 
             Assert.Equal(500000.0, Convert.ToDouble(TestData.Scalar("SELECT PreRetiredFaceValue FROM Scenario_InsurancePolicy WHERE Description='Term life' AND ScenarioID='" + scenarioID + "'")));
             Assert.Equal(3000.0, Convert.ToDouble(TestData.Scalar("SELECT I.LongTermDisabilityMonthlyBenefitAmt FROM Scenario_InsuranceIndiv I JOIN Scenario_Insurance S ON I.InsuranceIndivID = S.Indiv1InsuranceIndivID WHERE S.ScenarioID='" + scenarioID + "'")));

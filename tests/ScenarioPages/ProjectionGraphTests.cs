@@ -51,11 +51,14 @@ namespace Tests.ScenarioPages
             Assert.Equal(new[] { 250000m, 210000m, 170000m }, expected.Take(3));
             Assert.Equal(-30000m, expected[7]);
 
-            // The tool hands its figures back on the window's thread, as in the program.
+            // The tool hands its figures back on the window's thread, as in the program: the context
+            // that its await captures posts to this thread (Mono's own, installed by each new control
+            // unless told not to, posts to the thread that first made one).
             SynchronizationContext previous = SynchronizationContext.Current;
             var here = new Control();
             _ = here.Handle;
             SynchronizationContext.SetSynchronizationContext(new FormThread(here));
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             frmWtfGraph form = null;
             try
             {
@@ -79,6 +82,7 @@ namespace Tests.ScenarioPages
             {
                 if (form != null) Get<ProjectionGraph>(form, "_projectionGraphTool").Listening = false;
                 if (form != null && !form.IsDisposed) form.Close();
+                WindowsFormsSynchronizationContext.AutoInstall = true;
                 SynchronizationContext.SetSynchronizationContext(previous);
                 here.Dispose();
             }

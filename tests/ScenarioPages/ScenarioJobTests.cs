@@ -35,6 +35,38 @@ namespace Tests.ScenarioPages
             Main.Dispose();
             database.Dispose();
         }
+
+        /// <summary>The handler of a main window's menu item, as a click on it calls it.</summary>
+        public void Menu(string handler) => Click(Main, handler, new DevExpress.XtraBars.ItemClickEventArgs(null, null));
+
+        /// <summary>A new scenario of the open client, made from the default and opened from the scenario menu.</summary>
+        public string OpenNewScenario()
+        {
+            string scenarioID = Scenario.CreateScenario(Scenario.DefaultScenarioID);
+            Main.LoadScenarioList();
+            Open(scenarioID);
+            return scenarioID;
+        }
+
+        /// <summary>Opens a scenario from the main window's scenario menu.</summary>
+        public void Open(string scenarioID)
+        {
+            var menu = (DevExpress.XtraBars.BarSubItem)Get(Main, "bOpenScenario");
+            var link = menu.ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>().First(l => (string)l.Item.Tag == scenarioID);
+            Assert.Empty(MessageBoxes.Closed(() => Click(Main, "OpenScenarioFromClientList", new DevExpress.XtraBars.ItemClickEventArgs(link.Item, link))));
+        }
+
+        /// <summary>Next/Prev of the main window (back to Assumptions, then on) until the container shows the page of type T.</summary>
+        public T Page<T>() where T : ctlBaseControl
+        {
+            var container = (ctlScenarioContainer)Get(Main, "ScenarioInput");
+            for (int i = 0; i < 20 && container.NavigationIndex > 1; i++) Menu("bbiNavPrev_ItemClick");
+            for (int i = 0; i < 20 && !(Get(container, "CurrentControl") is T); i++) Menu("bbiNavNext_ItemClick");
+            return (T)Get(container, "CurrentControl");
+        }
+
+        /// <summary>Leaves the page as the user does (the container saves it), and back.</summary>
+        public void Leave() { Menu("bbiNavNext_ItemClick"); Menu("bbiNavPrev_ItemClick"); }
     }
 
     /// <summary>
@@ -44,46 +76,18 @@ namespace Tests.ScenarioPages
     [Collection("TPSContext")]
     public class ScenarioJobTests : IClassFixture<MainWindowDatabase>
     {
+        readonly MainWindowDatabase window;
         readonly xfrmNewMain main;
         readonly string clientID;
 
         public ScenarioJobTests(MainWindowDatabase fixture)
         {
+            window = fixture;
             main = fixture.Main;
             clientID = fixture.ClientID;
         }
 
-        static void Menu(xfrmNewMain main, string handler) => Click(main, handler, new DevExpress.XtraBars.ItemClickEventArgs(null, null));
-
         long Scenarios() => Convert.ToInt64(TestData.Scalar("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + clientID + "'"));
-
-        // A scenario of the fixture's client, opened from the main window's scenario menu.
-        string OpenNewScenario()
-        {
-            string scenarioID = Scenario.CreateScenario(Scenario.DefaultScenarioID);
-            main.LoadScenarioList();
-            OpenFromMenu(scenarioID);
-            return scenarioID;
-        }
-
-        void OpenFromMenu(string scenarioID)
-        {
-            var menu = (DevExpress.XtraBars.BarSubItem)Get(main, "bOpenScenario");
-            var link = menu.ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>().First(l => (string)l.Item.Tag == scenarioID);
-            Assert.Empty(MessageBoxes.Closed(() => Click(main, "OpenScenarioFromClientList", new DevExpress.XtraBars.ItemClickEventArgs(link.Item, link))));
-        }
-
-        // Next/Prev of the main window (back to Assumptions, then on) until the container shows the page of type T.
-        T Page<T>() where T : ctlBaseControl
-        {
-            var container = (ctlScenarioContainer)Get(main, "ScenarioInput");
-            for (int i = 0; i < 20 && container.NavigationIndex > 1; i++) Menu(main, "bbiNavPrev_ItemClick");
-            for (int i = 0; i < 20 && !(Get(container, "CurrentControl") is T); i++) Menu(main, "bbiNavNext_ItemClick");
-            return (T)Get(container, "CurrentControl");
-        }
-
-        // Leaves the page as the user does (the container saves it), and back.
-        void Leave() { Menu(main, "bbiNavNext_ItemClick"); Menu(main, "bbiNavPrev_ItemClick"); }
 
         [Fact]
         public void ScenarioMenuCreatesOpensCopiesAndDeletesAScenario()
@@ -91,23 +95,23 @@ namespace Tests.ScenarioPages
             TPS.Properties.Settings.Default.Scenario_ShowCreateScenarioDialog = false;
             TPS.Properties.Settings.Default.Scenario_UseWizardToCreateScenario = false;
             long before = Scenarios();
-            Assert.Contains("Scenario Created Successfully.", MessageBoxes.Closed(() => Menu(main, "bbiNewScenario_ItemClick")));
+            Assert.Contains("Scenario Created Successfully.", MessageBoxes.Closed(() => window.Menu("bbiNewScenario_ItemClick")));
             Assert.Equal(before + 1, Scenarios());
             string created = Scenario.ScenarioID;
             Assert.Same(Get(main, "ScenarioInput"), Get(main, "CurrentControl"));
 
-            Assert.Contains("Scenario Copied Successfully.", MessageBoxes.Closed(() => Menu(main, "bbiCopyScenario_ItemClick")));
+            Assert.Contains("Scenario Copied Successfully.", MessageBoxes.Closed(() => window.Menu("bbiCopyScenario_ItemClick")));
             Assert.Equal(before + 2, Scenarios());
             string copy = Scenario.ScenarioID;
             Assert.NotEqual(created, copy);
 
-            OpenFromMenu(created);
+            window.Open(created);
             Assert.Equal(created, Scenario.ScenarioID);
             // Next walks every page of the open scenario to the last one.
-            Assert.IsType<ctlMonteCarlo>(Page<ctlMonteCarlo>());
+            Assert.IsType<ctlMonteCarlo>(window.Page<ctlMonteCarlo>());
 
             // The confirmation is answered with its first button.
-            Answering(() => Menu(main, "btnDeleteScenario_ItemClick"));
+            Answering(() => window.Menu("btnDeleteScenario_ItemClick"));
             Assert.Equal(before + 1, Scenarios());
             Assert.Equal(0L, Convert.ToInt64(TestData.Scalar("SELECT COUNT(*) FROM ScenarioList WHERE ScenarioID='" + created + "'")));
             Assert.Same(Get(main, "ClientControl"), Get(main, "CurrentControl"));
@@ -116,12 +120,12 @@ namespace Tests.ScenarioPages
         [Fact]
         public void LiabilitiesPageAddsTheFirstLiabilityOfAScenario()
         {
-            string scenarioID = OpenNewScenario();
-            var page = Page<ctlLiabilities>();
+            string scenarioID = window.OpenNewScenario();
+            var page = window.Page<ctlLiabilities>();
             Click(page, "btnAddLiability_Click");
             ((fcTextEdit)Get(page, "txtName")).Text = "Car loan";
             ((fcNumericEdit)Get(page, "txtCurrentBalance")).DataValueAsDouble = 12000;
-            Leave();
+            window.Leave();
 
             Assert.Equal(12000.0, Convert.ToDouble(TestData.Scalar("SELECT CurrentBalance FROM Scenario_Liability WHERE Name='Car loan' AND ScenarioID='" + scenarioID + "'")));
         }
@@ -130,8 +134,8 @@ namespace Tests.ScenarioPages
         [Fact]
         public void DependentTakesTheCollegeCostEstimateAndANinthIsRefused()
         {
-            string scenarioID = OpenNewScenario();
-            var page = Page<ctlDependents>();
+            string scenarioID = window.OpenNewScenario();
+            var page = window.Page<ctlDependents>();
             Click(page, "btnAddDependent_Click");
             var tabs = (DevExpress.XtraTab.XtraTabControl)Get(page, "tcDependents");
             var dependent = (ctlDependent)tabs.TabPages[1].Controls[0];
@@ -147,10 +151,10 @@ namespace Tests.ScenarioPages
                 Click(estimator, "EstimateOptionChanged");
                 estimator.DialogResult = DialogResult.OK;
             }));
-            Leave();
+            window.Leave();
             Assert.Equal(30000.0, Convert.ToDouble(TestData.Scalar("SELECT AnnualCollegeCost FROM Scenario_Dependent WHERE ScenarioID='" + scenarioID + "'")));
 
-            page = Page<ctlDependents>();
+            page = window.Page<ctlDependents>();
             List<string> messages = null;
             for (int i = 0; i < 8; i++)
                 messages = MessageBoxes.Closed(() => Click(page, "btnAddDependent_Click"));
@@ -161,8 +165,8 @@ namespace Tests.ScenarioPages
         [Fact]
         public void RiskQuestionnaireSetsTheScenarioRiskLevel()
         {
-            string scenarioID = OpenNewScenario();
-            var page = Page<ctlAssetInfo>();
+            string scenarioID = window.OpenNewScenario();
+            var page = window.Page<ctlAssetInfo>();
             Answering(() => Click(page, "btnRiskTest_Click"), ("frmRiskTest", test =>
             {
                 // Two answers of +15 each: a score of 130, the highest level.
@@ -170,7 +174,7 @@ namespace Tests.ScenarioPages
                 ((CheckBox)Get(test, "_check10")).Checked = true;
                 Click(test, "btnClose_Click");
             }));
-            Leave();
+            window.Leave();
 
             Assert.Equal(5L, Convert.ToInt64(TestData.Scalar("SELECT RiskCode FROM Scenario_RiskList WHERE ScenarioID='" + scenarioID + "'")));
         }
@@ -184,7 +188,7 @@ namespace Tests.ScenarioPages
             {
                 long before = Scenarios();
                 string step = null;
-                var messages = Answering(() => Menu(main, "bbiNewScenario_ItemClick"), ("frmQuickEntryWizard", (Action<Form>)(wizard =>
+                var messages = Answering(() => window.Menu("bbiNewScenario_ItemClick"), ("frmQuickEntryWizard", (Action<Form>)(wizard =>
                 {
                     // The window system's activation, which xvfb (no window manager) does not send.
                     Click(wizard, "frmEntryWizard_Activated");
