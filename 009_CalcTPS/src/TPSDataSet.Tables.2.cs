@@ -19,7 +19,7 @@ namespace CalcTPS {
                 "DisabilityAmt", typeof(double),
                 "SurvivorAmt", typeof(double),
                 "ScenarioID", typeof(string),
-                "EstimateFromIncomeOnZero", typeof(bool)) { }
+                "EstimateFromIncomeOnZero", typeof(bool)) { Columns["EstimateFromIncomeOnZero"].DefaultValue = true; } // the database's default (BELLENOContext)
             internal Scenario_IncomeAgeChangeDataTable(DataTable table) : base(table) { }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new Scenario_IncomeAgeChangeRow(builder);
             public DataColumn IncomeIDColumn => Columns["IncomeID"];
@@ -258,7 +258,7 @@ namespace CalcTPS {
             public ScenarioListRow ScenarioListRow { get => (ScenarioListRow)GetParentRow(Table.DataSet.Relations["FK_Scenario_InsurancePolicyAgeChange_ScenarioList"]); set => SetParentRow(value, Table.DataSet.Relations["FK_Scenario_InsurancePolicyAgeChange_ScenarioList"]); }
         }
         public partial class Scenario_IRABreakevenCalcDataTable : TPSDataTable<Scenario_IRABreakevenCalcRow> {
-            public Scenario_IRABreakevenCalcDataTable() : base("Scenario_IRABreakevenCalc", null,
+            public Scenario_IRABreakevenCalcDataTable() : base("Scenario_IRABreakevenCalc", "IRABreakevenCalcID",
                 "ScenarioID", typeof(string),
                 "AnnualDepositAmt", typeof(double),
                 "CurrentIndiv1Age", typeof(int),
@@ -455,7 +455,7 @@ namespace CalcTPS {
             public ScenarioListRow ScenarioListRow { get => (ScenarioListRow)GetParentRow(Table.DataSet.Relations["FK_Scenario_LiabilityAgeChange_ScenarioList"]); set => SetParentRow(value, Table.DataSet.Relations["FK_Scenario_LiabilityAgeChange_ScenarioList"]); }
         }
         public partial class Scenario_LumpSumDistCalcDataTable : TPSDataTable<Scenario_LumpSumDistCalcRow> {
-            public Scenario_LumpSumDistCalcDataTable() : base("Scenario_LumpSumDistCalc", null,
+            public Scenario_LumpSumDistCalcDataTable() : base("Scenario_LumpSumDistCalc", "LumpSumDistCalcID",
                 "ScenarioID", typeof(string),
                 "AnnualOptionalLevelPayoutAmt", typeof(double),
                 "BeneficiaryDistributionAge", typeof(int),
@@ -577,7 +577,7 @@ namespace CalcTPS {
             public ScenarioListRow ScenarioListRow { get => (ScenarioListRow)GetParentRow(Table.DataSet.Relations["FK_Scenario_LumpSumVsAnnuityCalc_ScenarioList"]); set => SetParentRow(value, Table.DataSet.Relations["FK_Scenario_LumpSumVsAnnuityCalc_ScenarioList"]); }
         }
         public partial class Scenario_LumpSumVsPensionCalcDataTable : TPSDataTable<Scenario_LumpSumVsPensionCalcRow> {
-            public Scenario_LumpSumVsPensionCalcDataTable() : base("Scenario_LumpSumVsPensionCalc", null,
+            public Scenario_LumpSumVsPensionCalcDataTable() : base("Scenario_LumpSumVsPensionCalc", "LumpSumVsPensionCalcID",
                 "ScenarioID", typeof(string),
                 "LumpSumDistributionAmt", typeof(double),
                 "LumpSumDistributionTaxRate", typeof(double),
@@ -750,7 +750,7 @@ namespace CalcTPS {
             public ScenarioListRow ScenarioListRow { get => (ScenarioListRow)GetParentRow(Table.DataSet.Relations["FK_Scenario_OtherIncomeExpenseAgeChange_ScenarioList"]); set => SetParentRow(value, Table.DataSet.Relations["FK_Scenario_OtherIncomeExpenseAgeChange_ScenarioList"]); }
         }
         public partial class Scenario_PenDimCalcDataTable : TPSDataTable<Scenario_PenDimCalcRow> {
-            public Scenario_PenDimCalcDataTable() : base("Scenario_PenDimCalc", null,
+            public Scenario_PenDimCalcDataTable() : base("Scenario_PenDimCalc", "PenDimCalcID",
                 "PenDimCalcID", typeof(string),
                 "ScenarioID", typeof(string),
                 "Option1MonthlyIncome", typeof(double),
@@ -821,7 +821,7 @@ namespace CalcTPS {
             public ScenarioListRow ScenarioListRow { get => (ScenarioListRow)GetParentRow(Table.DataSet.Relations["FK_Scenario_PenDimCalc_ScenarioList"]); set => SetParentRow(value, Table.DataSet.Relations["FK_Scenario_PenDimCalc_ScenarioList"]); }
         }
         public partial class Scenario_QualifiedPlanCalcDataTable : TPSDataTable<Scenario_QualifiedPlanCalcRow> {
-            public Scenario_QualifiedPlanCalcDataTable() : base("Scenario_QualifiedPlanCalc", null,
+            public Scenario_QualifiedPlanCalcDataTable() : base("Scenario_QualifiedPlanCalc", "QualifiedPlanCalcID",
                 "QualifiedPlanCalcID", typeof(string),
                 "ScenarioID", typeof(string),
                 "PreRetiredTaxRate", typeof(double),
@@ -1309,7 +1309,7 @@ namespace CalcTPS {
             public ScenarioListRow ScenarioListRow { get => (ScenarioListRow)GetParentRow(Table.DataSet.Relations["FK_Scenario_RetCapCalcOtherIncExpAgeChange_ScenarioList"]); set => SetParentRow(value, Table.DataSet.Relations["FK_Scenario_RetCapCalcOtherIncExpAgeChange_ScenarioList"]); }
         }
         public partial class Scenario_RetPlanExchangeCalcDataTable : TPSDataTable<Scenario_RetPlanExchangeCalcRow> {
-            public Scenario_RetPlanExchangeCalcDataTable() : base("Scenario_RetPlanExchangeCalc", null,
+            public Scenario_RetPlanExchangeCalcDataTable() : base("Scenario_RetPlanExchangeCalc", "RetPlanExchangeCalcID",
                 "ScenarioID", typeof(string),
                 "CurrentAccountBalance", typeof(double),
                 "CurrentPlanRate", typeof(double),
@@ -1341,7 +1341,7 @@ namespace CalcTPS {
             public ScenarioListRow ScenarioListRow { get => (ScenarioListRow)GetParentRow(Table.DataSet.Relations["FK_Scenario_RetPlanExchangeCalc_ScenarioList"]); set => SetParentRow(value, Table.DataSet.Relations["FK_Scenario_RetPlanExchangeCalc_ScenarioList"]); }
         }
         public partial class Scenario_RiskListDataTable : TPSDataTable<Scenario_RiskListRow> {
-            public Scenario_RiskListDataTable() : base("Scenario_RiskList", null,
+            public Scenario_RiskListDataTable() : base("Scenario_RiskList", "RiskListID",
                 "ScenarioID", typeof(string),
                 "RiskCode", typeof(int),
                 "ReduceTaxRiskCode", typeof(int),
@@ -1570,7 +1570,7 @@ namespace CalcTPS {
                 "CurrentAnnualAmt", typeof(double),
                 "CurrentDisabilityAmt", typeof(double),
                 "IncreaseRate", typeof(double),
-                "Note", typeof(string)) { }
+                "Note", typeof(string)) { Columns["Note"].DefaultValue = ""; }
             internal Scenario_TaxDataItemDataTable(DataTable table) : base(table) { }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new Scenario_TaxDataItemRow(builder);
             public DataColumn TaxDataItemIDColumn => Columns["TaxDataItemID"];

@@ -1087,7 +1087,7 @@ namespace CalcTPS {
             public ScenarioListRow ScenarioListRow { get => (ScenarioListRow)GetParentRow(Table.DataSet.Relations["FK_Scenario_AssetTypeAgeTransfer_ScenarioList"]); set => SetParentRow(value, Table.DataSet.Relations["FK_Scenario_AssetTypeAgeTransfer_ScenarioList"]); }
         }
         public partial class Scenario_CapAccumCalcDataTable : TPSDataTable<Scenario_CapAccumCalcRow> {
-            public Scenario_CapAccumCalcDataTable() : base("Scenario_CapAccumCalc", null,
+            public Scenario_CapAccumCalcDataTable() : base("Scenario_CapAccumCalc", "CapAccumCalcID",
                 "CapAccumCalcID", typeof(string),
                 "ScenarioID", typeof(string),
                 "InitialLumpSumDepositAmt", typeof(double),
@@ -1148,7 +1148,7 @@ namespace CalcTPS {
             public ScenarioListRow ScenarioListRow { get => (ScenarioListRow)GetParentRow(Table.DataSet.Relations["FK_Scenario_CapAccumCalc_ScenarioList"]); set => SetParentRow(value, Table.DataSet.Relations["FK_Scenario_CapAccumCalc_ScenarioList"]); }
         }
         public partial class Scenario_CapAccumCalcAgeChangeDataTable : TPSDataTable<Scenario_CapAccumCalcAgeChangeRow> {
-            public Scenario_CapAccumCalcAgeChangeDataTable() : base("Scenario_CapAccumCalcAgeChange", null,
+            public Scenario_CapAccumCalcAgeChangeDataTable() : base("Scenario_CapAccumCalcAgeChange", "CapAccumCalcAgeChangeID",
                 "CapAccumCalcAgeChangeID", typeof(string),
                 "ScenarioID", typeof(string),
                 "StartAge", typeof(int),
@@ -1283,7 +1283,7 @@ namespace CalcTPS {
             public ScenarioListRow ScenarioListRow { get => (ScenarioListRow)GetParentRow(Table.DataSet.Relations["FK_Scenario_CashFlowList_ScenarioList"]); set => SetParentRow(value, Table.DataSet.Relations["FK_Scenario_CashFlowList_ScenarioList"]); }
         }
         public partial class Scenario_CostOfWaitingCalcDataTable : TPSDataTable<Scenario_CostOfWaitingCalcRow> {
-            public Scenario_CostOfWaitingCalcDataTable() : base("Scenario_CostOfWaitingCalc", null,
+            public Scenario_CostOfWaitingCalcDataTable() : base("Scenario_CostOfWaitingCalc", "CostOfWaitingCalcID",
                 "CostOfWaitingCalcID", typeof(string),
                 "ScenarioID", typeof(string),
                 "DepositAmt", typeof(double),
@@ -1321,7 +1321,7 @@ namespace CalcTPS {
                 "IncreaseRate", typeof(double),
                 "DoNotReinvest", typeof(bool),
                 "IncreaseAmount", typeof(double),
-                "LumpSum", typeof(bool)) { }
+                "LumpSum", typeof(bool)) { Columns["Amount"].DefaultValue = 0.0; } // the database's default
             internal Scenario_DefinedBenefitPlanDataTable(DataTable table) : base(table) { }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new Scenario_DefinedBenefitPlanRow(builder);
             public DataColumn ScenarioIDColumn => Columns["ScenarioID"];
@@ -1930,7 +1930,7 @@ namespace CalcTPS {
             public ScenarioListRow ScenarioListRow { get => (ScenarioListRow)GetParentRow(Table.DataSet.Relations["FK_Scenario_EstateCalcIndiv_ScenarioList"]); set => SetParentRow(value, Table.DataSet.Relations["FK_Scenario_EstateCalcIndiv_ScenarioList"]); }
         }
         public partial class Scenario_FinancialGoalDataTable : TPSDataTable<Scenario_FinancialGoalRow> {
-            public Scenario_FinancialGoalDataTable() : base("Scenario_FinancialGoal", null,
+            public Scenario_FinancialGoalDataTable() : base("Scenario_FinancialGoal", "FinancialGoalID",
                 "FinancialGoalID", typeof(string),
                 "ScenarioID", typeof(string),
                 "Name", typeof(string),

@@ -281,13 +281,24 @@ namespace Tests.DatabaseJobs
         public void CleaningTheDatabaseRemovesAnExtraPensionSlotAndPacksIt()
         {
             Assert.True(((DevExpress.XtraBars.BarItem)Get(main, "bbiCleanDb")).Enabled);
-            Client.CreateClient();
+            Assert.True(Client.LoadClient(Client.CreateClient()));
             string scenario = Scenario.CreateScenario(Scenario.DefaultScenarioID);
-            var extra = new TPSDataSet().Scenario_DefinedBenefitPlan;
-            TestData.Add(extra, ("DefinedBenefitPlanID", Guid.NewGuid().ToString()), ("ScenarioID", scenario), ("OwnerTypeCode", 1));
-            TAM.Scenario_DefinedBenefitPlanTableAdapter.Update(extra);
             const string pensions = "SELECT COUNT(*) FROM Scenario_DefinedBenefitPlan WHERE ScenarioID = @S AND OwnerTypeCode = 1";
+            var extra = new TPSDataSet().Scenario_DefinedBenefitPlan;
+            string extraID = Guid.NewGuid().ToString();
+            // The first individual's slots are made three, the extra one among them.
+            for (int slot = Count(pensions, "@S", scenario); slot < 3; slot++)
+                TestData.Add(extra, ("DefinedBenefitPlanID", extra.Count == 0 ? extraID : Guid.NewGuid().ToString()), ("ScenarioID", scenario), ("OwnerTypeCode", 1));
+            TAM.Scenario_DefinedBenefitPlanTableAdapter.Update(extra);
             Assert.Equal(3, Count(pensions, "@S", scenario));
+            // The other two slots carry two age changes each, the extra one carries one: the extra one
+            // is removed with its age change.
+            var ageChanges = new TPSDataSet().Scenario_DefinedBenefitPlanAgeChange;
+            using (var plans = UI_Utilities.Reader("SELECT DefinedBenefitPlanID FROM Scenario_DefinedBenefitPlan WHERE ScenarioID = @S AND OwnerTypeCode = 1", "@S", scenario))
+                while (plans.Read())
+                    for (int i = plans.GetString(0) == extraID ? 1 : 0; i < 2; i++)
+                        TestData.Add(ageChanges, ("DefinedBenefitPlanAgeChangeID", Guid.NewGuid().ToString()), ("DefinedBenefitPlanID", plans.GetString(0)), ("ScenarioID", scenario), ("StartAge", 60 + i));
+            TAM.Scenario_DefinedBenefitPlanAgeChangeTableAdapter.Update(ageChanges);
 
             string step = null;
             Answering(() => Click(main, "bbiCleanDb_ItemClick"), ("frmCleanDatabase", f =>
@@ -310,6 +321,7 @@ namespace Tests.DatabaseJobs
             }));
             Assert.Equal("Done. Close Application", step);
             Assert.Equal(2, Count(pensions, "@S", scenario));
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM Scenario_DefinedBenefitPlanAgeChange WHERE DefinedBenefitPlanID = @P", "@P", extraID));
             Assert.True(File.Exists(TPS.Properties.Settings.Default.CurrentDatabase + ".0.bak"));
         }
 

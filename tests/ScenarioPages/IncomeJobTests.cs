@@ -98,6 +98,21 @@ namespace Tests.ScenarioPages
         }
 
         [Fact]
+        public void PensionTabSavesTheChosenPlansName()
+        {
+            window.OpenNewScenario();
+            var page = window.Page<ctlIncome>();
+            Get<DevExpress.XtraTab.XtraTabControl>(page, "tcIncome").SelectedTabPage = Get<DevExpress.XtraTab.XtraTabPage>(page, "tpPensions");
+            var plans = Get<DevExpress.XtraEditors.ListBoxControl>(page, "lstPensions");
+            plans.SelectedIndex = 1;
+            string planID = plans.SelectedValue.ToString();
+            Set(page, "txtName", "County pension");
+            window.Leave();
+
+            Assert.Equal("County pension", TestData.Scalar("SELECT Name FROM Scenario_DefinedBenefitPlan WHERE DefinedBenefitPlanID='" + planID + "'"));
+        }
+
+        [Fact]
         public void InsurancePageSavesAPolicyAndADisabilityBenefit()
         {
             string scenarioID = window.OpenNewScenario();

@@ -341,6 +341,7 @@ namespace TPS.SupportCode
             var delete = new TPSDataSet.Scenario_DefinedBenefitPlanAgeChangeDataTable();
             TPSContext.FillTable(delete, "WHERE [DefinedBenefitPlanID] = '" + EscapeSql(pensionId) + "'", true);
             delete.AsEnumerable().ToList().ForEach(t => t.Delete());
+            TAM.Scenario_DefinedBenefitPlanAgeChangeTableAdapter.Update(delete);
             delete.AcceptChanges();
         }
 

@@ -438,7 +438,8 @@ namespace DevExpress.XtraGrid.Views.Base
             switch (type)
             {
                 case SummaryItemType.Count: return values.Count;
-                case SummaryItemType.Sum: return values.Sum(v => Convert.ToDecimal(v));
+                // A double column sums to a double (the pages unbox it so); other numbers to a decimal.
+                case SummaryItemType.Sum: return values.Count > 0 && values.All(v => v is double) ? (object)values.Sum(v => (double)v) : values.Sum(v => Convert.ToDecimal(v));
                 case SummaryItemType.Custom:
                     var e = new CustomSummaryEventArgs { SummaryProcess = CustomSummaryProcess.Start };
                     CustomSummaryCalculate?.Invoke(this, e);
