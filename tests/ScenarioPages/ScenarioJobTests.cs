@@ -99,11 +99,15 @@ namespace Tests.ScenarioPages
             Assert.Equal(before + 1, Scenarios());
             string created = Scenario.ScenarioID;
             Assert.Same(Get(main, "ScenarioInput"), Get(main, "CurrentControl"));
+            // The copy takes the scenario's rows with it, a financial goal among them.
+            TestData.Add(TPSContext.TPSdata.Scenario_FinancialGoal, ("FinancialGoalID", Guid.NewGuid().ToString()), ("ScenarioID", created), ("Name", "Boat"), ("Amount", 30000.0));
+            TAM.Scenario_FinancialGoalTableAdapter.Update(TPSContext.TPSdata.Scenario_FinancialGoal);
 
             Assert.Contains("Scenario Copied Successfully.", MessageBoxes.Closed(() => window.Menu("bbiCopyScenario_ItemClick")));
             Assert.Equal(before + 2, Scenarios());
             string copy = Scenario.ScenarioID;
             Assert.NotEqual(created, copy);
+            Assert.Equal("Boat", TestData.Scalar("SELECT Name FROM Scenario_FinancialGoal WHERE ScenarioID='" + copy + "'"));
 
             window.Open(created);
             Assert.Equal(created, Scenario.ScenarioID);
