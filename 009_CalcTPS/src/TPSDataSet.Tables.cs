@@ -1418,7 +1418,7 @@ namespace CalcTPS {
                 "CollegeInStateTuition", typeof(bool),
                 "CollegeOtherExpenses", typeof(double),
                 "CollegePercentTuition", typeof(int),
-                "CollegeState", typeof(string)) { }
+                "CollegeState", typeof(string)) { Columns["Note"].DefaultValue = ""; }
             internal Scenario_DependentDataTable(DataTable table) : base(table) { }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new Scenario_DependentRow(builder);
             public DataColumn DependentListIDColumn => Columns["DependentListID"];

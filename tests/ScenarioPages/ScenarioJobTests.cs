@@ -166,6 +166,26 @@ namespace Tests.ScenarioPages
             Assert.Equal(8L, Convert.ToInt64(TestData.Scalar("SELECT COUNT(*) FROM Scenario_Dependent WHERE ScenarioID='" + scenarioID + "'")));
         }
 
+        /// <summary>A new dependent's school type, chosen in its list, gives the planner's cost for that type.</summary>
+        [Fact]
+        public void NewDependentsSchoolTypeGivesThePlannersCost()
+        {
+            window.OpenNewScenario();
+            var page = window.Page<ctlDependents>();
+            var costs = (global::CalcTPS.TPSDataSet.Scenario_DependentListRow)TPSContext.TPSdefault.Scenario_DependentList.Select("ScenarioID='" + Scenario.DefaultScenarioID + "'")[0];
+            double before = costs.AnnualPrivateEducationCost;
+            costs.AnnualPrivateEducationCost = 41000;
+            try
+            {
+                Click(page, "btnAddDependent_Click");
+                var dependent = (ctlDependent)Get<DevExpress.XtraTab.XtraTabControl>(page, "tcDependents").TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().Last().Controls[0];
+                var school = Get<fcReferenceDataCombo>(dependent, "cboSchoolType");
+                school.SelectedIndex = school.Properties.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "Private");
+                Assert.Equal(41000, Get<fcNumericEdit>(dependent, "txtAnnualCollegeCost").DataValueAsDouble);
+            }
+            finally { costs.AnnualPrivateEducationCost = before; }
+        }
+
         [Fact]
         public void RiskQuestionnaireSetsTheScenarioRiskLevel()
         {

@@ -576,7 +576,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             base.SetGridControl(grid);
             if (hooked == grid) return;
             hooked = grid;
-            grid.CurrentCellChanged += (s, e) => CheckFocusedRow();
+            // The grid leaves its current cell before it removes all its rows; focus is told once they are gone, so a handler does not reset the rows mid-removal.
+            grid.CurrentCellChanged += (s, e) => { if (grid.CurrentCell != null || grid.Rows.Count == 0) CheckFocusedRow(); };
             grid.DataBindingComplete += (s, e) => CheckFocusedRow();
             grid.CellValueChanged += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0) RaiseCellValueChanged(e.RowIndex, grid.Columns[e.ColumnIndex].Tag as GridColumn, GetRowCellValue(e.RowIndex, grid.Columns[e.ColumnIndex].Tag as GridColumn)); };
             grid.CurrentCellDirtyStateChanged += (s, e) => { var c = grid.CurrentCell; if (c != null && grid.IsCurrentCellDirty) RaiseCellValueChanging(c.RowIndex, grid.Columns[c.ColumnIndex].Tag as GridColumn, c.EditedFormattedValue); };
@@ -585,7 +586,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.CellEndEdit += (s, e) => grid.Rows[e.RowIndex].ErrorText = "";
             grid.UserAddedRow += (s, e) => UserAddedRow(e.Row.Index - 1);
             grid.RowsAdded += (s, e) => RowsChanged(grid);
-            grid.RowsRemoved += (s, e) => RowsChanged(grid);
+            grid.RowsRemoved += (s, e) => { RowsChanged(grid); CheckFocusedRow(); };
             grid.Sorted += (s, e) => RaiseStartSorting();
             grid.CellMouseClick += (s, e) => { if (e.RowIndex >= 0) RowClick?.Invoke(this, new RowClickEventArgs(e, e.RowIndex)); };
             grid.CellContentClick += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && grid.Columns[e.ColumnIndex] is DataGridViewButtonColumn && (grid.Columns[e.ColumnIndex].Tag as GridColumn)?.ColumnEdit is RepositoryItemButtonEdit b && b.Buttons.Count > 0) { FocusedRowHandle = e.RowIndex; b.RaiseButtonClick(this, b.Buttons[0]); b.RaiseClick(this); } };

@@ -1,0 +1,42 @@
+using System;
+using TPS;
+using Xunit;
+using static Tests.Private;
+
+namespace Tests.ScenarioPages
+{
+    /// <summary>A scenario page shown before is bound again to the scenario opened over it.</summary>
+    [Collection("TPSContext")]
+    public class PageRevisitTests : IClassFixture<MainWindowDatabase>
+    {
+        readonly MainWindowDatabase window;
+
+        public PageRevisitTests(MainWindowDatabase fixture) => window = fixture;
+
+        /// <summary>
+        /// With the expense page shown, another scenario is opened: the page loads its expenses,
+        /// selecting one loads its details, and an edit is saved when the page is left.
+        /// </summary>
+        [Fact]
+        public void ExpensePageLoadsAndSavesTheExpensesOfAScenarioOpenedOverIt()
+        {
+            window.OpenNewScenario();
+            var page = window.Page<ctlPersonalExpenses>();
+            window.Leave();
+            string scenarioID = window.OpenNewScenario();
+
+            var view = Get<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(page, "gvExpenses");
+            var name = Get<fcTextEdit>(page, "txtDescription");
+            Click(page, "btnAddExpense_Click");
+            Assert.Equal("<New Expense>", name.Text);
+            view.FocusedRowHandle = 0;
+            Assert.NotEqual("<New Expense>", name.Text);
+            view.FocusedRowHandle = view.RowCount - 1;
+            Assert.Equal("<New Expense>", name.Text);
+            name.Text = "Boat";
+            window.Leave();
+
+            Assert.Equal(1L, Convert.ToInt64(TestData.Scalar("SELECT COUNT(*) FROM Scenario_CashFlowItem WHERE ScenarioID='" + scenarioID + "' AND Name='Boat'")));
+        }
+    }
+}
