@@ -131,32 +131,30 @@ namespace Tests
 
         public static void Set(object o, string name, string text) => ((Control)Get(o, name)).Text = text;
 
+        static MethodInfo MethodOf(Type type, string name)
+        {
+            for (; type != null; type = type.BaseType)
+            {
+                MethodInfo method = type.GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (method != null) return method;
+            }
+            throw new MissingMethodException(name);
+        }
+
         /// <summary>Calls a private click handler (sender null, empty event arguments).</summary>
         public static void Click(object o, string handler, EventArgs e = null)
         {
-            for (Type type = o.GetType(); type != null; type = type.BaseType)
-            {
-                MethodInfo method = type.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-                if (method == null) continue;
-                object args = e ?? (method.GetParameters()[1].ParameterType == typeof(EventArgs) ? EventArgs.Empty : null);
-                try { method.Invoke(o, new object[] { null, args }); }
-                catch (TargetInvocationException ex) { throw ex.InnerException; }
-                return;
-            }
-            throw new MissingMethodException(handler);
+            MethodInfo method = MethodOf(o.GetType(), handler);
+            Invoke(method, o, null, e ?? (method.GetParameters()[1].ParameterType == typeof(EventArgs) ? EventArgs.Empty : null));
         }
 
         /// <summary>Calls a private method with the given arguments (its exception thrown as is).</summary>
-        public static object Call(object o, string method, params object[] args)
+        public static object Call(object o, string method, params object[] args) => Invoke(MethodOf(o.GetType(), method), o, args);
+
+        static object Invoke(MethodInfo method, object o, params object[] args)
         {
-            for (Type type = o.GetType(); type != null; type = type.BaseType)
-            {
-                MethodInfo found = type.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (found == null) continue;
-                try { return found.Invoke(o, args); }
-                catch (TargetInvocationException ex) { throw ex.InnerException; }
-            }
-            throw new MissingMethodException(method);
+            try { return method.Invoke(o, args); }
+            catch (TargetInvocationException ex) { throw ex.InnerException; }
         }
     }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using DevExpress.XtraBars;
 using TPS;
 using Xunit;
 using static Tests.MessageBoxes;
@@ -16,13 +15,11 @@ namespace Tests.ScenarioPages
     public class AssetJobTests : IClassFixture<MainWindowDatabase>
     {
         readonly MainWindowDatabase window;
-        readonly xfrmNewMain main;
         readonly string scenarioID;
 
         public AssetJobTests(MainWindowDatabase fixture)
         {
             window = fixture;
-            main = fixture.Main;
             scenarioID = fixture.OpenNewScenario();
         }
 

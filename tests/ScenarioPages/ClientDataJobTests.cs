@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using TPS;
 using Xunit;
@@ -17,12 +16,10 @@ namespace Tests.ScenarioPages
     public class ClientDataJobTests : IClassFixture<MainWindowDatabase>
     {
         readonly MainWindowDatabase window;
-        readonly xfrmNewMain main;
 
         public ClientDataJobTests(MainWindowDatabase fixture)
         {
             window = fixture;
-            main = fixture.Main;
         }
 
         // A new scenario of the fixture's client, opened from the scenario menu; the container is
@@ -30,7 +27,7 @@ namespace Tests.ScenarioPages
         ctlClient OpenClientPage()
         {
             window.OpenNewScenario();
-            var container = Get<ctlScenarioContainer>(main, "ScenarioInput");
+            var container = Get<ctlScenarioContainer>(window.Main, "ScenarioInput");
             Assert.Empty(Closed(() => window.Menu("bbiNavNext_ItemClick")));
             for (int i = 0; i < 20 && container.NavigationIndex > 0; i++) Assert.Empty(Closed(() => window.Menu("bbiNavPrev_ItemClick")));
             return Get<ctlClient>(container, "CurrentControl");

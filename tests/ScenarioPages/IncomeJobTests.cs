@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using CalcEngine.PreCalculations;
 using CalcEngine.PreCalculations.SocialSecurityCalcs;
-using DevExpress.XtraBars;
 using TPS;
 using TPS.Controls.Scenario_Controls;
 using Xunit;
@@ -19,12 +18,10 @@ namespace Tests.ScenarioPages
     public class IncomeJobTests : IClassFixture<MainWindowDatabase>
     {
         readonly MainWindowDatabase window;
-        readonly xfrmNewMain main;
 
         public IncomeJobTests(MainWindowDatabase fixture)
         {
             window = fixture;
-            main = fixture.Main;
         }
 
         // A column of individual 1's Social Security income row in the database.

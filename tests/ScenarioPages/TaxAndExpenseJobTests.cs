@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using DevExpress.XtraBars;
 using TPS;
 using TPS.Controls.Scenario_Controls;
 using Xunit;
