@@ -59,6 +59,13 @@ namespace Tests
             return data;
         }
 
+        /// <summary>A held asset (owned jointly, a taxable account) of the scenario.</summary>
+        public static void AddAsset(TPSDataSet data, string scenarioID, string name, double quantity, double price)
+        {
+            Add(data.Scenario_Asset, ("AssetID", Guid.NewGuid().ToString()), ("ScenarioID", scenarioID), ("Name", name),
+                ("Quantity", quantity), ("Price", price), ("OwnerTypeCode", 3), ("AssetTypeCode", 1), ("AssetSubGroupCode", 16));
+        }
+
         /// <summary>
         /// Copies the template database embedded in CalcSS to the file, as the first-run wizard
         /// does, and makes it the current database before TPSContext is touched (its load would
@@ -72,12 +79,18 @@ namespace Tests
             TPS.Properties.Settings.Default.CurrentDatabase = file;
         }
 
-        /// <summary>The first column of the first row a query gives in the program's database, or null.</summary>
-        public static object Scalar(string sql)
+        /// <summary>
+        /// The first column of the first row a query (with named values: name, value, ...) gives in
+        /// the program's database, or null.
+        /// </summary>
+        public static object Scalar(string sql, params object[] namesAndValues)
         {
-            using (System.Data.Common.DbDataReader reader = TPS.UI_Utilities.Reader(sql))
+            using (System.Data.Common.DbDataReader reader = TPS.UI_Utilities.Reader(sql, namesAndValues))
                 return reader.Read() ? reader.GetValue(0) : null;
         }
+
+        /// <summary>A count (or other whole number) a query gives in the program's database.</summary>
+        public static int Count(string sql, params object[] namesAndValues) => Convert.ToInt32(Scalar(sql, namesAndValues));
 
         /// <summary>
         /// Adds a row with the given values; every other column gets its type's empty value, as the

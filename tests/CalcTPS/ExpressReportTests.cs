@@ -15,9 +15,9 @@ namespace Tests.CalcTPS
         [Fact]
         public void AssetsByAccountExpressReportShowsEachAssetValue()
         {
-            var data = NewScenario();
-            AddAsset(data, "Brokerage fund", 1000, 125);
-            AddAsset(data, "Savings account", 1, 40500);
+            var data = TwoEarnerScenario(new DateTime(1965, 5, 1), new DateTime(1963, 9, 1), "EasyMoneyReportTitle", "Plan");
+            AddAsset(data, "S1", "Brokerage fund", 1000, 125);
+            AddAsset(data, "S1", "Savings account", 1, 40500);
             var defaults = new TPSDataSet();
 
             // As the main window runs an express report.
@@ -32,26 +32,6 @@ namespace Tests.CalcTPS
             Assert.Contains("125,000", text);
             Assert.Contains("40,500", text);
             Assert.Contains("Brokerage fund", text);
-        }
-
-        private static TPSDataSet NewScenario()
-        {
-            var data = new TPSDataSet();
-            Add(data.Client_Individual, ("IndividualID", "I1"), ("FirstName", "Ann"), ("LastName", "Smith"), ("BirthDate", new DateTime(1965, 5, 1)));
-            Add(data.Client_Individual, ("IndividualID", "I2"), ("FirstName", "Bob"), ("LastName", "Smith"), ("BirthDate", new DateTime(1963, 9, 1)));
-            Add(data.ClientList, ("ClientID", "C1"), ("Individual1ID", "I1"), ("Individual2ID", "I2"));
-            Add(data.Scenario_ScenarioIndiv, ("ScenarioIndivID", "SI1"), ("ScenarioID", "S1"), ("RetirementAge", 65));
-            Add(data.Scenario_ScenarioIndiv, ("ScenarioIndivID", "SI2"), ("ScenarioID", "S1"), ("RetirementAge", 65));
-            Add(data.ScenarioList, ("ScenarioID", "S1"), ("ClientID", "C1"), ("ScenarioName", "Base plan"), ("CoverName", "Smith"),
-                ("Indiv1ScenarioIndivID", "SI1"), ("Indiv2ScenarioIndivID", "SI2"), ("ReportHighlightColor", "#000080"));
-            Add(data.Scenario_AccountList, ("ScenarioID", "S1"));
-            return data;
-        }
-
-        private static void AddAsset(TPSDataSet data, string name, double quantity, double price)
-        {
-            Add(data.Scenario_Asset, ("AssetID", Guid.NewGuid().ToString()), ("ScenarioID", "S1"), ("Name", name), ("Quantity", quantity),
-                ("Price", price), ("OwnerTypeCode", 3), ("AssetTypeCode", 1));
         }
     }
 }

@@ -51,7 +51,6 @@ namespace Tests.Clients
 
         ctlClientList List => (ctlClientList)Get(main, "ClientListControl");
 
-        static int Count(string sql) => Convert.ToInt32(TestData.Scalar(sql));
 
         /// <summary>Focuses the client's row of the list, as a click on it does.</summary>
         void Select(string clientID)
@@ -83,7 +82,7 @@ namespace Tests.Clients
             Click(main, "bbiShowClientListMenu_ItemClick");
             Assert.Same(List, Get(main, "CurrentControl"));
             var rows = (DataTable)((DevExpress.XtraGrid.GridControl)Get(List, "gridClients")).DataSource;
-            Assert.Equal(Count("SELECT COUNT(*) FROM ClientList WHERE ClientID NOT LIKE 'DEFAULTO%'"), rows.Rows.Count);
+            Assert.Equal(TestData.Count("SELECT COUNT(*) FROM ClientList WHERE ClientID NOT LIKE 'DEFAULTO%'"), rows.Rows.Count);
             Assert.Single(rows.Select("ClientID='" + clientID + "'"));
             Assert.NotEqual("", Client.ClientID);
         }
@@ -91,7 +90,7 @@ namespace Tests.Clients
         [Fact]
         public void ClientIsCreatedDirectlyThroughTheDialogAndThroughTheWizard()
         {
-            int clients = Count("SELECT COUNT(*) FROM ClientList");
+            int clients = TestData.Count("SELECT COUNT(*) FROM ClientList");
             var settings = TPS.Properties.Settings.Default;
             bool showDialog = settings.Client_ShowCreateContactDialog, useWizard = settings.Client_UseWizardToCreateContact;
             try
@@ -109,10 +108,10 @@ namespace Tests.Clients
                             Click(form, "btnFinish_Click");
                         })) } : new (string, Action<Form>)[0]);
                     Assert.Contains("Client created successfully.", messages);
-                    Assert.Equal(++clients, Count("SELECT COUNT(*) FROM ClientList"));
+                    Assert.Equal(++clients, TestData.Count("SELECT COUNT(*) FROM ClientList"));
                     // The new client opens with a scenario of its own.
                     Assert.Same(Get(main, "ClientControl"), Get(main, "CurrentControl"));
-                    Assert.Equal(1, Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + Client.ClientID + "'"));
+                    Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + Client.ClientID + "'"));
                     if (wizard) Assert.Equal("Wendy", Client.Indiv1FirstName);
                 }
             }
@@ -145,14 +144,14 @@ namespace Tests.Clients
         {
             string clientID = NewClient();
             Select(clientID);
-            int clients = Count("SELECT COUNT(*) FROM ClientList");
+            int clients = TestData.Count("SELECT COUNT(*) FROM ClientList");
             var messages = Answering(() => Click(main, "bbiCopyClient_ItemClick"));
             Assert.Contains("Client Copied Successfully", messages);
-            Assert.Equal(clients + 1, Count("SELECT COUNT(*) FROM ClientList"));
+            Assert.Equal(clients + 1, TestData.Count("SELECT COUNT(*) FROM ClientList"));
             string copy = Client.ClientID;
             Assert.NotEqual(clientID, copy);
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + copy + "'"));
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + clientID + "'"));
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + copy + "'"));
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + clientID + "'"));
             Click(main, "bbiShowClientListMenu_ItemClick");
         }
 
@@ -165,8 +164,8 @@ namespace Tests.Clients
             Client.ClientID = "";
             var messages = Answering(() => Click(main, "bbiDeleteClient_ItemClick"));
             Assert.Contains(messages, m => m.StartsWith("Are you sure you want to delete the client"));
-            Assert.Equal(0, Count("SELECT COUNT(*) FROM ClientList WHERE ClientID='" + clientID + "'"));
-            Assert.Equal(0, Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + clientID + "'"));
+            Assert.Equal(0, TestData.Count("SELECT COUNT(*) FROM ClientList WHERE ClientID='" + clientID + "'"));
+            Assert.Equal(0, TestData.Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + clientID + "'"));
         }
 
         [Fact]
@@ -178,7 +177,7 @@ namespace Tests.Clients
             object page = Get(main, "ClientControl");
 
             Click(page, "btnAddAdvisor_Click");
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM Client_SubContact WHERE ClientID='" + clientID + "'"));
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Client_SubContact WHERE ClientID='" + clientID + "'"));
 
             Answering(() => Click(page, "btnAddChangeAdvisorTypes_Click"), ("frmAddChangeAdvisorType", form =>
             {
@@ -186,14 +185,14 @@ namespace Tests.Clients
                 Click(form, "btnAdd_Click");
                 Click(form, "btnOK_Click");
             }));
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM Advisor_SubContactType WHERE Name='Accountant'"));
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Advisor_SubContactType WHERE Name='Accountant'"));
 
             Answering(() => Click(page, "btnAddNote_Click"), ("frmNotesInput", form =>
             {
                 ((Control)Get(form, "txtResponse")).Text = "Called about the IRA.";
                 Click(form, "btnOK_Click");
             }));
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM Client_ClientNote WHERE ClientID='" + clientID + "' AND Note='Called about the IRA.'"));
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Client_ClientNote WHERE ClientID='" + clientID + "' AND Note='Called about the IRA.'"));
 
             Assert.Empty(Answering(() => Click(page, "btnViewLog_Load")));
             TPS.Dialogs.frmReportViewer viewer = null;
@@ -225,7 +224,7 @@ namespace Tests.Clients
             // The handler leaves the closed dialog undisposed; its finalizer would lay it out again.
             dialog.Dispose();
             Assert.Equal(new[] { "Please enter a new advisor type name.", "Please enter a unique advisor type name." }, messages);
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM Advisor_SubContactType WHERE Name='Lawyer'"));
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Advisor_SubContactType WHERE Name='Lawyer'"));
             Click(main, "bbiShowClientListMenu_ItemClick");
         }
     }

@@ -6,6 +6,7 @@ using CalcTPS.DataSets;
 using CalcTPS.Reporting;
 using CalcTPS.UtilityClasses;
 using Xunit;
+using static Tests.TestData;
 
 namespace Tests.DataSets
 {
@@ -66,36 +67,22 @@ namespace Tests.DataSets
         private static TPSDataSet NewClientAndScenario()
         {
             var data = new TPSDataSet();
-            Add<TPSDataSet.Client_IndividualRow>(data.Client_Individual, r => { r.IndividualID = "I1"; r.ClientID = "C1"; r.FirstName = "Ann"; r.BirthDate = new DateTime(1960, 5, 1); });
-            Add<TPSDataSet.Client_IndividualRow>(data.Client_Individual, r => { r.IndividualID = "I2"; r.ClientID = "C1"; r.FirstName = "Bob"; r.BirthDate = new DateTime(1962, 7, 1); });
-            Add<TPSDataSet.ClientListRow>(data.ClientList, r => { r.ClientID = "C1"; r.Individual1ID = "I1"; r.Individual2ID = "I2"; });
-            Add<TPSDataSet.Scenario_ScenarioIndivRow>(data.Scenario_ScenarioIndiv, r => { r.ScenarioIndivID = "SI1"; r.ScenarioID = "S1"; r.RetirementAge = 65; });
-            Add<TPSDataSet.Scenario_ScenarioIndivRow>(data.Scenario_ScenarioIndiv, r => { r.ScenarioIndivID = "SI2"; r.ScenarioID = "S1"; r.RetirementAge = 67; });
-            Add<TPSDataSet.ScenarioListRow>(data.ScenarioList, r => { r.ScenarioID = "S1"; r.ClientID = "C1"; r.Indiv1ScenarioIndivID = "SI1"; r.Indiv2ScenarioIndivID = "SI2"; });
-            Add<TPSDataSet.Scenario_TaxDataRow>(data.Scenario_TaxData, r => { r.TaxDataID = "T1"; r.ScenarioID = "S1"; });
-            Add<TPSDataSet.Scenario_AccountListRow>(data.Scenario_AccountList, r => { r.AccountListID = "AL1"; r.ScenarioID = "S1"; });
-            Add<TPSDataSet.Scenario_CashFlowListRow>(data.Scenario_CashFlowList, r => { r.CashFlowListID = "CF1"; r.ScenarioID = "S1"; });
-            Add<TPSDataSet.Scenario_DependentListRow>(data.Scenario_DependentList, r => { r.DependentListID = "DL1"; r.ScenarioID = "S1"; });
-            Add<TPSDataSet.Scenario_InsuranceRow>(data.Scenario_Insurance, r => { r.InsuranceID = "IN1"; r.ScenarioID = "S1"; });
-            Add<TPSDataSet.Scenario_RiskListRow>(data.Scenario_RiskList, r => { r.RiskListID = "R1"; r.ScenarioID = "S1"; });
-            Add<TPSDataSet.Scenario_EmployeeStockOptionListRow>(data.Scenario_EmployeeStockOptionList, r => { r.ScenarioID = "S1"; });
-            Add<TPSDataSet.Scenario_AssetRow>(data.Scenario_Asset, r => { r.AssetID = "A1"; r.ScenarioID = "S1"; r.Name = "Brokerage"; r.Price = 50; r.Quantity = 5000; });
-            Add<TPSDataSet.Scenario_IncomeRow>(data.Scenario_Income, r => { r.IncomeID = "INC1"; r.ScenarioID = "S1"; r.IncomeTypeCode = 1; r.PreRetiredAnnualAmt = 90000; });
+            Add(data.Client_Individual, ("IndividualID", "I1"), ("ClientID", "C1"), ("FirstName", "Ann"), ("BirthDate", new DateTime(1960, 5, 1)));
+            Add(data.Client_Individual, ("IndividualID", "I2"), ("ClientID", "C1"), ("FirstName", "Bob"), ("BirthDate", new DateTime(1962, 7, 1)));
+            Add(data.ClientList, ("ClientID", "C1"), ("Individual1ID", "I1"), ("Individual2ID", "I2"));
+            Add(data.Scenario_ScenarioIndiv, ("ScenarioIndivID", "SI1"), ("ScenarioID", "S1"), ("RetirementAge", 65));
+            Add(data.Scenario_ScenarioIndiv, ("ScenarioIndivID", "SI2"), ("ScenarioID", "S1"), ("RetirementAge", 67));
+            Add(data.ScenarioList, ("ScenarioID", "S1"), ("ClientID", "C1"), ("Indiv1ScenarioIndivID", "SI1"), ("Indiv2ScenarioIndivID", "SI2"));
+            Add(data.Scenario_TaxData, ("TaxDataID", "T1"), ("ScenarioID", "S1"));
+            Add(data.Scenario_AccountList, ("AccountListID", "AL1"), ("ScenarioID", "S1"));
+            Add(data.Scenario_CashFlowList, ("CashFlowListID", "CF1"), ("ScenarioID", "S1"));
+            Add(data.Scenario_DependentList, ("DependentListID", "DL1"), ("ScenarioID", "S1"));
+            Add(data.Scenario_Insurance, ("InsuranceID", "IN1"), ("ScenarioID", "S1"));
+            Add(data.Scenario_RiskList, ("RiskListID", "R1"), ("ScenarioID", "S1"));
+            Add(data.Scenario_EmployeeStockOptionList, ("ScenarioID", "S1"));
+            Add(data.Scenario_Asset, ("AssetID", "A1"), ("ScenarioID", "S1"), ("Name", "Brokerage"), ("Price", 50.0), ("Quantity", 5000.0));
+            Add(data.Scenario_Income, ("IncomeID", "INC1"), ("ScenarioID", "S1"), ("IncomeTypeCode", 1), ("PreRetiredAnnualAmt", 90000.0));
             return data;
-        }
-
-        /// <summary>Adds a row whose unset columns hold the zero of their type, as a saved row would.</summary>
-        private static void Add<T>(DataTable table, Action<T> set) where T : DataRow
-        {
-            var row = (T)table.NewRow();
-            foreach (DataColumn c in table.Columns)
-            {
-                if (c.AutoIncrement || !(row[c] is DBNull)) continue;
-                row[c] = c.DataType == typeof(string) ? "" : c.DataType == typeof(DateTime) ? new DateTime(2020, 1, 1)
-                    : c.DataType == typeof(Guid) ? Guid.NewGuid() : Convert.ChangeType(0, c.DataType);
-            }
-            set(row);
-            table.Rows.Add(row);
         }
     }
 }

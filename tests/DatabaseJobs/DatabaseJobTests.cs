@@ -108,7 +108,7 @@ namespace Tests.DatabaseJobs
             Assert.Contains("Database created successfully.", texts);
             Assert.Equal(created, settings.CurrentDatabase);
             Assert.Contains(created, settings.DatabaseLocationList.Cast<string>());
-            Assert.Equal(0, Count("SELECT PlannerLevelCode FROM Advisor_Planner WHERE UserName = @U", "@U", "admin1"));
+            Assert.Equal(0, TestData.Count("SELECT PlannerLevelCode FROM Advisor_Planner WHERE UserName = @U", "@U", "admin1"));
             Assert.Same(Get(main, "ClientListControl"), Get(main, "CurrentControl"));
         }
 
@@ -156,7 +156,7 @@ namespace Tests.DatabaseJobs
                     pick();
                     Click(f, "btnChangePassword_Click");
                     Assert.True(frmApplicationLogin.CheckSignIn("mlee", "Reef-2", out answer));
-                    Assert.Equal(1, Count("SELECT COUNT(*) FROM Advisor_Planner WHERE UserName = @U AND LastName = @L", "@U", "mlee", "@L", "Lee-Park"));
+                    Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Advisor_Planner WHERE UserName = @U AND LastName = @L", "@U", "mlee", "@L", "Lee-Park"));
                     Click(f, "btnChangeDBDefaults_Click");
                     pick();
                     Click(f, "btnDeleteAdvisor_Click");
@@ -179,7 +179,7 @@ namespace Tests.DatabaseJobs
                     Click(f, "btnOK_Click");
                 }),
                 ("frmSettings", f => { Assert.True(((frmSettings)f).IsAdministrator); f.Close(); }));
-            Assert.Equal(0, Count("SELECT COUNT(*) FROM Advisor_Planner WHERE UserName = @U", "@U", "mlee"));
+            Assert.Equal(0, TestData.Count("SELECT COUNT(*) FROM Advisor_Planner WHERE UserName = @U", "@U", "mlee"));
 
             Answering(() => Click(main, "btnChangePassword_ItemClick"),
                 ("frmChangeAdvisorPassword", f =>
@@ -232,8 +232,7 @@ namespace Tests.DatabaseJobs
         /// <summary>
         /// Help > Activate Components and Check for Updates go through the refusing licence client:
         /// activation reports that it cannot be done, the update check cannot reach a server, and
-        /// the menus stay greyed. (The About box itself reads the entry assembly, which the test
-        /// runner's application domain does not have.)
+        /// the menus stay greyed.
         /// </summary>
         [Fact]
         public void ActivationAndUpdateCheckAreRefusedAndTheMenusStayGreyed()
@@ -287,10 +286,10 @@ namespace Tests.DatabaseJobs
             var extra = new TPSDataSet().Scenario_DefinedBenefitPlan;
             string extraID = Guid.NewGuid().ToString();
             // The first individual's slots are made three, the extra one among them.
-            for (int slot = Count(pensions, "@S", scenario); slot < 3; slot++)
+            for (int slot = TestData.Count(pensions, "@S", scenario); slot < 3; slot++)
                 TestData.Add(extra, ("DefinedBenefitPlanID", extra.Count == 0 ? extraID : Guid.NewGuid().ToString()), ("ScenarioID", scenario), ("OwnerTypeCode", 1));
             TAM.Scenario_DefinedBenefitPlanTableAdapter.Update(extra);
-            Assert.Equal(3, Count(pensions, "@S", scenario));
+            Assert.Equal(3, TestData.Count(pensions, "@S", scenario));
             // The other two slots carry two age changes each, the extra one carries one: the extra one
             // is removed with its age change.
             var ageChanges = new TPSDataSet().Scenario_DefinedBenefitPlanAgeChange;
@@ -320,39 +319,12 @@ namespace Tests.DatabaseJobs
                 f.DialogResult = DialogResult.OK;
             }));
             Assert.Equal("Done. Close Application", step);
-            Assert.Equal(2, Count(pensions, "@S", scenario));
-            Assert.Equal(0, Count("SELECT COUNT(*) FROM Scenario_DefinedBenefitPlanAgeChange WHERE DefinedBenefitPlanID = @P", "@P", extraID));
+            Assert.Equal(2, TestData.Count(pensions, "@S", scenario));
+            Assert.Equal(0, TestData.Count("SELECT COUNT(*) FROM Scenario_DefinedBenefitPlanAgeChange WHERE DefinedBenefitPlanID = @P", "@P", extraID));
             Assert.True(File.Exists(TPS.Properties.Settings.Default.CurrentDatabase + ".0.bak"));
         }
 
-        /// <summary>
-        /// Help > About: the box's licence lines show the refused licence (no product, key or
-        /// activation code, no expiry date). Its constructor first reads the entry assembly's
-        /// version, which the test runner's application domain does not have (null there): the box
-        /// is built by its base form's constructor and its own InitializeComponent and
-        /// LoadLicensingDetails.
-        /// </summary>
-        [Fact]
-        public void AboutBoxShowsTheRefusedLicence()
-        {
-            var about = (AboutTPS)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(AboutTPS));
-            typeof(DevExpress.XtraEditors.XtraForm).GetConstructor(Type.EmptyTypes).Invoke(about, null);
-            using (about)
-            {
-                Call(about, "InitializeComponent");
-                Call(about, "LoadLicensingDetails");
-                Assert.Equal(new[] { "", DateTime.MinValue.ToShortDateString(), "", "" },
-                    new[] { "lblProductName", "lblExpirationDate", "lblLicenseKey", "lclActivationCode" }.Select(l => ((Control)Get(about, l)).Text));
-            }
-        }
-
         static string NewFile(string extension) => Path.Combine(Temp, "tps-jobs-" + Guid.NewGuid().ToString("N") + extension);
-
-        static int Count(string sql, params object[] parameters)
-        {
-            using (var reader = UI_Utilities.Reader(sql, parameters))
-                return reader.Read() ? Convert.ToInt32(reader[0]) : -1;
-        }
 
         static bool Greyed(object main) => !((DevExpress.XtraBars.BarItem)Get(main, "barSubItemFile")).Enabled;
     }

@@ -28,42 +28,6 @@ namespace Tests.Dialogs
             Assert.True(Advisor.LoadAdvisorDefaults("DEFAULTO-84B4-4D04-B874-0B6542E94D9F", "DEFAULTO-A2FF-4EB8-8F08-1492523235EA", "DEFAULTO-709A-4068-A60B-F138315E335D"));
         }
 
-        [Fact]
-        public void SignInAddedInAdministrationIsAcceptedByTheLogin()
-        {
-            var settings = TPS.Properties.Settings.Default;
-            var before = (settings.Username, settings.UserPassword, settings.RememberUsername, settings.RememberPassword);
-            try
-            {
-                // frmTPSAdministration.btnAddAdvisor_Click's dialog, filled in and Create pressed.
-                var create = new frmCreateNewAdvisorSignin();
-                Set(create, "txtUsername", "jrivera");
-                Set(create, "txtPassword", "Harbor-77");
-                Set(create, "txtConfirmPassword", "Harbor-77");
-                Set(create, "txtSecurityAnswer", "Bend");
-                Click(create, "btnCreate_Click");
-                Assert.Equal(DialogResult.OK, create.DialogResult);
-                using (var reader = UI_Utilities.Reader("SELECT PlannerLevelCode FROM Advisor_Planner WHERE PlannerID = @ID", "@ID", create.PlannerID))
-                    Assert.True(reader.Read() && Convert.ToInt32(reader[0]) == 1);
-
-                var login = new frmApplicationLogin();
-                Set(login, "txtUsername", "jrivera");
-                Set(login, "txtPassword", "harbor-77");
-                Click(login, "btnLogin_Click");
-                Assert.NotEqual(DialogResult.OK, login.DialogResult);
-                Set(login, "txtPassword", "Harbor-77");
-                Click(login, "btnLogin_Click");
-                Assert.Equal(DialogResult.OK, login.DialogResult);
-                // The sign-in loaded the new planner's defaults.
-                Assert.Equal(create.PlannerID, Advisor.DefaultAdvisorID);
-            }
-            finally
-            {
-                (settings.Username, settings.UserPassword, settings.RememberUsername, settings.RememberPassword) = before;
-                settings.Save();
-            }
-        }
-
         /// <summary>
         /// ctlClientList's export: the password dialog, the scenario picker, Client.SaveClientToFile;
         /// then the file read back as the .mttps import reads it, password included.

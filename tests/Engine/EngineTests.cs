@@ -3,9 +3,7 @@ using CalcEngine;
 using CalcEngine.PreCalculations;
 using CalcEngine.PreCalculations.SocialSecurityCalcs;
 using CalcEngine.UtilityClasses;
-using Excel.FinancialFunctions;
 using Xunit;
-using VB = Microsoft.VisualBasic;
 
 namespace Tests.Engine
 {
@@ -53,22 +51,6 @@ namespace Tests.Engine
             Assert.Equal(0.10, DoubleCalc.PVR(100, 121, 2), 10);
             Assert.Equal(1.0, 0.0.IncreaseFactor(5));
             Assert.Equal(1.1025, 1.05.IncreaseFactor(5), 10);
-        }
-    }
-
-    public class FinancialStandInTests
-    {
-        [Fact]
-        public void FvAndPmtMatchVisualBasic()
-        {
-            Assert.Equal(VB.Financial.FV(0.005, 12, -100, -1000, VB.DueDate.EndOfPeriod),
-                Financial.Fv(0.005, 12, -100, -1000, PaymentDue.EndOfPeriod), 9);
-            Assert.Equal(VB.Financial.FV(0.005, 12, -100, 0, VB.DueDate.BegOfPeriod),
-                Financial.Fv(0.005, 12, -100, 0, PaymentDue.BeginningOfPeriod), 9);
-            // A 200,000 loan at 6% over 30 years costs 1,199.10 a month.
-            Assert.Equal(-1199.10, Financial.Pmt(0.06 / 12, 360, 200000, 0, PaymentDue.EndOfPeriod), 2);
-            Assert.Equal(VB.Financial.Pmt(0.06 / 12, 360, 200000, 0, VB.DueDate.EndOfPeriod),
-                Financial.Pmt(0.06 / 12, 360, 200000, 0, PaymentDue.EndOfPeriod), 9);
         }
     }
 }

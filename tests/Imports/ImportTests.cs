@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.Common;
 using System.IO;
 using System.IO.Compression;
 using System.Reflection;
@@ -49,12 +48,12 @@ namespace Tests.Imports
             // holds the client.
             Assert.True(Client.DeleteClient(clientID));
             TPSContext.TPSdata.Clear();
-            Assert.Equal(0, Count("SELECT COUNT(*) FROM ClientList WHERE ClientID='" + clientID + "'"));
+            Assert.Equal(0, TestData.Count("SELECT COUNT(*) FROM ClientList WHERE ClientID='" + clientID + "'"));
 
             Assert.Equal(clientID, Client.SaveNewClientToDatabase(file, true, clientID));
 
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM ClientList WHERE ClientID='" + clientID + "'"));
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + clientID + "' AND ScenarioID='" + scenarioID + "'"));
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM ClientList WHERE ClientID='" + clientID + "'"));
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + clientID + "' AND ScenarioID='" + scenarioID + "'"));
         }
 
         [Fact]
@@ -78,8 +77,8 @@ namespace Tests.Imports
             string clientID = Client.SaveClientToDatabase(file, true, "");
 
             Assert.NotEqual("", clientID);
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM Client_Individual WHERE ClientID='" + clientID + "' AND FirstName='Sofia' AND LastName='Survey'"));
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM Scenario_Asset WHERE Name='Common Stocks' AND ScenarioID IN (SELECT ScenarioID FROM ScenarioList WHERE ClientID='" + clientID + "')"));
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Client_Individual WHERE ClientID='" + clientID + "' AND FirstName='Sofia' AND LastName='Survey'"));
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Scenario_Asset WHERE Name='Common Stocks' AND ScenarioID IN (SELECT ScenarioID FROM ScenarioList WHERE ClientID='" + clientID + "')"));
         }
 
         [Fact]
@@ -110,11 +109,11 @@ namespace Tests.Imports
             new TPS3xImporter().ConvertDatabase(read, true, out TimeSpan time, out int assets, out int scenarios, out string clientID);
 
             Assert.Equal(1, assets);
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM Client_Individual WHERE FirstName='Theo' AND LastName='Thirdx'"));
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM ScenarioList WHERE ScenarioID='" + scenario["id"] + "' AND ClientID='" + clientID + "'"));
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM Scenario_Asset WHERE AssetID='" + asset["id"] + "' AND Name='Savings'"));
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Client_Individual WHERE FirstName='Theo' AND LastName='Thirdx'"));
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM ScenarioList WHERE ScenarioID='" + scenario["id"] + "' AND ClientID='" + clientID + "'"));
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Scenario_Asset WHERE AssetID='" + asset["id"] + "' AND Name='Savings'"));
             // Sections the file lacks get the template's default rows, copied by position.
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM Scenario_Insurance WHERE ScenarioID='" + scenario["id"] + "'"));
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Scenario_Insurance WHERE ScenarioID='" + scenario["id"] + "'"));
         }
 
         /// <summary>
@@ -145,15 +144,6 @@ namespace Tests.Imports
                 row[column] = type == typeof(string) ? "0" : type == typeof(DateTime) ? (object)new DateTime(2000, 1, 1) : Activator.CreateInstance(type);
             }
             return row;
-        }
-
-        static int Count(string sql)
-        {
-            using (DbDataReader reader = UI_Utilities.Reader(sql))
-            {
-                Assert.True(reader.Read());
-                return Convert.ToInt32(reader.GetValue(0));
-            }
         }
     }
 }

@@ -74,6 +74,27 @@ namespace Tests.Program
             Assert.True(answerExists);
             Assert.False(frmApplicationLogin.CheckSignIn("planner1", "wrong", out answerExists));
             Assert.False(frmApplicationLogin.CheckSignIn("nobody", "s3cret", out answerExists));
+
+            // The login form refuses a wrong password, takes the right one and loads the planner's defaults.
+            var settings = TPS.Properties.Settings.Default;
+            var before = (settings.Username, settings.UserPassword, settings.RememberUsername, settings.RememberPassword);
+            try
+            {
+                var login = new frmApplicationLogin();
+                Set(login, "txtUsername", "planner1");
+                Set(login, "txtPassword", "S3cret");
+                Click(login, "btnLogin_Click");
+                Assert.NotEqual(DialogResult.OK, login.DialogResult);
+                Set(login, "txtPassword", "s3cret");
+                Click(login, "btnLogin_Click");
+                Assert.Equal(DialogResult.OK, login.DialogResult);
+                Assert.Equal(TestData.Scalar("SELECT PlannerID FROM Advisor_Planner WHERE UserName = 'planner1'"), TPS.Advisor.DefaultAdvisorID);
+            }
+            finally
+            {
+                (settings.Username, settings.UserPassword, settings.RememberUsername, settings.RememberPassword) = before;
+                settings.Save();
+            }
         }
 
         [Fact]

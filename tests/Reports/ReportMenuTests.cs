@@ -44,8 +44,7 @@ namespace Tests.Reports
 
         static void AddAsset(string scenarioID, string name, double quantity, double price)
         {
-            Add(TPSContext.TPSdata.Scenario_Asset, ("AssetID", Guid.NewGuid().ToString()), ("ScenarioID", scenarioID), ("Name", name),
-                ("Quantity", quantity), ("Price", price), ("OwnerTypeCode", 3), ("AssetTypeCode", 1), ("AssetSubGroupCode", 16));
+            TestData.AddAsset(TPSContext.TPSdata, scenarioID, name, quantity, price);
             TAM.Scenario_AssetTableAdapter.Update(TPSContext.TPSdata.Scenario_Asset);
         }
 

@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using DevExpress.XtraEditors;
 using TPS;
 using Xunit;
@@ -9,8 +8,7 @@ using static Tests.MessageBoxes;
 namespace Tests.ScenarioPages
 {
     /// <summary>
-    /// The client data page of an open scenario and the quick-entry wizard's earned-income page,
-    /// from the main window behind the licence check.
+    /// The client data page of an open scenario, from the main window behind the licence check.
     /// </summary>
     [Collection("TPSContext")]
     public class ClientDataJobTests : IClassFixture<MainWindowDatabase>
@@ -55,26 +53,6 @@ namespace Tests.ScenarioPages
             Get<DateEdit>(page, "dtMarriageDate").EditValue = new DateTime(1985, 6, 1);
             Assert.Empty(Closed(() => window.Menu("bbiNavNext_ItemClick")));
             Assert.Equal(new DateTime(1985, 6, 1), Convert.ToDateTime(TestData.Scalar("SELECT MarriedDate" + client + " AND IsMarried=1")));
-        }
-
-        [Fact]
-        public void QuickEntryWizardSavesTheSalaryOfItsEarnedIncomePage()
-        {
-            TPS.Properties.Settings.Default.Scenario_ShowCreateScenarioDialog = false;
-            TPS.Properties.Settings.Default.Scenario_UseWizardToCreateScenario = true;
-            try
-            {
-                // Finish before the last page asks to save early: answered Yes.
-                var messages = Answering(() => window.Menu("bbiNewScenario_ItemClick"), ("frmQuickEntryWizard", wizard =>
-                {
-                    Click(wizard, "frmEntryWizard_Activated");
-                    Get<fcNumericEdit>(Get(wizard, "EarnedIncomeControl"), "txtIndiv1Salary").DataValueAsDouble = 84000;
-                    Click(wizard, "btnFinish_Click");
-                }));
-                Assert.Contains("Scenario Created Successfully.", messages);
-                Assert.Equal(84000.0, Convert.ToDouble(TestData.Scalar("SELECT PreRetiredAnnualAmt FROM Scenario_Income WHERE IncomeTypeCode=0 AND ScenarioID='" + Scenario.ScenarioID + "'")));
-            }
-            finally { TPS.Properties.Settings.Default.Scenario_UseWizardToCreateScenario = false; }
         }
     }
 }

@@ -15,7 +15,8 @@ namespace Tests.ScenarioPages
 
         /// <summary>
         /// With the expense page shown, another scenario is opened: the page loads its expenses,
-        /// selecting one loads its details, and an edit is saved when the page is left.
+        /// selecting one loads its details, and an edit (name and monthly amount) is saved when the page is
+        /// left.
         /// </summary>
         [Fact]
         public void ExpensePageLoadsAndSavesTheExpensesOfAScenarioOpenedOverIt()
@@ -34,9 +35,10 @@ namespace Tests.ScenarioPages
             view.FocusedRowHandle = view.RowCount - 1;
             Assert.Equal("<New Expense>", name.Text);
             name.Text = "Boat";
+            Get<fcNumericEdit>(page, "txtCurrentMonthly").DataValueAsDouble = 800;
             window.Leave();
 
-            Assert.Equal(1L, Convert.ToInt64(TestData.Scalar("SELECT COUNT(*) FROM Scenario_CashFlowItem WHERE ScenarioID='" + scenarioID + "' AND Name='Boat'")));
+            Assert.Equal(800.0, Convert.ToDouble(TestData.Scalar("SELECT PreRetiredMonthlyAmt FROM Scenario_CashFlowItem WHERE ScenarioID='" + scenarioID + "' AND Name='Boat'")));
         }
     }
 }

@@ -217,6 +217,7 @@ namespace Tests.ScenarioPages
                     // The window system's activation, which xvfb (no window manager) does not send.
                     Click(wizard, "frmEntryWizard_Activated");
                     ((fcNumericEdit)Get(Get(wizard, "PersonalAssetsControl"), "txtVehicles")).DataValueAsDouble = 25000;
+                    ((fcNumericEdit)Get(Get(wizard, "EarnedIncomeControl"), "txtIndiv1Salary")).DataValueAsDouble = 84000;
                     for (int page = 1; page < 13; page++) ((TPS.Dialogs.frmQuickEntryWizard)wizard).btnNavNext_Click(wizard, EventArgs.Empty);
                     step = ((Control)Get(wizard, "lblStepNumber")).Text;
                     Click(wizard, "btnFinish_Click");
@@ -229,6 +230,7 @@ namespace Tests.ScenarioPages
                 Assert.Equal(before + 1, Scenarios());
                 Assert.Same(Get(main, "ScenarioInput"), Get(main, "CurrentControl"));
                 Assert.Equal(25000.0, Convert.ToDouble(TestData.Scalar("SELECT SUM(Price * Quantity) FROM Scenario_Asset WHERE ScenarioID='" + Scenario.ScenarioID + "'")));
+                Assert.Equal(84000.0, Convert.ToDouble(TestData.Scalar("SELECT PreRetiredAnnualAmt FROM Scenario_Income WHERE IncomeTypeCode=0 AND ScenarioID='" + Scenario.ScenarioID + "'")));
             }
             finally { TPS.Properties.Settings.Default.Scenario_UseWizardToCreateScenario = false; }
         }

@@ -130,19 +130,6 @@ namespace Tests.ScenarioPages
         }
 
         [Fact]
-        public void PersonalExpensesPageAddsAnExpenseAndSavesItsMonthlyAmount()
-        {
-            var page = new ctlPersonalExpenses();
-            page.BindData();
-            Click(page, "btnAddExpense_Click");
-            Get<fcTextEdit>(page, "txtDescription").Text = "Groceries";
-            Get<fcNumericEdit>(page, "txtCurrentMonthly").DataValueAsDouble = 800;
-            page.UpdateClient();
-
-            Assert.Equal(800.0, Convert.ToDouble(TestData.Scalar("SELECT PreRetiredMonthlyAmt FROM Scenario_CashFlowItem WHERE Name='Groceries' AND ScenarioID='" + scenarioID + "'")));
-        }
-
-        [Fact]
         public void EstatePageSavesTheLivingWill()
         {
             var page = new ctlEstate();

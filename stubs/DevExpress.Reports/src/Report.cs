@@ -199,21 +199,6 @@ namespace DevExpress.XtraReports.UI
 		public void ExportToPdf(Stream stream) { EnsureDocument(); PrintingSystem.ExportToPdf(stream); }
 		public void ExportToImage(string path) { EnsureDocument(); PrintingSystem.ExportToImage(path); }
 		public void ExportToImage(Stream stream) { EnsureDocument(); PrintingSystem.ExportToImage(stream); }
-
-		/// <summary>Shows the recorded text in a plain window.</summary>
-		public void ShowPreview() { EnsureDocument(); PreviewForm().Show(); }
-		public DialogResult ShowPreviewDialog() { EnsureDocument(); return PreviewForm().ShowDialog(); }
-
-		Form PreviewForm()
-		{
-			var form = new Form { Text = DisplayName ?? Name ?? "Report", Width = 850, Height = 1000 };
-			form.Controls.Add(new TextBox
-			{
-				Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, Dock = DockStyle.Fill,
-				Text = PrintingSystem.Document.GetText().Replace("\r\n", "\n").Replace("\n", "\r\n")
-			});
-			return form;
-		}
 	}
 
 	public class XRWatermark : Watermark { }

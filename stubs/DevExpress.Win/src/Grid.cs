@@ -213,7 +213,6 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public InvalidRowExceptionEventArgs(int rowHandle, object row, string errorText) : base(rowHandle, row) { ErrorText = errorText; }
         public string ErrorText { get; set; }
-        public string WindowCaption { get; set; } = "Error";
         public ExceptionMode ExceptionMode { get; set; } = ExceptionMode.DisplayError;
         public Exception Exception { get; set; }
     }
@@ -466,7 +465,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 case ExceptionMode.Ignore: CancelUpdateCurrentRow(); return true;
                 case ExceptionMode.ThrowException: throw new InvalidOperationException(ie.ErrorText);
                 case ExceptionMode.NoAction: return false;
-                default: MessageBox.Show(ie.ErrorText, ie.WindowCaption); return false;
+                default: MessageBox.Show(ie.ErrorText, "Error"); return false;
             }
         }
         internal void RaiseCellValueChanged(int rowHandle, GridColumn column, object value) => CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
@@ -479,7 +478,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var e = new InvalidValueExceptionEventArgs(errorText, value);
             InvalidValueException?.Invoke(this, e);
-            if (e.ExceptionMode == ExceptionMode.DisplayError || e.ExceptionMode == ExceptionMode.Default) MessageBox.Show(e.ErrorText, e.WindowCaption);
+            if (e.ExceptionMode == ExceptionMode.DisplayError || e.ExceptionMode == ExceptionMode.Default) MessageBox.Show(e.ErrorText, "Error");
             return e.ExceptionMode != ExceptionMode.Ignore;
         }
         internal string FormatCell(GridColumn column, object value, string text, int rowHandle)
@@ -490,7 +489,7 @@ namespace DevExpress.XtraGrid.Views.Base
     }
 
     public class ColumnViewOptionsFilter { public bool AllowFilterEditor { get; set; } = true; public bool AllowColumnMRUFilterList { get; set; } = true; public bool AllowMRUFilterList { get; set; } = true; public bool ShowAllTableValuesInFilterPopup { get; set; } }
-    public class ActiveFilter { public void Clear() { } public bool IsEmpty => true; }
+    public class ActiveFilter { public void Clear() { } }
 }
 
 namespace DevExpress.XtraGrid.Views.Grid

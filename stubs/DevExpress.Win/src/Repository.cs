@@ -66,7 +66,6 @@ namespace DevExpress.XtraEditors.Controls
         public string ErrorText { get; set; }
         public object Value { get; }
         public ExceptionMode ExceptionMode { get; set; } = ExceptionMode.DisplayError;
-        public string WindowCaption { get; set; } = "Error";
     }
     public delegate void InvalidValueExceptionEventHandler(object sender, InvalidValueExceptionEventArgs e);
 
