@@ -1,9 +1,9 @@
 -- Template database for a new planning database: the build runs this file through SQLite to make TPS.vdb4.
 -- Plainest working form: every table the program adapts, the columns its code, data set and models use,
--- and the DEFAULTO-* and reference rows it reads. Ids are text. Scenario_InheritedIRA, Scenario_InheritedIRAAgeChange
--- and the columns that TPSContext.UpdateDatabase adds are left to that upgrade, which runs on every database it opens,
--- except in the tables whose default row the 3.x importer copies by position (GetRowDefaults): there every column
--- stands where the data set has it.
+-- and the DEFAULTO-* and reference rows it reads. Ids are text. It holds the whole schema that TPSContext.UpdateDatabase
+-- makes (its tables and columns, without the SSN column it drops), since the 3.x conversion opens a new database without
+-- that upgrade: the columns it adds stand last, as the upgrade adds them, except in the tables whose default row the 3.x
+-- importer copies by position (GetRowDefaults): there every column stands where the data set has it.
 -- Text compares ignore case, as the program's engine does. Advisor_Planner, Scenario_AssetClass and
 -- Scenario_CashFlowItem keep their column count and order: the importers insert into them by position.
 
@@ -119,7 +119,6 @@ CREATE TABLE [Client_Individual] (
   [DateLastModified] datetime,
   [ClientID] nvarchar(50) COLLATE NOCASE,
   [MobilePhone] nvarchar(255) COLLATE NOCASE,
-  [SSN] nvarchar(255) COLLATE NOCASE,
   [Imported] bit,
   [MiddleName] nvarchar(255) COLLATE NOCASE,
   [WebPage] nvarchar(255) COLLATE NOCASE,
@@ -219,6 +218,7 @@ CREATE TABLE [Ref_StateTaxData] (
   [SingleZeroTaxRate] float,
   [JointZeroTaxRate] float,
   [CompanyID] nvarchar(50) COLLATE NOCASE,
+  [NoTaxOnRetirementAccountWithdrawals] bit NOT NULL DEFAULT 0,
   PRIMARY KEY ([StateCode])
 );
 CREATE TABLE [Ref_StockSymbol] (
@@ -809,6 +809,9 @@ CREATE TABLE [Scenario_Income] (
   [OvertimeCashFlowDollar] float,
   [TipsTaxDollar] float,
   [OvertimeTaxDollar] float,
+  [FullRetirementAgeSSBenefit] float NOT NULL DEFAULT 0,
+  [AdvancedEstimationAgeChangeID] nvarchar(50) COLLATE NOCASE,
+  [AdvancedEstimationChoice] int NOT NULL DEFAULT 0,
   PRIMARY KEY ([IncomeID])
 );
 CREATE TABLE [Scenario_IncomeAgeChange] (
@@ -821,6 +824,7 @@ CREATE TABLE [Scenario_IncomeAgeChange] (
   [DisabilityAmt] float,
   [SurvivorAmt] float,
   [ScenarioID] nvarchar(50) COLLATE NOCASE,
+  [EstimateFromIncomeOnZero] bit NOT NULL DEFAULT 1,
   PRIMARY KEY ([IncomeAgeChangeID])
 );
 CREATE TABLE [Scenario_Insurance] (
@@ -1389,6 +1393,8 @@ CREATE TABLE [ScenarioList] (
   [ReportFontOptionCode] int,
   [ReportTextJustificationCode] int,
   [ScenarioLocked] bit,
+  [ShowPresentValueOnRetirementCapitalGraph] bit NOT NULL DEFAULT 0,
+  [AgeForFutureDetailedCashFlow] int,
   PRIMARY KEY ([ScenarioID])
 );
 CREATE TABLE [ScenarioAccess] (
@@ -1615,6 +1621,30 @@ CREATE TABLE [ActivityHistory] (
   [Timestamp] datetime,
   PRIMARY KEY ([ActivityHistoryId])
 );
+CREATE TABLE [Scenario_InheritedIRA] (
+  [ScenarioID] nvarchar(50) COLLATE NOCASE,
+  [InheritedIRAID] nvarchar(50) COLLATE NOCASE NOT NULL,
+  [AssetID] nvarchar(50) COLLATE NOCASE,
+  [AgeAtOwnerDeath] int,
+  [RelationshipToOwner] int,
+  [DeathPriorToRBD] bit,
+  [MultipleBeneficiaries] bit,
+  [OldestBeneficiaryAge] int,
+  [DistributionType] int,
+  [WithdrawalType] int,
+  [IsRothIRA] bit,
+  PRIMARY KEY ([InheritedIRAID])
+);
+CREATE TABLE [Scenario_InheritedIRAAgeChange] (
+  [ScenarioID] nvarchar(50) COLLATE NOCASE,
+  [InheritedIRAID] nvarchar(50) COLLATE NOCASE,
+  [AssetID] nvarchar(50) COLLATE NOCASE,
+  [InheritedIRAAgeChangeID] nvarchar(50) COLLATE NOCASE NOT NULL,
+  [StartAge] int,
+  [WithdrawalValue] float,
+  [IncreaseRate] float,
+  PRIMARY KEY ([InheritedIRAAgeChangeID])
+);
 
 -- The client list screen's view: each client with its first individual and that individual's company.
 CREATE VIEW [vw_client_list] AS
@@ -1634,8 +1664,8 @@ FROM ClientList AS CL
 -- as the template. Asset classes are named, with rates and risk allocations 0 for the advisor to set.
 INSERT INTO [Advisor_Planner] ([PlannerID], [FirstName], [LastName], [PlannerLevelCode], [JobTitle], [CompanyID], [Email], [Phone], [MobilePhone], [Note], [UserName], [Pass], [PlannerImage], [SecurityQuestion], [SecurityAnswer]) VALUES ('DEFAULTO-84B4-4D04-B874-0B6542E94D9F', '', '', 0, '', 'DEFAULTO-93DE-44DE-90A8-92E148A2C3AF', '', '', '', '', ' ', '', '', '', '');
 INSERT INTO [Client_Company] ([CompanyID], [Name], [HomePage], [LogoURL], [AttachmentPath], [ClientID], [StateCode], [Address], [City], [Zip], [Phone1], [Phone2], [Fax], [Email]) VALUES ('DEFAULTO-93DE-44DE-90A8-92E148A2C3AF', '', '', '', '', 'DEFAULTO-709A-4068-A60B-F138315E335D', '', '', '', '', '', '', '', '');
-INSERT INTO [Client_Individual] ([IndividualID], [FirstName], [LastName], [BirthDate], [GenderCode], [CompanyID], [CompanyJobTitle], [Address], [City], [StateCode], [Zip], [Phone], [Fax], [Email], [IllustrationDeathYear], [FinalExpenses], [HasCreditShelterTrust], [DateLastModified], [ClientID], [MobilePhone], [SSN], [Imported], [MiddleName], [WebPage]) VALUES ('DEFAULTO-0B07-4089-8C80-C18A78E8201E', '', '', NULL, 0, 'DEFAULTO-93DE-44DE-90A8-92E148A2C3AF', '', '', '', '', '', '', '', '', 0, 0, 0, NULL, 'DEFAULTO-709A-4068-A60B-F138315E335D', '', '', 0, '', '');
-INSERT INTO [Client_Individual] ([IndividualID], [FirstName], [LastName], [BirthDate], [GenderCode], [CompanyID], [CompanyJobTitle], [Address], [City], [StateCode], [Zip], [Phone], [Fax], [Email], [IllustrationDeathYear], [FinalExpenses], [HasCreditShelterTrust], [DateLastModified], [ClientID], [MobilePhone], [SSN], [Imported], [MiddleName], [WebPage]) VALUES ('DEFAULTO-5C2E-4B71-9D36-A8F04E1B7D29', '', '', NULL, 0, 'DEFAULTO-93DE-44DE-90A8-92E148A2C3AF', '', '', '', '', '', '', '', '', 0, 0, 0, NULL, 'DEFAULTO-709A-4068-A60B-F138315E335D', '', '', 0, '', '');
+INSERT INTO [Client_Individual] ([IndividualID], [FirstName], [LastName], [BirthDate], [GenderCode], [CompanyID], [CompanyJobTitle], [Address], [City], [StateCode], [Zip], [Phone], [Fax], [Email], [IllustrationDeathYear], [FinalExpenses], [HasCreditShelterTrust], [DateLastModified], [ClientID], [MobilePhone], [Imported], [MiddleName], [WebPage]) VALUES ('DEFAULTO-0B07-4089-8C80-C18A78E8201E', '', '', NULL, 0, 'DEFAULTO-93DE-44DE-90A8-92E148A2C3AF', '', '', '', '', '', '', '', '', 0, 0, 0, NULL, 'DEFAULTO-709A-4068-A60B-F138315E335D', '', 0, '', '');
+INSERT INTO [Client_Individual] ([IndividualID], [FirstName], [LastName], [BirthDate], [GenderCode], [CompanyID], [CompanyJobTitle], [Address], [City], [StateCode], [Zip], [Phone], [Fax], [Email], [IllustrationDeathYear], [FinalExpenses], [HasCreditShelterTrust], [DateLastModified], [ClientID], [MobilePhone], [Imported], [MiddleName], [WebPage]) VALUES ('DEFAULTO-5C2E-4B71-9D36-A8F04E1B7D29', '', '', NULL, 0, 'DEFAULTO-93DE-44DE-90A8-92E148A2C3AF', '', '', '', '', '', '', '', '', 0, 0, 0, NULL, 'DEFAULTO-709A-4068-A60B-F138315E335D', '', 0, '', '');
 INSERT INTO [ClientList] ([ClientID], [Individual1ID], [Individual2ID], [IsMarried], [MarriedDate], [Password], [ActiveScenarioID], [Private], [PlannerID], [ClientLocked], [AdvisorCompanyID], [IsDefault], [IsVisible], [DBImportId], [CreatedDate], [ClientStatus], [DateLastModified]) VALUES ('DEFAULTO-709A-4068-A60B-F138315E335D', 'DEFAULTO-0B07-4089-8C80-C18A78E8201E', 'DEFAULTO-5C2E-4B71-9D36-A8F04E1B7D29', 0, NULL, '', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 'DEFAULTO-84B4-4D04-B874-0B6542E94D9F', 0, NULL, 0, 0, NULL, NULL, 0, NULL);
 INSERT INTO [Scenario_AccountList] ([AccountListID], [ScenarioID], [TaxFreeInterestAMTPct], [Indiv1MaximizeQualifiedPlanTypeCode], [Indiv1MaximizeRothIRAs], [Indiv2MaximizeQualifiedPlanTypeCode], [Indiv2MaximizeRothIRAs], [PreRetiredTaxableRate], [PreRetiredTaxDeferredRate], [PreRetiredTaxFreeRate], [PreRetiredOtherRate], [PreRetiredAccountsRate], [RetiredTaxableRate], [RetiredTaxDeferredRate], [RetiredTaxFreeRate], [RetiredOtherRate], [RetiredAccountsRate], [UseAssetTypeRatesWhenRetired], [ReinvestTaxableSurplusPct], [ReinvestTaxDeferredSurplusPct], [ReinvestTaxFreeSurplusPct], [ReinvestOtherSurplusPct], [ReallocateReinvestmentAge], [ReallocateReinvestmentTaxableSurplusPct], [ReallocateReinvestmentTaxDeferredSurplusPct], [ReallocateReinvestmentTaxFreeSurplusPct], [ReallocateReinvestmentOtherSurplusPct], [AssetValuationOverride], [AssetValuationOverrideDate], [CashOutTaxable], [CashOutOther], [CashOutTaxDeferred], [CashOutTaxFree], [CashOutQualifiedPlan], [CashOutRothIra], [Notes_Taxable], [Notes_TaxDeferred], [Notes_TaxFree], [Notes_Equity], [Notes_Retirement], [IncreaseRateOnAdditionsSavingsInvestments], [IncreaseRateOnAdditionsIndiv1Retirement], [IncreaseRateOnAdditionsIndiv2Retirement]) VALUES ('DEFAULTO-1EED-4B9A-B58E-B71AFBCBB58A', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 100, 0, 0, 0, 0, 100, 0, 0, 0, 0, '0001-01-01 00:00:00', 0, 0, 0, 0, 0, 0, '', '', '', '', '', 0, 0, 0);
 INSERT INTO [Scenario_Asset] ([AssetID], [ScenarioID], [AssetAccountID], [AssetClassID], [StockSymbolCode], [AssetTypeCode], [AssetSubGroupCode], [AssetLiquidityCode], [BeneficiaryTypeCode], [QualifiedPlanTypeCode], [OwnerTypeCode], [ReinvestmentTypeCode], [Name], [UseInRetirement], [SubjectToAMT], [CostBasis], [CreateDate], [Price], [Quantity], [InterestRate], [DividendRate], [CapitalGainRate], [AppreciationRate], [PersonalMonthlyAmt], [PersonalSalaryPct], [CompanyMonthlyAmt], [CompanySalaryPct], [MonthlyAmtIncreaseRate], [Note], [LastUpdated], [MaturityDate], [ManuallyCalculate], [SoldAtIndiv1Age], [CostOfSalePct], [NewLiabilityReplacementCost], [NewLiabilityAmountFinancedPct], [NewLiabilityRate], [NewLiabilityNumberOfYears], [UsedForEstate1594], [ResidenceEligibleForExclusion], [ReportSeparately], [MaximizeQualifiedPlanContributions], [StateTaxExempt], [Imported], [IsAssetTotalValue], [ContributionStartYear], [ContributionNumberOfYears], [AccountNumber]) VALUES ('DEFAULTO-0185-44AD-9C4B-013577755751', 'DEFAULTO-A2FF-4EB8-8F08-1492523235EA', 'DEFAULTO-245F-4682-8550-B5A1E29E1138', NULL, NULL, 0, 0, 0, 0, 0, 0, 0, '', 0, 0, 0, NULL, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', NULL, NULL, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '');

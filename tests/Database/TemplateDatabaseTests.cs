@@ -4,6 +4,7 @@ using System.Data.Common;
 using System.IO;
 using System.Reflection;
 using CalcTPS;
+using DataModels.UtilityClasses.Database;
 using TPS;
 using Xunit;
 
@@ -28,9 +29,11 @@ namespace Tests.Database
         [Fact]
         public void NewDatabaseLoadsUpgradesAndKeepsASavedClient()
         {
+            string schema = Schema();
             TPSContext.LoadBELLENOContext();
 
-            // The load ran the upgrade; a second run finds nothing left to add.
+            // The template holds the whole schema: the load's upgrade changed none of it, and a second run succeeds.
+            Assert.Equal(schema, Schema());
             Assert.True(TPSContext.UpdateDatabase(file));
             Assert.Equal("DEFAULTO-A2FF-4EB8-8F08-1492523235EA", TPSContext.TPSdefault.Tables["ScenarioList"].Rows[0]["ScenarioID"]);
 
@@ -47,6 +50,16 @@ namespace Tests.Database
             {
                 Assert.True(reader.Read());
                 Assert.Equal("DEFAULTO-84B4-4D04-B874-0B6542E94D9F", reader.GetString(0));
+            }
+        }
+
+        /// <summary>The statements that make the file's tables, read as the program opens a database.</summary>
+        string Schema()
+        {
+            using (DbConnection connection = DBManagerFactory.GetConnection(Manager.CustomType, "Data Source = " + file))
+            {
+                connection.Open();
+                return (string)DBManagerFactory.GetCommand(Manager.CustomType, "SELECT group_concat(sql, ';') FROM sqlite_master", connection).ExecuteScalar();
             }
         }
 
