@@ -635,6 +635,8 @@ namespace TPS
             OleDbConnection connection = null;
             try
             {
+                // Mono has no OleDb: its connection throws when made and again when finalized, which ends the program.
+                if (Type.GetType("Mono.Runtime") != null) throw new PlatformNotSupportedException("OleDb (Jet) is not available under Mono.");
                 connection = new OleDbConnection(@connString);
                 // The password fragment is appended after the data source, and it starts with ';'
                 // to separate it as its own keyword.

@@ -192,7 +192,7 @@ namespace TPS
 
         public void Show()
         {
-            string SourceFileName = this.sourceDatabase.Substring(0, this.sourceDatabase.LastIndexOf('\\'));
+            string SourceFileName = Path.GetDirectoryName(this.sourceDatabase);
 
             System.TimeSpan timespan;
             int i2, i3;
@@ -313,15 +313,15 @@ namespace TPS
                 conn = new VistaDBConnection("Data Source=" + targetDatabase);
             }
 
-            Total3XDataset thisContext = LoadOldDatabase(Path.GetDirectoryName(oldFilePath) + @"\", Path.GetFileName(oldFilePath));
+            Total3XDataset thisContext = LoadOldDatabase(Path.GetDirectoryName(oldFilePath) + Path.DirectorySeparatorChar, Path.GetFileName(oldFilePath));
 
 
-            if (thisContext.Asset != null)
+            if (thisContext != null && thisContext.Asset != null)
                 AssetCount = thisContext.Asset.Count;
             else
                 AssetCount = 0;
 
-            if (thisContext.Scenario != null)
+            if (thisContext != null && thisContext.Scenario != null)
                 ScenarioCount = thisContext.Scenario.Count;
             else
                 ScenarioCount = 0;

@@ -112,6 +112,33 @@ namespace Tests.DatabaseJobs
             Assert.Same(Get(main, "ClientListControl"), Get(main, "CurrentControl"));
         }
 
+        /// <summary>
+        /// File > Import TPS 3.x Database: a new database is made from the template beside the old
+        /// file and opened; the old file's Jet read cannot run here, so nothing is carried over. The
+        /// program ends in its import dialog's completion and its conversion report, and keeps
+        /// working on the new database.
+        /// </summary>
+        [Fact]
+        public void Import3xDatabaseEndsInTheConversionReport()
+        {
+            string old = NewFile(".tpsdb");
+            File.WriteAllText(old, "3.x");
+            string done = null;
+            Answering(() => Click(main, "bbiImport3xDB_ItemClick"),
+                ("DialogForm", FileName(old)),
+                ("frmCancelDatabaseImport", f =>
+                {
+                    while (!((frmCancelDatabaseImport)f).DisplayCloseButton) Application.DoEvents();
+                    done = ((frmCancelDatabaseImport)f).ConversionCompleteMessage;
+                    Click(f, "btnClose_Click");
+                }));
+            using (var report = Application.OpenForms.OfType<frmReportViewer>().Single())
+                Assert.Contains(old, ((Control)Get(report, "txtDocument")).Text);
+            Assert.Equal("Import process complete. Please click the Close button", done);
+            Assert.Equal(Path.ChangeExtension(old, ".vdb4"), TPS.Properties.Settings.Default.CurrentDatabase);
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM Scenario_InheritedIRA"));
+        }
+
         /// <summary>File > Backup Database, then Exit with the last backup four days old (Yes to the offer, No to closing).</summary>
         [Fact]
         public void DatabaseIsBackedUpFromTheMenuAndOnExit()
