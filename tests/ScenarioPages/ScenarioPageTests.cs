@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data.Common;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -218,9 +219,17 @@ namespace Tests.ScenarioPages
                     .Where(f => Get<CalcEngine.UtilityClasses.QuoteRetriever>(f, "_task").Success || ++waited % 50 == 0)
                     .ToList().ForEach(f => f.Close());
                 timer.Start();
-                // The stand-in answers at the address the tests' config gives the service (this machine).
-                using (new QuoteServer(ConfigurationManager.AppSettings["alphavantageUrl"], new Dictionary<string, double> { ["ACME"] = 42.5 }))
-                    Assert.Empty(MessageBoxes.Closed(() => Click(page, "btnUpdateStockPrices_Click")));
+                // The program's own config points the service at this machine, where the stand-in runs on its own as
+                // the README starts it (here at the address the tests' config gives the service).
+                Assert.Equal("127.0.0.1", new Uri(ConfigurationManager.OpenExeConfiguration(typeof(ctlAssetDetails).Assembly.Location).AppSettings.Settings["alphavantageUrl"].Value).Host);
+                using (var service = Process.Start(new ProcessStartInfo("mono", "\"" + typeof(QuoteServer).Assembly.Location + "\" " + ConfigurationManager.AppSettings["alphavantageUrl"] + " ACME=42.5")
+                    { UseShellExecute = false, RedirectStandardOutput = true }))
+                    try
+                    {
+                        service.StandardOutput.ReadLine(); // "Answering at ..." once it listens
+                        Assert.Empty(MessageBoxes.Closed(() => Click(page, "btnUpdateStockPrices_Click")));
+                    }
+                    finally { service.Kill(); }
                 Assert.Equal(42.5, Convert.ToDouble(TestData.Scalar("SELECT Price FROM Scenario_Asset WHERE AssetID='" + assetID + "'")));
 
                 // Nothing answers: the handler says so and keeps the price.
