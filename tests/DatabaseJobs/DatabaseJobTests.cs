@@ -234,12 +234,13 @@ namespace Tests.DatabaseJobs
 
         /// <summary>
         /// The Help menu: help file, release notes, the printed questionnaires and the web pages
-        /// (no program here opens them: each handler takes its own error path), and the computer
-        /// information.
+        /// (no program here opens them: each handler takes its own error path, the documents found
+        /// beside the program or written to temporary files first), and the computer information.
         /// </summary>
         [Fact]
         public void HelpMenuJobsShowTheirFilesOrTheirErrors()
         {
+            var before = Directory.GetFiles(Temp, "*.rtf");
             var pages = new List<string>();
             string information = null;
             Action<Form> page = f => { pages.Add(((Control)Get(f, "txtLink")).Text); f.Close(); };
@@ -252,8 +253,13 @@ namespace Tests.DatabaseJobs
                ("frmComputerInformation", f => { information = ((Control)Get(f, "txtInformation")).Text; f.Close(); }));
             Assert.Equal(3, pages.Count(p => p.StartsWith("http://www.planning-vendor.example")));
             Assert.Contains("Database: " + TPS.Properties.Settings.Default.CurrentDatabase, information);
-            Assert.Equal(new[] { "No word processor on this computer can open a RTF formatted document.",
-                "Unable to create temporary file for questionnaire", "Unable to create temporary file for questionnaire" }, texts);
+            Assert.Equal(Enumerable.Repeat("No word processor on this computer can open a RTF formatted document.", 3), texts);
+            Assert.StartsWith(@"{\rtf1", File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TotalPlanningSuiteReleaseNotes.rtf")));
+            var written = Directory.GetFiles(Temp, "*.rtf").Except(before).ToList();
+            var questionnaires = written.Select(File.ReadAllText).ToList();
+            written.ForEach(File.Delete);
+            Assert.Single(questionnaires, q => q.StartsWith(@"{\rtf1") && q.Contains("Box style") && q.Contains("Birth date"));
+            Assert.Single(questionnaires, q => q.StartsWith(@"{\rtf1") && q.Contains("List style") && q.Contains("Birth date"));
         }
 
         /// <summary>
