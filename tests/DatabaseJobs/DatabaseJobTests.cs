@@ -112,6 +112,33 @@ namespace Tests.DatabaseJobs
             Assert.Same(Get(main, "ClientListControl"), Get(main, "CurrentControl"));
         }
 
+        /// <summary>
+        /// File > Import TPS 3.x Database: a new database is made from the template beside the old
+        /// file and opened; the old file's Jet read cannot run here, so nothing is carried over. The
+        /// program ends in its import dialog's completion and its conversion report, and keeps
+        /// working on the new database.
+        /// </summary>
+        [Fact]
+        public void Import3xDatabaseEndsInTheConversionReport()
+        {
+            string old = NewFile(".tpsdb");
+            File.WriteAllText(old, "3.x");
+            string done = null;
+            Answering(() => Click(main, "bbiImport3xDB_ItemClick"),
+                ("DialogForm", FileName(old)),
+                ("frmCancelDatabaseImport", f =>
+                {
+                    while (!((frmCancelDatabaseImport)f).DisplayCloseButton) Application.DoEvents();
+                    done = ((frmCancelDatabaseImport)f).ConversionCompleteMessage;
+                    Click(f, "btnClose_Click");
+                }));
+            using (var report = Application.OpenForms.OfType<frmReportViewer>().Single())
+                Assert.Contains(old, ((Control)Get(report, "txtDocument")).Text);
+            Assert.Equal("Import process complete. Please click the Close button", done);
+            Assert.Equal(Path.ChangeExtension(old, ".vdb4"), TPS.Properties.Settings.Default.CurrentDatabase);
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM Scenario_InheritedIRA"));
+        }
+
         /// <summary>File > Backup Database, then Exit with the last backup four days old (Yes to the offer, No to closing).</summary>
         [Fact]
         public void DatabaseIsBackedUpFromTheMenuAndOnExit()
@@ -207,12 +234,13 @@ namespace Tests.DatabaseJobs
 
         /// <summary>
         /// The Help menu: help file, release notes, the printed questionnaires and the web pages
-        /// (no program here opens them: each handler takes its own error path), and the computer
-        /// information.
+        /// (no program here opens them: each handler takes its own error path, the documents found
+        /// beside the program or written to temporary files first), and the computer information.
         /// </summary>
         [Fact]
         public void HelpMenuJobsShowTheirFilesOrTheirErrors()
         {
+            var before = Directory.GetFiles(Temp, "*.rtf");
             var pages = new List<string>();
             string information = null;
             Action<Form> page = f => { pages.Add(((Control)Get(f, "txtLink")).Text); f.Close(); };
@@ -225,8 +253,13 @@ namespace Tests.DatabaseJobs
                ("frmComputerInformation", f => { information = ((Control)Get(f, "txtInformation")).Text; f.Close(); }));
             Assert.Equal(3, pages.Count(p => p.StartsWith("http://www.planning-vendor.example")));
             Assert.Contains("Database: " + TPS.Properties.Settings.Default.CurrentDatabase, information);
-            Assert.Equal(new[] { "No word processor on this computer can open a RTF formatted document.",
-                "Unable to create temporary file for questionnaire", "Unable to create temporary file for questionnaire" }, texts);
+            Assert.Equal(Enumerable.Repeat("No word processor on this computer can open a RTF formatted document.", 3), texts);
+            Assert.StartsWith(@"{\rtf1", File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TotalPlanningSuiteReleaseNotes.rtf")));
+            var written = Directory.GetFiles(Temp, "*.rtf").Except(before).ToList();
+            var questionnaires = written.Select(File.ReadAllText).ToList();
+            written.ForEach(File.Delete);
+            Assert.Single(questionnaires, q => q.StartsWith(@"{\rtf1") && q.Contains("Box style") && q.Contains("Birth date"));
+            Assert.Single(questionnaires, q => q.StartsWith(@"{\rtf1") && q.Contains("List style") && q.Contains("Birth date"));
         }
 
         /// <summary>
