@@ -136,7 +136,7 @@ namespace Tests.DatabaseJobs
                 Assert.Contains(old, ((Control)Get(report, "txtDocument")).Text);
             Assert.Equal("Import process complete. Please click the Close button", done);
             Assert.Equal(Path.ChangeExtension(old, ".vdb4"), TPS.Properties.Settings.Default.CurrentDatabase);
-            Assert.Equal(0, Count("SELECT COUNT(*) FROM Scenario_InheritedIRA"));
+            Assert.Equal(0, TestData.Count("SELECT COUNT(*) FROM Scenario_InheritedIRA"));
         }
 
         /// <summary>File > Backup Database, then Exit with the last backup four days old (Yes to the offer, No to closing).</summary>
