@@ -193,7 +193,7 @@ namespace CalcEngine
         private SideSavingsDetails GetSideSavingDetails(WhatIfScenario whatIf, ReportModuleCode calculationSet, CalcResultObject calcResults)
         {
             var details = new SideSavingsDetails();
-            if (calculationSet != ReportModuleCode.GoldenYears)
+            if (calculationSet != ReportModuleCode.EasyMoney)
             {
                 details.SideSavingRates = new[]
                 {

@@ -33,14 +33,19 @@ namespace Tests.TalbeRel
             Assert.Equal(new DateTime(1958, 5, 1), DateTime.FromOADate((double)input.Cells["D8"].Value));
         }
 
+        /// <summary>
+        /// As the program runs the set (shortfall solutions on) for a couple still working, short of
+        /// money in retirement.
+        /// </summary>
         [Fact]
         public void ExampleReportShowsClientNamesAndTheComputedIncomeTax()
         {
-            TPSDataSet data = NewScenario();
+            TPSDataSet data = TestData.TwoEarnerScenario(new DateTime(1970, 5, 1), new DateTime(1968, 9, 1), "GoldenYearsReportTitle", "Personal Retirement Analysis");
             var defaults = new TPSDataSet();
             var gyc = new GoldenYearsCalc(ref data, "S1", Advisor, ref defaults);
 
-            gyc.DoCalculations(false, false);
+            gyc.DoCalculations(true, false);
+            Assert.True(gyc.CalcResultObject.HasShortfall);
             var catalogue = new SSReportDataSet();
             using (var reader = ReportData.GetReportXml())
                 catalogue.ReadXml(reader, XmlReadMode.IgnoreSchema);
@@ -52,7 +57,7 @@ namespace Tests.TalbeRel
             string cover = pages.First(p => p.Contains("Personal Retirement Analysis"));
             Assert.Contains("Ann and Bob Smith", cover);
             // This year's federal income tax, as the engine worked it out on the couple's
-            // retirement income, on the current-year income tax page.
+            // salaries, on the current-year income tax page.
             var firstYear = gyc.CalcResultObject.EngineResults.TaxBase.TaxYears[0];
             decimal federalTax = (firstYear.FirstYearOverrideTaxYear ?? firstYear).FedTax.IncomeAndCapitalGainsTax;
             Assert.True(federalTax > 0m);
