@@ -51,11 +51,14 @@ namespace TalbeRel
           {
             AccountName = valueTuple.name,
             Amount = (double) valueTuple.details.BeginningYearTotalValue(0),
-            MonthlyAdditions = (double) Math.Round(valueTuple.details.PersonalContribution(0) / 12M),
-            RateOfReturn = (double) valueTuple.details.RawRatesOfReturn(0).Sum() * 100.0
+            MonthlyAdditions = (double) Math.Round(valueTuple.details.PersonalContribution(0) / 12M)
           };
+          // Only an account the scenario holds has a rate of return (none for an HSA it lacks).
           if (!accountRow.Amount.IsZero() || !accountRow.MonthlyAdditions.IsZero())
+          {
+            accountRow.RateOfReturn = (double) valueTuple.details.RawRatesOfReturn(0).Sum() * 100.0;
             accountRowList.Add(accountRow);
+          }
         }
         this.DataSource = (object) accountRowList;
       }

@@ -35,12 +35,14 @@ namespace Tests.TalbeRel
 
         /// <summary>
         /// As the program runs the set (shortfall solutions on) for a couple still working, short of
-        /// money in retirement.
+        /// money in retirement, Bob with a Roth IRA.
         /// </summary>
         [Fact]
         public void ExampleReportShowsClientNamesAndTheComputedIncomeTax()
         {
             TPSDataSet data = TestData.TwoEarnerScenario(new DateTime(1970, 5, 1), new DateTime(1968, 9, 1), "GoldenYearsReportTitle", "Personal Retirement Analysis");
+            Add(data.Scenario_Asset, ("AssetID", "A2"), ("ScenarioID", "S1"), ("Name", "Bob Roth IRA"), ("Quantity", 1.0), ("Price", 37500.0),
+                ("OwnerTypeCode", 2), ("AssetTypeCode", 6), ("QualifiedPlanTypeCode", 8), ("UseInRetirement", true));
             var defaults = new TPSDataSet();
             var gyc = new GoldenYearsCalc(ref data, "S1", Advisor, ref defaults);
 
@@ -56,6 +58,8 @@ namespace Tests.TalbeRel
             var pages = report.Pages.Select(p => p.Text).ToList();
             string cover = pages.First(p => p.Contains("Personal Retirement Analysis"));
             Assert.Contains("Ann and Bob Smith", cover);
+            // The Roth IRA among the assumptions' accounts.
+            Assert.Contains("$37,500", pages.First(p => p.Contains("Roth IRA and Roth 401(k) Accounts")));
             // This year's federal income tax, as the engine worked it out on the couple's
             // salaries, on the current-year income tax page.
             var firstYear = gyc.CalcResultObject.EngineResults.TaxBase.TaxYears[0];
