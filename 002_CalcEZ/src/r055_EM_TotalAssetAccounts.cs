@@ -997,7 +997,7 @@ namespace CalcEZ
       this.lblDetailSavingsAndInvestment_Amount.SizeF = new System.Drawing.SizeF(57F, 13F);
       this.lblDetailSavingsAndInvestment_Amount.StyleCaptionPrefix = "";
       this.lblDetailSavingsAndInvestment_Amount.StyleDollarSignOnce = true;
-      this.lblDetailSavingsAndInvestment_Amount.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Percent1;
+      this.lblDetailSavingsAndInvestment_Amount.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Currency;
       this.lblDetailSavingsAndInvestment_Amount.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableCell;
       this.lblDetailSavingsAndInvestment_Amount.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.Default;
       this.lblDetailSavingsAndInvestment_Amount.StyleOverrideColor = System.Drawing.Color.Transparent;
@@ -1046,7 +1046,7 @@ namespace CalcEZ
       this.lblDetailRetirement.SizeF = new System.Drawing.SizeF(57F, 13F);
       this.lblDetailRetirement.StyleCaptionPrefix = "";
       this.lblDetailRetirement.StyleDollarSignOnce = true;
-      this.lblDetailRetirement.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Percent1;
+      this.lblDetailRetirement.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Currency;
       this.lblDetailRetirement.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.TableCell;
       this.lblDetailRetirement.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.Default;
       this.lblDetailRetirement.StyleOverrideColor = System.Drawing.Color.Transparent;

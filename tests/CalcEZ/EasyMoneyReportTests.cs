@@ -57,6 +57,10 @@ namespace Tests.CalcEZ
             Assert.True(spending > 60000m);
             string cashflowPage = pages.First(p => p.Contains("Total spending and savings")).Replace(",", "").Replace("$", "");
             Assert.Contains(Math.Round(spending).ToString("0", CultureInfo.InvariantCulture), cashflowPage);
+            // Each year's balances of the 401(k) print in dollars on the Total Asset Accounts page.
+            string assetAccounts = pages.First(p => p.StartsWith("Total Asset Accounts"));
+            Assert.Contains("$250,000", assetAccounts);
+            Assert.DoesNotContain("250,000.00%", assetAccounts);
         }
 
         [Fact]
