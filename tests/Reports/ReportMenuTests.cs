@@ -15,17 +15,18 @@ namespace Tests.Reports
 {
     /// <summary>
     /// The main window's report menus, behind the licence check: a client and scenario made in a
-    /// new database as the program makes them, given two fund holdings (1,000 shares at $125, and
-    /// $40,500: $165,500 together), opened in the main window. Each job runs through the handler
-    /// its menu calls; the report viewers it opens are read and closed.
+    /// new database as the program makes them (by the planner the first-run wizard made and the
+    /// login signed in), given two fund holdings (1,000 shares at $125, and $40,500: $165,500
+    /// together), opened in the main window. Each job runs through the handler its menu calls; the
+    /// report viewers it opens are read and closed.
     /// </summary>
     [Collection("TPSContext")]
-    public class ReportMenuTests : IClassFixture<Tests.ScenarioPages.PageDatabase>, IDisposable
+    public class ReportMenuTests : IClassFixture<Tests.DatabaseJobs.MainWindow>, IDisposable
     {
         const string Total = "$165,500";
         readonly xfrmNewMain main;
 
-        public ReportMenuTests(Tests.ScenarioPages.PageDatabase database)
+        public ReportMenuTests(Tests.DatabaseJobs.MainWindow window)
         {
             Client.ClientModified = false;
             string clientID = Client.CreateClient();
@@ -45,7 +46,7 @@ namespace Tests.Reports
         static void AddAsset(string scenarioID, string name, double quantity, double price)
         {
             Add(TPSContext.TPSdata.Scenario_Asset, ("AssetID", Guid.NewGuid().ToString()), ("ScenarioID", scenarioID), ("Name", name),
-                ("Quantity", quantity), ("Price", price), ("OwnerTypeCode", 3), ("AssetTypeCode", 1), ("AssetSubGroupCode", 16));
+                ("Quantity", quantity), ("Price", price), ("OwnerTypeCode", 3), ("AssetTypeCode", 1), ("AssetSubGroupCode", 16), ("AssetClassID", DBNull.Value));
             TAM.Scenario_AssetTableAdapter.Update(TPSContext.TPSdata.Scenario_Asset);
         }
 
@@ -118,15 +119,21 @@ namespace Tests.Reports
             Assert.Contains("Assets by Class", texts["Assets by Class"]);
         }
 
-        /// <summary>Ctrl+Shift with a report: the report and its calculation workbook in the spreadsheet page.</summary>
+        /// <summary>Ctrl+Shift with a report: the report and its calculation workbook in the spreadsheet page, for each module.</summary>
         [Fact]
         public void SpreadsheetViewShowsTheCalculationWorkbook()
         {
-            Assert.Contains(Total, Assert.Single(RunDefault("bsiEM", true)));
-            var viewer = (Control)Get(main, "SpreadsheetViewerControl");
-            Assert.True(viewer.Visible);
-            var workbook = ((SpreadsheetGear.Windows.Forms.WorkbookView)Get(viewer, "WBV")).ActiveWorkbook;
-            Assert.Equal(Scenario.ScenarioName, workbook.Worksheets["ScenarioInput"].Cells["B13"].Text);
+            foreach (string button in new[] { "bsiEM", "btnGYReport" })
+            {
+                Assert.Contains(Total, Assert.Single(RunDefault(button, true)));
+                var viewer = (Control)Get(main, "SpreadsheetViewerControl");
+                Assert.True(viewer.Visible);
+                var workbook = ((SpreadsheetGear.Windows.Forms.WorkbookView)Get(viewer, "WBV")).ActiveWorkbook;
+                Assert.Equal(Scenario.ScenarioName, workbook.Worksheets["ScenarioInput"].Cells["B13"].Text);
+                // The scenario's assets, by name in the input sheet the pre-calculations fill.
+                var assets = workbook.Worksheets["AssetInput"];
+                Assert.Equal(new[] { "Brokerage fund", "Savings account" }, new[] { assets.Cells["L3"].Text, assets.Cells["L4"].Text }.OrderBy(n => n));
+            }
         }
 
         /// <summary>The developer page runs one report page named in its box.</summary>

@@ -82,8 +82,8 @@ namespace TPS.Dialogs
                     return;
                 }
                 string plannerID = UI_Utilities.NewGUID;
-                UI_Utilities.NonQuery("INSERT INTO Advisor_Planner (PlannerID, FirstName, LastName, PlannerLevelCode, CompanyID, Email, UserName, Pass, SecurityQuestion, SecurityAnswer) " +
-                    "VALUES (@PlannerID, @FirstName, @LastName, @PlannerLevelCode, '', @Email, @UserName, @Pass, @SecurityQuestion, @SecurityAnswer)",
+                UI_Utilities.NonQuery("INSERT INTO Advisor_Planner (PlannerID, FirstName, LastName, PlannerLevelCode, JobTitle, CompanyID, Email, Phone, MobilePhone, Note, UserName, Pass, PlannerImage, SecurityQuestion, SecurityAnswer) " +
+                    "VALUES (@PlannerID, @FirstName, @LastName, @PlannerLevelCode, '', '', @Email, '', '', '', @UserName, @Pass, '', @SecurityQuestion, @SecurityAnswer)",
                     "@PlannerID", plannerID,
                     "@FirstName", this.txtFirstName.Text.Trim(),
                     "@LastName", this.txtLastName.Text.Trim(),
