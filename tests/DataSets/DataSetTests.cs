@@ -58,7 +58,8 @@ namespace Tests.DataSets
                 var pages = catalogue.ExampleReportDetail.Select("exampleReportRefId = '" + report.id + "'", "SortOrder")
                     .Cast<SSReportDataSet.ExampleReportDetailRow>().Select(d => d.ReportDetailRow).ToList();
                 Assert.NotEmpty(pages);
-                Assert.All(pages, p => Assert.NotEqual(5, p.ReportTypeCode));
+                // Its scenario comparison pages (type 5), printed when a second scenario is chosen.
+                Assert.Contains(pages, p => p.ReportTypeCode == 5);
                 Assert.Contains(pages, p => p.RangeName == "erAssetsByAccount");
             }
         }

@@ -174,7 +174,10 @@ namespace Tests.Reports
             System.IO.File.Delete(ctlReportTemplates.CustomReportsFile);
         }
 
-        /// <summary>A report with a comparison page asks for the second scenario, calculates it and compares it with the open one.</summary>
+        /// <summary>
+        /// The GoldenYears set, which holds a comparison page, run for a client with two scenarios:
+        /// it asks for the second scenario, calculates it and compares it with the open one.
+        /// </summary>
         [Fact]
         public void ComparisonReportCalculatesTheChosenSecondScenario()
         {
@@ -182,18 +185,14 @@ namespace Tests.Reports
             string second = Scenario.CreateScenario(Scenario.DefaultScenarioID);
             AddAsset(second, "Savings account", 1, 50000);
             ((ctlClient)Get(main, "ClientControl")).OpenScenario(first);
-            var reports = TPS.UI_Utilities.ReportSupport.ReportDataSet;
-            string id = Guid.NewGuid().ToString();
-            Add(reports.CustomReport, ("id", id), ("Name", "Compare"), ("ReportModuleCode", 1));
-            // The GoldenYears "Net Worth Comparison Report" page.
-            Add(reports.CustomReportDetail, ("customReportRefId", id), ("reportDetailRefId", "A98198FC-5698-585F-B228-393C4058D485"));
             List<string> texts = null;
-            Answering(() => texts = Viewed(() => Call(main, "GenerateAndShowReport", 1, id, false)), ("frmCompareScenarioReport", choose =>
+            Answering(() => texts = RunDefault("btnGYReport", false), ("frmCompareScenarioReport", choose =>
             {
                 ((DevExpress.XtraEditors.BaseEdit)Get(choose, "leScenarioList")).EditValue = second;
                 Call(choose, "btnCompare_Click", null, EventArgs.Empty);
             }));
-            string text = Assert.Single(texts);
+            // The "Net Worth Comparison Report" page.
+            string text = Assert.Single(Assert.Single(texts).Split(new[] { "--- Page" }, StringSplitOptions.None), p => p.Contains("Net Worth Report Comparison"));
             Assert.Contains(" vs " + StaticGlobals.ScenarioBName, text);
             // This year's asset values of the two scenarios are their assets: $165,500 and $50,000.
             var values = text.Split('\n').Where(l => l.StartsWith("$")).Select(l => double.Parse(l.Trim('$').Replace(",", ""))).ToList();
