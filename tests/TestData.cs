@@ -59,11 +59,11 @@ namespace Tests
             return data;
         }
 
-        /// <summary>A held asset (owned jointly, a taxable account) of the scenario.</summary>
+        /// <summary>A held asset (owned jointly, a taxable account, no asset class as the asset page stores it) of the scenario.</summary>
         public static void AddAsset(TPSDataSet data, string scenarioID, string name, double quantity, double price)
         {
             Add(data.Scenario_Asset, ("AssetID", Guid.NewGuid().ToString()), ("ScenarioID", scenarioID), ("Name", name),
-                ("Quantity", quantity), ("Price", price), ("OwnerTypeCode", 3), ("AssetTypeCode", 1), ("AssetSubGroupCode", 16));
+                ("Quantity", quantity), ("Price", price), ("OwnerTypeCode", 3), ("AssetTypeCode", 1), ("AssetSubGroupCode", 16), ("AssetClassID", DBNull.Value));
         }
 
         /// <summary>

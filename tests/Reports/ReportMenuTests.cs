@@ -15,17 +15,18 @@ namespace Tests.Reports
 {
     /// <summary>
     /// The main window's report menus, behind the licence check: a client and scenario made in a
-    /// new database as the program makes them, given two fund holdings (1,000 shares at $125, and
-    /// $40,500: $165,500 together), opened in the main window. Each job runs through the handler
-    /// its menu calls; the report viewers it opens are read and closed.
+    /// new database as the program makes them (by the planner the first-run wizard made and the
+    /// login signed in), given two fund holdings (1,000 shares at $125, and $40,500: $165,500
+    /// together), opened in the main window. Each job runs through the handler its menu calls; the
+    /// report viewers it opens are read and closed.
     /// </summary>
     [Collection("TPSContext")]
-    public class ReportMenuTests : IClassFixture<Tests.ScenarioPages.PageDatabase>, IDisposable
+    public class ReportMenuTests : IClassFixture<Tests.DatabaseJobs.MainWindow>, IDisposable
     {
         const string Total = "$165,500";
         readonly xfrmNewMain main;
 
-        public ReportMenuTests(Tests.ScenarioPages.PageDatabase database)
+        public ReportMenuTests(Tests.DatabaseJobs.MainWindow window)
         {
             Client.ClientModified = false;
             string clientID = Client.CreateClient();
@@ -117,15 +118,21 @@ namespace Tests.Reports
             Assert.Contains("Assets by Class", texts["Assets by Class"]);
         }
 
-        /// <summary>Ctrl+Shift with a report: the report and its calculation workbook in the spreadsheet page.</summary>
+        /// <summary>Ctrl+Shift with a report: the report and its calculation workbook in the spreadsheet page, for each module.</summary>
         [Fact]
         public void SpreadsheetViewShowsTheCalculationWorkbook()
         {
-            Assert.Contains(Total, Assert.Single(RunDefault("bsiEM", true)));
-            var viewer = (Control)Get(main, "SpreadsheetViewerControl");
-            Assert.True(viewer.Visible);
-            var workbook = ((SpreadsheetGear.Windows.Forms.WorkbookView)Get(viewer, "WBV")).ActiveWorkbook;
-            Assert.Equal(Scenario.ScenarioName, workbook.Worksheets["ScenarioInput"].Cells["B13"].Text);
+            foreach (string button in new[] { "bsiEM", "btnGYReport" })
+            {
+                Assert.Contains(Total, Assert.Single(RunDefault(button, true)));
+                var viewer = (Control)Get(main, "SpreadsheetViewerControl");
+                Assert.True(viewer.Visible);
+                var workbook = ((SpreadsheetGear.Windows.Forms.WorkbookView)Get(viewer, "WBV")).ActiveWorkbook;
+                Assert.Equal(Scenario.ScenarioName, workbook.Worksheets["ScenarioInput"].Cells["B13"].Text);
+                // The scenario's assets, by name in the input sheet the pre-calculations fill.
+                var assets = workbook.Worksheets["AssetInput"];
+                Assert.Equal(new[] { "Brokerage fund", "Savings account" }, new[] { assets.Cells["L3"].Text, assets.Cells["L4"].Text }.OrderBy(n => n));
+            }
         }
 
         /// <summary>The developer page runs one report page named in its box.</summary>
@@ -166,7 +173,10 @@ namespace Tests.Reports
             System.IO.File.Delete(ctlReportTemplates.CustomReportsFile);
         }
 
-        /// <summary>A report with a comparison page asks for the second scenario, calculates it and compares it with the open one.</summary>
+        /// <summary>
+        /// The GoldenYears set, which holds a comparison page, run for a client with two scenarios:
+        /// it asks for the second scenario, calculates it and compares it with the open one.
+        /// </summary>
         [Fact]
         public void ComparisonReportCalculatesTheChosenSecondScenario()
         {
@@ -174,18 +184,14 @@ namespace Tests.Reports
             string second = Scenario.CreateScenario(Scenario.DefaultScenarioID);
             AddAsset(second, "Savings account", 1, 50000);
             ((ctlClient)Get(main, "ClientControl")).OpenScenario(first);
-            var reports = TPS.UI_Utilities.ReportSupport.ReportDataSet;
-            string id = Guid.NewGuid().ToString();
-            Add(reports.CustomReport, ("id", id), ("Name", "Compare"), ("ReportModuleCode", 1));
-            // The GoldenYears "Net Worth Comparison Report" page.
-            Add(reports.CustomReportDetail, ("customReportRefId", id), ("reportDetailRefId", "A98198FC-5698-585F-B228-393C4058D485"));
             List<string> texts = null;
-            Answering(() => texts = Viewed(() => Call(main, "GenerateAndShowReport", 1, id, false)), ("frmCompareScenarioReport", choose =>
+            Answering(() => texts = RunDefault("btnGYReport", false), ("frmCompareScenarioReport", choose =>
             {
                 ((DevExpress.XtraEditors.BaseEdit)Get(choose, "leScenarioList")).EditValue = second;
                 Call(choose, "btnCompare_Click", null, EventArgs.Empty);
             }));
-            string text = Assert.Single(texts);
+            // The "Net Worth Comparison Report" page.
+            string text = Assert.Single(Assert.Single(texts).Split(new[] { "--- Page" }, StringSplitOptions.None), p => p.Contains("Net Worth Report Comparison"));
             Assert.Contains(" vs " + StaticGlobals.ScenarioBName, text);
             // This year's asset values of the two scenarios are their assets: $165,500 and $50,000.
             var values = text.Split('\n').Where(l => l.StartsWith("$")).Select(l => double.Parse(l.Trim('$').Replace(",", ""))).ToList();
