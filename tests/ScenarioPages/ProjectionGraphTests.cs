@@ -51,14 +51,8 @@ namespace Tests.ScenarioPages
             Assert.Equal(new[] { 250000m, 210000m, 170000m }, expected.Take(3));
             Assert.Equal(-30000m, expected[7]);
 
-            // The tool hands its figures back on the window's thread, as in the program: the context
-            // that its await captures posts to this thread (Mono's own, installed by each new control
-            // unless told not to, posts to the thread that first made one).
-            SynchronizationContext previous = SynchronizationContext.Current;
-            var here = new Control();
-            _ = here.Handle;
-            SynchronizationContext.SetSynchronizationContext(new FormThread(here));
-            WindowsFormsSynchronizationContext.AutoInstall = false;
+            // The window draws the tool's figures on its own thread, with no context set by the test
+            // (Mono's own posts to the thread that first made a control, a worker of the runner's).
             frmWtfGraph form = null;
             try
             {
@@ -82,9 +76,6 @@ namespace Tests.ScenarioPages
             {
                 if (form != null) Get<ProjectionGraph>(form, "_projectionGraphTool").Listening = false;
                 if (form != null && !form.IsDisposed) form.Close();
-                WindowsFormsSynchronizationContext.AutoInstall = true;
-                SynchronizationContext.SetSynchronizationContext(previous);
-                here.Dispose();
             }
         }
     }

@@ -47,8 +47,9 @@ namespace TPS.Dialogs
             helpProvider1.SetHelpKeyword(this, @"HelpTopics\MainMenu\file.htm");
 
             // The tool delivers data through UpdateChart, which expects the series and legend
-            // already set up by ChartInitialization.
-            _projectionGraphTool = new ProjectionGraph(UpdateChart);
+            // already set up by ChartInitialization; it runs on this window's thread once the
+            // window is up.
+            _projectionGraphTool = new ProjectionGraph(data => { if (IsHandleCreated) BeginInvoke((Action<List<decimal>>)UpdateChart, data); });
             _wtfInstance = this;
         }
 

@@ -27,18 +27,19 @@ namespace TPS.SupportCode
 
         /// <summary>
         /// Recomputes and pushes the projection about every half second until Listening is set
-        /// false; the work runs off the UI thread, while the callback runs back on the caller's
-        /// context.
+        /// false; the work runs off the UI thread, and the callback is called from there (the
+        /// caller puts the figures on its own thread: Mono's synchronization context posts to the
+        /// thread that first made a control, which need not be the caller's).
         /// </summary>
         private async void CalculateGraph()
         {
             while (Listening)
             {
                 var data = new List<decimal>();
-                await Task.Run(() => data = GetProjectionData());
+                await Task.Run(() => data = GetProjectionData()).ConfigureAwait(false);
                 _graphUpdater(data);
 
-                await Task.Delay(500);
+                await Task.Delay(500).ConfigureAwait(false);
             }
         }
 
