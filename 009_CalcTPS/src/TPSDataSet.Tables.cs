@@ -439,7 +439,7 @@ namespace CalcTPS {
                 "IsVisible", typeof(bool),
                 "DBImportId", typeof(int),
                 "CreatedDate", typeof(System.DateTime),
-                "ClientStatus", typeof(int)) { }
+                "ClientStatus", typeof(int)) { Columns["ClientLocked"].DefaultValue = false; } // as the template's client row (a client import reads it)
             internal ClientListDataTable(DataTable table) : base(table) { }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new ClientListRow(builder);
             public DataColumn ClientIDColumn => Columns["ClientID"];

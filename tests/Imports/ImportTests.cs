@@ -58,6 +58,20 @@ namespace Tests.Imports
         }
 
         [Fact]
+        public void ExportedClientImportedOverItselfKeepsItsScenario()
+        {
+            string file = Path.Combine(folder, "client.mttps");
+            string clientID = Client.CreateClient();
+            string scenarioID = Scenario.CreateScenario(Scenario.DefaultScenarioID);
+            Assert.True(Client.SaveClientToFile(file, clientID, scenarioID, false, ""));
+
+            // As File > Import Client answered Yes to overwrite the client.
+            Assert.Empty(MessageBoxes.Closed(() => Client.OverwriteClientToDatabase(file, false, clientID)));
+
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + clientID + "' AND ScenarioID='" + scenarioID + "'"));
+        }
+
+        [Fact]
         public void SopsSurveyImportsThePersonAndTheirStocks()
         {
             var survey = new SopsDataSet();
