@@ -122,6 +122,23 @@ namespace Tests.ScenarioPages
         }
 
         [Fact]
+        public void ScenarioOpensByDoubleClickInTheClientListsScenarioPanel()
+        {
+            string scenarioID = Scenario.CreateScenario(Scenario.DefaultScenarioID);
+            Call(main, "ShowClientList");
+            var list = Get<ctlClientList>(main, "ClientListControl");
+            var clients = Get<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gvClientList");
+            clients.FocusedRowHandle = Enumerable.Range(0, clients.RowCount).First(i => (string)clients.GetDataRow(i)["ClientID"] == clientID);
+            list.UpdateScenarioList();
+            var scenarios = Get<DevExpress.XtraEditors.ImageListBoxControl>(list, "lstScenarios");
+            scenarios.SelectedIndex = scenarios.Items.Cast<ScenarioDescription>().ToList().FindIndex(d => d.ScenarioID == scenarioID);
+
+            Assert.Empty(MessageBoxes.Closed(() => list.ScenarioOpen(scenarios, EventArgs.Empty)));
+            Assert.Equal(scenarioID, Scenario.ScenarioID);
+            Assert.Same(Get(main, "ScenarioInput"), Get(main, "CurrentControl"));
+        }
+
+        [Fact]
         public void LiabilitiesPageAddsTheFirstLiabilityOfAScenario()
         {
             string scenarioID = window.OpenNewScenario();
