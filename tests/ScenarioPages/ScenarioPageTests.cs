@@ -179,6 +179,22 @@ namespace Tests.ScenarioPages
         }
 
         [Fact]
+        public void StockOptionSummaryShowsTheGrantsSaleMethod()
+        {
+            var page = new ctlStockOptions();
+            page.BindData();
+            Click(page, "btnAddCompany_Click");
+            Click(page, "btnAddGrant_Click");
+            var method = Get<fcReferenceDataCombo>(page, "cboEmployeeStockOptionExerciseTypeCode");
+            method.SelectedIndex = method.Properties.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "Sell Part");
+            page.UpdateClient();
+            page.BindData();
+
+            var summary = Get<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(page, "bandedGridView1");
+            Assert.Equal("Sell Part", summary.GetRowCellDisplayText(0, Get<DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn>(page, "colSummary9_SaleMethod")));
+        }
+
+        [Fact]
         public void AssetInfoChartsTheCurrentAllocationOfTheAssetClasses()
         {
             // Two assets of the scenario, in its second and third asset class: 75% and 25%.

@@ -61,6 +61,8 @@ namespace TPS
             public double ExercisePrice { get; set; }
             public DateTime ExerciseDate { get; set; }
             public DateTime SalesDate { get; set; }
+            /// <summary>The grant's exercise method (hold all, sell part, sell all).</summary>
+            public string SalesMethod { get; set; }
         }
 
         static IEnumerable<TPSDataSet.Scenario_AssetRow> ScenarioAssets()
@@ -199,7 +201,8 @@ namespace TPS
                     VestingDate = grant.VestingDate,
                     ExercisePrice = grant.GrantPrice,
                     ExerciseDate = grant.ExerciseDate,
-                    SalesDate = grant.SaleDate
+                    SalesDate = grant.SaleDate,
+                    SalesMethod = Globals.Reference.EmployeeStockOptionExerciseTypeLookup(grant.EmployeeStockOptionExerciseTypeCode).Name
                 });
             }
             return rows;
