@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using CalcTPS;
 using TPS;
@@ -148,7 +149,7 @@ namespace Tests.Settings
         }
 
         [Fact]
-        public void StockSymbolAddedAndRepricedInItsDialog()
+        public void StockSymbolAddedRepricedAndDeletedInItsDialog()
         {
             var messages = Answering(() => Click(main, "bbiStocksMutualFunds_ItemClick"), ("frmStocksAndMutualFunds", stocks =>
             {
@@ -172,6 +173,18 @@ namespace Tests.Settings
             var row = (TPSDataSet.Ref_StockSymbolRow)Assert.Single(symbols.Select("StockSymbolCode='VTI'"));
             Assert.Equal("Total Market Index", row.Name);
             Assert.Equal(251.5, row.CurrentPrice);
+
+            // Deleted in the dialog (its question answered Yes) and saved, it is gone when the dialog opens again.
+            Answering(() => Click(main, "bbiStocksMutualFunds_ItemClick"), ("frmStocksAndMutualFunds", stocks =>
+            {
+                var grid = Get<DataGridView>(stocks, "gridSymbols");
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["StockSymbolCode"].Value == "VTI").Cells["StockSymbolCode"];
+                Click(stocks, "btnDelete_Click");
+                Click(stocks, "btnSave_Click");
+            }));
+            symbols.Clear();
+            TAM.Ref_StockSymbolTableAdapter.Fill(symbols);
+            Assert.Empty(symbols.Select("StockSymbolCode='VTI'"));
         }
 
         [Fact]

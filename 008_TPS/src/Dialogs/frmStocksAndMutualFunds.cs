@@ -46,7 +46,7 @@ namespace TPS.Dialogs
             if (this.gridSymbols.CurrentRow == null || this.gridSymbols.CurrentRow.IsNewRow)
                 return;
             if (MessageBox.Show("Delete the selected symbol?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                this.gridSymbols.Rows.Remove(this.gridSymbols.CurrentRow);
+                ((System.Data.DataRowView)this.gridSymbols.CurrentRow.DataBoundItem).Row.Delete();
         }
 
         private void btnSave_Click(object sender, EventArgs e)
