@@ -153,6 +153,8 @@ namespace Tests.DatabaseJobs
                     pick();
                     Assert.Equal("mlee", admin.GetGridSelectedAdvisorUsername());
                     Click(f, "btnEditAdvisor_Click");
+                    // The list shows the edited name at once.
+                    Assert.Equal("Lee-Park", ((List<frmTPSAdministration.AdvisorSignIn>)((DevExpress.XtraGrid.GridControl)Get(f, "gridAdvisors")).DataSource).Single(r => r.Username == "mlee").LastName);
                     pick();
                     Click(f, "btnChangePassword_Click");
                     Assert.True(frmApplicationLogin.CheckSignIn("mlee", "Reef-2", out answer));

@@ -66,6 +66,8 @@ namespace TPS.Dialogs
                 UI_Utilities.NonQuery("UPDATE Advisor_Planner SET FirstName = @FirstName, LastName = @LastName, Email = @Email, UserName = @UserName, PlannerLevelCode = @Level WHERE PlannerID = @PlannerID",
                     "@FirstName", this.txtFirstName.Text.Trim(), "@LastName", this.txtLastName.Text.Trim(), "@Email", this.txtEmail.Text.Trim(),
                     "@UserName", userName, "@Level", this.chkAdministrator.Checked ? 0 : 1, "@PlannerID", m_AdvisorID);
+                // The planners in memory, which the administration list shows, take the saved sign-in.
+                TAM.Advisor_PlannerTableAdapter.Fill(TPSContext.TPSdata.Advisor_Planner);
                 this.DialogResult = DialogResult.OK;
                 this.Close();
             }
