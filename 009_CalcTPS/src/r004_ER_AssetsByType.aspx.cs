@@ -42,7 +42,7 @@ namespace CalcTPS
             // BeforePrint. The Group summary set in InitializeComponent adds AssetValue per asset
             // type.
             lblGroupAssetTotal.DataBindings.Add("Text", null, "AssetValue");
-            // Row shares are summed per type, so rows of 0.25 and 0.15 print a group share of
+            // Row shares, in percent, are summed per type, so rows of 25 and 15 print a group share of
             // 40.00%.
             lblGroupPercentTotal.DataBindings.Add("Text", null, "PercentTotal");
             // The same field with a Report-running summary gives the scenario grand total.
@@ -453,7 +453,7 @@ namespace CalcTPS
             this.lblGroupPercentTotal.StyleOverrideColor = System.Drawing.Color.Transparent;
             this.lblGroupPercentTotal.StyleOverrideFontSize = 0F;
             this.lblGroupPercentTotal.StylePriority.UseTextAlignment = false;
-            xrSummary2.FormatString = "{0:0.00%}";
+            xrSummary2.FormatString = "{0:0.00}%";
             xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.lblGroupPercentTotal.Summary = xrSummary2;
             this.lblGroupPercentTotal.Text = "[PercentTotal]";

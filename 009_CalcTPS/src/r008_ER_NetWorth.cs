@@ -761,7 +761,7 @@ namespace CalcTPS
 			this.lblGroupPercentTotal.StyleOverrideFontSize = 9F;
 			this.lblGroupPercentTotal.StylePriority.UseBorders = false;
 			this.lblGroupPercentTotal.StylePriority.UseTextAlignment = false;
-			summary5.FormatString = "{0:0.00%}";
+			summary5.FormatString = "{0:0.00}%";
 			summary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.lblGroupPercentTotal.Summary = summary5;
 			this.lblGroupPercentTotal.Text = "[PercentTotal]";

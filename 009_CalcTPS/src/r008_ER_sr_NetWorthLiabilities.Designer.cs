@@ -172,7 +172,7 @@ namespace CalcTPS
             this.lblGroupPercentTotal.StyleOverrideFontSize = 9F;
             this.lblGroupPercentTotal.StylePriority.UseBorders = false;
             this.lblGroupPercentTotal.StylePriority.UseTextAlignment = false;
-            xrSummary1.FormatString = "{0:0.00%}";
+            xrSummary1.FormatString = "{0:0.00}%";
             xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.lblGroupPercentTotal.Summary = xrSummary1;
             this.lblGroupPercentTotal.Text = "[PercentOfTotal]";

@@ -34,6 +34,33 @@ namespace Tests.CalcTPS
             Assert.Contains("Brokerage fund", text);
         }
 
+        [Fact]
+        public void AssetsByTypeAndNetWorthGroupTotalsPrintTheirShareInPercent()
+        {
+            // One type holds 10,000 + 15,000 of the 100,000 of assets, and of the liabilities: its group total is 25%.
+            var data = NewScenario();
+            AddAsset(data, "Brokerage fund", 1, 10000);
+            AddAsset(data, "Savings account", 1, 15000);
+            Add(data.Scenario_Asset, ("AssetID", Guid.NewGuid().ToString()), ("ScenarioID", "S1"), ("Name", "Rollover IRA"), ("Quantity", 1.0),
+                ("Price", 75000.0), ("OwnerTypeCode", 3), ("AssetTypeCode", 2));
+            foreach (var (name, type, balance) in new[] { ("Car loan", 1, 10000.0), ("Boat loan", 1, 15000.0), ("Mortgage", 2, 75000.0) })
+                Add(data.Scenario_Liability, ("LiabilityID", Guid.NewGuid().ToString()), ("ScenarioID", "S1"), ("Name", name), ("LiabilityTypeCode", type), ("CurrentBalance", balance));
+            var defaults = new TPSDataSet();
+
+            var rcb = new ReportCalculatorBase(ReportBaseTypeCode.ExpressReport, "CalcTPS.dll", ref data, "S1",
+                "DEFAULTO-84B4-4D04-B874-0B6542E94D9F", ref defaults);
+            var spec = new ReportSpec("HelpKeyword");
+            spec.ReportSpecPages.Add(new ReportSpecPage("", "CalcTPS.r004_ER_AssetsByType", "Assets by Type", "", ""));
+            spec.ReportSpecPages.Add(new ReportSpecPage("", "CalcTPS.r008_ER_NetWorth", "Net Worth", "", ""));
+            rcb.ShowTableOfContents = false;
+            XtraReport report = spec.GenerateDocument(rcb, false);
+
+            string text = string.Join(Environment.NewLine, report.Pages.Select(p => p.Text));
+            // The group totals of Assets by Type, and of the net worth's assets and liabilities.
+            Assert.Equal(3, System.Text.RegularExpressions.Regex.Matches(text, @"(?<![\d,])25\.00%").Count);
+            Assert.DoesNotContain("2,500.00%", text);
+        }
+
         private static TPSDataSet NewScenario()
         {
             var data = new TPSDataSet();
