@@ -160,20 +160,25 @@ namespace Tests.ScenarioPages
             Click(page, "btnAddDependent_Click");
             var tabs = (DevExpress.XtraTab.XtraTabControl)Get(page, "tcDependents");
             var dependent = (ctlDependent)tabs.TabPages[1].Controls[0];
+            double cost = 0;
             Answering(() => Click(dependent, "btnCollegeCostEstimator_Click"), ("frmCollegeCostEstimator", estimator =>
             {
-                // One school in the estimator's list (the program ships none): in-state tuition plus housing.
-                var schools = (CollegeCostDataSet)((BindingSource)Get(estimator, "bsCollegeData")).DataSource;
-                schools.School.Rows.Add(1, "State College", "CA", "Davis", 14000.0, 44000.0, "16000", "");
+                // The first of the schools the program lists for the state checked: in-state tuition plus housing.
+                var states = (DevExpress.XtraEditors.CheckedListBoxControl)Get(estimator, "lstStates");
+                states.Items.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>().First(i => i.Value.ToString() == "Colorado").CheckState = CheckState.Checked;
                 ((RadioButton)Get(estimator, "rbInStateTuition")).Checked = true;
                 ((fcCheckBox)Get(estimator, "chkAddHousingCosts")).Checked = true;
                 var grid = (DevExpress.XtraGrid.Views.Grid.GridView)Get(estimator, "gvSchools");
                 grid.FocusedRowHandle = 0;
+                var school = (CollegeCostDataSet.SchoolRow)grid.GetFocusedDataRow();
+                Assert.Equal("CO", school.SubCountryCode);
+                cost = school.InStateTuition + double.Parse(school.Housing);
                 Click(estimator, "EstimateOptionChanged");
                 estimator.DialogResult = DialogResult.OK;
             }));
             window.Leave();
-            Assert.Equal(30000.0, Convert.ToDouble(TestData.Scalar("SELECT AnnualCollegeCost FROM Scenario_Dependent WHERE ScenarioID='" + scenarioID + "'")));
+            Assert.True(cost > 0);
+            Assert.Equal(cost, Convert.ToDouble(TestData.Scalar("SELECT AnnualCollegeCost FROM Scenario_Dependent WHERE ScenarioID='" + scenarioID + "'")));
 
             page = window.Page<ctlDependents>();
             List<string> messages = null;

@@ -535,7 +535,19 @@ namespace DevExpress.XtraEditors
     {
         public void BeginInit() { }
         public void EndInit() { }
-        public BaseCheckedListBoxControl() { CheckOnClick = true; Items = new CheckedListBoxItemCollection(this); base.ItemCheck += (s, e) => ItemCheck?.Invoke(this, new Controls.ItemCheckEventArgs(e.Index, e.NewValue)); }
+        public BaseCheckedListBoxControl()
+        {
+            CheckOnClick = true; Items = new CheckedListBoxItemCollection(this);
+            // Raised once the item has its new state, as the list's CheckedItems then show (Windows Forms raises it before).
+            base.ItemCheck += (s, e) =>
+            {
+                if (checking) return;
+                checking = true;
+                try { SetItemCheckState(e.Index, e.NewValue); } finally { checking = false; }
+                ItemCheck?.Invoke(this, new Controls.ItemCheckEventArgs(e.Index, e.NewValue));
+            };
+        }
+        bool checking;
         public new CheckedListBoxItemCollection Items { get; }
         internal ObjectCollection BaseItems => base.Items;
         public new event Controls.ItemCheckEventHandler ItemCheck;
