@@ -124,14 +124,29 @@ namespace Tests.DatabaseJobs
             string old = NewFile(".tpsdb");
             File.WriteAllText(old, "3.x");
             string done = null;
-            Answering(() => Click(main, "bbiImport3xDB_ItemClick"),
-                ("DialogForm", FileName(old)),
-                ("frmCancelDatabaseImport", f =>
-                {
-                    while (!((frmCancelDatabaseImport)f).DisplayCloseButton) Application.DoEvents();
-                    done = ((frmCancelDatabaseImport)f).ConversionCompleteMessage;
-                    Click(f, "btnClose_Click");
-                }));
+            // The import's worker reports its end through the context of the thread that starts it,
+            // as on Windows (Mono's context, which its forms install again as they are made, posts to
+            // the thread that first made one).
+            var previous = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new FormThread(main));
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            try
+            {
+                Answering(() => Click(main, "bbiImport3xDB_ItemClick"),
+                    ("DialogForm", FileName(old)),
+                    ("frmCancelDatabaseImport", f =>
+                    {
+                        for (var wait = System.Diagnostics.Stopwatch.StartNew(); !((frmCancelDatabaseImport)f).DisplayCloseButton && wait.Elapsed.TotalSeconds < 120; )
+                            Application.DoEvents();
+                        done = ((frmCancelDatabaseImport)f).ConversionCompleteMessage;
+                        Click(f, "btnClose_Click");
+                    }));
+            }
+            finally
+            {
+                WindowsFormsSynchronizationContext.AutoInstall = true;
+                System.Threading.SynchronizationContext.SetSynchronizationContext(previous);
+            }
             using (var report = Application.OpenForms.OfType<frmReportViewer>().Single())
                 Assert.Contains(old, ((Control)Get(report, "txtDocument")).Text);
             Assert.Equal("Import process complete. Please click the Close button", done);
