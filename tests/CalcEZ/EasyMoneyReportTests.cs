@@ -36,6 +36,7 @@ namespace Tests.CalcEZ
         public void ExampleReportShowsCoverNamesAndTheComputedCashFlow()
         {
             TPSDataSet data = NewScenario();
+            Add(data.Scenario_Liability, ("LiabilityID", "L1"), ("ScenarioID", "S1"), ("Name", "Car loan"), ("LiabilityTypeCode", 1), ("CurrentBalance", 10000.0));
             var defaults = new TPSDataSet();
             var emc = new EasyMoneyCalc(ref data, "S1", Advisor, ref defaults, null);
 
@@ -61,6 +62,9 @@ namespace Tests.CalcEZ
             string assetAccounts = pages.First(p => p.StartsWith("Total Asset Accounts"));
             Assert.Contains("$250,000", assetAccounts);
             Assert.DoesNotContain("250,000.00%", assetAccounts);
+            // The Net Worth page's one asset and one liability are each all of their group's total.
+            string netWorth = pages.First(p => p.Contains("Net Worth Statement") && p.Contains("% of Total"));
+            Assert.Equal(4, System.Text.RegularExpressions.Regex.Matches(netWorth, @"(?<![\d,])100\.00%").Count);
         }
 
         [Fact]

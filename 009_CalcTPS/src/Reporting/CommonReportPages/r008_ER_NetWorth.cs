@@ -599,7 +599,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblGroupPercentTotal.StylePriority.UseBorders = false;
             this.lblGroupPercentTotal.StylePriority.UseTextAlignment = false;
             this.lblGroupPercentTotal.StyleShowZeroAsBlank = true;
-            xrSummary4.FormatString = "{0:0.00%}";
+            xrSummary4.FormatString = "{0:0.00}%";
             xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.lblGroupPercentTotal.Summary = xrSummary4;
             this.lblGroupPercentTotal.Text = "[PercentTotal]";

@@ -154,7 +154,7 @@ namespace CalcTPS.Reporting.CommonReportPages {
             this.lblGroupPercentTotal.StyleOverrideFontSize = 9F;
             this.lblGroupPercentTotal.StylePriority.UseBorders = false;
             this.lblGroupPercentTotal.StylePriority.UseTextAlignment = false;
-            percentSummary.FormatString = "{0:0.00%}";
+            percentSummary.FormatString = "{0:0.00}%";
             percentSummary.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.lblGroupPercentTotal.Summary = percentSummary;
             this.lblGroupPercentTotal.Text = "[PercentOfTotal]";
