@@ -876,6 +876,7 @@ namespace CalcTPS
             Number2,
             Percentage0,
             Percentage2,
+            Percentage1,
             PositiveCurrency0,
             PositiveNumber0,
             WholeNumber,
@@ -1622,7 +1623,8 @@ namespace CalcTPS
         /// <summary>
         /// The report sets name their formats in many ways; each name past Date is read for the
         /// basic format it stands for (a percentage, an amount in dollars, a plain number, an age or
-        /// year, a date), with two decimals where the name asks for them. Other names are text.
+        /// year, a date), with two decimals where the name asks for them (one for a percentage
+        /// whose name asks for one). Other names are text.
         /// </summary>
         private StyleFormatCode Basic => BasicFormats[StyleFormat];
 
@@ -1645,7 +1647,9 @@ namespace CalcTPS
             }
             if (Has("percent", "pct"))
             {
-                return two ? StyleFormatCode.Percentage2 : StyleFormatCode.Percentage0;
+                // Two decimals ("percent" holds "cent"; rates such as 1.45% need them) unless the
+                // name asks for one or has a 0.
+                return Has("1", "onedecimal", "one_decimal") ? StyleFormatCode.Percentage1 : two ? StyleFormatCode.Percentage2 : StyleFormatCode.Percentage0;
             }
             if (Has("dollar", "currency", "money", "usd", "cur", "acct", "accounting", "monetary", "price"))
             {
@@ -1746,6 +1750,7 @@ namespace CalcTPS
                     case StyleFormatCode.Currency2:
                     case StyleFormatCode.Number2:
                     case StyleFormatCode.Percentage2: return 2;
+                    case StyleFormatCode.Percentage1: return 1;
                     default: return 0;
                 }
             }
@@ -1792,6 +1797,9 @@ namespace CalcTPS
                     break;
                 case StyleFormatCode.Percentage2:
                     text = rounded.ToString("N2", UsCulture) + "%";
+                    break;
+                case StyleFormatCode.Percentage1:
+                    text = rounded.ToString("N1", UsCulture) + "%";
                     break;
                 case StyleFormatCode.WholeNumber:
                     text = rounded.ToString("0", UsCulture);
