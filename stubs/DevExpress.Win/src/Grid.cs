@@ -32,7 +32,9 @@ namespace DevExpress.XtraGrid
         public const int NewItemRowHandle = int.MinValue + 1;
         BaseView mainView;
         public GridControl() { AutoGenerateColumns = false; AllowUserToAddRows = false; AllowUserToDeleteRows = false; SelectionMode = DataGridViewSelectionMode.FullRowSelect; MultiSelect = false; DataError += (s, e) => e.ThrowException = false; }
-        public new object DataSource { get => base.DataSource; set { base.DataSource = value; SyncView(); } }
+        public new object DataSource { get => base.DataSource; set { PostEditedRow(); base.DataSource = value; Listen(); SyncView(); } }
+        // A row being added or edited is validated and ended before the grid lets its list go, so a page that binds its grid again keeps what was typed.
+        void PostEditedRow() { if (mainView is ColumnView view && view.GetFocusedRow() is DataRowView row && (row.IsNew || row.IsEdit)) view.UpdateCurrentRow(); }
         public new string DataMember { get => base.DataMember; set { base.DataMember = value ?? ""; SyncView(); } }
         public BaseView MainView { get => mainView; set { mainView = value; if (!ViewCollection.Contains(value)) ViewCollection.Add(value); value?.SetGridControl(this); SyncView(); } }
         public BaseView DefaultView => mainView;
@@ -48,7 +50,26 @@ namespace DevExpress.XtraGrid
         public void RefreshDataSource() { (BindingContextManager() as CurrencyManager)?.Refresh(); Refresh(); }
         internal BindingManagerBase BindingContextManager() => DataSource != null && BindingContext != null ? BindingContext[DataSource, DataMember] : null;
         internal void SyncView() { (mainView as GridView)?.SyncColumns(); }
-        protected override void OnBindingContextChanged(EventArgs e) { base.OnBindingContextChanged(e); SyncView(); }
+        protected override void OnBindingContextChanged(EventArgs e) { base.OnBindingContextChanged(e); Listen(); SyncView(); }
+        // Mono tells Enter again each time the focus moves between the grid and its cell editor: the grid is entered once until it is left.
+        bool entered;
+        protected override void OnEnter(EventArgs e) { if (entered) return; entered = true; base.OnEnter(e); }
+        protected override void OnLeave(EventArgs e) { entered = false; base.OnLeave(e); }
+        // Mono's grid adds a row for each ItemAdded the list tells, also for the one a data view tells again as it ends a new row's edit: rows that outnumber the list are made again from it.
+        CurrencyManager listened;
+        void Listen() { if (listened != null) listened.ListChanged -= ListChanged; listened = BindingContextManager() as CurrencyManager; if (listened != null) listened.ListChanged += ListChanged; }
+        void ListChanged(object sender, ListChangedEventArgs e) { if (e.ListChangedType == ListChangedType.ItemAdded && Rows.Count - (AllowUserToAddRows ? 1 : 0) > listened.Count) listened.Refresh(); }
+        // The grid's new-item row only takes the focus; the view adds the row (raising InitNewRow) when an edit begins on it, and the edit goes to that row.
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e) { }
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            if (e.RowIndex < 0 || !Rows[e.RowIndex].IsNewRow || !(mainView is ColumnView view)) { base.OnCellBeginEdit(e); return; }
+            e.Cancel = true;
+            view.AddNewRow();
+            if (CurrentRow == null || CurrentRow.IsNewRow) return;
+            CurrentCell = CurrentRow.Cells[e.ColumnIndex];
+            BeginEdit(true);
+        }
     }
 
     public class EmbeddedNavigator { public Padding Margin { get; set; } }
@@ -397,7 +418,6 @@ namespace DevExpress.XtraGrid.Views.Base
             OnInitNewRow(newRowHandle);
         }
         internal virtual void OnInitNewRow(int rowHandle) { }
-        internal void UserAddedRow(int rowHandle) { newRowHandle = rowHandle; OnInitNewRow(rowHandle); }
         public void DeleteRow(int rowHandle)
         {
             var row = GetRow(rowHandle);
@@ -584,7 +604,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.RowValidating += (s, e) => { if (!syncing && (grid.IsCurrentRowDirty || IsNewItemRow(e.RowIndex)) && !PostRow(e.RowIndex)) e.Cancel = true; };
             grid.DataError += (s, e) => { if (e.Context.HasFlag(DataGridViewDataErrorContexts.Commit) && grid.IsCurrentCellInEditMode && KeepInvalidValue(grid.CurrentCell.EditedFormattedValue, e.Exception.Message)) e.Cancel = true; else grid.CancelEdit(); };
             grid.CellEndEdit += (s, e) => grid.Rows[e.RowIndex].ErrorText = "";
-            grid.UserAddedRow += (s, e) => UserAddedRow(e.Row.Index - 1);
             grid.RowsAdded += (s, e) => RowsChanged(grid);
             grid.RowsRemoved += (s, e) => { RowsChanged(grid); CheckFocusedRow(); };
             grid.Sorted += (s, e) => RaiseStartSorting();
