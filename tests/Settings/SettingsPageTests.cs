@@ -1,6 +1,7 @@
 using System;
 using System.Reflection;
 using System.IO;
+using System.Linq;
 using CalcTPS;
 using TPS;
 using Xunit;
@@ -165,17 +166,23 @@ namespace Tests.Settings
             // loading a client reads it.
             TPSContext.TPSdata = new TPSDataSet();
             TPSContext.TPSdata.Advisor_ClientType.FillTable();
-            int before = TPSContext.TPSdata.Advisor_ClientType.Count;
-            using (var page = new ctlSettings_AccountTypes())
+            var names = TPSContext.TPSdata.Advisor_ClientType.Select(t => t.TypeName).ToList();
+            using (var form = new System.Windows.Forms.Form())
             {
+                var page = new ctlSettings_AccountTypes();
+                form.Controls.Add(page);
+                form.Show();
                 page.BindData();
                 Click(page, "btnAddAccountType_Click");
-                Get<fcTextEdit>(page, "txtDescription").Text = "Trust Accounts";
+                // Typed key by key: each keystroke renames the focused row, which the grid's sort by name moves.
+                var name = Get<fcTextEdit>(page, "txtDescription");
+                name.Text = "";
+                foreach (char c in "Trust Accounts") name.Text += c;
                 page.UpdateData();
             }
             TPSContext.TPSdata.Advisor_ClientType.FillTable();
-            Assert.Equal(before + 1, TPSContext.TPSdata.Advisor_ClientType.Count);
-            Assert.Single(TPSContext.TPSdata.Advisor_ClientType.Select("TypeName='Trust Accounts'"));
+            names.Add("Trust Accounts");
+            Assert.Equal(names.OrderBy(n => n), TPSContext.TPSdata.Advisor_ClientType.Select(t => t.TypeName).OrderBy(n => n));
         }
 
         [Fact]

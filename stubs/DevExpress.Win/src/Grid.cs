@@ -58,7 +58,12 @@ namespace DevExpress.XtraGrid
         // Mono's grid adds a row for each ItemAdded the list tells, also for the one a data view tells again as it ends a new row's edit: rows that outnumber the list are made again from it.
         CurrencyManager listened;
         void Listen() { if (listened != null) listened.ListChanged -= ListChanged; listened = BindingContextManager() as CurrencyManager; if (listened != null) listened.ListChanged += ListChanged; }
-        void ListChanged(object sender, ListChangedEventArgs e) { if (e.ListChangedType == ListChangedType.ItemAdded && Rows.Count - (AllowUserToAddRows ? 1 : 0) > listened.Count) listened.Refresh(); }
+        // An edit that moves the focused row in the sorted list keeps the focus on that row, as the pages expect (Mono's list manager keeps the place instead).
+        void ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.ItemAdded && Rows.Count - (AllowUserToAddRows ? 1 : 0) > listened.Count) listened.Refresh();
+            if (e.ListChangedType == ListChangedType.ItemMoved && e.OldIndex == listened.Position) listened.Position = e.NewIndex;
+        }
         // The grid's new-item row only takes the focus; the view adds the row (raising InitNewRow) when an edit begins on it, and the edit goes to that row.
         protected override void OnUserAddedRow(DataGridViewRowEventArgs e) { }
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
