@@ -156,11 +156,23 @@ namespace Tests.ScenarioPages
         [Fact]
         public void RealEstatePageAddsAPropertyAndSavesItsName()
         {
+            using var form = new System.Windows.Forms.Form();
             var page = new ctlRealEstate();
+            form.Controls.Add(page);
+            form.Show();
             page.BindData();
             Click(page, "btnAddProperty_Click");
             Get<fcTextEdit>(page, "txtPropertyName").Text = "Duplex";
+            // The first mortgage's start date typed key by key over the old one, then the editor left.
+            Get<DevExpress.XtraTab.XtraTabControl>(page, "tcMain").SelectedTabPage = Get<DevExpress.XtraTab.XtraTabPage>(page, "tpMortgages");
+            var started = Get<DevExpress.XtraEditors.DateEdit>(page, "dtMort1DateOpened");
+            started.Focus();
+            started.Text = "";
+            foreach (char c in "05/01/2012") started.Text += c;
+            Get<DevExpress.XtraEditors.DateEdit>(page, "dtMort2DateOpened").Focus();
             page.UpdateClient();
+
+            Assert.Equal(new DateTime(2012, 5, 1), Convert.ToDateTime(TestData.Scalar("SELECT DateOpened FROM Scenario_RealEstateMortgage WHERE ListOrder=1 AND ScenarioID='" + scenarioID + "'")));
 
             Assert.Equal(1L, Convert.ToInt64(TestData.Scalar("SELECT COUNT(*) FROM Scenario_RealEstate WHERE PropertyName='Duplex' AND ScenarioID='" + scenarioID + "'")));
             Assert.Equal(2L, Convert.ToInt64(TestData.Scalar("SELECT COUNT(*) FROM Scenario_RealEstateMortgage WHERE ScenarioID='" + scenarioID + "'")));

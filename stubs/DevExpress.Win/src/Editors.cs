@@ -194,9 +194,11 @@ namespace DevExpress.XtraEditors
             try { base.Text = editing && !ReadOnly ? GetEditText() : Properties.GetDisplayText(EditValue); }
             finally { settingText = false; }
         }
+        /// <summary>Whether text typed in the editor becomes its value at each keystroke; otherwise when the editor is left or validated.</summary>
+        protected virtual bool TakesValueAsTyped => true;
         protected override void OnTextChanged(EventArgs e)
         {
-            if (!settingText) { typed = true; Modified?.Invoke(this, EventArgs.Empty); if (TryParse(out var value, out _)) SetEditValue(value, !editing); }
+            if (!settingText) { typed = true; Modified?.Invoke(this, EventArgs.Empty); if ((TakesValueAsTyped || !editing) && TryParse(out var value, out _)) SetEditValue(value, !editing); }
             base.OnTextChanged(e);
         }
         protected virtual void OnPropertiesChanged()
@@ -214,7 +216,12 @@ namespace DevExpress.XtraEditors
         protected virtual void OnLoaded() { }
         protected override void OnCreateControl() { base.OnCreateControl(); OnLoaded(); }
         protected override void OnEnter(EventArgs e) { editing = true; UpdateText(); base.OnEnter(e); }
-        protected override void OnLostFocus(EventArgs e) { base.OnLostFocus(e); editing = false; if (!typed || TryParse(out _, out _)) UpdateText(); }
+        protected override void OnLostFocus(EventArgs e)
+        {
+            base.OnLostFocus(e); editing = false;
+            if (!typed) UpdateText();
+            else if (TryParse(out var value, out _)) { SetEditValue(value, false); UpdateText(); }
+        }
         bool TryParse(out object value, out string error)
         {
             try { value = ParseEditValue(base.Text); error = null; return true; }
@@ -360,6 +367,8 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
         public DateTime DateTime { get => EditValue is DateTime d ? d : DateTime.MinValue; set => EditValue = value; }
         public event EventHandler DateTimeChanged;
+        // A date being typed is no date until it is whole ("05/01/201" would be the year 201).
+        protected override bool TakesValueAsTyped => false;
         protected override void OnEditValueChanged() { base.OnEditValueChanged(); DateTimeChanged?.Invoke(this, EventArgs.Empty); }
         protected override object ParseEditValue(string text) => string.IsNullOrWhiteSpace(text) ? (object)null : DateTime.Parse(text, CultureInfo.CurrentCulture);
         protected override ToolStripDropDown CreatePopup()
