@@ -40,9 +40,9 @@ namespace Tests.ScenarioPages
             Assert.Equal(accountID, Scalar("SELECT AssetAccountID FROM Scenario_Asset WHERE ScenarioID=@S AND Name='<New Asset>'"));
         }
 
-        /// <summary>The symbol search lists the symbols the program knows by their start; the one chosen is linked to the asset.</summary>
+        /// <summary>The symbol search lists the symbols the program knows by their start; the one chosen is linked to the asset, and so is a new one typed into the box.</summary>
         [Fact]
-        public void SymbolFoundInTheSearchIsLinkedToTheAsset()
+        public void SymbolFoundInTheSearchOrTypedIsLinkedToTheAsset()
         {
             TestData.Add(TPSContext.TPSdata.Ref_StockSymbol, ("StockSymbolCode", "VXUS"), ("Name", "Total International"), ("CurrentPrice", 60.0));
             var page = window.Page<ctlAssetDetails>();
@@ -57,8 +57,21 @@ namespace Tests.ScenarioPages
                 Click(f, "btnOK_Click");
             }));
             window.Leave();
-
             Assert.Equal("VXUS", Scalar("SELECT StockSymbolCode FROM Scenario_Asset WHERE ScenarioID=@S AND Name='<New Asset>'"));
+
+            // A symbol the program does not know yet, typed into the symbol box of a stock, is kept, added and linked once the page is left.
+            var group = Get<fcReferenceDataCombo>(page, "lstAssetSubGroup");
+            group.SelectedIndex = group.Properties.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "Stocks (Common)");
+            Get<DevExpress.XtraTab.XtraTabControl>(page, "tcAssetDetails").SelectedTabPage = Get<DevExpress.XtraTab.XtraTabPage>(page, "tpStockInfo");
+            var symbol = Get<DevExpress.XtraEditors.LookUpEdit>(page, "comboStockSymbol");
+            window.Main.Activate();
+            symbol.Focus();
+            symbol.Text = "";
+            foreach (char c in "newco") symbol.Text += c;
+            window.Leave();
+            Assert.Equal("NEWCO", symbol.Text);
+            Assert.Equal("NEWCO", Scalar("SELECT StockSymbolCode FROM Scenario_Asset WHERE ScenarioID=@S AND Name='<New Asset>'"));
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Ref_StockSymbol WHERE StockSymbolCode='NEWCO'")));
         }
 
         /// <summary>

@@ -428,6 +428,8 @@ namespace DevExpress.XtraEditors
         {
             if (string.IsNullOrEmpty(text)) return null;
             var key = Properties.GetKeyValueByDisplayText(text);
+            // A list whose shown text is its value (a list of plain values) keeps typed text that is not in it, as the pages that let a user type a new value expect.
+            if (key == null && Properties.DisplayMember == Properties.ValueMember) return text;
             if (key == null) throw new FormatException("'" + text + "' is not in the list.");
             return key;
         }

@@ -326,7 +326,7 @@ namespace DevExpress.XtraEditors.Repository
         public override string GetDisplayText(object editValue)
         {
             var display = GetDisplayValueByKeyValue(editValue);
-            return display == null ? base.GetDisplayText(editValue == null || GetIndexByKeyValue(editValue) < 0 ? null : editValue) : DisplayFormat.GetDisplayText(display);
+            return display == null ? base.GetDisplayText(editValue == null || GetIndexByKeyValue(editValue) < 0 && DisplayMember != ValueMember ? null : editValue) : DisplayFormat.GetDisplayText(display);
         }
     }
 
