@@ -103,8 +103,6 @@ namespace Tests.Clients
                     var messages = Answering(() => Click(main, "bbiNewClient_ItemClick"), dialog ? new[] { ("frmNewClientScenarioDialog", (Action<Form>)(form => form.DialogResult = DialogResult.OK)) }
                         : wizard ? new[] { ("frmQuickEntryWizard", (Action<Form>)(form =>
                         {
-                            // Without a window manager the wizard is never activated; raised here as activation raises it.
-                            Click(form, "frmEntryWizard_Activated");
                             ((Control)Get(Get(form, "PersonalInfoControl"), "txtIndiv1FirstName")).Text = "Wendy";
                             Click(form, "btnFinish_Click");
                         })) } : new (string, Action<Form>)[0]);

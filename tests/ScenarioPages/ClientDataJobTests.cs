@@ -67,7 +67,6 @@ namespace Tests.ScenarioPages
                 // Finish before the last page asks to save early: answered Yes.
                 var messages = Answering(() => window.Menu("bbiNewScenario_ItemClick"), ("frmQuickEntryWizard", wizard =>
                 {
-                    Click(wizard, "frmEntryWizard_Activated");
                     Get<fcNumericEdit>(Get(wizard, "EarnedIncomeControl"), "txtIndiv1Salary").DataValueAsDouble = 84000;
                     Click(wizard, "btnFinish_Click");
                 }));

@@ -214,8 +214,6 @@ namespace Tests.ScenarioPages
                 string step = null;
                 var messages = Answering(() => window.Menu("bbiNewScenario_ItemClick"), ("frmQuickEntryWizard", (Action<Form>)(wizard =>
                 {
-                    // The window system's activation, which xvfb (no window manager) does not send.
-                    Click(wizard, "frmEntryWizard_Activated");
                     ((fcNumericEdit)Get(Get(wizard, "PersonalAssetsControl"), "txtVehicles")).DataValueAsDouble = 25000;
                     for (int page = 1; page < 13; page++) ((TPS.Dialogs.frmQuickEntryWizard)wizard).btnNavNext_Click(wizard, EventArgs.Empty);
                     step = ((Control)Get(wizard, "lblStepNumber")).Text;

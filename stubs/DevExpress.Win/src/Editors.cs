@@ -30,6 +30,10 @@ namespace DevExpress.XtraEditors
     {
         /// <summary>Whether the title bar offers closing (the whole control box here).</summary>
         public bool CloseBox { get => ControlBox; set => ControlBox = value; }
+        // Without a window manager Mono activates no window: a form shown and not activated by then is told it is, as the forms set their state on activation.
+        bool activated;
+        protected override void OnActivated(EventArgs e) { activated = true; base.OnActivated(e); }
+        protected override void OnShown(EventArgs e) { base.OnShown(e); if (!activated) OnActivated(EventArgs.Empty); }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
