@@ -72,6 +72,8 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+        // Mono's group box draws the title it reads from Text: without a caption only the frame is drawn.
+        protected override void OnPaint(PaintEventArgs e) { if (showCaption) base.OnPaint(e); else ControlPaint.DrawBorder(e.Graphics, ClientRectangle, SystemColors.ControlDark, ButtonBorderStyle.Solid); }
     }
 
     public class SplitContainerControl : SplitContainer
@@ -293,7 +295,7 @@ namespace DevExpress.XtraEditors
                 Controls.Add(btn);
             }
         }
-        static string GlyphText(ButtonPredefines kind)
+        internal static string GlyphText(ButtonPredefines kind)
         {
             switch (kind)
             {

@@ -636,6 +636,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(GridControl.Columns[e.ColumnIndex].Tag is GridColumn column) || GridControl.Columns[e.ColumnIndex] is DataGridViewButtonColumn || GridControl.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) return;
             var value = e.Value;
+            // Mono formats a painted cell's text once more: text already made from a value that is no text is left as it is ("3.00%", not "3.00%%").
+            if (value is string && !(GridControl.Rows[e.RowIndex].Cells[e.ColumnIndex].Value is string)) return;
             string text = column.ColumnEdit is RepositoryItemLookUpEditBase || column.ColumnEdit is RepositoryItemTextEdit t && !string.IsNullOrEmpty(t.DisplayFormat.FormatString) ? column.ColumnEdit.GetDisplayText(value) : column.DisplayFormat.GetDisplayText(value);
             e.Value = FormatCell(column, value, text, e.RowIndex);
             e.FormattingApplied = true;
@@ -675,7 +677,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (dc == null)
                 {
                     dc = (DataGridViewColumn)Activator.CreateInstance(kind);
-                    if (dc is DataGridViewButtonColumn bc) { var first = ((RepositoryItemButtonEdit)column.ColumnEdit).Buttons[0]; bc.Text = string.IsNullOrEmpty(first.Caption) ? first.Kind.ToString() : first.Caption; bc.UseColumnTextForButtonValue = true; }
+                    if (dc is DataGridViewButtonColumn bc) { var first = ((RepositoryItemButtonEdit)column.ColumnEdit).Buttons[0]; bc.Text = string.IsNullOrEmpty(first.Caption) ? DevExpress.XtraEditors.ButtonEdit.GlyphText(first.Kind) : first.Caption; bc.UseColumnTextForButtonValue = true; }
                     dc.Tag = column;
                     grid.Columns.Add(dc);
                 }
