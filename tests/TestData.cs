@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using CalcTPS;
 
 namespace Tests
@@ -98,6 +99,18 @@ namespace Tests
                 row[column] = value;
             }
             table.Rows.Add(row);
+        }
+
+        /// <summary>Selects the grid and types text into its cell of the field on the new-item row (which adds a row) or the current row, and commits it.</summary>
+        public static void Type(System.Windows.Forms.DataGridView grid, bool newRow, string field, string text)
+        {
+            var column = grid.Columns.Cast<System.Windows.Forms.DataGridViewColumn>().First(c => c.DataPropertyName == field);
+            grid.Select();
+            grid.CurrentCell = grid.Rows[newRow ? grid.NewRowIndex : grid.CurrentRow.Index].Cells[column.Index];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.NotifyCurrentCellDirty(true);
+            grid.EndEdit();
         }
     }
 }

@@ -58,6 +58,11 @@ namespace TPS
             string filter = "StateCode='" + cboState.TaxState.Code.Replace("'", "''") + "'";
             m_StateTaxData.RowFilter = filter;
             m_Brackets.RowFilter = filter;
+            // Mono's grid does not follow a view whose filter changes: both are bound again.
+            gridStateTaxData.DataSource = null;
+            gridStateTaxData.DataSource = m_StateTaxData;
+            gridBrackets.DataSource = null;
+            gridBrackets.DataSource = m_Brackets;
         }
 
         private void cboState_SelectedIndexChanged(object sender, EventArgs e)

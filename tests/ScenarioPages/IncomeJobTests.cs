@@ -71,9 +71,9 @@ namespace Tests.ScenarioPages
             var panel = SocialSecurityOfIndividual1(out DateTime born);
             // The claiming ages typed on the grid's new-item row (selecting the grid enters it, as a click does).
             var grid = Get<System.Windows.Forms.DataGridView>(panel, "gridAgeChange");
-            Type(grid, true, "StartAge", "62");
-            Type(grid, true, "StartAge", "70");
-            Type(grid, false, "AnnualAmt", "3000");
+            TestData.Type(grid, true, "StartAge", "62");
+            TestData.Type(grid, true, "StartAge", "70");
+            TestData.Type(grid, false, "AnnualAmt", "3000");
             Get<DevExpress.XtraGrid.Views.Grid.GridView>(panel, "gvAgeChange").FocusedRowHandle = 0;
             string AgeChangeID(int age) => TPSContext.TPSdata.Scenario_IncomeAgeChange.Single(r => r.RowState != System.Data.DataRowState.Deleted && r.ScenarioID == scenarioID && r.StartAge == age).IncomeAgeChangeID;
             string at62ID = AgeChangeID(62), at70ID = AgeChangeID(70);
@@ -108,24 +108,12 @@ namespace Tests.ScenarioPages
             Set(page, "txtName", "County pension");
             // A benefit entered on the age-change grid's new-item row, as a user types it.
             var grid = Get<DevExpress.XtraGrid.GridControl>(page, "gridPensionsAgeChange");
-            Type(grid, true, "StartAge", "65");
-            Type(grid, false, "MonthlyAmt", "1500");
+            TestData.Type(grid, true, "StartAge", "65");
+            TestData.Type(grid, false, "MonthlyAmt", "1500");
             window.Leave();
 
             Assert.Equal("County pension", TestData.Scalar("SELECT Name FROM Scenario_DefinedBenefitPlan WHERE DefinedBenefitPlanID='" + planID + "'"));
             Assert.Equal(1500.0, Convert.ToDouble(TestData.Scalar("SELECT MonthlyAmt FROM Scenario_DefinedBenefitPlanAgeChange WHERE StartAge=65 AND DefinedBenefitPlanID='" + planID + "'")));
-        }
-
-        // Selects the grid and types text into its cell of the field on the new-item row (which adds a row) or the current row, and commits it.
-        static void Type(System.Windows.Forms.DataGridView grid, bool newRow, string field, string text)
-        {
-            var column = grid.Columns.Cast<System.Windows.Forms.DataGridViewColumn>().First(c => c.DataPropertyName == field);
-            grid.Select();
-            grid.CurrentCell = grid.Rows[newRow ? grid.NewRowIndex : grid.CurrentRow.Index].Cells[column.Index];
-            grid.BeginEdit(true);
-            grid.EditingControl.Text = text;
-            grid.NotifyCurrentCellDirty(true);
-            grid.EndEdit();
         }
 
         [Fact]

@@ -115,15 +115,26 @@ namespace Tests.Settings
         [Fact]
         public void StateTax()
         {
-            var page = EditSaveReload<ctlSettings_StateTax>(p =>
+            using (var form = new System.Windows.Forms.Form())
             {
-                Get<fcReferenceDataCombo>(p, "cboState").SelectTaxState("MS");
-                System.Data.DataView brackets = Get<System.Data.DataView>(p, "m_Brackets");
-                Assert.NotEqual(0, brackets.Count);
-                brackets[0]["TaxRate"] = 4.4;
-            });
-            Get<fcReferenceDataCombo>(page, "cboState").SelectTaxState("MS");
-            Assert.Equal(4.4, (double)Get<System.Data.DataView>(page, "m_Brackets")[0]["TaxRate"]);
+                var page = new ctlSettings_StateTax();
+                form.Controls.Add(page);
+                form.Show();
+                page.BindData();
+                Get<fcReferenceDataCombo>(page, "cboState").SelectTaxState("MS");
+                // The state's brackets are shown; a rate typed into the first one is saved with the page, and the new-bracket row takes a click.
+                var grid = Get<System.Windows.Forms.DataGridView>(page, "gridBrackets");
+                Assert.NotEqual(0, grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Count(r => !r.IsNewRow));
+                grid.CurrentCell = grid.Rows[0].Cells["TaxRate"];
+                TestData.Type(grid, false, "TaxRate", "4.4");
+                page.UpdateData();
+                grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells["TaxRate"];
+            }
+            Reload();
+            var again = new ctlSettings_StateTax();
+            again.BindData();
+            Get<fcReferenceDataCombo>(again, "cboState").SelectTaxState("MS");
+            Assert.Equal(4.4, (double)Get<System.Data.DataView>(again, "m_Brackets")[0]["TaxRate"]);
         }
 
         [Fact]
