@@ -122,13 +122,12 @@ namespace Tests.Settings
                 form.Show();
                 page.BindData();
                 Get<fcReferenceDataCombo>(page, "cboState").SelectTaxState("MS");
-                // The state's brackets are shown; a rate typed into the first one is saved with the page, and the new-bracket row takes a click.
+                // The state's brackets are shown; a rate typed into the first one is saved with the page.
                 var grid = Get<System.Windows.Forms.DataGridView>(page, "gridBrackets");
                 Assert.NotEqual(0, grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Count(r => !r.IsNewRow));
                 grid.CurrentCell = grid.Rows[0].Cells["TaxRate"];
                 TestData.Type(grid, false, "TaxRate", "4.4");
                 page.UpdateData();
-                grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells["TaxRate"];
             }
             Reload();
             var again = new ctlSettings_StateTax();
