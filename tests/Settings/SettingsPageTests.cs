@@ -1,6 +1,7 @@
 using System;
 using System.Reflection;
 using System.IO;
+using System.Linq;
 using CalcTPS;
 using TPS;
 using Xunit;
@@ -114,15 +115,25 @@ namespace Tests.Settings
         [Fact]
         public void StateTax()
         {
-            var page = EditSaveReload<ctlSettings_StateTax>(p =>
+            using (var form = new System.Windows.Forms.Form())
             {
-                Get<fcReferenceDataCombo>(p, "cboState").SelectTaxState("MS");
-                System.Data.DataView brackets = Get<System.Data.DataView>(p, "m_Brackets");
-                Assert.NotEqual(0, brackets.Count);
-                brackets[0]["TaxRate"] = 4.4;
-            });
-            Get<fcReferenceDataCombo>(page, "cboState").SelectTaxState("MS");
-            Assert.Equal(4.4, (double)Get<System.Data.DataView>(page, "m_Brackets")[0]["TaxRate"]);
+                var page = new ctlSettings_StateTax();
+                form.Controls.Add(page);
+                form.Show();
+                page.BindData();
+                Get<fcReferenceDataCombo>(page, "cboState").SelectTaxState("MS");
+                // The state's brackets are shown; a rate typed into the first one is saved with the page.
+                var grid = Get<System.Windows.Forms.DataGridView>(page, "gridBrackets");
+                Assert.NotEqual(0, grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Count(r => !r.IsNewRow));
+                grid.CurrentCell = grid.Rows[0].Cells["TaxRate"];
+                TestData.Type(grid, false, "TaxRate", "4.4");
+                page.UpdateData();
+            }
+            Reload();
+            var again = new ctlSettings_StateTax();
+            again.BindData();
+            Get<fcReferenceDataCombo>(again, "cboState").SelectTaxState("MS");
+            Assert.Equal(4.4, (double)Get<System.Data.DataView>(again, "m_Brackets")[0]["TaxRate"]);
         }
 
         [Fact]
@@ -165,17 +176,23 @@ namespace Tests.Settings
             // loading a client reads it.
             TPSContext.TPSdata = new TPSDataSet();
             TPSContext.TPSdata.Advisor_ClientType.FillTable();
-            int before = TPSContext.TPSdata.Advisor_ClientType.Count;
-            using (var page = new ctlSettings_AccountTypes())
+            var names = TPSContext.TPSdata.Advisor_ClientType.Select(t => t.TypeName).ToList();
+            using (var form = new System.Windows.Forms.Form())
             {
+                var page = new ctlSettings_AccountTypes();
+                form.Controls.Add(page);
+                form.Show();
                 page.BindData();
                 Click(page, "btnAddAccountType_Click");
-                Get<fcTextEdit>(page, "txtDescription").Text = "Trust Accounts";
+                // Typed key by key: each keystroke renames the focused row, which the grid's sort by name moves.
+                var name = Get<fcTextEdit>(page, "txtDescription");
+                name.Text = "";
+                foreach (char c in "Trust Accounts") name.Text += c;
                 page.UpdateData();
             }
             TPSContext.TPSdata.Advisor_ClientType.FillTable();
-            Assert.Equal(before + 1, TPSContext.TPSdata.Advisor_ClientType.Count);
-            Assert.Single(TPSContext.TPSdata.Advisor_ClientType.Select("TypeName='Trust Accounts'"));
+            names.Add("Trust Accounts");
+            Assert.Equal(names.OrderBy(n => n), TPSContext.TPSdata.Advisor_ClientType.Select(t => t.TypeName).OrderBy(n => n));
         }
 
         [Fact]

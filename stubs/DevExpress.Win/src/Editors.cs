@@ -30,6 +30,10 @@ namespace DevExpress.XtraEditors
     {
         /// <summary>Whether the title bar offers closing (the whole control box here).</summary>
         public bool CloseBox { get => ControlBox; set => ControlBox = value; }
+        // Without a window manager Mono activates no window: a form shown and not activated by then is told it is, as the forms set their state on activation.
+        bool activated;
+        protected override void OnActivated(EventArgs e) { activated = true; base.OnActivated(e); }
+        protected override void OnShown(EventArgs e) { base.OnShown(e); if (!activated) OnActivated(EventArgs.Empty); }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
@@ -68,6 +72,8 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+        // Mono's group box draws the title it reads from Text: without a caption only the frame is drawn.
+        protected override void OnPaint(PaintEventArgs e) { if (showCaption) base.OnPaint(e); else ControlPaint.DrawBorder(e.Graphics, ClientRectangle, SystemColors.ControlDark, ButtonBorderStyle.Solid); }
     }
 
     public class SplitContainerControl : SplitContainer
@@ -194,9 +200,11 @@ namespace DevExpress.XtraEditors
             try { base.Text = editing && !ReadOnly ? GetEditText() : Properties.GetDisplayText(EditValue); }
             finally { settingText = false; }
         }
+        /// <summary>Whether text typed in the editor becomes its value at each keystroke; otherwise when the editor is left or validated.</summary>
+        protected virtual bool TakesValueAsTyped => true;
         protected override void OnTextChanged(EventArgs e)
         {
-            if (!settingText) { typed = true; Modified?.Invoke(this, EventArgs.Empty); if (TryParse(out var value, out _)) SetEditValue(value, !editing); }
+            if (!settingText) { typed = true; Modified?.Invoke(this, EventArgs.Empty); if ((TakesValueAsTyped || !editing) && TryParse(out var value, out _)) SetEditValue(value, !editing); }
             base.OnTextChanged(e);
         }
         protected virtual void OnPropertiesChanged()
@@ -214,7 +222,12 @@ namespace DevExpress.XtraEditors
         protected virtual void OnLoaded() { }
         protected override void OnCreateControl() { base.OnCreateControl(); OnLoaded(); }
         protected override void OnEnter(EventArgs e) { editing = true; UpdateText(); base.OnEnter(e); }
-        protected override void OnLostFocus(EventArgs e) { base.OnLostFocus(e); editing = false; if (!typed || TryParse(out _, out _)) UpdateText(); }
+        protected override void OnLostFocus(EventArgs e)
+        {
+            base.OnLostFocus(e); editing = false;
+            if (!typed) UpdateText();
+            else if (TryParse(out var value, out _)) { SetEditValue(value, false); UpdateText(); }
+        }
         bool TryParse(out object value, out string error)
         {
             try { value = ParseEditValue(base.Text); error = null; return true; }
@@ -282,7 +295,7 @@ namespace DevExpress.XtraEditors
                 Controls.Add(btn);
             }
         }
-        static string GlyphText(ButtonPredefines kind)
+        internal static string GlyphText(ButtonPredefines kind)
         {
             switch (kind)
             {
@@ -360,6 +373,8 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
         public DateTime DateTime { get => EditValue is DateTime d ? d : DateTime.MinValue; set => EditValue = value; }
         public event EventHandler DateTimeChanged;
+        // A date being typed is no date until it is whole ("05/01/201" would be the year 201).
+        protected override bool TakesValueAsTyped => false;
         protected override void OnEditValueChanged() { base.OnEditValueChanged(); DateTimeChanged?.Invoke(this, EventArgs.Empty); }
         protected override object ParseEditValue(string text) => string.IsNullOrWhiteSpace(text) ? (object)null : DateTime.Parse(text, CultureInfo.CurrentCulture);
         protected override ToolStripDropDown CreatePopup()
@@ -419,6 +434,8 @@ namespace DevExpress.XtraEditors
         {
             if (string.IsNullOrEmpty(text)) return null;
             var key = Properties.GetKeyValueByDisplayText(text);
+            // A list whose shown text is its value (a list of plain values) keeps typed text that is not in it, as the pages that let a user type a new value expect.
+            if (key == null && Properties.DisplayMember == Properties.ValueMember) return text;
             if (key == null) throw new FormatException("'" + text + "' is not in the list.");
             return key;
         }
