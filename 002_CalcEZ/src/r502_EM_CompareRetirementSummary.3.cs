@@ -721,7 +721,7 @@ namespace CalcEZ
             this.lblS1RC_AQA.SizeF = new System.Drawing.SizeF(170.6248F, 18.99997F);
             this.lblS1RC_AQA.StyleCaptionPrefix = "";
             this.lblS1RC_AQA.StyleDollarSignOnce = true;
-            this.lblS1RC_AQA.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Percent1;
+            this.lblS1RC_AQA.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Dollar;
             this.lblS1RC_AQA.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.H3;
             this.lblS1RC_AQA.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblS1RC_AQA.StyleOverrideColor = System.Drawing.Color.Transparent;
@@ -763,7 +763,7 @@ namespace CalcEZ
             this.lblS1RC_AOA.SizeF = new System.Drawing.SizeF(170.6248F, 18.99997F);
             this.lblS1RC_AOA.StyleCaptionPrefix = "";
             this.lblS1RC_AOA.StyleDollarSignOnce = true;
-            this.lblS1RC_AOA.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Percent1;
+            this.lblS1RC_AOA.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Dollar;
             this.lblS1RC_AOA.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.H3;
             this.lblS1RC_AOA.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblS1RC_AOA.StyleOverrideColor = System.Drawing.Color.Transparent;
@@ -1323,7 +1323,7 @@ namespace CalcEZ
             this.lblS2RC_AOA.SizeF = new System.Drawing.SizeF(170.6248F, 18.99997F);
             this.lblS2RC_AOA.StyleCaptionPrefix = "";
             this.lblS2RC_AOA.StyleDollarSignOnce = true;
-            this.lblS2RC_AOA.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Percent1;
+            this.lblS2RC_AOA.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Dollar;
             this.lblS2RC_AOA.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.H3;
             this.lblS2RC_AOA.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblS2RC_AOA.StyleOverrideColor = System.Drawing.Color.Transparent;
@@ -1367,7 +1367,7 @@ namespace CalcEZ
             this.lblS2RC_AQA.SizeF = new System.Drawing.SizeF(170.6248F, 18.99997F);
             this.lblS2RC_AQA.StyleCaptionPrefix = "";
             this.lblS2RC_AQA.StyleDollarSignOnce = true;
-            this.lblS2RC_AQA.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Percent1;
+            this.lblS2RC_AQA.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Dollar;
             this.lblS2RC_AQA.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.H3;
             this.lblS2RC_AQA.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.None;
             this.lblS2RC_AQA.StyleOverrideColor = System.Drawing.Color.Transparent;
