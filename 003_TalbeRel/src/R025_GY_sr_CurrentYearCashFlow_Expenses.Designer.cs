@@ -103,7 +103,7 @@ namespace TalbeRel
 			lblDetailPercent.StylePriority.UseTextAlignment = false;
 			lblDetailPercent.StyleShowZeroAsBlank = false;
 			lblDetailPercent.Tag = null;
-			lblDetailPercent.Text = "[PercentofIncome]";
+			lblDetailPercent.Text = "[PercentOfIncome]";
 			lblDetailPercent.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
 			// 
 			// lblDetailIncomeType

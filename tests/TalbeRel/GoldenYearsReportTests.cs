@@ -67,8 +67,8 @@ namespace Tests.TalbeRel
             Assert.True(federalTax > 0m);
             string taxPage = pages.First(p => p.Contains("Income Tax - Current Year")).Replace(",", "").Replace("$", "");
             Assert.Contains(Math.Round(federalTax).ToString("0", CultureInfo.InvariantCulture), taxPage);
-            // The current year's spending as a share of income, to the one decimal its format names.
-            Assert.Matches(@"(?<![\d.,])\d+\.\d%", pages.First(p => p.StartsWith("Current Year Cash Flow")));
+            // The living expenses' share of the salaries (60,000 of 120,000), to the one decimal its format names.
+            Assert.Matches(@"Living expenses(\n[\d,.]+){2}\n50\.0%", pages.First(p => p.StartsWith("Current Year Cash Flow")));
         }
 
         [Fact]
