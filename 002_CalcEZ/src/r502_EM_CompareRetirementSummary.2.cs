@@ -121,8 +121,8 @@ namespace CalcEZ
 					this.lblS1RC_TotalAssets.ValueAsDouble = (double)((AnnualInformationBase)annualAssetInfo.AllAssetsTotal).BeginningYearTotalValue(0);
 					this.lblS1RC_AQA.ValueAsDouble = (double)num3;
 					((XRControl)this.lblRC_AQACaption).Visible = this.lblS1RC_AQA.ValueAsDouble > 0.0;
-					// The contribution value and its caption are shown only when the value is
-					// above zero. Zero or negative hides both.
+					// A contribution value is shown only when it is above zero; its caption when
+					// either scenario's value is.
 					this.lblS1RC_AQA.Visible = this.lblS1RC_AQA.ValueAsDouble > 0.0;
 					this.lblS1RC_AOA.ValueAsDouble = (double)value;
 					((XRControl)this.lblRC_AOACaption).Visible = this.lblS1RC_AOA.ValueAsDouble > 0.0;
@@ -133,10 +133,10 @@ namespace CalcEZ
 					this.lblS2RC_ROR.ValueAsDouble = (double)annualAssetInfo2.AllAssetsTotal.WeightedAverageRor(0);
 					this.lblS2RC_TotalAssets.ValueAsDouble = (double)((AnnualInformationBase)annualAssetInfo2.AllAssetsTotal).BeginningYearTotalValue(0);
 					this.lblS2RC_AQA.ValueAsDouble = (double)num4;
-					((XRControl)this.lblRC_AQACaption).Visible = this.lblS2RC_AQA.ValueAsDouble > 0.0;
+					((XRControl)this.lblRC_AQACaption).Visible |= this.lblS2RC_AQA.ValueAsDouble > 0.0;
 					this.lblS2RC_AQA.Visible = this.lblS2RC_AQA.ValueAsDouble > 0.0;
 					this.lblS2RC_AOA.ValueAsDouble = (double)value2;
-					((XRControl)this.lblRC_AOACaption).Visible = this.lblS2RC_AOA.ValueAsDouble > 0.0;
+					((XRControl)this.lblRC_AOACaption).Visible |= this.lblS2RC_AOA.ValueAsDouble > 0.0;
 					this.lblS2RC_AOA.Visible = this.lblS2RC_AOA.ValueAsDouble > 0.0;
 					SocialSecurityResultData socialSecurityResultData = ((EngineResults)calcResults).PreCalc.SocialSecurityResultData;
 					// Each person's claim option picks the manual or the optimal result set. Both
