@@ -62,7 +62,12 @@ namespace Tests.ScenarioPages
                 for (DateTime until = DateTime.Now.AddSeconds(120); chart.Series.Count == 0 && DateTime.Now < until; Thread.Sleep(20))
                     Application.DoEvents();
 
-                chart.Refresh();
+                // What the window shows: the chart repaints itself, whole, once the figures have come (the tool sends them every half second).
+                int painted = 0;
+                chart.Paint += (s, e) => { if (e.ClipRectangle.Contains(chart.ClientRectangle)) painted = chart.Series.Sum(x => x.Points.Count); };
+                for (DateTime until = DateTime.Now.AddSeconds(10); painted == 0 && DateTime.Now < until; Thread.Sleep(20))
+                    Application.DoEvents();
+                Assert.Equal(2 * expected.Count, painted);
                 Assert.True(form.Visible);
                 Assert.Equal(2, chart.Series.Count);
                 // One point per age from 60: the capital in the first series, the shortage in the second.

@@ -26,6 +26,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
             BackColor = Color.White;
             ChartAreas.Chart = this;
+            Series.Chart = this;
         }
 
         public ChartAreaCollection ChartAreas { get; } = new ChartAreaCollection();

@@ -18,7 +18,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public virtual string Name { get; set; } = "";
     }
 
-    /// <summary>A collection whose items are found by name; an item added without a name gets "TypeN".</summary>
+    /// <summary>A collection whose items are found by name; an item added without a name gets "TypeN". A change redraws the chart it belongs to.</summary>
     public class ChartNamedElementCollection<T> : Collection<T> where T : ChartNamedElement
     {
         internal Chart Chart;
@@ -35,6 +35,19 @@ namespace System.Windows.Forms.DataVisualization.Charting
             }
             base.InsertItem(index, item);
             if (item is ChartArea area) area.Chart = Chart;
+            Chart?.Invalidate();
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            base.RemoveItem(index);
+            Chart?.Invalidate();
+        }
+
+        protected override void ClearItems()
+        {
+            base.ClearItems();
+            Chart?.Invalidate();
         }
     }
 
