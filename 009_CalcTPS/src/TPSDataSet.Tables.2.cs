@@ -670,7 +670,7 @@ namespace CalcTPS {
                 "IncomeExpenseTypeCode", typeof(short),
                 "Indiv1SurvivorReportAmt", typeof(double),
                 "Indiv2SurvivorReportAmt", typeof(double),
-                "IncludeInProjection", typeof(bool)) { }
+                "IncludeInProjection", typeof(bool)) { Columns["Indiv1SurvivorReportAmt"].DefaultValue = 0.0; Columns["Indiv2SurvivorReportAmt"].DefaultValue = 0.0; } // as the template's row (the engine's mapping reads them)
             internal Scenario_OtherIncomeExpenseDataTable(DataTable table) : base(table) { }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new Scenario_OtherIncomeExpenseRow(builder);
             public DataColumn OtherIncomeExpenseIDColumn => Columns["OtherIncomeExpenseID"];

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using DevExpress.XtraBars;
 using TPS;
+using TPS.Controls.Scenario_Controls;
 using TPS.Dialogs;
 using TPS.SupportCode;
 using Xunit;
@@ -18,11 +19,13 @@ namespace Tests.ScenarioPages
     [Collection("TPSContext")]
     public class ProjectionGraphTests : IClassFixture<MainWindowDatabase>
     {
+        readonly MainWindowDatabase window;
         readonly xfrmNewMain main;
         readonly string clientID;
 
         public ProjectionGraphTests(MainWindowDatabase fixture)
         {
+            window = fixture;
             main = fixture.Main;
             clientID = fixture.ClientID;
         }
@@ -44,6 +47,8 @@ namespace Tests.ScenarioPages
             Assert.True(Client.LoadClient(clientID));
             Get<ctlClient>(main, "ClientControl").OpenScenario(scenarioID);
             Assert.Equal(60, Client.Indiv1Age);
+            // An other income or expense item added on the income page, its amounts not yet entered.
+            Click(window.Page<ctlIncome>(), "btnAddOtherIncomeExpense_Click");
 
             // The engine's projection of the open scenario, as the graph's tool computes it.
             var expected = (List<decimal>)Call(FormatterServices.GetUninitializedObject(typeof(ProjectionGraph)), "GetProjectionData");
