@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using DevExpress.XtraBars;
 using TPS;
+using TPS.Controls.Scenario_Controls;
 using TPS.Dialogs;
 using TPS.SupportCode;
 using Xunit;
@@ -18,11 +19,13 @@ namespace Tests.ScenarioPages
     [Collection("TPSContext")]
     public class ProjectionGraphTests : IClassFixture<MainWindowDatabase>
     {
+        readonly MainWindowDatabase window;
         readonly xfrmNewMain main;
         readonly string clientID;
 
         public ProjectionGraphTests(MainWindowDatabase fixture)
         {
+            window = fixture;
             main = fixture.Main;
             clientID = fixture.ClientID;
         }
@@ -44,6 +47,8 @@ namespace Tests.ScenarioPages
             Assert.True(Client.LoadClient(clientID));
             Get<ctlClient>(main, "ClientControl").OpenScenario(scenarioID);
             Assert.Equal(60, Client.Indiv1Age);
+            // An other income or expense item added on the income page, its amounts not yet entered.
+            Click(window.Page<ctlIncome>(), "btnAddOtherIncomeExpense_Click");
 
             // The engine's projection of the open scenario, as the graph's tool computes it.
             var expected = (List<decimal>)Call(FormatterServices.GetUninitializedObject(typeof(ProjectionGraph)), "GetProjectionData");
@@ -62,7 +67,12 @@ namespace Tests.ScenarioPages
                 for (DateTime until = DateTime.Now.AddSeconds(120); chart.Series.Count == 0 && DateTime.Now < until; Thread.Sleep(20))
                     Application.DoEvents();
 
-                chart.Refresh();
+                // What the window shows: the chart repaints itself, whole, once the figures have come (the tool sends them every half second).
+                int painted = 0;
+                chart.Paint += (s, e) => { if (e.ClipRectangle.Contains(chart.ClientRectangle)) painted = chart.Series.Sum(x => x.Points.Count); };
+                for (DateTime until = DateTime.Now.AddSeconds(10); painted == 0 && DateTime.Now < until; Thread.Sleep(20))
+                    Application.DoEvents();
+                Assert.Equal(2 * expected.Count, painted);
                 Assert.True(form.Visible);
                 Assert.Equal(2, chart.Series.Count);
                 // One point per age from 60: the capital in the first series, the shortage in the second.
