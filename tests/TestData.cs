@@ -114,12 +114,20 @@ namespace Tests
             table.Rows.Add(row);
         }
 
-        /// <summary>Selects the grid and types text into its cell of the field on the new-item row (which adds a row) or the current row, and commits it.</summary>
+        /// <summary>Selects the grid and types text into its cell of the field on the new-item row (clicked with the mouse, which adds a row) or the current row, and commits it.</summary>
         public static void Type(System.Windows.Forms.DataGridView grid, bool newRow, string field, string text)
         {
             var column = grid.Columns.Cast<System.Windows.Forms.DataGridViewColumn>().First(c => c.DataPropertyName == field);
             grid.Select();
-            grid.CurrentCell = grid.Rows[newRow ? grid.NewRowIndex : grid.CurrentRow.Index].Cells[column.Index];
+            if (newRow)
+            {
+                var cell = grid.GetCellDisplayRectangle(column.Index, grid.NewRowIndex, true);
+                var click = new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+                Private.Call(grid, "OnMouseDown", click);
+                Private.Call(grid, "OnMouseUp", click);
+            }
+            else
+                grid.CurrentCell = grid.Rows[grid.CurrentRow.Index].Cells[column.Index];
             grid.BeginEdit(true);
             grid.EditingControl.Text = text;
             grid.NotifyCurrentCellDirty(true);

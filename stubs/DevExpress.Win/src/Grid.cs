@@ -64,6 +64,13 @@ namespace DevExpress.XtraGrid
             if (e.ListChangedType == ListChangedType.ItemAdded && Rows.Count - (AllowUserToAddRows ? 1 : 0) > listened.Count) listened.Refresh();
             if (e.ListChangedType == ListChangedType.ItemMoved && e.OldIndex == listened.Position) listened.Position = e.NewIndex;
         }
+        // Mono puts the list on the row the current cell goes to: the new-item row is one past the list's end, which the list takes as its last row, and the grid follows the list there. The cell goes to the last row first, so the list stays put and the new-item row keeps the cell.
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
+            int last = rowIndex - 1;
+            if (last >= 0 && rowIndex == NewRowIndex && DataSource != null && CurrentCellAddress.Y != last && CurrentCellAddress.Y != rowIndex && !base.SetCurrentCellAddressCore(columnIndex, last, setAnchorCellAddress, validateCurrentCell, throughMouseClick)) return false;
+            return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+        }
         // The grid's new-item row only takes the focus; the view adds the row (raising InitNewRow) when an edit begins on it, and the edit goes to that row.
         protected override void OnUserAddedRow(DataGridViewRowEventArgs e) { }
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
