@@ -5,6 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using CalcTPS;
 using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 
 namespace TPS
 {
@@ -18,7 +20,8 @@ namespace TPS
         private Label lblState;
         private fcReferenceDataCombo cboState;
         private DataGridView gridStateTaxData;
-        private DataGridView gridBrackets;
+        private GridControl gridBrackets;
+        private GridView gvBrackets;
         private Label lblBrackets;
         private DataView m_StateTaxData;
         private DataView m_Brackets;
@@ -68,15 +71,16 @@ namespace TPS
         private void cboState_SelectedIndexChanged(object sender, EventArgs e)
         {
             gridStateTaxData.EndEdit();
-            gridBrackets.EndEdit();
+            gvBrackets.UpdateCurrentRow();
             ShowState();
         }
 
-        private void gridBrackets_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
+        private void gvBrackets_InitNewRow(object sender, InitNewRowEventArgs e)
         {
-            e.Row.Cells["StateTaxTableID"].Value = UI_Utilities.NewGUID;
+            DataRow row = gvBrackets.GetDataRow(e.RowHandle);
+            row["StateTaxTableID"] = UI_Utilities.NewGUID;
             if (cboState.TaxState != null)
-                e.Row.Cells["StateCode"].Value = cboState.TaxState.Code;
+                row["StateCode"] = cboState.TaxState.Code;
         }
 
         /// <summary>
@@ -87,7 +91,7 @@ namespace TPS
             try
             {
                 gridStateTaxData.EndEdit();
-                gridBrackets.EndEdit();
+                gvBrackets.UpdateCurrentRow();
                 if (TPSContext.TPSdefault.Ref_StateTaxData.GetChanges() != null)
                 {
                     TAM.Ref_StateTaxDataTableAdapter.Update(TPSContext.TPSdefault.Ref_StateTaxData);
@@ -111,7 +115,8 @@ namespace TPS
             this.cboState = new fcReferenceDataCombo();
             this.gridStateTaxData = new DataGridView();
             this.lblBrackets = new Label();
-            this.gridBrackets = new DataGridView();
+            this.gridBrackets = new GridControl();
+            this.gvBrackets = new GridView();
             this.xscMainContainer.SuspendLayout();
             this.SuspendLayout();
             this.lblState.Location = new Point(20, 23);
@@ -139,7 +144,9 @@ namespace TPS
             this.gridBrackets.Name = "gridBrackets";
             this.gridBrackets.Size = new Size(740, 300);
             this.gridBrackets.TabIndex = 2;
-            this.gridBrackets.DefaultValuesNeeded += new DataGridViewRowEventHandler(this.gridBrackets_DefaultValuesNeeded);
+            this.gridBrackets.MainView = this.gvBrackets;
+            this.gvBrackets.OptionsView.NewItemRowPosition = NewItemRowPosition.Bottom;
+            this.gvBrackets.InitNewRow += new InitNewRowEventHandler(this.gvBrackets_InitNewRow);
             this.xscMainContainer.Controls.AddRange(new Control[] { this.lblState, this.cboState, this.gridStateTaxData, this.lblBrackets, this.gridBrackets });
             this.Name = "ctlSettings_StateTax";
             this.Size = new Size(796, 589);

@@ -122,18 +122,22 @@ namespace Tests.Settings
                 form.Show();
                 page.BindData();
                 Get<fcReferenceDataCombo>(page, "cboState").SelectTaxState("MS");
-                // The state's brackets are shown; a rate typed into the first one is saved with the page.
+                // The state's brackets are shown; a rate typed into the first one and a bracket entered on the new-item row are saved with the page.
                 var grid = Get<System.Windows.Forms.DataGridView>(page, "gridBrackets");
-                Assert.NotEqual(0, grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Count(r => !r.IsNewRow));
+                Assert.Equal(2, grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Count(r => !r.IsNewRow));
                 grid.CurrentCell = grid.Rows[0].Cells["TaxRate"];
                 TestData.Type(grid, false, "TaxRate", "4.4");
+                TestData.Type(grid, true, "StateTaxTableTypeCode", "0");
+                TestData.Type(grid, false, "IncomeFloorAmt", "30000");
+                TestData.Type(grid, false, "TaxRate", "5");
                 page.UpdateData();
             }
             Reload();
             var again = new ctlSettings_StateTax();
             again.BindData();
             Get<fcReferenceDataCombo>(again, "cboState").SelectTaxState("MS");
-            Assert.Equal(4.4, (double)Get<System.Data.DataView>(again, "m_Brackets")[0]["TaxRate"]);
+            var brackets = Get<System.Data.DataView>(again, "m_Brackets");
+            Assert.Equal(new[] { "MS:0:10000:4.4", "MS:0:30000:5", "MS:1:10000:4" }, brackets.Cast<System.Data.DataRowView>().Select(r => $"{r["StateCode"]}:{r["StateTaxTableTypeCode"]}:{r["IncomeFloorAmt"]}:{r["TaxRate"]}"));
         }
 
         [Fact]
