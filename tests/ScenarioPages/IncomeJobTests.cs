@@ -69,12 +69,12 @@ namespace Tests.ScenarioPages
         {
             string scenarioID = window.OpenNewScenario();
             var panel = SocialSecurityOfIndividual1(out DateTime born);
-            // The claiming ages typed on the grid's new-item row (selecting the grid enters it, as a click does).
+            // The claiming ages typed on the grid's new-item row, then the first row chosen, as a user clicks them.
             var grid = Get<System.Windows.Forms.DataGridView>(panel, "gridAgeChange");
             TestData.Type(grid, true, "StartAge", "62");
             TestData.Type(grid, true, "StartAge", "70");
             TestData.Type(grid, false, "AnnualAmt", "3000");
-            Get<DevExpress.XtraGrid.Views.Grid.GridView>(panel, "gvAgeChange").FocusedRowHandle = 0;
+            grid.CurrentCell = grid.Rows[0].Cells[grid.CurrentCell.ColumnIndex];
             string AgeChangeID(int age) => TPSContext.TPSdata.Scenario_IncomeAgeChange.Single(r => r.RowState != System.Data.DataRowState.Deleted && r.ScenarioID == scenarioID && r.StartAge == age).IncomeAgeChangeID;
             string at62ID = AgeChangeID(62), at70ID = AgeChangeID(70);
             panel.btnEstimate_Click(null, EventArgs.Empty);

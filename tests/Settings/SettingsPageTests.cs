@@ -122,14 +122,14 @@ namespace Tests.Settings
                 form.Show();
                 page.BindData();
                 Get<fcReferenceDataCombo>(page, "cboState").SelectTaxState("MS");
-                // The state's brackets are shown; a rate typed into the first one and a bracket entered on the new-item row are saved with the page.
+                // The state's brackets are shown; a bracket entered on the new-item row and a rate then typed into the first row are saved with the page.
                 var grid = Get<System.Windows.Forms.DataGridView>(page, "gridBrackets");
                 Assert.Equal(2, grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Count(r => !r.IsNewRow));
-                grid.CurrentCell = grid.Rows[0].Cells["TaxRate"];
-                TestData.Type(grid, false, "TaxRate", "4.4");
                 TestData.Type(grid, true, "StateTaxTableTypeCode", "0");
                 TestData.Type(grid, false, "IncomeFloorAmt", "30000");
                 TestData.Type(grid, false, "TaxRate", "5");
+                grid.CurrentCell = grid.Rows[0].Cells["TaxRate"];
+                TestData.Type(grid, false, "TaxRate", "4.4");
                 page.UpdateData();
             }
             Reload();

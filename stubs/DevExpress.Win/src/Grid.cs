@@ -32,7 +32,7 @@ namespace DevExpress.XtraGrid
         public const int NewItemRowHandle = int.MinValue + 1;
         BaseView mainView;
         public GridControl() { AutoGenerateColumns = false; AllowUserToAddRows = false; AllowUserToDeleteRows = false; SelectionMode = DataGridViewSelectionMode.FullRowSelect; MultiSelect = false; DataError += (s, e) => e.ThrowException = false; }
-        public new object DataSource { get => base.DataSource; set { PostEditedRow(); base.DataSource = value; Listen(); SyncView(); } }
+        public new object DataSource { get => base.DataSource; set { PostEditedRow(); base.DataSource = value; SyncView(); } }
         // A row being added or edited is validated and ended before the grid lets its list go, so a page that binds its grid again keeps what was typed.
         void PostEditedRow() { if (mainView is ColumnView view && view.GetFocusedRow() is DataRowView row && (row.IsNew || row.IsEdit)) view.UpdateCurrentRow(); }
         public new string DataMember { get => base.DataMember; set { base.DataMember = value ?? ""; SyncView(); } }
@@ -49,13 +49,14 @@ namespace DevExpress.XtraGrid
         internal void RaiseEditorKeyPress(object sender, KeyPressEventArgs e) => EditorKeyPress?.Invoke(sender, e);
         public void RefreshDataSource() { (BindingContextManager() as CurrencyManager)?.Refresh(); Refresh(); }
         internal BindingManagerBase BindingContextManager() => DataSource != null && BindingContext != null ? BindingContext[DataSource, DataMember] : null;
-        internal void SyncView() { (mainView as GridView)?.SyncColumns(); }
-        protected override void OnBindingContextChanged(EventArgs e) { base.OnBindingContextChanged(e); Listen(); SyncView(); }
+        internal void SyncView() { (mainView as GridView)?.SyncColumns(); Listen(); }
+        protected override void OnBindingContextChanged(EventArgs e) { base.OnBindingContextChanged(e); SyncView(); }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Listen(); }
         // Mono tells Enter again each time the focus moves between the grid and its cell editor: the grid is entered once until it is left.
         bool entered;
         protected override void OnEnter(EventArgs e) { if (entered) return; entered = true; base.OnEnter(e); }
         protected override void OnLeave(EventArgs e) { entered = false; base.OnLeave(e); }
-        // Mono's grid adds a row for each ItemAdded the list tells, also for the one a data view tells again as it ends a new row's edit: rows that outnumber the list are made again from it.
+        // Mono's grid adds a row for each ItemAdded the list tells, also for the one a data view tells again as it ends a new row's edit: rows that outnumber the list are made again from it. Mono binds again (and listens anew) when the handle is made or a column added, so the grid listens again after it, to count the rows Mono has added.
         CurrencyManager listened;
         void Listen() { if (listened != null) listened.ListChanged -= ListChanged; listened = BindingContextManager() as CurrencyManager; if (listened != null) listened.ListChanged += ListChanged; }
         // An edit that moves the focused row in the sorted list keeps the focus on that row, as the pages expect (Mono's list manager keeps the place instead).
@@ -64,9 +65,16 @@ namespace DevExpress.XtraGrid
             if (e.ListChangedType == ListChangedType.ItemAdded && Rows.Count - (AllowUserToAddRows ? 1 : 0) > listened.Count) listened.Refresh();
             if (e.ListChangedType == ListChangedType.ItemMoved && e.OldIndex == listened.Position) listened.Position = e.NewIndex;
         }
+        // A row being added is posted before the cell leaves it for another row (not when the list moved first): the list tells the row again as its edit ends and the grid's rows are made again, which Mono's grid does not survive in the middle of a move. The cell then goes to the row it was sent to, wherever the sort put it.
         // Mono puts the list on the row the current cell goes to: the new-item row is one past the list's end, which the list takes as its last row, and the grid follows the list there. The cell goes to the last row first, so the list stays put and the new-item row keeps the cell.
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
+            if (rowIndex >= 0 && rowIndex != CurrentCellAddress.Y && listened != null && rowIndex != listened.Position && mainView is ColumnView view && view.GetFocusedRow() is DataRowView adding && adding.IsNew)
+            {
+                object target = rowIndex < listened.Count ? listened.List[rowIndex] : null;
+                if (!view.UpdateCurrentRow()) return false;
+                rowIndex = target == null ? NewRowIndex : listened.List.IndexOf(target);
+            }
             int last = rowIndex - 1;
             if (last >= 0 && rowIndex == NewRowIndex && DataSource != null && CurrentCellAddress.Y != last && CurrentCellAddress.Y != rowIndex && !base.SetCurrentCellAddressCore(columnIndex, last, setAnchorCellAddress, validateCurrentCell, throughMouseClick)) return false;
             return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
