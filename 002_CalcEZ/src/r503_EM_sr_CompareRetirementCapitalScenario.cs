@@ -279,7 +279,7 @@ namespace CalcEZ
                 lblDeductibleRetirement_2.Text = _currentEzResults.Indiv2Exists ? string.Format(DEDUCTIBLE_RETIREMENT_INDIV, _currentEzResults.Indiv2Name) : string.Empty;
 
 
-                var d1IndvSummaryRow = _assetSummaryRows.Find(x => x.ReportAssetTypeCode == ReportAssetTypeCode.Indiv1DeductibleRetirement);
+                var d1IndvSummaryRow = _assetSummaryRows.Find(x => x.ReportAssetTypeCode == ReportAssetTypeCode.Indiv1NonRothRetirement);
                 txtDR1_CYAA.ValueAsDouble = (double)(d1IndvSummaryRow?.CurrentYearAdditions ?? 0);
                 txtDR1_CVU.ValueAsDouble = (double)(d1IndvSummaryRow?.CurrentValue ?? 0);
                 txtDR1_CWA.ValueAsDouble = (double)(d1IndvSummaryRow?.RateOfReturn ?? 0);
@@ -287,7 +287,7 @@ namespace CalcEZ
                 txtDR1_FVA.ValueAsDouble = (double)(d1IndvSummaryRow?.RetirementValue ?? 0);
                 lblAuditH5H6d.Text = d1IndvSummaryRow?.AuditText ?? string.Empty;
 
-                var d2IndvSummaryRow = _assetSummaryRows.Find(x => x.ReportAssetTypeCode == ReportAssetTypeCode.Indiv2DeductibleRetirement);
+                var d2IndvSummaryRow = _assetSummaryRows.Find(x => x.ReportAssetTypeCode == ReportAssetTypeCode.Indiv2NonRothRetirement);
                 txtDR2_CYAA.ValueAsDouble = (double)(d2IndvSummaryRow?.CurrentYearAdditions ?? 0);
                 txtDR2_CVU.ValueAsDouble = (double)(d2IndvSummaryRow?.CurrentValue ?? 0);
                 txtDR2_CWA.ValueAsDouble = (double)(d2IndvSummaryRow?.RateOfReturn ?? 0);

@@ -182,14 +182,22 @@ namespace Tests.Reports
         {
             string first = Scenario.ScenarioID;
             string second = Scenario.CreateScenario(Scenario.DefaultScenarioID);
-            AddAsset(second, "Savings account", 1, 50000);
+            // The second scenario's one asset is the first individual's $50,000 401(k).
+            Add(TPSContext.TPSdata.Scenario_Asset, ("AssetID", Guid.NewGuid().ToString()), ("ScenarioID", second), ("Name", "401(k)"), ("Quantity", 1.0),
+                ("Price", 50000.0), ("OwnerTypeCode", 1), ("AssetTypeCode", 6), ("QualifiedPlanTypeCode", 3), ("AssetSubGroupCode", 16), ("UseInRetirement", true), ("AssetClassID", DBNull.Value));
+            TAM.Scenario_AssetTableAdapter.Update(TPSContext.TPSdata.Scenario_Asset);
             ((ctlClient)Get(main, "ClientControl")).OpenScenario(first);
-            List<string> texts = null;
-            Answering(() => texts = RunDefault("btnGYReport", false), ("frmCompareScenarioReport", choose =>
+            List<string> Compared(string button)
             {
-                ((DevExpress.XtraEditors.BaseEdit)Get(choose, "leScenarioList")).EditValue = second;
-                Call(choose, "btnCompare_Click", null, EventArgs.Empty);
-            }));
+                List<string> texts = null;
+                Answering(() => texts = RunDefault(button, false), ("frmCompareScenarioReport", choose =>
+                {
+                    ((DevExpress.XtraEditors.BaseEdit)Get(choose, "leScenarioList")).EditValue = second;
+                    Call(choose, "btnCompare_Click", null, EventArgs.Empty);
+                }));
+                return texts;
+            }
+            List<string> texts = Compared("btnGYReport");
             // The "Net Worth Comparison Report" page.
             string text = Assert.Single(Assert.Single(texts).Split(new[] { "--- Page" }, StringSplitOptions.None), p => p.Contains("Net Worth Report Comparison"));
             Assert.Contains(" vs " + StaticGlobals.ScenarioBName, text);
@@ -197,6 +205,11 @@ namespace Tests.Reports
             var values = text.Split('\n').Where(l => l.StartsWith("$")).Select(l => double.Parse(l.Trim('$').Replace(",", ""))).ToList();
             Assert.Equal(new[] { 165500.0, 50000.0 }, new[] { values[0], values[2] });
             Assert.Equal(first, Scenario.ScenarioID);
+            // EasyMoney's "Retirement Capital Comparison" page: the 401(k) is the second scenario's
+            // deductible retirement account (its current value follows the row's additions).
+            text = Assert.Single(Assert.Single(Compared("bsiEM")).Split(new[] { "--- Page" }, StringSplitOptions.None), p => p.Contains("Retirement Capital Comparison"));
+            string[] lines = text.Split('\n').Select(l => l.Trim()).ToArray();
+            Assert.Contains("$50,000", Enumerable.Range(0, lines.Length).Where(i => lines[i].StartsWith("Deductible retirement -")).Select(i => lines[i + 2]));
         }
     }
 }
