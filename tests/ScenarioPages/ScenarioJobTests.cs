@@ -99,15 +99,26 @@ namespace Tests.ScenarioPages
             Assert.Equal(before + 1, Scenarios());
             string created = Scenario.ScenarioID;
             Assert.Same(Get(main, "ScenarioInput"), Get(main, "CurrentControl"));
-            // The copy takes the scenario's rows with it, a financial goal among them.
+            // The copy takes the scenario's rows with it, a financial goal and a held stock among them.
             TestData.Add(TPSContext.TPSdata.Scenario_FinancialGoal, ("FinancialGoalID", Guid.NewGuid().ToString()), ("ScenarioID", created), ("Name", "Boat"), ("Amount", 30000.0));
             TAM.Scenario_FinancialGoalTableAdapter.Update(TPSContext.TPSdata.Scenario_FinancialGoal);
+            TestData.Add(TPSContext.TPSdata.Ref_StockSymbol, ("StockSymbolCode", "ACME"), ("Name", "Acme"), ("CurrentPrice", 10.0));
+            TAM.Ref_StockSymbolTableAdapter.Update(TPSContext.TPSdata.Ref_StockSymbol);
+            TestData.AddAsset(TPSContext.TPSdata, created, "Acme shares", 100, 10);
+            TPSContext.TPSdata.Scenario_Asset.Last().StockSymbolCode = "ACME";
+            TAM.Scenario_AssetTableAdapter.Update(TPSContext.TPSdata.Scenario_Asset);
+            // Copied from the estate page, reached with Next from the asset page that showed the
+            // stock's symbol: the copy's message box disables the window, which repaints the hidden symbol box.
+            var assets = window.Page<ctlAssetDetails>();
+            Get<DevExpress.XtraTab.XtraTabControl>(assets, "tcAssetDetails").SelectedTabPage = Get<DevExpress.XtraTab.XtraTabPage>(assets, "tpStockInfo");
+            for (int i = 0; i < 5 && !(Get(Get(main, "ScenarioInput"), "CurrentControl") is ctlEstate); i++) window.Menu("bbiNavNext_ItemClick");
 
-            Assert.Contains("Scenario Copied Successfully.", MessageBoxes.Closed(() => window.Menu("bbiCopyScenario_ItemClick")));
+            Assert.Equal(new[] { "Scenario Copied Successfully." }, MessageBoxes.Closed(() => window.Menu("bbiCopyScenario_ItemClick")));
             Assert.Equal(before + 2, Scenarios());
             string copy = Scenario.ScenarioID;
             Assert.NotEqual(created, copy);
             Assert.Equal("Boat", TestData.Scalar("SELECT Name FROM Scenario_FinancialGoal WHERE ScenarioID='" + copy + "'"));
+            Assert.Equal("ACME", TestData.Scalar("SELECT StockSymbolCode FROM Scenario_Asset WHERE ScenarioID='" + copy + "'"));
 
             window.Open(created);
             Assert.Equal(created, Scenario.ScenarioID);

@@ -289,8 +289,9 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>Look-up settings: the list (DataSource), the key column (ValueMember) and the shown column (DisplayMember).</summary>
     public class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
     {
-        object dataSource; string displayMember = "", valueMember = "";
-        public object DataSource { get => dataSource; set { dataSource = value; OnChanged(); } }
+        object dataSource; IList enumerated; string displayMember = "", valueMember = "";
+        /// <summary>A source that is only enumerable (a query) is listed once, when it is set, as the binding machinery copies it.</summary>
+        public object DataSource { get => dataSource; set { dataSource = value; enumerated = value is IEnumerable e && !(value is IList) && !(value is IListSource) ? e.Cast<object>().ToList() : null; OnChanged(); } }
         public string DisplayMember { get => displayMember; set { displayMember = value ?? ""; OnChanged(); } }
         public string ValueMember { get => valueMember; set { valueMember = value ?? ""; OnChanged(); } }
         public int DropDownRows { get; set; } = 7;
@@ -303,7 +304,7 @@ namespace DevExpress.XtraEditors.Repository
             if (dataSource == null) return new object[0];
             if (dataSource is IListSource ls) return ls.GetList();
             if (dataSource is IList l) return l;
-            if (dataSource is IEnumerable e) return e.Cast<object>().ToList();
+            if (enumerated != null) return enumerated;
             return new object[0];
         }
         internal static object GetMember(object row, string member)
