@@ -30,6 +30,10 @@ namespace Tests.ScenarioPages
         {
             var page = window.Page<ctlAssetDetails>();
             Click(page, "btnAddAsset_Click");
+            // The grid shows the new asset's value (quantity 1 at price 0) as its cell paints it.
+            var grid = Get<DevExpress.XtraGrid.GridControl>(page, "gridAssets");
+            var value = grid.Columns.Cast<System.Windows.Forms.DataGridViewColumn>().First(c => c.Tag == Get(page, "colAssets7_Value"));
+            Assert.Equal("$0", grid.CurrentRow.Cells[value.Index].FormattedValue);
             var account = Get<DevExpress.XtraEditors.LookUpEdit>(page, "lkpAssetAccount");
             Assert.Empty(Answering(() => account.EditValue = account.Properties.GetKeyValueByDisplayText("(Create New Account)"),
                 ("frmCreateNewAccount", f => { Set(f, "txtAccountName", " Brokerage "); Click(f, "btnCreateNewAccount_Click"); })));

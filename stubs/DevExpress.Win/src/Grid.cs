@@ -649,7 +649,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         void FormatCell(DataGridViewCellFormattingEventArgs e)
         {
             if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(GridControl.Columns[e.ColumnIndex].Tag is GridColumn column) || GridControl.Columns[e.ColumnIndex] is DataGridViewButtonColumn || GridControl.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) return;
-            var value = e.Value;
+            // An unbound column has no field in the row: its value is the one the view's CustomUnboundColumnData handlers give.
+            var value = column.UnboundType != UnboundColumnType.Bound ? GetRowCellValue(e.RowIndex, column) : e.Value;
             // Mono formats a painted cell's text once more: text already made from a value that is no text is left as it is ("3.00%", not "3.00%%").
             if (value is string && !(GridControl.Rows[e.RowIndex].Cells[e.ColumnIndex].Value is string)) return;
             string text = column.ColumnEdit is RepositoryItemLookUpEditBase || column.ColumnEdit is RepositoryItemTextEdit t && !string.IsNullOrEmpty(t.DisplayFormat.FormatString) ? column.ColumnEdit.GetDisplayText(value) : column.DisplayFormat.GetDisplayText(value);
