@@ -395,7 +395,8 @@ namespace DevExpress.XtraNavBar
         internal void Rebuild()
         {
             if (updating > 0) return;
-            Nodes.Clear();
+            // Mono collapses the selected node as it takes it out (a group header the user clicked): the groups keep their own state.
+            updating++; Nodes.Clear(); updating--;
             foreach (var group in Groups.Where(g => g.Visible))
             {
                 var groupNode = Nodes.Add(group.Caption);
@@ -415,11 +416,12 @@ namespace DevExpress.XtraNavBar
         {
             base.OnNodeMouseClick(e);
             if (e.Button == MouseButtons.Left && e.Node.Tag is NavBarItemLink link) ClickLink(link);
-            else if (e.Node.Tag is NavBarGroup group) { ActiveGroup = group; e.Node.Toggle(); }
+            // A click on a group's plus/minus box is toggled by the tree itself.
+            else if (e.Node.Tag is NavBarGroup group) { ActiveGroup = group; if (HitTest(e.Location).Location != TreeViewHitTestLocations.PlusMinus) e.Node.Toggle(); }
         }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Rebuild(); }
         protected override void OnAfterExpand(TreeViewEventArgs e) { base.OnAfterExpand(e); if (e.Node.Tag is NavBarGroup g) g.expanded = true; }
-        protected override void OnAfterCollapse(TreeViewEventArgs e) { base.OnAfterCollapse(e); if (e.Node.Tag is NavBarGroup g) g.expanded = false; }
+        protected override void OnAfterCollapse(TreeViewEventArgs e) { base.OnAfterCollapse(e); if (updating == 0 && e.Node.Tag is NavBarGroup g) g.expanded = false; }
         public NavBarHitInfo CalcHitInfo(Point point)
         {
             var info = new NavBarHitInfo();
