@@ -49,7 +49,7 @@ namespace Tests.DatabaseJobs
         public void Dispose()
         {
             Answering(Main.Dispose);
-            foreach (string file in Directory.GetFiles(Path.GetTempPath(), "tps-jobs-*").Concat(Directory.GetFiles(Path.GetTempPath(), Path.GetFileName(Database.File) + ".*.bak")))
+            foreach (string file in Directory.GetFiles(Path.GetTempPath(), "tps-jobs-" + System.Diagnostics.Process.GetCurrentProcess().Id + "-*").Concat(Directory.GetFiles(Path.GetTempPath(), Path.GetFileName(Database.File) + ".*.bak")))
                 File.Delete(file);
             Database.Dispose();
         }
@@ -374,7 +374,7 @@ namespace Tests.DatabaseJobs
             Assert.True(File.Exists(TPS.Properties.Settings.Default.CurrentDatabase + ".0.bak"));
         }
 
-        static string NewFile(string extension) => Path.Combine(Temp, "tps-jobs-" + Guid.NewGuid().ToString("N") + extension);
+        static string NewFile(string extension) => Path.Combine(Temp, "tps-jobs-" + System.Diagnostics.Process.GetCurrentProcess().Id + "-" + Guid.NewGuid().ToString("N") + extension);
 
         static bool Greyed(object main) => !((DevExpress.XtraBars.BarItem)Get(main, "barSubItemFile")).Enabled;
     }
