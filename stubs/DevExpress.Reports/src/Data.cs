@@ -158,7 +158,11 @@ namespace DevExpress.XtraReports.UI
 				return true;
 			}
 			value = row;
-			foreach (string part in field.Split('.'))
+			string[] parts = field.Split('.');
+			// A nested report names its fields from the outer row (List.Field); its row is an item of that list.
+			if (parts.Length > 1 && row.GetType().GetProperty(parts[0]) == null && row.GetType().GetField(parts[0]) == null)
+				parts = parts.Skip(1).ToArray();
+			foreach (string part in parts)
 			{
 				PropertyInfo property = value?.GetType().GetProperty(part);
 				FieldInfo member = property == null ? value?.GetType().GetField(part) : null;
