@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.Linq;
+using System.Text.RegularExpressions;
 using DevExpress.Drawing;
 using DevExpress.XtraReports.UI;
 using CalcTPS.Reporting;
@@ -1449,6 +1450,8 @@ namespace CalcTPS
         private DateTime? _date;
         private string _formattedText;
         private int _printCount;
+        // The text as designed, which names the field a label prints as "[Field]".
+        private string _designedText;
 
         public StyleLevelCode StyleLevel { get; set; }
         public StyleFormatCode StyleFormat { get; set; }
@@ -1521,6 +1524,20 @@ namespace CalcTPS
             ApplyFormat();
             _printCount++;
             PostFormat?.Invoke(this);
+        }
+
+        protected override void BeforeReportPrint()
+        {
+            base.BeforeReportPrint();
+            _designedText = _designedText ?? Text;
+        }
+
+        /// <summary>The field the label's text is bound to, if any.</summary>
+        private string BoundField()
+        {
+            XRBinding binding = DataBindings.FirstOrDefault(b => b.PropertyName == "Text");
+            Match token = Regex.Match(_designedText ?? string.Empty, @"^\[([A-Za-z_][A-Za-z0-9_.]*)\]$");
+            return binding?.DataMember ?? (token.Success ? token.Groups[1].Value : null);
         }
 
         private ReportStyleSheet FindStyleSheet()
@@ -1683,8 +1700,10 @@ namespace CalcTPS
 
             if (IsNumericFormat)
             {
-                // Bound or typed text carries the raw number; it is formatted here.
-                if (double.IsNaN(_value) && TryParseNumber(Text, out double parsed))
+                // Bound or typed text carries the raw number; it is formatted here. A field that
+                // holds text (a figure the page has already written out) prints as it is.
+                if (double.IsNaN(_value) && !(BoundField() is string field && Report?.GetCurrentColumnValue(field) is string)
+                    && TryParseNumber(Text, out double parsed))
                 {
                     _value = parsed;
                 }
