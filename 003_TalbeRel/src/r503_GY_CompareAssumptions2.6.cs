@@ -30,7 +30,7 @@ namespace TalbeRel
             this.lblS1ML4.SizeF = new System.Drawing.SizeF(145F, 19F);
             this.lblS1ML4.StyleCaptionPrefix = null;
             this.lblS1ML4.StyleDollarSignOnce = true;
-            this.lblS1ML4.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Dollar0_CUL;
+            this.lblS1ML4.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Age;
             this.lblS1ML4.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.Level8;
             this.lblS1ML4.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.Default;
             this.lblS1ML4.StyleOverrideColor = System.Drawing.Color.Transparent;
@@ -52,7 +52,7 @@ namespace TalbeRel
             this.lblS2ML4.SizeF = new System.Drawing.SizeF(147.1671F, 19F);
             this.lblS2ML4.StyleCaptionPrefix = null;
             this.lblS2ML4.StyleDollarSignOnce = true;
-            this.lblS2ML4.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Dollar0_CUL;
+            this.lblS2ML4.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Age;
             this.lblS2ML4.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.Level8;
             this.lblS2ML4.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.Default;
             this.lblS2ML4.StyleOverrideColor = System.Drawing.Color.Transparent;
@@ -74,7 +74,7 @@ namespace TalbeRel
             this.lblS1ML5.SizeF = new System.Drawing.SizeF(145F, 19F);
             this.lblS1ML5.StyleCaptionPrefix = null;
             this.lblS1ML5.StyleDollarSignOnce = true;
-            this.lblS1ML5.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Dollar0_CUL;
+            this.lblS1ML5.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Age;
             this.lblS1ML5.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.Level8;
             this.lblS1ML5.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.Default;
             this.lblS1ML5.StyleOverrideColor = System.Drawing.Color.Transparent;
@@ -96,7 +96,7 @@ namespace TalbeRel
             this.lblS2ML5.SizeF = new System.Drawing.SizeF(147.1671F, 19F);
             this.lblS2ML5.StyleCaptionPrefix = null;
             this.lblS2ML5.StyleDollarSignOnce = true;
-            this.lblS2ML5.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Dollar0_CUL;
+            this.lblS2ML5.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Age;
             this.lblS2ML5.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.Level8;
             this.lblS2ML5.StyleOverrideBoldItalic = CalcTPS.MTXRLabel.StyleOverrideCode.Default;
             this.lblS2ML5.StyleOverrideColor = System.Drawing.Color.Transparent;
