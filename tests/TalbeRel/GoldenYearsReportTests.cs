@@ -34,25 +34,28 @@ namespace Tests.TalbeRel
         }
 
         /// <summary>
-        /// As the program runs the set (shortfall solutions on) for a couple still working, short of
-        /// money in retirement, Bob with a Roth IRA.
+        /// As the program runs the set (shortfall solutions and Monte Carlo on) for a couple still
+        /// working, short of money in retirement, Bob with a Roth IRA at 5%.
         /// </summary>
         [Fact]
         public void ExampleReportShowsClientNamesAndTheComputedIncomeTax()
         {
             TPSDataSet data = TestData.TwoEarnerScenario(new DateTime(1970, 5, 1), new DateTime(1968, 9, 1), "GoldenYearsReportTitle", "Personal Retirement Analysis");
             Add(data.Scenario_Asset, ("AssetID", "A2"), ("ScenarioID", "S1"), ("Name", "Bob Roth IRA"), ("Quantity", 1.0), ("Price", 37500.0),
-                ("OwnerTypeCode", 2), ("AssetTypeCode", 6), ("QualifiedPlanTypeCode", 8), ("UseInRetirement", true));
+                ("OwnerTypeCode", 2), ("AssetTypeCode", 6), ("QualifiedPlanTypeCode", 8), ("UseInRetirement", true), ("AppreciationRate", 5.0));
             var defaults = new TPSDataSet();
             var gyc = new GoldenYearsCalc(ref data, "S1", Advisor, ref defaults);
 
-            gyc.DoCalculations(true, false);
+            gyc.DoCalculations(true, true);
             Assert.True(gyc.CalcResultObject.HasShortfall);
             var catalogue = new SSReportDataSet();
             using (var reader = ReportData.GetReportXml())
                 catalogue.ReadXml(reader, XmlReadMode.IgnoreSchema);
             ReportSpec spec = gyc.BuildReportSpec(catalogue, GoldenYearsExampleReport, new List<string>(), "Personal Retirement Analysis", "HelpKeyword", false);
             gyc.ShowTableOfContents = false;
+            // Compared with itself: a comparison run attaches the other scenario's results before
+            // the document is made.
+            gyc.CompareResultObject = gyc.CalcResultObject;
             XtraReport report = spec.GenerateDocument(gyc, false);
 
             var pages = report.Pages.Select(p => p.Text).ToList();
@@ -69,6 +72,15 @@ namespace Tests.TalbeRel
             Assert.Contains(Math.Round(federalTax).ToString("0", CultureInfo.InvariantCulture), taxPage);
             // The living expenses' share of the salaries (60,000 of 120,000), to the one decimal its format names.
             Assert.Matches(@"Living expenses(\n[\d,.]+){2}\n50\.0%", pages.First(p => p.StartsWith("Current Year Cash Flow")));
+            // The retirement summary's rows, each goal for both of them.
+            Assert.Contains("\nRetirement Age\n65\n65\n", pages.First(p => p.StartsWith("Retirement Summary")));
+            // Bob's Roth IRA at the 5% entered for it.
+            Assert.Matches(@"Bob Roth IRA\nBob\n.*\n\$37,500\n5\.00%", pages.First(p => p.StartsWith("Asset Detail")));
+            // The one-page summary's return that would close the shortfall is a rate.
+            Assert.Matches(@"Achieve Rate of Return of\n-?[\d.]+%", pages.First(p => p.Contains("Achieve Rate of Return of")));
+            // Life expectancies are ages.
+            var scenario = ((GYResults)gyc.CalcResultObject.EngineResults).Scenario;
+            Assert.Contains($"\n{scenario.LifeExpectancy}\n{scenario.LifeExpectancy}\n", pages.First(p => p.StartsWith("Assumptions Comparison Continued")));
         }
 
         [Fact]
