@@ -69,7 +69,7 @@ namespace CalcEZ
                     Owner = OwnerName(t.OwnerType),
                     AssetType = (int)t.Type < 0 ? string.Empty : ReferenceData.Instance.AssetTypeLookup((int)t.Type)?.Name,
                     Value = (double)t.AssetValue,
-                    RateOfReturn = (double)t.ReportTotalRate * 100
+                    RateOfReturn = (double)t.ReportTotalRate
                 })
                 .OrderByDescending(t => t.Value)
                 .ToList();

@@ -37,6 +37,7 @@ namespace Tests.CalcEZ
         {
             TPSDataSet data = NewScenario();
             Add(data.Scenario_Liability, ("LiabilityID", "L1"), ("ScenarioID", "S1"), ("Name", "Car loan"), ("LiabilityTypeCode", 1), ("CurrentBalance", 10000.0));
+            data.Scenario_Asset[0]["AppreciationRate"] = 5.0;
             var defaults = new TPSDataSet();
             var emc = new EasyMoneyCalc(ref data, "S1", Advisor, ref defaults, null);
 
@@ -62,6 +63,8 @@ namespace Tests.CalcEZ
             string assetAccounts = pages.First(p => p.StartsWith("Total Asset Accounts"));
             Assert.Contains("$250,000", assetAccounts);
             Assert.DoesNotContain("250,000.00%", assetAccounts);
+            // The 401(k) at the 5% entered for it.
+            Assert.Matches(@"Ann 401\(k\)\n.*\n.*\n\$250,000\n5\.00%", pages.First(p => p.StartsWith("Asset Detail")));
             // The Net Worth page's one asset and one liability are each all of their group's total.
             string netWorth = pages.First(p => p.Contains("Net Worth Statement") && p.Contains("% of Total"));
             Assert.Equal(4, System.Text.RegularExpressions.Regex.Matches(netWorth, @"(?<![\d,])100\.00%").Count);
