@@ -23,7 +23,8 @@ namespace Tests.ScenarioPages
             scenarioID = fixture.OpenNewScenario();
         }
 
-        object Scalar(string sql) => TestData.Scalar(sql.Replace("@S", "'" + scenarioID + "'"));
+        object Scalar(string sql) => TestData.Scalar(sql, "@S", scenarioID);
+        int Count(string sql) => TestData.Count(sql, "@S", scenarioID);
 
         [Fact]
         public void NewAccountFromTheAssetPageIsSavedAndTakenByTheAsset()
@@ -75,7 +76,7 @@ namespace Tests.ScenarioPages
             window.Leave();
             Assert.Equal("NEWCO", symbol.Text);
             Assert.Equal("NEWCO", Scalar("SELECT StockSymbolCode FROM Scenario_Asset WHERE ScenarioID=@S AND Name='<New Asset>'"));
-            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Ref_StockSymbol WHERE StockSymbolCode='NEWCO'")));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM Ref_StockSymbol WHERE StockSymbolCode='NEWCO'"));
         }
 
         /// <summary>
@@ -135,9 +136,9 @@ namespace Tests.ScenarioPages
             })));
             window.Leave();
 
-            long expenses = Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Scenario_CashFlowItem WHERE ScenarioID=@S"));
+            int expenses = Count("SELECT COUNT(*) FROM Scenario_CashFlowItem WHERE ScenarioID=@S");
             Assert.True(expenses >= 2);
-            Assert.Equal(expenses, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Scenario_CashFlowItem WHERE ScenarioID=@S AND PreRetiredIncreaseRate=3.5 AND SurvivorPct=75 AND DisabilityPct=60")));
+            Assert.Equal(expenses, Count("SELECT COUNT(*) FROM Scenario_CashFlowItem WHERE ScenarioID=@S AND PreRetiredIncreaseRate=3.5 AND SurvivorPct=75 AND DisabilityPct=60"));
         }
 
         /// <summary>

@@ -87,14 +87,14 @@ namespace Tests.ScenarioPages
             clientID = fixture.ClientID;
         }
 
-        long Scenarios() => Convert.ToInt64(TestData.Scalar("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + clientID + "'"));
+        int Scenarios() => TestData.Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + clientID + "'");
 
         [Fact]
         public void ScenarioMenuCreatesOpensCopiesAndDeletesAScenario()
         {
             TPS.Properties.Settings.Default.Scenario_ShowCreateScenarioDialog = false;
             TPS.Properties.Settings.Default.Scenario_UseWizardToCreateScenario = false;
-            long before = Scenarios();
+            int before = Scenarios();
             Assert.Contains("Scenario Created Successfully.", MessageBoxes.Closed(() => window.Menu("bbiNewScenario_ItemClick")));
             Assert.Equal(before + 1, Scenarios());
             string created = Scenario.ScenarioID;
@@ -128,7 +128,7 @@ namespace Tests.ScenarioPages
             // The confirmation is answered with its first button.
             Answering(() => window.Menu("btnDeleteScenario_ItemClick"));
             Assert.Equal(before + 1, Scenarios());
-            Assert.Equal(0L, Convert.ToInt64(TestData.Scalar("SELECT COUNT(*) FROM ScenarioList WHERE ScenarioID='" + created + "'")));
+            Assert.Equal(0, TestData.Count("SELECT COUNT(*) FROM ScenarioList WHERE ScenarioID='" + created + "'"));
             Assert.Same(Get(main, "ClientControl"), Get(main, "CurrentControl"));
         }
 
@@ -196,7 +196,7 @@ namespace Tests.ScenarioPages
             for (int i = 0; i < 8; i++)
                 messages = MessageBoxes.Closed(() => Click(page, "btnAddDependent_Click"));
             Assert.Equal(new[] { "TPS is limited to 8 dependents." }, messages);
-            Assert.Equal(8L, Convert.ToInt64(TestData.Scalar("SELECT COUNT(*) FROM Scenario_Dependent WHERE ScenarioID='" + scenarioID + "'")));
+            Assert.Equal(8, TestData.Count("SELECT COUNT(*) FROM Scenario_Dependent WHERE ScenarioID='" + scenarioID + "'"));
         }
 
         /// <summary>A new dependent's school type, chosen in its list, gives the planner's cost for that type.</summary>
@@ -243,7 +243,7 @@ namespace Tests.ScenarioPages
             TPS.Properties.Settings.Default.Scenario_UseWizardToCreateScenario = true;
             try
             {
-                long before = Scenarios();
+                int before = Scenarios();
                 string step = null;
                 var messages = Answering(() => window.Menu("bbiNewScenario_ItemClick"), ("frmQuickEntryWizard", (Action<Form>)(wizard =>
                 {

@@ -162,8 +162,8 @@ namespace Tests.ScenarioPages
 
             Assert.Equal(new DateTime(2012, 5, 1), Convert.ToDateTime(TestData.Scalar("SELECT DateOpened FROM Scenario_RealEstateMortgage WHERE ListOrder=1 AND ScenarioID='" + scenarioID + "'")));
 
-            Assert.Equal(1L, Convert.ToInt64(TestData.Scalar("SELECT COUNT(*) FROM Scenario_RealEstate WHERE PropertyName='Duplex' AND ScenarioID='" + scenarioID + "'")));
-            Assert.Equal(2L, Convert.ToInt64(TestData.Scalar("SELECT COUNT(*) FROM Scenario_RealEstateMortgage WHERE ScenarioID='" + scenarioID + "'")));
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Scenario_RealEstate WHERE PropertyName='Duplex' AND ScenarioID='" + scenarioID + "'"));
+            Assert.Equal(2, TestData.Count("SELECT COUNT(*) FROM Scenario_RealEstateMortgage WHERE ScenarioID='" + scenarioID + "'"));
         }
 
         [Fact]
@@ -175,7 +175,7 @@ namespace Tests.ScenarioPages
             Get<fcTextEdit>(page, "txtCompanyName").Text = "Acme";
             page.UpdateClient();
 
-            Assert.Equal(1L, Convert.ToInt64(TestData.Scalar("SELECT COUNT(*) FROM Scenario_EmployeeStockOption WHERE CompanyName='Acme' AND ScenarioID='" + scenarioID + "'")));
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Scenario_EmployeeStockOption WHERE CompanyName='Acme' AND ScenarioID='" + scenarioID + "'"));
         }
 
         [Fact]
