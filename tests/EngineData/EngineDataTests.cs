@@ -3,6 +3,7 @@ using System.Linq;
 using CalcEngine;
 using CalcEngine.Results;
 using CalcEngine.Results.Category;
+using CalcEngine.Results.Report;
 using CalcEngine.Taxes;
 using DataModels;
 using Xunit;
@@ -60,6 +61,26 @@ namespace Tests.EngineData
                 Assert.True(year < 10 ? additions > 0 : additions < 0);
                 Assert.Equal(netWorth[year] + additions + growth, netWorth[year + 1], 2);
             }
+        }
+
+        /// <summary>
+        /// Ann's 401(k) with a personal addition of 1,000 a month is one row of this year's
+        /// GoldenYears cash flow, and the rows come to the surplus the calculation gives.
+        /// </summary>
+        [Fact]
+        public void CashFlowReportCountsThe401kAdditionOnceAndAgreesWithTheSurplus()
+        {
+            var data = TestData.TwoEarnerScenario(new DateTime(1970, 5, 1), new DateTime(1968, 9, 1), "GoldenYearsReportTitle", "Plan");
+            data.Scenario_Asset[0]["PersonalMonthlyAmt"] = 1000.0;
+            data.Scenario_Asset[0]["UseInRetirement"] = true;
+            var scenario = new global::CalcTPS.UtilityClasses.ConvertToWhatIf().Convert(data, "C1", "S1", null);
+            var results = (GYResults)new Calculator(scenario, CalculatorConfiguration.CreateConfig(false, CalculationType.NoExtraCalculations)).Calculate().EngineResults;
+
+            var report = results.Cashflow.ReportInformation;
+            var expenses = report.ExpenseYears[0];
+            Assert.Equal(12000m, expenses.Single(t => t.CashFlowCode == CashFlowInfoCode.RetirementAdditions).AnnualAmount);
+            Assert.DoesNotContain(expenses, t => t.CashFlowCode == CashFlowInfoCode.SavingAndInvestmentAdditions);
+            Assert.Equal(results.Cashflow.Surplus[0].Surplus, report.IncomeYears[0].Sum(t => t.AnnualAmount) - expenses.Sum(t => t.AnnualAmount), 0);
         }
 
         private static WhatIfScenario TwoEarnerScenario()

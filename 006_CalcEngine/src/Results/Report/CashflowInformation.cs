@@ -778,7 +778,7 @@ namespace CalcEngine.Results.Report
 
             CashflowReportInfo savingInvestmentAdditions = new CashflowReportInfo(annualAssetInfo.EquityOther.PersonalContribution(year) + annualAssetInfo.Taxable.PersonalContribution(year) +
                 annualAssetInfo.TaxDeferred.PersonalContribution(year) + annualAssetInfo.TaxFree.PersonalContribution(year) +
-                _preCalc.PersonalAdditions[year].Where(t => t.Type == AssetTypeCode.RetirementPlan).Sum(t => t.Value), "Saving and Investment Additions", 30, CashFlowInfoCode.SavingAndInvestmentAdditions,
+                _preCalc.PersonalAdditions[year].Where(t => t.Type == AssetTypeCode.Unspecified).Sum(t => t.Value), "Saving and Investment Additions", 30, CashFlowInfoCode.SavingAndInvestmentAdditions,
                 !isEZ ? "B8" : "G18")
             { AlternateDescription = "Investment Additions" };
 
@@ -1146,7 +1146,7 @@ namespace CalcEngine.Results.Report
             };
             CashflowReportInfo savingInvestmentAdditions = new CashflowReportInfo(annualAssetInfo.EquityOther.PersonalContributionIndivForInsurance(year, IndivPredicate) + annualAssetInfo.Taxable.PersonalContributionIndivForInsurance(year, IndivPredicate) +
                 annualAssetInfo.TaxDeferred.PersonalContributionIndivForInsurance(year, IndivPredicate) + annualAssetInfo.TaxFree.PersonalContributionIndivForInsurance(year, IndivPredicate) +
-                _preCalc.PersonalAdditions[year].Where(t => t.Type == AssetTypeCode.RetirementPlan && IndivPredicate(t)).Sum(t => t.Value), "Saving and Investment Additions", 31, CashFlowInfoCode.SavingAndInvestmentAdditions,
+                _preCalc.PersonalAdditions[year].Where(t => t.Type == AssetTypeCode.Unspecified && IndivPredicate(t)).Sum(t => t.Value), "Saving and Investment Additions", 31, CashFlowInfoCode.SavingAndInvestmentAdditions,
                 !isEZ ? "B8" : "G18")
             { AlternateDescription = "Investment Additions" };
 
