@@ -41,6 +41,8 @@ namespace Tests.ScenarioPages
             string client = " FROM ClientList WHERE ClientID='" + Client.ClientID + "'";
             string individual = " FROM Client_Individual WHERE IndividualID=(SELECT Individual1ID" + client + ")";
             ctlClient page = OpenClientPage();
+            // The client is the hidden default planner's (as File > Import Client leaves it), whose row has no name.
+            Assert.Equal("", Get<LookUpEdit>(page, "cboPlanner").Text);
             Set(page, "txtIndiv1FirstName", "Annabel");
             Get<DateEdit>(page, "dtIndiv1BirthDate").EditValue = new DateTime(1961, 5, 2);
             Assert.Empty(Closed(() => window.Menu("bbiNavNext_ItemClick")));

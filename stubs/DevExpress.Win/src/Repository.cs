@@ -325,8 +325,8 @@ namespace DevExpress.XtraEditors.Repository
         public object GetKeyValueByDisplayText(string text) { foreach (var row in GetRows()) if (string.Equals(Convert.ToString(GetMember(row, DisplayMember)), text, StringComparison.CurrentCultureIgnoreCase)) return GetMember(row, ValueMember); return null; }
         public override string GetDisplayText(object editValue)
         {
-            var display = GetDisplayValueByKeyValue(editValue);
-            return display == null ? base.GetDisplayText(editValue == null || GetIndexByKeyValue(editValue) < 0 && DisplayMember != ValueMember ? null : editValue) : DisplayFormat.GetDisplayText(display);
+            var row = GetDataSourceRowByKeyValue(editValue);
+            return row == null ? base.GetDisplayText(editValue == null || DisplayMember != ValueMember ? null : editValue) : DisplayFormat.GetDisplayText(GetMember(row, DisplayMember));
         }
     }
 
