@@ -32,7 +32,8 @@ namespace DevExpress.XtraGrid
         public const int NewItemRowHandle = int.MinValue + 1;
         BaseView mainView;
         public GridControl() { AutoGenerateColumns = false; AllowUserToAddRows = false; AllowUserToDeleteRows = false; SelectionMode = DataGridViewSelectionMode.FullRowSelect; MultiSelect = false; DataError += (s, e) => e.ThrowException = false; }
-        public new object DataSource { get => base.DataSource; set { PostEditedRow(); base.DataSource = value; SyncView(); } }
+        // The columns are filled to the grid's width at once: a page that binds on Enter does so inside the user's click, which then lands in the column drawn under it.
+        public new object DataSource { get => base.DataSource; set { PostEditedRow(); base.DataSource = value; SyncView(); PerformLayout(); } }
         // A row being added or edited is validated and ended before the grid lets its list go, so a page that binds its grid again keeps what was typed.
         void PostEditedRow() { if (mainView is ColumnView view && view.GetFocusedRow() is DataRowView row && (row.IsNew || row.IsEdit)) view.UpdateCurrentRow(); }
         public new string DataMember { get => base.DataMember; set { base.DataMember = value ?? ""; SyncView(); } }
@@ -89,6 +90,28 @@ namespace DevExpress.XtraGrid
             if (CurrentRow == null || CurrentRow.IsNewRow) return;
             CurrentCell = CurrentRow.Cells[e.ColumnIndex];
             BeginEdit(true);
+        }
+        // A list that cannot grow (a page shows a plain row array and binds an addable list once the grid is entered) gets no new-item row from the grid: the view's '*' row is drawn below the rows all the same.
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (!(mainView is GridView view) || !view.ShowsNewItemRow || NewRowIndex >= 0 || !(listened?.List is IList list) || !list.IsFixedSize) return;
+            int top = Rows.Count > 0 ? GetRowDisplayRectangle(Rows.Count - 1, false).Bottom : (ColumnHeadersVisible ? ColumnHeadersHeight : 0) + 1;
+            if (top == 0) return;
+            var row = new Rectangle(1, top, RowHeadersVisible ? RowHeadersWidth - 1 : 0, RowTemplate.Height - 1);
+            using (var pen = new Pen(GridColor)) using (var back = new SolidBrush(DefaultCellStyle.BackColor)) using (var header = new SolidBrush(RowHeadersDefaultCellStyle.BackColor))
+            {
+                if (RowHeadersVisible) { e.Graphics.FillRectangle(header, row); e.Graphics.DrawRectangle(pen, row); TextRenderer.DrawText(e.Graphics, "*", Font, row, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter); }
+                foreach (DataGridViewColumn c in Columns)
+                {
+                    var cell = GetColumnDisplayRectangle(c.Index, false);
+                    if (cell.Width == 0) continue;
+                    row = new Rectangle(cell.X, row.Y, cell.Width - 1, row.Height);
+                    e.Graphics.FillRectangle(back, row);
+                    e.Graphics.DrawRectangle(pen, row);
+                    if (c is DataGridViewButtonColumn button) { ControlPaint.DrawButton(e.Graphics, Rectangle.Inflate(row, -1, -1), ButtonState.Normal); TextRenderer.DrawText(e.Graphics, button.Text, Font, row, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter); }
+                }
+            }
         }
     }
 
@@ -660,6 +683,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (c.Column == column && c.Check(value) && !c.Appearance.ForeColor.IsEmpty) e.CellStyle.ForeColor = c.Appearance.ForeColor;
         }
 
+        internal bool ShowsNewItemRow => OptionsView.NewItemRowPosition != NewItemRowPosition.None && !OptionsBehavior.ReadOnly && OptionsBehavior.Editable && OptionsBehavior.AllowAddRows != DefaultBoolean.False;
+
         /// <summary>Puts the view's options and columns (shown in VisibleIndex order) on the grid control.</summary>
         internal void SyncColumns()
         {
@@ -670,7 +695,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 bool readOnly = OptionsBehavior.ReadOnly || !OptionsBehavior.Editable;
                 grid.ReadOnly = readOnly;
-                grid.AllowUserToAddRows = OptionsView.NewItemRowPosition != NewItemRowPosition.None && !readOnly && OptionsBehavior.AllowAddRows != DefaultBoolean.False;
+                grid.AllowUserToAddRows = ShowsNewItemRow;
                 grid.AllowUserToDeleteRows = OptionsBehavior.AllowDeleteRows == DefaultBoolean.True;
                 grid.MultiSelect = OptionsSelection.MultiSelect;
                 grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
