@@ -114,8 +114,8 @@ namespace Tests
             table.Rows.Add(row);
         }
 
-        /// <summary>Selects the grid and types text into its cell of the field on the new-item row (clicked with the mouse, which adds a row) or the current row, and commits it.</summary>
-        public static void Type(System.Windows.Forms.DataGridView grid, bool newRow, string field, string text)
+        /// <summary>Selects the grid and types text into its cell of the field on the new-item row (clicked with the mouse, which adds a row) or the current row, and commits it (or presses Tab).</summary>
+        public static void Type(System.Windows.Forms.DataGridView grid, bool newRow, string field, string text, bool tab = false)
         {
             var column = grid.Columns.Cast<System.Windows.Forms.DataGridViewColumn>().First(c => c.DataPropertyName == field);
             grid.Select();
@@ -131,7 +131,7 @@ namespace Tests
             grid.BeginEdit(true);
             grid.EditingControl.Text = text;
             grid.NotifyCurrentCellDirty(true);
-            grid.EndEdit();
+            if (tab) Private.Call(grid, "ProcessDialogKey", System.Windows.Forms.Keys.Tab); else grid.EndEdit();
         }
     }
 }

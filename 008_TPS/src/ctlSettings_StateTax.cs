@@ -1,11 +1,15 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using CalcTPS;
+using DataModels.UtilityClasses;
 using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace TPS
@@ -22,6 +26,10 @@ namespace TPS
         private DataGridView gridStateTaxData;
         private GridControl gridBrackets;
         private GridView gvBrackets;
+        private GridColumn colType;
+        private GridColumn colIncomeFloor;
+        private GridColumn colTaxRate;
+        private RepositoryItemLookUpEdit lkpType;
         private Label lblBrackets;
         private DataView m_StateTaxData;
         private DataView m_Brackets;
@@ -42,7 +50,8 @@ namespace TPS
                 TAM.Ref_StateTaxDataTableAdapter.Fill(data);
                 TAM.Ref_StateTaxTableTableAdapter.Fill(brackets);
                 m_StateTaxData = new DataView(data);
-                m_Brackets = new DataView(brackets, "", "StateTaxTableTypeCode, IncomeFloorAmt", DataViewRowState.CurrentRows);
+                // Unsorted: a sorted view moves the row whose type or floor is edited while the grid leaves its cell.
+                m_Brackets = new DataView(brackets);
                 gridStateTaxData.DataSource = m_StateTaxData;
                 gridBrackets.DataSource = m_Brackets;
                 ShowState();
@@ -79,6 +88,8 @@ namespace TPS
         {
             DataRow row = gvBrackets.GetDataRow(e.RowHandle);
             row["StateTaxTableID"] = UI_Utilities.NewGUID;
+            row["StateTaxTableTypeCode"] = (int)ReferenceData.StateTaxTableTypeCode.Individual;
+            row["CompanyID"] = "";
             if (cboState.TaxState != null)
                 row["StateCode"] = cboState.TaxState.Code;
         }
@@ -117,6 +128,10 @@ namespace TPS
             this.lblBrackets = new Label();
             this.gridBrackets = new GridControl();
             this.gvBrackets = new GridView();
+            this.colType = new GridColumn();
+            this.colIncomeFloor = new GridColumn();
+            this.colTaxRate = new GridColumn();
+            this.lkpType = new RepositoryItemLookUpEdit();
             this.xscMainContainer.SuspendLayout();
             this.SuspendLayout();
             this.lblState.Location = new Point(20, 23);
@@ -145,6 +160,29 @@ namespace TPS
             this.gridBrackets.Size = new Size(740, 300);
             this.gridBrackets.TabIndex = 2;
             this.gridBrackets.MainView = this.gvBrackets;
+            this.gridBrackets.RepositoryItems.Add(this.lkpType);
+            this.lkpType.DataSource = new[] { new KeyValuePair<int, string>((int)ReferenceData.StateTaxTableTypeCode.Individual, "Individual"), new KeyValuePair<int, string>((int)ReferenceData.StateTaxTableTypeCode.MarriedJointly, "Married Jointly") };
+            this.lkpType.DisplayMember = "Value";
+            this.lkpType.ValueMember = "Key";
+            this.lkpType.Name = "lkpType";
+            this.colType.Caption = "Type";
+            this.colType.ColumnEdit = this.lkpType;
+            this.colType.FieldName = "StateTaxTableTypeCode";
+            this.colType.Name = "colType";
+            this.colType.Visible = true;
+            this.colType.VisibleIndex = 0;
+            this.colType.Width = 150;
+            this.colIncomeFloor.Caption = "Income floor";
+            this.colIncomeFloor.FieldName = "IncomeFloorAmt";
+            this.colIncomeFloor.Name = "colIncomeFloor";
+            this.colIncomeFloor.Visible = true;
+            this.colIncomeFloor.VisibleIndex = 1;
+            this.colTaxRate.Caption = "Rate (%)";
+            this.colTaxRate.FieldName = "TaxRate";
+            this.colTaxRate.Name = "colTaxRate";
+            this.colTaxRate.Visible = true;
+            this.colTaxRate.VisibleIndex = 2;
+            this.gvBrackets.Columns.AddRange(new GridColumn[] { this.colType, this.colIncomeFloor, this.colTaxRate });
             this.gvBrackets.OptionsView.NewItemRowPosition = NewItemRowPosition.Bottom;
             this.gvBrackets.InitNewRow += new InitNewRowEventHandler(this.gvBrackets_InitNewRow);
             this.xscMainContainer.Controls.AddRange(new Control[] { this.lblState, this.cboState, this.gridStateTaxData, this.lblBrackets, this.gridBrackets });

@@ -2,7 +2,10 @@ using System;
 using System.Reflection;
 using System.IO;
 using System.Linq;
+using CalcEngine;
+using CalcEngine.Results;
 using CalcTPS;
+using CalcTPS.UtilityClasses;
 using TPS;
 using Xunit;
 using static Tests.Private;
@@ -122,14 +125,20 @@ namespace Tests.Settings
                 form.Show();
                 page.BindData();
                 Get<fcReferenceDataCombo>(page, "cboState").SelectTaxState("MS");
-                // The state's brackets are shown; a bracket entered on the new-item row and a rate then typed into the first row are saved with the page.
+                // The state's brackets are shown; brackets entered on the new-item row (Individual until Married Jointly is chosen), a rate then typed into the first row, and the last bracket's type and floor changed with Tab are saved with the page.
                 var grid = Get<System.Windows.Forms.DataGridView>(page, "gridBrackets");
                 Assert.Equal(2, grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Count(r => !r.IsNewRow));
-                TestData.Type(grid, true, "StateTaxTableTypeCode", "0");
-                TestData.Type(grid, false, "IncomeFloorAmt", "30000");
+                TestData.Type(grid, true, "IncomeFloorAmt", "30000");
+                Assert.Equal("Individual", grid.CurrentRow.Cells["colType"].FormattedValue);
                 TestData.Type(grid, false, "TaxRate", "5");
-                grid.CurrentCell = grid.Rows[0].Cells["TaxRate"];
+                TestData.Type(grid, true, "IncomeFloorAmt", "4000");
+                TestData.Type(grid, false, "TaxRate", "6");
+                grid.CurrentCell = grid.Rows[0].Cells["colTaxRate"];
                 TestData.Type(grid, false, "TaxRate", "4.4");
+                grid.CurrentCell = grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single(r => Equals(r.Cells["colIncomeFloor"].Value, 4000.0)).Cells["colType"];
+                TestData.Type(grid, false, "StateTaxTableTypeCode", "Married Jointly", true);
+                TestData.Type(grid, false, "IncomeFloorAmt", "40000", true);
+                Assert.Equal("Married Jointly", grid.CurrentRow.Cells["colType"].FormattedValue);
                 page.UpdateData();
             }
             Reload();
@@ -137,7 +146,21 @@ namespace Tests.Settings
             again.BindData();
             Get<fcReferenceDataCombo>(again, "cboState").SelectTaxState("MS");
             var brackets = Get<System.Data.DataView>(again, "m_Brackets");
-            Assert.Equal(new[] { "MS:0:10000:4.4", "MS:0:30000:5", "MS:1:10000:4" }, brackets.Cast<System.Data.DataRowView>().Select(r => $"{r["StateCode"]}:{r["StateTaxTableTypeCode"]}:{r["IncomeFloorAmt"]}:{r["TaxRate"]}"));
+            Assert.Equal(new[] { "MS:0:10000:4.4", "MS:1:10000:4", "MS:0:30000:5", "MS:1:40000:6" }, brackets.Cast<System.Data.DataRowView>().Select(r => $"{r["StateCode"]}:{r["StateTaxTableTypeCode"]}:{r["IncomeFloorAmt"]}:{r["TaxRate"]}"));
+
+            // The engine taxes a couple in the state on the saved brackets: single filers on the Individual ones, married on the Married Jointly ones.
+            var data = TestData.TwoEarnerScenario(new DateTime(1970, 5, 1), new DateTime(1968, 9, 1), "EasyMoneyReportTitle", "Plan");
+            data.Scenario_TaxData[0]["StateTaxStateCode"] = "MS";
+            data.Merge(TPSContext.TPSdefault.Ref_StateTaxData);
+            data.Merge(TPSContext.TPSdefault.Ref_StateTaxTable);
+            foreach (var (married, floor, rate, below) in new[] { (false, 30000m, 0.05m, 0.044m), (true, 40000m, 0.06m, 0.04m) })
+            {
+                data.ClientList[0]["IsMarried"] = married;
+                var result = new Calculator(new ConvertToWhatIf().Convert(data, "C1", "S1"), CalculatorConfiguration.CreateConfig(false, CalculationType.NoExtraCalculations)).Calculate();
+                var state = ((GYResults)result.EngineResults).Taxes.TaxYears[0].StateTaxYear;
+                Assert.Equal(rate, state.TopStateTaxBracket);
+                Assert.Equal((state.StateTaxableIncome - floor) * rate + (floor - 10000) * below, state.EstimatedStateTaxBeforeCredits);
+            }
         }
 
         [Fact]

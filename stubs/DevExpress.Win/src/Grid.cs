@@ -92,6 +92,14 @@ namespace DevExpress.XtraGrid
         }
     }
 
+    /// <summary>A look-up column: its cells take the text of one of the look-up's rows as that row's key, as the look-up editor does (Mono's grid raises no CellParsing).</summary>
+    internal class LookUpColumn : DataGridViewTextBoxColumn { public LookUpColumn() { CellTemplate = new LookUpCell(); } }
+    internal class LookUpCell : DataGridViewTextBoxCell
+    {
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            => (OwningColumn?.Tag as GridColumn)?.ColumnEdit is RepositoryItemLookUpEditBase lookUp && lookUp.GetKeyValueByDisplayText(Convert.ToString(formattedValue)) is object key ? key : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+    }
+
     public class EmbeddedNavigator { public Padding Margin { get; set; } }
 
     public class ViewRepositoryCollection : CollectionBase
@@ -686,7 +694,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             int order = 0;
             foreach (var column in Columns.Cast<GridColumn>().OrderBy(c => c.Visible && c.VisibleIndex >= 0 ? c.VisibleIndex : int.MaxValue).ToList())
             {
-                var kind = column.ColumnEdit is RepositoryItemCheckEdit ? typeof(DataGridViewCheckBoxColumn) : column.ColumnEdit is RepositoryItemButtonEdit b && b.TextEditStyle == TextEditStyles.HideTextEditor && b.Buttons.Count > 0 ? typeof(DataGridViewButtonColumn) : typeof(DataGridViewTextBoxColumn);
+                var kind = column.ColumnEdit is RepositoryItemCheckEdit ? typeof(DataGridViewCheckBoxColumn) : column.ColumnEdit is RepositoryItemButtonEdit b && b.TextEditStyle == TextEditStyles.HideTextEditor && b.Buttons.Count > 0 ? typeof(DataGridViewButtonColumn) : column.ColumnEdit is RepositoryItemLookUpEditBase ? typeof(LookUpColumn) : typeof(DataGridViewTextBoxColumn);
                 var dc = grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == column);
                 if (dc != null && dc.GetType() != kind) { grid.Columns.Remove(dc); dc = null; }
                 if (dc == null)
