@@ -1641,9 +1641,56 @@ namespace CalcTPS
         /// The report sets name their formats in many ways; each name past Date is read for the
         /// basic format it stands for (a percentage, an amount in dollars, a plain number, an age or
         /// year, a date), with two decimals where the name asks for them (one for a percentage
-        /// whose name asks for one). Other names are text.
+        /// whose name asks for one). Other names are text; names whose words do not tell are read
+        /// from the labels that use them. A label named or bound for an age ("lblIndiv1Age1",
+        /// "[S1Indiv2Age]") prints a whole number, whatever format its row was given, and the
+        /// whole numbers the designers drew as dollars ("$99,999,999") print whole dollars.
         /// </summary>
-        private StyleFormatCode Basic => BasicFormats[StyleFormat];
+        private StyleFormatCode Basic
+        {
+            get
+            {
+                if (AgeName.IsMatch(Name ?? string.Empty) || (BoundField()?.EndsWith("Age", StringComparison.Ordinal) ?? false))
+                {
+                    return StyleFormatCode.WholeNumber;
+                }
+                if (StyleFormat == StyleFormatCode.WholeNumber && (_designedText?.StartsWith("$", StringComparison.Ordinal) ?? false))
+                {
+                    return StyleFormatCode.Currency0;
+                }
+                return BasicFormats[StyleFormat];
+            }
+        }
+
+        private static readonly Regex AgeName = new Regex(@"Age\d?(SE)?$", RegexOptions.Compiled);
+
+        // The names below, read from what their labels print: amounts in whole dollars (C, D and
+        // the others; NumberInteger's other labels are ages), in dollars and cents (C2, and the
+        // expenses of NumberTwoDecimal and IntegerCents), rates (Rate1, PrecisionTwo) and a rate
+        // whose column heads "(%)" (TwoPlaces).
+        private static readonly Dictionary<StyleFormatCode, StyleFormatCode> ReadFromLabels = new Dictionary<StyleFormatCode, StyleFormatCode>
+        {
+            [StyleFormatCode.C] = StyleFormatCode.Currency0,
+            [StyleFormatCode.D] = StyleFormatCode.Currency0,
+            [StyleFormatCode.Both] = StyleFormatCode.Currency0,
+            [StyleFormatCode.BlankIfNoValue] = StyleFormatCode.Currency0,
+            [StyleFormatCode.__3] = StyleFormatCode.Currency0,
+            [StyleFormatCode.INYZERO] = StyleFormatCode.Currency0,
+            [StyleFormatCode.F_0] = StyleFormatCode.Currency0,
+            [StyleFormatCode.General0] = StyleFormatCode.Currency0,
+            [StyleFormatCode.cmacro4] = StyleFormatCode.Currency0,
+            [StyleFormatCode.PrecisionZero] = StyleFormatCode.Currency0,
+            [StyleFormatCode.IncomeExpenseCashFlowValue] = StyleFormatCode.Currency0,
+            [StyleFormatCode.IncomeExpenseCashFlowTotal] = StyleFormatCode.Currency0,
+            [StyleFormatCode.Text_Highlighted_backColor_LightYellow] = StyleFormatCode.Currency0,
+            [StyleFormatCode.NumberInteger] = StyleFormatCode.Currency0,
+            [StyleFormatCode.C2] = StyleFormatCode.Currency2,
+            [StyleFormatCode.NumberTwoDecimal] = StyleFormatCode.Currency2,
+            [StyleFormatCode.IntegerCents] = StyleFormatCode.Currency2,
+            [StyleFormatCode.Rate1] = StyleFormatCode.Percentage1,
+            [StyleFormatCode.PrecisionTwo] = StyleFormatCode.Percentage2,
+            [StyleFormatCode.TwoPlaces] = StyleFormatCode.Number2
+        };
 
         // Read once per format name rather than on every print.
         private static readonly Dictionary<StyleFormatCode, StyleFormatCode> BasicFormats =
@@ -1654,6 +1701,10 @@ namespace CalcTPS
             if (format <= StyleFormatCode.Date)
             {
                 return format;
+            }
+            if (ReadFromLabels.TryGetValue(format, out StyleFormatCode read))
+            {
+                return read;
             }
             string n = format.ToString().ToLowerInvariant();
             bool Has(params string[] parts) => parts.Any(n.Contains);

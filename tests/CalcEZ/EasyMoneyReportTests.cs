@@ -59,6 +59,8 @@ namespace Tests.CalcEZ
             Assert.True(spending > 60000m);
             string cashflowPage = pages.First(p => p.Contains("Total spending and savings")).Replace(",", "").Replace("$", "");
             Assert.Contains(Math.Round(spending).ToString("0", CultureInfo.InvariantCulture), cashflowPage);
+            // The retired living expenses at Ann's 65, monthly and annual, in whole dollars (their format is named "Both").
+            Assert.Contains("Living expenses\n$4,167\n$50,000\n", pages.First(p => p.StartsWith("Future Cash Flow at Ann's Age 65")));
             // Each year's balances of the 401(k) print in dollars on the Total Asset Accounts page.
             string assetAccounts = pages.First(p => p.StartsWith("Total Asset Accounts"));
             Assert.Contains("$250,000", assetAccounts);

@@ -71,7 +71,9 @@ namespace Tests.TalbeRel
             string taxPage = pages.First(p => p.Contains("Income Tax - Current Year")).Replace(",", "").Replace("$", "");
             Assert.Contains(Math.Round(federalTax).ToString("0", CultureInfo.InvariantCulture), taxPage);
             // The living expenses' share of the salaries (60,000 of 120,000), to the one decimal its format names.
-            Assert.Matches(@"Living expenses(\n[\d,.]+){2}\n50\.0%", pages.First(p => p.StartsWith("Current Year Cash Flow")));
+            Assert.Matches(@"Living expenses(\n\$[\d,.]+){2}\n50\.0%", pages.First(p => p.StartsWith("Current Year Cash Flow")));
+            // The retirement capital estimate starts from both accounts, in whole dollars (its format is named "C").
+            Assert.Contains("\n$287,500\n", pages.First(p => p.StartsWith("Retirement Capital Estimate\n")));
             // The retirement summary's rows, each goal for both of them.
             Assert.Contains("\nRetirement Age\n65\n65\n", pages.First(p => p.StartsWith("Retirement Summary")));
             // Bob's Roth IRA at the 5% entered for it.
