@@ -71,7 +71,14 @@ namespace Tests.ScenarioPages
             var panel = SocialSecurityOfIndividual1(out DateTime born);
             // The claiming ages typed on the grid's new-item row, then the first row chosen, as a user clicks them.
             var grid = Get<System.Windows.Forms.DataGridView>(panel, "gridAgeChange");
+            // An age begun there and dropped with Escape leaves no row; with an age entered the page still changes tabs.
+            TestData.Type(grid, true, "StartAge", "65");
+            Call(grid, "ProcessDialogKey", System.Windows.Forms.Keys.Escape);
+            Assert.Equal(1, grid.Rows.Count);
             TestData.Type(grid, true, "StartAge", "62");
+            var tabs = Get<DevExpress.XtraTab.XtraTabControl>(window.Page<ctlIncome>(), "tcIncome");
+            tabs.SelectedTabPageIndex = 2;
+            tabs.SelectedTabPageIndex = 1;
             TestData.Type(grid, true, "StartAge", "70");
             TestData.Type(grid, false, "AnnualAmt", "3000");
             grid.CurrentCell = grid.Rows[0].Cells[grid.CurrentCell.ColumnIndex];

@@ -68,8 +68,10 @@ namespace DevExpress.XtraGrid
         }
         // A row being added is posted before the cell leaves it for another row (not when the list moved first): the list tells the row again as its edit ends and the grid's rows are made again, which Mono's grid does not survive in the middle of a move. The cell then goes to the row it was sent to, wherever the sort put it.
         // Mono puts the list on the row the current cell goes to: the new-item row is one past the list's end, which the list takes as its last row, and the grid follows the list there. The cell goes to the last row first, so the list stays put and the new-item row keeps the cell.
+        // Mono's list manager tells the grid of a list emptied or cut short (a page sets its binding source's DataSource) before it brings its position into that list: the grid does not move the list from a row that is gone (ending its edit would end the program).
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
+            if (rowIndex >= 0 && listened != null && listened.Position >= listened.Count) return false;
             if (rowIndex >= 0 && rowIndex != CurrentCellAddress.Y && listened != null && rowIndex != listened.Position && mainView is ColumnView view && view.GetFocusedRow() is DataRowView adding && adding.IsNew)
             {
                 object target = rowIndex < listened.Count ? listened.List[rowIndex] : null;
@@ -90,6 +92,13 @@ namespace DevExpress.XtraGrid
             if (CurrentRow == null || CurrentRow.IsNewRow) return;
             CurrentCell = CurrentRow.Cells[e.ColumnIndex];
             BeginEdit(true);
+        }
+        // Escape on the row the view added (Mono's grid cancels only the new-item row it added itself) cancels the row: it leaves the list, and the list keeps a row it has.
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Escape || !(mainView is ColumnView view) || !(view.GetFocusedRow() is DataRowView row) || !row.IsNew) return base.ProcessDataGridViewKey(e);
+            view.CancelUpdateCurrentRow();
+            return true;
         }
         // A list that cannot grow (a page shows a plain row array and binds an addable list once the grid is entered) gets no new-item row from the grid: the view's '*' row is drawn below the rows all the same.
         protected override void OnPaint(PaintEventArgs e)
