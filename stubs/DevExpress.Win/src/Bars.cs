@@ -517,11 +517,14 @@ namespace DevExpress.XtraTab
         public DefaultBoolean HeaderAutoFill { get; set; }
         public DefaultBoolean MultiLine { get => Multiline ? DefaultBoolean.True : DefaultBoolean.False; set => Multiline = value == DefaultBoolean.True; }
         public event TabPageChangedEventHandler SelectedPageChanged;
+        static IEnumerable<DevExpress.XtraGrid.GridControl> Grids(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => c is DevExpress.XtraGrid.GridControl g ? new[] { g } : Grids(c));
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
             // Until the first change the first page is the selected one (Windows Forms raises no change for it).
             var prev = lastPage ?? (SelectedIndex > 0 ? TabPages[0] : null); lastPage = SelectedTabPage;
+            // Mono tells the grids of the page left no Leave: each is entered anew when the page is shown again.
+            if (prev != null) foreach (var grid in Grids(prev)) grid.Hidden();
             if (prev != lastPage) SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(prev, lastPage));
         }
     }

@@ -57,6 +57,7 @@ namespace DevExpress.XtraGrid
         bool entered;
         protected override void OnEnter(EventArgs e) { if (entered) return; entered = true; base.OnEnter(e); }
         protected override void OnLeave(EventArgs e) { entered = false; base.OnLeave(e); }
+        internal void Hidden() => entered = false;
         // Mono's grid adds a row for each ItemAdded the list tells, also for the one a data view tells again as it ends a new row's edit: rows that outnumber the list are made again from it. Mono binds again (and listens anew) when the handle is made or a column added, so the grid listens again after it, to count the rows Mono has added.
         CurrencyManager listened;
         void Listen() { if (listened != null) listened.ListChanged -= ListChanged; listened = BindingContextManager() as CurrencyManager; if (listened != null) listened.ListChanged += ListChanged; }
