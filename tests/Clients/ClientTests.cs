@@ -83,7 +83,7 @@ namespace Tests.Clients
             Assert.Same(List, Get(main, "CurrentControl"));
             var rows = (DataTable)((DevExpress.XtraGrid.GridControl)Get(List, "gridClients")).DataSource;
             Assert.Equal(TestData.Count("SELECT COUNT(*) FROM ClientList WHERE ClientID NOT LIKE 'DEFAULTO%'"), rows.Rows.Count);
-            Assert.Single(rows.Select("ClientID='" + clientID + "'"));
+            Assert.Single(rows.AsEnumerable(), r => (string)r["ClientID"] == clientID);
             Assert.NotEqual("", Client.ClientID);
         }
 
@@ -109,7 +109,7 @@ namespace Tests.Clients
                     Assert.Equal(++clients, TestData.Count("SELECT COUNT(*) FROM ClientList"));
                     // The new client opens with a scenario of its own.
                     Assert.Same(Get(main, "ClientControl"), Get(main, "CurrentControl"));
-                    Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + Client.ClientID + "'"));
+                    Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID=@C", "@C", Client.ClientID));
                     if (wizard) Assert.Equal("Wendy", Client.Indiv1FirstName);
                 }
             }
@@ -132,7 +132,7 @@ namespace Tests.Clients
             ((Control)Get(page, "txtIndiv1FirstName")).Text = "Edna";
             // Back to the list: the page saves the client first.
             Click(main, "bbiShowClientListMenu_ItemClick");
-            Assert.Equal("Edna", TestData.Scalar("SELECT I.FirstName FROM ClientList C INNER JOIN Client_Individual I ON I.IndividualID = C.Individual1ID WHERE C.ClientID='" + clientID + "'"));
+            Assert.Equal("Edna", TestData.Scalar("SELECT I.FirstName FROM ClientList C INNER JOIN Client_Individual I ON I.IndividualID = C.Individual1ID WHERE C.ClientID=@C", "@C", clientID));
             Assert.True(Client.LoadClient(clientID));
             Assert.Equal("Edna", Client.Indiv1FirstName);
         }
@@ -148,8 +148,8 @@ namespace Tests.Clients
             Assert.Equal(clients + 1, TestData.Count("SELECT COUNT(*) FROM ClientList"));
             string copy = Client.ClientID;
             Assert.NotEqual(clientID, copy);
-            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + copy + "'"));
-            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + clientID + "'"));
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID=@C", "@C", copy));
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID=@C", "@C", clientID));
             Click(main, "bbiShowClientListMenu_ItemClick");
         }
 
@@ -162,8 +162,8 @@ namespace Tests.Clients
             Client.ClientID = "";
             var messages = Answering(() => Click(main, "bbiDeleteClient_ItemClick"));
             Assert.Contains(messages, m => m.StartsWith("Are you sure you want to delete the client"));
-            Assert.Equal(0, TestData.Count("SELECT COUNT(*) FROM ClientList WHERE ClientID='" + clientID + "'"));
-            Assert.Equal(0, TestData.Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + clientID + "'"));
+            Assert.Equal(0, TestData.Count("SELECT COUNT(*) FROM ClientList WHERE ClientID=@C", "@C", clientID));
+            Assert.Equal(0, TestData.Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID=@C", "@C", clientID));
         }
 
         [Fact]
@@ -175,7 +175,7 @@ namespace Tests.Clients
             object page = Get(main, "ClientControl");
 
             Click(page, "btnAddAdvisor_Click");
-            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Client_SubContact WHERE ClientID='" + clientID + "'"));
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Client_SubContact WHERE ClientID=@C", "@C", clientID));
 
             Answering(() => Click(page, "btnAddChangeAdvisorTypes_Click"), ("frmAddChangeAdvisorType", form =>
             {
@@ -190,7 +190,7 @@ namespace Tests.Clients
                 ((Control)Get(form, "txtResponse")).Text = "Called about the IRA.";
                 Click(form, "btnOK_Click");
             }));
-            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Client_ClientNote WHERE ClientID='" + clientID + "' AND Note='Called about the IRA.'"));
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Client_ClientNote WHERE ClientID=@C AND Note='Called about the IRA.'", "@C", clientID));
 
             Assert.Empty(Answering(() => Click(page, "btnViewLog_Load")));
             TPS.Dialogs.frmReportViewer viewer = null;

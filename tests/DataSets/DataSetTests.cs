@@ -56,8 +56,8 @@ namespace Tests.DataSets
             Assert.Equal("BBF84340-A14F-4B2C-8FFF-5E5CFC8FA9E6", goldenYears.id);
             foreach (var report in new[] { easyMoney, goldenYears })
             {
-                var pages = catalogue.ExampleReportDetail.Select("exampleReportRefId = '" + report.id + "'", "SortOrder")
-                    .Cast<SSReportDataSet.ExampleReportDetailRow>().Select(d => d.ReportDetailRow).ToList();
+                var pages = catalogue.ExampleReportDetail.Where(d => d.exampleReportRefId == report.id).OrderBy(d => d.SortOrder)
+                    .Select(d => d.ReportDetailRow).ToList();
                 Assert.NotEmpty(pages);
                 // Its scenario comparison pages (type 5), printed when a second scenario is chosen.
                 Assert.Contains(pages, p => p.ReportTypeCode == 5);

@@ -46,7 +46,7 @@ namespace Tests.Database
             clients.Rows.Add(row);
             Assert.Equal(1, TAM.ClientListTableAdapter.Update(clients));
 
-            using (DbDataReader reader = TPS.UI_Utilities.Reader("SELECT PlannerID FROM ClientList WHERE ClientID='" + clientId + "'"))
+            using (DbDataReader reader = TPS.UI_Utilities.Reader("SELECT PlannerID FROM ClientList WHERE ClientID=@C", "@C", clientId))
             {
                 Assert.True(reader.Read());
                 Assert.Equal("DEFAULTO-84B4-4D04-B874-0B6542E94D9F", reader.GetString(0));

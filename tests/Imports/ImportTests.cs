@@ -48,12 +48,12 @@ namespace Tests.Imports
             // holds the client.
             Assert.True(Client.DeleteClient(clientID));
             TPSContext.TPSdata.Clear();
-            Assert.Equal(0, TestData.Count("SELECT COUNT(*) FROM ClientList WHERE ClientID='" + clientID + "'"));
+            Assert.Equal(0, TestData.Count("SELECT COUNT(*) FROM ClientList WHERE ClientID=@C", "@C", clientID));
 
             Assert.Equal(clientID, Client.SaveNewClientToDatabase(file, true, clientID));
 
-            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM ClientList WHERE ClientID='" + clientID + "'"));
-            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + clientID + "' AND ScenarioID='" + scenarioID + "'"));
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM ClientList WHERE ClientID=@C", "@C", clientID));
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID=@C AND ScenarioID=@S", "@C", clientID, "@S", scenarioID));
         }
 
         [Fact]
@@ -67,7 +67,7 @@ namespace Tests.Imports
             // As File > Import Client answered Yes to overwrite the client.
             Assert.Empty(MessageBoxes.Closed(() => Client.OverwriteClientToDatabase(file, false, clientID)));
 
-            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + clientID + "' AND ScenarioID='" + scenarioID + "'"));
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID=@C AND ScenarioID=@S", "@C", clientID, "@S", scenarioID));
         }
 
         [Fact]
@@ -91,8 +91,8 @@ namespace Tests.Imports
             string clientID = Client.SaveClientToDatabase(file, true, "");
 
             Assert.NotEqual("", clientID);
-            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Client_Individual WHERE ClientID='" + clientID + "' AND FirstName='Sofia' AND LastName='Survey'"));
-            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Scenario_Asset WHERE Name='Common Stocks' AND ScenarioID IN (SELECT ScenarioID FROM ScenarioList WHERE ClientID='" + clientID + "')"));
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Client_Individual WHERE ClientID=@C AND FirstName='Sofia' AND LastName='Survey'", "@C", clientID));
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Scenario_Asset WHERE Name='Common Stocks' AND ScenarioID IN (SELECT ScenarioID FROM ScenarioList WHERE ClientID=@C)", "@C", clientID));
         }
 
         [Fact]
@@ -124,10 +124,10 @@ namespace Tests.Imports
 
             Assert.Equal(1, assets);
             Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Client_Individual WHERE FirstName='Theo' AND LastName='Thirdx'"));
-            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM ScenarioList WHERE ScenarioID='" + scenario["id"] + "' AND ClientID='" + clientID + "'"));
-            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Scenario_Asset WHERE AssetID='" + asset["id"] + "' AND Name='Savings'"));
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM ScenarioList WHERE ScenarioID=@S AND ClientID=@C", "@S", scenario["id"], "@C", clientID));
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Scenario_Asset WHERE AssetID=@A AND Name='Savings'", "@A", asset["id"]));
             // Sections the file lacks get the template's default rows, copied by position.
-            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Scenario_Insurance WHERE ScenarioID='" + scenario["id"] + "'"));
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Scenario_Insurance WHERE ScenarioID=@S", "@S", scenario["id"]));
         }
 
         /// <summary>

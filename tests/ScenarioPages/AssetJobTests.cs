@@ -111,7 +111,7 @@ namespace Tests.ScenarioPages
 
             Assert.Equal(System.Windows.Forms.DialogResult.None, refused);
             Assert.Equal("All allocations must add up to 100% for each risk level.", warning);
-            using (var saved = TPS.UI_Utilities.Reader("SELECT Risk1Pct, Risk5Pct FROM Scenario_AssetClass WHERE ScenarioID='" + scenarioID + "' ORDER BY ListOrder"))
+            using (var saved = TPS.UI_Utilities.Reader("SELECT Risk1Pct, Risk5Pct FROM Scenario_AssetClass WHERE ScenarioID=@S ORDER BY ListOrder", "@S", scenarioID))
             {
                 Assert.True(saved.Read()); Assert.Equal((40.0, 10.0), (saved.GetDouble(0), saved.GetDouble(1)));
                 Assert.True(saved.Read()); Assert.Equal((60.0, 90.0), (saved.GetDouble(0), saved.GetDouble(1)));

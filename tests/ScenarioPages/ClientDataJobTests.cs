@@ -38,7 +38,7 @@ namespace Tests.ScenarioPages
         [Fact]
         public void ClientPageSavesItsEditsOnNext()
         {
-            string client = " FROM ClientList WHERE ClientID='" + Client.ClientID + "'";
+            string clientID = Client.ClientID, client = " FROM ClientList WHERE ClientID=@C";
             string individual = " FROM Client_Individual WHERE IndividualID=(SELECT Individual1ID" + client + ")";
             ctlClient page = OpenClientPage();
             // The client is the hidden default planner's (as File > Import Client leaves it), whose row has no name.
@@ -46,15 +46,15 @@ namespace Tests.ScenarioPages
             Set(page, "txtIndiv1FirstName", "Annabel");
             Get<DateEdit>(page, "dtIndiv1BirthDate").EditValue = new DateTime(1961, 5, 2);
             Assert.Empty(Closed(() => window.Menu("bbiNavNext_ItemClick")));
-            Assert.Equal("Annabel", TestData.Scalar("SELECT FirstName" + individual));
-            Assert.Equal(new DateTime(1961, 5, 2), Convert.ToDateTime(TestData.Scalar("SELECT BirthDate" + individual)));
+            Assert.Equal("Annabel", TestData.Scalar("SELECT FirstName" + individual, "@C", clientID));
+            Assert.Equal(new DateTime(1961, 5, 2), Convert.ToDateTime(TestData.Scalar("SELECT BirthDate" + individual, "@C", clientID)));
 
             page = OpenClientPage();
             Assert.Equal("Annabel", Get<fcTextEdit>(page, "txtIndiv1FirstName").Text);
             Get<CheckEdit>(page, "chkMarried").Checked = true;
             Get<DateEdit>(page, "dtMarriageDate").EditValue = new DateTime(1985, 6, 1);
             Assert.Empty(Closed(() => window.Menu("bbiNavNext_ItemClick")));
-            Assert.Equal(new DateTime(1985, 6, 1), Convert.ToDateTime(TestData.Scalar("SELECT MarriedDate" + client + " AND IsMarried=1")));
+            Assert.Equal(new DateTime(1985, 6, 1), Convert.ToDateTime(TestData.Scalar("SELECT MarriedDate" + client + " AND IsMarried=1", "@C", clientID)));
         }
     }
 }

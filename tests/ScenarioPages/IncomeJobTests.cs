@@ -26,7 +26,7 @@ namespace Tests.ScenarioPages
 
         // A column of individual 1's Social Security income row in the database.
         static object SocialSecurity1(string column, string scenarioID) =>
-            TestData.Scalar("SELECT " + column + " FROM Scenario_Income WHERE IncomeTypeCode=4 AND ScenarioID='" + scenarioID + "'");
+            TestData.Scalar("SELECT " + column + " FROM Scenario_Income WHERE IncomeTypeCode=4 AND ScenarioID=@S", "@S", scenarioID);
 
         // Individual 1 born 1965 with a salary of 80,000 entered on the earned income tab; the Social Security tab shown.
         ctlSocialSecurity SocialSecurityOfIndividual1(out DateTime born)
@@ -55,7 +55,7 @@ namespace Tests.ScenarioPages
             Get<System.Windows.Forms.ComboBox>(panel, "cbClaimingStrategy").SelectedValue = global::DataModels.UtilityClasses.ReferenceData.SocialSecurityClaimOptions.Optimal;
             panel.btnEstimate_Click(null, EventArgs.Empty);
             Assert.Equal((double)pia, Convert.ToDouble(SocialSecurity1("FullRetirementAgeSSBenefit", scenarioID)), 2);
-            Assert.Equal(1L, Convert.ToInt64(TestData.Scalar("SELECT SocialSecurityClaimOption1 FROM Scenario_TaxData WHERE ScenarioID='" + scenarioID + "'")));
+            Assert.Equal(1L, Convert.ToInt64(TestData.Scalar("SELECT SocialSecurityClaimOption1 FROM Scenario_TaxData WHERE ScenarioID=@S", "@S", scenarioID)));
             window.Leave();
         }
 
@@ -89,7 +89,7 @@ namespace Tests.ScenarioPages
 
             decimal pia = SocialSecurityHelpers.CalculatePIA(80000m, born, SocialSecurityHelpers.CalculateAIME);
             decimal at62 = pia * SocialSecurityHelpers.CalculateFilingAgesOwnPercentage(SocialSecurityHelpers.CalculateFullRetirementAge(born))[62];
-            Assert.Equal((double)at62, Convert.ToDouble(TestData.Scalar("SELECT AnnualAmt FROM Scenario_IncomeAgeChange WHERE IncomeAgeChangeID='" + at62ID + "'")), 2);
+            Assert.Equal((double)at62, Convert.ToDouble(TestData.Scalar("SELECT AnnualAmt FROM Scenario_IncomeAgeChange WHERE IncomeAgeChangeID=@I", "@I", at62ID)), 2);
 
             Answering(() => Click(panel, "btnAdvanced_Click"), ("frmSocialSecurityAdvanced", f =>
             {
@@ -119,8 +119,8 @@ namespace Tests.ScenarioPages
             TestData.Type(grid, false, "MonthlyAmt", "1500");
             window.Leave();
 
-            Assert.Equal("County pension", TestData.Scalar("SELECT Name FROM Scenario_DefinedBenefitPlan WHERE DefinedBenefitPlanID='" + planID + "'"));
-            Assert.Equal(1500.0, Convert.ToDouble(TestData.Scalar("SELECT MonthlyAmt FROM Scenario_DefinedBenefitPlanAgeChange WHERE StartAge=65 AND DefinedBenefitPlanID='" + planID + "'")));
+            Assert.Equal("County pension", TestData.Scalar("SELECT Name FROM Scenario_DefinedBenefitPlan WHERE DefinedBenefitPlanID=@P", "@P", planID));
+            Assert.Equal(1500.0, Convert.ToDouble(TestData.Scalar("SELECT MonthlyAmt FROM Scenario_DefinedBenefitPlanAgeChange WHERE StartAge=65 AND DefinedBenefitPlanID=@P", "@P", planID)));
         }
 
         [Fact]
@@ -134,8 +134,8 @@ namespace Tests.ScenarioPages
             Get<fcNumericEdit>(page, "txtIndiv1LongTermDisabilityMonthlyBenefit").DataValueAsDouble = 3000;
             window.Leave();
 
-            Assert.Equal(500000.0, Convert.ToDouble(TestData.Scalar("SELECT PreRetiredFaceValue FROM Scenario_InsurancePolicy WHERE Description='Term life' AND ScenarioID='" + scenarioID + "'")));
-            Assert.Equal(3000.0, Convert.ToDouble(TestData.Scalar("SELECT I.LongTermDisabilityMonthlyBenefitAmt FROM Scenario_InsuranceIndiv I JOIN Scenario_Insurance S ON I.InsuranceIndivID = S.Indiv1InsuranceIndivID WHERE S.ScenarioID='" + scenarioID + "'")));
+            Assert.Equal(500000.0, Convert.ToDouble(TestData.Scalar("SELECT PreRetiredFaceValue FROM Scenario_InsurancePolicy WHERE Description='Term life' AND ScenarioID=@S", "@S", scenarioID)));
+            Assert.Equal(3000.0, Convert.ToDouble(TestData.Scalar("SELECT I.LongTermDisabilityMonthlyBenefitAmt FROM Scenario_InsuranceIndiv I JOIN Scenario_Insurance S ON I.InsuranceIndivID = S.Indiv1InsuranceIndivID WHERE S.ScenarioID=@S", "@S", scenarioID)));
             // The page loads them again.
             Assert.Equal("Term life", Get<fcTextEdit>(page, "txtDescription").Text);
             Assert.Equal(3000.0, Get<fcNumericEdit>(page, "txtIndiv1LongTermDisabilityMonthlyBenefit").DataValueAsDouble);

@@ -38,7 +38,7 @@ namespace Tests.ScenarioPages
             Get<fcNumericEdit>(page, "txtCurrentMonthly").DataValueAsDouble = 800;
             window.Leave();
 
-            Assert.Equal(800.0, Convert.ToDouble(TestData.Scalar("SELECT PreRetiredMonthlyAmt FROM Scenario_CashFlowItem WHERE ScenarioID='" + scenarioID + "' AND Name='Boat'")));
+            Assert.Equal(800.0, Convert.ToDouble(TestData.Scalar("SELECT PreRetiredMonthlyAmt FROM Scenario_CashFlowItem WHERE ScenarioID=@S AND Name='Boat'", "@S", scenarioID)));
         }
     }
 }

@@ -87,7 +87,7 @@ namespace Tests.ScenarioPages
             clientID = fixture.ClientID;
         }
 
-        int Scenarios() => TestData.Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID='" + clientID + "'");
+        int Scenarios() => TestData.Count("SELECT COUNT(*) FROM ScenarioList WHERE ClientID=@C", "@C", clientID);
 
         [Fact]
         public void ScenarioMenuCreatesOpensCopiesAndDeletesAScenario()
@@ -117,8 +117,8 @@ namespace Tests.ScenarioPages
             Assert.Equal(before + 2, Scenarios());
             string copy = Scenario.ScenarioID;
             Assert.NotEqual(created, copy);
-            Assert.Equal("Boat", TestData.Scalar("SELECT Name FROM Scenario_FinancialGoal WHERE ScenarioID='" + copy + "'"));
-            Assert.Equal("ACME", TestData.Scalar("SELECT StockSymbolCode FROM Scenario_Asset WHERE ScenarioID='" + copy + "'"));
+            Assert.Equal("Boat", TestData.Scalar("SELECT Name FROM Scenario_FinancialGoal WHERE ScenarioID=@S", "@S", copy));
+            Assert.Equal("ACME", TestData.Scalar("SELECT StockSymbolCode FROM Scenario_Asset WHERE ScenarioID=@S", "@S", copy));
 
             window.Open(created);
             Assert.Equal(created, Scenario.ScenarioID);
@@ -128,7 +128,7 @@ namespace Tests.ScenarioPages
             // The confirmation is answered with its first button.
             Answering(() => window.Menu("btnDeleteScenario_ItemClick"));
             Assert.Equal(before + 1, Scenarios());
-            Assert.Equal(0, TestData.Count("SELECT COUNT(*) FROM ScenarioList WHERE ScenarioID='" + created + "'"));
+            Assert.Equal(0, TestData.Count("SELECT COUNT(*) FROM ScenarioList WHERE ScenarioID=@S", "@S", created));
             Assert.Same(Get(main, "ClientControl"), Get(main, "CurrentControl"));
         }
 
@@ -159,7 +159,7 @@ namespace Tests.ScenarioPages
             ((fcNumericEdit)Get(page, "txtCurrentBalance")).DataValueAsDouble = 12000;
             window.Leave();
 
-            Assert.Equal(12000.0, Convert.ToDouble(TestData.Scalar("SELECT CurrentBalance FROM Scenario_Liability WHERE Name='Car loan' AND ScenarioID='" + scenarioID + "'")));
+            Assert.Equal(12000.0, Convert.ToDouble(TestData.Scalar("SELECT CurrentBalance FROM Scenario_Liability WHERE Name='Car loan' AND ScenarioID=@S", "@S", scenarioID)));
         }
 
         /// <summary>A dependent takes the college cost estimator's figure; a ninth dependent is refused.</summary>
@@ -189,14 +189,14 @@ namespace Tests.ScenarioPages
             }));
             window.Leave();
             Assert.True(cost > 0);
-            Assert.Equal(cost, Convert.ToDouble(TestData.Scalar("SELECT AnnualCollegeCost FROM Scenario_Dependent WHERE ScenarioID='" + scenarioID + "'")));
+            Assert.Equal(cost, Convert.ToDouble(TestData.Scalar("SELECT AnnualCollegeCost FROM Scenario_Dependent WHERE ScenarioID=@S", "@S", scenarioID)));
 
             page = window.Page<ctlDependents>();
             List<string> messages = null;
             for (int i = 0; i < 8; i++)
                 messages = MessageBoxes.Closed(() => Click(page, "btnAddDependent_Click"));
             Assert.Equal(new[] { "TPS is limited to 8 dependents." }, messages);
-            Assert.Equal(8, TestData.Count("SELECT COUNT(*) FROM Scenario_Dependent WHERE ScenarioID='" + scenarioID + "'"));
+            Assert.Equal(8, TestData.Count("SELECT COUNT(*) FROM Scenario_Dependent WHERE ScenarioID=@S", "@S", scenarioID));
         }
 
         /// <summary>A new dependent's school type, chosen in its list, gives the planner's cost for that type.</summary>
@@ -205,7 +205,7 @@ namespace Tests.ScenarioPages
         {
             window.OpenNewScenario();
             var page = window.Page<ctlDependents>();
-            var costs = (global::CalcTPS.TPSDataSet.Scenario_DependentListRow)TPSContext.TPSdefault.Scenario_DependentList.Select("ScenarioID='" + Scenario.DefaultScenarioID + "'")[0];
+            var costs = TPSContext.TPSdefault.Scenario_DependentList.First(r => r.ScenarioID == Scenario.DefaultScenarioID);
             double before = costs.AnnualPrivateEducationCost;
             costs.AnnualPrivateEducationCost = 41000;
             try
@@ -233,7 +233,7 @@ namespace Tests.ScenarioPages
             }));
             window.Leave();
 
-            Assert.Equal(5L, Convert.ToInt64(TestData.Scalar("SELECT RiskCode FROM Scenario_RiskList WHERE ScenarioID='" + scenarioID + "'")));
+            Assert.Equal(5L, Convert.ToInt64(TestData.Scalar("SELECT RiskCode FROM Scenario_RiskList WHERE ScenarioID=@S", "@S", scenarioID)));
         }
 
         [Fact]
@@ -260,8 +260,8 @@ namespace Tests.ScenarioPages
                 Assert.Contains("Scenario Created Successfully.", messages);
                 Assert.Equal(before + 1, Scenarios());
                 Assert.Same(Get(main, "ScenarioInput"), Get(main, "CurrentControl"));
-                Assert.Equal(25000.0, Convert.ToDouble(TestData.Scalar("SELECT SUM(Price * Quantity) FROM Scenario_Asset WHERE ScenarioID='" + Scenario.ScenarioID + "'")));
-                Assert.Equal(84000.0, Convert.ToDouble(TestData.Scalar("SELECT PreRetiredAnnualAmt FROM Scenario_Income WHERE IncomeTypeCode=0 AND ScenarioID='" + Scenario.ScenarioID + "'")));
+                Assert.Equal(25000.0, Convert.ToDouble(TestData.Scalar("SELECT SUM(Price * Quantity) FROM Scenario_Asset WHERE ScenarioID=@S", "@S", Scenario.ScenarioID)));
+                Assert.Equal(84000.0, Convert.ToDouble(TestData.Scalar("SELECT PreRetiredAnnualAmt FROM Scenario_Income WHERE IncomeTypeCode=0 AND ScenarioID=@S", "@S", Scenario.ScenarioID)));
             }
             finally { TPS.Properties.Settings.Default.Scenario_UseWizardToCreateScenario = false; }
         }

@@ -72,7 +72,7 @@ namespace Tests.ScenarioPages
             deviation.DataValueAsDouble = 0.15;
             page.UpdateClient();
 
-            Assert.Equal(0.15, Convert.ToDouble(TestData.Scalar("SELECT StandardDeviationOfPortfolioRate FROM ScenarioList WHERE ScenarioID='" + scenarioID + "'")), 6);
+            Assert.Equal(0.15, Convert.ToDouble(TestData.Scalar("SELECT StandardDeviationOfPortfolioRate FROM ScenarioList WHERE ScenarioID=@S", "@S", scenarioID)), 6);
             double rate = Get<fcBoxedInfoLabel>(page, "txtMonteCarloRate").DataValueAsDouble;
             Assert.Equal(rate + 0.30, Get<fcBoxedInfoLabel>(page, "txtHighPortfolioRate").DataValueAsDouble, 6);
         }
@@ -91,8 +91,8 @@ namespace Tests.ScenarioPages
 
             Assert.Equal("Early retirement", announced);
 
-            Assert.Equal("Early retirement", TestData.Scalar("SELECT ScenarioName FROM ScenarioList WHERE ScenarioID='" + scenarioID + "'"));
-            Assert.Equal(62L, Convert.ToInt64(TestData.Scalar("SELECT SI.RetirementAge FROM Scenario_ScenarioIndiv SI JOIN ScenarioList SL ON SI.ScenarioIndivID = SL.Indiv1ScenarioIndivID WHERE SL.ScenarioID='" + scenarioID + "'")));
+            Assert.Equal("Early retirement", TestData.Scalar("SELECT ScenarioName FROM ScenarioList WHERE ScenarioID=@S", "@S", scenarioID));
+            Assert.Equal(62L, Convert.ToInt64(TestData.Scalar("SELECT SI.RetirementAge FROM Scenario_ScenarioIndiv SI JOIN ScenarioList SL ON SI.ScenarioIndivID = SL.Indiv1ScenarioIndivID WHERE SL.ScenarioID=@S", "@S", scenarioID)));
         }
 
         [Fact]
@@ -103,7 +103,7 @@ namespace Tests.ScenarioPages
             Get<fcNumericEdit>(page, "txtIndiv1FinalExpenseAmt").DataValueAsDouble = 15000;
             page.UpdateClient();
 
-            Assert.Equal(15000.0, Convert.ToDouble(TestData.Scalar("SELECT SI.FinalExpenseAmt FROM Scenario_ScenarioIndiv SI JOIN ScenarioList SL ON SI.ScenarioIndivID = SL.Indiv1ScenarioIndivID WHERE SL.ScenarioID='" + scenarioID + "'")));
+            Assert.Equal(15000.0, Convert.ToDouble(TestData.Scalar("SELECT SI.FinalExpenseAmt FROM Scenario_ScenarioIndiv SI JOIN ScenarioList SL ON SI.ScenarioIndivID = SL.Indiv1ScenarioIndivID WHERE SL.ScenarioID=@S", "@S", scenarioID)));
         }
 
         [Fact]
@@ -114,7 +114,7 @@ namespace Tests.ScenarioPages
             Get<fcReferenceDataCombo>(page, "cboStateBefore").SelectTaxState("CA");
             page.UpdateClient();
 
-            Assert.Equal("CA", TestData.Scalar("SELECT StateTaxStateCode FROM Scenario_TaxData WHERE ScenarioID='" + scenarioID + "'"));
+            Assert.Equal("CA", TestData.Scalar("SELECT StateTaxStateCode FROM Scenario_TaxData WHERE ScenarioID=@S", "@S", scenarioID));
         }
 
         [Fact]
@@ -127,7 +127,7 @@ namespace Tests.ScenarioPages
             Get<fcNumericEdit>(page, "txtAmount").DataValueAsDouble = 20000;
             page.UpdateClient();
 
-            Assert.Equal(20000.0, Convert.ToDouble(TestData.Scalar("SELECT Amount FROM Scenario_FinancialGoal WHERE Name='New roof' AND ScenarioID='" + scenarioID + "'")));
+            Assert.Equal(20000.0, Convert.ToDouble(TestData.Scalar("SELECT Amount FROM Scenario_FinancialGoal WHERE Name='New roof' AND ScenarioID=@S", "@S", scenarioID)));
         }
 
         [Fact]
@@ -138,7 +138,7 @@ namespace Tests.ScenarioPages
             Get<fcCheckBox>(page, "chkIndiv1HasLivingWill").Checked = true;
             page.UpdateClient();
 
-            Assert.Equal(1L, Convert.ToInt64(TestData.Scalar("SELECT I.HasLivingWill FROM Scenario_EstateCalcIndiv I JOIN Scenario_EstateCalc E ON I.EstateCalcIndivID = E.EsateCalcIndiv1ID WHERE E.ScenarioID='" + scenarioID + "'")));
+            Assert.Equal(1L, Convert.ToInt64(TestData.Scalar("SELECT I.HasLivingWill FROM Scenario_EstateCalcIndiv I JOIN Scenario_EstateCalc E ON I.EstateCalcIndivID = E.EsateCalcIndiv1ID WHERE E.ScenarioID=@S", "@S", scenarioID)));
         }
 
         [Fact]
@@ -160,10 +160,10 @@ namespace Tests.ScenarioPages
             Get<DevExpress.XtraEditors.DateEdit>(page, "dtMort2DateOpened").Focus();
             page.UpdateClient();
 
-            Assert.Equal(new DateTime(2012, 5, 1), Convert.ToDateTime(TestData.Scalar("SELECT DateOpened FROM Scenario_RealEstateMortgage WHERE ListOrder=1 AND ScenarioID='" + scenarioID + "'")));
+            Assert.Equal(new DateTime(2012, 5, 1), Convert.ToDateTime(TestData.Scalar("SELECT DateOpened FROM Scenario_RealEstateMortgage WHERE ListOrder=1 AND ScenarioID=@S", "@S", scenarioID)));
 
-            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Scenario_RealEstate WHERE PropertyName='Duplex' AND ScenarioID='" + scenarioID + "'"));
-            Assert.Equal(2, TestData.Count("SELECT COUNT(*) FROM Scenario_RealEstateMortgage WHERE ScenarioID='" + scenarioID + "'"));
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Scenario_RealEstate WHERE PropertyName='Duplex' AND ScenarioID=@S", "@S", scenarioID));
+            Assert.Equal(2, TestData.Count("SELECT COUNT(*) FROM Scenario_RealEstateMortgage WHERE ScenarioID=@S", "@S", scenarioID));
         }
 
         [Fact]
@@ -175,7 +175,7 @@ namespace Tests.ScenarioPages
             Get<fcTextEdit>(page, "txtCompanyName").Text = "Acme";
             page.UpdateClient();
 
-            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Scenario_EmployeeStockOption WHERE CompanyName='Acme' AND ScenarioID='" + scenarioID + "'"));
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Scenario_EmployeeStockOption WHERE CompanyName='Acme' AND ScenarioID=@S", "@S", scenarioID));
         }
 
         [Fact]
@@ -245,7 +245,7 @@ namespace Tests.ScenarioPages
                         Assert.Empty(MessageBoxes.Closed(() => Click(page, "btnUpdateStockPrices_Click")));
                     }
                     finally { service.Kill(); }
-                Assert.Equal(42.5, Convert.ToDouble(TestData.Scalar("SELECT Price FROM Scenario_Asset WHERE AssetID='" + assetID + "'")));
+                Assert.Equal(42.5, Convert.ToDouble(TestData.Scalar("SELECT Price FROM Scenario_Asset WHERE AssetID=@A", "@A", assetID)));
 
                 // Nothing answers: the handler says so and keeps the price.
                 Assert.Single(MessageBoxes.Closed(() => Click(page, "btnUpdateStockPrices_Click")));

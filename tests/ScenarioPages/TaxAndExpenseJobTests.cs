@@ -44,10 +44,10 @@ namespace Tests.ScenarioPages
             int code = types.TaxDataType.Code;
             window.Leave();
 
-            string where = " FROM Scenario_TaxDataItem WHERE ScenarioID='" + scenarioID + "' AND TaxDataItemTypeCode=";
-            Assert.Equal(3400.0, Convert.ToDouble(TestData.Scalar("SELECT CurrentAnnualAmt" + where + code)));
-            Assert.Equal("Second item", TestData.Scalar("SELECT Note" + where + code));
-            Assert.Equal(1200.0, Convert.ToDouble(TestData.Scalar("SELECT CurrentAnnualAmt" + where + firstCode)));
+            string where = " FROM Scenario_TaxDataItem WHERE ScenarioID=@S AND TaxDataItemTypeCode=@T";
+            Assert.Equal(3400.0, Convert.ToDouble(TestData.Scalar("SELECT CurrentAnnualAmt" + where, "@S", scenarioID, "@T", code)));
+            Assert.Equal("Second item", TestData.Scalar("SELECT Note" + where, "@S", scenarioID, "@T", code));
+            Assert.Equal(1200.0, Convert.ToDouble(TestData.Scalar("SELECT CurrentAnnualAmt" + where, "@S", scenarioID, "@T", firstCode)));
         }
 
         /// <summary>
