@@ -38,6 +38,9 @@ namespace Tests.CalcEZ
             TPSDataSet data = NewScenario();
             Add(data.Scenario_Liability, ("LiabilityID", "L1"), ("ScenarioID", "S1"), ("Name", "Car loan"), ("LiabilityTypeCode", 1), ("CurrentBalance", 10000.0));
             data.Scenario_Asset[0]["AppreciationRate"] = 5.0;
+            // From Ann's 65 on, 1,000 a month comes out of her 401(k).
+            data.Scenario_Asset[0]["UseInRetirement"] = true;
+            Add(data.Scenario_AssetAgeChange, ("AssetAgeChangeID", "AC1"), ("AssetID", "A1"), ("ScenarioID", "S1"), ("StartAge", 65), ("PersonalMonthlyAmt", -1000.0));
             var defaults = new TPSDataSet();
             var emc = new EasyMoneyCalc(ref data, "S1", Advisor, ref defaults, null);
 
@@ -61,6 +64,8 @@ namespace Tests.CalcEZ
             Assert.Contains(Math.Round(spending).ToString("0", CultureInfo.InvariantCulture), cashflowPage);
             // The retired living expenses at Ann's 65, monthly and annual, in whole dollars (their format is named "Both").
             Assert.Contains("Living expenses\n$4,167\n$50,000\n", pages.First(p => p.StartsWith("Future Cash Flow at Ann's Age 65")));
+            // That withdrawal in the first row of the withdrawal rates, after the balance, return and funds available.
+            Assert.Matches(@"\n65\n67(\n\$[\d,]+){3}\n\(\$12,000\)\n", pages.First(p => p.StartsWith("Withdrawal Rates\n")));
             // Each year's balances of the 401(k) print in dollars on the Total Asset Accounts page.
             string assetAccounts = pages.First(p => p.StartsWith("Total Asset Accounts"));
             Assert.Contains("$250,000", assetAccounts);

@@ -70,17 +70,39 @@ namespace Tests.EngineData
         [Fact]
         public void CashFlowReportCountsThe401kAdditionOnceAndAgreesWithTheSurplus()
         {
-            var data = TestData.TwoEarnerScenario(new DateTime(1970, 5, 1), new DateTime(1968, 9, 1), "GoldenYearsReportTitle", "Plan");
-            data.Scenario_Asset[0]["PersonalMonthlyAmt"] = 1000.0;
-            data.Scenario_Asset[0]["UseInRetirement"] = true;
-            var scenario = new global::CalcTPS.UtilityClasses.ConvertToWhatIf().Convert(data, "C1", "S1", null);
-            var results = (GYResults)new Calculator(scenario, CalculatorConfiguration.CreateConfig(false, CalculationType.NoExtraCalculations)).Calculate().EngineResults;
+            var results = GoldenYearsWith401kAddition(data => { });
 
             var report = results.Cashflow.ReportInformation;
             var expenses = report.ExpenseYears[0];
             Assert.Equal(12000m, expenses.Single(t => t.CashFlowCode == CashFlowInfoCode.RetirementAdditions).AnnualAmount);
             Assert.DoesNotContain(expenses, t => t.CashFlowCode == CashFlowInfoCode.SavingAndInvestmentAdditions);
             Assert.Equal(results.Cashflow.Surplus[0].Surplus, report.IncomeYears[0].Sum(t => t.AnnualAmount) - expenses.Sum(t => t.AnnualAmount), 0);
+        }
+
+        /// <summary>
+        /// The GoldenYears assumptions pages print the 401(k) addition of 1,000 a month as a
+        /// retirement account deposit only; Bob's tax-free account's 200 a month is an asset
+        /// account deposit.
+        /// </summary>
+        [Fact]
+        public void AssumptionsPagesCountThe401kAdditionOnlyAsARetirementDeposit()
+        {
+            var introduction = GoldenYearsWith401kAddition(data => TestData.Add(data.Scenario_Asset, ("AssetID", "A2"), ("ScenarioID", "S1"), ("Name", "Bob tax-free"),
+                ("Quantity", 1.0), ("Price", 40000.0), ("OwnerTypeCode", 2), ("AssetTypeCode", 3), ("UseInRetirement", true), ("PersonalMonthlyAmt", 200.0))).Introduction;
+
+            Assert.Equal(12000, introduction.GetRetirementAccountContributions());
+            Assert.Equal(2400, introduction.GetInvestmentAccountContributions());
+        }
+
+        /// <summary>GoldenYears results of the two earners, Ann adding 1,000 a month to her 401(k), with what <paramref name="more"/> adds.</summary>
+        private static GYResults GoldenYearsWith401kAddition(Action<global::CalcTPS.TPSDataSet> more)
+        {
+            var data = TestData.TwoEarnerScenario(new DateTime(1970, 5, 1), new DateTime(1968, 9, 1), "GoldenYearsReportTitle", "Plan");
+            data.Scenario_Asset[0]["PersonalMonthlyAmt"] = 1000.0;
+            data.Scenario_Asset[0]["UseInRetirement"] = true;
+            more(data);
+            var scenario = new global::CalcTPS.UtilityClasses.ConvertToWhatIf().Convert(data, "C1", "S1", null);
+            return (GYResults)new Calculator(scenario, CalculatorConfiguration.CreateConfig(false, CalculationType.NoExtraCalculations)).Calculate().EngineResults;
         }
 
         private static WhatIfScenario TwoEarnerScenario()
