@@ -1665,7 +1665,8 @@ namespace CalcTPS
         private static readonly Regex AgeName = new Regex(@"Age\d?(SE)?$", RegexOptions.Compiled);
 
         // The names below, read from what their labels print: amounts in whole dollars (C, D and
-        // the others; NumberInteger's other labels are ages), in dollars and cents (C2, and the
+        // the others; NumberInteger's other labels are ages; _0_00's are the asset allocation,
+        // goal and miscellaneous cash-flow amounts), in dollars and cents (C2, and the
         // expenses of NumberTwoDecimal and IntegerCents), rates (Rate1, PrecisionTwo) and a rate
         // whose column heads "(%)" (TwoPlaces).
         private static readonly Dictionary<StyleFormatCode, StyleFormatCode> ReadFromLabels = new Dictionary<StyleFormatCode, StyleFormatCode>
@@ -1684,6 +1685,7 @@ namespace CalcTPS
             [StyleFormatCode.IncomeExpenseCashFlowTotal] = StyleFormatCode.Currency0,
             [StyleFormatCode.Text_Highlighted_backColor_LightYellow] = StyleFormatCode.Currency0,
             [StyleFormatCode.NumberInteger] = StyleFormatCode.Currency0,
+            [StyleFormatCode._0_00] = StyleFormatCode.Currency0,
             [StyleFormatCode.C2] = StyleFormatCode.Currency2,
             [StyleFormatCode.NumberTwoDecimal] = StyleFormatCode.Currency2,
             [StyleFormatCode.IntegerCents] = StyleFormatCode.Currency2,

@@ -38,6 +38,8 @@ namespace Tests.CalcEZ
             TPSDataSet data = NewScenario();
             Add(data.Scenario_Liability, ("LiabilityID", "L1"), ("ScenarioID", "S1"), ("Name", "Car loan"), ("LiabilityTypeCode", 1), ("CurrentBalance", 10000.0));
             data.Scenario_Asset[0]["AppreciationRate"] = 5.0;
+            Add(data.Scenario_AssetClass, ("AssetClassID", "AC1"), ("ScenarioID", "S1"), ("Name", "Large Cap Stocks"), ("ListOrder", 1));
+            data.Scenario_Asset[0]["AssetClassID"] = "AC1";
             var defaults = new TPSDataSet();
             var emc = new EasyMoneyCalc(ref data, "S1", Advisor, ref defaults, null);
 
@@ -65,6 +67,8 @@ namespace Tests.CalcEZ
             string assetAccounts = pages.First(p => p.StartsWith("Total Asset Accounts"));
             Assert.Contains("$250,000", assetAccounts);
             Assert.DoesNotContain("250,000.00%", assetAccounts);
+            // The appendix's present mix of asset classes, in whole dollars (its format is named "_0_00").
+            Assert.Contains("\nLarge Cap Stocks\n$250,000\n", pages.First(p => p.StartsWith("Page 5")));
             // The 401(k) at the 5% entered for it.
             Assert.Matches(@"Ann 401\(k\)\n.*\n.*\n\$250,000\n5\.00%", pages.First(p => p.StartsWith("Asset Detail")));
             // The Net Worth page's one asset and one liability are each all of their group's total.
