@@ -90,6 +90,8 @@ namespace TPS
             row["StateTaxTableID"] = UI_Utilities.NewGUID;
             row["StateTaxTableTypeCode"] = (int)ReferenceData.StateTaxTableTypeCode.Individual;
             row["CompanyID"] = "";
+            row["IncomeFloorAmt"] = 0;
+            row["TaxRate"] = 0;
             if (cboState.TaxState != null)
                 row["StateCode"] = cboState.TaxState.Code;
         }

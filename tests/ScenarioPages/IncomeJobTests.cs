@@ -124,6 +124,17 @@ namespace Tests.ScenarioPages
         }
 
         [Fact]
+        public void EarnedIncomeRefusesASecondAgeChangeAtTheSameAgeSayingWhy()
+        {
+            window.OpenNewScenario();
+            var grid = Get<DevExpress.XtraGrid.GridControl>(window.Page<ctlIncome>(), "gridEarnedIncomeAgeChange");
+            TestData.Type(grid, true, "StartAge", "62");
+            TestData.Type(grid, true, "StartAge", "62");
+            Assert.Equal(new[] { "Start Age already exists." }, Closed(() => grid.CurrentCell = grid.Rows[0].Cells[grid.CurrentCell.ColumnIndex]));
+            window.Leave();
+        }
+
+        [Fact]
         public void InsurancePageSavesAPolicyAndADisabilityBenefit()
         {
             string scenarioID = window.OpenNewScenario();

@@ -139,6 +139,9 @@ namespace Tests.Settings
                 TestData.Type(grid, false, "StateTaxTableTypeCode", "Married Jointly", true);
                 TestData.Type(grid, false, "IncomeFloorAmt", "40000", true);
                 Assert.Equal("Married Jointly", grid.CurrentRow.Cells["colType"].FormattedValue);
+                // A bracket begun with a type the look-up does not list keeps Individual without a message, and starts at 0 for floor and rate.
+                Assert.Empty(MessageBoxes.Closed(() => TestData.Type(grid, true, "StateTaxTableTypeCode", "Widowed", true)));
+                Assert.Equal("Individual", grid.Rows[4].Cells["colType"].FormattedValue);
                 page.UpdateData();
             }
             Reload();
@@ -146,7 +149,7 @@ namespace Tests.Settings
             again.BindData();
             Get<fcReferenceDataCombo>(again, "cboState").SelectTaxState("MS");
             var brackets = Get<System.Data.DataView>(again, "m_Brackets");
-            Assert.Equal(new[] { "MS:0:10000:4.4", "MS:1:10000:4", "MS:0:30000:5", "MS:1:40000:6" }, brackets.Cast<System.Data.DataRowView>().Select(r => $"{r["StateCode"]}:{r["StateTaxTableTypeCode"]}:{r["IncomeFloorAmt"]}:{r["TaxRate"]}"));
+            Assert.Equal(new[] { "MS:0:10000:4.4", "MS:1:10000:4", "MS:0:30000:5", "MS:1:40000:6", "MS:0:0:0" }, brackets.Cast<System.Data.DataRowView>().Select(r => $"{r["StateCode"]}:{r["StateTaxTableTypeCode"]}:{r["IncomeFloorAmt"]}:{r["TaxRate"]}"));
 
             // The engine taxes a couple in the state on the saved brackets: single filers on the Individual ones, married on the Married Jointly ones.
             var data = TestData.TwoEarnerScenario(new DateTime(1970, 5, 1), new DateTime(1968, 9, 1), "EasyMoneyReportTitle", "Plan");

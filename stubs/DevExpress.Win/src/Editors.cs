@@ -34,6 +34,8 @@ namespace DevExpress.XtraEditors
         bool activated;
         protected override void OnActivated(EventArgs e) { activated = true; base.OnActivated(e); }
         protected override void OnShown(EventArgs e) { base.OnShown(e); if (!activated) OnActivated(EventArgs.Empty); }
+        // Mono's form lets go of its owner also when it is finalized (a dialog its code never disposed), laying the owner out on the finalizer thread, which ends the program: a finalized form touches nothing.
+        protected override void Dispose(bool disposing) { if (disposing) base.Dispose(disposing); }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }

@@ -125,12 +125,12 @@ namespace DevExpress.XtraGrid
         }
     }
 
-    /// <summary>A look-up column: its cells take the text of one of the look-up's rows as that row's key, as the look-up editor does (Mono's grid raises no CellParsing).</summary>
+    /// <summary>A look-up column: its cells take the text of one of the look-up's rows as that row's key, as the look-up editor does (Mono's grid raises no CellParsing); a text the look-up does not list is refused, and the cell keeps its value.</summary>
     internal class LookUpColumn : DataGridViewTextBoxColumn { public LookUpColumn() { CellTemplate = new LookUpCell(); } }
     internal class LookUpCell : DataGridViewTextBoxCell
     {
         public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
-            => (OwningColumn?.Tag as GridColumn)?.ColumnEdit is RepositoryItemLookUpEditBase lookUp && lookUp.GetKeyValueByDisplayText(Convert.ToString(formattedValue)) is object key ? key : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            => (OwningColumn?.Tag as GridColumn)?.ColumnEdit is RepositoryItemLookUpEditBase lookUp ? lookUp.GetKeyValueByDisplayText(Convert.ToString(formattedValue)) ?? Value : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
     }
 
     public class EmbeddedNavigator { public Padding Margin { get; set; } }
@@ -546,7 +546,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 case ExceptionMode.Ignore: CancelUpdateCurrentRow(); return true;
                 case ExceptionMode.ThrowException: throw new InvalidOperationException(ie.ErrorText);
                 case ExceptionMode.NoAction: return false;
-                default: MessageBox.Show(ie.ErrorText, "Error"); return false;
+                // A page that marks the row invalid by its cells' errors leaves the row's error text empty: the box shows those errors.
+                default: MessageBox.Show(!string.IsNullOrEmpty(ie.ErrorText) || rowHandle >= Grid.Rows.Count ? ie.ErrorText : string.Join(Environment.NewLine, Grid.Rows[rowHandle].Cells.Cast<DataGridViewCell>().Select(c => c.ErrorText).Where(t => !string.IsNullOrEmpty(t))), "Error"); return false;
             }
         }
         internal void RaiseCellValueChanged(int rowHandle, GridColumn column, object value) => CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
