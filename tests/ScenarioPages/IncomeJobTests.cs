@@ -44,6 +44,17 @@ namespace Tests.ScenarioPages
         public void SocialSecurityPanelShowsAndSavesThePiaOfTheEarnings()
         {
             string scenarioID = window.OpenNewScenario();
+            // Two age changes typed on the earned income grid's new-item row, as a user types them: another tab and back shows them.
+            var page = window.Page<ctlIncome>();
+            var earned = Get<System.Windows.Forms.DataGridView>(page, "gridEarnedIncomeAgeChange");
+            TestData.Type(earned, true, "StartAge", "62");
+            TestData.Type(earned, false, "AnnualAmt", "90000");
+            TestData.Type(earned, true, "StartAge", "63");
+            TestData.Type(earned, false, "AnnualAmt", "95000");
+            var tabs = Get<DevExpress.XtraTab.XtraTabControl>(page, "tcIncome");
+            tabs.SelectedTabPageIndex = 1;
+            tabs.SelectedTabPageIndex = 0;
+            Assert.Equal(new object[] { 62, 63 }, earned.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["colEarnedIncome1_Age"].Value));
             var panel = SocialSecurityOfIndividual1(out DateTime born);
             decimal pia = SocialSecurityHelpers.CalculatePIA(80000m, born, SocialSecurityHelpers.CalculateAIME);
             Assert.Equal($"Estimated PIA: {pia:C0}", Get<System.Windows.Forms.Label>(panel, "lblEstimatedPia").Text);
@@ -57,6 +68,7 @@ namespace Tests.ScenarioPages
             Assert.Equal((double)pia, Convert.ToDouble(SocialSecurity1("FullRetirementAgeSSBenefit", scenarioID)), 2);
             Assert.Equal(1L, Convert.ToInt64(TestData.Scalar("SELECT SocialSecurityClaimOption1 FROM Scenario_TaxData WHERE ScenarioID='" + scenarioID + "'")));
             window.Leave();
+            Assert.Equal(95000.0, Convert.ToDouble(TestData.Scalar("SELECT A.AnnualAmt FROM Scenario_IncomeAgeChange A JOIN Scenario_Income I ON A.IncomeID = I.IncomeID WHERE I.IncomeTypeCode=0 AND A.StartAge=63 AND A.ScenarioID='" + scenarioID + "'")));
         }
 
         /// <summary>

@@ -21,12 +21,16 @@ namespace Tests.ScenarioPages
         [Fact]
         public void ExpensePageLoadsAndSavesTheExpensesOfAScenarioOpenedOverIt()
         {
-            window.OpenNewScenario();
+            string first = window.OpenNewScenario();
             var page = window.Page<ctlPersonalExpenses>();
             window.Leave();
             string scenarioID = window.OpenNewScenario();
 
             var view = Get<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(page, "gvExpenses");
+            // A comparison report loads the other scenario and this one again under the page: its grid shows this one's expenses, each once.
+            Scenario.LoadScenario(first);
+            Scenario.LoadScenario(scenarioID);
+            Assert.Equal(view.RowCount, Get<System.Windows.Forms.DataGridView>(page, "gridExpenses").Rows.Count);
             var name = Get<fcTextEdit>(page, "txtDescription");
             Click(page, "btnAddExpense_Click");
             Assert.Equal("<New Expense>", name.Text);

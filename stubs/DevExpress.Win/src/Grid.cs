@@ -60,7 +60,9 @@ namespace DevExpress.XtraGrid
         internal void Hidden() => entered = false;
         // Mono's grid adds a row for each ItemAdded the list tells, also for the one a data view tells again as it ends a new row's edit: rows that outnumber the list are made again from it. Mono binds again (and listens anew) when the handle is made or a column added, so the grid listens again after it, to count the rows Mono has added.
         CurrencyManager listened;
-        void Listen() { if (listened != null) listened.ListChanged -= ListChanged; listened = BindingContextManager() as CurrencyManager; if (listened != null) listened.ListChanged += ListChanged; }
+        void Listen() { if (listened != null) { listened.ListChanged -= ListChanged; listened.MetaDataChanged -= MetaDataChanged; } listened = BindingContextManager() as CurrencyManager; if (listened != null) { listened.ListChanged += ListChanged; listened.MetaDataChanged += MetaDataChanged; } }
+        // A binding source given another list (a page sets its DataSource) first tells that its fields changed: Mono's grid then makes its rows again and moves to the list's old position, which may lie past them (ending the program). The list is reset before, which brings its position into it.
+        void MetaDataChanged(object sender, EventArgs e) { if (listened.Position >= listened.Count) listened.Refresh(); }
         // An edit that moves the focused row in the sorted list keeps the focus on that row, as the pages expect (Mono's list manager keeps the place instead).
         void ListChanged(object sender, ListChangedEventArgs e)
         {
@@ -656,7 +658,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             base.SetGridControl(grid);
             if (hooked == grid) return;
             hooked = grid;
-            // The grid leaves its current cell before it removes all its rows; focus is told once they are gone, so a handler does not reset the rows mid-removal.
+            // The grid leaves its current cell before it removes all its rows; focus is told once they are gone, so a handler does not reset the rows mid-removal. A list reset removes the rows before it makes them again: focus is told once they follow the list (a handler that resets them in between leaves them twice).
             grid.CurrentCellChanged += (s, e) => { if (grid.CurrentCell != null || grid.Rows.Count == 0) CheckFocusedRow(); };
             grid.DataBindingComplete += (s, e) => CheckFocusedRow();
             grid.CellValueChanged += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0) RaiseCellValueChanged(e.RowIndex, grid.Columns[e.ColumnIndex].Tag as GridColumn, GetRowCellValue(e.RowIndex, grid.Columns[e.ColumnIndex].Tag as GridColumn)); };
@@ -665,7 +667,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.DataError += (s, e) => { if (e.Context.HasFlag(DataGridViewDataErrorContexts.Commit) && grid.IsCurrentCellInEditMode && KeepInvalidValue(grid.CurrentCell.EditedFormattedValue, e.Exception.Message)) e.Cancel = true; else grid.CancelEdit(); };
             grid.CellEndEdit += (s, e) => grid.Rows[e.RowIndex].ErrorText = "";
             grid.RowsAdded += (s, e) => RowsChanged(grid);
-            grid.RowsRemoved += (s, e) => { RowsChanged(grid); CheckFocusedRow(); };
+            grid.RowsRemoved += (s, e) => { RowsChanged(grid); if (rowCount == RowCount) CheckFocusedRow(); };
             grid.Sorted += (s, e) => RaiseStartSorting();
             grid.CellMouseClick += (s, e) => { if (e.RowIndex >= 0) RowClick?.Invoke(this, new RowClickEventArgs(e, e.RowIndex)); };
             grid.CellContentClick += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && grid.Columns[e.ColumnIndex] is DataGridViewButtonColumn && (grid.Columns[e.ColumnIndex].Tag as GridColumn)?.ColumnEdit is RepositoryItemButtonEdit b && b.Buttons.Count > 0) { FocusedRowHandle = e.RowIndex; b.RaiseButtonClick(this, b.Buttons[0]); b.RaiseClick(this); } };
