@@ -143,6 +143,8 @@ namespace Tests.ScenarioPages
             TestData.Type(grid, true, "StartAge", "62");
             TestData.Type(grid, true, "StartAge", "62");
             Assert.Equal(new[] { "Start Age already exists." }, Closed(() => grid.CurrentCell = grid.Rows[0].Cells[grid.CurrentCell.ColumnIndex]));
+            // The age corrected, the row is taken.
+            TestData.Type(grid, false, "StartAge", "63");
             window.Leave();
         }
 
