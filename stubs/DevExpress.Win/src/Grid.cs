@@ -71,10 +71,8 @@ namespace DevExpress.XtraGrid
         }
         // A row being added is posted before the cell leaves it for another row (not when the list moved first): the list tells the row again as its edit ends and the grid's rows are made again, which Mono's grid does not survive in the middle of a move. The cell then goes to the row it was sent to, wherever the sort put it.
         // Mono puts the list on the row the current cell goes to: the new-item row is one past the list's end, which the list takes as its last row, and the grid follows the list there. The cell goes to the last row first, so the list stays put and the new-item row keeps the cell.
-        // Mono's list manager tells the grid of a list emptied or cut short (a page sets its binding source's DataSource) before it brings its position into that list: the grid does not move the list from a row that is gone (ending its edit would end the program).
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
-            if (rowIndex >= 0 && listened != null && listened.Position >= listened.Count) return false;
             if (rowIndex >= 0 && rowIndex != CurrentCellAddress.Y && listened != null && rowIndex != listened.Position && mainView is ColumnView view && view.GetFocusedRow() is DataRowView adding && adding.IsNew)
             {
                 object target = rowIndex < listened.Count ? listened.List[rowIndex] : null;
