@@ -81,17 +81,25 @@ namespace Tests.EngineData
 
         /// <summary>
         /// The GoldenYears assumptions pages print the 401(k) addition of 1,000 a month as a
-        /// retirement account deposit only; Bob's tax-free account's 200 a month is an asset
-        /// account deposit.
+        /// retirement account deposit only; Bob's tax-free account's 200 a month and Ann's
+        /// savings account's 300 a month are asset account deposits, as on the cash-flow page.
         /// </summary>
         [Fact]
-        public void AssumptionsPagesCountThe401kAdditionOnlyAsARetirementDeposit()
+        public void AssumptionsPagesDepositRowsTakeTheCashFlowPagesAdditions()
         {
-            var introduction = GoldenYearsWith401kAddition(data => TestData.Add(data.Scenario_Asset, ("AssetID", "A2"), ("ScenarioID", "S1"), ("Name", "Bob tax-free"),
-                ("Quantity", 1.0), ("Price", 40000.0), ("OwnerTypeCode", 2), ("AssetTypeCode", 3), ("UseInRetirement", true), ("PersonalMonthlyAmt", 200.0))).Introduction;
+            var results = GoldenYearsWith401kAddition(data =>
+            {
+                TestData.Add(data.Scenario_Asset, ("AssetID", "A2"), ("ScenarioID", "S1"), ("Name", "Bob tax-free"),
+                    ("Quantity", 1.0), ("Price", 40000.0), ("OwnerTypeCode", 2), ("AssetTypeCode", 3), ("UseInRetirement", true), ("PersonalMonthlyAmt", 200.0));
+                TestData.Add(data.Scenario_Asset, ("AssetID", "A3"), ("ScenarioID", "S1"), ("Name", "Ann savings"),
+                    ("Quantity", 1.0), ("Price", 40000.0), ("OwnerTypeCode", 1), ("AssetTypeCode", 1), ("UseInRetirement", true), ("PersonalMonthlyAmt", 300.0));
+            });
+            var introduction = results.Introduction;
 
             Assert.Equal(12000, introduction.GetRetirementAccountContributions());
-            Assert.Equal(2400, introduction.GetInvestmentAccountContributions());
+            Assert.Equal(6000, introduction.GetInvestmentAccountContributions());
+            Assert.Equal((double)results.Cashflow.ReportInformation.ExpenseYears[0].Single(t => t.CashFlowCode == CashFlowInfoCode.SavingAndInvestmentAdditions).AnnualAmount,
+                introduction.GetInvestmentAccountContributions(), 2);
         }
 
         /// <summary>GoldenYears results of the two earners, Ann adding 1,000 a month to her 401(k), with what <paramref name="more"/> adds.</summary>

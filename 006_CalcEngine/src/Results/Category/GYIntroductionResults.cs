@@ -63,10 +63,10 @@ namespace CalcEngine.Results.Category
 
         public double GetInvestmentAccountContributions()
         {
-            // Only positive first-year additions count; cash and equivalents, and the retirement plans
-            // whose additions GetRetirementAccountContributions gives, are left out.
+            // Only positive first-year additions count; the retirement plans, whose additions
+            // GetRetirementAccountContributions gives, are left out.
             return (double) _gyResults.PreCalc.PersonalAdditions[0].Where(t => t.Value > 0 &&
-                                                                               t.Type != AssetTypeCode.Taxable && t.Type != AssetTypeCode.RetirementPlan)
+                                                                               t.Type != AssetTypeCode.RetirementPlan)
                                                                     .Sum(z => z.Value);
         }
 
