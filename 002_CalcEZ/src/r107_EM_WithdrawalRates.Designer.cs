@@ -615,7 +615,7 @@ namespace CalcEZ
             this.MTXRLabel16.StyleOverrideFontSize = 8.75F;
             this.MTXRLabel16.StylePriority.UseTextAlignment = false;
             this.MTXRLabel16.StyleShowZeroAsBlank = true;
-            this.MTXRLabel16.Text = "[PersonalWithdrawalsAndRMDs]";
+            this.MTXRLabel16.Text = "[PersonalWithdrawalsandRMDs]";
             this.MTXRLabel16.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             // 
             // MTXRLabel17

@@ -68,6 +68,8 @@ namespace Tests.CalcEZ
             Assert.Contains("Living expenses\n$4,167\n$50,000\n", pages.First(p => p.StartsWith("Future Cash Flow at Ann's Age 65")));
             // That withdrawal in the first row of the withdrawal rates, after the balance, return and funds available.
             Assert.Matches(@"\n65\n67(\n\$[\d,]+){3}\n\(\$12,000\)\n", pages.First(p => p.StartsWith("Withdrawal Rates\n")));
+            // The Income Taxes Paid rows read their taxable column from the rows' Taxable (the designer names it "taxable").
+            Assert.DoesNotContain("[taxable]", pages.First(p => p.StartsWith("Income Taxes Paid\n")));
             // Each year's balances of the 401(k) print in dollars on the Total Asset Accounts page.
             string assetAccounts = pages.First(p => p.StartsWith("Total Asset Accounts"));
             Assert.Contains("$250,000", assetAccounts);

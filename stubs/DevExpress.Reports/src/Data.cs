@@ -141,7 +141,7 @@ namespace DevExpress.XtraReports.UI
 			}
 		}
 
-		/// <summary>Reads a field of a row: a column of a data row view, or a property (or field) path of an object.</summary>
+		/// <summary>Reads a field of a row: a column of a data row view, or a property (or field) path of an object, either without regard to case.</summary>
 		static bool TryGetValue(object row, string field, out object value)
 		{
 			value = null;
@@ -159,13 +159,14 @@ namespace DevExpress.XtraReports.UI
 			}
 			value = row;
 			string[] parts = field.Split('.');
+			BindingFlags anyCase = BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static | BindingFlags.IgnoreCase;
 			// A nested report names its fields from the outer row (List.Field); its row is an item of that list.
-			if (parts.Length > 1 && row.GetType().GetProperty(parts[0]) == null && row.GetType().GetField(parts[0]) == null)
+			if (parts.Length > 1 && row.GetType().GetProperty(parts[0], anyCase) == null && row.GetType().GetField(parts[0], anyCase) == null)
 				parts = parts.Skip(1).ToArray();
 			foreach (string part in parts)
 			{
-				PropertyInfo property = value?.GetType().GetProperty(part);
-				FieldInfo member = property == null ? value?.GetType().GetField(part) : null;
+				PropertyInfo property = value?.GetType().GetProperty(part, anyCase);
+				FieldInfo member = property == null ? value?.GetType().GetField(part, anyCase) : null;
 				if (property == null && member == null)
 				{
 					value = null;
