@@ -68,7 +68,7 @@ namespace Tests.ScenarioPages
             Assert.Equal((double)pia, Convert.ToDouble(SocialSecurity1("FullRetirementAgeSSBenefit", scenarioID)), 2);
             Assert.Equal(1L, Convert.ToInt64(TestData.Scalar("SELECT SocialSecurityClaimOption1 FROM Scenario_TaxData WHERE ScenarioID=@S", "@S", scenarioID)));
             window.Leave();
-            Assert.Equal(95000.0, Convert.ToDouble(TestData.Scalar("SELECT A.AnnualAmt FROM Scenario_IncomeAgeChange A JOIN Scenario_Income I ON A.IncomeID = I.IncomeID WHERE I.IncomeTypeCode=0 AND A.StartAge=63 AND A.ScenarioID='" + scenarioID + "'")));
+            Assert.Equal(95000.0, Convert.ToDouble(TestData.Scalar("SELECT A.AnnualAmt FROM Scenario_IncomeAgeChange A JOIN Scenario_Income I ON A.IncomeID = I.IncomeID WHERE I.IncomeTypeCode=0 AND A.StartAge=63 AND A.ScenarioID=@S", "@S", scenarioID)));
         }
 
         /// <summary>
@@ -141,10 +141,12 @@ namespace Tests.ScenarioPages
             window.OpenNewScenario();
             var grid = Get<DevExpress.XtraGrid.GridControl>(window.Page<ctlIncome>(), "gridEarnedIncomeAgeChange");
             TestData.Type(grid, true, "StartAge", "62");
+            TestData.Type(grid, true, "StartAge", "63");
+            // The double is of an age below the highest, so the sorted list would move it.
             TestData.Type(grid, true, "StartAge", "62");
             Assert.Equal(new[] { "Start Age already exists." }, Closed(() => grid.CurrentCell = grid.Rows[0].Cells[grid.CurrentCell.ColumnIndex]));
             // The age corrected, the row is taken.
-            TestData.Type(grid, false, "StartAge", "63");
+            TestData.Type(grid, false, "StartAge", "64");
             window.Leave();
         }
 

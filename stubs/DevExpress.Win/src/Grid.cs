@@ -489,7 +489,9 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (Manager == null) return true;
             if (!PostRow(FocusedRowHandle)) return false;
-            Grid.EndEdit(); Manager.EndCurrentEdit(); newRowHandle = GridControl.InvalidRowHandle; return true;
+            // Inside a row check only the cell edit ends: the checked row keeps its place in a sorted list until the check passes.
+            Grid.EndEdit(); if (posting) return true;
+            Manager.EndCurrentEdit(); newRowHandle = GridControl.InvalidRowHandle; return true;
         }
         public void CancelUpdateCurrentRow() { if (Manager == null) return; Grid.CancelEdit(); Manager.CancelCurrentEdit(); newRowHandle = GridControl.InvalidRowHandle; CheckFocusedRow(); }
         public void CloseEditor() { Grid?.EndEdit(); }
