@@ -878,6 +878,7 @@ namespace CalcTPS
             Percentage0,
             Percentage2,
             Percentage1,
+            Number1Decimal,
             PositiveCurrency0,
             PositiveNumber0,
             WholeNumber,
@@ -1641,7 +1642,7 @@ namespace CalcTPS
         /// The report sets name their formats in many ways; each name past Date is read for the
         /// basic format it stands for (a percentage, an amount in dollars, a plain number, an age or
         /// year, a date), with two decimals where the name asks for them (one for a percentage
-        /// whose name asks for one). Other names are text; names whose words do not tell are read
+        /// or number whose name asks for one). Other names are text; names whose words do not tell are read
         /// from the labels that use them. A label named or bound for an age ("lblIndiv1Age1",
         /// "[S1Indiv2Age]") prints a whole number, whatever format its row was given, and the
         /// whole numbers the designers drew as dollars ("$99,999,999") print whole dollars.
@@ -1731,7 +1732,7 @@ namespace CalcTPS
             }
             if (Has("number", "num", "int", "comma", "dec", "whole", "thousand", "amount", "fixed", "count", "n0", "n2", "f0"))
             {
-                return two ? StyleFormatCode.Number2 : StyleFormatCode.Number0;
+                return two ? StyleFormatCode.Number2 : Has("onedecimal") ? StyleFormatCode.Number1Decimal : StyleFormatCode.Number0;
             }
             return StyleFormatCode.None;
         }
@@ -1759,6 +1760,8 @@ namespace CalcTPS
                     && TryParseNumber(Text, out double parsed))
                 {
                     _value = parsed;
+                    // A NaN (a row the page left blank) prints as empty text.
+                    Text = double.IsNaN(parsed) ? string.Empty : Text;
                 }
                 if (!double.IsNaN(_value))
                 {
@@ -1822,6 +1825,7 @@ namespace CalcTPS
                     case StyleFormatCode.Currency2:
                     case StyleFormatCode.Number2:
                     case StyleFormatCode.Percentage2: return 2;
+                    case StyleFormatCode.Number1Decimal:
                     case StyleFormatCode.Percentage1: return 1;
                     default: return 0;
                 }
@@ -1863,6 +1867,9 @@ namespace CalcTPS
                     break;
                 case StyleFormatCode.Number2:
                     text = rounded.ToString("N2", UsCulture);
+                    break;
+                case StyleFormatCode.Number1Decimal:
+                    text = rounded.ToString("N1", UsCulture);
                     break;
                 case StyleFormatCode.Percentage0:
                     text = rounded.ToString("N0", UsCulture) + "%";

@@ -43,6 +43,7 @@ namespace Tests.CalcEZ
             Add(data.Scenario_AssetAgeChange, ("AssetAgeChangeID", "AC1"), ("AssetID", "A1"), ("ScenarioID", "S1"), ("StartAge", 65), ("PersonalMonthlyAmt", -1000.0));
             Add(data.Scenario_AssetClass, ("AssetClassID", "AC1"), ("ScenarioID", "S1"), ("Name", "Large Cap Stocks"), ("ListOrder", 1));
             data.Scenario_Asset[0]["AssetClassID"] = "AC1";
+            data.Scenario_DependentList[0]["EducationExpenseInflationRate"] = 5.5;
             var defaults = new TPSDataSet();
             var emc = new EasyMoneyCalc(ref data, "S1", Advisor, ref defaults, null);
 
@@ -79,6 +80,8 @@ namespace Tests.CalcEZ
             // The Net Worth page's one asset and one liability are each all of their group's total.
             string netWorth = pages.First(p => p.Contains("Net Worth Statement") && p.Contains("% of Total"));
             Assert.Equal(4, System.Text.RegularExpressions.Regex.Matches(netWorth, @"(?<![\d,])100\.00%").Count);
+            // The appendix's education inflation rate, to the one decimal its format names.
+            Assert.Contains("Inflation rate for educational expenses\n5.5\n", pages.First(p => p.StartsWith("Page 1\n")));
         }
 
         [Fact]

@@ -83,6 +83,8 @@ namespace Tests.TalbeRel
             // Life expectancies are ages.
             var scenario = ((GYResults)gyc.CalcResultObject.EngineResults).Scenario;
             Assert.Contains($"\n{scenario.LifeExpectancy}\n{scenario.LifeExpectancy}\n", pages.First(p => p.StartsWith("Assumptions Comparison Continued")));
+            // The blank rows that pad the other income and expense detail print blank.
+            Assert.DoesNotContain("NaN", pages.First(p => p.StartsWith("Other Income/Expense Detail")));
         }
 
         [Fact]
