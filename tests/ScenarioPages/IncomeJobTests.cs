@@ -139,12 +139,15 @@ namespace Tests.ScenarioPages
         public void EarnedIncomeRefusesASecondAgeChangeAtTheSameAgeSayingWhy()
         {
             window.OpenNewScenario();
-            var grid = Get<DevExpress.XtraGrid.GridControl>(window.Page<ctlIncome>(), "gridEarnedIncomeAgeChange");
+            var page = window.Page<ctlIncome>();
+            var grid = Get<DevExpress.XtraGrid.GridControl>(page, "gridEarnedIncomeAgeChange");
             TestData.Type(grid, true, "StartAge", "62");
             TestData.Type(grid, true, "StartAge", "63");
             // The double is of an age below the highest, so the sorted list would move it.
             TestData.Type(grid, true, "StartAge", "62");
             Assert.Equal(new[] { "Start Age already exists." }, Closed(() => grid.CurrentCell = grid.Rows[0].Cells[grid.CurrentCell.ColumnIndex]));
+            // A click on another tab leaves the grid: the page binds it again, the box shows again and the row stays to correct.
+            Assert.Equal(new[] { "Start Age already exists." }, Closed(() => Get<DevExpress.XtraTab.XtraTabControl>(page, "tcIncome").Select()));
             // The age corrected, the row is taken.
             TestData.Type(grid, false, "StartAge", "64");
             window.Leave();

@@ -70,7 +70,7 @@ namespace DevExpress.XtraGrid
             if (e.ListChangedType == ListChangedType.ItemMoved && e.OldIndex == listened.Position) listened.Position = e.NewIndex;
         }
         // A row being added is posted before the cell leaves it for another row (not when the list moved first): the list tells the row again as its edit ends and the grid's rows are made again, which Mono's grid does not survive in the middle of a move. The cell then goes to the row it was sent to, wherever the sort put it.
-        // Mono puts the list on the row the current cell goes to: the new-item row is one past the list's end, which the list takes as its last row, and the grid follows the list there. The cell goes to the last row first, so the list stays put and the new-item row keeps the cell.
+        // Mono puts the list on the row the current cell goes to: the new-item row is one past the list's end, which the list takes as its last row, and the grid follows the list there. The cell goes to the last row first, so the list stays put and the new-item row keeps the cell. Mono counts the grid's last row as the new-item row also while it binds, before it adds that row: only a row past the list's end is taken for it, so binding again does not end the edit of a row the list stays on (a refused new row).
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
             if (rowIndex >= 0 && rowIndex != CurrentCellAddress.Y && listened != null && rowIndex != listened.Position && mainView is ColumnView view && view.GetFocusedRow() is DataRowView adding && adding.IsNew)
@@ -80,7 +80,7 @@ namespace DevExpress.XtraGrid
                 rowIndex = target == null ? NewRowIndex : listened.List.IndexOf(target);
             }
             int last = rowIndex - 1;
-            if (last >= 0 && rowIndex == NewRowIndex && DataSource != null && CurrentCellAddress.Y != last && CurrentCellAddress.Y != rowIndex && !base.SetCurrentCellAddressCore(columnIndex, last, setAnchorCellAddress, validateCurrentCell, throughMouseClick)) return false;
+            if (last >= 0 && rowIndex == NewRowIndex && rowIndex >= BindingContextManager()?.Count && CurrentCellAddress.Y != last && CurrentCellAddress.Y != rowIndex && !base.SetCurrentCellAddressCore(columnIndex, last, setAnchorCellAddress, validateCurrentCell, throughMouseClick)) return false;
             return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
         }
         // The grid's new-item row only takes the focus; the view adds the row (raising InitNewRow) when an edit begins on it, and the edit goes to that row.
