@@ -154,6 +154,26 @@ namespace Tests.ScenarioPages
         }
 
         [Fact]
+        public void OtherIncomeAgeChangesTypedInAreSaved()
+        {
+            string scenarioID = window.OpenNewScenario();
+            var page = window.Page<ctlIncome>();
+            Get<DevExpress.XtraTab.XtraTabControl>(page, "tcIncome").SelectedTabPage = Get<DevExpress.XtraTab.XtraTabPage>(page, "tpOtherIncome");
+            Click(page, "btnAddOtherIncomeExpense_Click");
+            var grid = Get<DevExpress.XtraGrid.GridControl>(page, "gridOtherIncomeExpensesAgeChange");
+            TestData.Type(grid, true, "StartAge", "66");
+            TestData.Type(grid, false, "AnnualAmt", "15000");
+            TestData.Type(grid, true, "StartAge", "70");
+            // Its amount's editor opened on $0 and closed unchanged.
+            var amount = grid.Columns.Cast<System.Windows.Forms.DataGridViewColumn>().First(c => c.DataPropertyName == "AnnualAmt");
+            Assert.Empty(Closed(() => { grid.CurrentCell = grid.CurrentRow.Cells[amount.Index]; grid.BeginEdit(true); grid.EndEdit(); }));
+            window.Leave();
+
+            Assert.Equal(15000.0, Convert.ToDouble(TestData.Scalar("SELECT AnnualAmt FROM Scenario_OtherIncomeExpenseAgeChange WHERE StartAge=66 AND ScenarioID=@S", "@S", scenarioID)));
+            Assert.Equal(2, TestData.Count("SELECT COUNT(*) FROM Scenario_OtherIncomeExpenseAgeChange WHERE ScenarioID=@S", "@S", scenarioID));
+        }
+
+        [Fact]
         public void InsurancePageSavesAPolicyAndADisabilityBenefit()
         {
             string scenarioID = window.OpenNewScenario();

@@ -679,7 +679,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.KeyDown += (s, e) => RaiseKeyDown(e);
             grid.KeyPress += (s, e) => RaiseKeyPress(e);
             grid.MouseDown += (s, e) => RaiseMouseDown(e);
-            grid.LostFocus += (s, e) => RaiseLostFocus(e);
+            // The view loses the focus when it goes from the grid and its cell editor (Mono's grid loses it to its own editor too).
+            grid.Leave += (s, e) => RaiseLostFocus(e);
         }
         // The row count leaves out the grid's new-item row, whose coming and going is not a change.
         void RowsChanged(GridControl grid)
@@ -693,6 +694,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         void FormatCell(DataGridViewCellFormattingEventArgs e)
         {
             if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(GridControl.Columns[e.ColumnIndex].Tag is GridColumn column) || GridControl.Columns[e.ColumnIndex] is DataGridViewButtonColumn || GridControl.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) return;
+            // A cell's editor starts from its value, as the view's in-place editor does: Mono reads the editor's text back as the value, which a display text ("$0") is not.
+            if (GridControl.Rows[e.RowIndex].Cells[e.ColumnIndex].IsInEditMode && !(column.ColumnEdit is RepositoryItemLookUpEditBase)) return;
             // An unbound column has no field in the row: its value is the one the view's CustomUnboundColumnData handlers give.
             var value = column.UnboundType != UnboundColumnType.Bound ? GetRowCellValue(e.RowIndex, column) : e.Value;
             // Mono formats a painted cell's text once more: text already made from a value that is no text is left as it is ("3.00%", not "3.00%%").
