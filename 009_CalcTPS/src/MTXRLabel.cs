@@ -1761,7 +1761,7 @@ namespace CalcTPS
                 {
                     _value = parsed;
                     // A NaN (a row the page left blank) prints as empty text.
-                    Text = double.IsNaN(parsed) ? string.Empty : Text;
+                    if (double.IsNaN(parsed)) Text = string.Empty;
                 }
                 if (!double.IsNaN(_value))
                 {
