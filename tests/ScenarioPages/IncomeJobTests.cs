@@ -154,6 +154,24 @@ namespace Tests.ScenarioPages
         }
 
         [Fact]
+        public void EarnedIncomeAgeChangeLeftWithoutAnAgeIsSweptAndTheNextOneSaved()
+        {
+            string scenarioID = window.OpenNewScenario();
+            var page = window.Page<ctlIncome>();
+            var grid = Get<DevExpress.XtraGrid.GridControl>(page, "gridEarnedIncomeAgeChange");
+            TestData.Type(grid, true, "StartAge", "62");
+            TestData.Type(grid, true, "AnnualAmt", "500");
+            // Return on the row left without an age: the page's own handler sweeps it as the cell moves on.
+            Call(grid, "ProcessDialogKey", System.Windows.Forms.Keys.Enter);
+            TestData.Type(grid, true, "StartAge", "64");
+            window.Leave();
+
+            var age = grid.Columns.Cast<System.Windows.Forms.DataGridViewColumn>().First(c => c.DataPropertyName == "StartAge");
+            Assert.Equal(new object[] { 62, 64 }, grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[age.Index].Value));
+            Assert.Equal(2, TestData.Count("SELECT COUNT(*) FROM Scenario_IncomeAgeChange WHERE ScenarioID=@S", "@S", scenarioID));
+        }
+
+        [Fact]
         public void OtherIncomeAgeChangesTypedInAreSaved()
         {
             string scenarioID = window.OpenNewScenario();
