@@ -94,10 +94,29 @@ namespace DevExpress.XtraGrid
             CurrentCell = CurrentRow.Cells[e.ColumnIndex];
             BeginEdit(true);
         }
+        // Mono moves the cell on a key or a click in steps (a row being added is posted, the list moves, then Mono selects the row it aimed at): the view tells its focused row once the move is done, so a handler that deletes rows (the age-change pages' sweep of rows left at age 0) does not take away the row Mono then selects.
+        // A handler that deletes rows above moves the list, which the grid follows off the new-item row: the cell goes back there.
+        internal bool Moving { get; private set; }
+        void Move(Action move)
+        {
+            bool outer = !Moving; Moving = true;
+            try { move(); }
+            finally
+            {
+                if (outer)
+                {
+                    Moving = false;
+                    int column = CurrentRow != null && CurrentRow.IsNewRow ? CurrentCell.ColumnIndex : -1;
+                    (mainView as ColumnView)?.CheckFocusedRow();
+                    if (column >= 0 && NewRowIndex >= 0 && CurrentRow != null && !CurrentRow.IsNewRow) CurrentCell = Rows[NewRowIndex].Cells[column];
+                }
+            }
+        }
+        protected override void OnMouseDown(MouseEventArgs e) => Move(() => base.OnMouseDown(e));
         // Escape on the row the view added (Mono's grid cancels only the new-item row it added itself) cancels the row: it leaves the list, and the list keeps a row it has.
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
         {
-            if (e.KeyCode != Keys.Escape || !(mainView is ColumnView view) || !(view.GetFocusedRow() is DataRowView row) || !row.IsNew) return base.ProcessDataGridViewKey(e);
+            if (e.KeyCode != Keys.Escape || !(mainView is ColumnView view) || !(view.GetFocusedRow() is DataRowView row) || !row.IsNew) { bool done = false; Move(() => done = base.ProcessDataGridViewKey(e)); return done; }
             view.CancelUpdateCurrentRow();
             return true;
         }
@@ -414,6 +433,7 @@ namespace DevExpress.XtraGrid.Views.Base
         int FirstVisibleColumn() { foreach (DataGridViewColumn c in Grid.Columns) if (c.Visible) return c.Index; return -1; }
         internal void CheckFocusedRow()
         {
+            if (GridControl?.Moving == true) return;
             int current = FocusedRowHandle;
             if (current == lastFocused) return;
             int prev = lastFocused; lastFocused = current;
@@ -491,6 +511,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!PostRow(FocusedRowHandle)) return false;
             // Inside a row check only the cell edit ends: the checked row keeps its place in a sorted list until the check passes.
             Grid.EndEdit(); if (posting) return true;
+            // A posted row being added leaves the new-item row: the next focus notice tells it, also when the list keeps its place.
+            if (GetFocusedRow() is DataRowView row && row.IsNew) lastFocused = GridControl.NewItemRowHandle;
             Manager.EndCurrentEdit(); newRowHandle = GridControl.InvalidRowHandle; return true;
         }
         public void CancelUpdateCurrentRow() { if (Manager == null) return; Grid.CancelEdit(); Manager.CancelCurrentEdit(); newRowHandle = GridControl.InvalidRowHandle; CheckFocusedRow(); }
