@@ -114,10 +114,13 @@ namespace Tests
             table.Rows.Add(row);
         }
 
+        /// <summary>The grid's column bound to the field.</summary>
+        public static System.Windows.Forms.DataGridViewColumn Column(System.Windows.Forms.DataGridView grid, string field) => grid.Columns.Cast<System.Windows.Forms.DataGridViewColumn>().First(c => c.DataPropertyName == field);
+
         /// <summary>Selects the grid and types text into its cell of the field on the new-item row (clicked with the mouse, which adds a row) or the current row, and commits it (or presses Tab).</summary>
         public static void Type(System.Windows.Forms.DataGridView grid, bool newRow, string field, string text, bool tab = false)
         {
-            var column = grid.Columns.Cast<System.Windows.Forms.DataGridViewColumn>().First(c => c.DataPropertyName == field);
+            var column = Column(grid, field);
             grid.Select();
             if (newRow)
             {

@@ -157,8 +157,7 @@ namespace Tests.ScenarioPages
         public void EarnedIncomeAgeChangeLeftWithoutAnAgeIsSweptAndTheNextOneSaved()
         {
             string scenarioID = window.OpenNewScenario();
-            var page = window.Page<ctlIncome>();
-            var grid = Get<DevExpress.XtraGrid.GridControl>(page, "gridEarnedIncomeAgeChange");
+            var grid = Get<DevExpress.XtraGrid.GridControl>(window.Page<ctlIncome>(), "gridEarnedIncomeAgeChange");
             TestData.Type(grid, true, "StartAge", "62");
             TestData.Type(grid, true, "AnnualAmt", "500");
             // Return on the row left without an age: the page's own handler sweeps it as the cell moves on.
@@ -166,7 +165,7 @@ namespace Tests.ScenarioPages
             TestData.Type(grid, true, "StartAge", "64");
             window.Leave();
 
-            var age = grid.Columns.Cast<System.Windows.Forms.DataGridViewColumn>().First(c => c.DataPropertyName == "StartAge");
+            var age = TestData.Column(grid, "StartAge");
             Assert.Equal(new object[] { 62, 64 }, grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[age.Index].Value));
             Assert.Equal(2, TestData.Count("SELECT COUNT(*) FROM Scenario_IncomeAgeChange WHERE ScenarioID=@S", "@S", scenarioID));
         }
@@ -183,7 +182,7 @@ namespace Tests.ScenarioPages
             TestData.Type(grid, false, "AnnualAmt", "15000");
             TestData.Type(grid, true, "StartAge", "70");
             // Its amount's editor opened on $0 and closed unchanged.
-            var amount = grid.Columns.Cast<System.Windows.Forms.DataGridViewColumn>().First(c => c.DataPropertyName == "AnnualAmt");
+            var amount = TestData.Column(grid, "AnnualAmt");
             Assert.Empty(Closed(() => { grid.CurrentCell = grid.CurrentRow.Cells[amount.Index]; grid.BeginEdit(true); grid.EndEdit(); }));
             window.Leave();
 
