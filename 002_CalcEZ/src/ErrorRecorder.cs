@@ -88,14 +88,20 @@ namespace CalcEZ
                     }
 
                     string source = "CalcEZ";
-                    // If creating the event source fails, the outer catch also skips the file
-                    // write and the mail call.
-                    if (!EventLog.SourceExists(source))
+                    // If checking or creating the event source fails, only the event log entry
+                    // is skipped; the file write and the mail call still run.
+                    try
                     {
-                        EventLog.CreateEventSource(source, "");
-                    }
+                        if (!EventLog.SourceExists(source))
+                        {
+                            EventLog.CreateEventSource(source, "");
+                        }
 
-                    EventLog.WriteEntry(source, sb.ToString(), type);
+                        EventLog.WriteEntry(source, sb.ToString(), type);
+                    }
+                    catch
+                    {
+                    }
 
                     // The file is named by the local date, so all errors of one day are appended
                     // to one file. An empty _LogDirPath puts the file in the current directory.
