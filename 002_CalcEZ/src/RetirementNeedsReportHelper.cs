@@ -244,9 +244,9 @@ namespace CalcEZ
             var inflationAmount = socialSecurityResultData.GetSocialSecurityBenefits(incomeTypeCode, DataModels.UtilityClasses.ReferenceData.SocialSecurityType.Retirement)[ageIndex];
             var inflationIncomeTaxFree = inflationAmount - ((inflationAmount * taxableSsPct) * ezResults.Taxes.MarginalRates[ageIndex].GetOrdinary);
 
-            // All years are summed; the surplus pieces are expected to hold no benefit before it
-            // starts.
-            var annual = ezResults.Appendix.EzSurplusPieces.Select(t => isIndiv1 ?  (double)t.SocialSecurityIndiv1Income.AfterTax : (double)t.SocialSecurityIndiv2Income.AfterTax).ToArray();
+            // Years before the retirement index count as zero, so the sum and NPV cover retirement
+            // years only.
+            var annual = ezResults.Appendix.EzSurplusPieces.Select((t, i) => i < ezResults.RetirementYearIndex ? 0 : (isIndiv1 ?  (double)t.SocialSecurityIndiv1Income.AfterTax : (double)t.SocialSecurityIndiv2Income.AfterTax)).ToArray();
             var cumulativeIncExp = (decimal)annual.Sum();
             var ndr = ezResults.Scenario.ScenarioData.NetPresentValueDiscountRate / 100.0;
             var item = new SourceOfIncomeRow()
