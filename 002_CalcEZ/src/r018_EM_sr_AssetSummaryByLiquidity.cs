@@ -590,10 +590,10 @@ namespace CalcEZ
                     rowRecord = new LiquidityRow();
                     rowRecord.LiquidityName = sortedNonEmptyAssetLiquidityList[liquidityIndex].Name;
                     // Asset type code 6 is counted as retirement and every other type as savings,
-                    // so each asset at a level falls in exactly one column. Value is read without
-                    // a null check, so an asset with no liquidity code throws here.
-                    rowRecord.Savings = EZresultsObject.Scenario.ScenarioAssets.FindAll(x => x.AssetLiquidityCode.Value == sortedNonEmptyAssetLiquidityList[liquidityIndex].Code && x.AssetTypeCode != 6).Sum(yz => yz.MarketValue);
-                    rowRecord.Retirement = EZresultsObject.Scenario.ScenarioAssets.FindAll(x => x.AssetLiquidityCode.Value == sortedNonEmptyAssetLiquidityList[liquidityIndex].Code && x.AssetTypeCode == 6).Sum(yz => yz.MarketValue);
+                    // so each asset at a level falls in exactly one column. An asset with no
+                    // liquidity code matches no level.
+                    rowRecord.Savings = EZresultsObject.Scenario.ScenarioAssets.FindAll(x => x.AssetLiquidityCode == sortedNonEmptyAssetLiquidityList[liquidityIndex].Code && x.AssetTypeCode != 6).Sum(yz => yz.MarketValue);
+                    rowRecord.Retirement = EZresultsObject.Scenario.ScenarioAssets.FindAll(x => x.AssetLiquidityCode == sortedNonEmptyAssetLiquidityList[liquidityIndex].Code && x.AssetTypeCode == 6).Sum(yz => yz.MarketValue);
                     // Share of all leveled assets as a whole-number percent, e.g. 25,000 savings
                     // plus 15,000 retirement out of 200,000 total gives 20. A zero total yields 0
                     // for every row instead of dividing by zero.
