@@ -142,9 +142,12 @@ namespace CalcEZ
                     // Monthly deposits use the annual percent divided by 1200 and the year count
                     // times 12. BegOfPeriod means each deposit is made at the start of its month.
                     // The result is negated for the same sign reason as above.
-                    row.MonthlyDeposit = -Microsoft.VisualBasic.Financial.Pmt(calcEngine.Scenario.ScenarioData.FinancialGoalRate / 1200,
-                        (goal.Indiv1Age.Value - calcEngine.Indiv1Age) * 12, 0, row.InflatedAmountNeeded,
-                        Microsoft.VisualBasic.DueDate.BegOfPeriod);
+                    if (goal.Indiv1Age.Value != calcEngine.Indiv1Age)
+                    {
+                        row.MonthlyDeposit = -Microsoft.VisualBasic.Financial.Pmt(calcEngine.Scenario.ScenarioData.FinancialGoalRate / 1200,
+                            (goal.Indiv1Age.Value - calcEngine.Indiv1Age) * 12, 0, row.InflatedAmountNeeded,
+                            Microsoft.VisualBasic.DueDate.BegOfPeriod);
+                    }
 
                     expenseTable.Add(row);
                 }
