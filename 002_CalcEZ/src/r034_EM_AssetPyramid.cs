@@ -116,7 +116,7 @@ namespace CalcEZ
                 lblConservativePercent.ValueAsDouble = 100.0;
 
                 lblRetirementAccount.Text = RETIREMENT_ACCOUNT_TEXT;
-                lblCashReservesText.Text  = ESTATE_FAMILY_PROTECTION_TEXT;
+                lblCashReservesText.Text  = RETIREMENT_ACCOUNT_TEXT;
             }
             catch (Exception caught)
             {
