@@ -196,14 +196,14 @@ namespace CalcEZ
                     finalActionText += string.Format(CAPITAL_AVAILABLE_AT_RETIREMENT_TEXT, EMC.ToCurrencyFormat((double)estimatedRetirementValue, false));
 
                     this.finalActionText += retirementCapitalNeeded ? string.Format(ADDITIONAL_CAPITAL_NEEDED_TEXT, EMC.ToCurrencyFormat((double)(retirementCapital - estimatedRetirementValue), false)) :
-                                                                            string.Format(SURPLUS_AVAILABLE_TEXT, EMC.ToCurrencyFormat((double)(estimatedRetirementValue - retirementCapital), false));
+                                                                            string.Format(SURPLUS_AVAILABLE_TEXT, EMC.ToCurrencyFormat((double)(estimatedRetirementValue - (retirementCapital ?? 0)), false));
                 }
                 else
                 {
                     this.finalActionText += this.ALREADY_RETIRED_INFO_TEXT;
 
                     this.finalActionText += retirementCapitalNeeded ? string.Format(this.ADDITIONAL_CAPITAL_NEEDED_TEXT, EMC.ToCurrencyFormat((double)(retirementCapital - estimatedRetirementValue), false)) :
-                                                                            string.Format(this.SURPLUS_AVAILABLE_TEXT, EMC.ToCurrencyFormat((double)(estimatedRetirementValue - retirementCapital), false));
+                                                                            string.Format(this.SURPLUS_AVAILABLE_TEXT, EMC.ToCurrencyFormat((double)(estimatedRetirementValue - (retirementCapital ?? 0)), false));
                 }
 
                 // A depletion age of zero or more means funds run out. A negative age means no
@@ -240,9 +240,10 @@ namespace CalcEZ
             }
             catch (Exception ex)
             {
-                // Any failure is logged and the page still prints, keeping whatever label text was
-                // set before the failure or the designer defaults.
-                ErrorRecorder.LogError(ex, "DA2ECFD7-BAE4-CCCC-CCCA-E146E8B895A7", EventLogEntryType.Information);
+                // Any failure is logged and the page is not printed, so partial label text or the
+                // designer defaults are never shown as results.
+                ErrorRecorder.LogError(ex, "DA2ECFD7-BAE4-CCCC-CCCA-E146E8B895A7", EventLogEntryType.Error);
+                e.Cancel = true;
             }
         }
 
