@@ -84,6 +84,11 @@ namespace CalcEZ
                             if (resultObject.ShortageSolutionObject.SideSavingsAmounts[i] > resultObject.ShortageSolutionObject.OneThirdIncome)
                                 foundOverOneThird = true;
                         }
+                        else
+                        {
+                            values[i].Text = string.Empty;
+                            verifies[i].Text = string.Empty;
+                        }
                     }
                     lblHeaderText9.Text = (foundOverOneThird ? "* The monthly deposits required at this rate would exceed 1/3 of your earned income. " : string.Empty);
                     lblHeaderText6.Text = "(Assuming deposits";
@@ -93,8 +98,7 @@ namespace CalcEZ
                     lblHeaderText7.Text = resultObject.ShortageSolutionObject.AddRate > 0.0d ? "are increased by" : "remain level.)";
                     lblHeaderText8.Text = resultObject.ShortageSolutionObject.AddRate > 0.0d ? $"{resultObject.ShortageSolutionObject.AddRate:0.00}% per year.)" : string.Empty;
 
-                    if (resultObject.IncludeAuditTrail)
-                        lblAudit2.Text = "C5";
+                    lblAudit2.Text = resultObject.IncludeAuditTrail ? "C5" : string.Empty;
                     lblFootNote1.Text = " Note: The monthly additions are made into a side fund and computed to assure that asset account balances are never less than $0.     ";
                 }
                 else
