@@ -179,9 +179,12 @@ namespace CalcEZ
         /// </summary>
         private decimal CalculateTaxableIncome(decimal d3AdjustedGrossIncome)
         {
-            FederalTaxYear fedTax = EngineResults.TaxBase.TaxYears[0].FedTax;
-            decimal itemizedDeductions = fedTax.ItemizedDeductions.TotalItemizedDeductions;
-            decimal standardDeduction = fedTax.StandardDeduction;
+            var taxYear = EngineResults.TaxBase.TaxYears[0];
+            FederalTaxYear fedTax = taxYear.FedTax;
+            // The deduction figures follow the same source as the displayed deduction row.
+            FederalTaxYear deductionFedTax = taxYear.FirstYearOverrideTaxYear?.FedTax ?? taxYear.FedTax;
+            decimal itemizedDeductions = deductionFedTax.ItemizedDeductions.TotalItemizedDeductions;
+            decimal standardDeduction = deductionFedTax.StandardDeduction;
             decimal d5ItemizedAndStandardDeductions = itemizedDeductions > standardDeduction
                 ? itemizedDeductions
                 : standardDeduction;
