@@ -1188,7 +1188,7 @@ namespace CalcEZ
             this.txtTaxable.StylePriority.UseBackColor = false;
             this.txtTaxable.StylePriority.UseTextAlignment = false;
             this.txtTaxable.StyleShowZeroAsBlank = true;
-            this.txtTaxable.Text = "[taxable]";
+            this.txtTaxable.Text = "[Taxable]";
             this.txtTaxable.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // txtOtherIncome
