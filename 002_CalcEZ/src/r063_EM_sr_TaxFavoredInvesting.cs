@@ -133,17 +133,17 @@ namespace CalcEZ
             // month and taxed at the retirement rate, and comes out negative so it shows as a
             // deduction. For example, 300/month over 120 months from 25000 gives 11000/120 * 0.25
             // = -22.92.
-            double TaxableAccountAnnualTax = -( (double)AverageMonthlyIncomeTaxableAccount * (double)YearsOfSpendableInvestment * 12 - (double)TaxInvestings.Last().TaxableAccount ) / ( (double)YearsOfSpendableInvestment * 12 ) * (double)MarginalOrdTaxRateRet;
+            double TaxableAccountAnnualTax = YearsOfSpendableInvestment >= 1 ? -( (double)AverageMonthlyIncomeTaxableAccount * (double)YearsOfSpendableInvestment * 12 - (double)TaxInvestings.Last().TaxableAccount ) / ( (double)YearsOfSpendableInvestment * 12 ) * (double)MarginalOrdTaxRateRet : 0;
             lblLessAvgTax.Text = "Less average tax at " + MyEMC.ToPercentFormat( MarginalOrdTaxRateRet, false );
             txtLAT_TA.ValueAsDouble = TaxableAccountAnnualTax;
             double TotalLast20YearsTaxDef = ( TaxDeferredPrincipal * 20 + PreExistingContribution );
             // This is the share of payouts that returns contributions. Only the remainder is taxed
             // on the next line.
             double TdIncomePercentage = TotalLast20YearsTaxDef / ( AverageMonthlyIncomeTaxDeferred * YearsOfSpendableInvestment * 12 );
-            txtLAT_TaxDef.ValueAsDouble = -( AverageMonthlyIncomeTaxDeferred ) * MarginalOrdTaxRateRet * ( 1 - TdIncomePercentage);
+            txtLAT_TaxDef.ValueAsDouble = YearsOfSpendableInvestment >= 1 ? -( AverageMonthlyIncomeTaxDeferred ) * MarginalOrdTaxRateRet * ( 1 - TdIncomePercentage) : 0;
             txtLAT_TF.ValueAsDouble = 0;
-            txtLAT_TaxDed.ValueAsDouble = -( AverageMonthlyIncomeTaxDed * YearsOfSpendableInvestment * 12 / ( YearsOfSpendableInvestment * 12 ) ) * ( MarginalOrdTaxRateRet );
-            txtLAT_CG.ValueAsDouble = -( ( AverageMonthlyIncomeCapGains * YearsOfSpendableInvestment * 12 - ( TaxInvestings.Last() ).CapitalGains ) / ( YearsOfSpendableInvestment * 12 ) ) * MarginalCapGainsTaxRateRet;
+            txtLAT_TaxDed.ValueAsDouble = YearsOfSpendableInvestment >= 1 ? -( AverageMonthlyIncomeTaxDed * YearsOfSpendableInvestment * 12 / ( YearsOfSpendableInvestment * 12 ) ) * ( MarginalOrdTaxRateRet ) : 0;
+            txtLAT_CG.ValueAsDouble = YearsOfSpendableInvestment >= 1 ? -( ( AverageMonthlyIncomeCapGains * YearsOfSpendableInvestment * 12 - ( TaxInvestings.Last() ).CapitalGains ) / ( YearsOfSpendableInvestment * 12 ) ) * MarginalCapGainsTaxRateRet : 0;
             // The tax values are negative, so adding them subtracts the tax.
             txtSI_TA.ValueAsDouble = AverageMonthlyIncomeTaxableAccount + txtLAT_TA.TextAsDouble;
             txtSI_TaxDef.ValueAsDouble = AverageMonthlyIncomeTaxDeferred + txtLAT_TaxDef.TextAsDouble;
