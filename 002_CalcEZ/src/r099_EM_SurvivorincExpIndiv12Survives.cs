@@ -92,9 +92,8 @@ namespace CalcEZ
                     rows.Add(row);
                 }
 
-                // Padding rows take their age from Indiv2Age whichever survivor was picked above,
-                // while the projected rows use result.age.
-                AddRowAfterLifeEx(rows, year => new SurvivorIncExpRow() { IndivAge = EngineResults.Indiv2Age + year });
+                // Padding rows take their age from result.age, the same as the projected rows.
+                AddRowAfterLifeEx(rows, year => new SurvivorIncExpRow() { IndivAge = result.age + year });
                 DataSource = rows;
                 // 53 is passed along with the row count to size the detail band.
                 EMC.ResizeDetailBand(Detail, 53, rows.Count);
