@@ -107,7 +107,7 @@ namespace CalcEZ
 
             lblCompareScenarioName.Text = _currentEzResults.Scenario.ScenarioData.ScenarioName;
 
-            lblInTodaysDollarsAtNPV.Text = $"In today's Dollars at 6.00 % NPV Discount";
+            lblInTodaysDollarsAtNPV.Text = $"In today's Dollars at {_currentEzResults.Scenario.ScenarioData.NetPresentValueDiscountRate:0.00} % NPV Discount";
             lblRetiredLiving.Text = "Living expenses at age " + (_currentEzResults.Indiv1Age + _currentEzResults.RetirementYearIndex);
             lblExpenses_75.Text = "Expenses at age " + age75;
             lblExpenses_85.Text = "Expenses at age " + age85;
@@ -148,6 +148,8 @@ namespace CalcEZ
             var otherExp = OtherExpenses(_currentEzResults);
             txtmeoei_mie.ValueAsDouble = otherExp.Sum();
             txtmeoei_npv.ValueAsDouble = CashflowResults.NpvExpenses(otherExp, _discountRate);
+
+            _totalMiscExpenses = txtmeef_mie.ValueAsDouble + txtmeoei_mie.ValueAsDouble;
 
             // The caption says income only when there are no miscellaneous amounts.
             lblTotIncome.Text = _totalMiscExpenses.IsZero() ? "Total anticipated income" : "Total income or expenses";
