@@ -153,7 +153,7 @@ namespace CalcEZ
                 // This capital need is worked out from the master page's CalcResultObject. The one
                 // used for the labels below comes from the CalcResultObject passed to the
                 // constructor.
-                _estimatedCapitalNeed = (double)_currentEzResults.Summary.ShortageSolutions.CalculateRetirementNeed(currentEZC.CalcResultObject).Value;
+                _estimatedCapitalNeed = (double)_currentEzResults.Summary.ShortageSolutions.CalculateRetirementNeed(currentEZC.CalcResultObject).GetValueOrDefault();
                 _assetSummaryRows = EZRetirementResults.BuildAssetSummaryRows(_currentEzResults);
 
                 decimal? capitalNeed = _currentEzResults.Summary.ShortageSolutions.CalculateRetirementNeed(_currentCalcCalcResultObject);
