@@ -167,7 +167,7 @@ namespace CalcEZ
         private List<DataModels.Scenario_OtherIncomeExpenseAgeChange> CreateSkewedList(string itemId)
         {
             var ageChangesInGroup = this.EzResults.Scenario.OtherIncomesAndExpensesAgeChanges.Where(t => t.OtherIncomeExpenseID == itemId).ToList();
-            var priorAgeChange = ageChangesInGroup.FirstOrDefault(t => t.StartAge < this.EzResults.Indiv1Age);
+            var priorAgeChange = ageChangesInGroup.Where(t => t.StartAge < this.EzResults.Indiv1Age).OrderByDescending(t => t.StartAge).FirstOrDefault();
             if (ageChangesInGroup.All(t => t.StartAge != this.EzResults.Indiv1Age)
                 && (priorAgeChange != null))
             {
