@@ -87,7 +87,6 @@ namespace CalcEZ
                 lblTitle.Text = "Roth Accounts - " + EzResults.Indiv2Name;
                 var acct401k = string.Empty;
                 var assetInfo = EzResults.Assets.AnnualAssetInfo.Indiv2Roth;
-                var totalInfo = EzResults.Assets.AnnualAssetInfo.Indiv2RothHSATotal;
                 var reporting = EzResults.Assets.AnnualAssetInfo.Indiv2Roth;
 
                 // The header lists only the plan types that have contributions in some projection
@@ -112,9 +111,9 @@ namespace CalcEZ
                 for (var i = 0; i < EzResults.ProjectionYearCount; i++)
                 {
                     // Withdrawals shows the larger of the gross minimum distribution and the cash
-                    // withdrawal, negated so it prints as an outflow. The comparison reads the
-                    // cash withdrawal from the Roth/HSA total, but the value taken comes from the
-                    // Roth account alone. Example: minimum 3,000, withdrawal -5,000 gives 5,000 >
+                    // withdrawal, negated so it prints as an outflow. The comparison and the
+                    // value taken both read the cash withdrawal from the Roth account alone.
+                    // Example: minimum 3,000, withdrawal -5,000 gives 5,000 >
                     // 3,000, so the row shows -(5,000) = -5,000.
                     RothSpouse spouse = new RothSpouse
                     {
@@ -122,7 +121,7 @@ namespace CalcEZ
                         InterestRate = assetInfo.EffectiveRatesOfReturn(i).Interest * 100,
                         Roth401K = reporting.Roth401KOr457PersonalContributions(i), 
                         RothIRA  = reporting.RothIRAPersonalContributions(i),
-                        Withdrawals = -(assetInfo.GrossMinimumDistribution(i) > -totalInfo.CashWithdrawal(i) ? assetInfo.GrossMinimumDistribution(i): -assetInfo.CashWithdrawal(i)),
+                        Withdrawals = -(assetInfo.GrossMinimumDistribution(i) > -assetInfo.CashWithdrawal(i) ? assetInfo.GrossMinimumDistribution(i): -assetInfo.CashWithdrawal(i)),
                         CashFlow = assetInfo.CashFlowSurplusOrShortage(i),
                         InterestEarned = assetInfo.GrowthDetail(i).Interest,
                         AccountBalance = assetInfo.EndYearTotalValue(i)
