@@ -54,7 +54,7 @@ namespace CalcEZ
         txtCE.ValueAsDouble = CalculateCurrentEquity(propInfo);
         // Straight-line split of the basis over the remaining years, e.g. 200,000 over 20 years
         // gives 10,000 a year.
-        txtAD.ValueAsDouble = proeprty.AdjustedCostBasis / proeprty.YearsRemainingForDepreciation;
+        txtAD.ValueAsDouble = proeprty.YearsRemainingForDepreciation > 0 ? proeprty.AdjustedCostBasis / proeprty.YearsRemainingForDepreciation : 0.0;
         txtRY.Text = proeprty.YearsRemainingForDepreciation.ToString();
         txtCAAS.Text = proeprty.ClientAgeAtSale.ToString();
         txtSC.ValueAsDouble = proeprty.SalesCost;
@@ -110,7 +110,7 @@ namespace CalcEZ
       decimal? num4;
       if (!num3.HasValue)
       {
-        num4 = null;
+        num4 = num - (decimal)(propInfo.Mortgage == null ? 0.0 : propInfo.Mortgage.Sum(m => m.Balance));
       }
       else
       {
@@ -118,8 +118,8 @@ namespace CalcEZ
       }
       decimal? num5 = num4;
       // Equity is market value minus the summed balances of every payment in the first income
-      // detail. With no income detail or no payment list the result is 0, not the full market
-      // value.
+      // detail. With no income detail or no payment list the mortgage balances are subtracted
+      // instead.
       return (double)num5.GetValueOrDefault();
     }
   }
