@@ -140,9 +140,9 @@ namespace CalcEZ
 
 
 
-              if (((CalcEngine.Results.EngineResults)EzResults).Indiv1Age > item.Indiv1Age) { llAccum = ((((CalcEngine.Results.EngineResults)EzResults).Indiv1Age - item.Indiv1Age - 1) * depreciation) + (depreciation / 2); }
+              if (((CalcEngine.Results.EngineResults)EzResults).Indiv1Age > item.Indiv1Age) { llAccum = ((((CalcEngine.Results.EngineResults)EzResults).Indiv1Age - item.Indiv1Age - 1) * depreciation) + (depreciation / 2); } else { llAccum = 0; }
 
-              landValue = item.AnnualAmount - llAccum;
+              landValue += item.AnnualAmount - llAccum;
             }
           }
 
