@@ -95,9 +95,9 @@ namespace CalcEZ
 
                 // When the scenario has more than one company, the first individual shows the
                 // company at index 1 and the second individual the one at index 0 (see below).
-                // With exactly one company, both show index 0. An empty company list throws here,
-                // and the rest of the page is left unfilled.
-                lblIndiv1Employer.Text = results.Scenario.ClientCompany.Count > 1 ? results.Scenario.ClientCompany[1].Name : results.Scenario.ClientCompany[0].Name;
+                // With exactly one company, both show index 0. An empty company list leaves the
+                // employer blank.
+                lblIndiv1Employer.Text = results.Scenario.ClientCompany.Count > 1 ? results.Scenario.ClientCompany[1].Name : results.Scenario.ClientCompany.Count > 0 ? results.Scenario.ClientCompany[0].Name : string.Empty;
                 lblIndiv1Duties.Text = results.Scenario.Individual1.CompanyJobTitle;
                 // The company address and phone columns are filled from the individual's own
                 // address and phone fields, so they match the cover sheet values.
