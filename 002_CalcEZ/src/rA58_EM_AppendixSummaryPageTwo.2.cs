@@ -126,7 +126,7 @@ namespace CalcEZ
                 // This column reads the reallocate-reinvestment shares.
                 lblTax_Indiv2_Per.TextAsDouble = EzResults.Scenario.AccountList.ReallocateReinvestmentTaxableSurplusPct;
                 lblTaxFree_Indiv2_Per.TextAsDouble = EzResults.Scenario.AccountList.ReallocateReinvestmentTaxFreeSurplusPct;
-                lblTaxDef_Indiv2_Per.TextAsDouble = EzResults.Scenario.AccountList.ReallocateReinvestmentTaxFreeSurplusPct;
+                lblTaxDef_Indiv2_Per.TextAsDouble = EzResults.Scenario.AccountList.ReallocateReinvestmentTaxDeferredSurplusPct;
                 lblEquity_Indiv2_Per.TextAsDouble = EzResults.Scenario.AccountList.ReallocateReinvestmentOtherSurplusPct;
                 #endregion
 
@@ -325,6 +325,7 @@ namespace CalcEZ
             catch (Exception ex)
             {
                 string msg = ex.Message;
+                throw;
             }
         }
 
