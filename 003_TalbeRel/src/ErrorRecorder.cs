@@ -111,7 +111,9 @@ namespace TalbeRel
                     sLog = "";
 
                     // SourceExists and CreateEventSource need administrative rights the first
-                    // time. If they fail, the outer catch skips the file write as well.
+                    // time. If they fail, the file write and mail still run.
+                    try
+                    {
                     if (!EventLog.SourceExists(sSource))
                     {
 
@@ -122,6 +124,8 @@ namespace TalbeRel
                     // local date, for example "2024-03-05.log" is written as yyyy-MM-dd, so there
                     // is one file per day.
                     EventLog.WriteEntry(sSource, sb.ToString(), type);
+                    }
+                    catch { }
 
                     // Also log to a file.
                     File.AppendAllText(_LogDirPath + System.DateTime.Now.ToString("yyyy-MM-dd") + ".log", sb.ToString());
