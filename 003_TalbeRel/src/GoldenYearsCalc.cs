@@ -114,9 +114,9 @@ namespace TalbeRel
 
         /// <summary>
         /// Returns null when the pre-calcs report an error. In that case PreCalcErrorText holds the
-        /// state's name, and callers must check for null. Any other exception from the pre-calcs or
-        /// the recalculation is logged, not rethrown. The workbook is then still returned, possibly
-        /// only partly filled or calculated.
+        /// state's name, and callers must check for null. Any other exception from the pre-calcs is
+        /// logged and null is returned. An exception from the recalculation is logged, not rethrown.
+        /// The workbook is then still returned, possibly only partly calculated.
         /// </summary>
         public CalcBook DoSpreadsheetCalculations()
         {
@@ -146,6 +146,7 @@ namespace TalbeRel
                 // The GUID is a fixed tag identifying this catch site in the error log. Keep it
                 // unique and distinct from the one below.
                 ErrorRecorder.LogError(e, "4898EA33-4E91-4AE1-B74E-81FE9CD847A9", EventLogEntryType.Error);
+                return null;
             }
 
             // The workbook set is locked for the whole recalculation. The finally block always
