@@ -48,8 +48,8 @@ namespace TalbeRel
             // the alignment switch below.
             TPSDataSet.ScenarioListRow sl = gYC.TPSdata.ScenarioList.FindByScenarioID(gYC.ScenarioID);
             TextAlignment align = TextAlignment.MiddleLeft;
-            // Only code 1 centers the cover; codes 0 and 2 and any other value leave the text
-            // left-aligned.
+            // Code 1 centers the cover and code 2 right-aligns it; code 0 and any other value
+            // leave the text left-aligned.
             switch (sl.ReportCoverHAlignStyleCode)
             {
                 case 0:
@@ -61,7 +61,7 @@ namespace TalbeRel
                     break;
 
                 case 2:
-                    align = TextAlignment.MiddleLeft;
+                    align = TextAlignment.MiddleRight;
                     break;
             }
             // Titles, the "for" line, names and the six cover lines all share one alignment. The
@@ -105,8 +105,9 @@ namespace TalbeRel
                     // handler.
                     byte[] buffer = Convert.FromBase64String(row.PlannerImage);
                     using (MemoryStream stream = new MemoryStream(buffer))
+                    using (Bitmap source = new Bitmap(stream))
                     {
-                        this.Logo.Image = new Bitmap(stream);
+                        this.Logo.Image = new Bitmap(source);
                         this.Logo.Sizing = ImageSizeMode.ZoomImage;
                     }
                 }
