@@ -154,6 +154,7 @@ namespace TalbeRel
                     foreach (var item in rCIList)
                     {
                         double mDepAnnual = 0;
+                        medDep = 0;
                         if (item.Indiv1Age <= this.GyResults.Indiv1Age)
                         {
                             if(item.DepreciationYearsRemaining != 0)
