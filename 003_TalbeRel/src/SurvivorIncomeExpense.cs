@@ -146,7 +146,7 @@ namespace TalbeRel
                 // blank because the detail labels show zero as blank.
                 AddRowAfterLifeEx(dataSource, (year) => new SurvivorIncExpRow
                 {
-                    IndivAge = EngineResults.Indiv2Age + year,
+                    IndivAge = name.age + year,
                 });
 
                 // The data source must be set before the detail band is resized, which uses the
