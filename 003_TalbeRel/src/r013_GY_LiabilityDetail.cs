@@ -445,7 +445,7 @@ namespace TalbeRel
             lblDetailRate.SizeF = new SizeF(59.00006F, 19.00001F);
             lblDetailRate.StyleCaptionPrefix = null;
             lblDetailRate.StyleDollarSignOnce = false;
-            lblDetailRate.StyleFormat = MTXRLabel.StyleFormatCode.Int;
+            lblDetailRate.StyleFormat = MTXRLabel.StyleFormatCode.General;
             lblDetailRate.StyleLevel = MTXRLabel.StyleLevelCode.Meter1Light;
             lblDetailRate.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.Default;
             lblDetailRate.StyleOverrideColor = Color.Transparent;
