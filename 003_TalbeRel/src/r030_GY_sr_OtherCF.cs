@@ -179,9 +179,9 @@ namespace TalbeRel
         private List<Scenario_OtherIncomeExpenseAgeChange> CreateSkewedList(string itemId)
         {
             var items = GyResults.Scenario.OtherIncomesAndExpensesAgeChanges.Where(t => t.OtherIncomeExpenseID == itemId).ToList();
-            var firstElementBeforeStart = items.FirstOrDefault(t => t.StartAge < GyResults.Indiv1Age);
+            var firstElementBeforeStart = items.Where(t => t.StartAge < GyResults.Indiv1Age).OrderByDescending(t => t.StartAge).FirstOrDefault();
             // When no change starts exactly at the current age, a change at the current age is
-            // added. It copies the first item, in list order, that starts earlier. Items that all
+            // added. It copies the latest item that starts earlier. Items that all
             // start later get no synthetic entry.
             if (items.All(t => t.StartAge != GyResults.Indiv1Age) && firstElementBeforeStart != null)
                 items.Add(CreateCurrentAgeAgeChange(firstElementBeforeStart, GyResults.Indiv1Age));
