@@ -1292,7 +1292,7 @@ public class r053_GY_CapitalGainsWksht : GoldenYearsMasterPage {
     /// <summary>
     /// The ratio is rounded to two places, so a basis of 60,000 on a balance of 80,000 gives 0.75.
     /// </summary>
-    public double CostBalanceRatio => Math.Round(CostBasis / EquityBalance, 2);
+    public double CostBalanceRatio => EquityBalance == 0 ? 0 : Math.Round(CostBasis / EquityBalance, 2);
     public double AnnualAdditions { get; set; }
     public double InterestDividentCapGain { get; set; }
     public double WithdrawalForCashFlow { get; set; }
