@@ -1043,7 +1043,7 @@ namespace TalbeRel
             lblDetailRoth.StylePriority.UseFont = false;
             lblDetailRoth.StylePriority.UseTextAlignment = false;
             lblDetailRoth.Tag = null;
-            lblDetailRoth.Text = "[Roth401kDeposit]";
+            lblDetailRoth.Text = "[Roth401KDeposit]";
             lblDetailRoth.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             //
             // xrCrossBandLine4
