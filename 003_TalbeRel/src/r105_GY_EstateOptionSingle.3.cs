@@ -372,7 +372,7 @@ namespace TalbeRel
 			this.lblLifeInsurancePayable_AP.SizeF = new System.Drawing.SizeF(88F, 18F);
 			this.lblLifeInsurancePayable_AP.StyleCaptionPrefix = "";
 			this.lblLifeInsurancePayable_AP.StyleDollarSignOnce = true;
-			this.lblLifeInsurancePayable_AP.StyleFormat = MTXRLabel.StyleFormatCode.CurrencyNegative;
+			this.lblLifeInsurancePayable_AP.StyleFormat = MTXRLabel.StyleFormatCode.Currency;
 			this.lblLifeInsurancePayable_AP.StyleLevel = MTXRLabel.StyleLevelCode.Amount;
 			this.lblLifeInsurancePayable_AP.StyleOverrideBoldItalic = MTXRLabel.StyleOverrideCode.None;
 			this.lblLifeInsurancePayable_AP.StyleOverrideColor = System.Drawing.Color.Transparent;
