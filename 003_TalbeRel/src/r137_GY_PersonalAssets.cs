@@ -792,7 +792,7 @@ namespace TalbeRel
             this.lblDetailBoatRV.StyleOverrideFontSize = 9F;
             this.lblDetailBoatRV.StylePriority.UseTextAlignment = false;
             this.lblDetailBoatRV.StyleShowZeroAsBlank = true;
-            this.lblDetailBoatRV.Text = "[BoatRV]";
+            this.lblDetailBoatRV.Text = "[BoatRv]";
             this.lblDetailBoatRV.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // lblDetailOther
