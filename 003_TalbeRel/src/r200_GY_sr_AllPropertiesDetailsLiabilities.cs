@@ -25,8 +25,8 @@ namespace TalbeRel
         }
 
         /// <summary>
-        /// Rows accumulate across BeforePrint calls because the list is never cleared, so printing
-        /// the same instance twice repeats every row.
+        /// Rows are rebuilt on each BeforePrint call, so printing the same instance twice does not
+        /// repeat any row.
         /// </summary>
         private readonly List<PropertiesDetail> _propertiesDetails = [];
 
@@ -46,6 +46,7 @@ namespace TalbeRel
                 gyCalc.BindSubReportStyleSheetToLabels(this);
 
                 var rentalDetails = ((GYResults)gyCalc.CalcResultObject.EngineResults).Summary.RentalDetails;
+                _propertiesDetails.Clear();
                 foreach (var property in rentalDetails)
                 {
                     // Only the first two mortgages per property become rows; any further loans are
