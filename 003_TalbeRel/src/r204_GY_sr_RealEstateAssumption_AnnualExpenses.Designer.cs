@@ -501,6 +501,7 @@ namespace TalbeRel
             catch (System.Exception ex)
             {
                 ErrorRecorder.LogError(ex, "19AC3837-53BF-49C9-B527-67819CE9831A", System.Diagnostics.EventLogEntryType.Error);
+                e.Cancel = true;
             }
         }
 
