@@ -54,7 +54,7 @@ namespace TalbeRel
                 txtCE.ValueAsDouble = CalculateCurrentEquity(theReport.PropertyInformation);
                 // Spreads the adjusted basis evenly over the remaining years. For example, 275,000
                 // over 27.5 years gives 10,000 a year.
-                txtAD.ValueAsDouble = prop.AdjustedCostBasis / prop.YearsRemainingForDepreciation;
+                txtAD.ValueAsDouble = prop.YearsRemainingForDepreciation > 0 ? prop.AdjustedCostBasis / prop.YearsRemainingForDepreciation : 0;
                 txtRY.Text = prop.YearsRemainingForDepreciation.ToString();
                 txtCAAS.Text = prop.ClientAgeAtSale.ToString();
                 txtSC.ValueAsDouble = prop.SalesCost;
@@ -86,7 +86,7 @@ namespace TalbeRel
             // payment list yields null.
             decimal? totalMortgage = propInfo.IncomeDetails.FirstOrDefault()?.MortgagePayments?.Sum(z => z.Balance);
 
-            return (double)(totalEquity - totalMortgage ?? 0);
+            return (double)(totalEquity - (totalMortgage ?? 0));
         }
 
         #endregion
