@@ -48,8 +48,8 @@ namespace TalbeRel
                 DataModels.Scenario_RealEstate sr = rpt.PropertyInformation.Property;
 
                 // Labels keep their designer sample text ("$1,000,000", "1.00%") until these
-                // assignments run, so a failure before this point prints the samples instead of
-                // real values.
+                // assignments run, so a failure before this point cancels the sub-report rather
+                // than printing the samples instead of real values.
                 this.txtI_SR.ValueAsDouble = sr.RentYr;
                 this.txtI_SR_IR.ValueAsDouble = sr.RentIncRate;
                 this.txtI_SR_V.ValueAsDouble = sr.VacancyRate;
@@ -59,9 +59,10 @@ namespace TalbeRel
             }
             catch (System.Exception ex)
             {
-                // Exceptions are logged and swallowed, so printing continues with whatever values
-                // were already set.
+                // Exceptions are logged and the sub-report is cancelled, so labels that may still
+                // hold designer sample values are not printed.
                 ErrorRecorder.LogError(ex, "19AC3837-53BF-49C9-B527-67819CED331A", System.Diagnostics.EventLogEntryType.Error);
+                e.Cancel = true;
             }
 
         }
