@@ -117,9 +117,10 @@ namespace TalbeRel
             }
             catch (Exception ex)
             {
-                // Errors are logged rather than rethrown, so a failure leaves this section printed
-                // with design-time values.
+                // Errors are logged rather than rethrown, and the section is not printed after a
+                // failure.
                 ErrorRecorder.LogError(ex, "19AC3837-53BF-49C9-B527-67842CED331A", EventLogEntryType.Error);
+                e.Cancel = true;
             }
         }
 
