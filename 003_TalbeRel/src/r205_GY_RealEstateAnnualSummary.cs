@@ -53,7 +53,7 @@ namespace TalbeRel
 
                 // Pairs each property with its range name "REsumm{n}" and audit code "G{n}a", n
                 // being 1-based. First throws if SpreadsheetRange matches none; the catch below
-                // logs it and the page keeps its designer text.
+                // logs it and cancels the page.
                 var tuple = GyResults.Summary.RentalDetails
                     .Select((t, i) => new Tuple<string, SummaryResults.PropertyInformation, string>(
                         string.Format("REsumm{0}", i + 1), t, string.Format("G{0}a", i + 1)))
@@ -87,7 +87,8 @@ namespace TalbeRel
             }
             catch (Exception ex)
             {
-                ErrorRecorder.LogError(ex, "2BA44267-441F-4918-8CFC-793663E8F6F5", EventLogEntryType.Information);
+                ErrorRecorder.LogError(ex, "2BA44267-441F-4918-8CFC-793663E8F6F5", EventLogEntryType.Error);
+                e.Cancel = true;
             }
         }
         private List<AnnualSummaryRow> GetAnnualSummaryRows()
