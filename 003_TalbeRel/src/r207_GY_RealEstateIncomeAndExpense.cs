@@ -49,7 +49,7 @@ namespace TalbeRel
             try
             {
                 // First throws when no range matches. The catch below logs the error and
-                // DataSource is left unset.
+                // cancels printing of the page.
                 var priceInfo = prices.First(t => String.Equals(t.range, SpreadsheetRange, StringComparison.InvariantCultureIgnoreCase));
                 _property = priceInfo.property;
 
@@ -124,6 +124,7 @@ namespace TalbeRel
             catch (Exception ex)
             {
                 ErrorRecorder.LogError(ex, "19AC3837-53BF-49C9-A327-67819CED331A", EventLogEntryType.Error);
+                e.Cancel = true;
             }
         }
 
