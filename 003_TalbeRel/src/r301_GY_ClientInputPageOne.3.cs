@@ -44,7 +44,7 @@ namespace TalbeRel
 
             // A later-year total under 1 counts as no addition, so the increase is reported as
             // zero.
-            if (thirdYearInput < 1) return 0;
+            if (secondYearInput < 1 || thirdYearInput < 1) return 0;
 
             // Percent change between the first two scheduled years, for example 100 then 110 gives
             // (110 - 100) / 100 * 100 = 10.
