@@ -132,8 +132,8 @@ namespace TalbeRel
 
                 CalcEngine.WhatifItemizedDeduction id1 = itemizedDeductions[DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.Miscellaneous];
 
-                // Unlike the other five rows, this value is shown without the ×100 scaling.
-                lblID1GI.TextAsDouble = (double)id1.GetPercentValue();
+                // Like the other five rows, this value is shown with the ×100 scaling.
+                lblID1GI.TextAsDouble = (double)id1.GetPercentValue() * 100;
                 lblID1Amt.TextAsDouble = (double)id1.GetHardAmountComponent();
                 // IncreaseRate is scaled by 100 here, but the self-employed and alimony rates
                 // further down are shown as stored.
