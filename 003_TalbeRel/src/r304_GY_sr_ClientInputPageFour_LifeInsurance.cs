@@ -64,9 +64,9 @@ namespace TalbeRel
 				// Any insured code other than Individual2 (including joint or unset codes) prints
 				// the first individual's name.
 				row.Insured = (li.Insured != InsuredTypeCode.Individual2 ? results.Indiv1Name : results.Indiv2Name);
-				// The insured name is prefixed to the description, so it appears both in the
-				// Insured column and again in Description.
-				row.Description = row.Insured + " " + li.Description;
+				// The description is taken as stored; the insured name appears only in the
+				// Insured column.
+				row.Description = li.Description;
 				// A non-negative RetirementYearIndex selects the pre-retirement figures; a
 				// negative index selects the retired figures. The same test drives face amount,
 				// premium and cash value, so all three stay from one phase.
