@@ -372,7 +372,7 @@ namespace TalbeRel
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
 
