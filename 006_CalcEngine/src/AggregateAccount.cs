@@ -185,13 +185,14 @@ namespace CalcEngine
             EquityOther.CopyTo(other.EquityOther);
         }
         /// <summary>
-        /// EquityOther is not subtracted and stays as the new T() from the constructor.
+        /// Each bucket of second, EquityOther included, is subtracted from the matching bucket of first.
         /// </summary>
         public static AggregateAccount<T> operator -(AggregateAccount<T> first, AggregateAccount<T> second)
         {
             return new AggregateAccount<T>
             {
                 Taxable = first.Taxable.Sub(second.Taxable),
+                EquityOther = first.EquityOther.Sub(second.EquityOther),
                 TaxDeferred = first.TaxDeferred.Sub(second.TaxDeferred),
                 TaxFree = first.TaxFree.Sub(second.TaxFree),
                 RetirementPlan = first.RetirementPlan.Sub(second.RetirementPlan)
