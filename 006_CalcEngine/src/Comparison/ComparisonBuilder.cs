@@ -60,7 +60,7 @@ namespace CalcEngine.Comparison
                 // base object's value; if that value is null, no children are compared.
                 GetProperties(firstObjProp).ForEach(t =>
                 {
-                    comparisonSet.Add(new ComparableProperty(t, t.GetValue(firstObjProp), compObjProp.Select(t.GetValue).ToList()));
+                    comparisonSet.Add(new ComparableProperty(t, t.GetValue(firstObjProp), compObjProp.Select(c => c == null ? null : t.GetValue(c)).ToList()));
                 });
             }
 
