@@ -60,8 +60,8 @@ namespace CalcEngine.CustomCalcs
             var servicePrior10 = Math.Max(rule - 60, serviceRemainder);
             var servicePost10 = Math.Max(serviceRemainder - servicePrior10, 0);
 
-            var y10Component = servicePrior10/15;
-            var ypost10Component = servicePost10/30;
+            var y10Component = servicePrior10/15m;
+            var ypost10Component = servicePost10/30m;
 
             return Math.Min(y10Component + ypost10Component, 1.0m);
         }
