@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 
 namespace CalcEngine.CustomCalcs
@@ -59,7 +60,7 @@ namespace CalcEngine.CustomCalcs
                 {
                     return DALSAFENPensionPlanType.Tier4_57_5;
                 }
-                else if (_membershipStartDate >= DateTime.Parse("04/01/2012"))
+                else if (_membershipStartDate >= DateTime.Parse("04/01/2012", CultureInfo.InvariantCulture))
                 {
                     return DALSAFENPensionPlanType.Tier6;
                 }
@@ -71,7 +72,7 @@ namespace CalcEngine.CustomCalcs
             else if (membershipType == MembershipType.Correction)
 
             {
-                if (_membershipStartDate < DateTime.Parse("12/20/1990"))
+                if (_membershipStartDate < DateTime.Parse("12/20/1990", CultureInfo.InvariantCulture))
                 {
                     return DALSAFENPensionPlanType.CO_25;
                 }
@@ -86,14 +87,14 @@ namespace CalcEngine.CustomCalcs
                             (DALSAFENPensionPlanType.COCCCF_20, cocccf.CalculateBenefit(_retirementAge)),
                             (DALSAFENPensionPlanType.Tier4_62_5, t62.CalculateBenefit(_retirementAge))}.OrderByDescending(b => b.benefit).First().key;
                 }
-                else if (_membershipStartDate > DateTime.Parse("04/01/2012"))
+                else if (_membershipStartDate > DateTime.Parse("04/01/2012", CultureInfo.InvariantCulture))
                 {
                     return DALSAFENPensionPlanType.CF_22;
                 }
             }
             else if (membershipType == MembershipType.Sanitation)
             {
-                if (_membershipStartDate < DateTime.Parse("04/01/2012"))
+                if (_membershipStartDate < DateTime.Parse("04/01/2012", CultureInfo.InvariantCulture))
                 {
                     var tier4 = GetPensionPlan(DALSAFENPensionPlanType.Tier4_62_5);
                     var sa = GetPensionPlan(DALSAFENPensionPlanType.SA_20);
@@ -111,7 +112,7 @@ namespace CalcEngine.CustomCalcs
 
         private bool MembershipBetween(string startDate, string endDate)
         {
-            return _membershipStartDate >= DateTime.Parse(startDate) && _membershipStartDate < DateTime.Parse(endDate);
+            return _membershipStartDate >= DateTime.Parse(startDate, CultureInfo.InvariantCulture) && _membershipStartDate < DateTime.Parse(endDate, CultureInfo.InvariantCulture);
         }
 
     }
