@@ -440,8 +440,8 @@ namespace CalcEngine.EasyMoney
                 // funding already charged, so the growth tax is not counted twice.
                 if ((additions - taxesAppliedToAsset + asset.Value) < 1)
                 {
-                    var grouping = GetTaxDeferredGrouping(assetTaxDetails.Groupings);
-                    var shortageGrouping = GetTaxDeferredGrouping(taxFromShortage.Groupings);
+                    var grouping = assetTaxDetails.Groupings.MatchOrDefault(asset);
+                    var shortageGrouping = taxFromShortage.Groupings.MatchOrDefault(asset);
                     if (grouping != null) grouping.Value = shortageGrouping?.Value ?? 0;
                     returnValue.Interest = 0;
                     balanceChange.Interest = 0;
@@ -963,9 +963,9 @@ namespace CalcEngine.EasyMoney
 
             var rothConversionOffset = new CashFlowItem(CashFlowInfoCode.RothConversion, 0, 0);
             // Before retirement, the conversion amount is fed back as a cash-flow offset. The
-            // inner sum covers all conversions and repeats once per converted asset.
+            // inner sum covers the conversions drawn from each converted asset.
             if (_scenario.CurrentAge + _year < _scenario.RetirementAge)
-                rothConversionOffset.Amount = assetsToConvert.Sum(z => rothConversions.Sum(t => t.SourceAddition.Value));
+                rothConversionOffset.Amount = assetsToConvert.Sum(z => rothConversions.Where(t => t.SourceAddition.Match(z)).Sum(t => t.SourceAddition.Value));
 
             return new RothConversionResults { PersonalDeposits = personalContributions, AdditionalCashFlow = rothConversionOffset };
         }
