@@ -264,9 +264,8 @@ namespace CalcEngine.Filters
             {
                 // Allow changes at start year, but if import defaults to age 65 then get rid of age change
                 var ageChanges = whatIf.BenefitPlanAgeChanges.Where(t => t.DefinedBenefitPlanID == pension.DefinedBenefitPlanID);
-                // Keeps only the age changes that start at the pension's own start age. The query
-                // is deferred, so FirstImportPensionAgeChange below sees the list after this
-                // removal.
+                // Keeps only the age changes that start at the pension's own start age.
+                // FirstImportPensionAgeChange below queries the list after this removal.
                 var otherAgeChanges = ageChanges.Where(t => t.StartAge != pension.StartAge);
                 whatIf.BenefitPlanAgeChanges = whatIf.BenefitPlanAgeChanges.Except(otherAgeChanges).ToList();
 
@@ -274,7 +273,7 @@ namespace CalcEngine.Filters
                 {
                     // Lump-sum pensions keep their own amount, start age and rate. Other pensions
                     // take them from the surviving age change, if any. A null start age becomes 0.
-                    var ageChange = FirstImportPensionAgeChange(ageChanges);
+                    var ageChange = FirstImportPensionAgeChange(whatIf.BenefitPlanAgeChanges.Where(t => t.DefinedBenefitPlanID == pension.DefinedBenefitPlanID));
                     if (ageChange != null)
                     {
                         pension.Amount = ageChange.MonthlyAmt;
