@@ -42,7 +42,7 @@ namespace CalcEngine
         public static decimal DistributeNegative(decimal amount, ref decimal one, ref decimal two, ref decimal three,
             ref decimal four)
         {
-            return DistributeNegative(DistributeNegative(amount, ref one, ref two), ref three, ref four);
+            return Math.Min(DistributeNegative(Math.Min(DistributeNegative(amount, ref one, ref two), 0m), ref three, ref four), 0m);
         }
 
         public static decimal DistributeNegative(decimal amount, ref decimal one, ref decimal two, ref decimal three)
