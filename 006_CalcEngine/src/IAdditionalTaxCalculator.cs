@@ -66,9 +66,11 @@ namespace CalcEngine
             var ordinaryIncome = grants.Sum(ExerciseOrdinaryIncome);
             var amti = grants.Sum(ExerciseAMTI);
 
-            // The carry-forward loss fields are passed by ref and may change on every call, so two
-            // consecutive calculations can start from different carryovers.
-            var taxImpacts = _taxImpactBuild.Build(ref _carriedCapitalLossDup, ref _carriedPassiveLossDup,
+            // Copies of the carry-forward loss fields are passed by ref, so every calculation
+            // starts from the same carryovers.
+            var carriedCapitalLoss = _carriedCapitalLossDup;
+            var carriedPassiveLoss = _carriedPassiveLossDup;
+            var taxImpacts = _taxImpactBuild.Build(ref carriedCapitalLoss, ref carriedPassiveLoss,
                 new GYScheduleE(_preCalc.RentalRealEstate[_year], false));
 
             var stateTaxImpacts = new StateTaxImpacts(_scenario, taxImpacts.ClientTaxImpacts.FilingStatus,
@@ -87,7 +89,7 @@ namespace CalcEngine
 
 
             var outputTax = taxYear.TaxesForYear(taxImpacts, stateTaxImpacts, new GYFederalTaxYearExt(),
-                ref _carriedCapitalLossDup);
+                ref carriedCapitalLoss);
 
             // The per-owner figures are restored after the tax run; the built impacts are not
             // reused by this class.
