@@ -481,9 +481,9 @@ namespace CalcEngine.MelroLor
             if (_scenario.CashflowList.IgnorePreRetirementCashFlow ?? false)
             {
                 // When pre-retirement cash flows are ignored, the converted amount is returned as
-                // an offsetting cash flow. The inner sum runs over all conversions and is repeated
-                // once for each matched account.
-                rothOffsetAmount.Amount = updatedRothAccounts.Sum(z => rothConversions.Sum(t => t.SourceAddition.Value));
+                // an offsetting cash flow. Each conversion whose source matched an account is
+                // counted once.
+                rothOffsetAmount.Amount = rothConversions.Where(t => updatedRothAccounts.Any(z => t.SourceAddition.Match(z))).Sum(t => t.SourceAddition.Value);
             }
 
             return new RothConversionResults(){PersonalDeposits = limitWithdrawals, AdditionalCashFlow = rothOffsetAmount};
