@@ -344,7 +344,7 @@ namespace CalcEngine.MonteCarlo
             monteCalculationResult.survivingSimCount = successarray;
 
             //NOW DO THE MAX GRAPH CALCS - GO BACK AND MAKE ADJUSTMENTS TO THE GRAPH ROWS   
-            for (int x = 1; x < TRANSFER_ROWS; x++)
+            for (int x = 1; x < Math.Min(TRANSFER_ROWS, iterations); x++)
             {
                 for (int y = 0; y < projectedintYears; y++)
                 {
