@@ -1484,7 +1484,7 @@ namespace CalcEngine.PreCalculations
                         if(ageChange != null)
                         {
                             pre = (decimal) ageChange.CashFlowAmt;
-                            post = (decimal)ageChange.CashFlowAmt;
+                            post = (decimal)ageChange.AnnualAmt;
                             preDeductable = (decimal) ageChange.CashFlowAmt * (decimal) ageChCounter[key];
                             postDeductable = (decimal) ageChange.AnnualAmt * (decimal)ageChCounter[key];
 
