@@ -92,10 +92,10 @@ namespace CalcEngine.PreCalculations
             // the projection.
             var incomes = new List<Dictionary<WhatIfIncomeType, IncomeItem>>();
 
-            // Running compound increase factor, keyed by income type rather than by income row.
+            // Running compound increase factor, kept separately for each income row.
             // GetIncomeForYear reads it and then advances it, so its value depends on every call
-            // made before.
-            var inflationFactors= new Dictionary<WhatIfIncomeType,decimal>();
+            // made before for that row.
+            var inflationFactors= new Dictionary<Scenario_Income, Dictionary<WhatIfIncomeType,decimal>>();
 
             // Social security has to be worked out before the yearly loop. Its inputs include the
             // earned-income projection, which GetIncomeForYear inflates year by year.
@@ -115,7 +115,12 @@ namespace CalcEngine.PreCalculations
                     // type are summed into one entry.
                     WhatIfIncomeType incomeType = (WhatIfIncomeType)incomeData.IncomeTypeCode;
 
-                    IncomeItem incomeItem = GetIncomeForYear(i, incomeData, inflationFactors);
+                    if (!inflationFactors.ContainsKey(incomeData))
+                    {
+                        inflationFactors.Add(incomeData, new Dictionary<WhatIfIncomeType, decimal>());
+                    }
+
+                    IncomeItem incomeItem = GetIncomeForYear(i, incomeData, inflationFactors[incomeData]);
 
                     if (!incomes[i].ContainsKey(incomeType))
                     {
@@ -523,7 +528,7 @@ namespace CalcEngine.PreCalculations
         /// <param name="income">Income.</param>
         private IncomeItem GetIncomeForYear(int year, Scenario_Income income, Dictionary<WhatIfIncomeType,decimal> inflationFactors)
         {
-            // Returns one year of one income row, advancing the shared per-type inflation factor.
+            // Returns one year of one income row, advancing the given inflation factor.
             // Year 0 uses a factor of 1.
             var whatIfIncomeType = (WhatIfIncomeType)income.IncomeTypeCode;
             //Create a proportaionalizing calc to support if the index date is not the same as the projection
@@ -543,7 +548,7 @@ namespace CalcEngine.PreCalculations
             //Dont do any of this for dead people.
             int age = isClient ? _scenario.CurrentAge + year : _scenario.CurrentAge2 + year;
             int retirementAge = isClient ? _scenario.RetirementAge : _scenario.RetirementAge2;
-            // Dead individuals return zero before the inflation factor is touched, so that type's
+            // Dead individuals return zero before the inflation factor is touched, so that row's
             // factor stops growing from that year on.
             bool isDead = isClient ? _isDead.IsClientDeadYear(year) : _isDead.IsSpouseDeadYear(year);
             bool isRetired = age >= retirementAge;
@@ -692,7 +697,7 @@ namespace CalcEngine.PreCalculations
                 incomeItem.TodayDollarsTaxableAmount += taxableTipsOvertimeAmount;
             }
 
-            // Records the factor used this year, then compounds it for the next call of this type.
+            // Records the factor used this year, then compounds it for the next call of this row.
             // For example, 1.00 becomes 1.03 at 3%.
             incomeItem.AnnualIncreaseFactor = inflationFactors[whatIfIncomeType];
             inflationFactors[whatIfIncomeType] *= decimal.One + annualIncreaseRate;
