@@ -186,7 +186,7 @@ namespace CalcEngine.PreCalculations
         public static decimal CalculateRMD(decimal balance, int age, Scenario_InheritedIRA plan, double rmdStartAge, IRS590BTable.Pub590BTables irsTable, int year)
         {
             decimal? tableDivisor = 1;
-            var relationshipToOwner = plan.RelationshipToOwner;
+            var relationshipToOwner = plan.RelationshipToOwner ?? 0;
             if (relationshipToOwner == 0)
             {
                 if (age < rmdStartAge)
