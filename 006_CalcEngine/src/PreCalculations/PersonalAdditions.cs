@@ -208,12 +208,12 @@ namespace CalcEngine.PreCalculations
 				else if (indiv1Invested >= indiv2Invested)
 				{
 					indiv1MaxContribution = indiv1Invested;
-					indiv2MaxContribution = single - (indiv1MaxContribution - single);
+					indiv2MaxContribution = Math.Max(family - indiv1MaxContribution, 0);
 				}
 				else if (indiv1Invested < indiv2Invested)
 				{
 					indiv2MaxContribution = indiv2Invested;
-					indiv1MaxContribution = single - (indiv2MaxContribution - single);
+					indiv1MaxContribution = Math.Max(family - indiv2MaxContribution, 0);
 				}
 			}
 
