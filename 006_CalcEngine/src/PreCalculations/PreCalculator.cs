@@ -39,13 +39,12 @@ namespace CalcEngine.PreCalculations
       p.IgnorePreRetirementCashFlowReductionRates = BasicPreCalculations.GetIgnorePreRetirementCashFlowReductionRates(projYear, scenario);
             p.IgnorePreRetirementCashFlows = BasicPreCalculations.GetIgnorePreRetirementCashFlows(projYear, scenario);
       p.StartingBalances = BasicPreCalculations.GetStartingBalancesByType(scenario);
-      // This reads SolutionAttempt without a null check, so a null SolutionAttempt that passed the
-      // check above fails here.
-      p.Ror = BasicPreCalculations.GetRatesOfReturn(scenario, projYear, configuration.SolutionAttempt.ROROverride);
+      // A null SolutionAttempt passes no rate-of-return override.
+      p.Ror = BasicPreCalculations.GetRatesOfReturn(scenario, projYear, configuration.SolutionAttempt?.ROROverride);
       // The deviation is based on the first year's rates only.
       p.PortfolioStandardDeviation = BasicPreCalculations.GetPortfolioStandardDeviation(scenario.ScenarioData, p.StartingBalances, p.Ror[0]);
 
-      p.ExpenseDetails = new ExpenseCalculations(scenario, projYear).GetBaseExpenses(configuration.SolutionAttempt.ExpenseOverride);
+      p.ExpenseDetails = new ExpenseCalculations(scenario, projYear).GetBaseExpenses(configuration.SolutionAttempt?.ExpenseOverride ?? 0);
       p.RentalRealEstate = RentalRealEstateCalculations.GetRentalRealEstate(scenario, projYear);
       p.TaxTableInflationFactor = BasicPreCalculations.GetInflationFactor(scenario.CurrentAge, projYear, scenario.TaxData);
       // A new, empty stock option list is passed here. SocialSecurityBase is passed so this call
