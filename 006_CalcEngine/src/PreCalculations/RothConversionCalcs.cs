@@ -91,13 +91,13 @@ namespace CalcEngine.PreCalculations
         }
 
         /// <summary>
-        /// Owner code 2 is checked against the second person's age first; if that doesn't match, it
-        /// falls back to comparing with the client's age.
+        /// Owner code 2 is checked against the second person's age only; other owners are compared
+        /// with the client's age.
         /// </summary>
         public bool OccursThisYear(Scenario_RothAgeChange ageChange, int year)
         {
-            if (ageChange.OwnerTypeCode == 2 && _scenario.CurrentAge2 + year == ageChange.StartAge)
-                return true;
+            if (ageChange.OwnerTypeCode == 2)
+                return _scenario.CurrentAge2 + year == ageChange.StartAge;
 
             return _scenario.CurrentAge + year == ageChange.StartAge;
         }
