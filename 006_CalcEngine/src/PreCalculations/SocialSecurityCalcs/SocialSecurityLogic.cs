@@ -200,14 +200,14 @@ namespace CalcEngine.PreCalculations.SocialSecurityCalcs
 
             //Overloads for benefits already filed
             int? firstClientAgeChangeAge = ssCalcBuilder.ClientAgeChanges
-                    .FirstOrDefault(t => t.StartAge < ssCalcBuilder.ClientBirthdate.Age())?.StartAge;
+                    ?.FirstOrDefault(t => t.StartAge < ssCalcBuilder.ClientBirthdate.Age())?.StartAge;
             if (firstClientAgeChangeAge != null && ssCalcBuilder.ClientSocialSecurityClaimOption == SocialSecurityClaimOptions.Manual)
             {
                 filterAgeClient = SocialSecurityHelpers.ValidateSSAges(firstClientAgeChangeAge.Value);
             }
 
             int? firstSpouseAgeChangeAge = ssCalcBuilder.SpouseAgeChanges
-                    .FirstOrDefault(t => t.StartAge < ssCalcBuilder.SpouseBirthdate.Age())?.StartAge;
+                    ?.FirstOrDefault(t => t.StartAge < ssCalcBuilder.SpouseBirthdate.Age())?.StartAge;
             if (firstSpouseAgeChangeAge != null && ssCalcBuilder.SpouseSocialSecurityClaimOptions == SocialSecurityClaimOptions.Manual)
             {
                 filterAgeSpouse = SocialSecurityHelpers.ValidateSSAges(firstSpouseAgeChangeAge.Value);
@@ -229,7 +229,7 @@ namespace CalcEngine.PreCalculations.SocialSecurityCalcs
             SocialSecurityLogic ssCalcManuals = new SocialSecurityLogic(paramSet);
 
             int? clientAlreadyFiledAge = ssCalcBuilder.ClientAgeChanges
-                    .FirstOrDefault(t => t.StartAge < ssCalcBuilder.ClientBirthdate.Age())?.StartAge;
+                    ?.FirstOrDefault(t => t.StartAge < ssCalcBuilder.ClientBirthdate.Age())?.StartAge;
             // Only a manual-entry person who is already receiving benefits is pinned to their
             // actual filing age. Everyone else remains open to the optimal search.
             if (clientAlreadyFiledAge != null && ssCalcBuilder.ClientSocialSecurityClaimOption == SocialSecurityClaimOptions.Manual)
@@ -240,7 +240,7 @@ namespace CalcEngine.PreCalculations.SocialSecurityCalcs
             }
 
             int? spouseAlreadyFiledAge = ssCalcBuilder.SpouseAgeChanges
-                    .FirstOrDefault(t => t.StartAge < ssCalcBuilder.SpouseBirthdate.Age())?.StartAge;
+                    ?.FirstOrDefault(t => t.StartAge < ssCalcBuilder.SpouseBirthdate.Age())?.StartAge;
             if (spouseAlreadyFiledAge != null && ssCalcBuilder.SpouseSocialSecurityClaimOptions == SocialSecurityClaimOptions.Manual)
             {
                 ssCalcManuals.Filter.Add(t =>
@@ -573,9 +573,9 @@ namespace CalcEngine.PreCalculations.SocialSecurityCalcs
                 }
 
                 // The earnings offset applies only before full retirement age and only for years
-                // that have earnings data. Disability is never reduced. Earnings cannot be null
-                // here, because its Length is read without a check.
-                if (earnings.Length > yearIndex && age2 < fra)
+                // that have earnings data. Disability is never reduced. When earnings are null,
+                // no offset applies.
+                if (earnings != null && earnings.Length > yearIndex && age2 < fra)
                 {
                     // The helper works in that year's grown money. Its result is divided by
                     // inflationAdjust to bring it back to current money, and the offset is the
