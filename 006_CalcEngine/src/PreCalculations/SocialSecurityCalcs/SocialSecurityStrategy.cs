@@ -342,7 +342,7 @@ namespace CalcEngine.PreCalculations.SocialSecurityCalcs
         public sealed override int CalculateIndiv2SpousalAge()
         {
             var temp1 = ( Indiv1SpousalAge >= ClientFileAge ||
-                          Indiv1SpousalAge < Math.Floor(SocialSecurityData.Indiv2FRA) ||
+                          Indiv1SpousalAge < Math.Floor(SocialSecurityData.Indiv1FRA) ||
                              SocialSecurityData.Indiv2PIA * 0.5M > SocialSecurityData.Indiv1PIA * SocialSecurityData.Indiv1OwnBenefitAtFilingAge[ClientFileAge]) ? SSS.SocialSecuritySettings.BigNumber : (ClientFileAge - SocialSecurityData.AgeDifference);
             var temp2 = Math.Max(62, temp1);
             if (SocialSecurityData.Indiv1Ineligible) temp2 = SSS.SocialSecuritySettings.BigNumber;
