@@ -163,7 +163,8 @@ namespace CalcEngine.PreCalculations.SocialSecurityCalcs
                     {
                         // The earnings offset applies only before the survivor's full retirement
                         // age, rounded down to whole years, and only while an earned-income entry
-                        // exists for the year. Otherwise the last offset carries forward.
+                        // exists for the year. Otherwise no offset applies.
+                        highestEarnerInflation = decimal.Zero;
                         if (SocialSecurityData.Indiv1EarnedIncome.Count > year &&
                             SocialSecurityData.Indiv1CurrentAge + year < Math.Floor(SocialSecurityData.Indiv1FRA))
                         {
