@@ -69,6 +69,10 @@ namespace CalcEngine.PreCalculations.SocialSecurityCalcs
 							                                SocialSecurityData.IndexRateForFederalTaxTables, year, SocialSecurityData.Indiv1CurrentAge,
 							                                SocialSecurityData.Indiv1FRA), year);
 				        }
+				        else
+				        {
+					        survivorBenefitAmount = decimal.Zero;
+				        }
 
                         if (highestEarnerCopy != null && highestEarnerCopy.Count() > year && SurvivorBenefitsOld.Count > year)
                         {
