@@ -85,7 +85,7 @@ namespace CalcEngine.Results.Category
 
             // Caps the chosen age at the last projected year: the current age plus the year count,
             // minus 1.
-            longestLife = (longestLife - Scenario.CurrentAge) > _results.ProjectionYearCount ? Scenario.CurrentAge + _results.ProjectionYearCount - 1 : longestLife;
+            longestLife = (longestLife - Scenario.CurrentAge) >= _results.ProjectionYearCount ? Scenario.CurrentAge + _results.ProjectionYearCount - 1 : longestLife;
 
             int age = Scenario.ScenarioData.AgeForFutureDetailedCashFlow.GetValueOrDefault();
             int currentAge = Scenario.CurrentAge;
