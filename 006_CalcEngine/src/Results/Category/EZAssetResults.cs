@@ -43,14 +43,13 @@ namespace CalcEngine.Results.Category
                     break;
 
                 case ReportAssetTypeCode.Other:
-                    // The Other case splits tax using only the first matching asset's components,
-                    // but subtracts it from the group average.
-                    var otherAsset = rateRow.First();
+                    // The Other case splits tax using the group's averaged components and
+                    // subtracts it from the group average.
 
                     // Appreciation, capital gains and dividends are taxed at the capital gains
                     // rate; interest is taxed at the ordinary rate.
-                    var noninterestReturn = (otherAsset.Appreciation + otherAsset.CapitalGains + otherAsset.Dividends) * capGainTaxRate;
-                    var interestReturn = otherAsset.Interest * ordTaxRate;
+                    var noninterestReturn = rateRow.Average(t => t.Appreciation + t.CapitalGains + t.Dividends) * capGainTaxRate;
+                    var interestReturn = rateRow.Average(t => t.Interest) * ordTaxRate;
 
                     returnValue = averaged - noninterestReturn - interestReturn;
 
