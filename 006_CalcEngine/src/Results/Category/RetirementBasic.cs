@@ -154,9 +154,9 @@ namespace CalcEngine.Results.Category
             var highestTaxableCapGainPercentage = taxSetting?.TaxBrackets.FirstOrDefault(t => t.CapitalGainsPercentage > 0)
                 ?.CapitalGainsPercentage;
 
-            // The capital gains rate is never below that first nonzero bracket rate, or 15 when no
-            // bracket has one.
-            capGainRate = Math.Max(capGainRate, highestTaxableCapGainPercentage ?? 15);
+            // The capital gains rate is never below that first nonzero bracket rate, or 15 percent
+            // (0.15) when no bracket has one.
+            capGainRate = Math.Max(capGainRate, highestTaxableCapGainPercentage ?? 0.15m);
 
             // An empty projection returns all-zero metrics before any asset lookups.
             if (results.NetWorth.Count() == 0) return new RetirementBasicMetrics();
@@ -181,7 +181,7 @@ namespace CalcEngine.Results.Category
                     break;
 
                 case ReportModuleCode.EasyMoney:
-                    rothNotRecognized = rothFullRecognized;
+                    rothNotRecognized = rothFullRecognized.Concat(new[] { assetInformations.EquityOther }).ToArray();
                     preTaxRecognized = new[] { assetInformations.Taxable };
                     break;
 
