@@ -94,10 +94,11 @@ namespace CalcEngine.Results.Report.DebtFreedom
                 {
                     var debtItem = results.MonthlyPaymentSchedule.First(t => string.Equals(t.LiabilityId, liability.LiabilityID, StringComparison.InvariantCultureIgnoreCase));
 
-                    // Only in month 0 can the balance of a future-dated liability be reset to its
-                    // open balance. This happens when its open year is the current year and the
-                    // open day is still ahead, or when it opens in a later year.
-                    if (month == 0)
+                    // Only in the first month of a projection year can the balance of a
+                    // future-dated liability be reset to its open balance. This happens when its
+                    // open year is the current year and the open day is still ahead, or when it
+                    // opens in a later year.
+                    if (month % 12 == 0)
                     {
                         if (liability.OpenBalanceDate.HasValue)
                         {
