@@ -109,7 +109,7 @@ namespace CalcEngine.Results.Report
 
         public List<LiabilityParts> GetTypeLiabilities(LiabilityTypeCode?[] type, int year)
         {
-            if (type == null)
+            if (type == null || type.Length == 0)
             {
                 // Year indexes PreCalc.Liabilities directly, so it must lie in 0 to LiabilityYears
                 // - 1.
