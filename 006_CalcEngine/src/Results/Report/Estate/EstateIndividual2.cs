@@ -60,7 +60,7 @@ namespace CalcEngine.Results.Report.Estate
             };
         protected override InsuredTypeCode[] Insured => new[] { InsuredTypeCode.Individual2 };
         protected override BeneficiaryTypeCode[] Beneficiary =>
-           new[] { BeneficiaryTypeCode.Individual2 };
+           new[] { BeneficiaryTypeCode.Individual1 };
         protected override BeneficiaryTypeCode[] Heirs =>
             new[] { BeneficiaryTypeCode.Child, BeneficiaryTypeCode.Child, };
 

@@ -139,7 +139,7 @@ namespace CalcEngine.Results.Report.Estate
             // Drops policies naming the second individual or this group as beneficiary, and those
             // whose beneficiary code is -1, leaving only proceeds that pass neither to the group
             // nor to the spouse.
-            spouseNotIncluded.RemoveAll(t => (EngineResults.Estate.Individual2.Beneficiary.Contains(t.BeneficiaryTypeCode) || Beneficiary.Contains(t.BeneficiaryTypeCode) || t.BeneficiaryTypeCode == (BeneficiaryTypeCode)(-1)));
+            spouseNotIncluded.RemoveAll(t => (t.BeneficiaryTypeCode == BeneficiaryTypeCode.Individual2 || Beneficiary.Contains(t.BeneficiaryTypeCode) || t.BeneficiaryTypeCode == (BeneficiaryTypeCode)(-1)));
 
             // Trust-owned policies are added for any insured, not only this group's.
             var trustInsurance = EngineResults.PreCalc.ExpenseDetails[year].LifeInsuranceDetails
