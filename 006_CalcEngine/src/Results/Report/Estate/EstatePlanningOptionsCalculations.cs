@@ -147,10 +147,10 @@ namespace CalcEngine.Results.Report.Estate
             first.AdministrationAndProbate = administrationCosts;
             after.AdministrationAndProbate = afterAdministrationCosts;
 
-            // The heirs portion is subtracted and the non-heirs portion added, so the two
-            // insurance parts enter with opposite signs.
-            first.SecondsInsuranceInIlitOrOtherwiseNotTaxable = -this._secondToDie.FutureInsurance.BeforePlanning.IlitOrNonOwnedToHeirs + this._secondToDie.FutureInsurance.BeforePlanning.IlitOrNonOwnedToNonHeirs;
-            after.SecondsInsuranceInIlitOrOtherwiseNotTaxable = -this._secondToDie.FutureInsurance.AfterPlanning.IlitOrNonOwnedToHeirs + this._secondToDie.FutureInsurance.AfterPlanning.IlitOrNonOwnedToNonHeirs;
+            // Both the heirs and the non-heirs portions are subtracted, so the two insurance
+            // parts enter with the same negative sign.
+            first.SecondsInsuranceInIlitOrOtherwiseNotTaxable = -this._secondToDie.FutureInsurance.BeforePlanning.IlitOrNonOwnedToHeirs - this._secondToDie.FutureInsurance.BeforePlanning.IlitOrNonOwnedToNonHeirs;
+            after.SecondsInsuranceInIlitOrOtherwiseNotTaxable = -this._secondToDie.FutureInsurance.AfterPlanning.IlitOrNonOwnedToHeirs - this._secondToDie.FutureInsurance.AfterPlanning.IlitOrNonOwnedToNonHeirs;
             first.TotalReductions = -this._secondToDie.Debts - this._secondToDie.FinalExpense + administrationCosts +
                                     first.SecondsInsuranceInIlitOrOtherwiseNotTaxable - this._secondToDie.EstateOwnership.AssetDiscountAmount;
             after.TotalReductions = -this._secondToDie.Debts - this._secondToDie.FinalExpense + afterAdministrationCosts +
