@@ -76,7 +76,7 @@ namespace CalcEngine.Results.Report.Estate
             er.FinalExpenses = this._estateFirstToDie.FinalExpense;
             er2.FinalExpenses = this._estateFirstToDie.FinalExpense;
             er.AdministrationAndProbate = this._estateFirstToDie.AdministrationCosts;
-            er2.AdministrationAndProbate = this._estateFirstToDie.AdministrationCosts;
+            er2.AdministrationAndProbate = this._estateFirstToDie.AfterPlanning.AdministrationCosts;
 
             er.LifeInsuranceInIlitOrOtherwise = this._estateFirstToDie.FutureInsurance.BeforePlanning.IlitOrNonOwnedToHeirs + this._estateFirstToDie.FutureInsurance.BeforePlanning.IlitOrNonOwnedToNonHeirs;
             er2.LifeInsuranceInIlitOrOtherwise = this._estateFirstToDie.FutureInsurance.AfterPlanning.IlitOrNonOwnedToHeirs + this._estateFirstToDie.FutureInsurance.AfterPlanning.IlitOrNonOwnedToNonHeirs;
@@ -117,8 +117,8 @@ namespace CalcEngine.Results.Report.Estate
             t.LifeInsurancePayableDirectlyToHeirs = this._estateFirstToDie.FutureInsurance.BeforePlanning.IlitOrNonOwnedToHeirs + this._estateFirstToDie.FutureInsurance.BeforePlanning.SelfOwnedPayableToHeirs;
             t2.LifeInsurancePayableDirectlyToHeirs = this._estateFirstToDie.FutureInsurance.AfterPlanning.IlitOrNonOwnedToHeirs + this._estateFirstToDie.FutureInsurance.AfterPlanning.SelfOwnedPayableToHeirs;
             t.LessDebtsFinalExpensesAndAdministration = -this._estateFirstToDie.Debts - this._estateFirstToDie.FinalExpense - this._estateFirstToDie.AdministrationCosts;
-            // After planning uses the after-planning administration costs; the reductions row
-            // still shows the before-planning costs.
+            // After planning uses the after-planning administration costs, as the after-planning
+            // reductions row does.
             t2.LessDebtsFinalExpensesAndAdministration = -this._estateFirstToDie.Debts - this._estateFirstToDie.FinalExpense - this._estateFirstToDie.AfterPlanning.AdministrationCosts;
             t.LessFederalEstateTax = -t.FederalEstateTax;
             t2.LessFederalEstateTax = -t2.FederalEstateTax;
