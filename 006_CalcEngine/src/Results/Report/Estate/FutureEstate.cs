@@ -136,7 +136,7 @@ namespace CalcEngine.Results.Report.Estate
                         EngineResults.Estate.DiscountToEstateValuation
                         - TotalExpense -
                         CstFunded -
-                        EstateLogic.NoTrustInsuranceOutsideEstate(EstateOwnership, 0);
+                        EstateLogic.NoTrustInsuranceOutsideEstate(EstateOwnership, Year);
 
             return NetEstate;
         }
