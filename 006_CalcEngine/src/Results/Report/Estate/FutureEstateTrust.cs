@@ -78,7 +78,7 @@ namespace CalcEngine.Results.Report.Estate
                        EngineResults.Estate.JointAndCommunityProperty.AssetsToNonSpouse() / 2d : 0d) +
                    (EngineResults.Estate.UseLifeInsuranceForCst ? LifeInsurance : 0d) +
                    (EngineResults.Estate.UseRetirementPlansForCst ?
-                       estateOwnership.RetirementTotal(Year) - EstateOwnership.RetirementPlansToNonSpouse() : 0d);
+                       estateOwnership.RetirementTotal(Year) - estateOwnership.RetirementPlansToNonSpouse() : 0d);
         }
 
         private double CalculateCstFundedForProbate()
