@@ -329,7 +329,9 @@ namespace CalcEngine.Results.Report
             }
 
             return _scenario.ScenarioAssets.Where(
-                    t => _assetSubgroupMatch(t) && ownershipMatch(t.OwnerTypeCode) && _qualifiedPlanMatch(t)
+                    t => _assetSubgroupMatch(t) && ownershipMatch(t.OwnerTypeCode) && _qualifiedPlanMatch(t) &&
+                         (Indiv1Owner(t.OwnerTypeCode) || Indiv2Owner(t.OwnerTypeCode) ||
+                          JointOwner(t.OwnerTypeCode) || OtherOwner(t.OwnerTypeCode))
                 ).Sum(t => ((double)t.MarketValue / subgroupBalance) * (double)t.AppreciationRate);
         }
 
@@ -494,7 +496,7 @@ namespace CalcEngine.Results.Report
         public static bool OtherOwner(int? ownerCode) { return ownerCode == (int)OwnerTypeEnum.Other || ownerCode == (int)OwnerTypeEnum.Other; }
 
         /// <summary>
-        /// Matches every code, including null, so rates include assets of any owner.
+        /// Matches every code, including null, so rates are not narrowed to a single owner bucket.
         /// </summary>
         public static bool AnyOwner(int? ownerCode) { return true; }
     }
