@@ -160,6 +160,8 @@ namespace CalcEngine
             CalcResultObject results;
             decimal guess = top;
             bool success = false;
+            ShortfallSolution bestAttempt = null;
+            CalcResultObject bestResults = null;
             do
             {
                 var solutionAttempt = new ShortfallSolution();
@@ -171,6 +173,8 @@ namespace CalcEngine
                 {
                     top = guess;
                     success = true;
+                    bestAttempt = solutionAttempt;
+                    bestResults = results;
                 }
                 else
                 {
@@ -179,9 +183,10 @@ namespace CalcEngine
 
                 if (Math.Abs(top - bottom) <= 1)
                 {
-                    // solutionAttempt and results belong to the last guess tried, which can differ
-                    // from the best passing one.
-                    return new ShortfallCalculationResult(success, solutionAttempt, results);
+                    // On success the best passing guess is returned; otherwise the last guess tried.
+                    return success
+                        ? new ShortfallCalculationResult(true, bestAttempt, bestResults)
+                        : new ShortfallCalculationResult(false, solutionAttempt, results);
                 }
 
                 guess = decimal.Round((top + bottom) / 2, 0);
