@@ -27,7 +27,7 @@ namespace CalcEngine.Taxes
                 get
                 {
                     // The interest override applies only in year 0. The dividend and capital gain
-                    // overrides below apply in every projection year.
+                    // overrides below also apply only in year 0.
                     if (_taxData.InterestTaxReportOverride.GetValueOrDefault() && _year == 0)
                     {
                         // An override flag set without an amount makes this cast throw.
@@ -41,7 +41,7 @@ namespace CalcEngine.Taxes
             public override decimal Dividends {
                 get
                 {
-                    if (_taxData.DividendTaxReportOverride.GetValueOrDefault())
+                    if (_taxData.DividendTaxReportOverride.GetValueOrDefault() && _year == 0)
                     {
                         return (decimal) _taxData.DividendTaxReportOverrideAmt;
                     }
@@ -53,14 +53,14 @@ namespace CalcEngine.Taxes
             public override decimal CapitalGainPreRental { 
                 get
                 {
-                    if (_taxData.CapitalGainTaxReportOverride.GetValueOrDefault())
+                    if (_taxData.CapitalGainTaxReportOverride.GetValueOrDefault() && _year == 0)
                     {
                         return (decimal) _taxData.CapitalGainTaxReportOverrideAmt;
                     }
                     return _capitalGains;
                 }
                 // The setter stores the calculated value, but the getter returns the override
-                // while it is on.
+                // while it is on in year 0.
                 set { _capitalGains = value; }
             }
             
