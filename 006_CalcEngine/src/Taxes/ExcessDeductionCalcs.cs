@@ -36,7 +36,7 @@ namespace CalcEngine.Taxes
             // is 0 if that bracket is missing.
             ReductionThreshold = (settings.TaxBrackets.FirstOrDefault(b => b.IncomePercentage == 0.37m)?[filingStatus] ?? 0) * federalTaxImpacts.TaxTableInflationFactor;
 
-            bool withinThreshold = _taxableIncome < ReductionThreshold;
+            bool withinThreshold = TaxablePlusItemizedDeductions <= ReductionThreshold;
 
             bool provisionRemoved = federalTaxImpacts.CalendarYear < 2026;
             
