@@ -906,13 +906,18 @@ namespace CalcEngine.Taxes
                 extractionMechanism = t => t.HeadOfHousehold;
             }
 
+            // With no workplace plan for either person, no phase-out applies.
+            if (!hasEmployerSponsoredPlan && !spouseHasEmployerSponsoredPlan)
+            {
+                return iraAddition.Value;
+            }
+
             var iraBrackets = federalTaxImpacts._taxSettings.PlanMaximums.IraPhaseoutBracketsIndiv1HasWorkplacePlan;
 
             if (!hasEmployerSponsoredPlan && spouseHasEmployerSponsoredPlan)
             {
                 // The spouse-only brackets are used only when this person has no workplace plan
-                // and the other person does. Otherwise the workplace-plan brackets apply, even
-                // when neither person has a plan.
+                // and the other person does. Otherwise the workplace-plan brackets apply.
                 iraBrackets = federalTaxImpacts._taxSettings.PlanMaximums.IraPhaseoutBracketsOnlyIndiv2HasWorkplacePlan; 
             }
             
