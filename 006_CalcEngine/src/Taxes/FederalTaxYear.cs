@@ -424,8 +424,9 @@ namespace CalcEngine.Taxes
         /// </summary>
         private decimal CalculateTipDeductions(decimal adjustedGrossIncome, TaxImpacts taxImpacts, TaxConstants settings)
         {
-            // This dereferences OneBigBeautifulBillAct without a null check, unlike the senior
+            // Years without OneBigBeautifulBillAct settings give no deduction, like the senior
             // deduction.
+            if (settings.OneBigBeautifulBillAct == null) { return 0; }
             var calc = new TipsAndOvertimeCalc(adjustedGrossIncome, settings.OneBigBeautifulBillAct.TipIncomeDeduction, taxImpacts);
 
             var totalTipIncome = taxImpacts.FederalTaxImpacts.TipIncomeIndiv1 + taxImpacts.FederalTaxImpacts.TipIncomeIndiv2;
@@ -438,6 +439,7 @@ namespace CalcEngine.Taxes
         /// </summary>
         private decimal CalculateOvertimeDeductions(decimal adjustedGrossIncome, TaxImpacts taxImpacts, TaxConstants settings)
         {
+            if (settings.OneBigBeautifulBillAct == null) { return 0; }
             var calc = new TipsAndOvertimeCalc(adjustedGrossIncome, settings.OneBigBeautifulBillAct.OvertimeIncomeDeduction, taxImpacts);
 
             var totalOvertimeIncome = taxImpacts.FederalTaxImpacts.OvertimeIncomeIndiv1 + taxImpacts.FederalTaxImpacts.OvertimeIncomeIndiv2;
