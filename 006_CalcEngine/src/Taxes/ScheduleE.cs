@@ -94,7 +94,7 @@ namespace CalcEngine.Taxes
         {
             // Only profitable rentals count here; they use up allowable loss before any losing
             // rental is placed.
-            decimal scheduleE = RentalIncome.Where(t => t.TaxableIncomeOrLoss > 0).Sum(a => a.TaxableIncomeOrLoss);
+            decimal scheduleE = RentalIncome.Where(t => t.TaxableIncomeOrLoss - t.CarryForwardPassiveLoss > 0).Sum(a => a.TaxableIncomeOrLoss - a.CarryForwardPassiveLoss);
 
             for (int i = 0; i < MaxSaleIterations; i++)
             {
