@@ -226,12 +226,12 @@ namespace CalcEngine.Taxes
         }
 
         /// <summary>
-        /// Returns true when the key belongs to the case with the smallest Value. An empty list
+        /// Returns true when the key is the largest Key in the list. An empty list
         /// throws.
         /// </summary>
         public bool IsMaxKey(int key)
         {
-            return Cases.OrderBy(t => t.Value).First().Key == key;
+            return Cases.OrderByDescending(t => t.Key).First().Key == key;
         }
 
         [XmlArray]
