@@ -147,7 +147,7 @@ namespace CalcEngine.Taxes
 			if (!capitalGainOverride.OverrideTaxable && !dividendOverride.OverrideTaxable && !interestOverride.OverrideTaxable)
 				return;
 
-			var originalCapitalGains = taxImpacts.FederalTaxImpacts.CapitalGainPreRental;
+			var originalCapitalGains = taxImpacts.CapitalGain;
 			var originalDividends = taxImpacts.FederalTaxImpacts.Dividends;
 			var originalInterest = taxImpacts.FederalTaxImpacts.TaxableInterest;
 			var originalOrdinaryIncome = taxImpacts.FederalTaxImpacts.OrdinaryIncome;
