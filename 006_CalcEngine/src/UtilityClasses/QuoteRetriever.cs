@@ -123,10 +123,13 @@ namespace CalcEngine.UtilityClasses
         {
             if (!string.IsNullOrEmpty(tickerInfo?.Symbol))
             {
-                // Tasks run in parallel but write to the table and to Step without locking.
-                if (!_dictionary.ContainsKey(tickerInfo.Symbol))
+                // Tasks run in parallel; table writes are locked, but Step is updated without locking.
+                lock (_dictionary.SyncRoot)
                 {
-                    _dictionary.Add(tickerInfo.Symbol, tickerInfo.Price);
+                    if (!_dictionary.ContainsKey(tickerInfo.Symbol))
+                    {
+                        _dictionary.Add(tickerInfo.Symbol, tickerInfo.Price);
+                    }
                 }
             }
             TaskFinishedUpdatePoll();
@@ -135,7 +138,11 @@ namespace CalcEngine.UtilityClasses
         private PriceData GetPriceData(string symbol)
         {
             var httpResults = MakeRequest(QuoteEndpoint(symbol));
-            // A failed status gives null content, which is passed to DeserializeObject.
+            // A failed status gives null content, which yields no data for the symbol.
+            if (httpResults == null)
+            {
+                return null;
+            }
             return JsonConvert.DeserializeObject<QuoteResult>(httpResults)?.StockQuote;
         }
 
