@@ -20,7 +20,7 @@ namespace DataModels.UtilityClasses
             // An exact .5 is rounded up; Math.Round on its own would round to even, so 12.5 gives
             // 13 rather than 12.
             if (Math.Abs(le - Math.Floor(le) - .5) < double.Epsilon)
-                leExp = (int)Math.Round(le, 0) + 1;
+                leExp = (int)Math.Floor(le) + 1;
 
             leExp += age;
             return leExp;
