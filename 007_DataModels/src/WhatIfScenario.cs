@@ -385,7 +385,7 @@ namespace DataModels {
                 // When the stored birthdate is null, DateTime.Now is written back into the client
                 // record.
                 Birthdate = Individual1?.BirthDate ?? DateTime.Now;
-                Birthdate2 = Individual2?.BirthDate  ?? DateTime.Now;
+                if (Individual2 != null) Birthdate2 = Individual2.BirthDate ?? DateTime.Now;
                 // A missing retirement age becomes 0.
                 RetirementAge = ScenarioIndividual1.RetirementAge.GetValueOrDefault();
                 RetirementAge2 = ScenarioIndividual2.RetirementAge.GetValueOrDefault();
