@@ -94,7 +94,6 @@ public static class TPSContext
 			DbCommand versionTest = myConnection.CreateCommand();
 			versionTest.CommandText = "SELECT COUNT(*) FROM Scenario_InheritedIRA";
 			versionTest.CommandType = CommandType.Text;
-			versionTest.Connection.Open();
 			versionTest.ExecuteScalar();
 			InheritedExist1 = true;
 			versionTest.Connection.Close();
@@ -103,6 +102,7 @@ public static class TPSContext
 		catch (Exception)
 		{
 			InheritedExist1 = false;
+			myConnection.Close();
 		}
 
 		bool InheritedExist2;
@@ -112,7 +112,6 @@ public static class TPSContext
 			DbCommand versionTest = myConnection.CreateCommand();
 			versionTest.CommandText = "SELECT COUNT(*) FROM Scenario_InheritedIRAAgeChange";
 			versionTest.CommandType = CommandType.Text;
-			versionTest.Connection.Open();
 			versionTest.ExecuteScalar();
 			InheritedExist2 = true;
 			versionTest.Connection.Close();
@@ -121,6 +120,7 @@ public static class TPSContext
 		catch (Exception)
 		{
 			InheritedExist2 = false;
+			myConnection.Close();
 		}
 			
 		try
@@ -154,7 +154,6 @@ public static class TPSContext
 								" );";
 			   
 				versionTest.CommandType = CommandType.Text;
-				versionTest.Connection.Open();
 				versionTest.ExecuteNonQuery();
 				InheritedExist1 = true;
 				versionTest.Connection.Close();
@@ -165,6 +164,7 @@ public static class TPSContext
 		catch (Exception)
 		{
 			success = false;
+			myConnection.Close();
 		}
 
 
@@ -199,7 +199,6 @@ public static class TPSContext
 								" primary key(" + "InheritedIRAAgeChangeID" + ")" +
 								" );";
 				versionTest.CommandType = CommandType.Text;
-				versionTest.Connection.Open();
 				versionTest.ExecuteNonQuery();
 				versionTest.Connection.Close();
 				myConnection.Close();
@@ -208,6 +207,7 @@ public static class TPSContext
 		catch (Exception)
 		{
 			success = false;
+			myConnection.Close();
 		}
 
 		// Each TRY/CATCH block adds a column only when selecting it fails, so running the upgrade
