@@ -684,11 +684,10 @@ namespace TPS
 
                     // Scenario Insurance *********************************************************
                     whichTable = "Insurance";
-                    if (ds.Scenario_Insurance.Rows.Count > 0)
+                    if (ds.Scenario_Insurance.Select(dsFilter).Length > 0)
                     {
-                        // This check looks at the whole table, but the index needs a row for this
-                        // scenario. If only other scenarios have insurance, Select(...)[0] throws
-                        // into the outer catch.
+                        // The insurance section is skipped when this scenario has no insurance
+                        // row. Only the first matching row is copied.
                         var drInsurance = (TPSDataSet.Scenario_InsuranceRow)ds.Scenario_Insurance.Select(dsFilter)[0];
                         var drInsuranceObj = (TPSDataSet.Scenario_InsuranceRow)drInsurance.Clone(TPSdata.Scenario_Insurance.NewScenario_InsuranceRow);
                         // FindBy returns null for an unknown ID, and the Clone call on it then
