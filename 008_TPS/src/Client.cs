@@ -453,12 +453,11 @@ namespace TPS
                 // copy the client data
                 foreach (DataTable tbl in TPSContext.TPSdata.Tables)
                 {
-                    // tbl.Clear() empties the live TPSdata client tables, and the rows are loaded
-                    // into the export dataset instead. After this export the in-memory current
-                    // client is gone until it is reloaded.
+                    // Only the export dataset's table is cleared and filled. The live TPSdata
+                    // client tables are left as they are.
                     if (tbl.TableName.StartsWith("Client"))
                     {
-                        tbl.Clear();
+                        TheTPSDataSet.Tables[tbl.TableName].Clear();
                         TPSContext.TableAdapter.SelectCommand = DBManagerFactory.GetCommand(Manager.CustomType,
                              "SELECT * FROM " + tbl.TableName + " WHERE ClientID='" + EscapeSql(ClientID) + "'",
                             TPSContext.Connection);
@@ -588,7 +587,7 @@ namespace TPS
         }
 
         /// <summary>
-        /// Exports a client with only the scenarios whose IDs appear in ScenarioList. Unlike the
+        /// Exports a client with only the scenarios whose IDs appear in ScenarioList. As in the
         /// other overload, the live client tables are not cleared. Masking also shortens last names
         /// and replaces each scenario's CoverName with the preparing planner's name.
         /// </summary>
