@@ -185,8 +185,8 @@ namespace TPS
                         newSCplaceholder.SubContactID = UI_Utilities.NewGUID;
                         TPSContext.TPSdata.Client_SubContact.AddClient_SubContactRow(newSCplaceholder);
                     }
-                    // Only the sub-contact type table is saved here.
-                    TAM.Advisor_SubContactTypeTableAdapter.Update(TPSContext.TPSdata.Advisor_SubContactType);
+                    // All new sub-contacts are saved together after the loop.
+                    TAM.Client_SubContactTableAdapter.Update(TPSContext.TPSdata.Client_SubContact);
                 }
                 catch (Exception ex) { }
 
@@ -565,9 +565,9 @@ namespace TPS
                     // reference DependentListID.
                     TAM.Scenario_DependentListTableAdapter.Update(TPSContext.TPSdata.Scenario_DependentList);
 
-                    // This loop reads the whole imported table without the scenario filter. Every
-                    // row is attached to this scenario's new dependent list.
-                    foreach (TPSDataSet.Scenario_DependentListAgeChangeRow existScenRow in nTPSdata.Scenario_DependentListAgeChange)
+                    // This loop reads only this scenario's rows. Every row is attached to this
+                    // scenario's new dependent list.
+                    foreach (TPSDataSet.Scenario_DependentListAgeChangeRow existScenRow in nTPSdata.Scenario_DependentListAgeChange.Select(filter))
                     {
                         TPSDataSet.Scenario_DependentListAgeChangeRow newScenRow = (TPSDataSet.Scenario_DependentListAgeChangeRow)existScenRow.Clone(TPSContext.TPSdata.Scenario_DependentListAgeChange.NewScenario_DependentListAgeChangeRow);
                         newScenRow.DependentListAgeChangeID = UI_Utilities.NewGUID;
