@@ -225,6 +225,10 @@ namespace TPS.Controls.Scenario_Controls
             {
                 ErrorRecorder.LogError(ex, "842920F1-9063-4514-880E-0B2AEDD76067", EventLogEntryType.Error);
             }
+            finally
+            {
+                _bLoadingSSDetails = false;
+            }
         }
 
         /// <summary>
