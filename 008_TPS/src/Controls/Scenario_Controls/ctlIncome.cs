@@ -455,6 +455,7 @@ namespace TPS.Controls.Scenario_Controls {
 				}
 				_bLoadingIDetails = false;
 			} catch(Exception ex) {
+				_bLoadingIDetails = false;
 				CalcTPS.ErrorRecorder.LogError(ex, "C891746B-7C27-4EB6-B881-14643D518537", System.Diagnostics.EventLogEntryType.Error);
 			}
 		}
