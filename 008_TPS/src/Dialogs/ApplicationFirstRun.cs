@@ -31,6 +31,7 @@ namespace TPS.Dialogs
     public class ApplicationFirstRun : XtraForm
     {
        public string FileLocation;
+        private bool createDBFailed;
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
@@ -349,6 +350,13 @@ namespace TPS.Dialogs
                             btnCreateNewDB.Enabled = true;
                             this.progressBarControl1.Visible = false;
 
+                            tCreateDB.Join();
+                            if (createDBFailed)
+                            {
+                                MessageBox.Show("Error creating TOTAL Planning Suite 5.0 database.", "TOTAL Planning Suite 5.0 Database Creation Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                return;
+                            }
+
                             // Marks Step 1 done and locks it, then reveals Step 2 with only Create
                             // Planner, since a new database has no logins yet.
                             pictureBox1.Visible = true;
@@ -381,6 +389,7 @@ namespace TPS.Dialogs
 
             try
             {
+                createDBFailed = true;
                 string fileName = FileLocation;
 
                 byte[] databaseBytes = LoadFileFromAssembly();
@@ -409,6 +418,7 @@ namespace TPS.Dialogs
 
                 // A fresh data set is created so later reads go to the newly selected database.
                 TPSContext.TPSdata = new TPSDataSet();
+                createDBFailed = false;
             }
             catch (Exception ex)
             {
@@ -578,11 +588,18 @@ namespace TPS.Dialogs
                     // one.
                     string sqlQuery = "SELECT TOP 1 Private FROM Company_SystemInfo ";
                     bool setPrivate = false;
-                    using (DbDataReader r = UI_Utilities.Reader(sqlQuery))
+                    try
                     {
-                        // This assumes Company_SystemInfo has at least one row.
-                        r.Read();
-                        setPrivate = Convert.ToBoolean(r["Private"].ToString());
+                        using (DbDataReader r = UI_Utilities.Reader(sqlQuery))
+                        {
+                            // Without a readable row and flag, the database is treated as private.
+                            r.Read();
+                            setPrivate = Convert.ToBoolean(r["Private"].ToString());
+                        }
+                    }
+                    catch (Exception)
+                    {
+                        setPrivate = true;
                     }
                     if (setPrivate)
                     {
@@ -881,6 +898,13 @@ namespace TPS.Dialogs
                                         // loop ended early.
                                         tCreateDB.Join();
                                         Cursor.Current = System.Windows.Forms.Cursors.Default;
+                                    }
+
+                                    if (createDBFailed)
+                                    {
+                                        MessageBox.Show("Error creating TOTAL Planning Suite 5.0 database.", "TOTAL Planning Suite 5.0 Database Creation Error", MessageBoxButtons.OK,
+                                                        MessageBoxIcon.Error);
+                                        CREATE_ERRORS = true;
                                     }
 
                                     if (!CREATE_ERRORS)
