@@ -93,6 +93,8 @@ namespace TPS.Dialogs
             catch (Exception ex)
             {
                 string text2 = ex.Message;
+                TPSContext.TPSdata.Advisor_SubContactType.RejectChanges();
+                MessageBox.Show(this, text2, "Change Advisor Type", MessageBoxButtons.OK);
             }
         }
 
@@ -130,6 +132,10 @@ namespace TPS.Dialogs
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
+            if (this.cboAdvisorType.EditValue == null)
+            {
+                return;
+            }
             string arg = this.cboAdvisorType.EditValue.ToString();
             string text = this.txtAdvisorType.Text.Trim();
             try
@@ -166,6 +172,9 @@ namespace TPS.Dialogs
             catch (Exception ex)
             {
                 string text2 = ex.Message;
+                TPSContext.TPSdata.Advisor_SubContactType.RejectChanges();
+                this.cboAdvisorType.Refresh();
+                MessageBox.Show(this, text2, "Delete Advisor Type", MessageBoxButtons.OK);
             }
         }
 
