@@ -724,11 +724,11 @@ namespace TPS.Dialogs
                     selectedRow.InterestRate = defaultRow.InterestRate;
                     selectedRow.Name = defaultRow.Name;
                     selectedRow.ProposedAllocationPct = selectedRow.ProposedAllocationPct;
-                    selectedRow.Risk1Pct = defaultRow.Risk1Pct;
-                    selectedRow.Risk2Pct = defaultRow.Risk2Pct;
-                    selectedRow.Risk3Pct = defaultRow.Risk3Pct;
-                    selectedRow.Risk4Pct = defaultRow.Risk4Pct;
-                    selectedRow.Risk5Pct = defaultRow.Risk5Pct;
+                    selectedRow.Risk1Pct = selectedRow.Risk1Pct;
+                    selectedRow.Risk2Pct = selectedRow.Risk2Pct;
+                    selectedRow.Risk3Pct = selectedRow.Risk3Pct;
+                    selectedRow.Risk4Pct = selectedRow.Risk4Pct;
+                    selectedRow.Risk5Pct = selectedRow.Risk5Pct;
                     TAM.Scenario_AssetClassTableAdapter.Update(TPSContext.TPSdata.Scenario_AssetClass);
                     TPSContext.TPSdata.Scenario_AssetClass.AcceptChanges();
                     gvAssetClasses.RefreshData();
@@ -742,8 +742,7 @@ namespace TPS.Dialogs
                         gvAssetClasses.FocusedRowHandle = foundHandle;
                     }
                     SynchronizeButtons();
-                    // Replacing brings in the default risk percentages, so the allocation warning
-                    // is re-evaluated at once.
+                    // The allocation warning is re-evaluated at once after the replace.
                     RiskLevelsAddTo100();
                 }
             }
