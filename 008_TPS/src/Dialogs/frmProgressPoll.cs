@@ -42,8 +42,8 @@ namespace TPS.Dialogs
                 this.lblPollStatus.Text = this._task.PollState;
                 await Task.Delay(200);
             }
-            // In a modal dialog, this closes it with OK.
-            this.DialogResult = DialogResult.OK;
+            // In a modal dialog, this closes it with OK, or with Abort if the work failed.
+            this.DialogResult = task.IsFaulted && task.Exception != null ? DialogResult.Abort : DialogResult.OK;
         }
 
         protected override void Dispose(bool disposing)
