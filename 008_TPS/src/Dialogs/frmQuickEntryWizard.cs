@@ -275,8 +275,10 @@ namespace TPS.Dialogs
 		{
 			DLF.LookAndFeel.SetSkinStyle(Properties.Settings.Default.ApplicationSkin);
 
-			// Runs on every activation, not only the first. An empty m_ClientID makes Finish
+			// Sets the client ID on the first activation only. An empty m_ClientID makes Finish
 			// create a new client.
+			if (m_ClientID != null)
+				return;
 			if (this.StartTopic == QEWStartTopic.PersonalInfo) // if no scenario chosen
 			{
 				m_ClientID = "";
