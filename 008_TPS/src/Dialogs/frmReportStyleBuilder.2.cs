@@ -397,7 +397,9 @@ namespace TPS.Dialogs
 			ElementStyle.ElementStyleRow gridRow = GetGridSelectedElementStyleRow();
 			ElementStyle thisStyle = GetElementStyleByName(gridRow.ElementName);
 			Color theColor = ((DevExpress.XtraEditors.ColorEdit)sender).Color;
+			thisStyle.ForegroundColor = theColor;
 			ceForeColor.Color = theColor;
+			ApplyElementStyleChangeToLabels(thisStyle);
 		}
 
 		private void gvSummary_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
