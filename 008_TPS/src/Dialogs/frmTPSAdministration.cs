@@ -109,7 +109,7 @@ namespace TPS.Dialogs
         public void LoadAdvisorList()
         {
             //first reload advisors table
-            AdministratorExists = true;
+            AdministratorExists = false;
             IsCurrentUserAdmin = false;
             bool sharedDB = true;
             gridAdvisors.DataSource = null;
