@@ -843,7 +843,7 @@ namespace TPS
 
                     // The growth rate for monthly additions follows the same grouping of tax
                     // types: general savings, then individual 1's and individual 2's plan rates.
-                    // These rate columns are read without a null check, so a null rate throws.
+                    // A null rate leaves the increase rate at 0.
                     if (rr != null)
                     {
 
@@ -852,19 +852,19 @@ namespace TPS
                             case 6:
                             case 11:
                             case 12:
-                                aNew.MonthlyAmtIncreaseRate = Convert.ToDouble(rr.SavingAndInvestmentAdditionsIncreaseRate);
+                                aNew.MonthlyAmtIncreaseRate = rr.IsSavingAndInvestmentAdditionsIncreaseRateNull() ? 0 : Convert.ToDouble(rr.SavingAndInvestmentAdditionsIncreaseRate);
                                 break;
                             case 7:
                             case 9:
                             case 13:
                             case 15:
-                                aNew.MonthlyAmtIncreaseRate = Convert.ToDouble(rr.Indiv1401kAdditionsIncreaseRate);
+                                aNew.MonthlyAmtIncreaseRate = rr.IsIndiv1401kAdditionsIncreaseRateNull() ? 0 : Convert.ToDouble(rr.Indiv1401kAdditionsIncreaseRate);
                                 break;
                             case 8:
                             case 10:
                             case 14:
                             case 16:
-                                aNew.MonthlyAmtIncreaseRate = Convert.ToDouble(rr.Indiv2401kAdditionsIncreaseRate);
+                                aNew.MonthlyAmtIncreaseRate = rr.IsIndiv2401kAdditionsIncreaseRateNull() ? 0 : Convert.ToDouble(rr.Indiv2401kAdditionsIncreaseRate);
                                 break;
 
 
@@ -1736,9 +1736,12 @@ namespace TPS
                         // age-change row below gets the figure divided by 12. Unlike the salary
                         // rates, this rate is read without a null guard, so a null rate fails the
                         // remaining income import.
-                        indiv1SocSec.PreRetiredAnnualAmt = Convert.ToDouble(sc.Indiv1SocSecBenefit);
-                        indiv1SocSec.PreRetiredCashFlowAmt = Convert.ToDouble(sc.Indiv1SocSecBenefit);
-                        indiv1SocSec.PreRetiredDisabilityAmt = Convert.ToDouble(sc.Indiv1SocSecBenefit);
+                        if (!sc.IsIndiv1SocSecBenefitNull())
+                        {
+                            indiv1SocSec.PreRetiredAnnualAmt = Convert.ToDouble(sc.Indiv1SocSecBenefit);
+                            indiv1SocSec.PreRetiredCashFlowAmt = Convert.ToDouble(sc.Indiv1SocSecBenefit);
+                            indiv1SocSec.PreRetiredDisabilityAmt = Convert.ToDouble(sc.Indiv1SocSecBenefit);
+                        }
                         indiv1SocSec.PreRetiredIncreaseRate = Convert.ToDouble(rr.Indiv1SocSecIncreaseRate);
                         this.SilverImportedDataSet.Scenario_Income.AddScenario_IncomeRow(indiv1SocSec);
 
@@ -1803,9 +1806,12 @@ namespace TPS
                         indiv2SocSec.ScenarioID = NewScenarioID;
                         indiv2SocSec.IncomeID = System.Guid.NewGuid().ToString().ToUpper();
                         indiv2SocSec.IncomeTypeCode = 5;
-                        indiv2SocSec.PreRetiredAnnualAmt = Convert.ToDouble(sc.Indiv2SocSecBenefit);
-                        indiv2SocSec.PreRetiredCashFlowAmt = Convert.ToDouble(sc.Indiv2SocSecBenefit);
-                        indiv2SocSec.PreRetiredDisabilityAmt = Convert.ToDouble(sc.Indiv2SocSecBenefit);
+                        if (!sc.IsIndiv2SocSecBenefitNull())
+                        {
+                            indiv2SocSec.PreRetiredAnnualAmt = Convert.ToDouble(sc.Indiv2SocSecBenefit);
+                            indiv2SocSec.PreRetiredCashFlowAmt = Convert.ToDouble(sc.Indiv2SocSecBenefit);
+                            indiv2SocSec.PreRetiredDisabilityAmt = Convert.ToDouble(sc.Indiv2SocSecBenefit);
+                        }
                         indiv2SocSec.PreRetiredIncreaseRate = Convert.ToDouble(rr.Indiv2SocSecIncreaseRate);
                         this.SilverImportedDataSet.Scenario_Income.AddScenario_IncomeRow(indiv2SocSec);
 

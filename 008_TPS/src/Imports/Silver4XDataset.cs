@@ -468,6 +468,10 @@ namespace TPS.Conversion
 
             public bool IsRetiredTaxableAssetRateNull() => IsNull("RetiredTaxableAssetRate");
 
+            public bool IsIndiv1401kAdditionsIncreaseRateNull() => IsNull("Indiv1401kAdditionsIncreaseRate");
+
+            public bool IsIndiv2401kAdditionsIncreaseRateNull() => IsNull("Indiv2401kAdditionsIncreaseRate");
+
             public bool IsSavingAndInvestmentAdditionsIncreaseRateNull() => IsNull("SavingAndInvestmentAdditionsIncreaseRate");
 
             public bool IsStandardDeviationRateNull() => IsNull("StandardDeviationRate");
