@@ -408,7 +408,7 @@ namespace TPS
 				monthlyPayment = !srcResponse.IsAutoLoanMonthlyPaymentNull() ? srcResponse.AutoLoanMonthlyPayment : 0M;
 				rate = !srcResponse.IsAutoLoanRateNull() ? srcResponse.AutoLoanRate : 0M;
 				owner = nyResponse != null
-					? GetOwnerFromSopsMap(nyResponse.AutoLoanOwner)
+					? (nyResponse.IsAutoLoanOwnerNull() ? DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint : GetOwnerFromSopsMap(nyResponse.AutoLoanOwner))
 					: DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint;
 				AddLiability("Auto Loan", NewScenarioID, balance, monthlyPayment, rate, owner, DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.AutoLoan, false);
 
@@ -438,7 +438,7 @@ namespace TPS
 				monthlyPayment = !srcResponse.IsOtherLoanMonthlyPaymentNull() ? srcResponse.OtherLoanMonthlyPayment : 0M;
 				rate = !srcResponse.IsOtherLoanRateNull() ? srcResponse.OtherLoanRate : 0M;
 				owner = nyResponse != null
-					? GetOwnerFromSopsMap(nyResponse.OtherLoanOwner)
+					? (nyResponse.IsOtherLoanOwnerNull() ? DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint : GetOwnerFromSopsMap(nyResponse.OtherLoanOwner))
 					: DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Joint;
 				// A custom title is used only if it is present and not blank. Otherwise the title
 				// is "Other Loans".

@@ -115,6 +115,8 @@ namespace TPS.Conversion
 
             public bool IsAuto2LoanNull() => IsNull("Auto2Loan");
 
+            public bool IsAutoLoanOwnerNull() => IsNull("AutoLoanOwner");
+
             public bool IsCommentsNull() => IsNull("Comments");
 
             public bool IsCreditCard2LoanNull() => IsNull("CreditCard2Loan");
@@ -126,6 +128,8 @@ namespace TPS.Conversion
             public bool IsInvestmentLoanOwnerNull() => IsNull("InvestmentLoanOwner");
 
             public bool IsOtherLiabilityTitleNull() => IsNull("OtherLiabilityTitle");
+
+            public bool IsOtherLoanOwnerNull() => IsNull("OtherLoanOwner");
 
             public bool IsPensionLoanNull() => IsNull("PensionLoan");
 
