@@ -642,10 +642,10 @@ namespace TPS
                     }
                     else
                     {
-                        // In this branch the questionnaire amount is also multiplied by 12, unlike
-                        // the non-city branch above, where it is used as entered.
-                        tempDeductionRow.PreRetiredAnnualAmt = (double)this.srcResponse.DeductablePropertyTaxAmt * 12.0;
-                        tempDeductionRow.RetiredAnnualAmt = (double)this.srcResponse.DeductablePropertyTaxAmt * 12.0;
+                        // In this branch the questionnaire amount is used as entered, as in the
+                        // non-city branch above.
+                        tempDeductionRow.PreRetiredAnnualAmt = Convert.ToDouble(this.srcResponse.DeductablePropertyTaxAmt);
+                        tempDeductionRow.RetiredAnnualAmt = Convert.ToDouble(this.srcResponse.DeductablePropertyTaxAmt);
                     }
 
                     // Property tax grows with the scenario's pre-retirement and retirement
