@@ -33,9 +33,8 @@ namespace TPS
 
 
         /// <summary>
-        /// Returns the imported dataset even on failure, because errors are logged and not
-        /// rethrown. A caller can get a partly filled or empty dataset and cannot tell it from a
-        /// good import.
+        /// Returns the imported dataset. Errors are logged and rethrown, so a caller never gets a
+        /// partly filled or empty dataset from a failed import.
         /// </summary>
         public CalcTPS.TPSDataSet Run(string FileName)
         {
@@ -112,6 +111,7 @@ namespace TPS
             catch (Exception ex)
             {
                 Manager.LogError(ex, new Guid("{3E00B2A1-9B6C-49DF-8CB6-D72E0AEA0A6A}"), EventLogEntryType.Error);
+                throw;
             }
             return SopsImportedDataSet;
         }
