@@ -58,9 +58,9 @@ namespace TPS
                 TPSDataSet.ClientListRow cRow = ImportDataSet.ClientList[0];
                 // Fields are copied one by one rather than through ItemArray, so the individual
                 // IDs and any field not listed here keep the client's own values. ClientID is
-                // taken from the imported row; the lookup at the end of the method finds the row
-                // by the ClientID argument.
-                oClientRow.ClientID = cRow.ClientID;
+                // kept as the ClientID argument, which the lookup at the end of the method also
+                // uses to find the row.
+                oClientRow.ClientID = ClientID;
                 oClientRow.ClientLocked = cRow.ClientLocked;
                 oClientRow.DateLastModified = cRow.DateLastModified;
                 oClientRow.IsMarried = cRow.IsMarried;
@@ -439,7 +439,7 @@ namespace TPS
                 #endregion
 
                 #region Scenario_AssetTypeAgeChange...(child table of Scenario_AssumptionSet data ,so no need stored inserted keys)
-                foreach (DataRow assetAgeChangeRow in TPSContext.TPSdata.Scenario_AssetTypeAgeChange.Select(filter))
+                foreach (DataRow assetAgeChangeRow in ImportDataSet.Scenario_AssetTypeAgeChange.Select(filter))
                 {
                     TPSDataSet.Scenario_AssetTypeAgeChangeRow insertRow = TPSContext.TPSdata.Scenario_AssetTypeAgeChange.NewScenario_AssetTypeAgeChangeRow();
                     insertRow.ItemArray = (object[])assetAgeChangeRow.ItemArray.Clone();
