@@ -221,7 +221,10 @@ namespace TPS
                 // sent to the database again on a later update.
                 if (TPSContext.TPSdata.ScenarioList.GetChanges() != null)
                 {
-                    TPSContext.TPSdata.ScenarioList.AcceptChanges();
+                    foreach (System.Data.DataRow dr in TPSContext.TPSdata.ScenarioList.Select("ScenarioID='" + scenarioKey + "'", "", System.Data.DataViewRowState.Deleted))
+                    {
+                        dr.AcceptChanges();
+                    }
                 }
 
                 // When the last scenario is gone and the client is kept, the client is reloaded
