@@ -622,7 +622,7 @@ namespace TPS
 				fnName = "Estate";
 
 
-				if (TPSContext.TPSdata.Scenario_EstateCalc.Rows.Count > 0)
+				if (TPSContext.TPSdata.Scenario_EstateCalc.Select(filter).Length > 0)
 				{
 					// Only the first estate calc row of the scenario is copied.
 					TPSDataSet.Scenario_EstateCalcRow r = (TPSDataSet.Scenario_EstateCalcRow)(TPSContext.TPSdata.Scenario_EstateCalc.Select(filter)[0]);
@@ -721,7 +721,7 @@ namespace TPS
 
 				fnName = "Insurance";
 
-				if (TPSContext.TPSdata.Scenario_Insurance.Rows.Count > 0)
+				if (TPSContext.TPSdata.Scenario_Insurance.Select(filter).Length > 0)
 				{
 					// Only the first insurance row is copied, with both its individuals rekeyed.
 					TPSDataSet.Scenario_InsuranceRow r = (TPSDataSet.Scenario_InsuranceRow)(TPSContext.TPSdata.Scenario_Insurance.Select(filter)[0]);
