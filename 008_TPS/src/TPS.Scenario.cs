@@ -52,6 +52,8 @@ namespace TPS
                     // insert the same item ids twice.
                     foreach (DataRow dr1 in OldDataSet.CashFlowItem.Select(string.Format("scenarioRefId = '{0}'", scenarioID)))
                     {
+                        try
+                        {
                         TPSDataSet.Scenario_CashFlowItemRow NewRow1 = TPSContext.TPSdata.Scenario_CashFlowItem.NewScenario_CashFlowItemRow();
 
                         NewRow1.CashFlowItemID = Convert.ToString(dr1["id"]);
@@ -60,8 +62,8 @@ namespace TPS
                         // reference of its own.
                         NewRow1.CashFlowListID = Convert.ToString(dr["id"]);
                         // int.Parse throws on an empty or non-numeric ListOrder. The item then
-                        // never reaches the item table, and the catch further down logs it against
-                        // the list table.
+                        // never reaches the item table, and the item's own catch logs it with the
+                        // item id.
                         NewRow1.ListOrder = int.Parse(dr1["ListOrder"].ToString());
                         NewRow1.Name = Convert.ToString(dr1["Name"]);
                         NewRow1.PreRetiredMonthlyAmt = Convert.ToDouble(dr1["PreRetiredMonthlyAmt"]);
@@ -117,11 +119,18 @@ namespace TPS
                                     scenarioID, Convert.ToString(dr2["id"]), "Scenario_CashFlowItemAgeChange", "Scenario");
                             }
                         }
+                        }
+                        catch (Exception itemEx)
+                        {
+                            this.LogError(itemEx.Message.ToString(),
+                                OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(),
+                                scenarioID, Convert.ToString(dr1["id"]), "Scenario_CashFlowItem", "Scenario");
+                        }
                     }
                 }
                 catch (Exception ex)
                 {
-                    // This catch covers both the list and every item under it. A failure is filed
+                    // This catch covers the list row; each item has its own catch. A failure is filed
                     // under Scenario_CashFlowItem with the list id, even when the list row itself
                     // was what failed.
                     this.LogError(ex.Message.ToString(),
