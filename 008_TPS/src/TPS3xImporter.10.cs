@@ -65,7 +65,15 @@ namespace TPS
                     // Each row is written to the database as soon as it is added, before any child
                     // rows are read. A failure in a child table is logged on its own and never
                     // rolls back the property that was already saved.
-                    TAM.Scenario_RealEstateTableAdapter.Update(TPSContext.TPSdata.Scenario_RealEstate);
+                    try
+                    {
+                        TAM.Scenario_RealEstateTableAdapter.Update(TPSContext.TPSdata.Scenario_RealEstate);
+                    }
+                    catch
+                    {
+                        realEstateRow.RejectChanges();
+                        throw;
+                    }
                     // AcceptChanges marks the saved row as unchanged, so the next Update on this
                     // shared table sends only rows added after it. Without it, earlier rows would
                     // be inserted again and fail on their keys.
@@ -96,7 +104,15 @@ namespace TPS
                             realEstateAgeChangeRow.OtherIncomeIncRate = Convert.ToDouble(changeRow["OtherIncomeIncRate"]);
 
                             TPSContext.TPSdata.Scenario_RealEstateAgeChange.Rows.Add(realEstateAgeChangeRow);
-                            TAM.Scenario_RealEstateAgeChangeTableAdapter.Update(TPSContext.TPSdata.Scenario_RealEstateAgeChange);
+                            try
+                            {
+                                TAM.Scenario_RealEstateAgeChangeTableAdapter.Update(TPSContext.TPSdata.Scenario_RealEstateAgeChange);
+                            }
+                            catch
+                            {
+                                realEstateAgeChangeRow.RejectChanges();
+                                throw;
+                            }
                             TPSContext.TPSdata.Scenario_RealEstateAgeChange.AcceptChanges();
                         }
                         catch (Exception ex)
