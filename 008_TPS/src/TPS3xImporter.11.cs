@@ -325,9 +325,8 @@ namespace TPS
             }
         }
         /// <summary>
-        /// The row-count guard checks Company, but the row comes from DefaultContact. If Company
-        /// has rows and DefaultContact is empty, Rows[0] throws before the try is reached, while
-        /// the connection is already open.
+        /// The row-count guard checks both Company and DefaultContact, and the row comes from
+        /// DefaultContact. If either table is empty, nothing is opened or changed.
         /// </summary>
         public void UpdateIndividual(Total3XDataset OldDataSet, VistaDBConnection connection)
         {
@@ -337,7 +336,7 @@ namespace TPS
             DataRow Row;
 
             count = OldDataSet.Company.Rows.Count;
-            if (count > 0)
+            if (count > 0 && OldDataSet.DefaultContact.Rows.Count > 0)
             {
                 Row = OldDataSet.DefaultContact.Rows[0];
                 connection.Open();
