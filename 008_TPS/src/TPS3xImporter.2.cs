@@ -711,6 +711,7 @@ namespace TPS
                 {
                     // Reference rows have no scenario, so the default scenario ID fills both
                     // scenario fields of the log entry.
+                    TPSContext.TPSdata.Ref_StateTaxData.RejectChanges();
                     LogError(ex.Message.ToString(), "", DEFAULTSCENARIOID, DEFAULTSCENARIOID, "Ref_StateTaxData", "Reference");
                 }
             }
@@ -740,6 +741,7 @@ namespace TPS
                 }
                 catch (Exception ex)
                 {
+                    TPSContext.TPSdata.Advisor_SubContactType.RejectChanges();
                     LogError(ex.Message.ToString(), "", DEFAULTSCENARIOID, DEFAULTSCENARIOID, "Advisor_SubContactType", "Advisor");
                 }
             }
@@ -768,6 +770,7 @@ namespace TPS
                 }
                 catch (Exception ex)
                 {
+                    TPSContext.TPSdata.Advisor_ClientType.RejectChanges();
                     LogError(ex.Message.ToString(), "", DEFAULTSCENARIOID, DEFAULTSCENARIOID, "Advisor_ClientType", "Advisor");
                 }
             }
