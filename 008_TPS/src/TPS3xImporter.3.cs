@@ -56,6 +56,9 @@ namespace TPS
 
 										try
 										{
+											insert1.Parameters.Clear();
+											insert2.Parameters.Clear();
+											insert3.Parameters.Clear();
 											insert1.Parameters.AddWithValue("PlannerID", Convert.ToString(rowSignin["id"]));
 
 											// The contact details are found by matching the
@@ -106,7 +109,7 @@ namespace TPS
 											// error and skips the whole advisor.
 											if (Convert.ToBoolean(rowSignin["Disabled"].ToString()))
 											{
-												insert1.Parameters.AddWithValue("PlannerLevelCode", 9999);
+												insert1.Parameters["PlannerLevelCode"].Value = 9999;
 											}
 
 											if (rowContact != null)
@@ -154,7 +157,7 @@ namespace TPS
 											// non-empty.
 											if (!Convert.ToString(rowSignin["Pwd"]).Equals(""))
 											{
-												insert1.Parameters.AddWithValue("Pass", EncodePassword(Convert.ToString(rowSignin["Pwd"])));
+												insert1.Parameters["Pass"].Value = EncodePassword(Convert.ToString(rowSignin["Pwd"]));
 											}
 
 											// A fresh company id is made per advisor and passed to
@@ -294,6 +297,7 @@ namespace TPS
 				catch (Exception ex)
 				{
 					LogError(ex.Message.ToString(), "", DEFAULTSCENARIOID, DEFAULTSCENARIOID, "Advisor_Planner", "Advisor");
+					TPSContext.TPSdata.Ref_StockSymbol.RejectChanges();
 				}
 			}
 		}
@@ -445,7 +449,7 @@ namespace TPS
 					}
 
 					// The tables are saved once per household. A failure here is logged, and that
-					// household's rows may stay in the in-memory tables.
+					// household's unsaved rows are dropped from the in-memory tables.
 					TAM.Client_CompanyTableAdapter.Update(TPSContext.TPSdata.Client_Company);
 					TAM.Client_IndividualTableAdapter.Update(TPSContext.TPSdata.Client_Individual);
 					TAM.ClientListTableAdapter.Update(TPSContext.TPSdata.ClientList);
@@ -454,6 +458,10 @@ namespace TPS
 				catch (Exception ex)
 				{
 					LogError(ex.Message.ToString(), "", DEFAULTSCENARIOID, DEFAULTSCENARIOID, "ClientRow", "Client");
+					TPSContext.TPSdata.Client_Company.RejectChanges();
+					TPSContext.TPSdata.Client_Individual.RejectChanges();
+					TPSContext.TPSdata.ClientList.RejectChanges();
+					TPSContext.TPSdata.Client_ClientTypeMap.RejectChanges();
 				}
 			}
 		}
@@ -518,6 +526,8 @@ namespace TPS
 				catch (Exception ex)
 				{
 					LogError(ex.Message.ToString(), Convert.ToString(rowSubContact["contactRefId"]), "", "", "Client_Individual", "Client");
+					TPSContext.TPSdata.Client_Individual.RejectChanges();
+					TPSContext.TPSdata.Client_SubContact.RejectChanges();
 				}
 			}
 		}
