@@ -35,8 +35,8 @@ namespace TPS
                     drVPMnew = TPSContext.TPSdata.Scenario_ScenarioIndiv.NewScenario_ScenarioIndivRow();
                     // Each old scenario produces two individual rows, Indiv1 then Indiv2, that
                     // share the old scenario id. Both are added to the table before any
-                    // scenario-level field is read, so a failure further down still leaves them in
-                    // the table.
+                    // scenario-level field is read; a failure further down removes them again in
+                    // the catch below.
                     drVPMnew.ScenarioID = Convert.ToString(r["id"]);
                     drVPMnew.ScenarioIndivID = indv1;
                     drVPMnew.RetirementAge = Int32.Parse(r["Indiv1RetirementAge"].ToString());
@@ -202,6 +202,8 @@ namespace TPS
                 }
                 catch (Exception e1)
                 {
+                    TPSContext.TPSdata.Scenario_ScenarioIndiv.RejectChanges();
+                    TPSContext.TPSdata.ScenarioList.RejectChanges();
                     // The old scenario id is logged in both id slots, together with the client's
                     // contactRefId.
                     LogError(e1.Message.ToString(), Convert.ToString(r["contactRefId"]), Convert.ToString(r["id"]), Convert.ToString(r["id"]), "ScenarioList", "Scenario");
