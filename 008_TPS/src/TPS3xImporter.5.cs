@@ -67,6 +67,7 @@ namespace TPS
                     // Scenario table by scenario id.
                     LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(),
                             scenarioID, Convert.ToString(r["id"]), "Scenario_AssetClass", "Scenario");
+                    TPSContext.TPSdata.Scenario_AssetClass.RejectChanges();
                 }
             }
 
@@ -118,6 +119,7 @@ namespace TPS
                 {
                     LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(),
                         scenarioID, Convert.ToString(r["id"]), "Scenario_AssetAccount", "Scenario");
+                    TPSContext.TPSdata.Scenario_AssetAccount.RejectChanges();
                 }
             }
 
@@ -276,6 +278,8 @@ namespace TPS
                 {
                     LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(),
                         scenarioID, Convert.ToString(r["id"]), "Scenario_Asset", "Scenario");
+                    TPSContext.TPSdata.Scenario_Asset.RejectChanges();
+                    TPSContext.TPSdata.Scenario_AssetAgeChange.RejectChanges();
                 }
             }
 
@@ -510,6 +514,7 @@ namespace TPS
                             {
                                 LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(),
                                     scenarioID, Convert.ToString(ageChangeRow["id"]), "Scenario_TaxDataItemAgeChange", "Scenario");
+                                TPSContext.TPSdata.Scenario_TaxDataItemAgeChange.RejectChanges();
                             }
                         }
 
@@ -519,6 +524,7 @@ namespace TPS
                     {
                         LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(),
                             scenarioID, Convert.ToString(r["id"]), "Scenario_TaxDataItem", "Scenario");
+                        TPSContext.TPSdata.Scenario_TaxDataItem.RejectChanges();
                     }
                 }
             }
@@ -595,6 +601,7 @@ namespace TPS
                 {
                     LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(),
                         scenarioID, Convert.ToString(r["id"]), "Scenario_AssetTypeAgeChange", "Scenario");
+                    TPSContext.TPSdata.Scenario_AssetTypeAgeChange.RejectChanges();
                 }
             }
 
