@@ -50,6 +50,7 @@ namespace TPS
                     }
                     catch (Exception ex)
                     {
+                        TPSContext.TPSdata.Scenario_EmployeeStockOptionList.RejectChanges();
                         LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(), scenarioID, Convert.ToString(dr["id"]), "Scenario_EmployeeStockOptionList", "Scenario");
                     }
 
@@ -290,7 +291,7 @@ namespace TPS
                     ((TPSDataSet.Scenario_EstateCalcIndivDataTable)TPSContext.TPSdata.Scenario_EstateCalcIndiv).AcceptChanges();
 
                     // If the Indiv update throws, this line is never reached, and the EstateCalc
-                    // row stays unsaved in the table.
+                    // row is removed from the table again in the catch below.
                     TAM.Scenario_EstateCalcTableAdapter.Update((TPSDataSet.Scenario_EstateCalcDataTable)TPSContext.TPSdata.Scenario_EstateCalc);
                     ((TPSDataSet.Scenario_EstateCalcDataTable)TPSContext.TPSdata.Scenario_EstateCalc).AcceptChanges();
 
@@ -299,6 +300,8 @@ namespace TPS
                 }
                 catch (Exception ex)
                 {
+                    TPSContext.TPSdata.Scenario_EstateCalcIndiv.RejectChanges();
+                    TPSContext.TPSdata.Scenario_EstateCalc.RejectChanges();
                     LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(),
                                                 scenarioID, "", "Scenario_EstateCalc", "Scenario");
                 }
