@@ -140,6 +140,7 @@ namespace TPS
                 }
                 catch (Exception ex)
                 {
+                    TPSContext.TPSdata.Scenario_Income.RejectChanges();
                     LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(), scenarioID, Convert.ToString(ddIncome["id"]), "Scenario_IncomeAge", "Scenario");
                 }
             }
