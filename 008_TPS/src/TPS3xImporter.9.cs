@@ -242,6 +242,7 @@ namespace TPS
                 }
                 catch (Exception ex)
                 {
+                    TPSContext.TPSdata.Scenario_RetCapCalcAssetGroup.RejectChanges();
                     LogError(ex.Message,
                          OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(),
                                 scenarioID,
@@ -493,6 +494,7 @@ namespace TPS
                 }
                 catch (Exception ex)
                 {
+                    TPSContext.TPSdata.Ref_StateTaxTable.RejectChanges();
                     // Reference rows have no scenario or contact, so the default scenario ID fills
                     // both ID slots and the contact is left blank.
                     LogError(ex.Message.ToString(),
