@@ -276,12 +276,12 @@ namespace TPS
                 {
                     return;
                 }
-                // Delete is saved immediately. The remaining rows keep their ListOrder values
-                // until the next BindData renumbers them.
+                // Delete is saved immediately. BindData then renumbers the ListOrder values of
+                // the remaining rows.
                 rowOld.Delete();
                 TAM.Scenario_AssetClassTableAdapter.Update(TPSContext.TPSdata.Scenario_AssetClass);
                 TPSContext.TPSdata.Scenario_AssetClass.AcceptChanges();
-                gvAssetClasses.RefreshData();
+                this.BindData();
                 // The details and buttons are reloaded only if focus landed on another row after
                 // the delete.
                 if (this.GetGridSelectedAssetClassID().Length > 0)
@@ -442,6 +442,7 @@ namespace TPS
             bsAssetClass.DataSource = null;
             bsAssetClass.RemoveFilter();
             bsAssetClass.DataSource = TPSContext.TPSdata.Scenario_AssetClass;
+            bsAssetClass.Sort = "ListOrder";
             // Only the grid of the page being shown is bound; the other page's grid is bound when
             // its tab is selected.
             switch (((Control)e.Page).Name)
