@@ -224,7 +224,7 @@ namespace TPS
 			this.bsAssetAgeChange.Filter = "AssetID='" + GetGridSelectedAssetID() + "'";
 
 			//InheritedIRA
-			if ((rowAsset.QualifiedPlanTypeCode == 12))
+			if ((!rowAsset.IsQualifiedPlanTypeCodeNull() && rowAsset.QualifiedPlanTypeCode == 12))
 			{
 				this.LoadInheritedIRAValues(rowAsset);
 			}
@@ -234,7 +234,7 @@ namespace TPS
 			// visibility is otherwise left unchanged.
 			if (this.lstAssetType.Enabled)
 			{
-				if ((rowAsset.QualifiedPlanTypeCode != 12))
+				if ((rowAsset.IsQualifiedPlanTypeCodeNull() || rowAsset.QualifiedPlanTypeCode != 12))
 				{
 					this.tpMonthlyAdds.PageVisible = true;
 				}
@@ -244,7 +244,7 @@ namespace TPS
 				this.tpMonthlyAdds.PageVisible = false;
 			}
 
-			if ((rowAsset.QualifiedPlanTypeCode == 12))
+			if ((!rowAsset.IsQualifiedPlanTypeCodeNull() && rowAsset.QualifiedPlanTypeCode == 12))
 			{
 				this.chkReportSeparately.Visible = false;
 			}
@@ -259,6 +259,7 @@ namespace TPS
 		/// </summary>
 		public void LoadInheritedIRAValues(CalcTPS.TPSDataSet.Scenario_AssetRow rowAsset)
 		{
+			bool bWasLoading = bLoadingAssetDetails;
 			bLoadingAssetDetails = true;
 			try
 			{
@@ -378,10 +379,10 @@ namespace TPS
 			{
 
 			}
-			// The flag is cleared here even after an exception, because the empty catch swallows
-			// it. This also clears the flag for LoadAssetDetails, which calls this method partway
+			// The flag is restored here even after an exception, because the empty catch swallows
+			// it. This keeps the flag set for LoadAssetDetails, which calls this method partway
 			// through its own load.
-			bLoadingAssetDetails = false;
+			bLoadingAssetDetails = bWasLoading;
 		}
 
 		/// <summary>
