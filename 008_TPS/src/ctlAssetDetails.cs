@@ -331,6 +331,7 @@ namespace TPS
 
                 ClearAssetDetails();
             }
+            base.OnVisibleChanged(e);
         }
 
         /// <summary>
