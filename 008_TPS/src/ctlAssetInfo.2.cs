@@ -133,7 +133,7 @@ namespace TPS
 
             // The grid row is a detached copy. The dataset asset row must also be set, or the
             // reassignment would never be saved.
-            row.AssetAccountID = e.NewValue.ToString();
+            row.AssetAccountID = e.NewValue == null ? null : e.NewValue.ToString();
             TPSContext.TPSdata.Scenario_Asset.FindByAssetID(row.AssetID).AssetAccountID=row.AssetAccountID ;
             TAM.Scenario_AssetTableAdapter.Update(TPSContext.TPSdata.Scenario_Asset);
             TPSContext.TPSdata.Scenario_Asset.AcceptChanges();
@@ -310,8 +310,19 @@ namespace TPS
                 UI_Utilities.NonQuery(
                 "UPDATE Scenario_Asset SET AssetAccountID=null WHERE AssetAccountID='" + sAccountID.Replace("'", "''") + "'");
 
-                // The asset rows held in memory are not touched here, so they still hold the old
-                // account ID until reloaded.
+                // The asset rows held in memory are detached too, so they do not keep the old
+                // account ID.
+                foreach (TPSDataSet.Scenario_AssetRow r in TPSContext.TPSdata.Scenario_Asset)
+                {
+                    if (r.IsAssetAccountIDNull()) { continue; }
+                    if (r.AssetAccountID == sAccountID)
+                    {
+                        r.AssetAccountID = null;
+                    }
+                }
+                TAM.Scenario_AssetTableAdapter.Update(TPSContext.TPSdata.Scenario_Asset);
+                TPSContext.TPSdata.Scenario_Asset.AcceptChanges();
+
                 row.Delete();
                 TAM.Scenario_AssetAccountTableAdapter.Update(TPSContext.TPSdata.Scenario_AssetAccount);
                 TPSContext.TPSdata.Scenario_AssetAccount.AcceptChanges();
@@ -335,6 +346,8 @@ namespace TPS
                     this.gridAccountAssets.Enabled = true;
                     this.btnDeleteSelectedAssetAccount.Enabled = true;
                 }
+
+                this.ShowSelectedAccountAssets();
             }
             catch (Exception ex)
             {
@@ -732,6 +745,8 @@ namespace TPS
 
             UI_Utilities.AssetByTypeRow oSelectedAssetType =
                 (UI_Utilities.AssetByTypeRow)this.lstAssetTypes.SelectedItem;
+
+            if (oSelectedAssetType == null) { return; }
 
             bool bChange = false;
 
