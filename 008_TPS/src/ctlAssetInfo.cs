@@ -337,6 +337,7 @@ namespace TPS {
         /// it must run before the control is shown again.
         /// </summary>
         protected override void OnVisibleChanged(EventArgs e) {
+            base.OnVisibleChanged(e);
             if (Visible == true) {
                 return;
             }
