@@ -184,7 +184,7 @@ namespace TPS
             string safeClientID = (Client.ClientID ?? "").Replace("'", "''");
             // The LEFT JOIN keeps advisors whose SubContactTypeID has no matching type row; their
             // AdvisorType then reads as an empty string.
-            using (DbDataReader Reader = UI_Utilities.Reader("SELECT CSC.SubContactID, CI.FirstName + ' ' + CI.LastName AS AdvisorName, CI.Phone, CI.Email, SCT.Name AS AdvisorType FROM vw_client_list VCL INNER JOIN dbo.Client_SubContact CSC ON CSC.ClientID = VCL.ClientID INNER JOIN dbo.Client_Individual CI ON CI.IndividualID = CSC.IndividualID LEFT OUTER JOIN dbo.Advisor_SubContactType SCT ON SCT.SubContactTypeID = CSC.SubContactTypeID WHERE VCL.ClientID='" + safeClientID + "' ORDER BY AdvisorName"))
+            using (DbDataReader Reader = UI_Utilities.Reader("SELECT CSC.SubContactID, CI.FirstName + ' ' + CI.LastName AS AdvisorName, CI.Phone, CI.Email, SCT.SubContactTypeID AS AdvisorType FROM vw_client_list VCL INNER JOIN dbo.Client_SubContact CSC ON CSC.ClientID = VCL.ClientID INNER JOIN dbo.Client_Individual CI ON CI.IndividualID = CSC.IndividualID LEFT OUTER JOIN dbo.Advisor_SubContactType SCT ON SCT.SubContactTypeID = CSC.SubContactTypeID WHERE VCL.ClientID='" + safeClientID + "' ORDER BY AdvisorName"))
                 while (Reader.Read())
                 {
                     AdvisorInfo AI = new AdvisorInfo();
