@@ -264,11 +264,11 @@ namespace TPS
                 cboState.SelectStateR(ind1.StateCode);
                 txtZip.Text = ind1.Zip;
 
-                // A stored 1/1/0001 or 1/1/4242 birth date is treated as "not set" and shown as
+                // A null, 1/1/0001 or 1/1/4242 birth date is treated as "not set" and shown as
                 // today. The 0001 test compares against the current culture's text of that date,
                 // while the 4242 test compares against a fixed string, so it matches only where
                 // DateTime.ToString() prints dates in exactly that form with no time part.
-                if ((ind1.BirthDate.ToString().Contains(Convert.ToDateTime("1/1/0001").ToString()))
+                if (ind1.IsBirthDateNull() || (ind1.BirthDate.ToString().Contains(Convert.ToDateTime("1/1/0001").ToString()))
                     || (ind1.BirthDate.ToString().Equals("1/1/4242")))
                 {
                     // Setting EditValue raises dtIndiv1BirthDate_EditValueChanged, so
@@ -615,10 +615,9 @@ namespace TPS
                 ind1Work.Zip = txtIndiv1WorkZip.Text;
                 ind1Work.Email = txtIndiv1WorkEmail.Text;
                 ind1Work.Fax = txtIndiv1WorkFax.Text;
-                // Only the employment-tab phone editor is read back, and it is written to both
-                // Phone1 and Phone2. A value typed into txtIndiv1WorkPhone_A is not saved.
+                // Only the employment-tab phone editor is read back (the client-tab editor mirrors
+                // it), and only into Phone1; Phone2 is left as stored.
                 ind1Work.Phone1 = txtIndiv1WorkPhone_B.Text;
-                ind1Work.Phone2 = txtIndiv1WorkPhone_B.Text;
 
                 CalcTPS.TPSDataSet.Client_CompanyRow ind2Work = TPSContext.TPSdata.Client_Company.FindByCompanyID(ind2.CompanyID);
                 ind2Work.Name = txtIndiv2Employer.Text;
@@ -628,9 +627,8 @@ namespace TPS
                 ind2Work.Zip = txtIndiv2WorkZip.Text;
                 ind2Work.Email = txtIndiv2WorkEmail.Text;
                 ind2Work.Fax = txtIndiv2WorkFax.Text;
-                // As for the first individual, Phone2 is overwritten with the same text as Phone1.
+                // As for the first individual, Phone2 is left as stored.
                 ind2Work.Phone1 = txtIndiv2WorkPhone_B.Text;
-                ind2Work.Phone2 = txtIndiv2WorkPhone_B.Text;
 
                 UpdateAdvisorDetails();
 
