@@ -166,6 +166,7 @@ namespace TPS
             {
                 string e_MODULE = ex.Message;
                 ErrorRecorder.LogError(ex, "8552D83E-BCEF-41C0-8F08-7F700D2CEA5E", EventLogEntryType.Error);
+                MessageBox.Show("The dependent changes could not be saved.", "Save Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             // This sits outside the try, so the summary tab is reselected even when saving fails.
