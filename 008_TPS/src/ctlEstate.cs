@@ -157,8 +157,8 @@ namespace TPS
 				TPSDataSet.Scenario_EstateCalcIndivRow indiv1Row = estateRow.Scenario_EstateCalcIndivRowByFK_Scenario_EstateCalc1_Scenario_EstateCalcIndiv;
 				TPSDataSet.Scenario_EstateCalcIndivRow indiv2Row = estateRow.Scenario_EstateCalcIndivRowByFK_Scenario_EstateCalc2_Scenario_EstateCalcIndiv;
 				TPSDataSet.ScenarioListRow scenRow = estateRow.ScenarioListRow;
-				// The tax row is read here but not used when binding; the same lookup in
-				// UpdateClient is what sets its sunset code.
+				// The tax row is read here but not used when binding; UpdateClient looks up the
+				// scenario's own tax row to set its sunset code.
 				TPSDataSet.Scenario_TaxDataRow txRow = (TPSDataSet.Scenario_TaxDataRow)TPSContext.TPSdata.Scenario_TaxData.Select()[ 0 ];
 
 				//	Checklist
@@ -259,7 +259,7 @@ namespace TPS
 				TPSDataSet.Scenario_EstateCalcIndivRow indiv1Row = estateRow.Scenario_EstateCalcIndivRowByFK_Scenario_EstateCalc1_Scenario_EstateCalcIndiv;
 				TPSDataSet.Scenario_EstateCalcIndivRow indiv2Row = estateRow.Scenario_EstateCalcIndivRowByFK_Scenario_EstateCalc2_Scenario_EstateCalcIndiv;
 				TPSDataSet.ScenarioListRow scenRow = estateRow.ScenarioListRow;
-				TPSDataSet.Scenario_TaxDataRow txRow = (TPSDataSet.Scenario_TaxDataRow)TPSContext.TPSdata.Scenario_TaxData.Select()[ 0 ];
+				TPSDataSet.Scenario_TaxDataRow txRow = (TPSDataSet.Scenario_TaxDataRow)TPSContext.TPSdata.Scenario_TaxData.Select( strFilter )[ 0 ];
 
 				// Snapshots of every row are taken before any field is written from the screen, so
 				// ChangeDetected can later compare old against new values. These copies must be
