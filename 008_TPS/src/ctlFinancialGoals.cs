@@ -96,6 +96,7 @@ namespace TPS
             // made on other screens. BindData must run again before the control is shown.
             if (Visible == false)
                 FinancialGoalGrid.DataSource = null;
+            base.OnVisibleChanged(e);
         }
 
         #endregion
