@@ -325,6 +325,7 @@ namespace TPS
                 _bsItemizedDeductionAgeChange.DataSource = null;
                 gridDeductions.DataSource = null;
             }
+            base.OnVisibleChanged(e);
         }
 
         private void LoadIncomeTaxDetails()
