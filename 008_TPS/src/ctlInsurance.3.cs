@@ -390,7 +390,7 @@ namespace TPS
                     txtIndiv1ShortTermTaxableDisabilityPct.DataValueAsDouble = indiv1DisabilityLTC.ShortTermTaxableDisabilityPct;
                     chkSuppressedOnRetirementReportIndiv1.Checked = indiv1DisabilityLTC.SuppressedOnRetirementReport;
                     chkIndiv1HasLongTermCare.Checked = indiv1DisabilityLTC.HasLongTermCare;
-                    CalcTPS.TPSDataSet.Scenario_InsuranceIndivRow indiv2 = (CalcTPS.TPSDataSet.Scenario_InsuranceIndivRow)TPSContext.TPSdata.Scenario_InsuranceIndiv.Select("InsuranceIndivID = '" + drv.Indiv2InsuranceIndivID + "'")[0];
+                    CalcTPS.TPSDataSet.Scenario_InsuranceIndivRow indiv2 = (CalcTPS.TPSDataSet.Scenario_InsuranceIndivRow)TPSContext.TPSdata.Scenario_InsuranceIndiv.Select("InsuranceIndivID = '" + drv.Indiv2InsuranceIndivID + "'").FirstOrDefault();
                     if ((indiv2) != null)
                     {
                         txtIndiv2LongTermCompanyDisabilityMonthlyBenefit.DataValueAsDouble = indiv2.LongTermCompanyDisabilityMonthlyBenefitAmt;
@@ -401,6 +401,17 @@ namespace TPS
                         txtIndiv2ShortTermTaxableDisabilityPct.DataValueAsDouble = indiv2.ShortTermTaxableDisabilityPct;
                         chkSuppressedOnRetirementReportIndiv2.Checked = indiv2.SuppressedOnRetirementReport;
                         chkIndiv2HasLongTermCare.Checked = indiv2.HasLongTermCare;
+                    }
+                    else
+                    {
+                        txtIndiv2LongTermCompanyDisabilityMonthlyBenefit.DataValueAsDouble = 0.0;
+                        txtIndiv2LongTermDisabilityMonthlyBenefit.DataValueAsDouble = 0.0;
+                        txtIndiv2LongTermTaxableDisabilityPct.DataValueAsDouble = 0.0;
+                        txtIndiv2ShortTermCompanyDisabilityMonthlyBenefit.DataValueAsDouble = 0.0;
+                        txtIndiv2ShortTermDisabilityMonthlyBenefit.DataValueAsDouble = 0.0;
+                        txtIndiv2ShortTermTaxableDisabilityPct.DataValueAsDouble = 0.0;
+                        chkSuppressedOnRetirementReportIndiv2.Checked = false;
+                        chkIndiv2HasLongTermCare.Checked = false;
                     }
                 }
                 else
