@@ -416,8 +416,8 @@ namespace TPS
 
                 // Snapshots are taken before the screen values are written so ChangeDetected can
                 // compare old against new. On a first save the snapshot already holds the screen
-                // values, so a new set of rows is written only when another change is detected or
-                // the save is forced elsewhere.
+                // values, so a new set of rows is written because the insurance row is still in
+                // the Added state.
                 DataRow insRowCopy = this.CopyRow(insRow, TPSContext.TPSdata.Scenario_Insurance);
                 DataRow indiv1RowCopy = this.CopyRow(indiv1Row, TPSContext.TPSdata.Scenario_InsuranceIndiv);
                 DataRow indiv2RowCopy = this.CopyRow(indiv2Row, TPSContext.TPSdata.Scenario_InsuranceIndiv);
@@ -452,7 +452,8 @@ namespace TPS
                 // Writing identical values still marks a DataRow as Modified, so the comparison
                 // against the snapshots, not GetChanges alone, decides whether anything is saved
                 // and whether the client and scenario are flagged as modified.
-                if (this.ChangeDetected(insRowCopy, insRow) ||
+                if (insRow.RowState == DataRowState.Added ||
+                    this.ChangeDetected(insRowCopy, insRow) ||
                     this.ChangeDetected(indiv1RowCopy, indiv1Row) ||
                     this.ChangeDetected(indiv2RowCopy, indiv2Row))
                 {
