@@ -71,6 +71,13 @@ namespace Tests.DataModels
         }
 
         [Fact]
+        public void HalfYearWithOddWholePartRoundsUpOnce()
+        {
+            // 9.5 years left at 80 in the single table: rounded up to 10, not 11.
+            Assert.Equal(90, LifeExpectancyCalc.LifeExpectancy(ReferenceData.LifeExpectancyCode.Single, 80));
+        }
+
+        [Fact]
         public void TableVLooksUpEightYearsOlderForNonzeroGender()
         {
             // Age 65 looks up age 73 (13.9 years), rounded to 14 and added to 65.
