@@ -64,6 +64,22 @@ namespace Tests.EngineData
         }
 
         /// <summary>
+        /// Pat's second salary row of 30,000 grows at 3% from its own start, as the first row
+        /// does, whatever the order of the rows.
+        /// </summary>
+        [Fact]
+        public void TwoSalaryRowsOfOnePersonEachGrowByTheirOwnRate()
+        {
+            var scenario = TwoEarnerScenario();
+            scenario.Income.Add(new Scenario_Income { IncomeTypeCode = (int)IncomeTypeCode.Indiv1SalaryAndWages, PreRetiredAnnualAmt = 30000, PreRetiredCashFlowAmt = 30000, PreRetiredIncreaseRate = 3 });
+
+            var income = new Calculator(scenario, CalculatorConfiguration.CreateConfig(false, CalculationType.NoExtraCalculations)).PreCalculationResults.Income;
+
+            Assert.Equal(150000m, income[0][WhatIfIncomeType.Indiv1SalaryAndWages].CashflowAmount, 2);
+            Assert.Equal(154500m, income[1][WhatIfIncomeType.Indiv1SalaryAndWages].CashflowAmount, 2);
+        }
+
+        /// <summary>
         /// Ann's 401(k) with a personal addition of 1,000 a month is one row of this year's
         /// GoldenYears cash flow, and the rows come to the surplus the calculation gives.
         /// </summary>
