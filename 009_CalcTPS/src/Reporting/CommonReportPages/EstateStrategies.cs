@@ -115,9 +115,9 @@ namespace CalcTPS.Reporting.CommonReportPages
         private double CalculateCreditShelterStrategyCreditShelter(EstatePlanningOptionsView e21ViewBeforePlanning, EstatePlanningOptions estatePlanningOptions, EstateResults estateResults)
         {
             // Sheltered amount is the first spouse's net estate not already in a credit shelter
-            // trust, capped at the exclusion for the second death year. For example, a remainder
+            // trust, capped at the exclusion for the first death year. For example, a remainder
             // of 5,000,000 against an exclusion of 3,500,000 gives 3,500,000.
-            var availableSpouseNetEstate =  Math.Min(e21ViewBeforePlanning.FirstDeath.NetEstate - e21ViewBeforePlanning.FirstDeath.CreditShelterTrust, estateResults.GetExclusion(estatePlanningOptions.SecondDeathPlanYear, true));
+            var availableSpouseNetEstate =  Math.Min(e21ViewBeforePlanning.FirstDeath.NetEstate - e21ViewBeforePlanning.FirstDeath.CreditShelterTrust, estateResults.GetExclusion(estatePlanningOptions.FirstDeathPlanYear, true));
    
             return availableSpouseNetEstate;
         }
