@@ -56,7 +56,7 @@ namespace CalcTPS
                         ta = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
                         break;
                     case (int)MTXRLabel.HorizontalAlignmentStyleCode.Right:
-                        ta = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+                        ta = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
                         break;
                 }
                 lblTitle.TextAlignment = ta;
