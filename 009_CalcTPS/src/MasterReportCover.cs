@@ -140,7 +140,10 @@ namespace CalcTPS
                             // the cover still prints without a logo.
                             try
                             {
-                                Logo.Image = new Bitmap(plannerImageStream);
+                                using (var source = new Bitmap(plannerImageStream))
+                                {
+                                    Logo.Image = new Bitmap(source);
+                                }
                                 (Logo.Image as Bitmap).SetResolution(300, 300);
                                 Logo.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
                             }
