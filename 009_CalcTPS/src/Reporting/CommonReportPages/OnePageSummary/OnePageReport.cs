@@ -84,7 +84,11 @@ namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary
             {
                 using (var stream = new System.IO.MemoryStream(Convert.FromBase64String(logo)))
                 {
-                    var image = new Bitmap(stream);
+                    Bitmap image;
+                    using (var source = new Bitmap(stream))
+                    {
+                        image = new Bitmap(source);
+                    }
                     var logoHeightToWidth = (float)image.Height / image.Width;
                     // Height over width at or below 0.35 counts as a wide logo. For example,
                     // 700x200 gives 0.286. The title then moves under the logo instead of beside
