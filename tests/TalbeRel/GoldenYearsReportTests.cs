@@ -130,6 +130,30 @@ namespace Tests.TalbeRel
             Assert.False(gyc.ReportAssemblyMap.ContainsKey("REassum3"));
         }
 
+        [Fact]
+        public void RentalTaxAnalysisCostBasisCountsAnImprovementMadeThisYearInFull()
+        {
+            TPSDataSet data = NewScenario();
+            int age = global::DataModels.UtilityClasses.Extensions.CalculateAge(new DateTime(1958, 5, 1));
+            Add(data.Scenario_RealEstate, ("RealEstateID", "RE1"), ("ScenarioID", "S1"), ("PropertyName", "Duplex"), ("AdjustedCostBasis", 200000.0));
+            // A roof five years ago, depreciated over ten years, then a kitchen this year.
+            Add(data.Scenario_RealEstateCapitalImprovement, ("RealEstateCaptialImprovementID", "CI1"), ("RealEstateID", "RE1"), ("ScenarioID", "S1"),
+                ("ImprovementName", "Roof"), ("AnnualAmount", 10000.0), ("DepreciationYearsRemaining", 10), ("Indiv1Age", age - 5));
+            Add(data.Scenario_RealEstateCapitalImprovement, ("RealEstateCaptialImprovementID", "CI2"), ("RealEstateID", "RE1"), ("ScenarioID", "S1"),
+                ("ImprovementName", "Kitchen"), ("AnnualAmount", 20000.0), ("DepreciationYearsRemaining", 10), ("Indiv1Age", age));
+            var defaults = new TPSDataSet();
+            var gyc = new GoldenYearsCalc(ref data, "S1", Advisor, ref defaults);
+            gyc.DoCalculations(false, false);
+            var spec = new ReportSpec("HelpKeyword");
+            spec.ReportSpecPages.Add(new ReportSpecPage("", gyc.ReportAssemblyMap["REtax1"], "Income & Tax Analysis", "REtax1", ""));
+            gyc.ShowTableOfContents = false;
+
+            XtraReport report = spec.GenerateDocument(gyc, false);
+
+            // The header's cost basis takes the kitchen, not yet depreciated, at its full 20,000.
+            Assert.Contains("$220,000", Assert.Single(report.Pages).Text);
+        }
+
         // Both are past 65 already.
         private static TPSDataSet NewScenario() =>
             TestData.TwoEarnerScenario(new DateTime(1958, 5, 1), new DateTime(1957, 9, 1), "GoldenYearsReportTitle", "Personal Retirement Analysis");
