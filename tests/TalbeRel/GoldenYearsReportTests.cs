@@ -154,6 +154,25 @@ namespace Tests.TalbeRel
             Assert.Contains("$220,000", Assert.Single(report.Pages).Text);
         }
 
+        [Fact]
+        public void SurvivorPageRowAfterLifeExpectancyContinuesTheSurvivorsAge()
+        {
+            TPSDataSet data = NewScenario();
+            var defaults = new TPSDataSet();
+            var gyc = new GoldenYearsCalc(ref data, "S1", Advisor, ref defaults);
+            gyc.DoCalculations(false, false);
+            var spec = new ReportSpec("HelpKeyword");
+            spec.ReportSpecPages.Add(new ReportSpecPage("", gyc.ReportAssemblyMap[SurvivorIncomeExpense.ClientSurvivesRange], "Survivor Income/Expense",
+                SurvivorIncomeExpense.ClientSurvivesRange, ""));
+            gyc.ShowTableOfContents = false;
+
+            XtraReport report = spec.GenerateDocument(gyc, false);
+
+            // Ann survives: the row after the projection carries her next age, not Bob's.
+            var results = (GYResults)gyc.CalcResultObject.EngineResults;
+            Assert.Contains($"\n{results.Indiv1Age + results.ProjectionYearCount}\n", Assert.Single(report.Pages).Text);
+        }
+
         // Both are past 65 already.
         private static TPSDataSet NewScenario() =>
             TestData.TwoEarnerScenario(new DateTime(1958, 5, 1), new DateTime(1957, 9, 1), "GoldenYearsReportTitle", "Personal Retirement Analysis");
