@@ -23,8 +23,7 @@ namespace TPS.Controls.Scenario_Controls
             {
                 // This flag is set while the detail fields are filled, so
                 // OtherIncomeExpenseValueChanged ignores the change events that these assignments
-                // raise. If an exception occurs, the flag is never cleared, and later edits are
-                // then ignored.
+                // raise.
                 _bLoadingIDetails = true;
                 if (lstOtherIncomeExpenses.SelectedValue != null)
                 {
@@ -107,6 +106,7 @@ namespace TPS.Controls.Scenario_Controls
             }
             catch (Exception ex)
             {
+                _bLoadingIDetails = false;
 				ErrorRecorder.LogError(ex, "1EE4D7FE-BD92-4E53-B30F-96E668CB0F31", EventLogEntryType.Error);
             }
         }
