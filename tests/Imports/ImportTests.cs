@@ -96,6 +96,50 @@ namespace Tests.Imports
         }
 
         [Fact]
+        public void SopsSurveyImportedOverAClientUpdatesThatClient()
+        {
+            string clientID = Client.CreateClient();
+            Scenario.CreateScenario(Scenario.DefaultScenarioID);
+            var survey = new SopsDataSet();
+            SopsDataSet.ResponseRow response = survey.Response.NewResponseRow();
+            response.Indiv1FirstName = "Olga";
+            response.Indiv1LastName = "Over";
+            response.Married = false;
+            survey.Response.AddResponseRow(response);
+            string data64 = Convert.ToBase64String(Encoding.UTF8.GetBytes(survey.GetXml()));
+            string file = Path.Combine(folder, "survey.sops");
+            File.WriteAllText(file, new SopsCipher().Encrypt("<Survey><Package Password=\"\" Data64=\"" + data64 + "\" /></Survey>"));
+
+            // As the client list's import of a .sops file over the selected client.
+            Assert.Empty(MessageBoxes.Closed(() => Client.OverwriteClientToDatabase(file, false, clientID)));
+
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Client_Individual WHERE ClientID=@C AND FirstName='Olga' AND LastName='Over'", "@C", clientID));
+        }
+
+        [Fact]
+        public void SopsCitySurveyKeepsTheAnnualPropertyTax()
+        {
+            var survey = new SopsDataSet();
+            SopsDataSet.ResponseRow response = survey.Response.NewResponseRow();
+            response.Married = false;
+            response.DeductablePropertyTaxAmt = 3000M;
+            survey.Response.AddResponseRow(response);
+            // A city survey with no city records for the person: the questionnaire's yearly
+            // amount is the deduction.
+            SopsDataSet.NYResponseRow city = survey.NYResponse.NewNYResponseRow();
+            city.MaritalStatus = "Single";
+            survey.NYResponse.AddNYResponseRow(city);
+            string data64 = Convert.ToBase64String(Encoding.UTF8.GetBytes(survey.GetXml()));
+            string file = Path.Combine(folder, "city.sops");
+            File.WriteAllText(file, new SopsCipher().Encrypt("<Survey><Package Password=\"\" Data64=\"" + data64 + "\" /></Survey>"));
+
+            string clientID = Client.SaveClientToDatabase(file, true, "");
+
+            Assert.Equal(3000.0, Convert.ToDouble(TestData.Scalar("SELECT PreRetiredAnnualAmt FROM Scenario_ItemizedDeduction WHERE ItemizedDeductionTypeCode=@T AND ScenarioID IN (SELECT ScenarioID FROM ScenarioList WHERE ClientID=@C)",
+                "@T", (int)global::DataModels.UtilityClasses.ReferenceData.ItemizedDeductionTypeCode.PropertyTax, "@C", clientID)));
+        }
+
+        [Fact]
         public void TpsClientFileImportsThePersonAndTheAsset()
         {
             var old = new Total3XDataset();
