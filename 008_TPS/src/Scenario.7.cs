@@ -812,10 +812,9 @@ namespace TPS
                 #endregion
 
                 #region Scenario_Insurance presentation...
-                if (ImportDataSet.Scenario_Insurance.Rows.Count > 0)
+                // The insurance section is skipped when this scenario has no insurance row.
+                if (ImportDataSet.Scenario_Insurance.Select(filter).Length > 0)
                 {
-                    // [0] throws into the outer catch when insurance rows exist but none match the
-                    // filter.
                     TPSDataSet.Scenario_InsuranceRow insRow = (TPSDataSet.Scenario_InsuranceRow)ImportDataSet.Scenario_Insurance.Select(filter)[0];
                     TPSDataSet.Scenario_InsuranceRow insertRow = TPSContext.TPSdata.Scenario_Insurance.NewScenario_InsuranceRow();
                     // The scenario insurance row is copied only when all four of these fields pass
