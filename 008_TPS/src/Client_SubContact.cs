@@ -765,7 +765,7 @@ namespace TPS
                     }
 
                     efficiencyStep = "Insurance";
-                    if (nTPSdata.Scenario_Insurance.Rows.Count > 0)
+                    if (nTPSdata.Scenario_Insurance.Select(filter).Length > 0)
                     {
                         // Only the first insurance row of the scenario is copied, with its two
                         // per-individual rows.
