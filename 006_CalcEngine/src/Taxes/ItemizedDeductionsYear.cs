@@ -175,7 +175,7 @@ namespace CalcEngine.Taxes
         {
             var itemizedSettings = settings.ItemizedDeductions;
             var oneBigBeautifulBillAct = settings.OneBigBeautifulBillAct;
-            var salt = oneBigBeautifulBillAct.MaxDeductibleTaxesPaid;
+            var salt = oneBigBeautifulBillAct?.MaxDeductibleTaxesPaid;
 
             // No limit on deductible taxes
             if (itemizedSettings.LimitDeductibleTaxesPaid != true)
