@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using CalcEngine;
+using CalcEngine.PreCalculations;
 using CalcEngine.Results;
 using CalcEngine.Results.Category;
 using CalcEngine.Results.Report;
@@ -77,6 +78,45 @@ namespace Tests.EngineData
 
             Assert.Equal(150000m, income[0][WhatIfIncomeType.Indiv1SalaryAndWages].CashflowAmount, 2);
             Assert.Equal(154500m, income[1][WhatIfIncomeType.Indiv1SalaryAndWages].CashflowAmount, 2);
+        }
+
+        /// <summary>
+        /// Pat and Sam retire at 65 and run short; the delay the solver reports is the smallest
+        /// one that keeps net worth positive in every year.
+        /// </summary>
+        [Fact]
+        public void RetirementDelaySolutionIsTheSmallestDelayThatWorks()
+        {
+            var scenario = TwoEarnerScenario();
+            Func<int, decimal> lowestNetWorth = delay => new Calculator(scenario,
+                    new CalculatorConfiguration(ReportModuleCode.GoldenYears, CalculationType.ShortageSolution) { SolutionAttempt = new ShortfallSolution { DelayRetirementBy = delay } })
+                .Calculate().NetWorth.Min();
+
+            Assert.True(new ShortageSolutionCalculators(scenario, ReportModuleCode.GoldenYears).SolveAge(out int years));
+
+            Assert.True(lowestNetWorth(years) > 0);
+            Assert.True(lowestNetWorth(years - 1) <= 0);
+        }
+
+        /// <summary>
+        /// Neither Pat nor Sam adds to a workplace plan, so Pat's 6,000 traditional IRA addition
+        /// is deductible in full, whatever their income.
+        /// </summary>
+        [Fact]
+        public void IraAdditionIsFullyDeductibleWithoutAWorkplacePlan()
+        {
+            var scenario = TwoEarnerScenario();
+            scenario.ScenarioAssets[0].PersonalMonthlyAmt = 0;
+            scenario.ScenarioAssets.Add(new Scenario_Asset
+            {
+                AssetID = "ira", Name = "IRA", AssetTypeCode = (int)AssetTypeCode.RetirementPlan,
+                QualifiedPlanTypeCode = (int)RetirementPlanTypeCode.Ira, OwnerTypeCode = (int)OwnerTypeEnum.Individual1,
+                Price = 50000, Quantity = 1, AppreciationRate = 6, PersonalMonthlyAmt = 500, UseInRetirement = true
+            });
+
+            var result = new Calculator(scenario, CalculatorConfiguration.CreateConfig(false, CalculationType.NoExtraCalculations)).Calculate();
+
+            Assert.Equal(6000m, result.EngineResults.TaxBase.TaxYears[0].FedTax.ClientAllowedQualifiedPlanContribution);
         }
 
         /// <summary>
