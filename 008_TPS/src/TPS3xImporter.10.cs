@@ -162,6 +162,7 @@ namespace TPS
                                 }
                                 catch (Exception ex)
                                 {
+                                    TPSContext.TPSdata.Scenario_RealEstateExpenseAgeChange.RejectChanges();
                                     //Can't do much if error except log it for review later...
                                     LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(), scenarioID,
                                         exChangeRow["id"].ToString(), "Scenario_RealEstateExpenseAgeChange", "Scenario");
@@ -172,6 +173,7 @@ namespace TPS
                         }
                         catch (Exception ex)
                         {
+                            TPSContext.TPSdata.Scenario_RealEstateExpense.RejectChanges();
                             //Can't do much if error except log it for review later...
                             LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(), scenarioID,
                                 expenseRow["id"].ToString(), "Scenario_RealEstateExpense", "Scenario");
@@ -231,6 +233,7 @@ namespace TPS
                                 }
                                 catch (Exception ex)
                                 {
+                                    TPSContext.TPSdata.Scenario_RealEstateMortgageAgeChange.RejectChanges();
                                     //Can't do much if error except log it for review later...
                                     LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(), scenarioID,
                                         mortgageChangeRow["id"].ToString(), "Scenario_RealEstateMortgageAgeChange", "Scenario");
@@ -239,6 +242,7 @@ namespace TPS
                         }
                         catch (Exception ex)
                         {
+                            TPSContext.TPSdata.Scenario_RealEstateMortgage.RejectChanges();
                             //Can't do much if error except log it for review later...
                             LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(), scenarioID,
                                 mortgageRow["id"].ToString(), "Scenario_RealEstateMortgage", "Scenario");
@@ -286,6 +290,7 @@ namespace TPS
                 }
                 catch (Exception ex)
                 {
+                    TPSContext.TPSdata.Scenario_RealEstateCapitalImprovement.RejectChanges();
                     //Can't do much if error except log it for review later...
                     LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(), scenarioID,
                         row["id"].ToString(), "Scenario_RealEstateCapitalImprovement", "Scenario");
