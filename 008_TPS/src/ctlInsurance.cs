@@ -294,6 +294,7 @@ namespace TPS
         /// </summary>
         protected override void OnVisibleChanged(EventArgs e)
         {
+            base.OnVisibleChanged(e);
             // Kill off the grid linkages to any tables that might have over-ridden values
             if (this.Visible)
             {
