@@ -115,6 +115,7 @@ namespace TPS
                 this.gridLiabilities.DataSource = null;
                 this.gridSummary.DataSource = null;                
             }
+            base.OnVisibleChanged(e);
         }
 
         /// <summary>
