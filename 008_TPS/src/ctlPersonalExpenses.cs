@@ -180,6 +180,7 @@ namespace TPS
 				gridAgeChange.DataSource = null;
 				gridExpenses.DataSource = null;
 			}
+			base.OnVisibleChanged(e);
 		}
 
 		public void CheckPersonalExpenseState()
