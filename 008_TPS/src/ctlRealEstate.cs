@@ -266,6 +266,7 @@ namespace TPS
                 gridRealEstate.DataSource = null;
             }
             // unload the grids when not visible to eliminate NULL Reference Errors (the Foreign key stuff sometimes doesn't work)
+            base.OnVisibleChanged(e);
         }
         
         private void AgeChange_InvalidValueException(object sender, DevExpress.XtraEditors.Controls.InvalidValueExceptionEventArgs e)
