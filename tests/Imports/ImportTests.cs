@@ -175,6 +175,26 @@ namespace Tests.Imports
         }
 
         /// <summary>
+        /// A whole 3.x database's sign-ins become advisors: each keeps its own values, a disabled
+        /// one gets level 9999 and a password is stored encoded.
+        /// </summary>
+        [Fact]
+        public void TpsDatabaseSignInsEachBecomeAnAdvisor()
+        {
+            var old = new Total3XDataset();
+            old.Signin.Rows.Add("A1C1E7A4-0000-4000-8000-000000000011", false, "ada@example.com", "");
+            old.Signin.Rows.Add("A1C1E7A4-0000-4000-8000-000000000012", true, "bea@example.com", "secret");
+            var importer = new TPS3xImporter();
+            importer.ErrorDataSet = new ImportErrorReportDataset();
+
+            importer.InsertAdvisors(new VistaDB.Provider.VistaDBConnection("Data Source=" + TPS.Properties.Settings.Default.CurrentDatabase), old);
+
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Advisor_Planner WHERE PlannerID=@P AND Email='ada@example.com' AND PlannerLevelCode=0 AND Pass=''", "@P", "A1C1E7A4-0000-4000-8000-000000000011"));
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Advisor_Planner WHERE PlannerID=@P AND Email='bea@example.com' AND PlannerLevelCode=9999 AND Pass=@W",
+                "@P", "A1C1E7A4-0000-4000-8000-000000000012", "@W", importer.EncodePassword("secret")));
+        }
+
+        /// <summary>
         /// A 3.x client file: the data set XML as Base64 in the Data64 attribute of a package
         /// document, GZip-compressed, then enciphered with the file key.
         /// </summary>
