@@ -175,6 +175,35 @@ namespace Tests.Imports
         }
 
         /// <summary>
+        /// A property of a 3.x client file that the database refuses (its ID is taken) is logged
+        /// and left out; the scenario's next property is still imported.
+        /// </summary>
+        [Fact]
+        public void TpsClientFilePropertyAfterARefusedOneIsImported()
+        {
+            var old = new Total3XDataset();
+            DataRow contact = NewRow(old.Contact);
+            contact["id"] = "A1C1E7A4-0000-4000-8000-000000000021";
+            old.Contact.Rows.Add(contact);
+            DataRow scenario = NewRow(old.Scenario);
+            scenario["id"] = "A1C1E7A4-0000-4000-8000-000000000022";
+            scenario["contactRefId"] = contact["id"];
+            old.Scenario.Rows.Add(scenario);
+            foreach (string id in new[] { "A1C1E7A4-0000-4000-8000-000000000023", "A1C1E7A4-0000-4000-8000-000000000024" })
+            {
+                DataRow property = NewRow(old.RealEstate);
+                property["id"] = id;
+                property["scenarioRefId"] = scenario["id"];
+                old.RealEstate.Rows.Add(property);
+            }
+            UI_Utilities.NonQuery("INSERT INTO Scenario_RealEstate (RealEstateID, ScenarioID) VALUES (@R, 'ELSEWHERE')", "@R", "A1C1E7A4-0000-4000-8000-000000000023");
+
+            new TPS3xImporter().ConvertDatabase(old, true, out TimeSpan time, out int assets, out int scenarios, out string clientID);
+
+            Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Scenario_RealEstate WHERE RealEstateID=@R AND ScenarioID=@S", "@R", "A1C1E7A4-0000-4000-8000-000000000024", "@S", scenario["id"]));
+        }
+
+        /// <summary>
         /// A whole 3.x database's sign-ins become advisors: each keeps its own values, a disabled
         /// one gets level 9999 and a password is stored encoded.
         /// </summary>
