@@ -553,6 +553,7 @@ namespace TPS
 				}
 				catch (Exception ex)
 				{
+					TPSContext.TPSdata.Client_ClientTypeMap.RejectChanges();
 					LogError(ex.Message.ToString(), Convert.ToString(rowContactTypeFilter["contactRefId"]), "", Convert.ToString(rowContactTypeFilter["contactTypeRefId"]), "Client_ClientTypeMap", "Client");
 				}
 			}
@@ -586,6 +587,7 @@ namespace TPS
 				}
 				catch (Exception ex)
 				{
+					TPSContext.TPSdata.Client_ClientNote.RejectChanges();
 					LogError(ex.Message.ToString(), Convert.ToString(rowContactNote["contactRefId"]), "", Convert.ToString(rowContactNote["id"]), "Client_ClientNote", "Client");
 				}
 			}
