@@ -308,6 +308,7 @@ namespace TPS
                 }
                 catch (Exception e1)
                 {
+                    TPSContext.TPSdata.Scenario_ElderlyTaxPlanCalcYears.RejectChanges();
                     // The log entry looks up the scenario's contactRefId from the old Scenario
                     // table by id, using the first match. There is no item id for these rows.
                     LogError(e1.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(), scenarioID, "", "Scenario_ElderlyTaxPlanCalcYears", "Scenario");
@@ -422,6 +423,7 @@ namespace TPS
                     }
                     catch (Exception e1)
                     {
+                        TPSContext.TPSdata.Scenario_AccountList.RejectChanges();
                         // The failing asset's old id is logged as the item id.
                         LogError(e1.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(), scenarioID, Convert.ToString(r["id"]), "Scenario_AccountList", "Scenario");
                     }
