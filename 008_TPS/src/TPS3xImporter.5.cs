@@ -409,6 +409,7 @@ namespace TPS
                     }
                     catch (Exception ex)
                     {
+                        TPSContext.TPSdata.Scenario_TaxData.RejectChanges();
                         LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(),
                             scenarioID, Convert.ToString(r["id"]), "Scenario_TaxData", "Scenario");
                     }
