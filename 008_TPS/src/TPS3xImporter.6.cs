@@ -126,6 +126,7 @@ namespace TPS
                                 }
                                 catch (Exception ex)
                                 {
+                                    TPSContext.TPSdata.Scenario_EmployeeStockOptionGrant.RejectChanges();
                                     // A failing grant is logged with its own id, and the remaining
                                     // grants of the same option are still copied.
                                     LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(), scenarioID, Convert.ToString(dr2["id"]), "Scenario_EmployeeStockOptionGrant", "Scenario");
@@ -134,6 +135,7 @@ namespace TPS
                         }                    
                         catch (Exception ex)
                         {
+                            TPSContext.TPSdata.Scenario_EmployeeStockOption.RejectChanges();
                             // This is reached when the option row itself fails, so none of its
                             // grants are attempted.
                             LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(), scenarioID, Convert.ToString(dr1["id"]), "Scenario_EmployeeStockOption", "Scenario");
@@ -337,6 +339,7 @@ namespace TPS
                 }
                 catch (Exception ex)
                 {
+                    TPSContext.TPSdata.Scenario_FinancialGoal.RejectChanges();
                     LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(), 
                                                 scenarioID, Convert.ToString(dr["id"]), "Scenario_FinancialGoal", "Scenario"); 
                 }
@@ -398,6 +401,7 @@ namespace TPS
                 }    
                 catch (Exception ex)
                 {
+                    TPSContext.TPSdata.Scenario_CapAccumCalc.RejectChanges();
                     LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(), 
                                                 scenarioID, dataID, "Scenario_CapAccumCalc", "Scenario"); 
                 }
@@ -431,6 +435,7 @@ namespace TPS
                 }
                 catch (Exception ex)
                 {
+                    TPSContext.TPSdata.Scenario_CapAccumCalcAgeChange.RejectChanges();
                     LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(),
                                                 scenarioID, dr["id"].ToString(), "Scenario_CapAccumCalcAgeChange", "Scenario"); 
                 }
@@ -472,6 +477,7 @@ namespace TPS
                     }
                     catch (Exception ex)
                     {
+                        TPSContext.TPSdata.Scenario_RiskList.RejectChanges();
                         LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(),
                                                     scenarioID, Convert.ToString(dr["id"]), "Scenario_RiskList", "Scenario");
                     }
@@ -498,6 +504,7 @@ namespace TPS
                     }
                     catch (Exception ex)
                     {
+                        TPSContext.TPSdata.Scenario_RiskList.RejectChanges();
                         // No source record exists here, so the empty GUID is logged as the record
                         // id.
                         LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(), 
