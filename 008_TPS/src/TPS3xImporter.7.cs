@@ -131,6 +131,7 @@ namespace TPS
                         }
                         catch (Exception ex)
                         {
+                            TPSContext.TPSdata.Scenario_IncomeAgeChange.RejectChanges();
                             // The log looks up the scenario's contactRefId so that the failure can
                             // be traced to a client as well as a scenario.
                             LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(), scenarioID,
@@ -326,6 +327,7 @@ namespace TPS
                     }
                     catch (Exception ex)
                     {
+                        TPSContext.TPSdata.Scenario_InsuranceIndiv.RejectChanges();
                         LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(), scenarioID,
                             "", "Scenario_InsuranceIndiv", "Scenario");
                     }
@@ -357,6 +359,7 @@ namespace TPS
                     }
                     catch (Exception ex)
                     {
+                        TPSContext.TPSdata.Scenario_InsuranceIndiv.RejectChanges();
                         LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(), scenarioID,
                             "", "Scenario_InsuranceIndiv", "Scenario");
                     }
@@ -521,6 +524,7 @@ namespace TPS
                         }
                         catch (Exception ex)
                         {
+                            TPSContext.TPSdata.Scenario_InsurancePolicyAgeChange.RejectChanges();
                             LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(), scenarioID,
                                 Convert.ToString(ddInsurancePolicyAge["id"]), "Scenario_InsurancePolicyAgeChange", "Scenario");
                         }
@@ -528,6 +532,7 @@ namespace TPS
                 }
                 catch (Exception ex)
                 {
+                    TPSContext.TPSdata.Scenario_InsurancePolicy.RejectChanges();
                     LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(), scenarioID,
                         Convert.ToString(ddInsurancePolicy["id"]), "Scenario_InsurancePolicy", "Scenario");
                 }
@@ -572,6 +577,7 @@ namespace TPS
                 }
                 catch (Exception ex)
                 {
+                    TPSContext.TPSdata.Scenario_IRABreakevenCalc.RejectChanges();
                     LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(),
                         scenarioID, recordID, "Scenario_IRABreakevenCalc", "Scenario");
                 }
