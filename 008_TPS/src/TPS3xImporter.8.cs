@@ -82,6 +82,7 @@ namespace TPS
                         }
                         catch (Exception ex)
                         {
+                            TPSContext.TPSdata.Scenario_ItemizedDeductionAgeChange.RejectChanges();
                             // Logs the age change's own ID. The contact is looked up from the
                             // scenario row with this ID.
                             LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(), scenarioID, Convert.ToString(ageRow["id"]), "Scenario_ItemizedDeductionAgeChange", "Scenario");
@@ -90,6 +91,7 @@ namespace TPS
                 }
                 catch (Exception ex)
                 {
+                    TPSContext.TPSdata.Scenario_ItemizedDeduction.RejectChanges();
                     LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(), scenarioID, Convert.ToString(row["id"]), "Scenario_ItemizedDeduction", "Scenario");
                 }
             }
@@ -241,12 +243,14 @@ namespace TPS
                         }
                         catch (Exception ex)
                         {
+                            TPSContext.TPSdata.Scenario_LiabilityAgeChange.RejectChanges();
                             LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(), scenarioID, Convert.ToString(ageRow["id"]), "Scenario_LiabilityAgeChange", "Scenario");
                         }
                     }                    
                 }
                 catch (Exception ex)
                 {
+                    TPSContext.TPSdata.Scenario_Liability.RejectChanges();
                     LogError(ex.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(), scenarioID, Convert.ToString(row["id"]), "Scenario_Liability", "Scenario");
                 }
             }            
@@ -311,6 +315,7 @@ namespace TPS
                 }
                 catch (Exception e)
                 {
+                    TPSContext.TPSdata.Scenario_LumpSumDistCalc.RejectChanges();
                     LogError(e.Message, OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(), scenarioID, newKey, "Scenario_LumpSumDistCalc", "Scenario");
                 }
             }
@@ -375,6 +380,7 @@ namespace TPS
                 }
                 catch (Exception e)
                 {
+                    TPSContext.TPSdata.Scenario_LumpSumVsAnnuityCalc.RejectChanges();
                     LogError(e.Message, OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(), scenarioID, newKey, "Scenario_LumpSumVsAnnuityCalc", "Scenario");
                 }
             }
@@ -424,6 +430,7 @@ namespace TPS
                 }
                 catch (Exception e)
                 {
+                    TPSContext.TPSdata.Scenario_LumpSumVsPensionCalc.RejectChanges();
 
                     LogError(e.Message, OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(), scenarioID, newKey, "Scenario_LumpSumVsPensionCalc", "Scenario");
                 }
@@ -484,12 +491,14 @@ namespace TPS
                         }
                         catch (Exception e)
                         {
+                            TPSContext.TPSdata.Scenario_OtherIncomeExpenseAgeChange.RejectChanges();
                             LogError(e.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(), scenarioID, Convert.ToString(ageRow["id"]), "Scenario_OtherIncomeExpenseAgeChange", "Scenario");
                         }
                     }
                 }
                 catch (Exception e)
                 {
+                    TPSContext.TPSdata.Scenario_OtherIncomeExpense.RejectChanges();
                     LogError(e.Message.ToString(), OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(), scenarioID, Convert.ToString(row["id"]), "Scenario_OtherIncomeExpense", "Scenario");
                 }
             }
@@ -523,6 +532,7 @@ namespace TPS
                 }
                 catch (Exception e)
                 {
+                    TPSContext.TPSdata.Scenario_CostOfWaitingCalc.RejectChanges();
                     LogError(e.Message, OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(), scenarioID, newKey, "Scenario_CostOfWaitingCalc", "Scenario");
                 }
             }
