@@ -71,6 +71,7 @@ namespace TPS
                 }
                 catch (Exception ex)
                 {
+                    TPSContext.TPSdata.Scenario_PenDimCalc.RejectChanges();
                     // Finding the contact needs the scenario row to be present in
                     // OldDataSet.Scenario, because [0] indexes the first match directly.
                     LogError(ex.Message,
@@ -115,6 +116,7 @@ namespace TPS
                 }
                 catch (Exception ex)
                 {
+                    TPSContext.TPSdata.Scenario_QualifiedPlanCalc.RejectChanges();
                     LogError(ex.Message,
                          OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(),
                                 scenarioID,
@@ -207,6 +209,7 @@ namespace TPS
                 }
                 catch (Exception ex)
                 {
+                    TPSContext.TPSdata.Scenario_RetCapCalc.RejectChanges();
                     LogError(ex.Message,
                          OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(),
                                 scenarioID,
@@ -305,6 +308,7 @@ namespace TPS
                         }
                         catch (Exception ex)
                         {
+                            TPSContext.TPSdata.Scenario_RetCapCalcOtherIncExpAgeChange.RejectChanges();
                             // Logged under the child table name with the child's old id,
                             // separately from parent failures.
                             LogError(ex.Message,
@@ -318,6 +322,7 @@ namespace TPS
                 }
                 catch (Exception ex)
                 {
+                    TPSContext.TPSdata.Scenario_RetCapCalcOtherIncExp.RejectChanges();
                     LogError(ex.Message,
                          OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(),
                                 scenarioID,
@@ -358,6 +363,7 @@ namespace TPS
                 }
                 catch (Exception ex)
                 {
+                    TPSContext.TPSdata.Scenario_RetPlanExchangeCalc.RejectChanges();
                     LogError(ex.Message,
                          OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(),
                                 scenarioID,
@@ -423,6 +429,7 @@ namespace TPS
                 }
                 catch (Exception ex)
                 {
+                    TPSContext.TPSdata.Scenario_Rmd72tCalc.RejectChanges();
                     LogError(ex.Message,
                          OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(),
                                 scenarioID,
@@ -458,6 +465,7 @@ namespace TPS
                 }
                 catch (Exception ex)
                 {
+                    TPSContext.TPSdata.Scenario_Rmd72tCalcPayoutAgeChange.RejectChanges();
                     LogError(ex.Message,
                          OldDataSet.Scenario.Select("id='" + scenarioID + "'")[0]["contactRefId"].ToString(),
                                 scenarioID,
