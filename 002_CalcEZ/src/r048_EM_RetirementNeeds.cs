@@ -128,7 +128,7 @@ namespace CalcEZ
                 this.lblMiscIncExp.Visible = Math.Abs(_totalMiscExpenses) > 0.01;
 
                 //Section 3
-                _estimatedCapitalNeed = (double)EzResults.Summary.ShortageSolutions.CalculateRetirementNeed(EMC.CalcResultObject).Value;
+                _estimatedCapitalNeed = (double)EzResults.Summary.ShortageSolutions.CalculateRetirementNeed(EMC.CalcResultObject).GetValueOrDefault();
                 // A positive result means income plus miscellaneous items exceeds cumulative need,
                 // which is a surplus. Miscellaneous expenses come in as negative values, so adding
                 // them lowers available income.
