@@ -158,7 +158,7 @@ namespace CalcEZ
             txtTotalIncValue.ValueAsDouble = _sourceIncomeExpenseTotal + _totalMiscExpenses;
 
             // calculates the estimated retirement capital need
-            _estimatedCapitalNeed = (double)_currentEzResults.Summary.ShortageSolutions.CalculateRetirementNeed(_results).Value;
+            _estimatedCapitalNeed = (double)_currentEzResults.Summary.ShortageSolutions.CalculateRetirementNeed(_results).GetValueOrDefault();
 
             // formula total of income/expense + misc exp in plan - total in expenses in retirement.
             var diff = _sourceIncomeExpenseTotal + _totalMiscExpenses - _cumulativeIncomeNeeded;
