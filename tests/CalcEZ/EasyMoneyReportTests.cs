@@ -8,6 +8,7 @@ using CalcEZ;
 using CalcTPS;
 using CalcTPS.DataSets;
 using CalcTPS.Reporting;
+using DataModels.UtilityClasses;
 using DevExpress.XtraReports.UI;
 using Xunit;
 using static Tests.TestData;
@@ -118,6 +119,46 @@ namespace Tests.CalcEZ
             XtraReport report = spec.GenerateDocument(emc, false);
 
             Assert.Contains("Ann and Bob Smith", Assert.Single(report.Pages).Text);
+        }
+
+        [Fact]
+        public void GoalDueAtTheClientsPresentAgeIsListedOnTheGoalsPage()
+        {
+            TPSDataSet data = NewScenario();
+            // A goal that falls due this year leaves no months to save for it.
+            Add(data.Scenario_FinancialGoal, ("FinancialGoalID", "G1"), ("ScenarioID", "S1"), ("Name", "New roof"),
+                ("Indiv1Age", new DateTime(1970, 5, 1).Age()), ("Amount", 20000.0), ("InflationRate", 3.0));
+            var defaults = new TPSDataSet();
+            var emc = new EasyMoneyCalc(ref data, "S1", Advisor, ref defaults, null);
+            emc.DoCalculations(false, false);
+            var spec = new ReportSpec("HelpKeyword");
+            spec.ReportSpecPages.Add(new ReportSpecPage("", emc.ReportAssemblyMap["Goals"], "Goals", "Goals", ""));
+            emc.ShowTableOfContents = false;
+
+            XtraReport report = spec.GenerateDocument(emc, false);
+
+            // The goal's row, with the 3% entered for it.
+            Assert.Matches(@"\nNew roof\n(.*\n)*3\.00%\n", Assert.Single(report.Pages).Text);
+        }
+
+        [Fact]
+        public void SocialSecurityBeforeRetirementIsNotCountedAgainstRetirementExpenses()
+        {
+            TPSDataSet data = NewScenario();
+            // Ann works to 72, so her benefits (claimed at 70 at the latest) start before she retires.
+            data.Scenario_ScenarioIndiv[0]["RetirementAge"] = 72;
+            data.Scenario_Income.Select("IncomeTypeCode = 4")[0]["FullRetirementAgeSSBenefit"] = 2500.0;
+            data.Scenario_TaxData[0]["Indiv1SocialSecurityToShowOnReportPct"] = 100.0;
+            var defaults = new TPSDataSet();
+            var emc = new EasyMoneyCalc(ref data, "S1", Advisor, ref defaults, null);
+            emc.DoCalculations(false, false);
+            var results = (EZResults)emc.CalcResultObject.EngineResults;
+            decimal[] annual = results.Appendix.EzSurplusPieces.Select(t => t.SocialSecurityIndiv1Income.AfterTax).ToArray();
+            Assert.True(annual.Take(results.RetirementYearIndex).Sum() > 0m);
+
+            var annRow = RetirementNeedsReportHelper.GetSourceOfIncomeRows(results).First(r => r.SourceOfIncome.StartsWith("Social Security - Ann"));
+
+            Assert.Equal(Math.Round(annual.Skip(results.RetirementYearIndex).Sum()), Math.Round(annRow.CumulativeIncExp));
         }
 
         private static TPSDataSet NewScenario() =>
