@@ -83,12 +83,6 @@ namespace TPS
             row.NewLiabilityNumberOfYears = 0;
             row.NewLiabilityAmountFinancedPct = 0;
             row.Note = "";
-            // These later assignments repeat the false values set a few lines above, so the row
-            // ends up with ResidenceEligibleForExclusion, MaximizeQualifiedPlanContributions and
-            // StateTaxExempt all false. The last assignment is the one that takes effect.
-            row.ResidenceEligibleForExclusion = false;
-            row.MaximizeQualifiedPlanContributions = false;
-            row.StateTaxExempt = false;
             row.Imported = false;
             row.CompanySalaryPct = 0;
             row.CreateDate = DateTime.Now;
