@@ -81,11 +81,8 @@ namespace Tests.Imports
             response.CommonStockValue = 25000M;
             survey.Response.AddResponseRow(response);
 
-            // The file: one enciphered XML document whose first element holds the survey data set
-            // as Base64 in Data64, beside the file's password.
-            string data64 = Convert.ToBase64String(Encoding.UTF8.GetBytes(survey.GetXml()));
             string file = Path.Combine(folder, "survey.sops");
-            File.WriteAllText(file, new SopsCipher().Encrypt("<Survey><Package Password=\"\" Data64=\"" + data64 + "\" /></Survey>"));
+            WriteSopsFile(file, survey);
 
             // As the client list's import of a .sops file for a client not yet in the database.
             string clientID = Client.SaveClientToDatabase(file, true, "");
@@ -106,9 +103,8 @@ namespace Tests.Imports
             response.Indiv1LastName = "Over";
             response.Married = false;
             survey.Response.AddResponseRow(response);
-            string data64 = Convert.ToBase64String(Encoding.UTF8.GetBytes(survey.GetXml()));
             string file = Path.Combine(folder, "survey.sops");
-            File.WriteAllText(file, new SopsCipher().Encrypt("<Survey><Package Password=\"\" Data64=\"" + data64 + "\" /></Survey>"));
+            WriteSopsFile(file, survey);
 
             // As the client list's import of a .sops file over the selected client.
             Assert.Empty(MessageBoxes.Closed(() => Client.OverwriteClientToDatabase(file, false, clientID)));
@@ -129,9 +125,8 @@ namespace Tests.Imports
             SopsDataSet.NYResponseRow city = survey.NYResponse.NewNYResponseRow();
             city.MaritalStatus = "Single";
             survey.NYResponse.AddNYResponseRow(city);
-            string data64 = Convert.ToBase64String(Encoding.UTF8.GetBytes(survey.GetXml()));
             string file = Path.Combine(folder, "city.sops");
-            File.WriteAllText(file, new SopsCipher().Encrypt("<Survey><Package Password=\"\" Data64=\"" + data64 + "\" /></Survey>"));
+            WriteSopsFile(file, survey);
 
             string clientID = Client.SaveClientToDatabase(file, true, "");
 
@@ -221,6 +216,16 @@ namespace Tests.Imports
             Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Advisor_Planner WHERE PlannerID=@P AND Email='ada@example.com' AND PlannerLevelCode=0 AND Pass=''", "@P", "A1C1E7A4-0000-4000-8000-000000000011"));
             Assert.Equal(1, TestData.Count("SELECT COUNT(*) FROM Advisor_Planner WHERE PlannerID=@P AND Email='bea@example.com' AND PlannerLevelCode=9999 AND Pass=@W",
                 "@P", "A1C1E7A4-0000-4000-8000-000000000012", "@W", importer.EncodePassword("secret")));
+        }
+
+        /// <summary>
+        /// A SOPS survey file: one enciphered XML document whose first element holds the survey
+        /// data set as Base64 in Data64, beside the file's password.
+        /// </summary>
+        static void WriteSopsFile(string file, SopsDataSet survey)
+        {
+            string data64 = Convert.ToBase64String(Encoding.UTF8.GetBytes(survey.GetXml()));
+            File.WriteAllText(file, new SopsCipher().Encrypt("<Survey><Package Password=\"\" Data64=\"" + data64 + "\" /></Survey>"));
         }
 
         /// <summary>
