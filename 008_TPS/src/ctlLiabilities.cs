@@ -530,7 +530,14 @@ namespace TPS
                     break;
                 case "lkpResidenceAsset":
                     // A cleared lookup gives a null EditValue, which stores a null AssetID.
-                    LiabilityRow.AssetID = this.lkpResidenceAsset.EditValue?.ToString();
+                    if (this.lkpResidenceAsset.EditValue == null)
+                    {
+                        LiabilityRow.SetAssetIDNull();
+                    }
+                    else
+                    {
+                        LiabilityRow.AssetID = this.lkpResidenceAsset.EditValue.ToString();
+                    }
                     break;
             }
             
