@@ -134,7 +134,7 @@ namespace TPS {
     #region Private Methods
 
     /// <summary>
-    /// Adds one list row, one client individual row and one dependent row for a named child. The
+    /// Adds the scenario's list row if it has none yet, one client individual row and one dependent row for a named child. The
     /// rows are only added in memory, and the caller saves them.
     /// </summary>
     private void AddDependent(string childName, double age, double ageWhenSchoolStarts, double numberOfYerasInSchool, double savings, double annualCost, string ScenarioID, string ClientID) {
@@ -145,18 +145,24 @@ namespace TPS {
         // or cost typed on them is ignored.
         if (childName.Trim().Length > 0) {
           // because the Quick Entry version of this control does not care about dependent list id's we can assume the dependents to be part of the default dependent list
-          TPSDataSet.Scenario_DependentListRow SDLr = TPSContext.TPSdata.Scenario_DependentList.NewScenario_DependentListRow();
-          // copy all of the data from the default's row
-          TPSDataSet.Scenario_DependentListRow defaultSDLr = (TPSDataSet.Scenario_DependentListRow)TPSContext.TPSdefault.Scenario_DependentList.Select("ScenarioID='" + Scenario.DefaultScenarioID + "'")[0];
-          // The clone copies every column of the default scenario's list row, key included. The
-          // scenario and key are then replaced, so each named child gets its own new dependent
-          // list row.
-          SDLr.ItemArray = (object[])defaultSDLr.ItemArray.Clone();
-          SDLr.ScenarioID = ScenarioID;
-          // however we always want a new primary key
-          SDLr.DependentListID = UI_Utilities.NewGUID;
-          // add this record to the Dependent list table
-          TPSContext.TPSdata.Scenario_DependentList.AddScenario_DependentListRow(SDLr);
+          TPSDataSet.Scenario_DependentListRow SDLr;
+          DataRow[] existingSDLr = TPSContext.TPSdata.Scenario_DependentList.Select("ScenarioID='" + ScenarioID + "'");
+          if (existingSDLr.Length > 0) {
+            SDLr = (TPSDataSet.Scenario_DependentListRow)existingSDLr[0];
+          } else {
+            SDLr = TPSContext.TPSdata.Scenario_DependentList.NewScenario_DependentListRow();
+            // copy all of the data from the default's row
+            TPSDataSet.Scenario_DependentListRow defaultSDLr = (TPSDataSet.Scenario_DependentListRow)TPSContext.TPSdefault.Scenario_DependentList.Select("ScenarioID='" + Scenario.DefaultScenarioID + "'")[0];
+            // The clone copies every column of the default scenario's list row, key included. The
+            // scenario and key are then replaced, so the scenario gets its own new dependent
+            // list row, shared by all of its named children.
+            SDLr.ItemArray = (object[])defaultSDLr.ItemArray.Clone();
+            SDLr.ScenarioID = ScenarioID;
+            // however we always want a new primary key
+            SDLr.DependentListID = UI_Utilities.NewGUID;
+            // add this record to the Dependent list table
+            TPSContext.TPSdata.Scenario_DependentList.AddScenario_DependentListRow(SDLr);
+          }
 
           // Create a new client_individual record
           TPSDataSet.Client_IndividualRow CIr = TPSContext.TPSdata.Client_Individual.NewClient_IndividualRow();
