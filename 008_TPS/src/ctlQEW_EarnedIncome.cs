@@ -108,15 +108,18 @@ namespace TPS
         /// </summary>
         private void ClearValues()
         {
-          // Clears every direct child of the page through the fcTextEdit and fcNumericEdit types.
+          // Clears the fcTextEdit and fcNumericEdit editors held in the two group boxes.
           // Those editors sit inside the two group boxes, not directly on the page.
-          foreach (fcTextEdit lbl in this.Controls)	
+          foreach (Control grp in new Control[] { this.grpIndividual1, this.grpIndividual2 })
           {
-            lbl.Text = "";
-          }
+            foreach (Control lbl in grp.Controls)
+              if (lbl is fcTextEdit)
+                ((fcTextEdit)lbl).Text = "";
 
-          foreach(fcNumericEdit edt in this.Controls)
-		     edt.DataValueAsDouble = 0;
+            foreach (Control edt in grp.Controls)
+              if (edt is fcNumericEdit)
+                ((fcNumericEdit)edt).DataValueAsDouble = 0;
+          }
         }
 
         /// <summary>
