@@ -99,7 +99,7 @@ namespace TPS
         AddIncomeExpense(txtSingleName4.Text, txtSingleStartAge4.DataValueAsInt, txtSingleStartAge4.DataValueAsInt+1, txtSingleAmount4.DataValueAsDouble, txtSingleRate4.DataValueAsDouble, ScenarioID);
 
         // Multi-year entries pass the entered stop age; AddIncomeExpense replaces a stop age of 0
-        // or one equal to the start age.
+        // or one not after the start age.
         AddIncomeExpense(txtMultipleName1.Text, txtMultipleStartAge1.DataValueAsInt, txtMultipleStopAge1.DataValueAsInt, txtMultipleAmount1.DataValueAsDouble, txtMultipleRate1.DataValueAsDouble, ScenarioID);
         AddIncomeExpense(txtMultipleName2.Text, txtMultipleStartAge2.DataValueAsInt, txtMultipleStopAge2.DataValueAsInt, txtMultipleAmount2.DataValueAsDouble, txtMultipleRate2.DataValueAsDouble, ScenarioID);
         AddIncomeExpense(txtMultipleName3.Text, txtMultipleStartAge3.DataValueAsInt, txtMultipleStopAge3.DataValueAsInt, txtMultipleAmount3.DataValueAsDouble, txtMultipleRate3.DataValueAsDouble, ScenarioID);
@@ -146,11 +146,11 @@ namespace TPS
 					{
 						stopAge=startAge+1;
 					}
-					// A stop age equal to the start age would put the closing zero row at the same
-					// age as the opening row, so it is moved one year later.
-					if (stopAge==startAge)
+					// A stop age at or before the start age would put the closing zero row at or
+					// before the opening row, so it is moved to one year after the start age.
+					if (stopAge<=startAge)
 					{
-						stopAge=stopAge+1;
+						stopAge=startAge+1;
 					}
 
 					TPSDataSet.Scenario_OtherIncomeExpenseRow OtherRow = TPSContext.TPSdata.Scenario_OtherIncomeExpense.NewScenario_OtherIncomeExpenseRow();
