@@ -665,6 +665,7 @@ namespace TPS
 			catch (Exception ex)
 			{
 				string s = ex.Message;
+				MessageBox.Show(s, "Scenario Creation Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 	}
