@@ -213,8 +213,8 @@ namespace TPS
             this.fcNumericEdit16.DataValueAsDouble = 0.0;
             this.fcNumericEdit16.DataValueAsInt = 0;
             this.fcNumericEdit16.DataValueDisplayFormat = fcNumericEdit.DataValueDisplayType.Percentage2;
-            this.fcNumericEdit16.DataValueMaxInclusive = 0.0;
-            this.fcNumericEdit16.DataValueMinInclusive = 100.0;
+            this.fcNumericEdit16.DataValueMaxInclusive = 100.0;
+            this.fcNumericEdit16.DataValueMinInclusive = 0.0;
             this.fcNumericEdit16.EditValue = 0;
             this.fcNumericEdit16.EnterMoveNextControl = true;
             this.fcNumericEdit16.Location = new System.Drawing.Point(246, 96);
@@ -240,8 +240,8 @@ namespace TPS
             this.fcNumericEdit17.DataValueAsDouble = 0.0;
             this.fcNumericEdit17.DataValueAsInt = 0;
             this.fcNumericEdit17.DataValueDisplayFormat = fcNumericEdit.DataValueDisplayType.Percentage2;
-            this.fcNumericEdit17.DataValueMaxInclusive = 0.0;
-            this.fcNumericEdit17.DataValueMinInclusive = 100.0;
+            this.fcNumericEdit17.DataValueMaxInclusive = 100.0;
+            this.fcNumericEdit17.DataValueMinInclusive = 0.0;
             this.fcNumericEdit17.EditValue = 0;
             this.fcNumericEdit17.EnterMoveNextControl = true;
             this.fcNumericEdit17.Location = new System.Drawing.Point(246, 75);
@@ -267,8 +267,8 @@ namespace TPS
             this.fcNumericEdit18.DataValueAsDouble = 0.0;
             this.fcNumericEdit18.DataValueAsInt = 0;
             this.fcNumericEdit18.DataValueDisplayFormat = fcNumericEdit.DataValueDisplayType.Percentage2;
-            this.fcNumericEdit18.DataValueMaxInclusive = 0.0;
-            this.fcNumericEdit18.DataValueMinInclusive = 100.0;
+            this.fcNumericEdit18.DataValueMaxInclusive = 100.0;
+            this.fcNumericEdit18.DataValueMinInclusive = 0.0;
             this.fcNumericEdit18.EditValue = 0;
             this.fcNumericEdit18.EnterMoveNextControl = true;
             this.fcNumericEdit18.Location = new System.Drawing.Point(246, 54);
@@ -294,8 +294,8 @@ namespace TPS
             this.fcNumericEdit19.DataValueAsDouble = 0.0;
             this.fcNumericEdit19.DataValueAsInt = 0;
             this.fcNumericEdit19.DataValueDisplayFormat = fcNumericEdit.DataValueDisplayType.Percentage2;
-            this.fcNumericEdit19.DataValueMaxInclusive = 0.0;
-            this.fcNumericEdit19.DataValueMinInclusive = 100.0;
+            this.fcNumericEdit19.DataValueMaxInclusive = 100.0;
+            this.fcNumericEdit19.DataValueMinInclusive = 0.0;
             this.fcNumericEdit19.EditValue = 0;
             this.fcNumericEdit19.EnterMoveNextControl = true;
             this.fcNumericEdit19.Location = new System.Drawing.Point(246, 33);
@@ -321,8 +321,8 @@ namespace TPS
             this.fcNumericEdit20.DataValueAsDouble = 0.0;
             this.fcNumericEdit20.DataValueAsInt = 0;
             this.fcNumericEdit20.DataValueDisplayFormat = fcNumericEdit.DataValueDisplayType.Percentage2;
-            this.fcNumericEdit20.DataValueMaxInclusive = 0.0;
-            this.fcNumericEdit20.DataValueMinInclusive = 100.0;
+            this.fcNumericEdit20.DataValueMaxInclusive = 100.0;
+            this.fcNumericEdit20.DataValueMinInclusive = 0.0;
             this.fcNumericEdit20.EditValue = 0;
             this.fcNumericEdit20.EnterMoveNextControl = true;
             this.fcNumericEdit20.Location = new System.Drawing.Point(246, 12);
@@ -348,8 +348,8 @@ namespace TPS
             this.fcNumericEdit21.DataValueAsDouble = 0.0;
             this.fcNumericEdit21.DataValueAsInt = 0;
             this.fcNumericEdit21.DataValueDisplayFormat = fcNumericEdit.DataValueDisplayType.Percentage2;
-            this.fcNumericEdit21.DataValueMaxInclusive = 0.0;
-            this.fcNumericEdit21.DataValueMinInclusive = 100.0;
+            this.fcNumericEdit21.DataValueMaxInclusive = 100.0;
+            this.fcNumericEdit21.DataValueMinInclusive = 0.0;
             this.fcNumericEdit21.EditValue = 0;
             this.fcNumericEdit21.EnterMoveNextControl = true;
             this.fcNumericEdit21.Location = new System.Drawing.Point(246, 117);
