@@ -107,7 +107,7 @@ namespace TPS
 
             // get the current values
             CalcTPS.TPSDataSet.Scenario_AccountListRow rowALR = (CalcTPS.TPSDataSet.Scenario_AccountListRow)
-                               TPSContext.TPSdefault.Scenario_AccountList.Rows[0];
+                               TPSContext.TPSdefault.Scenario_AccountList.Select("ScenarioID='" + Scenario.DefaultScenarioID + "'")[0];
 
             TPS.Dialogs.frmEditAllocations frm = new TPS.Dialogs.frmEditAllocations();
 
