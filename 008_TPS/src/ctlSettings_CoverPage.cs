@@ -55,7 +55,7 @@ namespace TPS
 					try
 					{
 						// Load failures are caught here so the user sees a message. Errors inside
-						// SetImage, including failed saves, are swallowed there and never reach
+						// SetImage, including failed saves, are handled there and never reach
 						// this catch.
 						this.SetImage(Image.FromFile(openFileDialog.FileName), true);
 					}
@@ -180,8 +180,13 @@ namespace TPS
 					}
 				}
 			}
-			catch
+			catch (Exception er)
 			{
+				System.Diagnostics.Debug.WriteLine(er.Message);
+				if (saveImage)
+				{
+					System.Windows.Forms.MessageBox.Show("Unable To Save Image");
+				}
 			}
 		}
 
