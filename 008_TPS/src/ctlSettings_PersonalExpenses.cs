@@ -160,9 +160,11 @@ namespace TPS
                     TPSContext.TPSdefault.Scenario_CashFlowList.AcceptChanges();
                 }
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
                 //do not throw this exception, as this will result in an exception loop.
+                String strExceptionMsg = ex.Message;
+                ErrorRecorder.LogError(ex, "2F0152E1-3820-4C16-A65B-8089BFF5AFD7", System.Diagnostics.EventLogEntryType.Error);
             }
         }
 
