@@ -171,10 +171,11 @@ namespace TPS
           }
           catch (System.Exception e)
           {
-              // Errors are logged and not rethrown. A failure after the assignments leaves the
+              // Errors are logged, shown to the user and not rethrown. A failure after the assignments leaves the
               // in-memory rows changed but possibly not saved.
               string sMsg = e.Message;
               ErrorRecorder.LogError(e, "280B5674-EBBA-4775-B2CF-82073C794878", System.Diagnostics.EventLogEntryType.Error);
+              MessageBox.Show(this, "The survivor changes could not be saved.\n" + sMsg, "Save Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
           }
 		}
 		/// <summary>
