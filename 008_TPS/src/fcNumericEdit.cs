@@ -432,8 +432,8 @@ namespace TPS
             m_SuppressChangedEvent = true;
 
 
-                // Only the formats tested below store anything. For Age, Count, Numeric, Number0,
-                // Phone and Year, this setter leaves EditValue as it was. Number2 and Number4
+                // Each format tested below stores the value. Age, Count, Numeric, Number0,
+                // Phone and Year store it unrounded. Number2 and Number4
                 // round here, but the getter does not round them.
                 if (m_DataValueDisplayFormat == DataValueDisplayType.Balance)
                 {
@@ -479,6 +479,15 @@ namespace TPS
                 if (m_DataValueDisplayFormat == DataValueDisplayType.Number4)
                 {
                     this.EditValue = Math.Round(Convert.ToDouble(value), 4);
+                }
+                if (m_DataValueDisplayFormat == DataValueDisplayType.Age
+                    || m_DataValueDisplayFormat == DataValueDisplayType.Count
+                    || m_DataValueDisplayFormat == DataValueDisplayType.Numeric
+                    || m_DataValueDisplayFormat == DataValueDisplayType.Number0
+                    || m_DataValueDisplayFormat == DataValueDisplayType.Phone
+                    || m_DataValueDisplayFormat == DataValueDisplayType.Year)
+                {
+                    this.EditValue = Convert.ToDouble(value);
                 }
 
             m_SuppressChangedEvent = false;
