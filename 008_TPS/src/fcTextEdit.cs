@@ -85,7 +85,7 @@ namespace TPS
 						// In the mask, 9 marks an optional digit and 0 a required one, so the area
 						// code may be left blank but the seven-digit number must be complete.
 						this.Properties.Mask.EditMask = "(999) 000-0000";
-						this.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Regular;
+						this.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Simple;
 						break;
 
 					// Plain Text
@@ -101,7 +101,7 @@ namespace TPS
 						this.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
 						this.Properties.DisplayFormat.FormatString = "";
 						this.Properties.Mask.EditMask = "00000";
-						this.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Regular;
+						this.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Simple;
 						break;
 				}
 			}
