@@ -320,9 +320,9 @@ namespace TPS
                     }
                 }
             }
-            // objFrmOpenDB stays null if its constructor threw, so this line then throws a
-            // NullReferenceException.
-            if (objFrmOpenDB.DBChanged)
+            // objFrmOpenDB stays null if its constructor threw, so the database change check is
+            // skipped in that case.
+            if (objFrmOpenDB != null && objFrmOpenDB.DBChanged)
             {
                 ((ctlClientList)ClientListControl).GetFirstClientID();
                 // CurrentControl is cleared so ShowClientList does not reuse a control bound to
@@ -592,7 +592,7 @@ namespace TPS
                     }
                     Scenario.ScenarioID = objNewScenarioWizard.NewScenarioID;
                     BaseControlEventArgs bcea = new BaseControlEventArgs(BaseControlEventArgs.BaseControlStatusType.ScenarioSelected);
-                    bcea.ClientID = objNewScenarioWizard.NewClientID;
+                    bcea.ClientID = Client.ClientID;
                     bcea.ScenarioID = objNewScenarioWizard.NewScenarioID;
                     Scenario.LoadScenario(objNewScenarioWizard.NewScenarioID);
                     this.CurrentControl.BindData();
@@ -707,6 +707,8 @@ namespace TPS
             }
             catch (Exception deleteErr)
             {
+                this.Cursor = Cursors.Default;
+                MessageBox.Show(this, "Error encountered while deleting scenario.", "Delete Scenario Error", MessageBoxButtons.OK);
                 string sValue = deleteErr.Message;
             }
         }
