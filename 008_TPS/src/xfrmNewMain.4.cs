@@ -400,6 +400,7 @@ namespace TPS
 					CalcTPS.DataSets.SSReportDataSet sSReportDataSet = UI_Utilities.ReportSupport.ReportDataSet;
 
 					frmProgress.CurrentText = "Building Report Spec...";
+					reportSpecError = null;
 					tReportSpec = new Thread(BuildReportSpecForThread);
 					Application.DoEvents();
 					tReportSpec.Start(new object[] { reportID, RCB.TitlePageText, RCB });
@@ -432,6 +433,10 @@ namespace TPS
 				}
 				// The spec thread assigns RS, so RS must not be read before this Join.
 				tReportSpec.Join();
+				if (reportSpecError != null)
+				{
+					throw new InvalidOperationException("The report spec could not be built.", reportSpecError);
+				}
 
 				frmProgress.CurrentText = "Generating Report Pages...";
 				Application.DoEvents();
@@ -548,8 +553,8 @@ namespace TPS
 		}
 		/// <summary>
 		/// Worker-thread body. It expects an object array of report ID, title text and calculator,
-		/// in that order. Any exception is swallowed, leaving RS as the fresh empty spec created by
-		/// the caller.
+		/// in that order. Any exception is stored in reportSpecError so the caller can raise it
+		/// after the thread has joined.
 		/// </summary>
 		private void BuildReportSpecForThread(object Parameters)
 		{
@@ -584,9 +589,11 @@ namespace TPS
 			}
 			catch (Exception e)
 			{
-
+				reportSpecError = e;
 			}
 		}
+
+		private Exception reportSpecError;
 
 		/// <summary>
 		/// The bar item's Tag decides the report source. Example and custom rows go through the
