@@ -260,11 +260,17 @@ namespace TPS
                                             aCommand.Connection = con;
                                             con.Open();
                                             aCommand.CommandText = "SELECT * FROM Company_SystemInfo";
-                                            // The reader is used without a Read call, and the
-                                            // value read is column index 1 of Company_SystemInfo.
+                                            // The first row is read, and the value read is
+                                            // column index 1 of Company_SystemInfo.
                                             // A true value marks the converted database as
                                             // private.
-                                            conversionIsPrivate = aCommand.ExecuteReader().GetBoolean(1);
+                                            using (VistaDB.Provider.VistaDBDataReader privateReader = aCommand.ExecuteReader())
+                                            {
+                                                if (privateReader.Read())
+                                                {
+                                                    conversionIsPrivate = privateReader.GetBoolean(1);
+                                                }
+                                            }
                                             con.Close();
 
                                         }
@@ -732,7 +738,7 @@ namespace TPS
             {
                 // Opening the file with FileShare.None fails while another program holds it, such
                 // as an editor that has the RTF open.
-                fstream = fileInfoObj.Open(FileMode.Open, FileAccess.ReadWrite, FileShare.None);
+                fstream = fileInfoObj.Open(FileMode.Open, FileAccess.Read, FileShare.None);
                 if (fstream != null) fstream.Close();
             }
             catch (System.IO.IOException)
@@ -781,7 +787,7 @@ namespace TPS
             FileInfo fileInfoObj = new FileInfo(infile.FileName);
             try
             {
-                fstream = fileInfoObj.Open(FileMode.Open, FileAccess.ReadWrite, FileShare.None);
+                fstream = fileInfoObj.Open(FileMode.Open, FileAccess.Read, FileShare.None);
                 if (fstream != null) fstream.Close();
             }
             catch (System.IO.IOException)
