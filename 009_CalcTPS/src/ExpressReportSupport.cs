@@ -355,7 +355,7 @@ namespace CalcTPS
 
                     net_worth_asset_row.AssetName = rowAsset.Name;
 
-                    net_worth_asset_row.AssetType = Globals.Reference.AssetTypeLookup(rowAsset.AssetTypeCode).Name;
+                    net_worth_asset_row.AssetType = rowAsset.IsAssetTypeCodeNull() ? "" : Globals.Reference.AssetTypeLookup(rowAsset.AssetTypeCode).Name;
                     // A type with an empty name is shown as Personal, which also gives it sort
                     // order 6.
                     if (net_worth_asset_row.AssetType.Length == 0) net_worth_asset_row.AssetType = "Personal";
@@ -369,7 +369,7 @@ namespace CalcTPS
                     // 200,000 gives 2.5.
                     net_worth_asset_row.PercentTotal = net_worth_asset_row.Value / AssetValueSum * 100;
                     // Cost basis is shown only for equity assets.
-                    net_worth_asset_row.ShowCostBasis = rowAsset.AssetTypeCode == (int)Globals.AssetTypes.EQUITY;
+                    net_worth_asset_row.ShowCostBasis = !rowAsset.IsAssetTypeCodeNull() && rowAsset.AssetTypeCode == (int)Globals.AssetTypes.EQUITY;
                     net_worth_asset_row.SortOrder = GetAssetSortOrder(net_worth_asset_row.AssetType);
 
 
