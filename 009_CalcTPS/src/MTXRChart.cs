@@ -113,6 +113,7 @@ public class MTXRChart : XRChart
         // The axis settings below expect an XY diagram. The as cast yields null for any other
         // diagram type.
         var diagram = Diagram as XYDiagram;
+        if (diagram is null) { return; }
         // Light gray, shared by the gridlines of both axes.
         var gridLineColor = Color.FromArgb(230, 230, 230);
         diagram.AxisY.Tickmarks.Visible = _yAxisTickmarksVisible;
