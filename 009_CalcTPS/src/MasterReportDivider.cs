@@ -39,10 +39,10 @@ namespace CalcTPS
             switch (_scenarioRow.ReportDividerHAlignStyleCode)
             {
                 case (int)HAlign.Right:
-                    hAlign = TextAlignment.MiddleCenter;
+                    hAlign = TextAlignment.MiddleRight;
                     break;
                 case (int)HAlign.Center:
-                    hAlign = TextAlignment.MiddleLeft;
+                    hAlign = TextAlignment.MiddleCenter;
                     break;
                 case (int)HAlign.Left:
                     hAlign = TextAlignment.MiddleLeft;
