@@ -483,7 +483,7 @@ namespace CalcTPS.PreCalcs
                             #region AssetAgeChange
                             foreach (var itemAsset in AssetInputRows)
                             {
-                                if (itemAsset.Value.assetTypeCode != 6 || itemAsset.Value.assetTypeCode != 7)
+                                if (itemAsset.Value.assetTypeCode == 6)
                                 {
                                     if (itemAsset.Value.qualifiedPlanTypeCode.Equals(insertQualifiedPlan.code))
                                     {
