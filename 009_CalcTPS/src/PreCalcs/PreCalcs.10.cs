@@ -243,7 +243,7 @@ namespace CalcTPS.PreCalcs
                             InterestTaxDeductable = rowL.InterestTaxDeductable,
                             Purpose = rowL.Purpose,
                             Note = rowL.Note,
-                            LiabilityPayoffTypeName = Globals.Reference.LiabilityPayoffTypeLookup(rowL.LiabilityPayoffTypeCode).Name,
+                            LiabilityPayoffTypeName = Globals.Reference.LiabilityPayoffTypeLookup(rowL.IsLiabilityPayoffTypeCodeNull() ? 0 : rowL.LiabilityPayoffTypeCode).Name,
                         };
                         if (!rowL.IsOwnerTypeCodeNull())
                         {
@@ -396,8 +396,8 @@ namespace CalcTPS.PreCalcs
                                     indiv1Age = Indiv1Age + monthCounter;
                                 }
                                 liabilityAgeChange.Indiv1Age = indiv1Age;
-                                liabilityAgeChange.OwnerTypeCode = rowL.OwnerTypeCode;
-                                liabilityAgeChange.LiabilityPayoffTypeCode = rowL.LiabilityPayoffTypeCode;
+                                liabilityAgeChange.OwnerTypeCode = liabilityInput.OwnerTypeCode;
+                                liabilityAgeChange.LiabilityPayoffTypeCode = liabilityInput.LiabilityPayoffTypeCode;
                                 liabilityAgeChange.StartBalance = loan.GetStartBalance(monthCounter);
                                 liabilityAgeChange.InterestAmt = loan.GetInterestAmount(monthCounter);
                                 if (liabilityInput.InterestTaxDeductable)
@@ -432,7 +432,7 @@ namespace CalcTPS.PreCalcs
                                             // Balloon amounts go to the asset only when the
                                             // balloon falls in the year the asset is sold, so sale
                                             // proceeds can net them.
-                                            if (liabilityAgeChange.Indiv1Age == rowA.SoldAtIndiv1Age)
+                                            if (liabilityAgeChange.Indiv1Age == soldAtIndivAge)
                                             {
                                                 assetBalloonInfo.BalloonInterestAmt += lastPaymentLiability.InterestAmount;
                                                 assetBalloonInfo.BalloonPaymentAmt += lastPaymentLiability.BalloonAmount;
@@ -599,9 +599,9 @@ namespace CalcTPS.PreCalcs
                                 continue;
                             }
                                 bool isAssetLiability = false;
-                                // Asset linkage here ignores the type code, so it must match the
-                                // input pass for the lookup to find the right map.
-                                if (!rowL.IsAssetIDNull() && rowL.AssetID.Length > 0)
+                                // Asset linkage here uses the same test as the input pass, so the
+                                // lookup finds the right map.
+                                if (!rowL.IsAssetIDNull() && rowL.LiabilityTypeCode == 1 && rowL.AssetID.Length > 0)
                                 {
                                     isAssetLiability = true;
                                 }
