@@ -533,8 +533,8 @@ namespace CalcTPS.PreCalcs
                     int totalYearsSince = clientAge - row.Indiv1Age;
                     // Past depreciation uses a half year for the first year and a full year for
                     // each later year up to the current age. For example, 10000 over 5 years from
-                    // 60, seen at 63, gives 1000 + 2000 × 2 = 5000. It is not capped at the cost.
-                    returnValue += row.AnnualAmount / row.DepreciationYearsRemaining / 2 + (row.AnnualAmount / row.DepreciationYearsRemaining) * (totalYearsSince - 1);
+                    // 60, seen at 63, gives 1000 + 2000 × 2 = 5000. It is capped at the cost.
+                    returnValue += Math.Min(row.AnnualAmount / row.DepreciationYearsRemaining / 2 + (row.AnnualAmount / row.DepreciationYearsRemaining) * (totalYearsSince - 1), row.AnnualAmount);
                 }
 
             }
