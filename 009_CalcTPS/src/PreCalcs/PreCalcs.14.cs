@@ -35,6 +35,7 @@ namespace CalcTPS.PreCalcs
 				{
 					TaxDataItemRow taTaxDataItemRow = new TaxDataItemRow();
 					taTaxDataItemRow.id = rowTDI.TaxDataItemID;
+					taTaxDataItemRow.TaxDataItemTypeCode = rowTDI.TaxDataItemTypeCode;
 					// Row offsets follow ascending type code because of the OrderBy above, not the
 					// code value. For example, codes 0, 2 and 7 land at offsets 0, 1 and 2.
 					taTaxDataItemRow.RowOffset = RowNumber;
