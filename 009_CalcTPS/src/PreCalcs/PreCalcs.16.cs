@@ -99,7 +99,16 @@ namespace CalcTPS.PreCalcs
 
             public OtherIncomeExpenseRow Clone()
             {
-                return (OtherIncomeExpenseRow) this.MemberwiseClone();
+                return new OtherIncomeExpenseRow
+                {
+                    id = this.id,
+                    Name = this.Name,
+                    AnnualAmt = this.AnnualAmt,
+                    IncreaseRate = this.IncreaseRate,
+                    Indiv1SurvivorReportAmt = this.Indiv1SurvivorReportAmt,
+                    Indiv2SurvivorReportAmt = this.Indiv2SurvivorReportAmt,
+                    TaxablePct = this.TaxablePct
+                };
             }
         }
 
