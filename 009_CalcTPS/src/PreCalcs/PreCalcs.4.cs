@@ -243,6 +243,7 @@ namespace CalcTPS.PreCalcs
                                         default:
                                             break;
                                     }
+                                }
                                 varTypeSummary.MonthlyAmtIncreaseRate += (fotalTotalChildAmount * src.Value.MonthlyAmtIncreaseRate);
                                 varTypeSummary.PersonalMonthlyAmt += src.Value.PersonalMonthlyAmt;
 
@@ -404,7 +405,6 @@ namespace CalcTPS.PreCalcs
                                         break;
                                     default:
                                         break;
-                                }
                                 }
                             }
                         }
@@ -984,10 +984,10 @@ namespace CalcTPS.PreCalcs
                                 if (true == tgtAsset.Value.UseInRetirement)
                                 {
                                     fTotalUseInRetirementAppreciationRateTotal += fItemAmountAbs;
-                                    varTypeAgeChange.UseInRetirementAppreciationRate += (src.Value.AppreciationRate * src.Value.Amount);
-                                    varTypeAgeChange.UseInRetirementCapitalGainRate += (src.Value.CapitalGainRate * src.Value.Amount);
-                                    varTypeAgeChange.UseInRetirementDividendRate += (src.Value.DividendRate * src.Value.Amount);
-                                    varTypeAgeChange.UseInRetirementInterestRate += (src.Value.InterestRate * src.Value.Amount);
+                                    varTypeAgeChange.UseInRetirementAppreciationRate += (src.Value.AppreciationRate * fItemAmountAbs);
+                                    varTypeAgeChange.UseInRetirementCapitalGainRate += (src.Value.CapitalGainRate * fItemAmountAbs);
+                                    varTypeAgeChange.UseInRetirementDividendRate += (src.Value.DividendRate * fItemAmountAbs);
+                                    varTypeAgeChange.UseInRetirementInterestRate += (src.Value.InterestRate * fItemAmountAbs);
 
                                     switch (tgtAsset.Value.ownerTypeCode)
                                     {
