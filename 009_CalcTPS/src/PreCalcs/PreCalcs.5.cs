@@ -125,7 +125,7 @@ namespace CalcTPS.PreCalcs
               SetDatasheetCellString("InheritedIRAInput", 2, "CreateDate", kvpInputRow.Value.CreateDate, rowindex);
               SetDatasheetCellDouble("InheritedIRAInput", 2, "Price", kvpInputRow.Value.Price, rowindex);
               SetDatasheetCellDouble("InheritedIRAInput", 2, "Quantity", kvpInputRow.Value.Quantity, rowindex);
-              SetDatasheetCellDouble("InheritedIRAInput", 2, "ExtendedPrice", 3, rowindex);
+              SetDatasheetCellDouble("InheritedIRAInput", 2, "ExtendedPrice", kvpInputRow.Value.Price * kvpInputRow.Value.Quantity, rowindex);
               SetDatasheetCellString("InheritedIRAInput", 2, "AccountNumber", kvpInputRow.Value.AccountNumber, rowindex);
               SetDatasheetCellDouble("InheritedIRAInput", 2, "DividendRate", kvpInputRow.Value.DividendRate, rowindex);
               SetDatasheetCellDouble("InheritedIRAInput", 2, "CapitalGainRate", kvpInputRow.Value.CapitalGainRate, rowindex);
@@ -160,6 +160,7 @@ namespace CalcTPS.PreCalcs
       }
       catch (Exception)
       {
+        m_ErrorDetected = true;
       }
     }
 
