@@ -126,7 +126,7 @@ namespace CalcTPS.PreCalcs
                 {
                     // When the formatted date matches either literal, today's date is written in
                     // its place.
-                    if (!pContact2.BirthDate.ToString().Contains("1/1/0001") && !pContact2.BirthDate.ToString().Equals("1/1/4242"))
+                    if (!pContact2.BirthDate.ToString().Contains("1/1/0001") && !pContact2.BirthDate.ToString().Contains("1/1/4242"))
                     {
                         SetDatasheetCellDate(targetDatasheet, 7, "Indiv2Birthdate", pContact2.BirthDate);
                     }
