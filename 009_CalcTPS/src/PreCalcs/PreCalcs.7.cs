@@ -282,10 +282,8 @@ namespace CalcTPS.PreCalcs {
                     TPSDataSet.Client_IndividualRow client_IndividualRow = null;
                     try
                     {
-                        // The row is logged and skipped only when FindByIndividualID throws. A
-                        // null result without an exception reaches the field copies below and
-                        // throws there, which the outer handler catches and which ends the
-                        // remaining dependents.
+                        // The row is logged and skipped when FindByIndividualID throws. A null
+                        // result without an exception is skipped below without logging.
                         client_IndividualRow = TPSdata.Client_Individual.FindByIndividualID(scenario_DependentRow.IndividualID);
                     }
                     catch (System.Exception excp1) {
@@ -295,6 +293,7 @@ namespace CalcTPS.PreCalcs {
                             continue;
                         }
                     }
+                    if (null == client_IndividualRow) continue;
                     DependentRow dependentRow = new DependentRow();
                     dependentRow.id = client_IndividualRow.IndividualID;
                     dependentRow.scenarioRefId = ScenarioID;
