@@ -24,7 +24,7 @@ namespace CalcTPS.PreCalcs
                 int i = 0;
                 // The enumeration is sorted by Indiv1Age, so sheet row order follows age rather
                 // than table order.
-                foreach (TPSDataSet.Scenario_FinancialGoalRow rowFG in TPSdata.Scenario_FinancialGoal.OrderBy(rowFG => rowFG.Indiv1Age))
+                foreach (TPSDataSet.Scenario_FinancialGoalRow rowFG in TPSdata.Scenario_FinancialGoal.OrderBy(rowFG => rowFG.IsIndiv1AgeNull() ? (int?)null : rowFG.Indiv1Age))
                 {
                     SetDatasheetCellString(tgtWSname, 2, "scenarioRefId", ScenarioID, i);
                     SetDatasheetCellString(tgtWSname, 2, "id", rowFG.FinancialGoalID, i);
