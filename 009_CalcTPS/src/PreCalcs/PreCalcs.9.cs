@@ -29,7 +29,7 @@ namespace CalcTPS.PreCalcs
 
             // InsuredTypeCode 1 projects from the second individual's age and retirement age.
             // Every other value, including a null code, uses the first individual.
-            if (1 == srcPolicy.InsuredTypeCode)
+            if (!srcPolicy.IsInsuredTypeCodeNull() && 1 == srcPolicy.InsuredTypeCode)
             {
                 age = Indiv2Age;
                 retireAge = Indiv2RetireAge;
@@ -470,11 +470,10 @@ namespace CalcTPS.PreCalcs
                 {
                     insurnaceAgeChangeRow.CashValue = 0;
                 }
-                // This clears face value on the policy row object already stored and written
-                // above, not on the schedule row.
+                // Only types 0, 1 and 7 keep a face value in the schedule.
                 if (1 != dstpolicy.InsurancePolicyTypeCode && dstpolicy.InsurancePolicyTypeCode != 0 && 7 != dstpolicy.InsurancePolicyTypeCode)
                 {
-                    dstpolicy.FaceValue = 0;
+                    insurnaceAgeChangeRow.FaceValue = 0;
                 }
 
                 // Schedule rows are keyed by a running offset shared across policies, so their
@@ -507,7 +506,7 @@ namespace CalcTPS.PreCalcs
             int age = this.Indiv1Age;
             int retireAge = this.Indiv1RetireAge;
             // InsuredTypeCode 1 switches to the second individual. Any other value uses the first.
-            if (1 == srcPolicy.InsuredTypeCode)
+            if (!srcPolicy.IsInsuredTypeCodeNull() && 1 == srcPolicy.InsuredTypeCode)
             {
                 age = Indiv2Age;
                 retireAge = Indiv2RetireAge;
@@ -633,9 +632,9 @@ namespace CalcTPS.PreCalcs
                 }
             }
 
-            // A source code outside 0 and 1 is judged against the first individual's retirement
-            // age.
-            switch (srcPolicy.InsuredTypeCode)
+            // A code outside 0 and 1, or an unset one, is judged against the first individual's
+            // retirement age.
+            switch (dstpolicy.InsuredTypeCode)
             {
                 case 0:
                     if (Indiv1Age < Indiv1RetireAge)
@@ -923,11 +922,10 @@ namespace CalcTPS.PreCalcs
                 {
                     insurnaceAgeChangeRow.CashValue = 0;
                 }
-                // This clears face value on the policy row object already stored and written, not
-                // on the schedule row.
+                // Only types 0, 1 and 7 keep face value in the yearly schedule.
                 if (1 != dstpolicy.InsurancePolicyTypeCode && dstpolicy.InsurancePolicyTypeCode != 0 && 7 != dstpolicy.InsurancePolicyTypeCode)
                 {
-                    dstpolicy.FaceValue = 0;
+                    insurnaceAgeChangeRow.FaceValue = 0;
                 }
 
                 this.InsurancePolicyAgeChangeRows.Add(rowOffsetAgeChange, insurnaceAgeChangeRow);
