@@ -401,7 +401,7 @@ namespace CalcTPS.PreCalcs
                     sim_type = rowSL.MonteCarloDistributionReportStyle;
                     // The retirement age is read only when a distribution style is set. Otherwise
                     // age stays 0 and sim_type stays 1.
-                    double d_age = rowSL.Scenario_ScenarioIndivRowByFK_ScenarioList_Scenario_ScenarioIndiv1.RetirementAge;
+                    double d_age = rowSL.Scenario_ScenarioIndivRowByFK_ScenarioList_Scenario_ScenarioIndiv1.IsRetirementAgeNull() ? 65 : rowSL.Scenario_ScenarioIndivRowByFK_ScenarioList_Scenario_ScenarioIndiv1.RetirementAge;
                     age = Convert.ToInt32(d_age);
                 }
                 int sim_month = GetMonteInt(MonteSheet, 1, 14);
