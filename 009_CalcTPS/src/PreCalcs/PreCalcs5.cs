@@ -69,7 +69,7 @@ namespace CalcTPS.PreCalcs
 				}
 				else
 				{
-					SetCalcsheetCellDate("ScenarioInput", 12, "CoverDate", System.DateTime.Now);
+					SetDatasheetCellDate("ScenarioInput", 12, "CoverDate", System.DateTime.Now);
 				}
 
 				// The footnote is always reset to blank and never taken from the scenario.
