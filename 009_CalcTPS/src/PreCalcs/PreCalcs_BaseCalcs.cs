@@ -782,7 +782,7 @@ namespace CalcTPS.PreCalcs
 							// Default rates and active rate changes are applied only to separately
 							// reported plans and to qualifiedPlanTypeCode 12. Note that this reads
 							// the source row's flags, not tgtAsset's adjusted flags.
-							if (tgtAssetAssetRow.ReportSeparately || tgtAssetAssetRow.QualifiedPlanTypeCode == 12)
+							if (tgtAssetAssetRow.ReportSeparately || (!tgtAssetAssetRow.IsQualifiedPlanTypeCodeNull() && tgtAssetAssetRow.QualifiedPlanTypeCode == 12))
 							{
 								localAgeChange.ProcessDefaults(this.GetDefaultRates((DataModels.UtilityClasses.ReferenceData.AssetTypeCode)localAgeChange.AssetTypeCode));
 								localAgeChange.ProcessRateChanges(this.GetActiveRateChange((DataModels.UtilityClasses.ReferenceData.AssetTypeCode)localAgeChange.AssetTypeCode, this.Indiv1Age + year));
