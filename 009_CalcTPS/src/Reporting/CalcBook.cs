@@ -503,9 +503,9 @@ namespace CalcTPS.Reporting
             var finalNumeric = string.Empty;
             try
             {
-                // Unlike the other row/column methods, this passes row and col straight to the
-                // 0-based indexer with no minus one, so row 1, col 1 reads B2 rather than A1.
-                rawNumeric = Convert.ToDouble(worksheet.Cells[row, col].Value);
+                // Like the other row/column methods, row and col are 1-based, so row 1, col 1
+                // reads A1.
+                rawNumeric = Convert.ToDouble(worksheet.Cells[row - 1, col - 1].Value);
             }
             catch (System.Exception)
             {
