@@ -19,6 +19,9 @@ namespace CalcTPS.Reporting.CommonReportPages
         /// </summary>
         public const string Range = "CD_Disclaimer";
 
+        // True once the default labels have been moved up over the rich text box's space.
+        private bool _defaultsShifted;
+
         public CD_Disclaimer()
         {
 
@@ -84,6 +87,10 @@ namespace CalcTPS.Reporting.CommonReportPages
 
                 lblPara9.Visible = true;
 
+                if (_defaultsShifted)
+                    return;
+                _defaultsShifted = true;
+
                 //move over top
                 lblDisclaimer.LocationF = new PointF(0, lblDisclaimer.LocationF.Y - 50);
                 // Every default label shifts up by the same 50 units, which keeps their designer
@@ -108,6 +115,25 @@ namespace CalcTPS.Reporting.CommonReportPages
                 lblPara8.LocationF = new PointF(0, lblPara8.LocationF.Y - 50);
 
                 lblPara9.LocationF = new PointF(0, lblPara9.LocationF.Y - 50);
+            }
+            else
+            {
+                DisclaimerRTF.Visible = true;
+
+                lblDisclaimer.Visible = false;
+                lblPara1.Visible = false;
+                lblDataAssumptions.Visible = false;
+                lblPara2.Visible = false;
+                lblPara3.Visible = false;
+                lblPerformance.Visible = false;
+                lblPara4.Visible = false;
+                lblPara5.Visible = false;
+                lblServiceProvider.Visible = false;
+                lblPara6.Visible = false;
+                lblMonteCarlo.Visible = false;
+                lblPara7.Visible = false;
+                lblPara8.Visible = false;
+                lblPara9.Visible = false;
             }
         }
 
