@@ -45,7 +45,7 @@ namespace CalcTPS.Reporting.CommonReportPages
 
             //band labels
             lblTot1.DataBindings.Add(new XRBinding("Text", DataSource, "Year1"));
-            // The footer totals sum these bound fields, with summaries set to run per page.
+            // The footer totals sum these bound fields, with summaries set to run per group.
             lblTot2.DataBindings.Add(new XRBinding("Text", DataSource, "Year2"));
             lblTot3.DataBindings.Add(new XRBinding("Text", DataSource, "Year3"));
             lblTot4.DataBindings.Add(new XRBinding("Text", DataSource, "Year4"));
@@ -337,7 +337,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             lblTot2.StyleOverrideFontSize = 9.25F;
             lblTot2.StylePriority.UseTextAlignment = false;
             lblTot2.StyleShowZeroAsBlank = true;
-            lblTot2.Summary = new XRSummary {FormatString = "{0:$0}", Running = SummaryRunning.Page};
+            lblTot2.Summary = new XRSummary {FormatString = "{0:$0}", Running = SummaryRunning.Group};
             lblTot2.Text = "[Year2]";
             lblTot2.TextAlignment = TextAlignment.MiddleRight;
             // 
@@ -361,7 +361,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             lblTot3.StyleOverrideFontSize = 9.25F;
             lblTot3.StylePriority.UseTextAlignment = false;
             lblTot3.StyleShowZeroAsBlank = true;
-            lblTot3.Summary = new XRSummary {FormatString = "{0:$0}", Running = SummaryRunning.Page};
+            lblTot3.Summary = new XRSummary {FormatString = "{0:$0}", Running = SummaryRunning.Group};
             lblTot3.Text = "[Year3]";
             lblTot3.TextAlignment = TextAlignment.MiddleRight;
             // 
@@ -385,7 +385,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             lblTot4.StyleOverrideFontSize = 9.25F;
             lblTot4.StylePriority.UseTextAlignment = false;
             lblTot4.StyleShowZeroAsBlank = true;
-            lblTot4.Summary = new XRSummary {FormatString = "{0:$0}", Running = SummaryRunning.Page};
+            lblTot4.Summary = new XRSummary {FormatString = "{0:$0}", Running = SummaryRunning.Group};
             lblTot4.Text = "[Year4]";
             lblTot4.TextAlignment = TextAlignment.MiddleRight;
             // 
@@ -409,7 +409,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             lblTot5.StyleOverrideFontSize = 9.25F;
             lblTot5.StylePriority.UseTextAlignment = false;
             lblTot5.StyleShowZeroAsBlank = true;
-            lblTot5.Summary = new XRSummary {FormatString = "{0:$0}", Running = SummaryRunning.Page};
+            lblTot5.Summary = new XRSummary {FormatString = "{0:$0}", Running = SummaryRunning.Group};
             lblTot5.Text = "[Year5]";
             lblTot5.TextAlignment = TextAlignment.MiddleRight;
             // 
@@ -433,7 +433,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             lblTot1.StyleOverrideFontSize = 9.25F;
             lblTot1.StylePriority.UseTextAlignment = false;
             lblTot1.StyleShowZeroAsBlank = true;
-            lblTot1.Summary = new XRSummary {FormatString = "{0:$0}", Running = SummaryRunning.Page};
+            lblTot1.Summary = new XRSummary {FormatString = "{0:$0}", Running = SummaryRunning.Group};
             lblTot1.Text = "[Year1]";
             lblTot1.TextAlignment = TextAlignment.MiddleRight;
             // 
