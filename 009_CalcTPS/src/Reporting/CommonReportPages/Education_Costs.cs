@@ -257,9 +257,10 @@ namespace CalcTPS.Reporting.CommonReportPages {
                 lblDepositsLevelAdditional.ValueAsDouble = Math.Max(additionalCost, 0);
             }
             catch (Exception ex) {
-                // Errors are only logged, so a failure leaves the labels partly filled with
-                // designer placeholders and does not stop the report.
-                ErrorRecorder.LogError(ex, "EF437FD3-2F81-442C-9D9F-93B35378B835", System.Diagnostics.EventLogEntryType.Information);
+                // Errors are logged and this page is not printed, so labels left partly filled with
+                // designer placeholders never reach the report.
+                ErrorRecorder.LogError(ex, "EF437FD3-2F81-442C-9D9F-93B35378B835", System.Diagnostics.EventLogEntryType.Error);
+                e.Cancel = true;
             }
         }
         
