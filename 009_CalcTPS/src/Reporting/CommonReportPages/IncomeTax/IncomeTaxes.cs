@@ -73,9 +73,10 @@ namespace CalcTPS.Reporting.CommonReportPages.IncomeTax
             }
             catch (Exception ex)
             {
-                // Any failure while building the page is logged at Information level and the page
-                // still prints. Labels not yet reached keep their designer text.
-                ErrorRecorder.LogError(ex, "D7569465-1076-4B2F-89E2-8FF82C368E87", EventLogEntryType.Information);
+                // Any failure while building the page is logged as an error and the page is not
+                // printed, so designer placeholder text never reaches the output.
+                ErrorRecorder.LogError(ex, "D7569465-1076-4B2F-89E2-8FF82C368E87", EventLogEntryType.Error);
+                e.Cancel = true;
             }
         }
 
