@@ -61,10 +61,10 @@ namespace CalcTPS.Reporting.CommonReportPages
         public override bool CanNotGenerate(string range)
         {
             // The page is skipped only when inflation, monthly amount and months of care are all
-            // zero. Any one of them being nonzero still generates it.
+            // zero (empty months count as zero). Any one of them being nonzero still generates it.
             IgnorePage = EngineResults.Scenario.Insurance.LongTermCareInflationRate == 0
                 && EngineResults.Scenario.Insurance.LongTermCareMonthlyFacilityAmt == 0
-                && EngineResults.Scenario.Insurance.LongTermCareMonthsOfAnticipatedCare == 0;
+                && (EngineResults.Scenario.Insurance.LongTermCareMonthsOfAnticipatedCare ?? 0) == 0;
             return IgnorePage;
         }
 
@@ -89,9 +89,9 @@ namespace CalcTPS.Reporting.CommonReportPages
         {
             // Care starts at the whole age that covers the last N months before life expectancy.
             // For example, life expectancy 90 with 40 months gives 90 - 39/12 = 86.75, which
-            // rounds up to 87. With 0 or 1 month it gives 90. Needs months of care to be non-null,
-            // because .Value throws on null.
-            return (int)Math.Ceiling(lifeExpectancy - Math.Max(EngineResults.Scenario.Insurance.LongTermCareMonthsOfAnticipatedCare.Value - 1, 0) / 12.0);
+            // rounds up to 87. With 0 or 1 month it gives 90. An empty months-of-care value
+            // counts as 0.
+            return (int)Math.Ceiling(lifeExpectancy - Math.Max((EngineResults.Scenario.Insurance.LongTermCareMonthsOfAnticipatedCare ?? 0) - 1, 0) / 12.0);
         }
 
         private void Insurance_LtcAnalysis_BeforePrint(object sender, CancelEventArgs e)
@@ -145,7 +145,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             (lblEMCC_Indiv1.ValueAsDouble, lblAWLTCS_Indiv1.ValueAsDouble, lblYULT_Indiv1.ValueAsDouble, lblAIR_Indiv1.ValueAsDouble,
                 lblIMC_Indiv1.ValueAsDouble, lblENMO_Indiv1.ValueAsDouble, lblTIC_Indiv1.ValueAsDouble) = (
                 mfexp, EngineResults.Indiv1Age + yearsUntilLtc1, yearsUntilLtc1, inflate, mfexp * Math.Pow(1 + inflate / 100.0, yearsUntilLtc1),
-                EngineResults.Scenario.Insurance.LongTermCareMonthsOfAnticipatedCare.Value, tic_indiv1);
+                EngineResults.Scenario.Insurance.LongTermCareMonthsOfAnticipatedCare ?? 0, tic_indiv1);
             // When individual 2 is absent the column is set to zero. These labels have
             // StyleShowZeroAsBlank set, so the column prints blank.
             bool indiv2Exists = EngineResults.Indiv2Exists;
@@ -153,16 +153,16 @@ namespace CalcTPS.Reporting.CommonReportPages
                 lblIMC_Indiv2.ValueAsDouble, lblENMO_Indiv2.ValueAsDouble, lblTIC_Indiv2.ValueAsDouble) = (
                 indiv2Exists ? mfexp : 0, indiv2Exists ? EngineResults.Indiv2Age + yearsUntilLtc2 : 0, indiv2Exists ? yearsUntilLtc2 : 0,
                 indiv2Exists ? inflate : 0, indiv2Exists ? mfexp * Math.Pow(1 + inflate / 100.0, yearsUntilLtc2) : 0,
-                indiv2Exists ? EngineResults.Scenario.Insurance.LongTermCareMonthsOfAnticipatedCare.Value : 0, indiv2Exists ? tic_indiv2 : 0);
+                indiv2Exists ? (EngineResults.Scenario.Insurance.LongTermCareMonthsOfAnticipatedCare ?? 0) : 0, indiv2Exists ? tic_indiv2 : 0);
 
             lblTPLT.ValueAsDouble = lblTIC_Indiv1.ValueAsDouble + lblTIC_Indiv2.ValueAsDouble;
 
-            // For a couple, capital is read at the earlier of the two start years, clamped at year
-            // 0 when care has already begun. For a single person the raw years-until-care value is
-            // used.
+            // For a couple, capital is read at the earlier of the two start years. For a single
+            // person the years-until-care value is used. Both are clamped at year 0 when care has
+            // already begun.
             int minimumYearsUntilLTC = EngineResults.Indiv2Exists
                 ? Math.Max(Math.Min(yearsUntilLtc1, yearsUntilLtc2), 0)
-                : (int)yearsUntilLtc1;
+                : Math.Max((int)yearsUntilLtc1, 0);
             lblECWCB.ValueAsDouble = (double)EngineResults.AssetBase.AnnualAssetInfo.AllAssetsTotal.EndYearTotalValue(minimumYearsUntilLTC);
 
             // Financial.NPV discounts its first element by one full period. Year 0 is left out and
