@@ -145,10 +145,9 @@ namespace CalcTPS.Reporting.CommonReportPages
       // First throws if no entry has the Other type code; the exception is caught and logged by
       // the BeforePrint handler, leaving the page unfilled.
       LoanTypeData loanTypeData = this._loanData.First<LoanTypeData>((Func<LoanTypeData, bool>) (x => x.LiabilityTypeCode == ReferenceData.LiabilityTypeCode.OtherLiability));
-      // The range starts at index 6 and stops two short of the end, so with Count = 12 it takes
-      // indices 6..9; Count below 8 makes GetRange throw. Index 6 is also the first column, so its
-      // values are added into the Other column as well as shown on their own.
-      foreach (LoanTypeData mainLoan in this._loanData.GetRange(6, this._loanData.Count - 8))
+      // The range starts at index 7, after the first column (index 6), and stops before Other at
+      // the end, so with Count = 9 it takes index 7 only; Count below 8 makes GetRange throw.
+      foreach (LoanTypeData mainLoan in this._loanData.GetRange(7, this._loanData.Count - 8))
       {
         // Only categories with values are merged, so empty ones add no work; the result is a new
         // LoanTypeData each time, never a change to the cached lists.
