@@ -1106,9 +1106,10 @@ namespace CalcTPS.Reporting.CommonReportPages
             }
             catch (Exception err)
             {
-                // Any failure is logged at Information level and the page still prints, with
-                // whatever was set before the exception.
+                // Any failure is logged at Information level and the page is not printed, so
+                // designer placeholder values never appear as results.
                 ErrorRecorder.LogError(err, "E4BB3092-19EE-4622-AC30-CB9F980C4F4F", EventLogEntryType.Information);
+                e.Cancel = true;
             }
         }
         /// <summary>
