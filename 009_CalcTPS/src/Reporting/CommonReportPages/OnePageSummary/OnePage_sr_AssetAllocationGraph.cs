@@ -54,7 +54,7 @@ namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary {
 
             // Holds the current allocation as filled bars.
             var presentSeries = new Series {
-                Name = "Recommended",
+                Name = "Current",
                 ChartType = SeriesChartType.StackedBar,
                 Color = GraphColorPalette.LightBlueColor
             };
