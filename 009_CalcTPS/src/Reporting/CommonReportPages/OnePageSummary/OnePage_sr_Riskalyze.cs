@@ -59,7 +59,10 @@ namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary
                 using (var stream = response.GetResponseStream())
                 {
                     // Fill picture box with image served from the URI
-                    xrPictureBox1.Image = Image.FromStream(stream);
+                    using (var image = Image.FromStream(stream))
+                    {
+                        xrPictureBox1.Image = new Bitmap(image);
+                    }
                 }
             }
         }
