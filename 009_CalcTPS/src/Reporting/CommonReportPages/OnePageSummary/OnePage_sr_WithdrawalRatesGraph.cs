@@ -80,9 +80,12 @@ namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary
 
       // Both graphing series have exactly retirementRateSeries.Count entries, so indexing
       // fiveYearRates with the same i stays in range.
+      // EZ series begin at the retirement year index, so their ages are offset by it.
+      var ezResults = engineResults as EZResults;
+      var startIndex = ezResults == null ? 0 : ezResults.RetirementYearIndex;
       for (var i = 0; i < annualRates.GraphingSeries.Count; i++)
       {
-        var year = engineResults.Indiv1Age + i;
+        var year = engineResults.Indiv1Age + startIndex + i;
         annualSeries.Points.Add(new SeriesPoint(year, annualRates.GraphingSeries[i]));
         lastFiveSeries.Points.Add(new SeriesPoint(year, fiveYearRates.GraphingSeries[i]));
       }
