@@ -99,7 +99,7 @@ namespace CalcTPS.Reporting.CommonReportPages
                 {
                     var company = TPSdata.Client_Company.FirstOrDefault(x => x.CompanyID == individual.CompanyID);
 
-                    return new EmployeeInformation(company, individual);
+                    return company == null ? null : new EmployeeInformation(company, individual);
                 }
 
                 var employee1 = MakeEmployeeRow(client);
@@ -107,10 +107,10 @@ namespace CalcTPS.Reporting.CommonReportPages
                 lblIndiv1.Text = _RCB.Indiv1FirstName;
                 lblIndiv1Employment.Text = CreateEmploymentText(employee1);
 
-                var employee2 = MakeEmployeeRow(client2);
+                var employee2 = isPartnered ? MakeEmployeeRow(client2) : null;
                 
-                lblIndiv2.Text = _RCB.Indiv2FirstName;
-                lblIndiv2Employment.Text = CreateEmploymentText(employee2);
+                lblIndiv2.Text = isPartnered ? _RCB.Indiv2FirstName : string.Empty;
+                lblIndiv2Employment.Text = isPartnered ? CreateEmploymentText(employee2) : string.Empty;
             }
             catch (Exception ex)
             {
