@@ -67,6 +67,7 @@ namespace CalcTPS.Reporting.CommonReportPages
 		{
 			double dAssetTotal = 0;
 			double dLiabilitiesTotal = 0;
+			m_printHeader = true;
 			List<ExpressReportSupport.NetWorthAssetRow> Assets = ExpressReportSupport.BuildNetWorthAssetRows(this.TPSdata, ref dAssetTotal);
 
 			// Sorting must happen before binding so that rows sharing a SortOrder are contiguous;
