@@ -15,8 +15,8 @@ namespace CalcTPS.Reporting.CommonReportPages {
         /// </summary>
         public r008_sr_NetWorth2_Assets() {
             InitializeComponent();
-            // The list starts empty here and is only filled in BeforePrint. Printing the same
-            // instance again would append a second copy of every row.
+            // The list starts empty here and is only filled in BeforePrint. Each print clears it
+            // before the rows are collected again.
             NWrows = new List<NetWorthAssetRow>();
         }
 
@@ -71,11 +71,17 @@ namespace CalcTPS.Reporting.CommonReportPages {
                 // Grouping on the numeric sort order, not the caption, keeps the categories in the
                 // order of the calls below. Each call's caption and sort order must stay paired
                 // one to one, or a group header would show the wrong caption.
+                GroupHeader1.GroupFields.Clear();
                 GroupHeader1.GroupFields.Add(gf);
 
                 // These bindings feed the group-running summaries set up in InitializeComponent,
                 // so each footer shows the sum of its category's rows. The data member names must
                 // match the NetWorthAssetRow property names exactly.
+                lblFooterIndiv1.DataBindings.Clear();
+                lblFooterIndiv2.DataBindings.Clear();
+                lblFooterJoint.DataBindings.Clear();
+                lblFooterTrust.DataBindings.Clear();
+                lblFooterTotal.DataBindings.Clear();
                 lblFooterIndiv1.DataBindings.Add("Text", null, "Indiv1Value");
                 lblFooterIndiv2.DataBindings.Add("Text", null, "Indiv2Value");
                 lblFooterJoint.DataBindings.Add("Text", null, "JointValue");
@@ -83,6 +89,8 @@ namespace CalcTPS.Reporting.CommonReportPages {
                 lblFooterTotal.DataBindings.Add("Text", null, "TotalValue");
 
                 CalcEngine.Results.Report.NetworthReportValues nw = EngineResults.AssetBase.NetworthReportValues;
+
+                NWrows.Clear();
 
                 AddNetWorthAssetRows("Savings Accounts:", 0, nw.SavingsAssets);
                 AddNetWorthAssetRows("Investment Accounts:", 1, nw.InvestmentAssets);
