@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.Threading;
 
 namespace CalcTPS.Reporting.CommonReportPages
 {
@@ -23,16 +25,20 @@ namespace CalcTPS.Reporting.CommonReportPages
         internal static Dictionary<DateTime, double> NasdaqIndex()
         {
             // Each key comes from DateTime.Parse with no culture argument, so it is read using the
-            // current thread culture. The strings are written month first. Under a month-first
-            // culture, "10/1/1994" becomes 1 October 1994 at midnight. Under a day-first culture,
-            // the same string becomes 10 January 1994, and the whole table falls into a different
-            // set of dates. The keys stay distinct only because every entry uses day 1, so each
+            // current thread culture, which is set to the invariant culture while the table is
+            // built. The strings are written month first, so "10/1/1994" becomes 1 October 1994
+            // at midnight whatever culture the program otherwise runs under. The keys stay
+            // distinct only because every entry uses day 1, so each
             // month/year pair is still unique. The collection initializer calls Add for each pair,
             // so a repeated key, or a string the culture cannot parse, throws when this method
             // runs instead of quietly overwriting an entry. Every key has a zero time part and
             // DateTimeKind.Unspecified. A lookup must use exactly that value, for example new
             // DateTime(1995, 3, 1). A date that includes a time of day, or any day other than the
             // 1st, does not match an entry.
+            CultureInfo savedCulture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            try
+            {
             return new Dictionary<DateTime, double>() 
 { {DateTime.Parse("10/1/1994"),777}, 
 {DateTime.Parse("11/1/1994"),750}, 
@@ -397,6 +403,11 @@ namespace CalcTPS.Reporting.CommonReportPages
 {DateTime.Parse("10/1/2024"),18095}, 
 {DateTime.Parse("11/1/2024"),19218}, 
 {DateTime.Parse("12/1/2024"),19310}}; 
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = savedCulture;
+            }
         }
         /// <summary>
         /// Returns the S&amp;P 500 table, which runs monthly from February 1994 through December
@@ -413,6 +424,10 @@ namespace CalcTPS.Reporting.CommonReportPages
             // series from this table should sort by key rather than rely on the order the entries
             // are written in. Example of a derived change: from 1 January 1995 at 459.21 to 1
             // January 1996 at 615.93, the ratio is 615.93 / 459.21 ≈ 1.341, a rise of about 34.1%.
+            CultureInfo savedCulture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            try
+            {
             return new Dictionary<DateTime, double>() 
 { { DateTime.Parse("2/01/1994"), 481.6 }, 
 { DateTime.Parse("3/01/1994"), 467.19 }, 
@@ -785,6 +800,11 @@ namespace CalcTPS.Reporting.CommonReportPages
 { DateTime.Parse("10/01/2024"), 5705.45 }, 
 { DateTime.Parse("11/01/2024"), 6032.38 }, 
 { DateTime.Parse("12/01/2024"), 5881.63 }}; 
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = savedCulture;
+            }
         }
         /// <summary>
         /// Returns the Dow Jones Industrial Average table, which covers the same months as the
@@ -794,12 +814,16 @@ namespace CalcTPS.Reporting.CommonReportPages
         /// </summary>
         internal static Dictionary<DateTime, double> DJIAIndex()
         {
-            // The same culture-dependent parsing and the same throw-on-duplicate rule apply as for
+            // The same invariant-culture parsing and the same throw-on-duplicate rule apply as for
             // the other two tables. A new month must be added as a new pair with a date string
             // that has not been used before in this initializer. Reusing a date string throws at
             // run time instead of replacing the old value. Example: from 1 January 2020 at
             // 28638.97 to 1 April 2020 at 21227.38, the ratio is 21227.38 / 28638.97 ≈ 0.741, a
             // fall of about 25.9%.
+            CultureInfo savedCulture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            try
+            {
             return new Dictionary<DateTime, double>() 
 { { DateTime.Parse("2/01/1994"), 3978.4 }, 
 { DateTime.Parse("3/01/1994"), 3832 }, 
@@ -1172,6 +1196,11 @@ namespace CalcTPS.Reporting.CommonReportPages
 { DateTime.Parse("10/01/2024"), 41763.46 }, 
 { DateTime.Parse("11/01/2024"), 44910.65 }, 
 { DateTime.Parse("12/01/2024"), 42544.22 }}; 
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = savedCulture;
+            }
                 }
         }
 }
