@@ -94,7 +94,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             try
             {
                 // Only GYResults and EZResults are handled; any other results type fails the cast
-                // and drops into the catch, leaving the designer's placeholder text on the page.
+                // and drops into the catch.
                 var liquiditySummary = (EngineResults is CalcEngine.Results.GYResults ? ((CalcEngine.Results.GYResults)EngineResults).Assets.LiquiditySummary : ((CalcEngine.Results.EZResults)EngineResults).Assets.LiquiditySummary);
                 var includeRetirement = EngineResults.Scenario.ScenarioData.IncludeRetirementOnMixPyramidLiquidityReports;
                 var workingCash = liquiditySummary.CashReservesWorking;
@@ -174,9 +174,10 @@ namespace CalcTPS.Reporting.CommonReportPages
             }
             catch (Exception ex)
             {
-                // Any failure is logged at Information level and swallowed, so the page still
-                // prints with whatever fields were set before the error.
+                // Any failure is logged at Information level and passed on to the caller, so the
+                // page never prints the designer's placeholder values as real figures.
                 ErrorRecorder.LogError(ex, "F858C513-342C-4AEC-944B-9667301C3077", EventLogEntryType.Information);
+                throw;
             }
         }
 
