@@ -81,7 +81,7 @@ namespace CalcTPS.Reporting.CommonReportPages
                 //Get the liquidity analysis results from the calculation engine.
                 CalcEngine.Results.Report.LiquiditySummary liquidSummary;
                 // Only two engine result types are handled; any other type fails the cast and
-                // lands in the catch below, leaving the designer sample figures on the page.
+                // lands in the catch below, which blanks the figures.
                 if (EngineResults is CalcEngine.Results.GYResults)
                     liquidSummary = ((CalcEngine.Results.GYResults)EngineResults).Assets.LiquiditySummary;
                 else
@@ -121,9 +121,12 @@ namespace CalcTPS.Reporting.CommonReportPages
             }
             catch (Exception ex)
             {
-                // Errors are logged at Information level and swallowed so one bad page does not
-                // stop the rest of the report from printing.
-                ErrorRecorder.LogError(ex, "036C1D2E-2DD8-47D2-9485-016D190AD7E1", EventLogEntryType.Information);
+                // Errors are logged at Error level and swallowed so one bad page does not
+                // stop the rest of the report from printing; the designer sample figures are
+                // blanked so they are not shown as real values.
+                foreach (MTXRLabel lbl in new[] { lblAllCash, lblWorkingCash, lblAllLiquid, lblWorkingLiquid, lblAllNonLiquid, lblWorkingNonLiquid, lblAllOther, lblWorkingOther, lblTotalAll, lblTotalWorking, lblAllSubtotalLiquid, lblWorkingSubtotalLiquid, lblAllRatio, lblWorkingRatio })
+                    lbl.Text = string.Empty;
+                ErrorRecorder.LogError(ex, "036C1D2E-2DD8-47D2-9485-016D190AD7E1", EventLogEntryType.Error);
             }
         }
 
