@@ -297,10 +297,10 @@ namespace CalcTPS.Reporting.CommonReportPages
             }
             catch (Exception ex)
             {
-                // Any failure is logged at Information level and swallowed. The page still prints,
-                // with whatever labels were filled before the exception and designer defaults for
-                // the rest.
-                ErrorRecorder.LogError(ex, "B3E7760F-0A73-4A42-9BA4-609D26CAA2CA", System.Diagnostics.EventLogEntryType.Information);
+                // Any failure is logged as an error and rethrown, so a partly filled page is
+                // never printed as if its figures were valid.
+                ErrorRecorder.LogError(ex, "B3E7760F-0A73-4A42-9BA4-609D26CAA2CA", System.Diagnostics.EventLogEntryType.Error);
+                throw;
             }
         }
 
