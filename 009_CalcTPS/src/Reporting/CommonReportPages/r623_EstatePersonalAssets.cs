@@ -130,7 +130,7 @@ namespace CalcTPS.Reporting.CommonReportPages
                 // The six PersonalAssets entries are read by fixed position, so index 0 to 5 must
                 // stay in this order: personal property, jewelry, art and antiques, autos, RVs and
                 // boats, other. If there are fewer than six, the exception is caught below and the
-                // page prints without this data.
+                // page is not printed.
                 _personalProperty = EngineResults.AssetBase.NetworthReportValues.PersonalAssets[0];
                 _jewelryFurs = EngineResults.AssetBase.NetworthReportValues.PersonalAssets[1];
                 _artAntique = EngineResults.AssetBase.NetworthReportValues.PersonalAssets[2];
@@ -152,9 +152,10 @@ namespace CalcTPS.Reporting.CommonReportPages
             }
             catch (System.Exception ex)
             {
-                // The exception is logged at Information level and not rethrown, so the report
-                // keeps rendering with whatever labels were already set.
-                ErrorRecorder.LogError(ex, "043DA981-5759-44F0-9DDD-81F5DAC09A17", EventLogEntryType.Information);
+                // The exception is logged as an error and not rethrown; this page is cancelled so
+                // placeholder figures are never printed as real values.
+                ErrorRecorder.LogError(ex, "043DA981-5759-44F0-9DDD-81F5DAC09A17", EventLogEntryType.Error);
+                e.Cancel = true;
             }
         }
 
