@@ -109,6 +109,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             catch (Exception ex)
             {
                 ErrorRecorder.LogError(ex, "56C43E0D-CC9B-4C84-A09B-42416200E0E6", EventLogEntryType.Error);
+                e.Cancel = true;
             }
         }
 
