@@ -1163,7 +1163,7 @@ namespace CalcTPS.Reporting.CommonReportPages
             this.lblFootnote1.StylePriority.UseTextAlignment = false;
             this.lblFootnote1.StyleShowZeroAsBlank = true;
             this.lblFootnote1.Tag = null;
-            this.lblFootnote1.Text = "Less bequests to other than spouse";
+            this.lblFootnote1.Text = FootnoteText;
             this.lblFootnote1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // XRPB1
