@@ -278,16 +278,20 @@ namespace CalcTPS.Reporting
         }
 
         /// <summary>
-        /// The rule below assumes a matching deduction was found. FirstOrDefault in SetHeaderRow
-        /// can pass null here.
+        /// FirstOrDefault in SetHeaderRow can pass null here when no matching deduction was found,
+        /// in which case the rate is 0.
         /// </summary>
         private double GetIncreaseRate(DataModels.Scenario_ItemizedDeduction itemizedDeductionItem)
         {
+            if (itemizedDeductionItem == null)
+                return 0;
             return _results.IsRetired ? itemizedDeductionItem.RetiredIncreaseRate : itemizedDeductionItem.PreRetiredIncreaseRate;
         }
 
         private double GetGrossIncomePercentage(DataModels.Scenario_ItemizedDeduction itemizedDeductionItem)
         {
+            if (itemizedDeductionItem == null)
+                return 0;
             return _results.IsRetired ? itemizedDeductionItem.RetiredGrossIncomePct : itemizedDeductionItem.PreRetiredGrossIncomePct;
         }
     }
