@@ -269,6 +269,7 @@ namespace CalcTPS.Reporting
             LoadFrequentlyUsedValues();
             this.TitlePageText = "";
             ReportBaseType = reportBaseType;
+            CalcResultObject = new CalcResultObject(new List<decimal>{ 0 });
             // The one results object is kept across calls. Derived classes are expected to fill it
             // through RunCalculationEngine.
             ReportNodes = new Dictionary<string, List<ReportNodeData>>();
@@ -849,7 +850,10 @@ namespace CalcTPS.Reporting
                 chart.Size = new System.Drawing.Size((int)Math.Round((image.Width * numDpi) / 100.0), (int)Math.Round((image.Height * numDpi) / 100.0));
 
                 chart.SaveImage(stream, System.Windows.Forms.DataVisualization.Charting.ChartImageFormat.Png);
-                image.Image = new Bitmap(stream);
+                using (Bitmap streamBitmap = new Bitmap(stream))
+                {
+                    image.Image = new Bitmap(streamBitmap);
+                }
                 image.Sizing = ImageSizeMode.StretchImage;
             }
         }
@@ -861,9 +865,12 @@ namespace CalcTPS.Reporting
                 chart.Chart.ExportToImage(imageStream, System.Drawing.Imaging.ImageFormat.Png);
 
                 imageStream.Position = 0;
-                // Image.FromStream expects its stream to stay open for the life of the image, and
-                // this stream is disposed on return.
-                return System.Drawing.Image.FromStream(imageStream);
+                // Image.FromStream expects its stream to stay open for the life of the image, so a
+                // copy is returned that does not depend on this stream, disposed on return.
+                using (System.Drawing.Image streamImage = System.Drawing.Image.FromStream(imageStream))
+                {
+                    return new Bitmap(streamImage);
+                }
             }
 
 
@@ -897,8 +904,8 @@ namespace CalcTPS.Reporting
                             double minY = Math.Min(altChart.ChartAreas[0].AxisY.Minimum, reportChart.ChartAreas[0].AxisY.Minimum);
                             double intY = Math.Min(altChart.ChartAreas[0].AxisY.Interval, reportChart.ChartAreas[0].AxisY.Interval);
 
-                            // The report chart bitmap was already saved before these limits
-                            // change, so only the overlay uses the merged scale.
+                            // The report chart is saved again after these limits change, so
+                            // both images use the merged scale.
                             altChart.ChartAreas[0].AxisY.Maximum = maxY;
                             altChart.ChartAreas[0].AxisY.Minimum = minY;
                             altChart.ChartAreas[0].AxisY.Interval = intY;
@@ -906,6 +913,11 @@ namespace CalcTPS.Reporting
                             reportChart.ChartAreas[0].AxisY.Maximum = maxY;    //The graphs all need to be the same scale, so
                             reportChart.ChartAreas[0].AxisY.Minimum = minY;
                             reportChart.ChartAreas[0].AxisY.Interval = intY;
+
+                            bmpReportChart.Dispose();
+                            streamReportChart.SetLength(0);
+                            reportChart.SaveImage(streamReportChart, ChartImageFormat.Png);
+                            bmpReportChart = new Bitmap(streamReportChart);
                         }
                         using (Stream streamCompareChart = new MemoryStream())
                         {
