@@ -108,9 +108,14 @@ namespace CalcTPS.Reporting
                 // Width and height are scaled by SCALE/100, e.g. 400 becomes 768 pixels.
                 chart.Size = new Size((int)Math.Round(width * SCALE / 100.0), (int)Math.Round(height * SCALE / 100.0));
                 chart.SaveImage(ms, ChartImageFormat.Png);
-                // The Bitmap is built from the stream while it is still open; the stream is
-                // disposed right after this returns.
-                return new Bitmap(ms);
+                // The image is decoded from the stream while it is still open and copied, so the
+                // returned Bitmap does not depend on the stream disposed right after this returns.
+                using (var decoded = new Bitmap(ms))
+                {
+                    var copy = new Bitmap(decoded);
+                    copy.SetResolution(decoded.HorizontalResolution, decoded.VerticalResolution);
+                    return copy;
+                }
             }
         }
 
