@@ -20,6 +20,10 @@ namespace CalcTPS
 
         #region Variables
         bool IsAdviseReport { get; set; } = false;
+        private Font _pageNameFont = null;
+        private Color _pageNameColor;
+        private Font _pageNumberFont = null;
+        private Color _pageNumberColor;
 
         #endregion
 
@@ -72,6 +76,11 @@ namespace CalcTPS
         private void lblDetailPageName_PrintOnPage(object sender, PrintOnPageEventArgs e)
         {
             XRLabel lbl = (XRLabel)sender;
+            if (_pageNameFont == null)
+            {
+                _pageNameFont = lbl.Font;
+                _pageNameColor = lbl.ForeColor;
+            }
             if (lbl.Text.StartsWith("[HIGHLIGHTINCONTENTS]"))
             {
                 lbl.Font = new Font(lbl.Font.Name, lbl.Font.Size, FontStyle.Bold | FontStyle.Underline);
@@ -82,11 +91,21 @@ namespace CalcTPS
                 // throws.
                 lbl.ForeColor = this._RCB.ActiveReportStyleSheet.HighlightColor;
             }
+            else
+            {
+                lbl.Font = _pageNameFont;
+                lbl.ForeColor = _pageNameColor;
+            }
         }
 
         private void lblDetailPageNumber_PrintOnPage(object sender, PrintOnPageEventArgs e)
         {
             XRLabel lbl = (XRLabel)sender;
+            if (_pageNumberFont == null)
+            {
+                _pageNumberFont = lbl.Font;
+                _pageNumberColor = lbl.ForeColor;
+            }
             int n = 0;
             // Text that is not a whole number, such as an empty field, is left as it is.
             if (Int32.TryParse(lbl.Text, out n))
@@ -98,6 +117,11 @@ namespace CalcTPS
                     lbl.Font = new Font(lbl.Font.Name, lbl.Font.Size, FontStyle.Bold | FontStyle.Underline);
                     lbl.Text = (-n).ToString();
                     lbl.ForeColor = this._RCB.ActiveReportStyleSheet.HighlightColor;
+                }
+                else
+                {
+                    lbl.Font = _pageNumberFont;
+                    lbl.ForeColor = _pageNumberColor;
                 }
             }
         }
