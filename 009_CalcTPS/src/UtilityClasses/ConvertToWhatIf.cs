@@ -116,7 +116,7 @@ namespace CalcTPS.UtilityClasses
             // individual 1's retirement age.
             if (!whatIf.ScenarioData.AgeForFutureDetailedCashFlow.HasValue)
             {
-                whatIf.ScenarioData.AgeForFutureDetailedCashFlow = scenarioIndiv1.RetirementAge;
+                whatIf.ScenarioData.AgeForFutureDetailedCashFlow = scenarioIndiv1?.RetirementAge;
             }
             // A missing retirement age becomes 0 rather than null.
             whatIf.RetirementAge = whatIf.ScenarioIndividual1.RetirementAge ?? 0;
@@ -215,7 +215,7 @@ namespace CalcTPS.UtilityClasses
             }
             else
             {
-                whatIf.TaxFavorSettings = GetTaxFavorSettings(tpsDataSet);
+                whatIf.TaxFavorSettings = GetTaxFavorSettings(tpsDataSet, scenarioId);
             }
 
             // The selected tax year is the calendar year at the moment of conversion, held as a
@@ -243,12 +243,12 @@ namespace CalcTPS.UtilityClasses
 
 
         /// <summary>
-        /// Reads the tax-favoured investment settings from the first ScenarioList row in the
-        /// dataset. No scenario ID is applied here.
+        /// Reads the tax-favoured investment settings from the ScenarioList row of the scenario
+        /// being converted.
         /// </summary>
-        private TaxFavoredInvestmentSettings GetTaxFavorSettings(TPSDataSet tpsDataSet)
+        private TaxFavoredInvestmentSettings GetTaxFavorSettings(TPSDataSet tpsDataSet, string scenarioId)
         {
-            var scenario = tpsDataSet.ScenarioList.FirstOrDefault();
+            var scenario = tpsDataSet.ScenarioList.FirstOrDefault(m => m.ScenarioID == scenarioId);
 
             return new TaxFavoredInvestmentSettings
             {
