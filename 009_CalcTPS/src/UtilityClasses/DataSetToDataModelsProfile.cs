@@ -133,8 +133,9 @@ namespace CalcTPS.UtilityClasses
                 .ForMember(d => d.BeneficiaryTypeCode, o => o.MapFrom(s => s.IsBeneficiaryTypeCodeNull() ? (int?)null : s.BeneficiaryTypeCode))
                 .ForMember(d => d.Note, o => o.MapFrom(s => s.IsNoteNull() ? null : s.Note));
             // For LiabilityTypeCode 1, InterestTaxDeductable is mapped as true whatever the stored
-            // flag says. For other type codes the stored flag is read. MinimumMonthlyPayment
-            // becomes 0 when it is missing, so payment arithmetic always has a number.
+            // flag says. For other type codes the stored flag is read, and an empty flag maps to
+            // null. MinimumMonthlyPayment becomes 0 when it is missing, so payment arithmetic always
+            // has a number.
             CreateMap<Scenario_LiabilityRow, Scenario_Liability>()
                 .ForMember(d => d.AssetID, o => o.MapFrom(s => s.IsAssetIDNull() ? null : s.AssetID))
                 .ForMember(d => d.OwnerTypeCode, o => o.MapFrom(s => s.IsOwnerTypeCodeNull() ? (int?)null : s.OwnerTypeCode))
@@ -143,7 +144,7 @@ namespace CalcTPS.UtilityClasses
                 .ForMember(d => d.LiabilityPayoffTypeCode, o => o.MapFrom(s => s.IsLiabilityPayoffTypeCodeNull() ? (int?)null : s.LiabilityPayoffTypeCode))
                 .ForMember(d => d.OverrideCurrentBalanceAge, o => o.MapFrom(s => s.IsOverrideCurrentBalanceAgeNull() ? (bool?)null : s.OverrideCurrentBalanceAge))
                 .ForMember(d => d.Indiv1CurrentBalanceAge, o => o.MapFrom(s => s.IsIndiv1CurrentBalanceAgeNull() ? (int?)null : s.Indiv1CurrentBalanceAge))
-                .ForMember(d => d.InterestTaxDeductable, o => o.MapFrom(s => s.LiabilityTypeCode == 1 ? true : s.InterestTaxDeductable))
+                .ForMember(d => d.InterestTaxDeductable, o => o.MapFrom(s => s.LiabilityTypeCode == 1 ? true : s.IsInterestTaxDeductableNull() ? (bool?)null : s.InterestTaxDeductable))
                 .ForMember(d => d.MinimumMonthlyPayment, o => o.MapFrom(s => s.IsMinimumMonthlyPaymentNullish() ? 0 : s.MinimumMonthlyPayment));
             CreateMap<Scenario_LiabilityAgeChangeRow, Scenario_LiabilityAgeChange>();
             // The note, SS benefit and estimation choice stay null when missing. Tip and overtime
