@@ -32,7 +32,7 @@ namespace CalcTPS.UtilityClasses
 
                 // Assets whose subgroup code is in the reject list never add to the value or the
                 // rate. The query runs again in each loop below.
-                var assets = from ar in TPSdata.Scenario_Asset where (ar.AssetSubGroupCode != 1 && !RejectCodes.Contains(ar.AssetSubGroupCode)) select ar;
+                var assets = from ar in TPSdata.Scenario_Asset where (!ar.IsAssetSubGroupCodeNull() && ar.AssetSubGroupCode != 1 && !RejectCodes.Contains(ar.AssetSubGroupCode)) select ar;
                 // Only the first account-list row supplies the default rates. An empty table
                 // throws, which is caught below and gives 0.
                 CalcTPS.TPSDataSet.Scenario_AccountListRow accts = (CalcTPS.TPSDataSet.Scenario_AccountListRow)TPSdata.Scenario_AccountList.Rows[0];
