@@ -17,7 +17,7 @@ public class MttpsUtility
     {
         // FileMode.Open throws if the file is missing. The stream is disposed once loading
         // returns.
-        using var fileStream = new FileStream(filePath, FileMode.Open);
+        using var fileStream = new FileStream(filePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
         return LoadMttpsStream(fileStream);
     }
 
