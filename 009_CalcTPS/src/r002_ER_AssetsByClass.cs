@@ -525,7 +525,7 @@ namespace CalcTPS
       this.lblReportAssetValueTotal.StylePriority.UseBorders = false;
       this.lblReportAssetValueTotal.StylePriority.UseTextAlignment = false;
       xrSummary3.FormatString = "{0:C0}";
-      xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+      xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
       this.lblReportAssetValueTotal.Summary = xrSummary3;
       this.lblReportAssetValueTotal.Text = "[AssetValue]";
       this.lblReportAssetValueTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
