@@ -409,7 +409,7 @@ namespace CalcTPS
             this.lblReportAssetValueTotal.StylePriority.UseBorders = false;
             this.lblReportAssetValueTotal.StylePriority.UseTextAlignment = false;
             xrSummary1.FormatString = "{0:C0}";
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.lblReportAssetValueTotal.Summary = xrSummary1;
             this.lblReportAssetValueTotal.Text = "[AssetValue]";
             this.lblReportAssetValueTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
