@@ -479,7 +479,7 @@ namespace CalcTPS
 			this.lblReportAssetValueTotal.StylePriority.UseBorders = false;
 			this.lblReportAssetValueTotal.StylePriority.UseTextAlignment = false;
 			summary1.FormatString = "{0:$0}";
-			summary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			summary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.lblReportAssetValueTotal.Summary = summary1;
 			this.lblReportAssetValueTotal.Text = "[Value]";
 			this.lblReportAssetValueTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
