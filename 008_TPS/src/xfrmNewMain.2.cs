@@ -618,9 +618,8 @@ namespace TPS
             }
             catch (Exception loadErr)
             {
-                // Errors here are swallowed with no message or log entry, so a failed create
-                // leaves the current screen unchanged.
                 string sValue = loadErr.Message;
+                MessageBox.Show(sValue, "Scenario Creation Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private void btnDeleteScenario_ItemClick(object sender, B.ItemClickEventArgs e)
