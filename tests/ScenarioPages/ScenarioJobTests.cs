@@ -265,5 +265,32 @@ namespace Tests.ScenarioPages
             }
             finally { TPS.Properties.Settings.Default.Scenario_UseWizardToCreateScenario = false; }
         }
+
+        /// <summary>A quick-entry other income whose stop age is typed before its start age still ends after it starts.</summary>
+        [Fact]
+        public void QuickEntryOtherIncomeStoppedBeforeItStartsEndsAfterItStarts()
+        {
+            TPS.Properties.Settings.Default.Scenario_ShowCreateScenarioDialog = false;
+            TPS.Properties.Settings.Default.Scenario_UseWizardToCreateScenario = true;
+            try
+            {
+                Answering(() => window.Menu("bbiNewScenario_ItemClick"), ("frmQuickEntryWizard", (Action<Form>)(wizard =>
+                {
+                    var other = Get(wizard, "OtherIncomeControl");
+                    ((fcTextEdit)Get(other, "txtMultipleName1")).Text = "Rent";
+                    ((fcNumericEdit)Get(other, "txtMultipleStartAge1")).DataValueAsDouble = 60;
+                    ((fcNumericEdit)Get(other, "txtMultipleStopAge1")).DataValueAsDouble = 55;
+                    ((fcNumericEdit)Get(other, "txtMultipleAmount1")).DataValueAsDouble = 12000;
+                    for (int page = 1; page < 13; page++) ((TPS.Dialogs.frmQuickEntryWizard)wizard).btnNavNext_Click(wizard, EventArgs.Empty);
+                    Click(wizard, "btnFinish_Click");
+                    if (wizard.Visible) { wizard.GetType().GetField("bAuthorizeFormClose", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(wizard, true); wizard.Close(); }
+                })));
+
+                // The zero row that ends the income must come after the row that starts it at 60.
+                int end = TestData.Count("SELECT a.StartAge FROM Scenario_OtherIncomeExpenseAgeChange a JOIN Scenario_OtherIncomeExpense o ON o.OtherIncomeExpenseID=a.OtherIncomeExpenseID WHERE o.Name='Rent' AND o.ScenarioID=@S AND a.AnnualAmt=0", "@S", Scenario.ScenarioID);
+                Assert.Equal(61, end);
+            }
+            finally { TPS.Properties.Settings.Default.Scenario_UseWizardToCreateScenario = false; }
+        }
     }
 }
