@@ -34,6 +34,23 @@ namespace Tests.CalcEZ
         }
 
         [Fact]
+        public void AssetTypeSummaryCountsAJointAccountNotUsedInRetirementForItsOwner()
+        {
+            TPSDataSet data = NewScenario();
+            // A joint taxable account, not used in retirement (the asset page's default).
+            AddAsset(data, "S1", "Brokerage fund", 100, 50.0);
+            var defaults = new TPSDataSet();
+            var emc = new EasyMoneyCalc(ref data, "S1", Advisor, ref defaults, null);
+
+            emc.DoSpreadsheetCalculations();
+
+            // Row 4 is the Taxable type's summary (code in C4), column BM its JointAmt.
+            var types = emc.calc_book.Datasheet.Worksheets["AssetTypeInput"];
+            Assert.Equal(1.0, Convert.ToDouble(types.Cells["C4"].Value));
+            Assert.Equal(5000.0, Convert.ToDouble(types.Cells["BM4"].Value));
+        }
+
+        [Fact]
         public void ExampleReportShowsCoverNamesAndTheComputedCashFlow()
         {
             TPSDataSet data = NewScenario();
