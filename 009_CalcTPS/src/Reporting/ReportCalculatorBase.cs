@@ -933,7 +933,11 @@ namespace CalcTPS.Reporting
                             gChart.DrawImage(bmpCompareChart, new Point(0, 0));
                         }
                     }
-                    xrpb.Image = bmpReportChart;
+                    // The copy does not depend on the stream disposed at the end of the using block.
+                    Bitmap reportImage = new Bitmap(bmpReportChart);
+                    reportImage.SetResolution(bmpReportChart.HorizontalResolution, bmpReportChart.VerticalResolution);
+                    bmpReportChart.Dispose();
+                    xrpb.Image = reportImage;
                     return;
                 }
                 catch
