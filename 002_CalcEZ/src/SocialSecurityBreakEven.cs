@@ -185,9 +185,12 @@ namespace CalcEZ
                 chart.RenderingDpiY = scale;
                 chart.Size = new System.Drawing.Size((int)Math.Round(image.Width * scale / 100.0), (int)Math.Round(image.Height * scale / 100.0));
                 chart.SaveImage(stream, ChartImageFormat.Png);
-                // The Bitmap is created from the stream while the stream is still open, inside the
-                // using block.
-                image.Image = new Bitmap(stream);
+                // The Bitmap is decoded from the stream while it is still open and copied, so the
+                // image does not depend on the stream disposed at the end of the using block.
+                using (var streamBitmap = new Bitmap(stream))
+                {
+                    image.Image = new Bitmap(streamBitmap);
+                }
                 image.Sizing = ImageSizeMode.StretchImage;
             }
         }
