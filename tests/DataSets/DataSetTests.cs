@@ -43,6 +43,23 @@ namespace Tests.DataSets
         }
 
         [Fact]
+        public void ConvertToWhatIfTakesTaxFavoredSettingsFromTheConvertedScenario()
+        {
+            TPSDataSet data = NewClientAndScenario();
+            data.ScenarioList[0].TaxFavorInitialInvestmentAmt = 25000;
+            // Another scenario of the client, listed before the one converted.
+            DataRow other = data.ScenarioList.NewRow();
+            other.ItemArray = data.ScenarioList[0].ItemArray;
+            other["ScenarioID"] = "S0";
+            other["TaxFavorInitialInvestmentAmt"] = 99000.0;
+            data.ScenarioList.Rows.InsertAt(other, 0);
+
+            var whatIf = new ConvertToWhatIf().Convert(data, "C1", "S1");
+
+            Assert.Equal(25000, whatIf.TaxFavorSettings.InitialInvestmentAmount);
+        }
+
+        [Fact]
         public void CatalogueHasOneExampleReportPerModuleWithItsPages()
         {
             // The program loads the catalogue on its start-up worker thread.
