@@ -65,7 +65,7 @@ namespace CalcTPS.Reporting.CommonReportPages
 			// The page is skipped only when the inflation rate, monthly facility amount and months
 			// of care are all zero. Any one nonzero input keeps it. IgnorePage is set as well as
 			// returned, so the flag and the result always agree.
-			IgnorePage = this.EngineResults.Scenario.Insurance.LongTermCareInflationRate == 0 && this.EngineResults.Scenario.Insurance.LongTermCareMonthlyFacilityAmt == 0 && this.EngineResults.Scenario.Insurance.LongTermCareMonthsOfAnticipatedCare == 0;
+			IgnorePage = this.EngineResults.Scenario.Insurance.LongTermCareInflationRate == 0 && this.EngineResults.Scenario.Insurance.LongTermCareMonthlyFacilityAmt == 0 && (this.EngineResults.Scenario.Insurance.LongTermCareMonthsOfAnticipatedCare ?? 0) == 0;
 			return IgnorePage;
 		}
 
