@@ -178,6 +178,30 @@ namespace Tests.CalcEZ
             Assert.Equal(Math.Round(annual.Skip(results.RetirementYearIndex).Sum()), Math.Round(annRow.CumulativeIncExp));
         }
 
+        [Fact]
+        public void LoansPageThreeOtherColumnHoldsTheCategoryNoColumnShows()
+        {
+            TPSDataSet data = NewScenario();
+            // Eight kinds of loan, the largest first: pages 1 and 2 show six, page 3 the student
+            // loan, and its Other column takes the investment real estate loan.
+            int[] types = { 1, 3, 4, 5, 6, 9, 10, 8 };
+            for (int i = 0; i < types.Length; i++)
+                Add(data.Scenario_Liability, ("LiabilityID", "L" + i), ("ScenarioID", "S1"), ("Name", "Loan " + i), ("LiabilityTypeCode", types[i]),
+                    ("CurrentBalance", 80000.0 - 10000 * i));
+            var defaults = new TPSDataSet();
+            var emc = new EasyMoneyCalc(ref data, "S1", Advisor, ref defaults, null);
+            emc.DoCalculations(false, false);
+            var spec = new ReportSpec("HelpKeyword");
+            spec.ReportSpecPages.Add(new ReportSpecPage("", emc.ReportAssemblyMap["loan3"], "Loans", "loan3", ""));
+            emc.ShowTableOfContents = false;
+
+            XtraReport report = spec.GenerateDocument(emc, false);
+
+            // This year's row: ages, the student loan, Other and the total of all eight.
+            var results = emc.CalcResultObject.EngineResults;
+            Assert.Contains($"\n{results.Indiv1Age}\n{results.Indiv2Age}\n$20,000\n$10,000\n$360,000\n", Assert.Single(report.Pages).Text);
+        }
+
         private static TPSDataSet NewScenario() =>
             TestData.TwoEarnerScenario(new DateTime(1970, 5, 1), new DateTime(1968, 9, 1), "EasyMoneyReportTitle", "Personal Financial Analysis");
     }
