@@ -149,9 +149,8 @@ namespace CalcEZ
 
                 lblLTCValue.TextAsDouble = EngineResults.Scenario.Insurance.LongTermCareMonthlyFacilityAmt;
 
-                // Same as above: an unset month count throws, and the labels after it are not
-                // filled.
-                lblMonthsValue.TextAsDouble = (double)EngineResults.Scenario.Insurance.LongTermCareMonthsOfAnticipatedCare.Value;
+                // An unset month count shows as 0.
+                lblMonthsValue.TextAsDouble = (double)(EngineResults.Scenario.Insurance.LongTermCareMonthsOfAnticipatedCare ?? 0);
 
                 lblIndiv1FN4.Text = Indiv1Name;
                 lblIndiv2FN4.Text = Indiv2Name;
