@@ -724,11 +724,6 @@ namespace TPS.Dialogs
                     selectedRow.InterestRate = defaultRow.InterestRate;
                     selectedRow.Name = defaultRow.Name;
                     selectedRow.ProposedAllocationPct = selectedRow.ProposedAllocationPct;
-                    selectedRow.Risk1Pct = selectedRow.Risk1Pct;
-                    selectedRow.Risk2Pct = selectedRow.Risk2Pct;
-                    selectedRow.Risk3Pct = selectedRow.Risk3Pct;
-                    selectedRow.Risk4Pct = selectedRow.Risk4Pct;
-                    selectedRow.Risk5Pct = selectedRow.Risk5Pct;
                     TAM.Scenario_AssetClassTableAdapter.Update(TPSContext.TPSdata.Scenario_AssetClass);
                     TPSContext.TPSdata.Scenario_AssetClass.AcceptChanges();
                     gvAssetClasses.RefreshData();
