@@ -30,7 +30,7 @@ namespace TalbeRel
 			this.lblHeaderAmount.Font = new System.Drawing.Font("Segoe UI", 9.43f, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline);
 			this.lblHeaderAmount.ForeColor = System.Drawing.Color.Black;
 			this.lblHeaderAmount.LocationFloat = new DevExpress.Utils.PointFloat(222.7292f, 429.1459f);
-			((XRLabel)(this.lblHeaderAmount)).Multiline = true;
+			this.lblHeaderAmount.Multiline = true;
 			this.lblHeaderAmount.Name = "lblHeaderAmount";
 			this.lblHeaderAmount.NavigateUrl = null;
 			this.lblHeaderAmount.Padding = new PaddingInfo(1, 0, 0, 0, 100.0f);
@@ -49,7 +49,7 @@ namespace TalbeRel
 			this.lblHeaderAmount.StylePriority.UseTextAlignment = false;
 			this.lblHeaderAmount.StyleShowZeroAsBlank = true;
 			this.lblHeaderAmount.Tag = null;
-			((XRLabel)(this.lblHeaderAmount)).Text = "Amount";
+			this.lblHeaderAmount.Text = "Amount";
 			this.lblHeaderAmount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 
 			// 
@@ -61,7 +61,7 @@ namespace TalbeRel
 			this.mtxrLabel5.Font = new System.Drawing.Font("Segoe UI", 9.43f, System.Drawing.FontStyle.Bold);
 			this.mtxrLabel5.ForeColor = System.Drawing.Color.Black;
 			this.mtxrLabel5.LocationFloat = new DevExpress.Utils.PointFloat(301.7293f, 412.1458f);
-			((XRLabel)(this.mtxrLabel5)).Multiline = true;
+			this.mtxrLabel5.Multiline = true;
 			this.mtxrLabel5.Name = "mtxrLabel5";
 			this.mtxrLabel5.NavigateUrl = null;
 			this.mtxrLabel5.Padding = new PaddingInfo(1, 0, 0, 0, 100.0f);
@@ -80,7 +80,7 @@ namespace TalbeRel
 			this.mtxrLabel5.StylePriority.UseTextAlignment = false;
 			this.mtxrLabel5.StyleShowZeroAsBlank = true;
 			this.mtxrLabel5.Tag = null;
-			((XRLabel)(this.mtxrLabel5)).Text = "Monthly";
+			this.mtxrLabel5.Text = "Monthly";
 			this.mtxrLabel5.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 
 			// 
@@ -92,7 +92,7 @@ namespace TalbeRel
 			this.lblHeaderAdditions.Font = new System.Drawing.Font("Segoe UI", 9.43f, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline);
 			this.lblHeaderAdditions.ForeColor = System.Drawing.Color.Black;
 			this.lblHeaderAdditions.LocationFloat = new DevExpress.Utils.PointFloat(301.7292f, 431.1458f);
-			((XRLabel)(this.lblHeaderAdditions)).Multiline = true;
+			this.lblHeaderAdditions.Multiline = true;
 			this.lblHeaderAdditions.Name = "lblHeaderAdditions";
 			this.lblHeaderAdditions.NavigateUrl = null;
 			this.lblHeaderAdditions.Padding = new PaddingInfo(1, 0, 0, 0, 100.0f);
@@ -111,7 +111,7 @@ namespace TalbeRel
 			this.lblHeaderAdditions.StylePriority.UseTextAlignment = false;
 			this.lblHeaderAdditions.StyleShowZeroAsBlank = true;
 			this.lblHeaderAdditions.Tag = null;
-			((XRLabel)(this.lblHeaderAdditions)).Text = "Additions";
+			this.lblHeaderAdditions.Text = "Additions";
 			this.lblHeaderAdditions.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 
 			// 
@@ -122,7 +122,7 @@ namespace TalbeRel
 			this.mtxrLabel4.Font = new System.Drawing.Font("Segoe UI", 10.12f);
 			this.mtxrLabel4.ForeColor = System.Drawing.Color.Black;
 			this.mtxrLabel4.LocationFloat = new DevExpress.Utils.PointFloat(29.37511f, 391.4791f);
-			((XRLabel)(this.mtxrLabel4)).Multiline = true;
+			this.mtxrLabel4.Multiline = true;
 			this.mtxrLabel4.Name = "mtxrLabel4";
 			this.mtxrLabel4.NavigateUrl = null;
 			this.mtxrLabel4.Padding = new PaddingInfo(1, 0, 0, 0, 100.0f);
@@ -137,7 +137,7 @@ namespace TalbeRel
 			this.mtxrLabel4.StyleOverrideForeColor = null;
 			this.mtxrLabel4.StyleShowZeroAsBlank = true;
 			this.mtxrLabel4.Tag = null;
-			((XRLabel)(this.mtxrLabel4)).Text = "This section includes amounts in your current savings and investment accounts.";
+			this.mtxrLabel4.Text = "This section includes amounts in your current savings and investment accounts.";
 			this.mtxrLabel4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 
 			// 
@@ -148,7 +148,7 @@ namespace TalbeRel
 			this.lblScenario1Name1.Font = new System.Drawing.Font("Segoe UI", 10.12f, System.Drawing.FontStyle.Bold);
 			this.lblScenario1Name1.ForeColor = System.Drawing.Color.Black;
 			this.lblScenario1Name1.LocationFloat = new DevExpress.Utils.PointFloat(222.7292f, 370.1459f);
-			((XRLabel)(this.lblScenario1Name1)).Multiline = true;
+			this.lblScenario1Name1.Multiline = true;
 			this.lblScenario1Name1.Name = "lblScenario1Name1";
 			this.lblScenario1Name1.NavigateUrl = null;
 			this.lblScenario1Name1.Padding = new PaddingInfo(1, 0, 0, 0, 100.0f);
@@ -164,7 +164,7 @@ namespace TalbeRel
 			this.lblScenario1Name1.StylePriority.UseTextAlignment = false;
 			this.lblScenario1Name1.StyleShowZeroAsBlank = true;
 			this.lblScenario1Name1.Tag = null;
-			((XRLabel)(this.lblScenario1Name1)).Text = "Current Age";
+			this.lblScenario1Name1.Text = "Current Age";
 			this.lblScenario1Name1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 
 			// 
@@ -175,7 +175,7 @@ namespace TalbeRel
 			this.lblScenario2Name1.Font = new System.Drawing.Font("Segoe UI", 10.12f, System.Drawing.FontStyle.Bold);
 			this.lblScenario2Name1.ForeColor = System.Drawing.Color.Black;
 			this.lblScenario2Name1.LocationFloat = new DevExpress.Utils.PointFloat(473.7709f, 370.1459f);
-			((XRLabel)(this.lblScenario2Name1)).Multiline = true;
+			this.lblScenario2Name1.Multiline = true;
 			this.lblScenario2Name1.Name = "lblScenario2Name1";
 			this.lblScenario2Name1.NavigateUrl = null;
 			this.lblScenario2Name1.Padding = new PaddingInfo(1, 0, 0, 0, 100.0f);
@@ -191,7 +191,7 @@ namespace TalbeRel
 			this.lblScenario2Name1.StylePriority.UseTextAlignment = false;
 			this.lblScenario2Name1.StyleShowZeroAsBlank = true;
 			this.lblScenario2Name1.Tag = null;
-			((XRLabel)(this.lblScenario2Name1)).Text = "Current Age";
+			this.lblScenario2Name1.Text = "Current Age";
 			this.lblScenario2Name1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 
 			// 
@@ -202,7 +202,7 @@ namespace TalbeRel
 			this.mtxrLabel1.Font = new System.Drawing.Font("Segoe UI", 10.12f, System.Drawing.FontStyle.Bold);
 			this.mtxrLabel1.ForeColor = System.Drawing.Color.FromArgb(0, 0, 192);
 			this.mtxrLabel1.LocationFloat = new DevExpress.Utils.PointFloat(0f, 370.1459f);
-			((XRLabel)(this.mtxrLabel1)).Multiline = true;
+			this.mtxrLabel1.Multiline = true;
 			this.mtxrLabel1.Name = "mtxrLabel1";
 			this.mtxrLabel1.NavigateUrl = null;
 			this.mtxrLabel1.Padding = new PaddingInfo(1, 0, 0, 0, 100.0f);
@@ -219,15 +219,15 @@ namespace TalbeRel
 			this.mtxrLabel1.StylePriority.UseTextAlignment = false;
 			this.mtxrLabel1.StyleShowZeroAsBlank = true;
 			this.mtxrLabel1.Tag = null;
-			((XRLabel)(this.mtxrLabel1)).Text = "Investment accounts:";
+			this.mtxrLabel1.Text = "Investment accounts:";
 			this.mtxrLabel1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomLeft;
 
 			// 
 			// xrLine1
 			// 
-			((XRLine)(this.xrLine1)).LocationFloat = new DevExpress.Utils.PointFloat(0f, 389.4791f);
-			((XRLine)(this.xrLine1)).Name = "xrLine1";
-			((XRLine)(this.xrLine1)).SizeF = new System.Drawing.SizeF(700.625f, 2f);
+			this.xrLine1.LocationFloat = new DevExpress.Utils.PointFloat(0f, 389.4791f);
+			this.xrLine1.Name = "xrLine1";
+			this.xrLine1.SizeF = new System.Drawing.SizeF(700.625f, 2f);
 
 			// 
 			// lblScenario2Name
@@ -237,7 +237,7 @@ namespace TalbeRel
 			this.lblScenario2Name.Font = new System.Drawing.Font("Segoe UI", 10.12f, System.Drawing.FontStyle.Bold);
 			this.lblScenario2Name.ForeColor = System.Drawing.Color.Black;
 			this.lblScenario2Name.LocationFloat = new DevExpress.Utils.PointFloat(473.7709f, 161.1511f);
-			((XRLabel)(this.lblScenario2Name)).Multiline = true;
+			this.lblScenario2Name.Multiline = true;
 			this.lblScenario2Name.Name = "lblScenario2Name";
 			this.lblScenario2Name.NavigateUrl = null;
 			this.lblScenario2Name.Padding = new PaddingInfo(1, 0, 0, 0, 100.0f);
@@ -253,7 +253,7 @@ namespace TalbeRel
 			this.lblScenario2Name.StylePriority.UseTextAlignment = false;
 			this.lblScenario2Name.StyleShowZeroAsBlank = true;
 			this.lblScenario2Name.Tag = null;
-			((XRLabel)(this.lblScenario2Name)).Text = "Current Age";
+			this.lblScenario2Name.Text = "Current Age";
 			this.lblScenario2Name.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 
 			// 
@@ -264,7 +264,7 @@ namespace TalbeRel
 			this.lblScenario1Name.Font = new System.Drawing.Font("Segoe UI", 10.12f, System.Drawing.FontStyle.Bold);
 			this.lblScenario1Name.ForeColor = System.Drawing.Color.Black;
 			this.lblScenario1Name.LocationFloat = new DevExpress.Utils.PointFloat(222.7292f, 161.1511f);
-			((XRLabel)(this.lblScenario1Name)).Multiline = true;
+			this.lblScenario1Name.Multiline = true;
 			this.lblScenario1Name.Name = "lblScenario1Name";
 			this.lblScenario1Name.NavigateUrl = null;
 			this.lblScenario1Name.Padding = new PaddingInfo(1, 0, 0, 0, 100.0f);
@@ -280,7 +280,7 @@ namespace TalbeRel
 			this.lblScenario1Name.StylePriority.UseTextAlignment = false;
 			this.lblScenario1Name.StyleShowZeroAsBlank = true;
 			this.lblScenario1Name.Tag = null;
-			((XRLabel)(this.lblScenario1Name)).Text = "Current Age";
+			this.lblScenario1Name.Text = "Current Age";
 			this.lblScenario1Name.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 
 			// 
@@ -291,7 +291,7 @@ namespace TalbeRel
 			this.lblS2ATSS_Indiv2.Font = new System.Drawing.Font("Segoe UI", 9.89f);
 			this.lblS2ATSS_Indiv2.ForeColor = System.Drawing.Color.Black;
 			this.lblS2ATSS_Indiv2.LocationFloat = new DevExpress.Utils.PointFloat(620.4167f, 282.6407f);
-			((XRLabel)(this.lblS2ATSS_Indiv2)).Multiline = true;
+			this.lblS2ATSS_Indiv2.Multiline = true;
 			this.lblS2ATSS_Indiv2.Name = "lblS2ATSS_Indiv2";
 			this.lblS2ATSS_Indiv2.NavigateUrl = null;
 			this.lblS2ATSS_Indiv2.Padding = new PaddingInfo(1, 0, 0, 0, 100.0f);
@@ -307,7 +307,7 @@ namespace TalbeRel
 			this.lblS2ATSS_Indiv2.StylePriority.UseTextAlignment = false;
 			this.lblS2ATSS_Indiv2.StyleShowZeroAsBlank = true;
 			this.lblS2ATSS_Indiv2.Tag = null;
-			((XRLabel)(this.lblS2ATSS_Indiv2)).Text = "999";
+			this.lblS2ATSS_Indiv2.Text = "999";
 			this.lblS2ATSS_Indiv2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomRight;
 
 			// 
@@ -319,7 +319,7 @@ namespace TalbeRel
 			this.lblS2Indiv1FirstName.Font = new System.Drawing.Font("Segoe UI", 9.89f, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline);
 			this.lblS2Indiv1FirstName.ForeColor = System.Drawing.Color.Black;
 			this.lblS2Indiv1FirstName.LocationFloat = new DevExpress.Utils.PointFloat(515.9999f, 187.6406f);
-			((XRLabel)(this.lblS2Indiv1FirstName)).Multiline = true;
+			this.lblS2Indiv1FirstName.Multiline = true;
 			this.lblS2Indiv1FirstName.Name = "lblS2Indiv1FirstName";
 			this.lblS2Indiv1FirstName.NavigateUrl = null;
 			this.lblS2Indiv1FirstName.Padding = new PaddingInfo(1, 0, 0, 0, 100.0f);
@@ -337,7 +337,7 @@ namespace TalbeRel
 			this.lblS2Indiv1FirstName.StylePriority.UseTextAlignment = false;
 			this.lblS2Indiv1FirstName.StyleShowZeroAsBlank = true;
 			this.lblS2Indiv1FirstName.Tag = null;
-			((XRLabel)(this.lblS2Indiv1FirstName)).Text = "Indiv1";
+			this.lblS2Indiv1FirstName.Text = "Indiv1";
 			this.lblS2Indiv1FirstName.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomRight;
 
 			// 
@@ -348,7 +348,7 @@ namespace TalbeRel
 			this.lblS2APP_Indiv1.Font = new System.Drawing.Font("Segoe UI", 9.89f);
 			this.lblS2APP_Indiv1.ForeColor = System.Drawing.Color.Black;
 			this.lblS2APP_Indiv1.LocationFloat = new DevExpress.Utils.PointFloat(516f, 320.6407f);
-			((XRLabel)(this.lblS2APP_Indiv1)).Multiline = true;
+			this.lblS2APP_Indiv1.Multiline = true;
 			this.lblS2APP_Indiv1.Name = "lblS2APP_Indiv1";
 			this.lblS2APP_Indiv1.NavigateUrl = null;
 			this.lblS2APP_Indiv1.Padding = new PaddingInfo(1, 0, 0, 0, 100.0f);
@@ -364,7 +364,7 @@ namespace TalbeRel
 			this.lblS2APP_Indiv1.StylePriority.UseTextAlignment = false;
 			this.lblS2APP_Indiv1.StyleShowZeroAsBlank = true;
 			this.lblS2APP_Indiv1.Tag = null;
-			((XRLabel)(this.lblS2APP_Indiv1)).Text = "$99,999,999";
+			this.lblS2APP_Indiv1.Text = "$99,999,999";
 			this.lblS2APP_Indiv1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomRight;
 
 
@@ -377,7 +377,7 @@ namespace TalbeRel
 			this.lblS2Indiv2FirstName.Font = new System.Drawing.Font("Segoe UI", 9.89f, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline);
 			this.lblS2Indiv2FirstName.ForeColor = System.Drawing.Color.Black;
 			this.lblS2Indiv2FirstName.LocationFloat = new DevExpress.Utils.PointFloat(620.4167f, 187.6406f);
-			((XRLabel)(this.lblS2Indiv2FirstName)).Multiline = true;
+			this.lblS2Indiv2FirstName.Multiline = true;
 			this.lblS2Indiv2FirstName.Name = "lblS2Indiv2FirstName";
 			this.lblS2Indiv2FirstName.NavigateUrl = null;
 			this.lblS2Indiv2FirstName.Padding = new PaddingInfo(1, 0, 0, 0, 100.0f);
@@ -395,7 +395,7 @@ namespace TalbeRel
 			this.lblS2Indiv2FirstName.StylePriority.UseTextAlignment = false;
 			this.lblS2Indiv2FirstName.StyleShowZeroAsBlank = true;
 			this.lblS2Indiv2FirstName.Tag = null;
-			((XRLabel)(this.lblS2Indiv2FirstName)).Text = "Indiv2";
+			this.lblS2Indiv2FirstName.Text = "Indiv2";
 			this.lblS2Indiv2FirstName.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomRight;
 			
 			// 
@@ -406,7 +406,7 @@ namespace TalbeRel
 			this.lblS2MPB_Indiv1.Font = new System.Drawing.Font("Segoe UI", 9.89f);
 			this.lblS2MPB_Indiv1.ForeColor = System.Drawing.Color.Black;
 			this.lblS2MPB_Indiv1.LocationFloat = new DevExpress.Utils.PointFloat(516f, 301.6406f);
-			((XRLabel)(this.lblS2MPB_Indiv1)).Multiline = true;
+			this.lblS2MPB_Indiv1.Multiline = true;
 			this.lblS2MPB_Indiv1.Name = "lblS2MPB_Indiv1";
 			this.lblS2MPB_Indiv1.NavigateUrl = null;
 			this.lblS2MPB_Indiv1.Padding = new PaddingInfo(1, 0, 0, 0, 100.0f);
@@ -421,7 +421,7 @@ namespace TalbeRel
 			this.lblS2MPB_Indiv1.StylePriority.UseTextAlignment = false;
 			this.lblS2MPB_Indiv1.StyleShowZeroAsBlank = true;
 			this.lblS2MPB_Indiv1.Tag = null;
-			((XRLabel)(this.lblS2MPB_Indiv1)).Text = "$99,999,999";
+			this.lblS2MPB_Indiv1.Text = "$99,999,999";
 			this.lblS2MPB_Indiv1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomRight;
 			
 			// 
@@ -432,7 +432,7 @@ namespace TalbeRel
 			this.lblS2MPB_Indiv2.Font = new System.Drawing.Font("Segoe UI", 9.89f);
 			this.lblS2MPB_Indiv2.ForeColor = System.Drawing.Color.Black;
 			this.lblS2MPB_Indiv2.LocationFloat = new DevExpress.Utils.PointFloat(620.4167f, 301.6406f);
-			((XRLabel)(this.lblS2MPB_Indiv2)).Multiline = true;
+			this.lblS2MPB_Indiv2.Multiline = true;
 			this.lblS2MPB_Indiv2.Name = "lblS2MPB_Indiv2";
 			this.lblS2MPB_Indiv2.NavigateUrl = null;
 			this.lblS2MPB_Indiv2.Padding = new PaddingInfo(1, 0, 0, 0, 100.0f);
@@ -447,7 +447,7 @@ namespace TalbeRel
 			this.lblS2MPB_Indiv2.StylePriority.UseTextAlignment = false;
 			this.lblS2MPB_Indiv2.StyleShowZeroAsBlank = true;
 			this.lblS2MPB_Indiv2.Tag = null;
-			((XRLabel)(this.lblS2MPB_Indiv2)).Text = "$99,999,999";
+			this.lblS2MPB_Indiv2.Text = "$99,999,999";
 			this.lblS2MPB_Indiv2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomRight;
 
 			// 
@@ -458,7 +458,7 @@ namespace TalbeRel
 			this.lblS2SEI_Indiv2.Font = new System.Drawing.Font("Segoe UI", 9.89f);
 			this.lblS2SEI_Indiv2.ForeColor = System.Drawing.Color.Black;
 			this.lblS2SEI_Indiv2.LocationFloat = new DevExpress.Utils.PointFloat(620.4167f, 263.6407f);
-			((XRLabel)(this.lblS2SEI_Indiv2)).Multiline = true;
+			this.lblS2SEI_Indiv2.Multiline = true;
 			this.lblS2SEI_Indiv2.Name = "lblS2SEI_Indiv2";
 			this.lblS2SEI_Indiv2.NavigateUrl = null;
 			this.lblS2SEI_Indiv2.Padding = new PaddingInfo(1, 0, 0, 0, 100.0f);
@@ -473,7 +473,7 @@ namespace TalbeRel
 			this.lblS2SEI_Indiv2.StylePriority.UseTextAlignment = false;
 			this.lblS2SEI_Indiv2.StyleShowZeroAsBlank = true;
 			this.lblS2SEI_Indiv2.Tag = null;
-			((XRLabel)(this.lblS2SEI_Indiv2)).Text = "$99,999,999";
+			this.lblS2SEI_Indiv2.Text = "$99,999,999";
 			this.lblS2SEI_Indiv2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomRight;
 
 			// 
@@ -484,7 +484,7 @@ namespace TalbeRel
 			this.lblS2ATSS_Indiv1.Font = new System.Drawing.Font("Segoe UI", 9.89f);
 			this.lblS2ATSS_Indiv1.ForeColor = System.Drawing.Color.Black;
 			this.lblS2ATSS_Indiv1.LocationFloat = new DevExpress.Utils.PointFloat(516f, 282.6407f);
-			((XRLabel)(this.lblS2ATSS_Indiv1)).Multiline = true;
+			this.lblS2ATSS_Indiv1.Multiline = true;
 			this.lblS2ATSS_Indiv1.Name = "lblS2ATSS_Indiv1";
 			this.lblS2ATSS_Indiv1.NavigateUrl = null;
 			this.lblS2ATSS_Indiv1.Padding = new PaddingInfo(1, 0, 0, 0, 100.0f);
@@ -500,7 +500,7 @@ namespace TalbeRel
 			this.lblS2ATSS_Indiv1.StylePriority.UseTextAlignment = false;
 			this.lblS2ATSS_Indiv1.StyleShowZeroAsBlank = true;
 			this.lblS2ATSS_Indiv1.Tag = null;
-			((XRLabel)(this.lblS2ATSS_Indiv1)).Text = "999";
+			this.lblS2ATSS_Indiv1.Text = "999";
 			this.lblS2ATSS_Indiv1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomRight;
 
 			// 
@@ -511,7 +511,7 @@ namespace TalbeRel
 			this.lblS2AS_Indiv1.Font = new System.Drawing.Font("Segoe UI", 9.89f);
 			this.lblS2AS_Indiv1.ForeColor = System.Drawing.Color.Black;
 			this.lblS2AS_Indiv1.LocationFloat = new DevExpress.Utils.PointFloat(516f, 244.6406f);
-			((XRLabel)(this.lblS2AS_Indiv1)).Multiline = true;
+			this.lblS2AS_Indiv1.Multiline = true;
 			this.lblS2AS_Indiv1.Name = "lblS2AS_Indiv1";
 			this.lblS2AS_Indiv1.NavigateUrl = null;
 			this.lblS2AS_Indiv1.Padding = new PaddingInfo(1, 0, 0, 0, 100.0f);
@@ -526,7 +526,7 @@ namespace TalbeRel
 			this.lblS2AS_Indiv1.StylePriority.UseTextAlignment = false;
 			this.lblS2AS_Indiv1.StyleShowZeroAsBlank = true;
 			this.lblS2AS_Indiv1.Tag = null;
-			((XRLabel)(this.lblS2AS_Indiv1)).Text = "$99,999,999";
+			this.lblS2AS_Indiv1.Text = "$99,999,999";
 			this.lblS2AS_Indiv1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomRight;
 
 			// 
@@ -537,7 +537,7 @@ namespace TalbeRel
 			this.lblS2SEI_Indiv1.Font = new System.Drawing.Font("Segoe UI", 9.89f);
 			this.lblS2SEI_Indiv1.ForeColor = System.Drawing.Color.Black;
 			this.lblS2SEI_Indiv1.LocationFloat = new DevExpress.Utils.PointFloat(516f, 263.6407f);
-			((XRLabel)(this.lblS2SEI_Indiv1)).Multiline = true;
+			this.lblS2SEI_Indiv1.Multiline = true;
 			this.lblS2SEI_Indiv1.Name = "lblS2SEI_Indiv1";
 			this.lblS2SEI_Indiv1.NavigateUrl = null;
 			this.lblS2SEI_Indiv1.Padding = new PaddingInfo(1, 0, 0, 0, 100.0f);
@@ -552,7 +552,7 @@ namespace TalbeRel
 			this.lblS2SEI_Indiv1.StylePriority.UseTextAlignment = false;
 			this.lblS2SEI_Indiv1.StyleShowZeroAsBlank = true;
 			this.lblS2SEI_Indiv1.Tag = null;
-			((XRLabel)(this.lblS2SEI_Indiv1)).Text = "$99,999,999";
+			this.lblS2SEI_Indiv1.Text = "$99,999,999";
 			this.lblS2SEI_Indiv1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomRight;
 
 			// 
@@ -563,7 +563,7 @@ namespace TalbeRel
 			this.lblS2RA_Indiv2.Font = new System.Drawing.Font("Segoe UI", 9.89f);
 			this.lblS2RA_Indiv2.ForeColor = System.Drawing.Color.Black;
 			this.lblS2RA_Indiv2.LocationFloat = new DevExpress.Utils.PointFloat(620.4167f, 225.6405f);
-			((XRLabel)(this.lblS2RA_Indiv2)).Multiline = true;
+			this.lblS2RA_Indiv2.Multiline = true;
 			this.lblS2RA_Indiv2.Name = "lblS2RA_Indiv2";
 			this.lblS2RA_Indiv2.NavigateUrl = null;
 			this.lblS2RA_Indiv2.Padding = new PaddingInfo(1, 0, 0, 0, 100.0f);
@@ -579,7 +579,7 @@ namespace TalbeRel
 			this.lblS2RA_Indiv2.StylePriority.UseTextAlignment = false;
 			this.lblS2RA_Indiv2.StyleShowZeroAsBlank = true;
 			this.lblS2RA_Indiv2.Tag = null;
-			((XRLabel)(this.lblS2RA_Indiv2)).Text = "999";
+			this.lblS2RA_Indiv2.Text = "999";
 			this.lblS2RA_Indiv2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomRight;
 
 			// 
@@ -590,7 +590,7 @@ namespace TalbeRel
 			this.lblS2tRA_Indiv1.Font = new System.Drawing.Font("Segoe UI", 9.89f);
 			this.lblS2tRA_Indiv1.ForeColor = System.Drawing.Color.Black;
 			this.lblS2tRA_Indiv1.LocationFloat = new DevExpress.Utils.PointFloat(516f, 225.6405f);
-			((XRLabel)(this.lblS2tRA_Indiv1)).Multiline = true;
+			this.lblS2tRA_Indiv1.Multiline = true;
 			this.lblS2tRA_Indiv1.Name = "lblS2tRA_Indiv1";
 			this.lblS2tRA_Indiv1.NavigateUrl = null;
 			this.lblS2tRA_Indiv1.Padding = new PaddingInfo(1, 0, 0, 0, 100.0f);
@@ -606,7 +606,7 @@ namespace TalbeRel
 			this.lblS2tRA_Indiv1.StylePriority.UseTextAlignment = false;
 			this.lblS2tRA_Indiv1.StyleShowZeroAsBlank = true;
 			this.lblS2tRA_Indiv1.Tag = null;
-			((XRLabel)(this.lblS2tRA_Indiv1)).Text = "999";
+			this.lblS2tRA_Indiv1.Text = "999";
 			this.lblS2tRA_Indiv1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomRight;
 
 			// 
@@ -617,7 +617,7 @@ namespace TalbeRel
 			this.lblS2AS_Indiv2.Font = new System.Drawing.Font("Segoe UI", 9.89f);
 			this.lblS2AS_Indiv2.ForeColor = System.Drawing.Color.Black;
 			this.lblS2AS_Indiv2.LocationFloat = new DevExpress.Utils.PointFloat(620.4167f, 244.6406f);
-			((XRLabel)(this.lblS2AS_Indiv2)).Multiline = true;
+			this.lblS2AS_Indiv2.Multiline = true;
 			this.lblS2AS_Indiv2.Name = "lblS2AS_Indiv2";
 			this.lblS2AS_Indiv2.NavigateUrl = null;
 			this.lblS2AS_Indiv2.Padding = new PaddingInfo(1, 0, 0, 0, 100.0f);
@@ -632,7 +632,7 @@ namespace TalbeRel
 			this.lblS2AS_Indiv2.StylePriority.UseTextAlignment = false;
 			this.lblS2AS_Indiv2.StyleShowZeroAsBlank = true;
 			this.lblS2AS_Indiv2.Tag = null;
-			((XRLabel)(this.lblS2AS_Indiv2)).Text = "$99,999,999";
+			this.lblS2AS_Indiv2.Text = "$99,999,999";
 			this.lblS2AS_Indiv2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomRight;
 
 			// 
@@ -643,7 +643,7 @@ namespace TalbeRel
 			this.lblS2APP_Indiv2.Font = new System.Drawing.Font("Segoe UI", 9.89f);
 			this.lblS2APP_Indiv2.ForeColor = System.Drawing.Color.Black;
 			this.lblS2APP_Indiv2.LocationFloat = new DevExpress.Utils.PointFloat(620.4167f, 320.6407f);
-			((XRLabel)(this.lblS2APP_Indiv2)).Multiline = true;
+			this.lblS2APP_Indiv2.Multiline = true;
 			this.lblS2APP_Indiv2.Name = "lblS2APP_Indiv2";
 			this.lblS2APP_Indiv2.NavigateUrl = null;
 			this.lblS2APP_Indiv2.Padding = new PaddingInfo(1, 0, 0, 0, 100.0f);
@@ -659,7 +659,7 @@ namespace TalbeRel
 			this.lblS2APP_Indiv2.StylePriority.UseTextAlignment = false;
 			this.lblS2APP_Indiv2.StyleShowZeroAsBlank = true;
 			this.lblS2APP_Indiv2.Tag = null;
-			((XRLabel)(this.lblS2APP_Indiv2)).Text = "$99,999,999";
+			this.lblS2APP_Indiv2.Text = "$99,999,999";
 			this.lblS2APP_Indiv2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomRight;
 
 		}
