@@ -63,8 +63,7 @@ namespace TalbeRel
             this.xrSubreport1 = new XRSubreport();
             ((ISupportInitialize)this).BeginInit();
             this.Detail.BackColor = Color.Transparent;
-            XRControl[] tmp33 = { this.xrSubreport1, this.XRPBpresent, this.lblScenarioName, this.lblPara3a, this.lblTitle, this.lblAuditB7 };
-            this.Detail.Controls.AddRange(tmp33);
+            this.Detail.Controls.AddRange(new XRControl[] { this.xrSubreport1, this.XRPBpresent, this.lblScenarioName, this.lblPara3a, this.lblTitle, this.lblAuditB7 });
             this.Detail.HeightF = 0x3cb;
             this.Detail.MultiColumn.Mode = MultiColumnMode.UseColumnCount;
             this.lblReportTitle.StylePriority.UsePadding = false;
@@ -76,8 +75,7 @@ namespace TalbeRel
             this.PageFooter.Name = "PageFooter";
             this.lblAuditB7.BackColor = Color.Transparent;
             this.lblAuditB7.CanGrow = false;
-            DXFont tmp295 = new DXFont("Times New Roman", 7f);
-            this.lblAuditB7.Font = tmp295;
+            this.lblAuditB7.Font = new DXFont("Times New Roman", 7f);
             this.lblAuditB7.ForeColor = Color.Black;
             this.lblAuditB7.LocationFloat = new DevExpress.Utils.PointFloat(697f, 6f);
             this.lblAuditB7.Name = "lblAuditB7";
@@ -96,8 +94,7 @@ namespace TalbeRel
             this.lblAuditB7.TextAlignment = TextAlignment.MiddleRight;
             this.lblTitle.BackColor = Color.Transparent;
             this.lblTitle.CanGrow = false;
-            DXFont tmp523 = new DXFont("Times New Roman", 18.25f, DXFontStyle.Bold);
-            this.lblTitle.Font = tmp523;
+            this.lblTitle.Font = new DXFont("Times New Roman", 18.25f, DXFontStyle.Bold);
             this.lblTitle.ForeColor = Color.FromArgb(0, 0, 0xc0);
             this.lblTitle.LocationFloat = new DevExpress.Utils.PointFloat(0f, 0f);
             this.lblTitle.Multiline = true;
@@ -119,8 +116,7 @@ namespace TalbeRel
             this.lblTitle.TextAlignment = TextAlignment.TopLeft;
             this.lblPara3a.BackColor = Color.Transparent;
             this.lblPara3a.CanGrow = false;
-            DXFont tmp704 = new DXFont("Times New Roman", 9f, DXFontStyle.Italic);
-            this.lblPara3a.Font = tmp704;
+            this.lblPara3a.Font = new DXFont("Times New Roman", 9f, DXFontStyle.Italic);
             this.lblPara3a.ForeColor = Color.Black;
             this.lblPara3a.LocationFloat = new DevExpress.Utils.PointFloat(12f, 941f);
             this.lblPara3a.Multiline = true;
@@ -142,8 +138,7 @@ namespace TalbeRel
             this.lblPara3a.TextAlignment = TextAlignment.MiddleCenter;
             this.lblScenarioName.BackColor = Color.Transparent;
             this.lblScenarioName.CanGrow = false;
-            DXFont tmp878 = new DXFont("Times New Roman", 11f);
-            this.lblScenarioName.Font = tmp878;
+            this.lblScenarioName.Font = new DXFont("Times New Roman", 11f);
             this.lblScenarioName.ForeColor = Color.Black;
             this.lblScenarioName.LocationFloat = new DevExpress.Utils.PointFloat(0f, 31.00001f);
             this.lblScenarioName.Name = "lblScenarioName";
@@ -158,8 +153,7 @@ namespace TalbeRel
             this.lblScenarioName.StyleOverrideFontSize = 0f;
             this.lblScenarioName.StyleShowZeroAsBlank = true;
             this.lblScenarioName.Text = "<<ScenarioName>>";
-            BrickStyle tmp962 = this.formattingRule1.Formatting;
-            tmp962.BackColor = Color.FromArgb(0xe0, 0xe0, 0xe0);
+            this.formattingRule1.Formatting.BackColor = Color.FromArgb(0xe0, 0xe0, 0xe0);
             this.formattingRule1.Name = "formattingRule1";
             this.XRPBpresent.LocationFloat = new DevExpress.Utils.PointFloat(0.5000814f, 67.875f);
             this.XRPBpresent.Name = "XRPBpresent";
@@ -168,10 +162,8 @@ namespace TalbeRel
             this.xrSubreport1.LocationFloat = new DevExpress.Utils.PointFloat(0f, 526f);
             this.xrSubreport1.Name = "xrSubreport1";
             this.xrSubreport1.SizeF = new SizeF(675.5f, 400f);
-            Band[] tmp1102 = { this.Detail };
-            this.Bands.AddRange(tmp1102);
-            FormattingRule[] tmp1110 = { this.formattingRule1 };
-            this.FormattingRuleSheet.AddRange(tmp1110);
+            this.Bands.AddRange(new Band[] { this.Detail });
+            this.FormattingRuleSheet.AddRange(new FormattingRule[] { this.formattingRule1 });
             this.Version = "17.2";
             this.BeforePrint += new BeforePrintEventHandler(this.r068_GY_AssetAllocation_BeforePrint);
             ((ISupportInitialize)this).EndInit();
