@@ -98,7 +98,7 @@ namespace TalbeRel
         this.lblHeaderSS2.ValueAsDouble = (double)this.GyResults.PreCalc.SocialSecurityBase[1];
         List<r029_GY_PensionSS.PensionSSRow> PensionSSRows = new List<r029_GY_PensionSS.PensionSSRow>();
         int i = 0;
-        ((IEnumerable<PensionDetails>) this.GyResults.PreCalc.Pensions.Details).ToList<PensionDetails>().ForEach((Action<PensionDetails>) (x =>
+        this.GyResults.PreCalc.Pensions.Details.ToList<PensionDetails>().ForEach(x =>
         {
           r029_GY_PensionSS.PensionSSRow pensionSsRow = new r029_GY_PensionSS.PensionSSRow();
           // Each pension detail is one year, and i is its offset, so with Indiv1Age 65 the third
@@ -130,16 +130,16 @@ namespace TalbeRel
           int num = i;
           i = num + 1;
           PensionSSRows.Add(pensionSsRow);
-        }));
+        });
         // Rows added here carry only ages. Their money fields stay 0, and the money labels set
         // StyleShowZeroAsBlank, so those columns print blank.
-        this.AddRowAfterLifeEx<r029_GY_PensionSS.PensionSSRow>(PensionSSRows, (Func<int, r029_GY_PensionSS.PensionSSRow>) (year => new r029_GY_PensionSS.PensionSSRow()
+        this.AddRowAfterLifeEx<r029_GY_PensionSS.PensionSSRow>(PensionSSRows, (year => new r029_GY_PensionSS.PensionSSRow()
         {
           Indiv1Age = (double) (this.GyResults.Indiv1Age + year),
           Indiv2Age = (double) (this.GyResults.Indiv2Age + year)
         }));
         // DataSource is assigned after the padding so that the padded rows are also printed.
-        this.DataSource = (object) PensionSSRows;
+        this.DataSource = PensionSSRows;
         // The detail band is resized from the final row count, so it must come after all rows are
         // added.
         this.GYC.ResizeDetailBand(this.Detail, 50, PensionSSRows.Count);

@@ -30,11 +30,11 @@ namespace TalbeRel
         ReferenceData.RiskToleranceCode riskToleranceCode = (ReferenceData.RiskToleranceCode) Globals.Reference.RiskToleranceTypeLookup(this.EngineResults.Scenario.RiskList.RiskCode.Value).Code;
         // ListOrder sets the printed row order. The footer totals below come from this same list,
         // so they always match the rows shown.
-        List<AssetAllocation> list = BasicPreCalculations.GetAssetAllocations(this.GyResults.Scenario.ScenarioAssetClasses, this.GyResults.Scenario.ScenarioAssets, riskToleranceCode, this.GyResults.Scenario.ScenarioData.IncludeRetirementOnMixPyramidLiquidityReports).OrderBy<AssetAllocation, int>((Func<AssetAllocation, int>) (x => x.ListOrder)).ToList<AssetAllocation>();
-        double total1 = list.Sum<AssetAllocation>((Func<AssetAllocation, double>) (x => x.CurrentAllocation));
-        double total2 = list.Sum<AssetAllocation>((Func<AssetAllocation, double>) (x => x.RecommendedAllocation));
+        List<AssetAllocation> list = BasicPreCalculations.GetAssetAllocations(this.GyResults.Scenario.ScenarioAssetClasses, this.GyResults.Scenario.ScenarioAssets, riskToleranceCode, this.GyResults.Scenario.ScenarioData.IncludeRetirementOnMixPyramidLiquidityReports).OrderBy<AssetAllocation, int>(x => x.ListOrder).ToList<AssetAllocation>();
+        double total1 = list.Sum<AssetAllocation>(x => x.CurrentAllocation);
+        double total2 = list.Sum<AssetAllocation>(x => x.RecommendedAllocation);
         List<r069_GY_AllocationWorksheet.AllocationRow> allocationRows = new List<r069_GY_AllocationWorksheet.AllocationRow>();
-        list.ForEach((Action<AssetAllocation>) (x =>
+        list.ForEach(x =>
         {
           r069_GY_AllocationWorksheet.AllocationRow allocationRow = new r069_GY_AllocationWorksheet.AllocationRow()
           {
@@ -46,12 +46,12 @@ namespace TalbeRel
             AmountToMove = x.Difference
           };
           allocationRows.Add(allocationRow);
-        }));
+        });
         this.lblFooterPresentAmount.ValueAsDouble = total1;
         this.lblFooterSuggestedAmount.ValueAsDouble = total2;
         // Detail labels bind by property name ("[AssetClass]", "[PresentAmount]" and so on), so
         // renaming an AllocationRow property blanks its column without any error.
-        this.DataSource = (object) allocationRows;
+        this.DataSource = allocationRows;
       }
       catch (Exception ex)
       {
