@@ -67,8 +67,8 @@ namespace TalbeRel
 		/// </summary>
 		public override bool CanNotGenerate(string range)
 		{
-			bool flag = GYC.TPSdata.Client_SubContact.AsEnumerable().Any((TPSDataSet.Client_SubContactRow t) => t.ClientID == GYC.ClientID);
-			IgnorePage = !flag;
+			bool hasSubContacts = GYC.TPSdata.Client_SubContact.AsEnumerable().Any((TPSDataSet.Client_SubContactRow t) => t.ClientID == GYC.ClientID);
+			IgnorePage = !hasSubContacts;
 			return IgnorePage;
 		}
 
@@ -76,11 +76,11 @@ namespace TalbeRel
 		{
 			try
 			{
-				List<PersonalAdvisorRow> list = new List<PersonalAdvisorRow>();
+				List<PersonalAdvisorRow> advisorRows = new List<PersonalAdvisorRow>();
 				// Must pick the same rows as the ClientID test in CanNotGenerate, or the page
 				// could print with no rows or be skipped with some.
-				DataRow[] array = GYC.TPSdata.Client_SubContact.Select("ClientID='" + GYC.ClientID + "'");
-				foreach (DataRow dataRow in array)
+				DataRow[] subContactRows = GYC.TPSdata.Client_SubContact.Select("ClientID='" + GYC.ClientID + "'");
+				foreach (DataRow dataRow in subContactRows)
 				{
 					TPSDataSet.Client_SubContactRow client_SubContactRow = (TPSDataSet.Client_SubContactRow)dataRow;
 					// Each advisor's name and contact fields come from the related
@@ -100,11 +100,11 @@ namespace TalbeRel
 						Email = client_IndividualRow.Email,
 						Web = client_IndividualRow.WebPage
 					};
-					list.Add(personalAdvisorRow);
+					advisorRows.Add(personalAdvisorRow);
 				}
 				// Assigned only after every row is built, so an exception on any row leaves
 				// DataSource unset for the whole page.
-				DataSource = list;
+				DataSource = advisorRows;
 			}
 			catch (Exception ex)
 			{

@@ -127,8 +127,7 @@ namespace TalbeRel
           pensionSsRow.TotalPension += (double)ii.CashflowAmount;
           // i is advanced only after both Income lookups, so the ages and the Income index use the
           // same year as this row.
-          int num = i;
-          i = num + 1;
+          i++;
           PensionSSRows.Add(pensionSsRow);
         });
         // Rows added here carry only ages. Their money fields stay 0, and the money labels set
