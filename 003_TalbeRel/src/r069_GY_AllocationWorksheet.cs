@@ -30,11 +30,11 @@ namespace TalbeRel
         ReferenceData.RiskToleranceCode riskToleranceCode = (ReferenceData.RiskToleranceCode) Globals.Reference.RiskToleranceTypeLookup(this.EngineResults.Scenario.RiskList.RiskCode.Value).Code;
         // ListOrder sets the printed row order. The footer totals below come from this same list,
         // so they always match the rows shown.
-        List<AssetAllocation> list = BasicPreCalculations.GetAssetAllocations(this.GyResults.Scenario.ScenarioAssetClasses, this.GyResults.Scenario.ScenarioAssets, riskToleranceCode, this.GyResults.Scenario.ScenarioData.IncludeRetirementOnMixPyramidLiquidityReports).OrderBy<AssetAllocation, int>(x => x.ListOrder).ToList<AssetAllocation>();
-        double total1 = list.Sum<AssetAllocation>(x => x.CurrentAllocation);
-        double total2 = list.Sum<AssetAllocation>(x => x.RecommendedAllocation);
+        List<AssetAllocation> allocations = BasicPreCalculations.GetAssetAllocations(this.GyResults.Scenario.ScenarioAssetClasses, this.GyResults.Scenario.ScenarioAssets, riskToleranceCode, this.GyResults.Scenario.ScenarioData.IncludeRetirementOnMixPyramidLiquidityReports).OrderBy<AssetAllocation, int>(x => x.ListOrder).ToList<AssetAllocation>();
+        double total1 = allocations.Sum<AssetAllocation>(x => x.CurrentAllocation);
+        double total2 = allocations.Sum<AssetAllocation>(x => x.RecommendedAllocation);
         List<r069_GY_AllocationWorksheet.AllocationRow> allocationRows = new List<r069_GY_AllocationWorksheet.AllocationRow>();
-        list.ForEach(x =>
+        allocations.ForEach(x =>
         {
           r069_GY_AllocationWorksheet.AllocationRow allocationRow = new r069_GY_AllocationWorksheet.AllocationRow()
           {
