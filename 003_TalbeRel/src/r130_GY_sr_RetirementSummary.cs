@@ -93,7 +93,7 @@ namespace TalbeRel
             Summary rep = new Summary();
             GYResults results = (GYResults)gyc.CalcResultObject.EngineResults;
 
-            SummaryItem item = new SummaryItem
+            SummaryItem goalsItem = new SummaryItem
             {
                 Title = "RETIREMENT GOALS:",
                 Column1Title = string.Empty,
@@ -109,7 +109,7 @@ namespace TalbeRel
                 Amt2 = results.Scenario.RetirementAge.ToString(),
                 Amt3 = gyc.Indiv2Exists ? results.Scenario.RetirementAge2.ToString() : string.Empty
             };
-            item.SummaryItemDetails.Add(itemDetail);
+            goalsItem.SummaryItemDetails.Add(itemDetail);
             itemDetail = new SummaryItemDetail
             {
                 Title = "Life Expectancy",
@@ -119,7 +119,7 @@ namespace TalbeRel
                 Amt3 = gyc.Indiv2Exists ? results.Scenario.LifeExpectancy2.ToString() : string.Empty
             };
 
-            item.SummaryItemDetails.Add(itemDetail);
+            goalsItem.SummaryItemDetails.Add(itemDetail);
             decimal totalPersonalExpenses = 0;
             decimal firstYearIncreaseFactors = 1;
             decimal firstYearInflation = 0;
@@ -132,54 +132,54 @@ namespace TalbeRel
                 firstYearIncreaseFactors = results.PreCalc.ExpenseDetails[results.RetirementYearIndex].IncreaseFactors;
                 firstYearInflation = results.PreCalc.ExpenseDetails[results.RetirementYearIndex].WeightedAverageInflation;
             }
-            var helper = new SummaryItemDetail
+            var todayExpensesDetail = new SummaryItemDetail
             {
                 Title = "Retirement Living Expenses (after-tax) Today's $",
                 Desc = "Retirement Living Expenses (after-tax) Today's $",
                 Amt1 = gyc.ToCurrencyFormatBlankZero((double)Math.Round(totalPersonalExpenses / firstYearIncreaseFactors)),
                 Audit = "B8",
             };
-            item.SummaryItemDetails.Add(helper);
-            var helper1 = new SummaryItemDetail
+            goalsItem.SummaryItemDetails.Add(todayExpensesDetail);
+            var inflatedExpensesDetail = new SummaryItemDetail
             {
                 Title = "Retirement Living Expenses (after-tax) Inflated",
                 Desc = "Retirement Living Expenses (after-tax) Inflated",
                 Amt1 = gyc.ToCurrencyFormatBlankZero((double)Math.Round(totalPersonalExpenses), true),
                 Audit = "B8",
             };
-            item.SummaryItemDetails.Add(helper1);
-            var helper2 = new SummaryItemDetail
+            goalsItem.SummaryItemDetails.Add(inflatedExpensesDetail);
+            var inflationRateDetail = new SummaryItemDetail
             {
                 Title = "Standard of Living Inflation Rate",
                 Desc = "Standard of Living Inflation Rate",
                 Amt1 = gyc.ToPercentFormat(firstYearInflation, true)
             };
-            item.SummaryItemDetails.Add(helper2);
-            rep.SummaryItems.Add(item);
-            SummaryItem item2 = BuildSummaryItem("RETIREMENT CAPITAL:", string.Empty, string.Empty, string.Empty);
+            goalsItem.SummaryItemDetails.Add(inflationRateDetail);
+            rep.SummaryItems.Add(goalsItem);
+            SummaryItem capitalItem = BuildSummaryItem("RETIREMENT CAPITAL:", string.Empty, string.Empty, string.Empty);
             // The rate of return is in percent and is divided by 100 for the percent formatter.
             // The Title text "Rate Of Return" is what BeforePrint matches on to relabel this row.
-            item2.SummaryItemDetails.Add(
+            capitalItem.SummaryItemDetails.Add(
                 BuildSummaryItemDetail("Rate Of Return - Pre-Retirement (pre-tax)", gyc.ToPercentFormat(results.Assets.AnnualAssetInfo.AllAssetsTotal.WeightedAverageRor(0) / 100, true), string.Empty, string.Empty, string.Empty));
-            item2.SummaryItemDetails.Add(
+            capitalItem.SummaryItemDetails.Add(
                 BuildSummaryItemDetail("Total Assets Available for Retirement", gyc.ToCurrencyFormatBlankZero((double)Math.Round(gyc.CalcResultObject.NetWorth.ToArray()[0])), string.Empty, string.Empty, "C3"));
-            item2.SummaryItemDetails.Add(BuildSummaryItemDetail("Annual Additions to Qualified Accounts", gyc.ToCurrencyFormatBlankZero((double)Math.Round(results.Assets.AnnualAssetInfo.RetirementTotal.PersonalContribution(0)), true), string.Empty, string.Empty, "B8"));
+            capitalItem.SummaryItemDetails.Add(BuildSummaryItemDetail("Annual Additions to Qualified Accounts", gyc.ToCurrencyFormatBlankZero((double)Math.Round(results.Assets.AnnualAssetInfo.RetirementTotal.PersonalContribution(0)), true), string.Empty, string.Empty, "B8"));
             // Other-account additions are all personal deposits in year 0 minus the qualified-plan
             // contributions of the same year.
-            item2.SummaryItemDetails.Add(BuildSummaryItemDetail("Annual Additions to Other Accounts",
+            capitalItem.SummaryItemDetails.Add(BuildSummaryItemDetail("Annual Additions to Other Accounts",
                                                                 gyc.ToCurrencyFormatBlankZero(Math.Round((results.Assets.GetPersonalAssetTypeDeposits(0) - (double)results.Assets.AnnualAssetInfo.RetirementTotal.PersonalContribution(0))), true), string.Empty, string.Empty, "B8"));
-            rep.SummaryItems.Add(item2);
+            rep.SummaryItems.Add(capitalItem);
 
 
             Tuple<decimal, int> socSecInfo = SocSecurityInfo(results, WhatIfIncomeType.Indiv1SocialSecurity);
             Tuple<decimal, int> socSecInfo2 = SocSecurityInfo(results, WhatIfIncomeType.Indiv2SocialSecurity);
 
-            SummaryItem item3 = BuildSummaryItem("RETIREMENT INCOME (pre-tax):", string.Empty, results.Indiv1Name, results.Indiv2Name);
-            item3.SummaryItemDetails.Add(
+            SummaryItem incomeItem = BuildSummaryItem("RETIREMENT INCOME (pre-tax):", string.Empty, results.Indiv1Name, results.Indiv2Name);
+            incomeItem.SummaryItemDetails.Add(
               BuildSummaryItemDetail("Social Security Starting Age", string.Empty, socSecInfo.Item2.ToString(), socSecInfo2.Item2.ToString(), string.Empty));
             if (socSecInfo.Item1 > 0 || socSecInfo2.Item1 > 0)
             {
-                item3.SummaryItemDetails.Add(
+                incomeItem.SummaryItemDetails.Add(
                                            BuildSummaryItemDetail("Social Security Benefit", string.Empty, gyc.ToCurrencyFormatBlankZero((double)Math.Round(socSecInfo.Item1)),
                                                                    gyc.ToCurrencyFormatBlankZero((double)Math.Round(socSecInfo2.Item1)), string.Empty));
 
@@ -187,7 +187,7 @@ namespace TalbeRel
             // The COLA line prints only for a positive rate. The rate is held in percent and
             // divided by 100 for formatting.
             if (Convert.ToDouble(results.Scenario.TaxData.CostOfLivingAdjustmentRate) - 0 > double.Epsilon)
-                item3.SummaryItemDetails.Add(BuildSummaryItemDetail("Social Security COLA", gyc.ToPercentFormat((results.Scenario.TaxData.CostOfLivingAdjustmentRate) / 100, true), string.Empty, string.Empty, string.Empty));
+                incomeItem.SummaryItemDetails.Add(BuildSummaryItemDetail("Social Security COLA", gyc.ToPercentFormat((results.Scenario.TaxData.CostOfLivingAdjustmentRate) / 100, true), string.Empty, string.Empty, string.Empty));
 
             PensionItem pi = results.PreCalc.Pensions;
 
@@ -196,46 +196,46 @@ namespace TalbeRel
             // has a nonzero start age.
             if (pi.PensionStartAge[0] != 0 || pi.PensionStartAge[2] != 0)
             {
-                item3.SummaryItemDetails.Add(
+                incomeItem.SummaryItemDetails.Add(
                                              BuildSummaryItemDetail("Pension 1 Starting Age", string.Empty, pi.PensionStartAge[0].ToString(), gyc.Indiv2Exists ? pi.PensionStartAge[2].ToString() : string.Empty, string.Empty));
-                item3.SummaryItemDetails.Add(
+                incomeItem.SummaryItemDetails.Add(
                                              BuildSummaryItemDetail("Pension 1 Benefit", string.Empty, gyc.ToCurrencyFormatBlankZero((double)pi.AnnualPensionAmt[0], true), gyc.Indiv2Exists ? gyc.ToCurrencyFormatBlankZero((double)pi.AnnualPensionAmt[2], true) : string.Empty, string.Empty));
                 // Survivorship and COLA are stored scaled by 10,000, so 5000 becomes 0.5 before
                 // formatting as a percent.
-                item3.SummaryItemDetails.Add(
+                incomeItem.SummaryItemDetails.Add(
                                              BuildSummaryItemDetail("Pension 1 Survivorship", string.Empty, gyc.ToPercentFormat(pi.SurvivorShip[0] / 10000, true), gyc.Indiv2Exists ? gyc.ToPercentFormat(pi.SurvivorShip[2] / 10000, true) : string.Empty, string.Empty));
-                item3.SummaryItemDetails.Add(
+                incomeItem.SummaryItemDetails.Add(
                                              BuildSummaryItemDetail("Pension 1 COLA", string.Empty, gyc.ToPercentFormat(pi.COLA[0] / 10000, true), gyc.Indiv2Exists ? gyc.ToPercentFormat(pi.COLA[2] / 10000, true) : string.Empty, string.Empty));
             }
 
             if (pi.PensionStartAge[1] != 0 || pi.PensionStartAge[3] != 0)
             {
-                item3.SummaryItemDetails.Add(
+                incomeItem.SummaryItemDetails.Add(
                                                BuildSummaryItemDetail("Pension 2 Starting Age", string.Empty, pi.PensionStartAge[1].ToString(), gyc.Indiv2Exists ? pi.PensionStartAge[3].ToString() : string.Empty, string.Empty));
-                item3.SummaryItemDetails.Add(
+                incomeItem.SummaryItemDetails.Add(
                                                BuildSummaryItemDetail("Pension 2 Benefit", string.Empty, gyc.ToCurrencyFormatBlankZero((double)pi.AnnualPensionAmt[1], true), gyc.Indiv2Exists ? gyc.ToCurrencyFormatBlankZero((double)pi.AnnualPensionAmt[3], true) : string.Empty, string.Empty));
-                item3.SummaryItemDetails.Add(
+                incomeItem.SummaryItemDetails.Add(
                                                BuildSummaryItemDetail("Pension 2 Survivorship", string.Empty, gyc.ToPercentFormat(pi.SurvivorShip[1] / 10000, true), gyc.Indiv2Exists ? gyc.ToPercentFormat(pi.SurvivorShip[3] / 10000, true) : string.Empty, string.Empty));
-                item3.SummaryItemDetails.Add(
+                incomeItem.SummaryItemDetails.Add(
                                                BuildSummaryItemDetail("Pension 2 COLA", string.Empty, gyc.ToPercentFormat(pi.COLA[1] / 10000, true), gyc.Indiv2Exists ? gyc.ToPercentFormat(pi.COLA[3] / 10000, true) : string.Empty, string.Empty));
             }
-            rep.SummaryItems.Add(item3);
-            SummaryItem item4 = BuildSummaryItem("CUMULATIVE LIFETIME OTHER INCOME/EXPENSE ITEMS (pre-tax):", string.Empty, string.Empty, string.Empty);
+            rep.SummaryItems.Add(incomeItem);
+            SummaryItem otherIncomeExpenseItem = BuildSummaryItem("CUMULATIVE LIFETIME OTHER INCOME/EXPENSE ITEMS (pre-tax):", string.Empty, string.Empty, string.Empty);
             // Other income sums are positive and other expense sums are negative, so each line
             // appears only when its sign shows a real amount.
             if (results.PreCalc.OtherIncome.Sum(x => x.OtherIncome.CashflowAmount) > 0)
             {
-                item4.SummaryItemDetails.Add(
+                otherIncomeExpenseItem.SummaryItemDetails.Add(
                                               BuildSummaryItemDetail("Other Income", gyc.ToCurrencyFormatBlankZero((double)Math.Round(results.PreCalc.OtherIncome.Sum(x => x.OtherIncome.CashflowAmount))), string.Empty, string.Empty, "B18"));
             }
             if (results.PreCalc.OtherIncome.Sum(x => x.OtherExpense.CashflowAmount) < 0)
             {
-                item4.SummaryItemDetails.Add(
+                otherIncomeExpenseItem.SummaryItemDetails.Add(
                                              BuildSummaryItemDetail("Other Expense", gyc.ToCurrencyFormatBlankZero((double)Math.Round(results.PreCalc.OtherIncome.Sum(x => x.OtherExpense.CashflowAmount)), true), string.Empty, string.Empty, "B18"));
             }
             if (results.Cashflow.StockOptionIncomes.Sum(x => x.NetCash) > 0)
             {
-                item4.SummaryItemDetails.Add(BuildSummaryItemDetail("Stock Option Proceeds", gyc.ToCurrencyFormatBlankZero((double)Math.Round(results.Cashflow.StockOptionIncomes.Sum(x => x.NetCash)), true), string.Empty, string.Empty, "B18"));
+                otherIncomeExpenseItem.SummaryItemDetails.Add(BuildSummaryItemDetail("Stock Option Proceeds", gyc.ToCurrencyFormatBlankZero((double)Math.Round(results.Cashflow.StockOptionIncomes.Sum(x => x.NetCash)), true), string.Empty, string.Empty, "B18"));
             }
 
             decimal retiredIncome = 0;
@@ -263,11 +263,11 @@ namespace TalbeRel
                 });
             }
             if (retiredIncome > 0)
-                item4.SummaryItemDetails.Add(BuildSummaryItemDetail("Post-Retirement Earnings", gyc.ToCurrencyFormatBlankZero((double)retiredIncome, true), string.Empty, string.Empty, "B9"));
+                otherIncomeExpenseItem.SummaryItemDetails.Add(BuildSummaryItemDetail("Post-Retirement Earnings", gyc.ToCurrencyFormatBlankZero((double)retiredIncome, true), string.Empty, string.Empty, "B9"));
 
             if (results.PreCalc.Cashflow.Sum(x => x.ResidenceSales) > 0)
             {
-                item4.SummaryItemDetails.Add(
+                otherIncomeExpenseItem.SummaryItemDetails.Add(
                 BuildSummaryItemDetail("Residence Sale Proceeds",
                                         gyc.ToCurrencyFormatBlankZero((double)Math.Round(results.PreCalc.Cashflow.Sum(x => x.ResidenceSales)), true), string.Empty, string.Empty, "B18"));
             }
@@ -276,7 +276,7 @@ namespace TalbeRel
             // least one dollar.
             if (Math.Abs(rentalRealEstateIncome) >= 0.5m)
             {
-                item4.SummaryItemDetails.Add(
+                otherIncomeExpenseItem.SummaryItemDetails.Add(
                 BuildSummaryItemDetail("Rental Real Estate Income",
                                         gyc.ToCurrencyFormatBlankZero((double)Math.Round(rentalRealEstateIncome), true), string.Empty, string.Empty, "B18a"));
             }
@@ -290,7 +290,7 @@ namespace TalbeRel
             }
             if (totInsBenefits > 0)
             {
-                item4.SummaryItemDetails.Add(
+                otherIncomeExpenseItem.SummaryItemDetails.Add(
                 BuildSummaryItemDetail("Life Insurance",
                                         gyc.ToCurrencyFormatBlankZero(Math.Round(totInsBenefits), true), string.Empty, string.Empty, "B18"));
             }
@@ -298,17 +298,17 @@ namespace TalbeRel
             {
                 // College cost is summed as a positive amount and negated here, so it prints as an
                 // outflow.
-                item4.SummaryItemDetails.Add(BuildSummaryItemDetail("Education Expenses",
+                otherIncomeExpenseItem.SummaryItemDetails.Add(BuildSummaryItemDetail("Education Expenses",
                         gyc.ToCurrencyFormatBlankZero((double)-Math.Round(results.PreCalc.Cashflow.Sum(x => x.ExpenseItems.EducationExpenses.CollegeCost))), string.Empty, string.Empty, "B18"));
             }
             var othersCost = (double)Math.Round(results.PreCalc.Cashflow.Sum(x => x.FinancialGoals));
             if (othersCost != 0)
             {
-                item4.SummaryItemDetails.Add(BuildSummaryItemDetail("Other Goals",
+                otherIncomeExpenseItem.SummaryItemDetails.Add(BuildSummaryItemDetail("Other Goals",
                         gyc.ToCurrencyFormatBlankZero((double)othersCost), string.Empty, string.Empty, "B18"));
             }
-            rep.SummaryItems.Add(item4);
-            SummaryItem item5 = BuildSummaryItem("INCOME TAXES:", string.Empty, string.Empty, string.Empty);
+            rep.SummaryItems.Add(otherIncomeExpenseItem);
+            SummaryItem taxesItem = BuildSummaryItem("INCOME TAXES:", string.Empty, string.Empty, string.Empty);
             List<TaxYear> taxYears = results.Taxes.TaxYears.Take(results.ProjectionYearCount).ToList();
             List<decimal> taxRates = taxYears.Select(taxYear => taxYear.FedTax.TopIncomeTaxBracket + taxYear.StateTaxYear.TopStateTaxBracket).ToList();
             // This is the median of the yearly top federal plus state brackets, not a mean. Sort
@@ -320,16 +320,16 @@ namespace TalbeRel
                 .OrderBy(rate => rate)
                 .Skip((taxRates.Count - 1) / 2)
                 .Take((2 - taxRates.Count % 2)).Average();
-            item5.SummaryItemDetails.Add(
+            taxesItem.SummaryItemDetails.Add(
                 BuildSummaryItemDetail("Median Marginal Tax Rate (Federal & State)", gyc.ToPercentFormat(averageRate, true), string.Empty, string.Empty, string.Empty));
             var tax = taxYears.Sum(taxYear => taxYear.StateTaxAmount + taxYear.FedTaxAmount);
-            item5.SummaryItemDetails.Add(
+            taxesItem.SummaryItemDetails.Add(
                 BuildSummaryItemDetail("Cumulative Taxes (Federal & State)", gyc.ToCurrencyFormatBlankZero((double)tax, true), string.Empty, string.Empty, string.Empty));
-            rep.SummaryItems.Add(item5);
+            rep.SummaryItems.Add(taxesItem);
             decimal? retirementLumpSum = results.Summary.ShortageSolutions.CalculateRetirementNeed(gyc.CalcResultObject);
             int depletionAge = results.Summary.ShortageSolutions.CalculateDepletionAge(gyc.CalcResultObject.NetWorth.ToList(), results);
 
-            SummaryItem item6 = BuildSummaryItem("RETIREMENT ANALYSIS:", string.Empty, string.Empty, string.Empty);
+            SummaryItem analysisItem = BuildSummaryItem("RETIREMENT ANALYSIS:", string.Empty, string.Empty, string.Empty);
             AnnualAssetInformation assetInfoYearly = results.Assets.AnnualAssetInfo;
             decimal totalAssetsAtRetirement = 0;
             // The assets at retirement are the beginning-of-year values of the five asset groups
@@ -347,29 +347,29 @@ namespace TalbeRel
             {
                 if (gyc.CalcResultObject.ShortageSolutionObject.AdditionalLumpSumAtRetirementSolved)
                 {
-                    item6.SummaryItemDetails.Add(
+                    analysisItem.SummaryItemDetails.Add(
                   BuildSummaryItemDetail("Amount Needed for Retirement", gyc.ToCurrencyFormatBlankZero((double)Math.Round(retirementLumpSum ?? 0)), string.Empty, string.Empty, "F13"));
                 }
-                item6.SummaryItemDetails.Add(BuildSummaryItemDetail("Amount Available at Retirement", gyc.ToCurrencyFormatBlankZero((double)Math.Round(totalAssetsAtRetirement), true), string.Empty, string.Empty, string.Empty));
-                item6.SummaryItemDetails.Add(BuildSummaryItemDetail("Age When Your Retirement Assets are Depleted", depletionAge.ToString(), string.Empty, string.Empty, string.Empty));
+                analysisItem.SummaryItemDetails.Add(BuildSummaryItemDetail("Amount Available at Retirement", gyc.ToCurrencyFormatBlankZero((double)Math.Round(totalAssetsAtRetirement), true), string.Empty, string.Empty, string.Empty));
+                analysisItem.SummaryItemDetails.Add(BuildSummaryItemDetail("Age When Your Retirement Assets are Depleted", depletionAge.ToString(), string.Empty, string.Empty, string.Empty));
                 // retirementLumpSum.Value is read only when the lump-sum solution was solved. The
                 // rounded difference decides between surplus and shortfall. For example, 900,000
                 // available against 1,000,000 needed prints an additional 100,000 needed.
                 if (gyc.CalcResultObject.ShortageSolutionObject.AdditionalLumpSumAtRetirementSolved && Math.Round(totalAssetsAtRetirement - retirementLumpSum.Value) > 0)
                 {
-                    item6.SummaryItemDetails.Add(
+                    analysisItem.SummaryItemDetails.Add(
                    BuildSummaryItemDetail("Surplus Capital Available at Retirement", gyc.ToCurrencyFormatBlankZero((double)Math.Round(totalAssetsAtRetirement - retirementLumpSum.Value), true), string.Empty, string.Empty, string.Empty));
                 }
                 else if (gyc.CalcResultObject.ShortageSolutionObject.AdditionalLumpSumAtRetirementSolved)
                 {
-                    item6.SummaryItemDetails.Add(
+                    analysisItem.SummaryItemDetails.Add(
                    BuildSummaryItemDetail("Additional Lump Sum Needed at Retirement", gyc.ToCurrencyFormatBlankZero((double)Math.Round(-(totalAssetsAtRetirement - retirementLumpSum.Value)), true), string.Empty, string.Empty, string.Empty));
 
                 }
             }
             else
             {
-                item6.SummaryItemDetails.Add(BuildSummaryItemDetail("Amount Available at Retirement", gyc.ToCurrencyFormatBlankZero((double)Math.Round(totalAssetsAtRetirement), true), string.Empty, string.Empty, string.Empty));
+                analysisItem.SummaryItemDetails.Add(BuildSummaryItemDetail("Amount Available at Retirement", gyc.ToCurrencyFormatBlankZero((double)Math.Round(totalAssetsAtRetirement), true), string.Empty, string.Empty, string.Empty));
                 List<decimal> netWorth = gyc.CalcResultObject.NetWorth.ToList();
                 //LE+1 --> see what is in the account when age is LE+1 (If it is LE + 1 then just show LE values)
                 int yearIndex = results.LastLifeExpectancyIndex;
@@ -381,14 +381,14 @@ namespace TalbeRel
                 // life-expectancy age rather than the following year.
                 string label = "Retirement Assets at Age " +
                                (results.Indiv1Age + Math.Min(results.LastLifeExpectancyIndex, results.ProjectionYearCount - 1));
-                item6.SummaryItemDetails.Add(
+                analysisItem.SummaryItemDetails.Add(
                     BuildSummaryItemDetail(label, gyc.ToCurrencyFormatBlankZero((double)Math.Round(totalAssetsAtLE), true), string.Empty, string.Empty, string.Empty));
-                item6.SummaryItemDetails.Add(
+                analysisItem.SummaryItemDetails.Add(
                     BuildSummaryItemDetail("    Your assets may last through life expectancy.", string.Empty, string.Empty, string.Empty, string.Empty));
             }
 
 
-            rep.SummaryItems.Add(item6);
+            rep.SummaryItems.Add(analysisItem);
             return rep;
         }
         private SummaryItemDetail BuildSummaryItemDetail(string title, string amt1, string amt2, string amt3, string audit)
