@@ -305,7 +305,7 @@ namespace TalbeRel
             if (othersCost != 0)
             {
                 otherIncomeExpenseItem.SummaryItemDetails.Add(BuildSummaryItemDetail("Other Goals",
-                        gyc.ToCurrencyFormatBlankZero((double)othersCost), string.Empty, string.Empty, "B18"));
+                        gyc.ToCurrencyFormatBlankZero(othersCost), string.Empty, string.Empty, "B18"));
             }
             rep.SummaryItems.Add(otherIncomeExpenseItem);
             SummaryItem taxesItem = BuildSummaryItem("INCOME TAXES:", string.Empty, string.Empty, string.Empty);
