@@ -60,7 +60,7 @@ namespace TalbeRel
             accountRowList.Add(accountRow);
           }
         }
-        this.DataSource = (object) accountRowList;
+        this.DataSource = accountRowList;
       }
       catch (Exception ex)
       {
@@ -103,10 +103,10 @@ namespace TalbeRel
       this.lblDetailDividendRate.LocationFloat = new PointFloat(432.29f, 0.0f);
       this.lblDetailDividendRate.Multiline = true;
       this.lblDetailDividendRate.Name = "lblDetailDividendRate";
-      this.lblDetailDividendRate.NavigateUrl = (string) null;
+      this.lblDetailDividendRate.NavigateUrl = null;
       this.lblDetailDividendRate.Padding = new PaddingInfo(1, 0, 0, 0, 100.0f);
       this.lblDetailDividendRate.SizeF = new SizeF(69.75f, 19f);
-      this.lblDetailDividendRate.StyleCaptionPrefix = (string) null;
+      this.lblDetailDividendRate.StyleCaptionPrefix = null;
       this.lblDetailDividendRate.StyleDollarSignOnce = true;
       this.lblDetailDividendRate.StyleFormat = MTXRLabel.StyleFormatCode.Percent;
       this.lblDetailDividendRate.StyleLevel = MTXRLabel.StyleLevelCode.Level4;
@@ -115,7 +115,7 @@ namespace TalbeRel
       this.lblDetailDividendRate.StyleOverrideFontSize = 0.0f;
       this.lblDetailDividendRate.StylePriority.UseTextAlignment = false;
       this.lblDetailDividendRate.StyleShowZeroAsBlank = true;
-      this.lblDetailDividendRate.Tag = (object) null;
+      this.lblDetailDividendRate.Tag = null;
       this.lblDetailDividendRate.Text = "[RateOfReturn]";
       this.lblDetailDividendRate.TextAlignment = TextAlignment.MiddleRight;
       this.lblDetailAdditions.BackColor = Color.Transparent;
@@ -125,10 +125,10 @@ namespace TalbeRel
       this.lblDetailAdditions.LocationFloat = new PointFloat(278.915f, 0.0f);
       this.lblDetailAdditions.Multiline = true;
       this.lblDetailAdditions.Name = "lblDetailAdditions";
-      this.lblDetailAdditions.NavigateUrl = (string) null;
+      this.lblDetailAdditions.NavigateUrl = null;
       this.lblDetailAdditions.Padding = new PaddingInfo(1, 0, 0, 0, 100.0f);
       this.lblDetailAdditions.SizeF = new SizeF(77.79001f, 19f);
-      this.lblDetailAdditions.StyleCaptionPrefix = (string) null;
+      this.lblDetailAdditions.StyleCaptionPrefix = null;
       this.lblDetailAdditions.StyleDollarSignOnce = true;
       this.lblDetailAdditions.StyleFormat = MTXRLabel.StyleFormatCode.Dollar;
       this.lblDetailAdditions.StyleLevel = MTXRLabel.StyleLevelCode.Level4;
@@ -137,7 +137,7 @@ namespace TalbeRel
       this.lblDetailAdditions.StyleOverrideFontSize = 0.0f;
       this.lblDetailAdditions.StylePriority.UseTextAlignment = false;
       this.lblDetailAdditions.StyleShowZeroAsBlank = true;
-      this.lblDetailAdditions.Tag = (object) null;
+      this.lblDetailAdditions.Tag = null;
       this.lblDetailAdditions.Text = "[MonthlyAdditions]";
       this.lblDetailAdditions.TextAlignment = TextAlignment.MiddleRight;
       this.lblDetailAmount.BackColor = Color.Transparent;
@@ -147,10 +147,10 @@ namespace TalbeRel
       this.lblDetailAmount.LocationFloat = new PointFloat(207.29f, 0.0f);
       this.lblDetailAmount.Multiline = true;
       this.lblDetailAmount.Name = "lblDetailAmount";
-      this.lblDetailAmount.NavigateUrl = (string) null;
+      this.lblDetailAmount.NavigateUrl = null;
       this.lblDetailAmount.Padding = new PaddingInfo(1, 0, 0, 0, 100.0f);
       this.lblDetailAmount.SizeF = new SizeF(71.62497f, 19f);
-      this.lblDetailAmount.StyleCaptionPrefix = (string) null;
+      this.lblDetailAmount.StyleCaptionPrefix = null;
       this.lblDetailAmount.StyleDollarSignOnce = true;
       this.lblDetailAmount.StyleFormat = MTXRLabel.StyleFormatCode.Dollar;
       this.lblDetailAmount.StyleLevel = MTXRLabel.StyleLevelCode.Level4;
@@ -159,7 +159,7 @@ namespace TalbeRel
       this.lblDetailAmount.StyleOverrideFontSize = 0.0f;
       this.lblDetailAmount.StylePriority.UseTextAlignment = false;
       this.lblDetailAmount.StyleShowZeroAsBlank = true;
-      this.lblDetailAmount.Tag = (object) null;
+      this.lblDetailAmount.Tag = null;
       this.lblDetailAmount.Text = "[Amount]";
       this.lblDetailAmount.TextAlignment = TextAlignment.MiddleRight;
       this.lblDetailName.BackColor = Color.Transparent;
@@ -169,10 +169,10 @@ namespace TalbeRel
       this.lblDetailName.LocationFloat = new PointFloat(0.0f, 0.0f);
       this.lblDetailName.Multiline = true;
       this.lblDetailName.Name = "lblDetailName";
-      this.lblDetailName.NavigateUrl = (string) null;
+      this.lblDetailName.NavigateUrl = null;
       this.lblDetailName.Padding = new PaddingInfo(1, 0, 0, 0, 100.0f);
       this.lblDetailName.SizeF = new SizeF(201.9583f, 19f);
-      this.lblDetailName.StyleCaptionPrefix = (string) null;
+      this.lblDetailName.StyleCaptionPrefix = null;
       this.lblDetailName.StyleDollarSignOnce = true;
       this.lblDetailName.StyleFormat = MTXRLabel.StyleFormatCode.NoFormat;
       this.lblDetailName.StyleLevel = MTXRLabel.StyleLevelCode.Level4;
@@ -180,7 +180,7 @@ namespace TalbeRel
       this.lblDetailName.StyleOverrideColor = Color.Transparent;
       this.lblDetailName.StyleOverrideFontSize = 0.0f;
       this.lblDetailName.StyleShowZeroAsBlank = true;
-      this.lblDetailName.Tag = (object) null;
+      this.lblDetailName.Tag = null;
       this.lblDetailName.Text = "[AccountName]";
       this.lblDetailName.TextAlignment = TextAlignment.TopLeft;
       this.topMarginBand1.HeightF = 0.0f;

@@ -132,11 +132,11 @@ namespace TalbeRel
         });
         // Rows added here carry only ages. Their money fields stay 0, and the money labels set
         // StyleShowZeroAsBlank, so those columns print blank.
-        this.AddRowAfterLifeEx<r029_GY_PensionSS.PensionSSRow>(PensionSSRows, (year => new r029_GY_PensionSS.PensionSSRow()
+        this.AddRowAfterLifeEx<r029_GY_PensionSS.PensionSSRow>(PensionSSRows, year => new r029_GY_PensionSS.PensionSSRow()
         {
           Indiv1Age = (double) (this.GyResults.Indiv1Age + year),
           Indiv2Age = (double) (this.GyResults.Indiv2Age + year)
-        }));
+        });
         // DataSource is assigned after the padding so that the padded rows are also printed.
         this.DataSource = PensionSSRows;
         // The detail band is resized from the final row count, so it must come after all rows are
@@ -269,10 +269,10 @@ namespace TalbeRel
       this.lblHeaderIndiv2.LocationFloat = new DevExpress.Utils.PointFloat(314.3123f, 57.54168f);
       this.lblHeaderIndiv2.Multiline = true;
       this.lblHeaderIndiv2.Name = "lblHeaderIndiv2";
-      this.lblHeaderIndiv2.NavigateUrl = (string) null;
+      this.lblHeaderIndiv2.NavigateUrl = null;
       this.lblHeaderIndiv2.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblHeaderIndiv2.SizeF = new System.Drawing.SizeF(316.6877f, 19.16668f);
-      this.lblHeaderIndiv2.StyleCaptionPrefix = (string) null;
+      this.lblHeaderIndiv2.StyleCaptionPrefix = null;
       this.lblHeaderIndiv2.StyleDollarSignOnce = true;
       this.lblHeaderIndiv2.StyleFormat = MTXRLabel.StyleFormatCode.SameAsDetail;
       this.lblHeaderIndiv2.StyleLevel = MTXRLabel.StyleLevelCode.Header1;
@@ -283,7 +283,7 @@ namespace TalbeRel
       this.lblHeaderIndiv2.StylePriority.UseForeColor = false;
       this.lblHeaderIndiv2.StylePriority.UseTextAlignment = false;
       this.lblHeaderIndiv2.StyleShowZeroAsBlank = true;
-      this.lblHeaderIndiv2.Tag = (object) null;
+      this.lblHeaderIndiv2.Tag = null;
       this.lblHeaderIndiv2.Text = "Indiv2";
       this.lblHeaderIndiv2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomCenter;
       this.lblHeaderIndiv1.BackColor = System.Drawing.Color.Transparent;
@@ -294,10 +294,10 @@ namespace TalbeRel
       this.lblHeaderIndiv1.LocationFloat = new DevExpress.Utils.PointFloat(2.145845f, 57.54166f);
       this.lblHeaderIndiv1.Multiline = true;
       this.lblHeaderIndiv1.Name = "lblHeaderIndiv1";
-      this.lblHeaderIndiv1.NavigateUrl = (string) null;
+      this.lblHeaderIndiv1.NavigateUrl = null;
       this.lblHeaderIndiv1.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblHeaderIndiv1.SizeF = new System.Drawing.SizeF(308.17f, 19.17f);
-      this.lblHeaderIndiv1.StyleCaptionPrefix = (string) null;
+      this.lblHeaderIndiv1.StyleCaptionPrefix = null;
       this.lblHeaderIndiv1.StyleDollarSignOnce = true;
       this.lblHeaderIndiv1.StyleFormat = MTXRLabel.StyleFormatCode.SameAsDetail;
       this.lblHeaderIndiv1.StyleLevel = MTXRLabel.StyleLevelCode.Header1;
@@ -308,7 +308,7 @@ namespace TalbeRel
       this.lblHeaderIndiv1.StylePriority.UseForeColor = false;
       this.lblHeaderIndiv1.StylePriority.UseTextAlignment = false;
       this.lblHeaderIndiv1.StyleShowZeroAsBlank = true;
-      this.lblHeaderIndiv1.Tag = (object) null;
+      this.lblHeaderIndiv1.Tag = null;
       this.lblHeaderIndiv1.Text = "Indiv1";
       this.lblHeaderIndiv1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomCenter;
       this.xrLine6.LocationFloat = new DevExpress.Utils.PointFloat(0.145844f, 79f);
@@ -321,10 +321,10 @@ namespace TalbeRel
       this.lblHeaderSS2.LocationFloat = new DevExpress.Utils.PointFloat(562.6249f, 100f);
       this.lblHeaderSS2.Multiline = true;
       this.lblHeaderSS2.Name = "lblHeaderSS2";
-      this.lblHeaderSS2.NavigateUrl = (string) null;
+      this.lblHeaderSS2.NavigateUrl = null;
       this.lblHeaderSS2.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblHeaderSS2.SizeF = new System.Drawing.SizeF(64.50012f, 18f);
-      this.lblHeaderSS2.StyleCaptionPrefix = (string) null;
+      this.lblHeaderSS2.StyleCaptionPrefix = null;
       this.lblHeaderSS2.StyleDollarSignOnce = true;
       this.lblHeaderSS2.StyleFormat = MTXRLabel.StyleFormatCode.CurrencyRounded;
       this.lblHeaderSS2.StyleLevel = MTXRLabel.StyleLevelCode.Footer1;
@@ -333,7 +333,7 @@ namespace TalbeRel
       this.lblHeaderSS2.StyleOverrideFontSize = 9f;
       this.lblHeaderSS2.StylePriority.UseTextAlignment = false;
       this.lblHeaderSS2.StyleShowZeroAsBlank = true;
-      this.lblHeaderSS2.Tag = (object) null;
+      this.lblHeaderSS2.Tag = null;
       this.lblHeaderSS2.Text = "$99,999,999";
       this.lblHeaderSS2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
       this.lblHeaderSP2.BackColor = System.Drawing.Color.Transparent;
@@ -343,10 +343,10 @@ namespace TalbeRel
       this.lblHeaderSP2.LocationFloat = new DevExpress.Utils.PointFloat(493.1665f, 100f);
       this.lblHeaderSP2.Multiline = true;
       this.lblHeaderSP2.Name = "lblHeaderSP2";
-      this.lblHeaderSP2.NavigateUrl = (string) null;
+      this.lblHeaderSP2.NavigateUrl = null;
       this.lblHeaderSP2.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblHeaderSP2.SizeF = new System.Drawing.SizeF(62.50006f, 18f);
-      this.lblHeaderSP2.StyleCaptionPrefix = (string) null;
+      this.lblHeaderSP2.StyleCaptionPrefix = null;
       this.lblHeaderSP2.StyleDollarSignOnce = true;
       this.lblHeaderSP2.StyleFormat = MTXRLabel.StyleFormatCode.CurrencyRounded;
       this.lblHeaderSP2.StyleLevel = MTXRLabel.StyleLevelCode.Footer1;
@@ -355,7 +355,7 @@ namespace TalbeRel
       this.lblHeaderSP2.StyleOverrideFontSize = 9f;
       this.lblHeaderSP2.StylePriority.UseTextAlignment = false;
       this.lblHeaderSP2.StyleShowZeroAsBlank = true;
-      this.lblHeaderSP2.Tag = (object) null;
+      this.lblHeaderSP2.Tag = null;
       this.lblHeaderSP2.Text = "$99,999,999";
       this.lblHeaderSP2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
       this.lblHeaderSP1.BackColor = System.Drawing.Color.Transparent;
@@ -365,10 +365,10 @@ namespace TalbeRel
       this.lblHeaderSP1.LocationFloat = new DevExpress.Utils.PointFloat(386.4162f, 100f);
       this.lblHeaderSP1.Multiline = true;
       this.lblHeaderSP1.Name = "lblHeaderSP1";
-      this.lblHeaderSP1.NavigateUrl = (string) null;
+      this.lblHeaderSP1.NavigateUrl = null;
       this.lblHeaderSP1.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblHeaderSP1.SizeF = new System.Drawing.SizeF(62.50006f, 18f);
-      this.lblHeaderSP1.StyleCaptionPrefix = (string) null;
+      this.lblHeaderSP1.StyleCaptionPrefix = null;
       this.lblHeaderSP1.StyleDollarSignOnce = true;
       this.lblHeaderSP1.StyleFormat = MTXRLabel.StyleFormatCode.CurrencyRounded;
       this.lblHeaderSP1.StyleLevel = MTXRLabel.StyleLevelCode.Footer1;
@@ -377,7 +377,7 @@ namespace TalbeRel
       this.lblHeaderSP1.StyleOverrideFontSize = 9f;
       this.lblHeaderSP1.StylePriority.UseTextAlignment = false;
       this.lblHeaderSP1.StyleShowZeroAsBlank = true;
-      this.lblHeaderSP1.Tag = (object) null;
+      this.lblHeaderSP1.Tag = null;
       this.lblHeaderSP1.Text = "$99,999,999";
       this.lblHeaderSP1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
       this.lblHeaderSS1.BackColor = System.Drawing.Color.Transparent;
@@ -387,10 +387,10 @@ namespace TalbeRel
       this.lblHeaderSS1.LocationFloat = new DevExpress.Utils.PointFloat(243.6873f, 100f);
       this.lblHeaderSS1.Multiline = true;
       this.lblHeaderSS1.Name = "lblHeaderSS1";
-      this.lblHeaderSS1.NavigateUrl = (string) null;
+      this.lblHeaderSS1.NavigateUrl = null;
       this.lblHeaderSS1.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblHeaderSS1.SizeF = new System.Drawing.SizeF(67.62508f, 18f);
-      this.lblHeaderSS1.StyleCaptionPrefix = (string) null;
+      this.lblHeaderSS1.StyleCaptionPrefix = null;
       this.lblHeaderSS1.StyleDollarSignOnce = true;
       this.lblHeaderSS1.StyleFormat = MTXRLabel.StyleFormatCode.CurrencyRounded;
       this.lblHeaderSS1.StyleLevel = MTXRLabel.StyleLevelCode.Footer1;
@@ -399,7 +399,7 @@ namespace TalbeRel
       this.lblHeaderSS1.StyleOverrideFontSize = 9f;
       this.lblHeaderSS1.StylePriority.UseTextAlignment = false;
       this.lblHeaderSS1.StyleShowZeroAsBlank = true;
-      this.lblHeaderSS1.Tag = (object) null;
+      this.lblHeaderSS1.Tag = null;
       this.lblHeaderSS1.Text = "$99,999,999";
       this.lblHeaderSS1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
       this.lblHeaderCP2.BackColor = System.Drawing.Color.Transparent;
@@ -409,10 +409,10 @@ namespace TalbeRel
       this.lblHeaderCP2.LocationFloat = new DevExpress.Utils.PointFloat(171.5832f, 100f);
       this.lblHeaderCP2.Multiline = true;
       this.lblHeaderCP2.Name = "lblHeaderCP2";
-      this.lblHeaderCP2.NavigateUrl = (string) null;
+      this.lblHeaderCP2.NavigateUrl = null;
       this.lblHeaderCP2.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblHeaderCP2.SizeF = new System.Drawing.SizeF(62.50006f, 18f);
-      this.lblHeaderCP2.StyleCaptionPrefix = (string) null;
+      this.lblHeaderCP2.StyleCaptionPrefix = null;
       this.lblHeaderCP2.StyleDollarSignOnce = true;
       this.lblHeaderCP2.StyleFormat = MTXRLabel.StyleFormatCode.CurrencyRounded;
       this.lblHeaderCP2.StyleLevel = MTXRLabel.StyleLevelCode.Footer1;
@@ -421,7 +421,7 @@ namespace TalbeRel
       this.lblHeaderCP2.StyleOverrideFontSize = 9f;
       this.lblHeaderCP2.StylePriority.UseTextAlignment = false;
       this.lblHeaderCP2.StyleShowZeroAsBlank = true;
-      this.lblHeaderCP2.Tag = (object) null;
+      this.lblHeaderCP2.Tag = null;
       this.lblHeaderCP2.Text = "$99,999,999";
       this.lblHeaderCP2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
       this.lblHeaderCP1.BackColor = System.Drawing.Color.Transparent;
@@ -431,10 +431,10 @@ namespace TalbeRel
       this.lblHeaderCP1.LocationFloat = new DevExpress.Utils.PointFloat(80.20833f, 100f);
       this.lblHeaderCP1.Multiline = true;
       this.lblHeaderCP1.Name = "lblHeaderCP1";
-      this.lblHeaderCP1.NavigateUrl = (string) null;
+      this.lblHeaderCP1.NavigateUrl = null;
       this.lblHeaderCP1.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblHeaderCP1.SizeF = new System.Drawing.SizeF(62.50006f, 18f);
-      this.lblHeaderCP1.StyleCaptionPrefix = (string) null;
+      this.lblHeaderCP1.StyleCaptionPrefix = null;
       this.lblHeaderCP1.StyleDollarSignOnce = true;
       this.lblHeaderCP1.StyleFormat = MTXRLabel.StyleFormatCode.CurrencyRounded;
       this.lblHeaderCP1.StyleLevel = MTXRLabel.StyleLevelCode.Footer1;
@@ -443,7 +443,7 @@ namespace TalbeRel
       this.lblHeaderCP1.StyleOverrideFontSize = 9f;
       this.lblHeaderCP1.StylePriority.UseTextAlignment = false;
       this.lblHeaderCP1.StyleShowZeroAsBlank = true;
-      this.lblHeaderCP1.Tag = (object) null;
+      this.lblHeaderCP1.Tag = null;
       this.lblHeaderCP1.Text = "$99,999,999";
       this.lblHeaderCP1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
       this.lblHeaderSS2Caption.BackColor = System.Drawing.Color.Transparent;
@@ -454,10 +454,10 @@ namespace TalbeRel
       this.lblHeaderSS2Caption.LocationFloat = new DevExpress.Utils.PointFloat(562.62f, 81.37f);
       this.lblHeaderSS2Caption.Multiline = true;
       this.lblHeaderSS2Caption.Name = "lblHeaderSS2Caption";
-      this.lblHeaderSS2Caption.NavigateUrl = (string) null;
+      this.lblHeaderSS2Caption.NavigateUrl = null;
       this.lblHeaderSS2Caption.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblHeaderSS2Caption.SizeF = new System.Drawing.SizeF(64.38f, 18.37f);
-      this.lblHeaderSS2Caption.StyleCaptionPrefix = (string) null;
+      this.lblHeaderSS2Caption.StyleCaptionPrefix = null;
       this.lblHeaderSS2Caption.StyleDollarSignOnce = true;
       this.lblHeaderSS2Caption.StyleFormat = MTXRLabel.StyleFormatCode.SameAsDetail;
       this.lblHeaderSS2Caption.StyleLevel = MTXRLabel.StyleLevelCode.Header2;
@@ -468,7 +468,7 @@ namespace TalbeRel
       this.lblHeaderSS2Caption.StylePriority.UseFont = false;
       this.lblHeaderSS2Caption.StylePriority.UseTextAlignment = false;
       this.lblHeaderSS2Caption.StyleShowZeroAsBlank = true;
-      this.lblHeaderSS2Caption.Tag = (object) null;
+      this.lblHeaderSS2Caption.Tag = null;
       this.lblHeaderSS2Caption.Text = "SocSec *";
       this.lblHeaderSS2Caption.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomRight;
       this.lbl8.BackColor = System.Drawing.Color.Transparent;
@@ -479,7 +479,7 @@ namespace TalbeRel
       this.lbl8.Name = "lbl8";
       this.lbl8.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100f);
       this.lbl8.SizeF = new System.Drawing.SizeF(25f, 14f);
-      this.lbl8.StyleCaptionPrefix = (string) null;
+      this.lbl8.StyleCaptionPrefix = null;
       this.lbl8.StyleDollarSignOnce = true;
       this.lbl8.StyleFormat = MTXRLabel.StyleFormatCode.SameAsDetail;
       this.lbl8.StyleLevel = MTXRLabel.StyleLevelCode.Footer1;
@@ -498,7 +498,7 @@ namespace TalbeRel
       this.lbl7.Name = "lbl7";
       this.lbl7.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100f);
       this.lbl7.SizeF = new System.Drawing.SizeF(25f, 14f);
-      this.lbl7.StyleCaptionPrefix = (string) null;
+      this.lbl7.StyleCaptionPrefix = null;
       this.lbl7.StyleDollarSignOnce = true;
       this.lbl7.StyleFormat = MTXRLabel.StyleFormatCode.SameAsDetail;
       this.lbl7.StyleLevel = MTXRLabel.StyleLevelCode.Footer1;
@@ -517,7 +517,7 @@ namespace TalbeRel
       this.lbl6.Name = "lbl6";
       this.lbl6.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100f);
       this.lbl6.SizeF = new System.Drawing.SizeF(25f, 14f);
-      this.lbl6.StyleCaptionPrefix = (string) null;
+      this.lbl6.StyleCaptionPrefix = null;
       this.lbl6.StyleDollarSignOnce = true;
       this.lbl6.StyleFormat = MTXRLabel.StyleFormatCode.SameAsDetail;
       this.lbl6.StyleLevel = MTXRLabel.StyleLevelCode.Footer1;
@@ -536,7 +536,7 @@ namespace TalbeRel
       this.lbl5.Name = "lbl5";
       this.lbl5.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100f);
       this.lbl5.SizeF = new System.Drawing.SizeF(25f, 14f);
-      this.lbl5.StyleCaptionPrefix = (string) null;
+      this.lbl5.StyleCaptionPrefix = null;
       this.lbl5.StyleDollarSignOnce = true;
       this.lbl5.StyleFormat = MTXRLabel.StyleFormatCode.SameAsDetail;
       this.lbl5.StyleLevel = MTXRLabel.StyleLevelCode.Footer1;
@@ -555,7 +555,7 @@ namespace TalbeRel
       this.lbl4.Name = "lbl4";
       this.lbl4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100f);
       this.lbl4.SizeF = new System.Drawing.SizeF(25f, 14f);
-      this.lbl4.StyleCaptionPrefix = (string) null;
+      this.lbl4.StyleCaptionPrefix = null;
       this.lbl4.StyleDollarSignOnce = true;
       this.lbl4.StyleFormat = MTXRLabel.StyleFormatCode.SameAsDetail;
       this.lbl4.StyleLevel = MTXRLabel.StyleLevelCode.Footer1;
@@ -574,7 +574,7 @@ namespace TalbeRel
       this.lbl3.Name = "lbl3";
       this.lbl3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100f);
       this.lbl3.SizeF = new System.Drawing.SizeF(25f, 14f);
-      this.lbl3.StyleCaptionPrefix = (string) null;
+      this.lbl3.StyleCaptionPrefix = null;
       this.lbl3.StyleDollarSignOnce = true;
       this.lbl3.StyleFormat = MTXRLabel.StyleFormatCode.SameAsDetail;
       this.lbl3.StyleLevel = MTXRLabel.StyleLevelCode.Footer1;
@@ -593,7 +593,7 @@ namespace TalbeRel
       this.lbl2.Name = "lbl2";
       this.lbl2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100f);
       this.lbl2.SizeF = new System.Drawing.SizeF(25f, 14f);
-      this.lbl2.StyleCaptionPrefix = (string) null;
+      this.lbl2.StyleCaptionPrefix = null;
       this.lbl2.StyleDollarSignOnce = true;
       this.lbl2.StyleFormat = MTXRLabel.StyleFormatCode.SameAsDetail;
       this.lbl2.StyleLevel = MTXRLabel.StyleLevelCode.Footer1;
@@ -612,7 +612,7 @@ namespace TalbeRel
       this.lbl1.Name = "lbl1";
       this.lbl1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100f);
       this.lbl1.SizeF = new System.Drawing.SizeF(25f, 14f);
-      this.lbl1.StyleCaptionPrefix = (string) null;
+      this.lbl1.StyleCaptionPrefix = null;
       this.lbl1.StyleDollarSignOnce = true;
       this.lbl1.StyleFormat = MTXRLabel.StyleFormatCode.SameAsDetail;
       this.lbl1.StyleLevel = MTXRLabel.StyleLevelCode.Footer1;
@@ -634,10 +634,10 @@ namespace TalbeRel
       this.lblHeaderAge2.LocationFloat = new DevExpress.Utils.PointFloat(316.7291f, 100f);
       this.lblHeaderAge2.Multiline = true;
       this.lblHeaderAge2.Name = "lblHeaderAge2";
-      this.lblHeaderAge2.NavigateUrl = (string) null;
+      this.lblHeaderAge2.NavigateUrl = null;
       this.lblHeaderAge2.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblHeaderAge2.SizeF = new System.Drawing.SizeF(43.20825f, 18f);
-      this.lblHeaderAge2.StyleCaptionPrefix = (string) null;
+      this.lblHeaderAge2.StyleCaptionPrefix = null;
       this.lblHeaderAge2.StyleDollarSignOnce = true;
       this.lblHeaderAge2.StyleFormat = MTXRLabel.StyleFormatCode.SameAsDetail;
       this.lblHeaderAge2.StyleLevel = MTXRLabel.StyleLevelCode.Header2;
@@ -648,7 +648,7 @@ namespace TalbeRel
       this.lblHeaderAge2.StylePriority.UseFont = false;
       this.lblHeaderAge2.StylePriority.UseTextAlignment = false;
       this.lblHeaderAge2.StyleShowZeroAsBlank = true;
-      this.lblHeaderAge2.Tag = (object) null;
+      this.lblHeaderAge2.Tag = null;
       this.lblHeaderAge2.Text = "Age";
       this.lblHeaderAge2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
       this.lblHeaderSS1Caption.BackColor = System.Drawing.Color.Transparent;
@@ -659,10 +659,10 @@ namespace TalbeRel
       this.lblHeaderSS1Caption.LocationFloat = new DevExpress.Utils.PointFloat(243.6873f, 81.37501f);
       this.lblHeaderSS1Caption.Multiline = true;
       this.lblHeaderSS1Caption.Name = "lblHeaderSS1Caption";
-      this.lblHeaderSS1Caption.NavigateUrl = (string) null;
+      this.lblHeaderSS1Caption.NavigateUrl = null;
       this.lblHeaderSS1Caption.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblHeaderSS1Caption.SizeF = new System.Drawing.SizeF(67.62502f, 18.37499f);
-      this.lblHeaderSS1Caption.StyleCaptionPrefix = (string) null;
+      this.lblHeaderSS1Caption.StyleCaptionPrefix = null;
       this.lblHeaderSS1Caption.StyleDollarSignOnce = true;
       this.lblHeaderSS1Caption.StyleFormat = MTXRLabel.StyleFormatCode.SameAsDetail;
       this.lblHeaderSS1Caption.StyleLevel = MTXRLabel.StyleLevelCode.Header2;
@@ -673,7 +673,7 @@ namespace TalbeRel
       this.lblHeaderSS1Caption.StylePriority.UseFont = false;
       this.lblHeaderSS1Caption.StylePriority.UseTextAlignment = false;
       this.lblHeaderSS1Caption.StyleShowZeroAsBlank = true;
-      this.lblHeaderSS1Caption.Tag = (object) null;
+      this.lblHeaderSS1Caption.Tag = null;
       this.lblHeaderSS1Caption.Text = "SocSec*";
       this.lblHeaderSS1Caption.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomRight;
       this.lblHeaderCP2Caption.BackColor = System.Drawing.Color.Transparent;
@@ -684,10 +684,10 @@ namespace TalbeRel
       this.lblHeaderCP2Caption.LocationFloat = new DevExpress.Utils.PointFloat(140.6251f, 81.37499f);
       this.lblHeaderCP2Caption.Multiline = true;
       this.lblHeaderCP2Caption.Name = "lblHeaderCP2Caption";
-      this.lblHeaderCP2Caption.NavigateUrl = (string) null;
+      this.lblHeaderCP2Caption.NavigateUrl = null;
       this.lblHeaderCP2Caption.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblHeaderCP2Caption.SizeF = new System.Drawing.SizeF(100.745f, 18.37f);
-      this.lblHeaderCP2Caption.StyleCaptionPrefix = (string) null;
+      this.lblHeaderCP2Caption.StyleCaptionPrefix = null;
       this.lblHeaderCP2Caption.StyleDollarSignOnce = true;
       this.lblHeaderCP2Caption.StyleFormat = MTXRLabel.StyleFormatCode.SameAsDetail;
       this.lblHeaderCP2Caption.StyleLevel = MTXRLabel.StyleLevelCode.Header2;
@@ -698,7 +698,7 @@ namespace TalbeRel
       this.lblHeaderCP2Caption.StylePriority.UseFont = false;
       this.lblHeaderCP2Caption.StylePriority.UseTextAlignment = false;
       this.lblHeaderCP2Caption.StyleShowZeroAsBlank = true;
-      this.lblHeaderCP2Caption.Tag = (object) null;
+      this.lblHeaderCP2Caption.Tag = null;
       this.lblHeaderCP2Caption.Text = "Client 1 Pension 2";
       this.lblHeaderCP2Caption.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomRight;
       this.lblHeaderCP2Caption.TextFitMode = DevExpress.XtraReports.UI.TextFitMode.ShrinkOnly;
@@ -710,10 +710,10 @@ namespace TalbeRel
       this.lblHeaderTotalPensionSS.LocationFloat = new DevExpress.Utils.PointFloat(635.4583f, 55.54166f);
       this.lblHeaderTotalPensionSS.Multiline = true;
       this.lblHeaderTotalPensionSS.Name = "lblHeaderTotalPensionSS";
-      this.lblHeaderTotalPensionSS.NavigateUrl = (string) null;
+      this.lblHeaderTotalPensionSS.NavigateUrl = null;
       this.lblHeaderTotalPensionSS.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblHeaderTotalPensionSS.SizeF = new System.Drawing.SizeF(66.54175f, 60.45834f);
-      this.lblHeaderTotalPensionSS.StyleCaptionPrefix = (string) null;
+      this.lblHeaderTotalPensionSS.StyleCaptionPrefix = null;
       this.lblHeaderTotalPensionSS.StyleDollarSignOnce = true;
       this.lblHeaderTotalPensionSS.StyleFormat = MTXRLabel.StyleFormatCode.SameAsDetail;
       this.lblHeaderTotalPensionSS.StyleLevel = MTXRLabel.StyleLevelCode.Header2;
@@ -724,7 +724,7 @@ namespace TalbeRel
       this.lblHeaderTotalPensionSS.StylePriority.UseFont = false;
       this.lblHeaderTotalPensionSS.StylePriority.UseTextAlignment = false;
       this.lblHeaderTotalPensionSS.StyleShowZeroAsBlank = true;
-      this.lblHeaderTotalPensionSS.Tag = (object) null;
+      this.lblHeaderTotalPensionSS.Tag = null;
       this.lblHeaderTotalPensionSS.Text = "Total\r\nPension &\r\nSocial\r\nSecurity";
       this.lblHeaderTotalPensionSS.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomRight;
       this.lblHeaderSP2Caption.BackColor = System.Drawing.Color.Transparent;
@@ -735,10 +735,10 @@ namespace TalbeRel
       this.lblHeaderSP2Caption.LocationFloat = new DevExpress.Utils.PointFloat(450.6284f, 81.37f);
       this.lblHeaderSP2Caption.Multiline = true;
       this.lblHeaderSP2Caption.Name = "lblHeaderSP2Caption";
-      this.lblHeaderSP2Caption.NavigateUrl = (string) null;
+      this.lblHeaderSP2Caption.NavigateUrl = null;
       this.lblHeaderSP2Caption.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblHeaderSP2Caption.SizeF = new System.Drawing.SizeF(105.0417f, 18.37f);
-      this.lblHeaderSP2Caption.StyleCaptionPrefix = (string) null;
+      this.lblHeaderSP2Caption.StyleCaptionPrefix = null;
       this.lblHeaderSP2Caption.StyleDollarSignOnce = true;
       this.lblHeaderSP2Caption.StyleFormat = MTXRLabel.StyleFormatCode.SameAsDetail;
       this.lblHeaderSP2Caption.StyleLevel = MTXRLabel.StyleLevelCode.Header2;
@@ -749,7 +749,7 @@ namespace TalbeRel
       this.lblHeaderSP2Caption.StylePriority.UseFont = false;
       this.lblHeaderSP2Caption.StylePriority.UseTextAlignment = false;
       this.lblHeaderSP2Caption.StyleShowZeroAsBlank = true;
-      this.lblHeaderSP2Caption.Tag = (object) null;
+      this.lblHeaderSP2Caption.Tag = null;
       this.lblHeaderSP2Caption.Text = "Client 2 Pension 2";
       this.lblHeaderSP2Caption.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomRight;
       this.lblHeaderSP2Caption.TextFitMode = DevExpress.XtraReports.UI.TextFitMode.ShrinkOnly;
@@ -761,10 +761,10 @@ namespace TalbeRel
       this.lblHeaderCP1Caption.LocationFloat = new DevExpress.Utils.PointFloat(30.04169f, 81.37499f);
       this.lblHeaderCP1Caption.Multiline = true;
       this.lblHeaderCP1Caption.Name = "lblHeaderCP1Caption";
-      this.lblHeaderCP1Caption.NavigateUrl = (string) null;
+      this.lblHeaderCP1Caption.NavigateUrl = null;
       this.lblHeaderCP1Caption.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblHeaderCP1Caption.SizeF = new System.Drawing.SizeF(109.5416f, 18.37499f);
-      this.lblHeaderCP1Caption.StyleCaptionPrefix = (string) null;
+      this.lblHeaderCP1Caption.StyleCaptionPrefix = null;
       this.lblHeaderCP1Caption.StyleDollarSignOnce = true;
       this.lblHeaderCP1Caption.StyleFormat = MTXRLabel.StyleFormatCode.SameAsDetail;
       this.lblHeaderCP1Caption.StyleLevel = MTXRLabel.StyleLevelCode.Header2;
@@ -775,7 +775,7 @@ namespace TalbeRel
       this.lblHeaderCP1Caption.StylePriority.UseFont = false;
       this.lblHeaderCP1Caption.StylePriority.UseTextAlignment = false;
       this.lblHeaderCP1Caption.StyleShowZeroAsBlank = true;
-      this.lblHeaderCP1Caption.Tag = (object) null;
+      this.lblHeaderCP1Caption.Tag = null;
       this.lblHeaderCP1Caption.Text = "Client 1 Pension 1";
       this.lblHeaderCP1Caption.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomRight;
       this.lblHeaderCP1Caption.TextFitMode = DevExpress.XtraReports.UI.TextFitMode.ShrinkOnly;
@@ -805,10 +805,10 @@ namespace TalbeRel
       this.lblHeaderSP1Caption.LocationFloat = new DevExpress.Utils.PointFloat(346.4581f, 81.37499f);
       this.lblHeaderSP1Caption.Multiline = true;
       this.lblHeaderSP1Caption.Name = "lblHeaderSP1Caption";
-      this.lblHeaderSP1Caption.NavigateUrl = (string) null;
+      this.lblHeaderSP1Caption.NavigateUrl = null;
       this.lblHeaderSP1Caption.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblHeaderSP1Caption.SizeF = new System.Drawing.SizeF(100.2498f, 18.37499f);
-      this.lblHeaderSP1Caption.StyleCaptionPrefix = (string) null;
+      this.lblHeaderSP1Caption.StyleCaptionPrefix = null;
       this.lblHeaderSP1Caption.StyleDollarSignOnce = true;
       this.lblHeaderSP1Caption.StyleFormat = MTXRLabel.StyleFormatCode.SameAsDetail;
       this.lblHeaderSP1Caption.StyleLevel = MTXRLabel.StyleLevelCode.Header2;
@@ -819,7 +819,7 @@ namespace TalbeRel
       this.lblHeaderSP1Caption.StylePriority.UseFont = false;
       this.lblHeaderSP1Caption.StylePriority.UseTextAlignment = false;
       this.lblHeaderSP1Caption.StyleShowZeroAsBlank = true;
-      this.lblHeaderSP1Caption.Tag = (object) null;
+      this.lblHeaderSP1Caption.Tag = null;
       this.lblHeaderSP1Caption.Text = "Client 2 Pension 1";
       this.lblHeaderSP1Caption.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomRight;
       this.lblHeaderSP1Caption.TextFitMode = DevExpress.XtraReports.UI.TextFitMode.ShrinkOnly;
@@ -831,10 +831,10 @@ namespace TalbeRel
       this.lblHeaderAge1.LocationFloat = new DevExpress.Utils.PointFloat(1.999994f, 100f);
       this.lblHeaderAge1.Multiline = true;
       this.lblHeaderAge1.Name = "lblHeaderAge1";
-      this.lblHeaderAge1.NavigateUrl = (string) null;
+      this.lblHeaderAge1.NavigateUrl = null;
       this.lblHeaderAge1.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblHeaderAge1.SizeF = new System.Drawing.SizeF(37.5f, 18f);
-      this.lblHeaderAge1.StyleCaptionPrefix = (string) null;
+      this.lblHeaderAge1.StyleCaptionPrefix = null;
       this.lblHeaderAge1.StyleDollarSignOnce = true;
       this.lblHeaderAge1.StyleFormat = MTXRLabel.StyleFormatCode.SameAsDetail;
       this.lblHeaderAge1.StyleLevel = MTXRLabel.StyleLevelCode.Header2;
@@ -845,7 +845,7 @@ namespace TalbeRel
       this.lblHeaderAge1.StylePriority.UseForeColor = false;
       this.lblHeaderAge1.StylePriority.UseTextAlignment = false;
       this.lblHeaderAge1.StyleShowZeroAsBlank = true;
-      this.lblHeaderAge1.Tag = (object) null;
+      this.lblHeaderAge1.Tag = null;
       this.lblHeaderAge1.Text = "Age";
       this.lblHeaderAge1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
       this.lblScenarioName.BackColor = System.Drawing.Color.Transparent;
@@ -855,7 +855,7 @@ namespace TalbeRel
       this.lblScenarioName.LocationFloat = new DevExpress.Utils.PointFloat(3.999964f, 31.00001f);
       this.lblScenarioName.Multiline = true;
       this.lblScenarioName.Name = "lblScenarioName";
-      this.lblScenarioName.NavigateUrl = (string) null;
+      this.lblScenarioName.NavigateUrl = null;
       this.lblScenarioName.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblScenarioName.SizeF = new System.Drawing.SizeF(625.0001f, 19f);
       this.lblScenarioName.StyleCaptionPrefix = "";
@@ -866,7 +866,7 @@ namespace TalbeRel
       this.lblScenarioName.StyleOverrideColor = System.Drawing.Color.Transparent;
       this.lblScenarioName.StyleOverrideFontSize = 0.0f;
       this.lblScenarioName.StyleShowZeroAsBlank = true;
-      this.lblScenarioName.Tag = (object) null;
+      this.lblScenarioName.Tag = null;
       this.lblScenarioName.Text = "<<ScenarioName>>";
       this.lblScenarioName.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
       this.lblTitle.BackColor = System.Drawing.Color.Transparent;
@@ -876,7 +876,7 @@ namespace TalbeRel
       this.lblTitle.LocationFloat = new DevExpress.Utils.PointFloat(3.999996f, 0.0f);
       this.lblTitle.Multiline = true;
       this.lblTitle.Name = "lblTitle";
-      this.lblTitle.NavigateUrl = (string) null;
+      this.lblTitle.NavigateUrl = null;
       this.lblTitle.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblTitle.SizeF = new System.Drawing.SizeF(625f, 31f);
       this.lblTitle.StyleCaptionPrefix = "";
@@ -888,7 +888,7 @@ namespace TalbeRel
       this.lblTitle.StyleOverrideFontSize = 0.0f;
       this.lblTitle.StylePriority.UseForeColor = false;
       this.lblTitle.StyleShowZeroAsBlank = true;
-      this.lblTitle.Tag = (object) null;
+      this.lblTitle.Tag = null;
       this.lblTitle.Text = "Pension and Social Security";
       this.lblTitle.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
       this.lblDetailCP1.BackColor = System.Drawing.Color.Transparent;
@@ -898,10 +898,10 @@ namespace TalbeRel
       this.lblDetailCP1.LocationFloat = new DevExpress.Utils.PointFloat(53.99999f, 0.0f);
       this.lblDetailCP1.Multiline = true;
       this.lblDetailCP1.Name = "lblDetailCP1";
-      this.lblDetailCP1.NavigateUrl = (string) null;
+      this.lblDetailCP1.NavigateUrl = null;
       this.lblDetailCP1.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblDetailCP1.SizeF = new System.Drawing.SizeF(88.70841f, 15.99998f);
-      this.lblDetailCP1.StyleCaptionPrefix = (string) null;
+      this.lblDetailCP1.StyleCaptionPrefix = null;
       this.lblDetailCP1.StyleDollarSignOnce = true;
       this.lblDetailCP1.StyleFormat = MTXRLabel.StyleFormatCode.CurrencyRounded;
       this.lblDetailCP1.StyleLevel = MTXRLabel.StyleLevelCode.Footer1;
@@ -910,7 +910,7 @@ namespace TalbeRel
       this.lblDetailCP1.StyleOverrideFontSize = 10f;
       this.lblDetailCP1.StylePriority.UseTextAlignment = false;
       this.lblDetailCP1.StyleShowZeroAsBlank = true;
-      this.lblDetailCP1.Tag = (object) null;
+      this.lblDetailCP1.Tag = null;
       this.lblDetailCP1.Text = "[CP1_A]";
       this.lblDetailCP1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
       this.lblDetailAge1.BackColor = System.Drawing.Color.Transparent;
@@ -921,7 +921,7 @@ namespace TalbeRel
       this.lblDetailAge1.Name = "lblDetailAge1";
       this.lblDetailAge1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100f);
       this.lblDetailAge1.SizeF = new System.Drawing.SizeF(37.5f, 16f);
-      this.lblDetailAge1.StyleCaptionPrefix = (string) null;
+      this.lblDetailAge1.StyleCaptionPrefix = null;
       this.lblDetailAge1.StyleDollarSignOnce = true;
       this.lblDetailAge1.StyleFormat = MTXRLabel.StyleFormatCode.SameAsDetail;
       this.lblDetailAge1.StyleLevel = MTXRLabel.StyleLevelCode.Footer1;
@@ -965,10 +965,10 @@ namespace TalbeRel
       this.lblDetailCP2.LocationFloat = new DevExpress.Utils.PointFloat(142.7084f, 0.0f);
       this.lblDetailCP2.Multiline = true;
       this.lblDetailCP2.Name = "lblDetailCP2";
-      this.lblDetailCP2.NavigateUrl = (string) null;
+      this.lblDetailCP2.NavigateUrl = null;
       this.lblDetailCP2.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblDetailCP2.SizeF = new System.Drawing.SizeF(91.37494f, 15.99998f);
-      this.lblDetailCP2.StyleCaptionPrefix = (string) null;
+      this.lblDetailCP2.StyleCaptionPrefix = null;
       this.lblDetailCP2.StyleDollarSignOnce = true;
       this.lblDetailCP2.StyleFormat = MTXRLabel.StyleFormatCode.CurrencyRounded;
       this.lblDetailCP2.StyleLevel = MTXRLabel.StyleLevelCode.Footer1;
@@ -977,7 +977,7 @@ namespace TalbeRel
       this.lblDetailCP2.StyleOverrideFontSize = 10f;
       this.lblDetailCP2.StylePriority.UseTextAlignment = false;
       this.lblDetailCP2.StyleShowZeroAsBlank = true;
-      this.lblDetailCP2.Tag = (object) null;
+      this.lblDetailCP2.Tag = null;
       this.lblDetailCP2.Text = "[CP2_A]";
       this.lblDetailCP2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
       this.lblDetailSS1.BackColor = System.Drawing.Color.Transparent;
@@ -987,10 +987,10 @@ namespace TalbeRel
       this.lblDetailSS1.LocationFloat = new DevExpress.Utils.PointFloat(234.0834f, 0.0f);
       this.lblDetailSS1.Multiline = true;
       this.lblDetailSS1.Name = "lblDetailSS1";
-      this.lblDetailSS1.NavigateUrl = (string) null;
+      this.lblDetailSS1.NavigateUrl = null;
       this.lblDetailSS1.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblDetailSS1.SizeF = new System.Drawing.SizeF(77.2289f, 15.99998f);
-      this.lblDetailSS1.StyleCaptionPrefix = (string) null;
+      this.lblDetailSS1.StyleCaptionPrefix = null;
       this.lblDetailSS1.StyleDollarSignOnce = true;
       this.lblDetailSS1.StyleFormat = MTXRLabel.StyleFormatCode.CurrencyRounded;
       this.lblDetailSS1.StyleLevel = MTXRLabel.StyleLevelCode.Footer1;
@@ -999,7 +999,7 @@ namespace TalbeRel
       this.lblDetailSS1.StyleOverrideFontSize = 10f;
       this.lblDetailSS1.StylePriority.UseTextAlignment = false;
       this.lblDetailSS1.StyleShowZeroAsBlank = true;
-      this.lblDetailSS1.Tag = (object) null;
+      this.lblDetailSS1.Tag = null;
       this.lblDetailSS1.Text = "[SS_A]";
       this.lblDetailSS1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
       this.lblDetailSP1.BackColor = System.Drawing.Color.Transparent;
@@ -1009,10 +1009,10 @@ namespace TalbeRel
       this.lblDetailSP1.LocationFloat = new DevExpress.Utils.PointFloat(372f, 0.0f);
       this.lblDetailSP1.Multiline = true;
       this.lblDetailSP1.Name = "lblDetailSP1";
-      this.lblDetailSP1.NavigateUrl = (string) null;
+      this.lblDetailSP1.NavigateUrl = null;
       this.lblDetailSP1.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblDetailSP1.SizeF = new System.Drawing.SizeF(76.91623f, 15.99998f);
-      this.lblDetailSP1.StyleCaptionPrefix = (string) null;
+      this.lblDetailSP1.StyleCaptionPrefix = null;
       this.lblDetailSP1.StyleDollarSignOnce = true;
       this.lblDetailSP1.StyleFormat = MTXRLabel.StyleFormatCode.CurrencyRounded;
       this.lblDetailSP1.StyleLevel = MTXRLabel.StyleLevelCode.Footer1;
@@ -1022,7 +1022,7 @@ namespace TalbeRel
       this.lblDetailSP1.StylePriority.UseBackColor = false;
       this.lblDetailSP1.StylePriority.UseTextAlignment = false;
       this.lblDetailSP1.StyleShowZeroAsBlank = true;
-      this.lblDetailSP1.Tag = (object) null;
+      this.lblDetailSP1.Tag = null;
       this.lblDetailSP1.Text = "[SP1_B]";
       this.lblDetailSP1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
       this.lblDetailSP2.BackColor = System.Drawing.Color.Transparent;
@@ -1032,10 +1032,10 @@ namespace TalbeRel
       this.lblDetailSP2.LocationFloat = new DevExpress.Utils.PointFloat(461.125f, 0.0f);
       this.lblDetailSP2.Multiline = true;
       this.lblDetailSP2.Name = "lblDetailSP2";
-      this.lblDetailSP2.NavigateUrl = (string) null;
+      this.lblDetailSP2.NavigateUrl = null;
       this.lblDetailSP2.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblDetailSP2.SizeF = new System.Drawing.SizeF(94.54153f, 15.99998f);
-      this.lblDetailSP2.StyleCaptionPrefix = (string) null;
+      this.lblDetailSP2.StyleCaptionPrefix = null;
       this.lblDetailSP2.StyleDollarSignOnce = true;
       this.lblDetailSP2.StyleFormat = MTXRLabel.StyleFormatCode.CurrencyRounded;
       this.lblDetailSP2.StyleLevel = MTXRLabel.StyleLevelCode.Footer1;
@@ -1044,7 +1044,7 @@ namespace TalbeRel
       this.lblDetailSP2.StyleOverrideFontSize = 10f;
       this.lblDetailSP2.StylePriority.UseTextAlignment = false;
       this.lblDetailSP2.StyleShowZeroAsBlank = true;
-      this.lblDetailSP2.Tag = (object) null;
+      this.lblDetailSP2.Tag = null;
       this.lblDetailSP2.Text = "[SP2_B]";
       this.lblDetailSP2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
       this.lblDetailTotalPensionSS.BackColor = System.Drawing.Color.LightYellow;
@@ -1054,10 +1054,10 @@ namespace TalbeRel
       this.lblDetailTotalPensionSS.LocationFloat = new DevExpress.Utils.PointFloat(632f, 0.0f);
       this.lblDetailTotalPensionSS.Multiline = true;
       this.lblDetailTotalPensionSS.Name = "lblDetailTotalPensionSS";
-      this.lblDetailTotalPensionSS.NavigateUrl = (string) null;
+      this.lblDetailTotalPensionSS.NavigateUrl = null;
       this.lblDetailTotalPensionSS.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 5, 0, 0, 100f);
       this.lblDetailTotalPensionSS.SizeF = new System.Drawing.SizeF(70.33337f, 15.99998f);
-      this.lblDetailTotalPensionSS.StyleCaptionPrefix = (string) null;
+      this.lblDetailTotalPensionSS.StyleCaptionPrefix = null;
       this.lblDetailTotalPensionSS.StyleDollarSignOnce = true;
       this.lblDetailTotalPensionSS.StyleFormat = MTXRLabel.StyleFormatCode.CurrencyRounded;
       this.lblDetailTotalPensionSS.StyleLevel = MTXRLabel.StyleLevelCode.Footer1;
@@ -1068,7 +1068,7 @@ namespace TalbeRel
       this.lblDetailTotalPensionSS.StylePriority.UsePadding = false;
       this.lblDetailTotalPensionSS.StylePriority.UseTextAlignment = false;
       this.lblDetailTotalPensionSS.StyleShowZeroAsBlank = true;
-      this.lblDetailTotalPensionSS.Tag = (object) null;
+      this.lblDetailTotalPensionSS.Tag = null;
       this.lblDetailTotalPensionSS.Text = "[TotalPension]";
       this.lblDetailTotalPensionSS.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
       this.xrCrossBandLine3.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
@@ -1092,10 +1092,10 @@ namespace TalbeRel
       this.lblDetailSS2.LocationFloat = new DevExpress.Utils.PointFloat(555.6666f, 0.0f);
       this.lblDetailSS2.Multiline = true;
       this.lblDetailSS2.Name = "lblDetailSS2";
-      this.lblDetailSS2.NavigateUrl = (string) null;
+      this.lblDetailSS2.NavigateUrl = null;
       this.lblDetailSS2.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblDetailSS2.SizeF = new System.Drawing.SizeF(71.33344f, 15.99998f);
-      this.lblDetailSS2.StyleCaptionPrefix = (string) null;
+      this.lblDetailSS2.StyleCaptionPrefix = null;
       this.lblDetailSS2.StyleDollarSignOnce = true;
       this.lblDetailSS2.StyleFormat = MTXRLabel.StyleFormatCode.CurrencyRounded;
       this.lblDetailSS2.StyleLevel = MTXRLabel.StyleLevelCode.Footer1;
@@ -1104,7 +1104,7 @@ namespace TalbeRel
       this.lblDetailSS2.StyleOverrideFontSize = 10f;
       this.lblDetailSS2.StylePriority.UseTextAlignment = false;
       this.lblDetailSS2.StyleShowZeroAsBlank = true;
-      this.lblDetailSS2.Tag = (object) null;
+      this.lblDetailSS2.Tag = null;
       this.lblDetailSS2.Text = "[SS_B]";
       this.lblDetailSS2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
       this.lblDetailAge2.BackColor = System.Drawing.Color.Transparent;
@@ -1115,7 +1115,7 @@ namespace TalbeRel
       this.lblDetailAge2.Name = "lblDetailAge2";
       this.lblDetailAge2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100f);
       this.lblDetailAge2.SizeF = new System.Drawing.SizeF(37.5f, 16f);
-      this.lblDetailAge2.StyleCaptionPrefix = (string) null;
+      this.lblDetailAge2.StyleCaptionPrefix = null;
       this.lblDetailAge2.StyleDollarSignOnce = true;
       this.lblDetailAge2.StyleFormat = MTXRLabel.StyleFormatCode.SameAsDetail;
       this.lblDetailAge2.StyleLevel = MTXRLabel.StyleLevelCode.Footer1;

@@ -104,14 +104,14 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
       // Appends placeholder rows after life expectancy; each carries only the two ages, offset by
       // k from the current ages, so its money columns bind to zero. For example, with ages 70 and
       // 68, k = 3 gives 73 and 71.
-      this.AddRowAfterLifeEx<CalcEngine.Results.Category.IncomeAnalysisRow>(rows, (Func<int, CalcEngine.Results.Category.IncomeAnalysisRow>) (k => new CalcEngine.Results.Category.IncomeAnalysisRow()
+      this.AddRowAfterLifeEx<CalcEngine.Results.Category.IncomeAnalysisRow>(rows, k => new CalcEngine.Results.Category.IncomeAnalysisRow()
       {
         Indiv1Age = this.GyResults.Indiv1Age + k,
         Indiv2Age = this.GyResults.Indiv2Age + k
-      }));
+      });
       // The list is bound only after padding, so the extra rows are part of the data source the
       // detail band iterates.
-      this.DataSource = (object) rows;
+      this.DataSource = rows;
     }
     catch (Exception ex)
     {
@@ -269,10 +269,10 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblAGI.LocationFloat = new DevExpress.Utils.PointFloat(437.2709f, 60.54184f);
     this.lblAGI.Multiline = true;
     this.lblAGI.Name = "lblAGI";
-    this.lblAGI.NavigateUrl = (string) null;
+    this.lblAGI.NavigateUrl = null;
     this.lblAGI.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
     this.lblAGI.SizeF = new SizeF(53.78156f, 51.83318f);
-    this.lblAGI.StyleCaptionPrefix = (string) null;
+    this.lblAGI.StyleCaptionPrefix = null;
     this.lblAGI.StyleDollarSignOnce = true;
     this.lblAGI.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
     this.lblAGI.StyleLevel = MTXRLabel.StyleLevelCode.Detail;
@@ -284,7 +284,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblAGI.StylePriority.UseFont = false;
     this.lblAGI.StylePriority.UseTextAlignment = false;
     this.lblAGI.StyleShowZeroAsBlank = true;
-    this.lblAGI.Tag = (object) null;
+    this.lblAGI.Tag = null;
     this.lblAGI.Text = "AGI (including cap gain)";
     this.lblAGI.TextAlignment = TextAlignment.BottomRight;
     this.lblHeaderAdjustments.BackColor = Color.Transparent;
@@ -295,10 +295,10 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblHeaderAdjustments.LocationFloat = new DevExpress.Utils.PointFloat(380.2085f, 61.54184f);
     this.lblHeaderAdjustments.Multiline = true;
     this.lblHeaderAdjustments.Name = "lblHeaderAdjustments";
-    this.lblHeaderAdjustments.NavigateUrl = (string) null;
+    this.lblHeaderAdjustments.NavigateUrl = null;
     this.lblHeaderAdjustments.Padding = new PaddingInfo(1, 2, 0, 0, 100f);
     this.lblHeaderAdjustments.SizeF = new SizeF(52.56259f, 50.83318f);
-    this.lblHeaderAdjustments.StyleCaptionPrefix = (string) null;
+    this.lblHeaderAdjustments.StyleCaptionPrefix = null;
     this.lblHeaderAdjustments.StyleDollarSignOnce = true;
     this.lblHeaderAdjustments.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
     this.lblHeaderAdjustments.StyleLevel = MTXRLabel.StyleLevelCode.Detail;
@@ -311,7 +311,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblHeaderAdjustments.StylePriority.UsePadding = false;
     this.lblHeaderAdjustments.StylePriority.UseTextAlignment = false;
     this.lblHeaderAdjustments.StyleShowZeroAsBlank = true;
-    this.lblHeaderAdjustments.Tag = (object) null;
+    this.lblHeaderAdjustments.Tag = null;
     this.lblHeaderAdjustments.Text = "Adjust-\r\nments";
     this.lblHeaderAdjustments.TextAlignment = TextAlignment.BottomRight;
     this.lblHeaderOther.BackColor = Color.Transparent;
@@ -322,10 +322,10 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblHeaderOther.LocationFloat = new DevExpress.Utils.PointFloat(217.75f, 63.54184f);
     this.lblHeaderOther.Multiline = true;
     this.lblHeaderOther.Name = "lblHeaderOther";
-    this.lblHeaderOther.NavigateUrl = (string) null;
+    this.lblHeaderOther.NavigateUrl = null;
     this.lblHeaderOther.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
     this.lblHeaderOther.SizeF = new SizeF(55.1248f, 48.83318f);
-    this.lblHeaderOther.StyleCaptionPrefix = (string) null;
+    this.lblHeaderOther.StyleCaptionPrefix = null;
     this.lblHeaderOther.StyleDollarSignOnce = true;
     this.lblHeaderOther.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
     this.lblHeaderOther.StyleLevel = MTXRLabel.StyleLevelCode.Detail;
@@ -337,7 +337,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblHeaderOther.StylePriority.UseFont = false;
     this.lblHeaderOther.StylePriority.UseTextAlignment = false;
     this.lblHeaderOther.StyleShowZeroAsBlank = true;
-    this.lblHeaderOther.Tag = (object) null;
+    this.lblHeaderOther.Tag = null;
     this.lblHeaderOther.Text = "Other Taxable Income**";
     this.lblHeaderOther.TextAlignment = TextAlignment.BottomRight;
     this.lblHeaderPension.BackColor = Color.Transparent;
@@ -348,10 +348,10 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblHeaderPension.LocationFloat = new DevExpress.Utils.PointFloat(274.8748f, 63.54184f);
     this.lblHeaderPension.Multiline = true;
     this.lblHeaderPension.Name = "lblHeaderPension";
-    this.lblHeaderPension.NavigateUrl = (string) null;
+    this.lblHeaderPension.NavigateUrl = null;
     this.lblHeaderPension.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
     this.lblHeaderPension.SizeF = new SizeF(51.4585f, 48.83318f);
-    this.lblHeaderPension.StyleCaptionPrefix = (string) null;
+    this.lblHeaderPension.StyleCaptionPrefix = null;
     this.lblHeaderPension.StyleDollarSignOnce = true;
     this.lblHeaderPension.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
     this.lblHeaderPension.StyleLevel = MTXRLabel.StyleLevelCode.Detail;
@@ -363,7 +363,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblHeaderPension.StylePriority.UseFont = false;
     this.lblHeaderPension.StylePriority.UseTextAlignment = false;
     this.lblHeaderPension.StyleShowZeroAsBlank = true;
-    this.lblHeaderPension.Tag = (object) null;
+    this.lblHeaderPension.Tag = null;
     this.lblHeaderPension.Text = "Pension Plans";
     this.lblHeaderPension.TextAlignment = TextAlignment.BottomRight;
     this.lbl12.BackColor = Color.Transparent;
@@ -374,7 +374,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lbl12.Name = "lbl12";
     this.lbl12.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
     this.lbl12.SizeF = new SizeF(25f, 13f);
-    this.lbl12.StyleCaptionPrefix = (string) null;
+    this.lbl12.StyleCaptionPrefix = null;
     this.lbl12.StyleDollarSignOnce = true;
     this.lbl12.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
     this.lbl12.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
@@ -394,7 +394,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lbl7.Name = "lbl7";
     this.lbl7.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
     this.lbl7.SizeF = new SizeF(25f, 13f);
-    this.lbl7.StyleCaptionPrefix = (string) null;
+    this.lbl7.StyleCaptionPrefix = null;
     this.lbl7.StyleDollarSignOnce = true;
     this.lbl7.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
     this.lbl7.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
@@ -414,10 +414,10 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblHeaderLess.LocationFloat = new DevExpress.Utils.PointFloat(493.4895f, 59.54168f);
     this.lblHeaderLess.Multiline = true;
     this.lblHeaderLess.Name = "lblHeaderLess";
-    this.lblHeaderLess.NavigateUrl = (string) null;
+    this.lblHeaderLess.NavigateUrl = null;
     this.lblHeaderLess.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
     this.lblHeaderLess.SizeF = new SizeF(111.9896f, 17.04179f);
-    this.lblHeaderLess.StyleCaptionPrefix = (string) null;
+    this.lblHeaderLess.StyleCaptionPrefix = null;
     this.lblHeaderLess.StyleDollarSignOnce = true;
     this.lblHeaderLess.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
     this.lblHeaderLess.StyleLevel = MTXRLabel.StyleLevelCode.Detail;
@@ -429,7 +429,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblHeaderLess.StylePriority.UseFont = false;
     this.lblHeaderLess.StylePriority.UseTextAlignment = false;
     this.lblHeaderLess.StyleShowZeroAsBlank = true;
-    this.lblHeaderLess.Tag = (object) null;
+    this.lblHeaderLess.Tag = null;
     this.lblHeaderLess.Text = "Less";
     this.lblHeaderLess.TextAlignment = TextAlignment.BottomCenter;
     this.lblHeaderTaxableSS.BackColor = Color.Transparent;
@@ -440,10 +440,10 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblHeaderTaxableSS.LocationFloat = new DevExpress.Utils.PointFloat(328.3333f, 63.54184f);
     this.lblHeaderTaxableSS.Multiline = true;
     this.lblHeaderTaxableSS.Name = "lblHeaderTaxableSS";
-    this.lblHeaderTaxableSS.NavigateUrl = (string) null;
+    this.lblHeaderTaxableSS.NavigateUrl = null;
     this.lblHeaderTaxableSS.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
     this.lblHeaderTaxableSS.SizeF = new SizeF(49.6665f, 48.83318f);
-    this.lblHeaderTaxableSS.StyleCaptionPrefix = (string) null;
+    this.lblHeaderTaxableSS.StyleCaptionPrefix = null;
     this.lblHeaderTaxableSS.StyleDollarSignOnce = true;
     this.lblHeaderTaxableSS.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
     this.lblHeaderTaxableSS.StyleLevel = MTXRLabel.StyleLevelCode.Detail;
@@ -455,7 +455,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblHeaderTaxableSS.StylePriority.UseFont = false;
     this.lblHeaderTaxableSS.StylePriority.UseTextAlignment = false;
     this.lblHeaderTaxableSS.StyleShowZeroAsBlank = true;
-    this.lblHeaderTaxableSS.Tag = (object) null;
+    this.lblHeaderTaxableSS.Tag = null;
     this.lblHeaderTaxableSS.Text = "Taxable Social Security";
     this.lblHeaderTaxableSS.TextAlignment = TextAlignment.BottomRight;
     this.lbl10.BackColor = Color.Transparent;
@@ -466,7 +466,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lbl10.Name = "lbl10";
     this.lbl10.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
     this.lbl10.SizeF = new SizeF(25f, 13f);
-    this.lbl10.StyleCaptionPrefix = (string) null;
+    this.lbl10.StyleCaptionPrefix = null;
     this.lbl10.StyleDollarSignOnce = true;
     this.lbl10.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
     this.lbl10.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
@@ -486,10 +486,10 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblHeaderDeductions.LocationFloat = new DevExpress.Utils.PointFloat(549.2501f, 79.91676f);
     this.lblHeaderDeductions.Multiline = true;
     this.lblHeaderDeductions.Name = "lblHeaderDeductions";
-    this.lblHeaderDeductions.NavigateUrl = (string) null;
+    this.lblHeaderDeductions.NavigateUrl = null;
     this.lblHeaderDeductions.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
     this.lblHeaderDeductions.SizeF = new SizeF(55.22906f, 32.45825f);
-    this.lblHeaderDeductions.StyleCaptionPrefix = (string) null;
+    this.lblHeaderDeductions.StyleCaptionPrefix = null;
     this.lblHeaderDeductions.StyleDollarSignOnce = true;
     this.lblHeaderDeductions.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
     this.lblHeaderDeductions.StyleLevel = MTXRLabel.StyleLevelCode.Detail;
@@ -501,7 +501,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblHeaderDeductions.StylePriority.UseFont = false;
     this.lblHeaderDeductions.StylePriority.UseTextAlignment = false;
     this.lblHeaderDeductions.StyleShowZeroAsBlank = true;
-    this.lblHeaderDeductions.Tag = (object) null;
+    this.lblHeaderDeductions.Tag = null;
     this.lblHeaderDeductions.Text = "Item/Std Deductions";
     this.lblHeaderDeductions.TextAlignment = TextAlignment.BottomRight;
     this.lblHeaderExemptions.BackColor = Color.Transparent;
@@ -512,10 +512,10 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblHeaderExemptions.LocationFloat = new DevExpress.Utils.PointFloat(495.4895f, 79.87486f);
     this.lblHeaderExemptions.Multiline = true;
     this.lblHeaderExemptions.Name = "lblHeaderExemptions";
-    this.lblHeaderExemptions.NavigateUrl = (string) null;
+    this.lblHeaderExemptions.NavigateUrl = null;
     this.lblHeaderExemptions.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
     this.lblHeaderExemptions.SizeF = new SizeF(51.29141f, 32.50015f);
-    this.lblHeaderExemptions.StyleCaptionPrefix = (string) null;
+    this.lblHeaderExemptions.StyleCaptionPrefix = null;
     this.lblHeaderExemptions.StyleDollarSignOnce = true;
     this.lblHeaderExemptions.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
     this.lblHeaderExemptions.StyleLevel = MTXRLabel.StyleLevelCode.Detail;
@@ -527,7 +527,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblHeaderExemptions.StylePriority.UseFont = false;
     this.lblHeaderExemptions.StylePriority.UseTextAlignment = false;
     this.lblHeaderExemptions.StyleShowZeroAsBlank = true;
-    this.lblHeaderExemptions.Tag = (object) null;
+    this.lblHeaderExemptions.Tag = null;
     this.lblHeaderExemptions.Text = "Exemp-\r\ntions";
     this.lblHeaderExemptions.TextAlignment = TextAlignment.BottomRight;
     this.lblHeaderCapGain.BackColor = Color.Transparent;
@@ -538,10 +538,10 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblHeaderCapGain.LocationFloat = new DevExpress.Utils.PointFloat(660.2498f, 58.54187f);
     this.lblHeaderCapGain.Multiline = true;
     this.lblHeaderCapGain.Name = "lblHeaderCapGain";
-    this.lblHeaderCapGain.NavigateUrl = (string) null;
+    this.lblHeaderCapGain.NavigateUrl = null;
     this.lblHeaderCapGain.Padding = new PaddingInfo(1, 2, 0, 0, 100f);
     this.lblHeaderCapGain.SizeF = new SizeF(53.45856f, 54.87483f);
-    this.lblHeaderCapGain.StyleCaptionPrefix = (string) null;
+    this.lblHeaderCapGain.StyleCaptionPrefix = null;
     this.lblHeaderCapGain.StyleDollarSignOnce = true;
     this.lblHeaderCapGain.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
     this.lblHeaderCapGain.StyleLevel = MTXRLabel.StyleLevelCode.Detail;
@@ -554,7 +554,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblHeaderCapGain.StylePriority.UsePadding = false;
     this.lblHeaderCapGain.StylePriority.UseTextAlignment = false;
     this.lblHeaderCapGain.StyleShowZeroAsBlank = true;
-    this.lblHeaderCapGain.Tag = (object) null;
+    this.lblHeaderCapGain.Tag = null;
     this.lblHeaderCapGain.Text = "Net Capital Gain, Div,§ 1250";
     this.lblHeaderCapGain.TextAlignment = TextAlignment.BottomRight;
     this.lblHeaderTaxableIncome.BackColor = Color.Transparent;
@@ -565,10 +565,10 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblHeaderTaxableIncome.LocationFloat = new DevExpress.Utils.PointFloat(611.3225f, 59.54195f);
     this.lblHeaderTaxableIncome.Multiline = true;
     this.lblHeaderTaxableIncome.Name = "lblHeaderTaxableIncome";
-    this.lblHeaderTaxableIncome.NavigateUrl = (string) null;
+    this.lblHeaderTaxableIncome.NavigateUrl = null;
     this.lblHeaderTaxableIncome.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
     this.lblHeaderTaxableIncome.SizeF = new SizeF(46.05252f, 52.83307f);
-    this.lblHeaderTaxableIncome.StyleCaptionPrefix = (string) null;
+    this.lblHeaderTaxableIncome.StyleCaptionPrefix = null;
     this.lblHeaderTaxableIncome.StyleDollarSignOnce = true;
     this.lblHeaderTaxableIncome.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
     this.lblHeaderTaxableIncome.StyleLevel = MTXRLabel.StyleLevelCode.Detail;
@@ -580,7 +580,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblHeaderTaxableIncome.StylePriority.UseFont = false;
     this.lblHeaderTaxableIncome.StylePriority.UseTextAlignment = false;
     this.lblHeaderTaxableIncome.StyleShowZeroAsBlank = true;
-    this.lblHeaderTaxableIncome.Tag = (object) null;
+    this.lblHeaderTaxableIncome.Tag = null;
     this.lblHeaderTaxableIncome.Text = "Taxable Ordinary Income";
     this.lblHeaderTaxableIncome.TextAlignment = TextAlignment.BottomRight;
     this.lbl8.BackColor = Color.Transparent;
@@ -591,7 +591,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lbl8.Name = "lbl8";
     this.lbl8.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
     this.lbl8.SizeF = new SizeF(25f, 13f);
-    this.lbl8.StyleCaptionPrefix = (string) null;
+    this.lbl8.StyleCaptionPrefix = null;
     this.lbl8.StyleDollarSignOnce = true;
     this.lbl8.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
     this.lbl8.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
@@ -611,7 +611,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lbl11.Name = "lbl11";
     this.lbl11.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
     this.lbl11.SizeF = new SizeF(25f, 13f);
-    this.lbl11.StyleCaptionPrefix = (string) null;
+    this.lbl11.StyleCaptionPrefix = null;
     this.lbl11.StyleDollarSignOnce = true;
     this.lbl11.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
     this.lbl11.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
@@ -631,7 +631,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lbl9.Name = "lbl9";
     this.lbl9.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
     this.lbl9.SizeF = new SizeF(25f, 13f);
-    this.lbl9.StyleCaptionPrefix = (string) null;
+    this.lbl9.StyleCaptionPrefix = null;
     this.lbl9.StyleDollarSignOnce = true;
     this.lbl9.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
     this.lbl9.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
@@ -651,7 +651,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lbl6.Name = "lbl6";
     this.lbl6.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
     this.lbl6.SizeF = new SizeF(25f, 13f);
-    this.lbl6.StyleCaptionPrefix = (string) null;
+    this.lbl6.StyleCaptionPrefix = null;
     this.lbl6.StyleDollarSignOnce = true;
     this.lbl6.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
     this.lbl6.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
@@ -671,7 +671,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lbl5.Name = "lbl5";
     this.lbl5.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
     this.lbl5.SizeF = new SizeF(25f, 13f);
-    this.lbl5.StyleCaptionPrefix = (string) null;
+    this.lbl5.StyleCaptionPrefix = null;
     this.lbl5.StyleDollarSignOnce = true;
     this.lbl5.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
     this.lbl5.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
@@ -691,7 +691,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lbl4.Name = "lbl4";
     this.lbl4.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
     this.lbl4.SizeF = new SizeF(25f, 13f);
-    this.lbl4.StyleCaptionPrefix = (string) null;
+    this.lbl4.StyleCaptionPrefix = null;
     this.lbl4.StyleDollarSignOnce = true;
     this.lbl4.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
     this.lbl4.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
@@ -711,7 +711,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lbl3.Name = "lbl3";
     this.lbl3.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
     this.lbl3.SizeF = new SizeF(25f, 13f);
-    this.lbl3.StyleCaptionPrefix = (string) null;
+    this.lbl3.StyleCaptionPrefix = null;
     this.lbl3.StyleDollarSignOnce = true;
     this.lbl3.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
     this.lbl3.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
@@ -731,7 +731,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lbl2.Name = "lbl2";
     this.lbl2.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
     this.lbl2.SizeF = new SizeF(25f, 13f);
-    this.lbl2.StyleCaptionPrefix = (string) null;
+    this.lbl2.StyleCaptionPrefix = null;
     this.lbl2.StyleDollarSignOnce = true;
     this.lbl2.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
     this.lbl2.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
@@ -751,7 +751,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lbl1.Name = "lbl1";
     this.lbl1.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
     this.lbl1.SizeF = new SizeF(25f, 13f);
-    this.lbl1.StyleCaptionPrefix = (string) null;
+    this.lbl1.StyleCaptionPrefix = null;
     this.lbl1.StyleDollarSignOnce = true;
     this.lbl1.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
     this.lbl1.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
@@ -774,10 +774,10 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblHeaderQualified.LocationFloat = new DevExpress.Utils.PointFloat(161.6664f, 63.54167f);
     this.lblHeaderQualified.Multiline = true;
     this.lblHeaderQualified.Name = "lblHeaderQualified";
-    this.lblHeaderQualified.NavigateUrl = (string) null;
+    this.lblHeaderQualified.NavigateUrl = null;
     this.lblHeaderQualified.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
     this.lblHeaderQualified.SizeF = new SizeF(55.41696f, 48.83335f);
-    this.lblHeaderQualified.StyleCaptionPrefix = (string) null;
+    this.lblHeaderQualified.StyleCaptionPrefix = null;
     this.lblHeaderQualified.StyleDollarSignOnce = true;
     this.lblHeaderQualified.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
     this.lblHeaderQualified.StyleLevel = MTXRLabel.StyleLevelCode.Detail;
@@ -789,7 +789,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblHeaderQualified.StylePriority.UseFont = false;
     this.lblHeaderQualified.StylePriority.UseTextAlignment = false;
     this.lblHeaderQualified.StyleShowZeroAsBlank = true;
-    this.lblHeaderQualified.Tag = (object) null;
+    this.lblHeaderQualified.Tag = null;
     this.lblHeaderQualified.Text = "Qualified Plan Distribution";
     this.lblHeaderQualified.TextAlignment = TextAlignment.BottomRight;
     this.lblHeaderInterest.BackColor = Color.Transparent;
@@ -800,10 +800,10 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblHeaderInterest.LocationFloat = new DevExpress.Utils.PointFloat(110.75f, 63.54173f);
     this.lblHeaderInterest.Multiline = true;
     this.lblHeaderInterest.Name = "lblHeaderInterest";
-    this.lblHeaderInterest.NavigateUrl = (string) null;
+    this.lblHeaderInterest.NavigateUrl = null;
     this.lblHeaderInterest.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
     this.lblHeaderInterest.SizeF = new SizeF(50.91642f, 48.83331f);
-    this.lblHeaderInterest.StyleCaptionPrefix = (string) null;
+    this.lblHeaderInterest.StyleCaptionPrefix = null;
     this.lblHeaderInterest.StyleDollarSignOnce = true;
     this.lblHeaderInterest.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
     this.lblHeaderInterest.StyleLevel = MTXRLabel.StyleLevelCode.Detail;
@@ -815,7 +815,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblHeaderInterest.StylePriority.UseFont = false;
     this.lblHeaderInterest.StylePriority.UseTextAlignment = false;
     this.lblHeaderInterest.StyleShowZeroAsBlank = true;
-    this.lblHeaderInterest.Tag = (object) null;
+    this.lblHeaderInterest.Tag = null;
     this.lblHeaderInterest.Text = "Interest Dividend Cap Gain";
     this.lblHeaderInterest.TextAlignment = TextAlignment.BottomRight;
     this.lblHeaderEarnedIncome.BackColor = Color.Transparent;
@@ -826,10 +826,10 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblHeaderEarnedIncome.LocationFloat = new DevExpress.Utils.PointFloat(52.99998f, 59.54177f);
     this.lblHeaderEarnedIncome.Multiline = true;
     this.lblHeaderEarnedIncome.Name = "lblHeaderEarnedIncome";
-    this.lblHeaderEarnedIncome.NavigateUrl = (string) null;
+    this.lblHeaderEarnedIncome.NavigateUrl = null;
     this.lblHeaderEarnedIncome.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
     this.lblHeaderEarnedIncome.SizeF = new SizeF(53.33334f, 52.83324f);
-    this.lblHeaderEarnedIncome.StyleCaptionPrefix = (string) null;
+    this.lblHeaderEarnedIncome.StyleCaptionPrefix = null;
     this.lblHeaderEarnedIncome.StyleDollarSignOnce = true;
     this.lblHeaderEarnedIncome.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
     this.lblHeaderEarnedIncome.StyleLevel = MTXRLabel.StyleLevelCode.Detail;
@@ -841,7 +841,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblHeaderEarnedIncome.StylePriority.UseFont = false;
     this.lblHeaderEarnedIncome.StylePriority.UseTextAlignment = false;
     this.lblHeaderEarnedIncome.StyleShowZeroAsBlank = true;
-    this.lblHeaderEarnedIncome.Tag = (object) null;
+    this.lblHeaderEarnedIncome.Tag = null;
     this.lblHeaderEarnedIncome.Text = "Earned Income";
     this.lblHeaderEarnedIncome.TextAlignment = TextAlignment.BottomRight;
     this.lblAuditD7.BackColor = Color.Transparent;
@@ -871,10 +871,10 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblHeaderAges.LocationFloat = new DevExpress.Utils.PointFloat(5.999994f, 75.37503f);
     this.lblHeaderAges.Multiline = true;
     this.lblHeaderAges.Name = "lblHeaderAges";
-    this.lblHeaderAges.NavigateUrl = (string) null;
+    this.lblHeaderAges.NavigateUrl = null;
     this.lblHeaderAges.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
     this.lblHeaderAges.SizeF = new SizeF(42f, 36.99998f);
-    this.lblHeaderAges.StyleCaptionPrefix = (string) null;
+    this.lblHeaderAges.StyleCaptionPrefix = null;
     this.lblHeaderAges.StyleDollarSignOnce = true;
     this.lblHeaderAges.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
     this.lblHeaderAges.StyleLevel = MTXRLabel.StyleLevelCode.Detail;
@@ -886,7 +886,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblHeaderAges.StylePriority.UseForeColor = false;
     this.lblHeaderAges.StylePriority.UseTextAlignment = false;
     this.lblHeaderAges.StyleShowZeroAsBlank = true;
-    this.lblHeaderAges.Tag = (object) null;
+    this.lblHeaderAges.Tag = null;
     this.lblHeaderAges.Text = "Ages";
     this.lblHeaderAges.TextAlignment = TextAlignment.BottomCenter;
     this.lblScenarioName.BackColor = Color.Transparent;
@@ -896,7 +896,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblScenarioName.LocationFloat = new DevExpress.Utils.PointFloat(0.0f, 31.00001f);
     this.lblScenarioName.Multiline = true;
     this.lblScenarioName.Name = "lblScenarioName";
-    this.lblScenarioName.NavigateUrl = (string) null;
+    this.lblScenarioName.NavigateUrl = null;
     this.lblScenarioName.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
     this.lblScenarioName.SizeF = new SizeF(625f, 19f);
     this.lblScenarioName.StyleCaptionPrefix = "";
@@ -908,7 +908,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblScenarioName.StyleOverrideFontSize = 0.0f;
     this.lblScenarioName.StyleOverrideForeColor = new Color?();
     this.lblScenarioName.StyleShowZeroAsBlank = true;
-    this.lblScenarioName.Tag = (object) null;
+    this.lblScenarioName.Tag = null;
     this.lblScenarioName.Text = "<<ScenarioName>>";
     this.lblScenarioName.TextAlignment = TextAlignment.TopLeft;
     this.lblTitle.BackColor = Color.Transparent;
@@ -918,7 +918,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblTitle.LocationFloat = new DevExpress.Utils.PointFloat(0.0f, 0.0f);
     this.lblTitle.Multiline = true;
     this.lblTitle.Name = "lblTitle";
-    this.lblTitle.NavigateUrl = (string) null;
+    this.lblTitle.NavigateUrl = null;
     this.lblTitle.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
     this.lblTitle.SizeF = new SizeF(625f, 31f);
     this.lblTitle.StyleCaptionPrefix = "";
@@ -931,7 +931,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblTitle.StyleOverrideForeColor = new Color?();
     this.lblTitle.StylePriority.UseForeColor = false;
     this.lblTitle.StyleShowZeroAsBlank = true;
-    this.lblTitle.Tag = (object) null;
+    this.lblTitle.Tag = null;
     this.lblTitle.Text = "Taxable Income Analysis";
     this.lblTitle.TextAlignment = TextAlignment.TopLeft;
     this.lblDetailEarnedIncome.BackColor = Color.Transparent;
@@ -941,10 +941,10 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblDetailEarnedIncome.LocationFloat = new DevExpress.Utils.PointFloat(54.41665f, 0.0f);
     this.lblDetailEarnedIncome.Multiline = true;
     this.lblDetailEarnedIncome.Name = "lblDetailEarnedIncome";
-    this.lblDetailEarnedIncome.NavigateUrl = (string) null;
+    this.lblDetailEarnedIncome.NavigateUrl = null;
     this.lblDetailEarnedIncome.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
     this.lblDetailEarnedIncome.SizeF = new SizeF(52.91667f, 15f);
-    this.lblDetailEarnedIncome.StyleCaptionPrefix = (string) null;
+    this.lblDetailEarnedIncome.StyleCaptionPrefix = null;
     this.lblDetailEarnedIncome.StyleDollarSignOnce = true;
     this.lblDetailEarnedIncome.StyleFormat = MTXRLabel.StyleFormatCode.fcCommaWithZero;
     this.lblDetailEarnedIncome.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
@@ -955,7 +955,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblDetailEarnedIncome.StylePriority.UseBackColor = false;
     this.lblDetailEarnedIncome.StylePriority.UseTextAlignment = false;
     this.lblDetailEarnedIncome.StyleShowZeroAsBlank = true;
-    this.lblDetailEarnedIncome.Tag = (object) null;
+    this.lblDetailEarnedIncome.Tag = null;
     this.lblDetailEarnedIncome.Text = "[EarnedIncome]";
     this.lblDetailEarnedIncome.TextAlignment = TextAlignment.MiddleRight;
     this.lblDetailIndiv1Age.BackColor = Color.Transparent;
@@ -966,7 +966,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblDetailIndiv1Age.Name = "lblDetailIndiv1Age";
     this.lblDetailIndiv1Age.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
     this.lblDetailIndiv1Age.SizeF = new SizeF(24f, 15f);
-    this.lblDetailIndiv1Age.StyleCaptionPrefix = (string) null;
+    this.lblDetailIndiv1Age.StyleCaptionPrefix = null;
     this.lblDetailIndiv1Age.StyleDollarSignOnce = true;
     this.lblDetailIndiv1Age.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
     this.lblDetailIndiv1Age.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
@@ -1210,7 +1210,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblDetailInterest.Name = "lblDetailInterest";
     this.lblDetailInterest.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
     this.lblDetailInterest.SizeF = new SizeF(54.33311f, 14.99999f);
-    this.lblDetailInterest.StyleCaptionPrefix = (string) null;
+    this.lblDetailInterest.StyleCaptionPrefix = null;
     this.lblDetailInterest.StyleDollarSignOnce = true;
     this.lblDetailInterest.StyleFormat = MTXRLabel.StyleFormatCode.fcCommaWithZero;
     this.lblDetailInterest.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
@@ -1230,7 +1230,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblDetailIndiv2Age.Name = "lblDetailIndiv2Age";
     this.lblDetailIndiv2Age.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
     this.lblDetailIndiv2Age.SizeF = new SizeF(24f, 15f);
-    this.lblDetailIndiv2Age.StyleCaptionPrefix = (string) null;
+    this.lblDetailIndiv2Age.StyleCaptionPrefix = null;
     this.lblDetailIndiv2Age.StyleDollarSignOnce = true;
     this.lblDetailIndiv2Age.StyleFormat = MTXRLabel.StyleFormatCode.fcComma;
     this.lblDetailIndiv2Age.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
@@ -1263,10 +1263,10 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblDetailCapGain.LocationFloat = new DevExpress.Utils.PointFloat(660.2498f, 0.0f);
     this.lblDetailCapGain.Multiline = true;
     this.lblDetailCapGain.Name = "lblDetailCapGain";
-    this.lblDetailCapGain.NavigateUrl = (string) null;
+    this.lblDetailCapGain.NavigateUrl = null;
     this.lblDetailCapGain.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
     this.lblDetailCapGain.SizeF = new SizeF(53.50018f, 14.99999f);
-    this.lblDetailCapGain.StyleCaptionPrefix = (string) null;
+    this.lblDetailCapGain.StyleCaptionPrefix = null;
     this.lblDetailCapGain.StyleDollarSignOnce = true;
     this.lblDetailCapGain.StyleFormat = MTXRLabel.StyleFormatCode.fcCommaWithZero;
     this.lblDetailCapGain.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
@@ -1277,7 +1277,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblDetailCapGain.StylePriority.UseBackColor = false;
     this.lblDetailCapGain.StylePriority.UseTextAlignment = false;
     this.lblDetailCapGain.StyleShowZeroAsBlank = true;
-    this.lblDetailCapGain.Tag = (object) null;
+    this.lblDetailCapGain.Tag = null;
     this.lblDetailCapGain.Text = "[NetCapGainDiv]";
     this.lblDetailCapGain.TextAlignment = TextAlignment.MiddleRight;
     this.xrCrossBandLine6.AnchorVertical = VerticalAnchorStyles.Top;
@@ -1295,7 +1295,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblDetailQualified.Name = "lblDetailQualified";
     this.lblDetailQualified.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
     this.lblDetailQualified.SizeF = new SizeF(55.41693f, 15f);
-    this.lblDetailQualified.StyleCaptionPrefix = (string) null;
+    this.lblDetailQualified.StyleCaptionPrefix = null;
     this.lblDetailQualified.StyleDollarSignOnce = true;
     this.lblDetailQualified.StyleFormat = MTXRLabel.StyleFormatCode.fcCommaWithZero;
     this.lblDetailQualified.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
@@ -1322,7 +1322,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblDetailPension.Name = "lblDetailPension";
     this.lblDetailPension.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
     this.lblDetailPension.SizeF = new SizeF(53.4585f, 14.99999f);
-    this.lblDetailPension.StyleCaptionPrefix = (string) null;
+    this.lblDetailPension.StyleCaptionPrefix = null;
     this.lblDetailPension.StyleDollarSignOnce = true;
     this.lblDetailPension.StyleFormat = MTXRLabel.StyleFormatCode.fcCommaWithZero;
     this.lblDetailPension.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
@@ -1349,7 +1349,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblDetailOther.Name = "lblDetailOther";
     this.lblDetailOther.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
     this.lblDetailOther.SizeF = new SizeF(55.12477f, 14.99999f);
-    this.lblDetailOther.StyleCaptionPrefix = (string) null;
+    this.lblDetailOther.StyleCaptionPrefix = null;
     this.lblDetailOther.StyleDollarSignOnce = true;
     this.lblDetailOther.StyleFormat = MTXRLabel.StyleFormatCode.fcCommaWithZero;
     this.lblDetailOther.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
@@ -1368,10 +1368,10 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblDetailTaxableIncome.LocationFloat = new DevExpress.Utils.PointFloat(608.3225f, 0.0f);
     this.lblDetailTaxableIncome.Multiline = true;
     this.lblDetailTaxableIncome.Name = "lblDetailTaxableIncome";
-    this.lblDetailTaxableIncome.NavigateUrl = (string) null;
+    this.lblDetailTaxableIncome.NavigateUrl = null;
     this.lblDetailTaxableIncome.Padding = new PaddingInfo(1, 2, 0, 0, 100f);
     this.lblDetailTaxableIncome.SizeF = new SizeF(50.05249f, 15f);
-    this.lblDetailTaxableIncome.StyleCaptionPrefix = (string) null;
+    this.lblDetailTaxableIncome.StyleCaptionPrefix = null;
     this.lblDetailTaxableIncome.StyleDollarSignOnce = true;
     this.lblDetailTaxableIncome.StyleFormat = MTXRLabel.StyleFormatCode.fcCommaWithZero;
     this.lblDetailTaxableIncome.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
@@ -1383,7 +1383,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblDetailTaxableIncome.StylePriority.UsePadding = false;
     this.lblDetailTaxableIncome.StylePriority.UseTextAlignment = false;
     this.lblDetailTaxableIncome.StyleShowZeroAsBlank = true;
-    this.lblDetailTaxableIncome.Tag = (object) null;
+    this.lblDetailTaxableIncome.Tag = null;
     this.lblDetailTaxableIncome.Text = "[TaxableOrdinaryIncome]";
     this.lblDetailTaxableIncome.TextAlignment = TextAlignment.MiddleRight;
     this.lblDetailDeductions.BackColor = Color.Transparent;
@@ -1393,10 +1393,10 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblDetailDeductions.LocationFloat = new DevExpress.Utils.PointFloat(546.781f, 0.0f);
     this.lblDetailDeductions.Multiline = true;
     this.lblDetailDeductions.Name = "lblDetailDeductions";
-    this.lblDetailDeductions.NavigateUrl = (string) null;
+    this.lblDetailDeductions.NavigateUrl = null;
     this.lblDetailDeductions.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
     this.lblDetailDeductions.SizeF = new SizeF(55.69812f, 14.99999f);
-    this.lblDetailDeductions.StyleCaptionPrefix = (string) null;
+    this.lblDetailDeductions.StyleCaptionPrefix = null;
     this.lblDetailDeductions.StyleDollarSignOnce = true;
     this.lblDetailDeductions.StyleFormat = MTXRLabel.StyleFormatCode.fcCommaWithZero;
     this.lblDetailDeductions.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
@@ -1407,7 +1407,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblDetailDeductions.StylePriority.UseBackColor = false;
     this.lblDetailDeductions.StylePriority.UseTextAlignment = false;
     this.lblDetailDeductions.StyleShowZeroAsBlank = true;
-    this.lblDetailDeductions.Tag = (object) null;
+    this.lblDetailDeductions.Tag = null;
     this.lblDetailDeductions.Text = "[LessSD]";
     this.lblDetailDeductions.TextAlignment = TextAlignment.MiddleRight;
     this.lblDetailTaxableSS.BackColor = Color.Transparent;
@@ -1417,10 +1417,10 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblDetailTaxableSS.LocationFloat = new DevExpress.Utils.PointFloat(326.3333f, 0.0f);
     this.lblDetailTaxableSS.Multiline = true;
     this.lblDetailTaxableSS.Name = "lblDetailTaxableSS";
-    this.lblDetailTaxableSS.NavigateUrl = (string) null;
+    this.lblDetailTaxableSS.NavigateUrl = null;
     this.lblDetailTaxableSS.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
     this.lblDetailTaxableSS.SizeF = new SizeF(51.66653f, 14.99999f);
-    this.lblDetailTaxableSS.StyleCaptionPrefix = (string) null;
+    this.lblDetailTaxableSS.StyleCaptionPrefix = null;
     this.lblDetailTaxableSS.StyleDollarSignOnce = true;
     this.lblDetailTaxableSS.StyleFormat = MTXRLabel.StyleFormatCode.fcCommaWithZero;
     this.lblDetailTaxableSS.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
@@ -1431,7 +1431,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblDetailTaxableSS.StylePriority.UseBackColor = false;
     this.lblDetailTaxableSS.StylePriority.UseTextAlignment = false;
     this.lblDetailTaxableSS.StyleShowZeroAsBlank = true;
-    this.lblDetailTaxableSS.Tag = (object) null;
+    this.lblDetailTaxableSS.Tag = null;
     this.lblDetailTaxableSS.Text = "[TaxableSS]";
     this.lblDetailTaxableSS.TextAlignment = TextAlignment.MiddleRight;
     this.txtA.BackColor = Color.Transparent;
@@ -1441,10 +1441,10 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.txtA.LocationFloat = new DevExpress.Utils.PointFloat(377.9999f, 0.0f);
     this.txtA.Multiline = true;
     this.txtA.Name = "txtA";
-    this.txtA.NavigateUrl = (string) null;
+    this.txtA.NavigateUrl = null;
     this.txtA.Padding = new PaddingInfo(1, 2, 0, 0, 100f);
     this.txtA.SizeF = new SizeF(54.77121f, 14.99999f);
-    this.txtA.StyleCaptionPrefix = (string) null;
+    this.txtA.StyleCaptionPrefix = null;
     this.txtA.StyleDollarSignOnce = true;
     this.txtA.StyleFormat = MTXRLabel.StyleFormatCode.fcCommaWithZero;
     this.txtA.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
@@ -1456,7 +1456,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.txtA.StylePriority.UsePadding = false;
     this.txtA.StylePriority.UseTextAlignment = false;
     this.txtA.StyleShowZeroAsBlank = true;
-    this.txtA.Tag = (object) null;
+    this.txtA.Tag = null;
     this.txtA.Text = "[Adjustments]";
     this.txtA.TextAlignment = TextAlignment.MiddleRight;
     this.lblDetailExemptions.BackColor = Color.Transparent;
@@ -1466,10 +1466,10 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblDetailExemptions.LocationFloat = new DevExpress.Utils.PointFloat(495.4895f, 0.0f);
     this.lblDetailExemptions.Multiline = true;
     this.lblDetailExemptions.Name = "lblDetailExemptions";
-    this.lblDetailExemptions.NavigateUrl = (string) null;
+    this.lblDetailExemptions.NavigateUrl = null;
     this.lblDetailExemptions.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
     this.lblDetailExemptions.SizeF = new SizeF(51.2915f, 14.99999f);
-    this.lblDetailExemptions.StyleCaptionPrefix = (string) null;
+    this.lblDetailExemptions.StyleCaptionPrefix = null;
     this.lblDetailExemptions.StyleDollarSignOnce = true;
     this.lblDetailExemptions.StyleFormat = MTXRLabel.StyleFormatCode.fcCommaWithZero;
     this.lblDetailExemptions.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
@@ -1480,7 +1480,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblDetailExemptions.StylePriority.UseBackColor = false;
     this.lblDetailExemptions.StylePriority.UseTextAlignment = false;
     this.lblDetailExemptions.StyleShowZeroAsBlank = true;
-    this.lblDetailExemptions.Tag = (object) null;
+    this.lblDetailExemptions.Tag = null;
     this.lblDetailExemptions.Text = "[LessExemptions]";
     this.lblDetailExemptions.TextAlignment = TextAlignment.MiddleRight;
     this.lblDetailAdjustments.BackColor = Color.LightYellow;
@@ -1490,10 +1490,10 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblDetailAdjustments.LocationFloat = new DevExpress.Utils.PointFloat(435.2709f, 0.0f);
     this.lblDetailAdjustments.Multiline = true;
     this.lblDetailAdjustments.Name = "lblDetailAdjustments";
-    this.lblDetailAdjustments.NavigateUrl = (string) null;
+    this.lblDetailAdjustments.NavigateUrl = null;
     this.lblDetailAdjustments.Padding = new PaddingInfo(1, 2, 0, 0, 100f);
     this.lblDetailAdjustments.SizeF = new SizeF(55.78149f, 14.99999f);
-    this.lblDetailAdjustments.StyleCaptionPrefix = (string) null;
+    this.lblDetailAdjustments.StyleCaptionPrefix = null;
     this.lblDetailAdjustments.StyleDollarSignOnce = true;
     this.lblDetailAdjustments.StyleFormat = MTXRLabel.StyleFormatCode.fcCommaWithZero;
     this.lblDetailAdjustments.StyleLevel = MTXRLabel.StyleLevelCode.fHeader2;
@@ -1505,7 +1505,7 @@ public class r082_GY_TaxIncAnlysis : GoldenYearsMasterPage
     this.lblDetailAdjustments.StylePriority.UsePadding = false;
     this.lblDetailAdjustments.StylePriority.UseTextAlignment = false;
     this.lblDetailAdjustments.StyleShowZeroAsBlank = true;
-    this.lblDetailAdjustments.Tag = (object) null;
+    this.lblDetailAdjustments.Tag = null;
     this.lblDetailAdjustments.Text = "[AGI]";
     this.lblDetailAdjustments.TextAlignment = TextAlignment.MiddleRight;
     this.xrCrossBandBox1.AnchorVertical = VerticalAnchorStyles.Top;
