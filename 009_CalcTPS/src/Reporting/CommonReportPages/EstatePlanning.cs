@@ -34,10 +34,10 @@ namespace CalcTPS.Reporting.CommonReportPages
 
                 // see if this tax table contains the current year.  If it does, then the tax year to display is the current year;
                 // otherwise, it's last year
-                List<EstateExemptionAmount> list = r.PreCalc.TaxSetting.First().Estate.ExemptionAmounts;
+                List<EstateExemptionAmount> exemptionAmounts = r.PreCalc.TaxSetting.First().Estate.ExemptionAmounts;
                 // Falls back to the prior year when the table has no row for the selected year, so
                 // the eight rows always end at the latest year the table covers.
-                bool yearFound = list.Exists((EstateExemptionAmount t) => { return t.Year == r.SelectedTaxYear; });
+                bool yearFound = exemptionAmounts.Exists((EstateExemptionAmount t) => { return t.Year == r.SelectedTaxYear; });
                 int taxYear = (yearFound) ? r.SelectedTaxYear : r.SelectedTaxYear - 1;
                 // Eight consecutive years end at taxYear; for example, taxYear 2011 gives year1
                 // 2004 through year7 2010.
@@ -51,14 +51,14 @@ namespace CalcTPS.Reporting.CommonReportPages
 
                 // First throws if any of the eight years is missing from the table; the empty
                 // catch then leaves every label showing its designer text.
-                EstateExemptionAmount row1 = list.First(t => t.Year == year1);
-                EstateExemptionAmount row2 = list.First(t => t.Year == year2);
-                EstateExemptionAmount row3 = list.First(t => t.Year == year3);
-                EstateExemptionAmount row4 = list.First(t => t.Year == year4);
-                EstateExemptionAmount row5 = list.First(t => t.Year == year5);
-                EstateExemptionAmount row6 = list.First(t => t.Year == year6);
-                EstateExemptionAmount row7 = list.First(t => t.Year == year7);
-                EstateExemptionAmount row8 = list.First(t => t.Year == taxYear);
+                EstateExemptionAmount row1 = exemptionAmounts.First(t => t.Year == year1);
+                EstateExemptionAmount row2 = exemptionAmounts.First(t => t.Year == year2);
+                EstateExemptionAmount row3 = exemptionAmounts.First(t => t.Year == year3);
+                EstateExemptionAmount row4 = exemptionAmounts.First(t => t.Year == year4);
+                EstateExemptionAmount row5 = exemptionAmounts.First(t => t.Year == year5);
+                EstateExemptionAmount row6 = exemptionAmounts.First(t => t.Year == year6);
+                EstateExemptionAmount row7 = exemptionAmounts.First(t => t.Year == year7);
+                EstateExemptionAmount row8 = exemptionAmounts.First(t => t.Year == taxYear);
                 txtYear1.Text = year1.ToString();
                 txtYear2.Text = year2.ToString();
                 txtYear3.Text = year3.ToString();
