@@ -41,66 +41,66 @@ namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary
             // Scale factor: the chart is built at 3x the picture box size (350x240 gives
             // 1050x720), and fonts and line widths are multiplied by the same factor so the zoomed
             // image keeps its proportions.
-            int num1 = 3;
+            int scaleFactor = 3;
             MonteObject monteObject = RCB.CalcResultObject.MonteObject;
-            XRChart control1 = new XRChart();
-            ((XRControl) control1).SizeF = new SizeF(((XRControl) xrPictureBox).WidthF * (float) num1, ((XRControl) xrPictureBox).HeightF * (float) num1);
-            RCB.FormatXRChart(control1, 1f);
-            ((LegendBase) control1.Legend).Visibility = DefaultBoolean.False;
+            XRChart chart = new XRChart();
+            ((XRControl) chart).SizeF = new SizeF(((XRControl) xrPictureBox).WidthF * (float) scaleFactor, ((XRControl) xrPictureBox).HeightF * (float) scaleFactor);
+            RCB.FormatXRChart(chart, 1f);
+            ((LegendBase) chart.Legend).Visibility = DefaultBoolean.False;
             // Starts at zero, so the Y maximum is never negative even if every path falls below
             // zero.
-            double d1 = 0.0;
-            int num2 = monteObject.ClientAge;
-            int num3 = num2;
+            double highestValue = 0.0;
+            int age = monteObject.ClientAge;
+            int clientAge = age;
             // Rows run from 100 down to 0, so row 0 is added last and drawn in dark blue over the
             // gray paths. MonteGraphData needs at least 101 rows.
-            for (int index1 = 100; index1 >= 0; --index1)
+            for (int pathIndex = 100; pathIndex >= 0; --pathIndex)
             {
-                Series series = RCB.CreateXRSeries("MCSeries" + index1.ToString(), ViewType.Spline, new Color?(GraphColorPalette.GrayColor));
+                Series series = RCB.CreateXRSeries("MCSeries" + pathIndex.ToString(), ViewType.Spline, new Color?(GraphColorPalette.GrayColor));
                 SplineSeriesView view = (SplineSeriesView) series.View;
                 view.MarkerVisibility = DefaultBoolean.False;
-                if (index1 == 0)
+                if (pathIndex == 0)
                 {
                     ((SeriesBase) series).View.Color = Color.DarkBlue;
-                    ((LineSeriesView) view).LineStyle.Thickness = 2 * num1;
+                    ((LineSeriesView) view).LineStyle.Thickness = 2 * scaleFactor;
                 }
                 else
                     ((LineSeriesView) view).LineStyle.Thickness = 1;
-                control1.Series.Add(series);
+                chart.Series.Add(series);
                 // Each path restarts at the client's age; column n plots at ClientAge + n.
-                num2 = num3;
-                for (int index2 = 0; index2 < monteObject.MonteGraphData.GetLength(1); ++index2)
+                age = clientAge;
+                for (int yearIndex = 0; yearIndex < monteObject.MonteGraphData.GetLength(1); ++yearIndex)
                 {
-                    double num4 = monteObject.MonteGraphData[index1, index2];
-                    if (d1 < num4)
-                        d1 = num4;
-                    series.Points.Add(new SeriesPoint((object) num2, new double[1]
+                    double pathValue = monteObject.MonteGraphData[pathIndex, yearIndex];
+                    if (highestValue < pathValue)
+                        highestValue = pathValue;
+                    series.Points.Add(new SeriesPoint((object) age, new double[1]
                     {
-                        num4
+                        pathValue
                     }));
-                    ++num2;
+                    ++age;
                 }
             }
-            this.RCB.FormatXRDiagram(control1, "{V:C0}", num1);
+            this.RCB.FormatXRDiagram(chart, "{V:C0}", scaleFactor);
             // Rounded down to two significant digits, e.g. 1,234,567 becomes 1,200,000.
-            double maxValue = this.DetermineYAxisMaximum(d1);
-            XYDiagram diagram = (object) control1.Diagram as XYDiagram;
+            double maxValue = this.DetermineYAxisMaximum(highestValue);
+            XYDiagram diagram = (object) chart.Diagram as XYDiagram;
             ((XYDiagramPaneBase) ((XYDiagram2D) diagram).DefaultPane).BorderVisible = false;
             ((ScaleGridOptionsBase) ((AxisBase) diagram.AxisY).NumericScaleOptions).AutoGrid = false;
             ((ScaleGridOptionsBase) ((AxisBase) diagram.AxisY).NumericScaleOptions).GridSpacing = RCB.CalculateRoundedInterval(0.0f, (float) maxValue, 5f);
             ((Range) ((AxisBase) diagram.AxisY).VisualRange).MaxValue = maxValue;
-            ((TitleBase) ((Axis2D) diagram.AxisY).Label).Font = new Font(FontFamily.GenericSansSerif, 9f * (float) num1, FontStyle.Regular);
+            ((TitleBase) ((Axis2D) diagram.AxisY).Label).Font = new Font(FontFamily.GenericSansSerif, 9f * (float) scaleFactor, FontStyle.Regular);
             ((TitleBase) ((Axis2D) diagram.AxisY).Label).TextColor = Color.Black;
             ((Range) ((AxisBase) diagram.AxisY).VisualRange).MinValue = 0;
             ((Range) ((AxisBase) diagram.AxisY).VisualRange).StartSideMargin = 0.0;
             ((AxisBase) diagram.AxisY).GridLines.Visible = false;
-            ((TitleBase) ((Axis2D) diagram.AxisX).Label).Font = new Font(FontFamily.GenericSansSerif, 9f * (float) num1, FontStyle.Regular);
+            ((TitleBase) ((Axis2D) diagram.AxisX).Label).Font = new Font(FontFamily.GenericSansSerif, 9f * (float) scaleFactor, FontStyle.Regular);
             ((TitleBase) ((Axis2D) diagram.AxisX).Label).TextColor = Color.Black;
             ((ScaleGridOptionsBase) ((AxisBase) diagram.AxisX).NumericScaleOptions).AutoGrid = false;
             ((ScaleGridOptionsBase) ((AxisBase) diagram.AxisX).NumericScaleOptions).GridSpacing = CalculateInterval(monteObject, 5);
             // Rendered only after all axis and diagram settings, which later changes would not
             // reach.
-            xrPictureBox.Image = RCB.ConvertChartToImage(control1);
+            xrPictureBox.Image = RCB.ConvertChartToImage(chart);
             ((XRControl) this.lblSuccessRateValue).Text = monteObject.FractionAboveZero.ToString("P0");
             ((XRControl) this.lblAuditRefLump).Text = "F4";
             ((XRControl) this.lblAuditRefLump).Visible = this.RCB.ShowAuditTrailNotesOnSummaryReport;
@@ -115,9 +115,9 @@ namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary
         {
             // The step is never below 10, so 57 gives 50. A maximum of 0 makes Log10 negative
             // infinity, which Max lifts to 1, giving 0.
-            double num1 = Math.Max(Math.Floor(Math.Log10(maxYValue)) - 1.0, 1.0);
-            double num2 = Math.Pow(10.0, num1);
-            return Math.Floor(maxYValue / num2) * num2;
+            double exponent = Math.Max(Math.Floor(Math.Log10(maxYValue)) - 1.0, 1.0);
+            double step = Math.Pow(10.0, exponent);
+            return Math.Floor(maxYValue / step) * step;
         }
 
         protected override void Dispose(bool disposing)
