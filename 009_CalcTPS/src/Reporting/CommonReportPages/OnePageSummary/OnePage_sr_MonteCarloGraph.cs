@@ -44,9 +44,9 @@ namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary
             int scaleFactor = 3;
             MonteObject monteObject = RCB.CalcResultObject.MonteObject;
             XRChart chart = new XRChart();
-            ((XRControl) chart).SizeF = new SizeF(((XRControl) xrPictureBox).WidthF * (float) scaleFactor, ((XRControl) xrPictureBox).HeightF * (float) scaleFactor);
+            chart.SizeF = new SizeF(xrPictureBox.WidthF * (float) scaleFactor, xrPictureBox.HeightF * (float) scaleFactor);
             RCB.FormatXRChart(chart, 1f);
-            ((LegendBase) chart.Legend).Visibility = DefaultBoolean.False;
+            chart.Legend.Visibility = DefaultBoolean.False;
             // Starts at zero, so the Y maximum is never negative even if every path falls below
             // zero.
             double highestValue = 0.0;
@@ -61,11 +61,11 @@ namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary
                 view.MarkerVisibility = DefaultBoolean.False;
                 if (pathIndex == 0)
                 {
-                    ((SeriesBase) series).View.Color = Color.DarkBlue;
-                    ((LineSeriesView) view).LineStyle.Thickness = 2 * scaleFactor;
+                    series.View.Color = Color.DarkBlue;
+                    view.LineStyle.Thickness = 2 * scaleFactor;
                 }
                 else
-                    ((LineSeriesView) view).LineStyle.Thickness = 1;
+                    view.LineStyle.Thickness = 1;
                 chart.Series.Add(series);
                 // Each path restarts at the client's age; column n plots at ClientAge + n.
                 age = clientAge;
@@ -84,26 +84,26 @@ namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary
             this.RCB.FormatXRDiagram(chart, "{V:C0}", scaleFactor);
             // Rounded down to two significant digits, e.g. 1,234,567 becomes 1,200,000.
             double maxValue = this.DetermineYAxisMaximum(highestValue);
-            XYDiagram diagram = (object) chart.Diagram as XYDiagram;
-            ((XYDiagramPaneBase) ((XYDiagram2D) diagram).DefaultPane).BorderVisible = false;
-            ((ScaleGridOptionsBase) ((AxisBase) diagram.AxisY).NumericScaleOptions).AutoGrid = false;
-            ((ScaleGridOptionsBase) ((AxisBase) diagram.AxisY).NumericScaleOptions).GridSpacing = RCB.CalculateRoundedInterval(0.0f, (float) maxValue, 5f);
-            ((Range) ((AxisBase) diagram.AxisY).VisualRange).MaxValue = maxValue;
-            ((TitleBase) ((Axis2D) diagram.AxisY).Label).Font = new Font(FontFamily.GenericSansSerif, 9f * (float) scaleFactor, FontStyle.Regular);
-            ((TitleBase) ((Axis2D) diagram.AxisY).Label).TextColor = Color.Black;
-            ((Range) ((AxisBase) diagram.AxisY).VisualRange).MinValue = 0;
-            ((Range) ((AxisBase) diagram.AxisY).VisualRange).StartSideMargin = 0.0;
-            ((AxisBase) diagram.AxisY).GridLines.Visible = false;
-            ((TitleBase) ((Axis2D) diagram.AxisX).Label).Font = new Font(FontFamily.GenericSansSerif, 9f * (float) scaleFactor, FontStyle.Regular);
-            ((TitleBase) ((Axis2D) diagram.AxisX).Label).TextColor = Color.Black;
-            ((ScaleGridOptionsBase) ((AxisBase) diagram.AxisX).NumericScaleOptions).AutoGrid = false;
-            ((ScaleGridOptionsBase) ((AxisBase) diagram.AxisX).NumericScaleOptions).GridSpacing = CalculateInterval(monteObject, 5);
+            XYDiagram diagram = chart.Diagram as XYDiagram;
+            diagram.DefaultPane.BorderVisible = false;
+            diagram.AxisY.NumericScaleOptions.AutoGrid = false;
+            diagram.AxisY.NumericScaleOptions.GridSpacing = RCB.CalculateRoundedInterval(0.0f, (float) maxValue, 5f);
+            diagram.AxisY.VisualRange.MaxValue = maxValue;
+            diagram.AxisY.Label.Font = new Font(FontFamily.GenericSansSerif, 9f * (float) scaleFactor, FontStyle.Regular);
+            diagram.AxisY.Label.TextColor = Color.Black;
+            diagram.AxisY.VisualRange.MinValue = 0;
+            diagram.AxisY.VisualRange.StartSideMargin = 0.0;
+            diagram.AxisY.GridLines.Visible = false;
+            diagram.AxisX.Label.Font = new Font(FontFamily.GenericSansSerif, 9f * (float) scaleFactor, FontStyle.Regular);
+            diagram.AxisX.Label.TextColor = Color.Black;
+            diagram.AxisX.NumericScaleOptions.AutoGrid = false;
+            diagram.AxisX.NumericScaleOptions.GridSpacing = CalculateInterval(monteObject, 5);
             // Rendered only after all axis and diagram settings, which later changes would not
             // reach.
             xrPictureBox.Image = RCB.ConvertChartToImage(chart);
-            ((XRControl) this.lblSuccessRateValue).Text = monteObject.FractionAboveZero.ToString("P0");
-            ((XRControl) this.lblAuditRefLump).Text = "F4";
-            ((XRControl) this.lblAuditRefLump).Visible = this.RCB.ShowAuditTrailNotesOnSummaryReport;
+            this.lblSuccessRateValue.Text = monteObject.FractionAboveZero.ToString("P0");
+            this.lblAuditRefLump.Text = "F4";
+            this.lblAuditRefLump.Visible = this.RCB.ShowAuditTrailNotesOnSummaryReport;
         }
 
         private double CalculateInterval(MonteObject monteObject, int desiredInterval)
