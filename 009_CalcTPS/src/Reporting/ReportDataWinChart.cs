@@ -55,12 +55,12 @@ namespace CalcTPS.Reporting
 
         public static List<Series> CreateSocialSecurityComparisonGraphSeries(CalcEngine.PreCalculations.SocialSecurityCalcs.SocialSecurityHelpers.ComparisonSuperData data, double biggestYValue, ReportCalculatorBase rcb, int years)
         {
-            var series1 = new Series { ChartType = SeriesChartType.StackedColumn, Color = ColorPalette.BlueColor };
-            var series2 = new Series { ChartType = SeriesChartType.StackedColumn, Color = ColorPalette.GreenColor };
-            var series3 = new Series { ChartType = SeriesChartType.Line, Color = Color.Black, BorderWidth = 3, BorderColor = Color.Black };
+            var clientBenefitSeries = new Series { ChartType = SeriesChartType.StackedColumn, Color = ColorPalette.BlueColor };
+            var spouseBenefitSeries = new Series { ChartType = SeriesChartType.StackedColumn, Color = ColorPalette.GreenColor };
+            var expenseSeries = new Series { ChartType = SeriesChartType.Line, Color = Color.Black, BorderWidth = 3, BorderColor = Color.Black };
             // Invisible line pinned at biggestYValue so every chart built from the same maximum
             // gets the same Y scale.
-            var series4 = new Series { ChartType = SeriesChartType.Line, Color = Color.Transparent };
+            var maximumSeries = new Series { ChartType = SeriesChartType.Line, Color = Color.Transparent };
 
             // With no second age, the client's age is reused so the label arithmetic below still
             // works.
@@ -76,24 +76,24 @@ namespace CalcTPS.Reporting
 
                 // Joint plans label each column "client/spouse" age, e.g. "67/65".
                 var ageString = rcb.Indiv2Exists ? $@"{data.Ages.Item1 + i}/{data.Ages.Item2 + i}" : (data.Ages.Item1 + i).ToString();
-                var value1 = GetYValueOrZero(data.ClientBenefits, i);
-                var dataPoint1 = new DataPoint { YValues = new[] { value1 }, AxisLabel = ageString };
+                var clientBenefit = GetYValueOrZero(data.ClientBenefits, i);
+                var clientBenefitPoint = new DataPoint { YValues = new[] { clientBenefit }, AxisLabel = ageString };
 
-                var value2 = GetYValueOrZero(data.SpouseBenefits, i);
-                var dataPoint2 = new DataPoint { YValues = new[] { value2 }, AxisLabel = ageString };
+                var spouseBenefit = GetYValueOrZero(data.SpouseBenefits, i);
+                var spouseBenefitPoint = new DataPoint { YValues = new[] { spouseBenefit }, AxisLabel = ageString };
 
-                var value3 = GetYValueOrZero(data.Expenses, i);
-                var dataPoint3 = new DataPoint { YValues = new[] { value3 }, AxisLabel = ageString };
+                var expense = GetYValueOrZero(data.Expenses, i);
+                var expensePoint = new DataPoint { YValues = new[] { expense }, AxisLabel = ageString };
 
-                series1.Points.Add(dataPoint1);
-                series2.Points.Add(dataPoint2);
-                series3.Points.Add(dataPoint3);
+                clientBenefitSeries.Points.Add(clientBenefitPoint);
+                spouseBenefitSeries.Points.Add(spouseBenefitPoint);
+                expenseSeries.Points.Add(expensePoint);
                 // Transparent point at the shared maximum keeps axis ranges equal across the
                 // comparison charts.
-                series4.Points.Add(new DataPoint { YValues = new[] { biggestYValue }, AxisLabel = ageString });
+                maximumSeries.Points.Add(new DataPoint { YValues = new[] { biggestYValue }, AxisLabel = ageString });
             }
 
-            return new List<Series> { series1, series2, series3, series4 };
+            return new List<Series> { clientBenefitSeries, spouseBenefitSeries, expenseSeries, maximumSeries };
         }
 
         public static Bitmap LoadChartIntoImage(Chart chart, double width, double height)
