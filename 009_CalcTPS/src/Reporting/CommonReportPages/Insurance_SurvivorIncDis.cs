@@ -107,18 +107,18 @@ namespace CalcTPS.Reporting.CommonReportPages
             {
                 // Each year's income collection is searched by income type. Indiv1 reads Wages and
                 // SelfEmployment; the second person reads Wages2 and SelfEmployment2.
-                CalcEngine.IncomeItem item = EngineResults.PreCalc.Income[Index].FirstOrDefault(ir => ir.Key == salaryWagesIncomeType).Value;
-                CalcEngine.IncomeItem item1 = EngineResults.PreCalc.Income[Index].FirstOrDefault(ir => ir.Key == selfEmploymentIncomeType).Value;
+                CalcEngine.IncomeItem salaryItem = EngineResults.PreCalc.Income[Index].FirstOrDefault(ir => ir.Key == salaryWagesIncomeType).Value;
+                CalcEngine.IncomeItem selfEmploymentItem = EngineResults.PreCalc.Income[Index].FirstOrDefault(ir => ir.Key == selfEmploymentIncomeType).Value;
                 int IndivAge = indivAge + Index;
 
 
                 // Years after life expectancy show zero in both today's and adjusted amounts. For
                 // example, starting at age 45 with life expectancy 90, index 46 is age 91 and gets
                 // zero.
-                double TodayDollarsCashflowSalary = ((indivAge + Index) > lifeExpectancy ? 0 : (double)item.TodayDollarsCashflowAmount);
-                double CashflowAmountSalary = ((IndivAge) > lifeExpectancy ? 0 : (double)item.CashflowAmount);
-                double TodayDollarsCashflowSelfEmployment = ((indivAge + Index) > lifeExpectancy ? 0 : (double)item1.TodayDollarsCashflowAmount);
-                double CashflowAmountSelfEmployment = ((IndivAge) > lifeExpectancy ? 0 : (double)item1.CashflowAmount);
+                double TodayDollarsCashflowSalary = ((indivAge + Index) > lifeExpectancy ? 0 : (double)salaryItem.TodayDollarsCashflowAmount);
+                double CashflowAmountSalary = ((IndivAge) > lifeExpectancy ? 0 : (double)salaryItem.CashflowAmount);
+                double TodayDollarsCashflowSelfEmployment = ((indivAge + Index) > lifeExpectancy ? 0 : (double)selfEmploymentItem.TodayDollarsCashflowAmount);
+                double CashflowAmountSelfEmployment = ((IndivAge) > lifeExpectancy ? 0 : (double)selfEmploymentItem.CashflowAmount);
 
                 listOfSalaryToday.Add(TodayDollarsCashflowSalary);
                 listOfSalaryAdjusted.Add(CashflowAmountSalary);
