@@ -174,19 +174,19 @@ namespace CalcTPS.Reporting
 
         private static double GetYValueOrZero(IList<decimal> collection, int index)
         {
-            decimal d;
+            decimal value;
             // Out-of-range indexes, including negative ones before benefits begin, plot as zero
             // instead of throwing.
             if (collection.Count <= index || index < 0) // index is negative if we're too early
             {
-                d = 0;
+                value = 0;
             }
             else
             {
-                d = collection[index];
+                value = collection[index];
             }
 
-            return (double)d;
+            return (double)value;
         }
 
     }

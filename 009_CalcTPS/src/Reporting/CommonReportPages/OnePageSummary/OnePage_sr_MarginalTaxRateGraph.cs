@@ -56,8 +56,8 @@ namespace CalcTPS.Reporting.CommonReportPages.OnePageSummary
             {
                 // Sums the federal and state top brackets as fractions; the P0 axis format shows
                 // 0.24 + 0.05 as 29%.
-                decimal num = calcEngineResult.Taxes.TaxYears[index].FedTax.TopIncomeTaxBracket + calcEngineResult.Taxes.TaxYears[index].StateTaxYear.TopStateTaxBracket;
-                series.Points.AddXY((object) (index + calcEngineResult.Indiv1Age), (object) num);
+                decimal combinedTopBracket = calcEngineResult.Taxes.TaxYears[index].FedTax.TopIncomeTaxBracket + calcEngineResult.Taxes.TaxYears[index].StateTaxYear.TopStateTaxBracket;
+                series.Points.AddXY((object) (index + calcEngineResult.Indiv1Age), (object) combinedTopBracket);
             }
             chart.Series.Add(series);
             // The series itself is hidden from the legend, so this custom item is its only legend
