@@ -67,7 +67,7 @@ namespace CalcTPS.PreCalcs
                         else
                         {
                             r.Indiv1LifeExpectancy =
-                                DataModels.UtilityClasses.LifeExpectancyCalc.LifeExpectancy((ReferenceData.LifeExpectancyCode)0, Indiv1Age);
+                                DataModels.UtilityClasses.LifeExpectancyCalc.LifeExpectancy(ReferenceData.LifeExpectancyCode.Uniform, Indiv1Age);
                             r.Indiv1RmdAge = DataModels.UtilityClasses.Extensions.RmdAge(rowClientIndiv1.BirthDate);
                         }
                         // An unset type code (-1) becomes 4 before the spouse check, so an unset
@@ -97,7 +97,7 @@ namespace CalcTPS.PreCalcs
                         {
                             r.BeneficiaryAge = DataModels.UtilityClasses.Extensions.Age(r.BeneficiaryBirthdate);
                             r.BeneficiaryLifeExpectancy =
-                                DataModels.UtilityClasses.LifeExpectancyCalc.LifeExpectancy((ReferenceData.LifeExpectancyCode)0, r.BeneficiaryAge);
+                                DataModels.UtilityClasses.LifeExpectancyCalc.LifeExpectancy(ReferenceData.LifeExpectancyCode.Uniform, r.BeneficiaryAge);
                             r.BeneficiaryRmdAge = DataModels.UtilityClasses.Extensions.RmdAge(r.BeneficiaryBirthdate);
                         }
                         if (r.Beneficiary2TypeCode == -1)
@@ -142,7 +142,7 @@ namespace CalcTPS.PreCalcs
                         {
                             r.Beneficiary2Age = DataModels.UtilityClasses.Extensions.Age(r.Beneficiary2Birthdate);
                             r.Beneficiary2LifeExpectancy =
-                                DataModels.UtilityClasses.LifeExpectancyCalc.LifeExpectancy((ReferenceData.LifeExpectancyCode)0, r.Beneficiary2Age);
+                                DataModels.UtilityClasses.LifeExpectancyCalc.LifeExpectancy(ReferenceData.LifeExpectancyCode.Uniform, r.Beneficiary2Age);
                             r.Beneficiary2RmdAge = DataModels.UtilityClasses.Extensions.RmdAge(r.Beneficiary2Birthdate);
                         }
                         // Table 62 of the "Tables" sheet gets one row per scenario row. The payout
