@@ -19,17 +19,17 @@ namespace CalcEngine
         /// AnnualIncreaseRate is not carried over, and the annual increase factors are summed
         /// rather than averaged.
         /// </summary>
-        public static IncomeItem operator +(IncomeItem item1, IncomeItem item2)
+        public static IncomeItem operator +(IncomeItem left, IncomeItem right)
         {
             return new IncomeItem
             {
-                CashflowAmount = item1.CashflowAmount + item2.CashflowAmount,
-                TaxableAmount = item1.TaxableAmount + item2.TaxableAmount,
-                SurvivorAmount = item1.SurvivorAmount + item2.SurvivorAmount,
-                DisabilityAmount = item1.DisabilityAmount + item2.DisabilityAmount,
-                AnnualIncreaseFactor = item1.AnnualIncreaseFactor + item2.AnnualIncreaseFactor,
-                TodayDollarsCashflowAmount = item1.TodayDollarsCashflowAmount + item2.TodayDollarsCashflowAmount,
-                TodayDollarsTaxableAmount = item1.TodayDollarsTaxableAmount + item2.TodayDollarsTaxableAmount
+                CashflowAmount = left.CashflowAmount + right.CashflowAmount,
+                TaxableAmount = left.TaxableAmount + right.TaxableAmount,
+                SurvivorAmount = left.SurvivorAmount + right.SurvivorAmount,
+                DisabilityAmount = left.DisabilityAmount + right.DisabilityAmount,
+                AnnualIncreaseFactor = left.AnnualIncreaseFactor + right.AnnualIncreaseFactor,
+                TodayDollarsCashflowAmount = left.TodayDollarsCashflowAmount + right.TodayDollarsCashflowAmount,
+                TodayDollarsTaxableAmount = left.TodayDollarsTaxableAmount + right.TodayDollarsTaxableAmount
             };
         }
     }

@@ -24,16 +24,16 @@ namespace CalcEngine
         /// The sum carries only cash-flow amounts; taxable amounts on either operand are left at
         /// their defaults in the result.
         /// </summary>
-        public static OtherIncomeItem operator +(OtherIncomeItem item1, OtherIncomeItem item2)
+        public static OtherIncomeItem operator +(OtherIncomeItem left, OtherIncomeItem right)
             => new OtherIncomeItem()
             {
                 OtherIncome = new OtherIncomeExpenseItem()
                 {
-                    CashflowAmount = item1.OtherIncome.CashflowAmount + item2.OtherIncome.CashflowAmount
+                    CashflowAmount = left.OtherIncome.CashflowAmount + right.OtherIncome.CashflowAmount
                 },
                 OtherExpense = new OtherIncomeExpenseItem()
                 {
-                    CashflowAmount = item1.OtherExpense.CashflowAmount + item2.OtherExpense.CashflowAmount
+                    CashflowAmount = left.OtherExpense.CashflowAmount + right.OtherExpense.CashflowAmount
                 }
             };
     }
