@@ -52,19 +52,19 @@ namespace CalcEngine.PreCalculations
         private void CalculateRatios()
         {
             //bases are starting balances sheets
-            var list1 = Enum.GetValues(typeof(AssetTypeCode)).Cast<AssetTypeCode>().ToList();
-            var list2 = Enum.GetValues(typeof(OwnerTypeEnum)).Cast<OwnerTypeEnum>().ToList();
-            var list3 = ReferenceData.NetWorthAssetCodes.Distinct().ToList();
+            var assetTypes = Enum.GetValues(typeof(AssetTypeCode)).Cast<AssetTypeCode>().ToList();
+            var ownerTypes = Enum.GetValues(typeof(OwnerTypeEnum)).Cast<OwnerTypeEnum>().ToList();
+            var netWorthAssetCodes = ReferenceData.NetWorthAssetCodes.Distinct().ToList();
 
-            foreach (var owners in list2)
+            foreach (var owners in ownerTypes)
             {
-                foreach (var type in list1)
+                foreach (var type in assetTypes)
                 {
                     var ratio= CalculateTypeRatio(type, owners);  
                     AddToDictionary(AssetRatios, owners, type, ratio);                  
                 }
 
-                foreach (var group in list3)
+                foreach (var group in netWorthAssetCodes)
                 {
                     var ratio = CalculatePersonalAssetRatio(group, owners);
                     // The codes are stored as nullable ints and cast to the enum to build the key.
