@@ -216,10 +216,10 @@ namespace CalcEngine
 
                         payoutDetail.Add(projectionYear.CashPayoutDetails(previousAge70Grow, assetGroup));
 
-                        var (item1, item2, rates) = projectionYear.ProjectedNetGrowth(assetGroup, grossMinimumDistribution.Last().Value);
+                        var (growth, balanceChange, rates) = projectionYear.ProjectedNetGrowth(assetGroup, grossMinimumDistribution.Last().Value);
 
-                        prevGrowth.Add(item1);
-                        inflationRate.Add(item2);
+                        prevGrowth.Add(growth);
+                        inflationRate.Add(balanceChange);
                         growthPct.Add(rates);
 
                         //If you add cashflow substraction then sometime Principal is reduced below 0 (by project growth).
