@@ -109,16 +109,16 @@ namespace CalcEngine.PreCalculations
                 // monthly income.
                 if (asset.OwnerTypeCode.Value == (int)OwnerTypeEnum.Individual1 || asset.OwnerTypeCode.Value == (int)OwnerTypeEnum.Individual2)
                 {
-                    Incomes[year].TryGetValue(asset.OwnerTypeCode.Value == (int)OwnerTypeEnum.Individual1 ? WhatIfIncomeType.Indiv1SalaryAndWages : WhatIfIncomeType.Indiv2SalaryAndWages, out var valueTuple);
-                    if (valueTuple != null)
+                    Incomes[year].TryGetValue(asset.OwnerTypeCode.Value == (int)OwnerTypeEnum.Individual1 ? WhatIfIncomeType.Indiv1SalaryAndWages : WhatIfIncomeType.Indiv2SalaryAndWages, out var salary);
+                    if (salary != null)
                     {
-                        companyMonthlyIncome = (double)valueTuple.CashflowAmount / 12;
+                        companyMonthlyIncome = (double)salary.CashflowAmount / 12;
                     }
 
-                    Incomes[year].TryGetValue(asset.OwnerTypeCode.Value == (int)OwnerTypeEnum.Individual1 ? WhatIfIncomeType.Indiv1SalaryAndWages : WhatIfIncomeType.Indiv2SalaryAndWages, out var valueTuple2);
-                    if (valueTuple2 != null)
+                    Incomes[year].TryGetValue(asset.OwnerTypeCode.Value == (int)OwnerTypeEnum.Individual1 ? WhatIfIncomeType.Indiv1SalaryAndWages : WhatIfIncomeType.Indiv2SalaryAndWages, out var personalSalary);
+                    if (personalSalary != null)
                     {
-                        personalMonthlyIncome = (double)valueTuple.TodayDollarsCashflowAmount / 12;
+                        personalMonthlyIncome = (double)salary.TodayDollarsCashflowAmount / 12;
                     }
                     
                 }

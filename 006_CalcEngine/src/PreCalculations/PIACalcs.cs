@@ -75,15 +75,15 @@ namespace CalcEngine.PreCalculations
         case EstimationChoice.AgeChange:
           // Prefers the last row with a matching ID; otherwise takes the row with the highest
           // start age.
-          var result1 = arr.LastOrDefault(t => t.AgeChangeID == ageChangeID) ?? arr.OrderBy(t => t.StartAge).LastOrDefault();
-          if (result1 == null)
+          var ageChangeRow = arr.LastOrDefault(t => t.AgeChangeID == ageChangeID) ?? arr.OrderBy(t => t.StartAge).LastOrDefault();
+          if (ageChangeRow == null)
           {
             // With no age-change rows at all, falls back to the earnings-based estimate.
             return this.CalculateManualPIA((int)EstimationChoice.EarnedIncome, ageChangeID, enteredFullRetirementAgeBenefit, arr);
           }
           
-          var amount = result1.Amount;
-          var age = result1.StartAge;
+          var amount = ageChangeRow.Amount;
+          var age = ageChangeRow.StartAge;
           result = this.CalculatePIAFromAgeChange(age, amount);
           break;
         case EstimationChoice.Entered:
