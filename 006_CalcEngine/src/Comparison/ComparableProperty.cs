@@ -165,9 +165,9 @@ namespace CalcEngine.Comparison
             return _compVal.All(objectItem => AreEqual(_baseVal, objectItem));
         }
 
-        private bool AreEqual(object obj, object obj2)
+        private bool AreEqual(object baseValue, object comparisonValue)
         {
-            return obj?.ToString() == obj2?.ToString();
+            return baseValue?.ToString() == comparisonValue?.ToString();
         }
     }
 }

@@ -91,15 +91,15 @@ namespace CalcEngine.Results.Category
                 {
                     while (enumerator.MoveNext())
                     {
-                        var current = enumerator.Current;
+                        var childSummary = enumerator.Current;
                         // A child's monthly cost counts only in years before its last college
                         // year.
-                        if (index < current.FirstYearOfCollege.GetValueOrDefault() - DateTime.Now.Year +
-                            current.NumberOfCollegeYears.GetValueOrDefault() - 1)
-                            separateMonthly = separateMonthly + current.MonthlyCost;
+                        if (index < childSummary.FirstYearOfCollege.GetValueOrDefault() - DateTime.Now.Year +
+                            childSummary.NumberOfCollegeYears.GetValueOrDefault() - 1)
+                            separateMonthly = separateMonthly + childSummary.MonthlyCost;
                         // Gives the present cost of the remaining expenses as seen from the next
                         // year on.
-                        lumpSum = lumpSum + current.LumpSum(index + 1);
+                        lumpSum = lumpSum + childSummary.LumpSum(index + 1);
                     }
                 }
                 var singleMonthly = singleMonthlyPayment;
@@ -166,18 +166,18 @@ namespace CalcEngine.Results.Category
         {
             if (dependents.Count == 0)
                 return 0;
-            var val2 = dependents.Max(x =>
+            var lastCollegeEndYear = dependents.Max(x =>
             {
                 var value = x.FirstYearOfCollege;
-                var yearEducationFundRequired1 = !value.HasValue ? DateTime.Now.Year : value.GetValueOrDefault();
+                var firstYear = !value.HasValue ? DateTime.Now.Year : value.GetValueOrDefault();
                 value = x.NumberOfCollegeYears;
-                var yearEducationFundRequired2 = value.GetValueOrDefault();
-                return yearEducationFundRequired1 + yearEducationFundRequired2;
+                var collegeYears = value.GetValueOrDefault();
+                return firstYear + collegeYears;
             });
             // If every child's college ended by this year there is no span.
-            if (val2 <= DateTime.Now.Year)
+            if (lastCollegeEndYear <= DateTime.Now.Year)
                 return 0;
-            return val2 - DateTime.Now.Year - 1;
+            return lastCollegeEndYear - DateTime.Now.Year - 1;
         }
 
         private List<PerChildSummary> CalculateSummary(CalcResultObject results, double educationFundRateOfReturn,
@@ -233,8 +233,8 @@ namespace CalcEngine.Results.Category
         /// </summary>
         public static double TotalCost(double educationFundRateOfReturn, List<double> childArrayAll)
         {
-            var array = childArrayAll.Skip(1).ToArray();
-            return Financial.Npv(educationFundRateOfReturn, array) + (childArrayAll.Any() ? childArrayAll.First() : 0);
+            var laterYearCosts = childArrayAll.Skip(1).ToArray();
+            return Financial.Npv(educationFundRateOfReturn, laterYearCosts) + (childArrayAll.Any() ? childArrayAll.First() : 0);
         }
 
         private List<EducationFunding> CalculateFunding(EngineResults engineResults)
