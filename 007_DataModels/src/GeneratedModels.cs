@@ -546,7 +546,7 @@ namespace DataModels
         {
             // Owner code 2 gets the "Individual 2" label. Every other value, including 0 and any
             // unknown code, is labelled "Individual 1".
-            return OwnerTypeCode == 2 ? $"Individual 2 - {StartAge}" : $"Individual 1 - {StartAge}";
+            return OwnerTypeCode == (int)OwnerTypeEnum.Individual2 ? $"Individual 2 - {StartAge}" : $"Individual 1 - {StartAge}";
         }
 
         #endregion Interfaces

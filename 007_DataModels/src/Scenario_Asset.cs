@@ -178,14 +178,14 @@ namespace DataModels
         /// </summary>
         [JsonIgnore]
         [Compare(DisplayName = "Sales Cost %", DisplayFormat = DisplayFormat.Percent)]
-        public double ComparisonResidenceSalesCost => AssetSubGroupCode == 31 ? CostOfSalePct : 0;
+        public double ComparisonResidenceSalesCost => AssetSubGroupCode == (int)ReferenceData.AssetSubGroupCode.Residence ? CostOfSalePct : 0;
 
         /// <summary>
         /// Same sub-group 31 gate as the sales cost; other assets always compare as false.
         /// </summary>
         [JsonIgnore]
         [Compare(DisplayName = "Exclusion Eligible")]
-        public bool ComparisonResidenceExclusionEligible => AssetSubGroupCode == 31 ? ResidenceEligibleForExclusion : false;
+        public bool ComparisonResidenceExclusionEligible => AssetSubGroupCode == (int)ReferenceData.AssetSubGroupCode.Residence ? ResidenceEligibleForExclusion : false;
 
         [Compare(Hide = true)]
         public bool UsedForEstate1594 { get; set; }

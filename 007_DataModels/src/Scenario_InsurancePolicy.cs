@@ -44,9 +44,9 @@ namespace DataModels
                 }
                 else
                 {
-                    if (_insuredTypeCode == -1)
+                    if (_insuredTypeCode == (int)ReferenceData.InsuredTypeCode.Unspecified)
                     {
-                        return 2;
+                        return (int)ReferenceData.InsuredTypeCode.Joint;
                     }
                     else
                     {

@@ -416,7 +416,7 @@ namespace DataModels {
                 // Only age changes whose policy is in MiscInsurances are kept. Age changes for
                 // policies with any other type code are dropped.
                 MiscInsuranceAgeChanges = scenario.Scenario_InsurancePolicyAgeChange.Where(ac => miscInsuranceIDs.Contains(ac.InsurancePolicyID)).ToList();
-                LifeInsurances = scenario.Scenario_InsurancePolicy.Where(i => i.InsurancePolicyTypeCode == 7 || i.InsurancePolicyTypeCode == 0 || i.InsurancePolicyTypeCode == 1).ToList();
+                LifeInsurances = scenario.Scenario_InsurancePolicy.Where(i => i.InsurancePolicyTypeCode == (int)ReferenceData.InsurancePolicyTypeCode.GroupTermLife || i.InsurancePolicyTypeCode == (int)ReferenceData.InsurancePolicyTypeCode.PermanentLife || i.InsurancePolicyTypeCode == (int)ReferenceData.InsurancePolicyTypeCode.PersonalTermLife).ToList();
                 var lifeInsuranceIDs = LifeInsurances.Select(i => i.InsurancePolicyID);
                 // Age changes are matched to LifeInsurances by InsurancePolicyID.
                 LifeInsuranceAgeChanges = scenario.Scenario_InsurancePolicyAgeChange.Where(ac => lifeInsuranceIDs.Contains(ac.InsurancePolicyID)).ToList();

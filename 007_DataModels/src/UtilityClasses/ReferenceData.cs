@@ -959,7 +959,7 @@ namespace DataModels.UtilityClasses
         public static bool IsLifeInsurance(int? insuranceTypeCode)
         {
             // 0 is permanent life insurance, 1 is term life insurance (personal term not group term)
-            return insuranceTypeCode == 0 || insuranceTypeCode == 1 || insuranceTypeCode == 7;
+            return insuranceTypeCode == (int)InsurancePolicyTypeCode.PermanentLife || insuranceTypeCode == (int)InsurancePolicyTypeCode.PersonalTermLife || insuranceTypeCode == (int)InsurancePolicyTypeCode.GroupTermLife;
         }
 
         /// <summary>
