@@ -420,7 +420,7 @@ namespace CalcEngine
         /// and is set. Eventually it is called again properly where it has been implemented both in StockCalculator as well as StockOptionBuilder.
         /// </summary>
         private bool NeedsTaxCalculator => GrantDetails.EmployeeStockOptionExerciseTypeCode == 2
-                                           && GrantDetails.EmployeeStockOptionGrantTypeCode == 2;
+                                           && GrantDetails.EmployeeStockOptionGrantTypeCode == (int)EmployeeStockOptionGrantTypeCode.RSU;
 
         /// <summary>
         /// Handles calculation of the grant's taxes and capital gains (and catpital gain income).
@@ -439,7 +439,7 @@ namespace CalcEngine
             if (IsExercised)
             {
                 //Handle by Incentive or NQSO
-                if (GrantDetails.EmployeeStockOptionGrantTypeCode == 0)
+                if (GrantDetails.EmployeeStockOptionGrantTypeCode == (int)EmployeeStockOptionGrantTypeCode.ISO)
                 {
                     ExerciseIncentiveStockOption(grantIncome);
                 }
@@ -458,7 +458,7 @@ namespace CalcEngine
             {
                 grantIncome.SaleNetCash += SaleProceeds;
                 //Handle by Incentive or NQSO
-                if (GrantDetails.EmployeeStockOptionGrantTypeCode == 0)
+                if (GrantDetails.EmployeeStockOptionGrantTypeCode == (int)EmployeeStockOptionGrantTypeCode.ISO)
                 {
                     SellIncentiveStockOption(grantIncome);
                 }

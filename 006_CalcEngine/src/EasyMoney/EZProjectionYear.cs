@@ -849,7 +849,7 @@ namespace CalcEngine.EasyMoney
         /// </summary>
         public decimal ModifiedAgi() =>
             _calcGrossIncome - _preCalculation.PersonalAdditions[_year]
-                                              .Where(t => t.RetirementPlanArchaetype == RetirementPlanArchaetypes.Deductible && t.QualifiedPlanTypeCode != -1)
+                                              .Where(t => t.RetirementPlanArchaetype == RetirementPlanArchaetypes.Deductible && t.QualifiedPlanTypeCode != (int)RetirementPlanTypeCode.Unspecified)
                                               .Sum(a => a.Value);
 
         private void SaveAssetTaxDetails(AssetGrouping assetGroup, decimal amount)

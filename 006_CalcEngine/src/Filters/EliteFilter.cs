@@ -18,7 +18,7 @@ namespace CalcEngine.Filters
          scenario.TaxData.CostBasisPercentageOverride = 100;
 
          // Change CB == MV
-         foreach (var sAsset in scenario.ScenarioAssets.Where(t => t.AssetTypeCode == 1))
+         foreach (var sAsset in scenario.ScenarioAssets.Where(t => t.AssetTypeCode == (int)DataModels.UtilityClasses.ReferenceData.AssetTypeCode.Taxable))
          {
             // Cost basis is set equal to market value, which leaves no unrealized gain on assets
             // of type code 1.

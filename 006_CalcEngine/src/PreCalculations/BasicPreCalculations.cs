@@ -52,7 +52,7 @@ namespace CalcEngine.PreCalculations
                 var totalValue = (decimal)0.0;
                 // ToList takes a snapshot, so the residence list can change inside the loop
                 // without breaking the enumeration.
-                foreach (var asset in tempAssets.Where(t => t.AssetSubGroupCode.GetValueOrDefault() == 31).ToList())
+                foreach (var asset in tempAssets.Where(t => t.AssetSubGroupCode.GetValueOrDefault() == (int)ReferenceData.AssetSubGroupCode.Residence).ToList())
                 {
                     // The value is price times quantity, but never below price. A quantity below
                     // 1, such as 0, therefore still counts one unit.
@@ -190,7 +190,7 @@ namespace CalcEngine.PreCalculations
         {
             var scenarioAssets = scenario.ScenarioAssets;
             var balances = new List<Asset>();
-            var balanceAssets = scenarioAssets.Where(t => t.AssetTypeCode != -1).ToList();
+            var balanceAssets = scenarioAssets.Where(t => t.AssetTypeCode != (int)ReferenceData.AssetTypeCode.Unspecified).ToList();
 
             foreach (var asset in balanceAssets)
             {
@@ -469,7 +469,7 @@ namespace CalcEngine.PreCalculations
 
             // Type 6 assets are included even when they are not marked for retirement use.
             // Sub-group 31 is excluded.
-            foreach (var asset in scenarioAssets.Where(t => IsRetirementCapitalAsset(t) && (t.UseInRetirement || t.AssetTypeCode == 6) && t.AssetSubGroupCode != 31))
+            foreach (var asset in scenarioAssets.Where(t => IsRetirementCapitalAsset(t) && (t.UseInRetirement || t.AssetTypeCode == (int)ReferenceData.AssetTypeCode.RetirementPlan) && t.AssetSubGroupCode != (int)ReferenceData.AssetSubGroupCode.Residence))
             {
                 var type = (DataModels.UtilityClasses.ReferenceData.AssetTypeCode)asset.AssetTypeCode;
                 var retirementPlanType = (ReferenceData.RetirementPlanTypeCode?)asset.QualifiedPlanTypeCode;
@@ -1002,7 +1002,7 @@ namespace CalcEngine.PreCalculations
                 foreach (var pension in benefitsOrdered)
                 {
                     i++;
-                    var indiv1 = pension.OwnerTypeCode == 1;
+                    var indiv1 = pension.OwnerTypeCode == (int)ReferenceData.OwnerTypeEnum.Individual1;
                     var age = indiv1 ? indiv1May : indiv2May;
                     // This holds the owner's current age, not a life expectancy. It turns the
                     // running age into a zero-based year index for Details.
@@ -1174,7 +1174,7 @@ namespace CalcEngine.PreCalculations
 
             // the items we are going to track
             var residenceSales = new List<KeyValuePair<string, int?>>();
-            var residences = assets.Where(t => t.AssetSubGroupCode.GetValueOrDefault() == 31 && (t.SoldAtIndiv1Age != null && t.SoldAtIndiv1Age != 0)).ToList();
+            var residences = assets.Where(t => t.AssetSubGroupCode.GetValueOrDefault() == (int)ReferenceData.AssetSubGroupCode.Residence && (t.SoldAtIndiv1Age != null && t.SoldAtIndiv1Age != 0)).ToList();
             
             foreach (var liability in liabilities)
             {
@@ -1259,7 +1259,7 @@ namespace CalcEngine.PreCalculations
                         t =>
                             t.CurrentBalance > 0.01 &&
                             (!t.OpenBalanceDate.HasValue || t.OpenBalanceDate.Value.Year <= DateTime.Now.Year + year) &&
-                            t.LiabilityTypeCode != -1
+                            t.LiabilityTypeCode != (int)ReferenceData.LiabilityTypeCode.Unspecified
                         ))
                 {
 
@@ -1379,7 +1379,7 @@ namespace CalcEngine.PreCalculations
                     // Code 10 with a deductible flag is booked as student-loan interest. Mortgages
                     // always go to home-mortgage interest, and other deductible debts go to other
                     // interest. Each takes the smaller of accrued and paid interest.
-                    if (t.InterestTaxDeductable.GetValueOrDefault() && t.LiabilityTypeCode == 10)
+                    if (t.InterestTaxDeductable.GetValueOrDefault() && t.LiabilityTypeCode == (int)ReferenceData.LiabilityTypeCode.StudentLoan)
                     {
                         piece.StudentLoanInterest += Math.Min(potentialInterestAmt, actualInterestAmt);
                     } 
@@ -1609,7 +1609,7 @@ namespace CalcEngine.PreCalculations
                 var balance = new Addition((DataModels.UtilityClasses.ReferenceData.AssetTypeCode) DataModels.UtilityClasses.ReferenceData.AssetTypeCode.RetirementPlan,
                     (DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum) asset.OwnerTypeCode.Value, asset.AssetID, (decimal)(asset.Price * asset.Quantity), asset.QualifiedPlanTypeCode, false, 0, false);
 
-                var age = asset.OwnerTypeCode == 1 ? indiv1Age : indiv2Age;
+                var age = asset.OwnerTypeCode == (int)ReferenceData.OwnerTypeEnum.Individual1 ? indiv1Age : indiv2Age;
 
                 // you died when young, your account values are added back to the balances from the get go
                 if (ira.AgeAtOwnerDeath < age)

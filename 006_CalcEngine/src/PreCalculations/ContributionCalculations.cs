@@ -76,7 +76,7 @@ namespace CalcEngine.PreCalculations
 
                 var ownerType = (OwnerTypeEnum)asset.OwnerTypeCode.Value;
                 string assetId = asset.AssetID;
-                string scenarioAssetId = asset.AssetTypeCode == 6 && (asset.ReportSeparately || asset.QualifiedPlanTypeCode == 12) ? asset.AssetID : null;
+                string scenarioAssetId = asset.AssetTypeCode == (int)AssetTypeCode.RetirementPlan && (asset.ReportSeparately || asset.QualifiedPlanTypeCode == (int)RetirementPlanTypeCode.InheritedIRA) ? asset.AssetID : null;
 
                 var assetAgeChanges = asset.AssetTypeCode != (int)AssetTypeCode.Other
                     ? Scenario.ScenarioAssetAgeChanges.Where(c => c.AssetID == assetId).OrderByDescending(c => c.StartAge)
@@ -210,7 +210,7 @@ namespace CalcEngine.PreCalculations
                 if (IsPersonalAddition)
                 {
                     item.PersonalAddition = additionAmount;
-                    if (asset.QualifiedPlanTypeCode == 12)
+                    if (asset.QualifiedPlanTypeCode == (int)RetirementPlanTypeCode.InheritedIRA)
                     {
                         // For plan type 12, a negative personal addition is reported as 0.
                         item.PersonalAddition = Max(item.PersonalAddition, 0);

@@ -284,15 +284,15 @@ namespace CalcEngine.PreCalculations
             {
                 // Insured codes 0 and -1 count as individual 1; every other code is charged to
                 // individual 2.
-                var indiv1 = item.InsuredTypeCode == 0 || item.InsuredTypeCode == -1;
+                var indiv1 = item.InsuredTypeCode == (int)ReferenceData.InsuredTypeCode.Individual1 || item.InsuredTypeCode == (int)ReferenceData.InsuredTypeCode.Unspecified;
                 var age = indiv1 ? _scenario.CurrentAge + year : _scenario.CurrentAge2 + year;
                 var retirementAge = indiv1 ? _scenario.RetirementAge : _scenario.RetirementAge2;
                 var lifeExpectancy = indiv1 ? _scenario.LifeExpectancy : _scenario.LifeExpectancy2;
                 // Type 3 policies stop at retirement. Only type 6 continues past life expectancy,
                 // and insured code -1 is included only for type 6.
-                if ((item.InsurancePolicyTypeCode != 3 || age < retirementAge)
-                    && (item.InsurancePolicyTypeCode == 6 || age <= lifeExpectancy)
-                    && (item.InsuredTypeCode != -1 || item.InsurancePolicyTypeCode == 6))
+                if ((item.InsurancePolicyTypeCode != (int)ReferenceData.InsurancePolicyTypeCode.Disability || age < retirementAge)
+                    && (item.InsurancePolicyTypeCode == (int)ReferenceData.InsurancePolicyTypeCode.Other || age <= lifeExpectancy)
+                    && (item.InsuredTypeCode != (int)ReferenceData.InsuredTypeCode.Unspecified || item.InsurancePolicyTypeCode == (int)ReferenceData.InsurancePolicyTypeCode.Other))
                 {
                     var insuranceId = item.InsurancePolicyID;
                     var ageChange = ageChanges.Where(ac => ac.InsurancePolicyID == insuranceId
@@ -376,7 +376,7 @@ namespace CalcEngine.PreCalculations
             {
                 // Unlike the life pass, insured code 2 also uses individual 1's age and retirement
                 // age.
-                var indiv1 = item.InsuredTypeCode == 0 || item.InsuredTypeCode == -1 || item.InsuredTypeCode == 2;
+                var indiv1 = item.InsuredTypeCode == (int)ReferenceData.InsuredTypeCode.Individual1 || item.InsuredTypeCode == (int)ReferenceData.InsuredTypeCode.Unspecified || item.InsuredTypeCode == (int)ReferenceData.InsuredTypeCode.Joint;
                 // True when individual 2 has more years left to life expectancy than individual 1.
                 var isHeavierYears = _scenario.LifeExpectancy - _scenario.CurrentAge <
                                      _scenario.LifeExpectancy2 - _scenario.CurrentAge2;
@@ -385,28 +385,28 @@ namespace CalcEngine.PreCalculations
                 var retirementAge = indiv1 ? _scenario.RetirementAge : _scenario.RetirementAge2;
                 var lifeExpectancy = indiv1 ? _scenario.LifeExpectancy : _scenario.LifeExpectancy2;
 
-                if (item.InsurancePolicyTypeCode == 3 && age >= retirementAge)
+                if (item.InsurancePolicyTypeCode == (int)ReferenceData.InsurancePolicyTypeCode.Disability && age >= retirementAge)
                     continue;
 
                 // A non-type-6 code 2 policy is dropped only when the individual with more years
                 // left is already past life expectancy, judged on current ages rather than this
                 // year's. The year does not enter into it, so the result is the same every year.
-                if (item.InsurancePolicyTypeCode != 6
-                    && item.InsuredTypeCode == 2
+                if (item.InsurancePolicyTypeCode != (int)ReferenceData.InsurancePolicyTypeCode.Other
+                    && item.InsuredTypeCode == (int)ReferenceData.InsuredTypeCode.Joint
                     && (isHeavierYears
                         ? _scenario.CurrentAge2 > _scenario.LifeExpectancy2
                         : _scenario.CurrentAge > _scenario.LifeExpectancy))
                     continue;
 
-                if (item.InsurancePolicyTypeCode != 6
-                    && item.InsuredTypeCode != 2
+                if (item.InsurancePolicyTypeCode != (int)ReferenceData.InsurancePolicyTypeCode.Other
+                    && item.InsuredTypeCode != (int)ReferenceData.InsuredTypeCode.Joint
                     && age > lifeExpectancy
                 )
                     continue;
 
                 // Type 8 policies are checked last, so they are skipped before any premium or
                 // factor update.
-                if (item.InsurancePolicyTypeCode == 8)
+                if (item.InsurancePolicyTypeCode == (int)ReferenceData.InsurancePolicyTypeCode.Medicare)
                     continue;
 
                 var insuranceId = item.InsurancePolicyID;

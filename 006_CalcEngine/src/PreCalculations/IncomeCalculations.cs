@@ -231,9 +231,9 @@ namespace CalcEngine.PreCalculations
 
 	        // Codes 4 and 5 select the client's and spouse's social security rows. A missing row
 	        // gives a full-retirement-age benefit of 0.
-	        var fraClientsocialSecurity = (decimal?)incomeData?.FirstOrDefault(t => t.IncomeTypeCode == 4)
+	        var fraClientsocialSecurity = (decimal?)incomeData?.FirstOrDefault(t => t.IncomeTypeCode == (int)IncomeTypeCode.Indiv1SocialSecurity)
 		        ?.FullRetirementAgeSSBenefit ?? 0.0m;
-	        var fraSpouseSocialSecurity = (decimal?)incomeData?.FirstOrDefault(t => t.IncomeTypeCode == 5)
+	        var fraSpouseSocialSecurity = (decimal?)incomeData?.FirstOrDefault(t => t.IncomeTypeCode == (int)IncomeTypeCode.Indiv2SocialSecurity)
 		        ?.FullRetirementAgeSSBenefit ?? 0.0m;
 
 	        var clientAgeChanges = _scenario.IncomeAgeChanges.Where(t => t.IncomeID == clientIncomeID)
@@ -482,9 +482,9 @@ namespace CalcEngine.PreCalculations
             decimal result = decimal.Zero;
             // A null or -1 insured type means no insured person. A type of 0 is the client, and
             // any other value is the spouse.
-            foreach (Scenario_InsurancePolicy insurance in _scenario.LifeInsurances.Where(li => li.InsuredTypeCode != null && (li.InsuredTypeCode != -1)))
+            foreach (Scenario_InsurancePolicy insurance in _scenario.LifeInsurances.Where(li => li.InsuredTypeCode != null && (li.InsuredTypeCode != (int)InsuredTypeCode.Unspecified)))
             {
-                var isClient = insurance.InsuredTypeCode == 0;
+                var isClient = insurance.InsuredTypeCode == (int)InsuredTypeCode.Individual1;
 
                 int age = isClient ? _scenario.CurrentAge + year : _scenario.CurrentAge2 + year;
                 int retirementAge = isClient ? _scenario.RetirementAge : _scenario.RetirementAge2;
@@ -543,7 +543,7 @@ namespace CalcEngine.PreCalculations
 
             //Parse out the various details from the income data.
             //client 
-            bool isClient = income.IncomeTypeCode == 0 || whatIfIncomeType == WhatIfIncomeType.Indiv1SelfEmployment;
+            bool isClient = income.IncomeTypeCode == (int)IncomeTypeCode.Indiv1SalaryAndWages || whatIfIncomeType == WhatIfIncomeType.Indiv1SelfEmployment;
 
             //Dont do any of this for dead people.
             int age = isClient ? _scenario.CurrentAge + year : _scenario.CurrentAge2 + year;

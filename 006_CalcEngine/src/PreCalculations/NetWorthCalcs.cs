@@ -62,7 +62,7 @@ namespace CalcEngine.PreCalculations
             {
                 // InsuredTypeCode 1 selects individual 2's ages; any other code kept by
                 // GetRelevantInsurance uses individual 1.
-                var isInd2 = lifeInsurance.InsuredTypeCode == 1;
+                var isInd2 = lifeInsurance.InsuredTypeCode == (int)InsuredTypeCode.Individual2;
                 var ageAtStart = isInd2 ? _scenario.CurrentAge2 : _scenario.CurrentAge;
                 var retirementAge = isInd2 ? _scenario.RetirementAge2 : _scenario.RetirementAge;
                 var lifeExpectancy = isInd2 ? _scenario.LifeExpectancy2 : _scenario.LifeExpectancy;
@@ -129,11 +129,11 @@ namespace CalcEngine.PreCalculations
             return _scenario.LifeInsurances
                 .Where(t =>
                     // Individual 1
-                    (t.InsuredTypeCode == 0
+                    (t.InsuredTypeCode == (int)InsuredTypeCode.Individual1
                      // And/Or Individual 2
-                     || t.InsuredTypeCode == 1)
+                     || t.InsuredTypeCode == (int)InsuredTypeCode.Individual2)
                     // That is a type that I care about
-                    && t.InsurancePolicyTypeCode == 0)
+                    && t.InsurancePolicyTypeCode == (int)InsurancePolicyTypeCode.PermanentLife)
                 .ToList();
         }
         
@@ -235,12 +235,12 @@ namespace CalcEngine.PreCalculations
             Predicate<Scenario_InsurancePolicy> matchingOwner) {
             var matchingPolicies = scenario.LifeInsurances.Where(t =>
                     matchingOwner(t)
-                    && t.InsurancePolicyTypeCode == 0)
+                    && t.InsurancePolicyTypeCode == (int)InsurancePolicyTypeCode.PermanentLife)
                 .ToList();
 
             // If any matching policy insures individual 2, retirement status and age come from
             // individual 2 for all matching policies.
-            bool hasIndividual2Policy = matchingPolicies.Any(t => t.InsuredTypeCode == 1);
+            bool hasIndividual2Policy = matchingPolicies.Any(t => t.InsuredTypeCode == (int)InsuredTypeCode.Individual2);
             var retired = hasIndividual2Policy ? scenario.CurrentAge2 >= scenario.RetirementAge2
                 : scenario.CurrentAge >= scenario.RetirementAge;
             var insuredAge = hasIndividual2Policy ? scenario.CurrentAge2
@@ -273,7 +273,7 @@ namespace CalcEngine.PreCalculations
             Predicate<Scenario_InsurancePolicy> matchingOwner) {
             return scenario.LifeInsurances.Where(t =>
                     matchingOwner(t)
-                    && t.InsurancePolicyTypeCode == 0)
+                    && t.InsurancePolicyTypeCode == (int)InsurancePolicyTypeCode.PermanentLife)
                 .Sum(t => t.LoanAmt);
         }
 

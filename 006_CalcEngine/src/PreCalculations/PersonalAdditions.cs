@@ -155,8 +155,8 @@ namespace CalcEngine.PreCalculations
 		{
 			if (!(indiv1ContributesInYear || indiv2ContributesInYear)) return false;
 
-			IEnumerable<Addition> personalAdditionsHSACatchups = currentYearAdditions.Where(x => x.QualifiedPlanTypeCode == 20);
-			IEnumerable<Addition> companyAdditionsHSACatchups = _companyAdditions[year].Where(x => x.QualifiedPlanTypeCode == 20);
+			IEnumerable<Addition> personalAdditionsHSACatchups = currentYearAdditions.Where(x => x.QualifiedPlanTypeCode == (int)RetirementPlanTypeCode.HSA);
+			IEnumerable<Addition> companyAdditionsHSACatchups = _companyAdditions[year].Where(x => x.QualifiedPlanTypeCode == (int)RetirementPlanTypeCode.HSA);
 			//Total invested amount has to be compared here as we don't have a better way to compare company vs individual additions currently
 			decimal indiv1Invested =
 				personalAdditionsHSACatchups.Where(x => x.OwnerType == OwnerTypeEnum.Individual1).Sum(x => x.Value) +

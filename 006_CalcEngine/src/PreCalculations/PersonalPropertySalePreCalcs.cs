@@ -17,7 +17,7 @@ namespace CalcEngine.PreCalculations
     {
       var result = new List<List<PersonalPropertySaleDetails>>();
       // Code 31 is left out even when it counts as a personal asset.
-      var relevantAssets = scenarioAssets.Where(x => ReferenceData.IsPersonalAsset(x.AssetSubGroupCode) && x.AssetSubGroupCode != 31).ToList();
+      var relevantAssets = scenarioAssets.Where(x => ReferenceData.IsPersonalAsset(x.AssetSubGroupCode) && x.AssetSubGroupCode != (int)ReferenceData.AssetSubGroupCode.Residence).ToList();
 
       for (var year = 0; year <= years; year++)
       {

@@ -96,7 +96,7 @@ namespace CalcEngine.PreCalculations
         /// </summary>
         public bool OccursThisYear(Scenario_RothAgeChange ageChange, int year)
         {
-            if (ageChange.OwnerTypeCode == 2)
+            if (ageChange.OwnerTypeCode == (int)OwnerTypeEnum.Individual2)
                 return _scenario.CurrentAge2 + year == ageChange.StartAge;
 
             return _scenario.CurrentAge + year == ageChange.StartAge;

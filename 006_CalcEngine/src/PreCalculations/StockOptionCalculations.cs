@@ -70,7 +70,7 @@ namespace CalcEngine.PreCalculations
                 // Type code 2 grants are given a zero grant price and treated as exercised on
                 // their vesting date. This must happen before the StockOptionGrant objects are
                 // built from these records.
-                foreach (var stockOptionAssetGrantItem in from k in stockOptionAssetGrants where k.EmployeeStockOptionGrantTypeCode == 2 select k)
+                foreach (var stockOptionAssetGrantItem in from k in stockOptionAssetGrants where k.EmployeeStockOptionGrantTypeCode == (int)ReferenceData.EmployeeStockOptionGrantTypeCode.RSU select k)
                 {
                     stockOptionAssetGrantItem.GrantPrice = 0;
                     stockOptionAssetGrantItem.ExerciseDate = stockOptionAssetGrantItem.VestingDate;
@@ -109,7 +109,7 @@ namespace CalcEngine.PreCalculations
         {
             // Only type code 0 grants count against the limit or receive an allowance. Other
             // grants keep their default AllowedQualifiedAmount.
-            var regularGrants = grants.Where(t => t.GrantDetails.EmployeeStockOptionGrantTypeCode == 0).ToList();
+            var regularGrants = grants.Where(t => t.GrantDetails.EmployeeStockOptionGrantTypeCode == (int)ReferenceData.EmployeeStockOptionGrantTypeCode.ISO).ToList();
             for (var i = 0; i < regularGrants.Count; i++)
             {
                 var grant = regularGrants[i];

@@ -855,13 +855,13 @@ namespace CalcEngine.Taxes
             // Plan type code 2 marks IRA contributions. They are left out here and handled through
             // the IRA phase-out rules instead.
             var clientIRA = federalTaxImpacts.PersonalContributionsToQualifiedPlan
-                .Where(t => t.QualifiedPlanTypeCode == 2 && t.OwnerType == OwnerTypeEnum.Individual1)
+                .Where(t => t.QualifiedPlanTypeCode == (int)RetirementPlanTypeCode.Ira && t.OwnerType == OwnerTypeEnum.Individual1)
                 .ToList();
 
             var spouseContributions = federalTaxImpacts.PersonalContributionsToQualifiedPlan
                 .Where(t => t.OwnerType == OwnerTypeEnum.Individual2).ToList();
             var spouseIRA = federalTaxImpacts.PersonalContributionsToQualifiedPlan
-                .Where(t => t.QualifiedPlanTypeCode == 2 && t.OwnerType == OwnerTypeEnum.Individual2)
+                .Where(t => t.QualifiedPlanTypeCode == (int)RetirementPlanTypeCode.Ira && t.OwnerType == OwnerTypeEnum.Individual2)
                 .ToList();
 
             return new DeductibleContributions{
@@ -879,11 +879,11 @@ namespace CalcEngine.Taxes
             var indiv2HasWorkplacePlan = federalTaxImpacts.PersonalContributionsToQualifiedPlan.Any(x => x.OwnerType == OwnerTypeEnum.Individual2 && IsRetirementPlanTypeAWorkPlan((RetirementPlanTypeCode?)x.QualifiedPlanTypeCode));
 
             var clientIRAContributions = federalTaxImpacts.PersonalContributionsToQualifiedPlan
-                .Where(t => t.QualifiedPlanTypeCode == 2 && t.OwnerType == OwnerTypeEnum.Individual1)
+                .Where(t => t.QualifiedPlanTypeCode == (int)RetirementPlanTypeCode.Ira && t.OwnerType == OwnerTypeEnum.Individual1)
                 .ToList();
 
             var spouseIRAContributions = federalTaxImpacts.PersonalContributionsToQualifiedPlan
-                .Where(t => t.QualifiedPlanTypeCode == 2 && t.OwnerType == OwnerTypeEnum.Individual2)
+                .Where(t => t.QualifiedPlanTypeCode == (int)RetirementPlanTypeCode.Ira && t.OwnerType == OwnerTypeEnum.Individual2)
                 .ToList();
 
             deductions.Client = clientIRAContributions.Sum(t => IndividualDeductibleIRA(iraAddition: t, hasEmployerSponsoredPlan: indiv1HasWorkplacePlan, spouseHasEmployerSponsoredPlan: indiv2HasWorkplacePlan, magi: magi, federalTaxImpacts: federalTaxImpacts, age: clientTaxImpacts.Ages.Item1));

@@ -349,7 +349,7 @@ namespace CalcEngine.Results.Report
             return _scenario.ScenarioAssets.Where(
                 t => _assetSubgroupMatch(t) &&
                      t.OwnerTypeCode != null &&
-                     t.OwnerTypeCode != -1 &&
+                     t.OwnerTypeCode != (int)OwnerTypeEnum.Undefined &&
                      (t.SoldAtIndiv1Age == null || t.SoldAtIndiv1Age == 0 || t.SoldAtIndiv1Age >= indiv1Age)
                 ).Sum(
                     t => (double)t.MarketValue * Math.Pow(1.0 + ((double)t.AppreciationRate / 100.0), year)

@@ -19,18 +19,18 @@ namespace CalcEngine.Results.Report
             // List order sets the order of the savings lines; a subgroup code matched by two
             // groups would be counted on both lines.
             SavingsAssets = new List<NetworthGroupInfo>() {
-                new NetworthGroupInfo(this._scenario, s => s.AssetSubGroupCode == 39 || s.AssetSubGroupCode == 5,
+                new NetworthGroupInfo(this._scenario, s => s.AssetSubGroupCode == (int)AssetSubGroupCode.CashOrEquivalent || s.AssetSubGroupCode == (int)AssetSubGroupCode.CheckingAccount,
                         "Checking accounts, cash"),
-                new NetworthGroupInfo(this._scenario, s => s.AssetSubGroupCode == 32, "Savings accounts"),
-                new NetworthGroupInfo(this._scenario, s => s.AssetSubGroupCode == 17, "Money Market accounts" ),
-                new NetworthGroupInfo(this._scenario, s => s.AssetSubGroupCode == 4, "Certificate of Deposit"),
-                new NetworthGroupInfo(this._scenario, s => s.AssetSubGroupCode == 7 || s.AssetSubGroupCode == 7, "Gov't bonds, T Bills, Funds"),
-                new NetworthGroupInfo(this._scenario, s => s.AssetSubGroupCode == 6 || s.AssetSubGroupCode == 9
-                                || s.AssetSubGroupCode == 13 || s.AssetSubGroupCode == 44, "Bonds, Corp bond funds"),
-                new NetworthGroupInfo(this._scenario, s => s.AssetSubGroupCode == 18, "Muni bonds, funds"),
-                new NetworthGroupInfo(this._scenario, s => s.AssetSubGroupCode == 0 || s.AssetSubGroupCode == 38, "Annuities (fixed, variable)"),
-                new NetworthGroupInfo(this._scenario, s => s.AssetSubGroupCode == 35, "Insurance Cash Value, Dividends"),
-                new NetworthGroupInfo(this._scenario, s => s.AssetSubGroupCode == 19 || s.AssetSubGroupCode == 19, "Mortgages, notes")
+                new NetworthGroupInfo(this._scenario, s => s.AssetSubGroupCode == (int)AssetSubGroupCode.SavingsAccount, "Savings accounts"),
+                new NetworthGroupInfo(this._scenario, s => s.AssetSubGroupCode == (int)AssetSubGroupCode.MoneyMarket, "Money Market accounts" ),
+                new NetworthGroupInfo(this._scenario, s => s.AssetSubGroupCode == (int)AssetSubGroupCode.CertificateOfDeposit, "Certificate of Deposit"),
+                new NetworthGroupInfo(this._scenario, s => s.AssetSubGroupCode == (int)AssetSubGroupCode.GovernmentBond || s.AssetSubGroupCode == (int)AssetSubGroupCode.GovernmentTBill, "Gov't bonds, T Bills, Funds"),
+                new NetworthGroupInfo(this._scenario, s => s.AssetSubGroupCode == (int)AssetSubGroupCode.CorporateBond || s.AssetSubGroupCode == (int)AssetSubGroupCode.InternationalBond
+                                || s.AssetSubGroupCode == (int)AssetSubGroupCode.BondMutualFund || s.AssetSubGroupCode == (int)AssetSubGroupCode.ZeroCouponBond, "Bonds, Corp bond funds"),
+                new NetworthGroupInfo(this._scenario, s => s.AssetSubGroupCode == (int)AssetSubGroupCode.MunicipalBond, "Muni bonds, funds"),
+                new NetworthGroupInfo(this._scenario, s => s.AssetSubGroupCode == (int)AssetSubGroupCode.FixedAnnuity || s.AssetSubGroupCode == (int)AssetSubGroupCode.VariableAnnuity, "Annuities (fixed, variable)"),
+                new NetworthGroupInfo(this._scenario, s => s.AssetSubGroupCode == (int)AssetSubGroupCode.Insurance, "Insurance Cash Value, Dividends"),
+                new NetworthGroupInfo(this._scenario, s => s.AssetSubGroupCode == (int)AssetSubGroupCode.Mortgage || s.AssetSubGroupCode == (int)AssetSubGroupCode.Note, "Mortgages, notes")
             };
             // Appended after SavingsAssets is built so AllAssets holds the same group objects.
             AllAssets.AddRange(SavingsAssets);

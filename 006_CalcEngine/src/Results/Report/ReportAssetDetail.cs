@@ -74,7 +74,7 @@ namespace CalcEngine.Results.Report
 
                 // For retirement assets with qualified plan type 12, basis and gain are both
                 // zeroed while AssetValue keeps price × quantity.
-                if (assetTypeCode == AssetTypeCode.RetirementPlan && asset.QualifiedPlanTypeCode == 12)
+                if (assetTypeCode == AssetTypeCode.RetirementPlan && asset.QualifiedPlanTypeCode == (int)RetirementPlanTypeCode.InheritedIRA)
                 {
                     interest = 0;
                     appreciation = 0;

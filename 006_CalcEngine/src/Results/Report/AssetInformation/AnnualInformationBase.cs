@@ -228,10 +228,10 @@ namespace CalcEngine.Results.Report.AssetInformation {
 		/// Leaves out the three plan codes that the Roth class counts as Roth contributions.
 		/// </summary>
 		public decimal NonRothCompanyContributions(int year) => 
-			PreCalc.CompanyAdditions[year].Where(t => this.GroupingPredicate(t) && t.Value > 0 && t.QualifiedPlanTypeCode != 13 && t.QualifiedPlanTypeCode != 11 && t.QualifiedPlanTypeCode != 8).Sum(t => t.Value);
+			PreCalc.CompanyAdditions[year].Where(t => this.GroupingPredicate(t) && t.Value > 0 && t.QualifiedPlanTypeCode != (int)RetirementPlanTypeCode.Roth457 && t.QualifiedPlanTypeCode != (int)RetirementPlanTypeCode.Roth401k && t.QualifiedPlanTypeCode != (int)RetirementPlanTypeCode.RothIra).Sum(t => t.Value);
 		public decimal NonRothPersonalContributions(int year) =>
-			Assets.ScheduledAdditions[year].Where(t => this.GroupingPredicate(t) && t.Value > 0 && t.QualifiedPlanTypeCode != 13 && t.QualifiedPlanTypeCode != 11 && t.QualifiedPlanTypeCode != 8).Sum(t => t.Value);
-		public decimal NonRothWithdrawals(int year) => Assets.ScheduledAdditions[year].Where(t => this.GroupingPredicate(t) && t.Value < 0 && t.QualifiedPlanTypeCode != 13 && t.QualifiedPlanTypeCode != 11 && t.QualifiedPlanTypeCode != 8).Sum(t => t.Value);
+			Assets.ScheduledAdditions[year].Where(t => this.GroupingPredicate(t) && t.Value > 0 && t.QualifiedPlanTypeCode != (int)RetirementPlanTypeCode.Roth457 && t.QualifiedPlanTypeCode != (int)RetirementPlanTypeCode.Roth401k && t.QualifiedPlanTypeCode != (int)RetirementPlanTypeCode.RothIra).Sum(t => t.Value);
+		public decimal NonRothWithdrawals(int year) => Assets.ScheduledAdditions[year].Where(t => this.GroupingPredicate(t) && t.Value < 0 && t.QualifiedPlanTypeCode != (int)RetirementPlanTypeCode.Roth457 && t.QualifiedPlanTypeCode != (int)RetirementPlanTypeCode.Roth401k && t.QualifiedPlanTypeCode != (int)RetirementPlanTypeCode.RothIra).Sum(t => t.Value);
 	}
 
 	public class AnnualInformationHSA : AnnualInformationDeductible {
@@ -269,10 +269,10 @@ namespace CalcEngine.Results.Report.AssetInformation {
 		{
 		}
 
-		public decimal Roth401KOr457PersonalContributions(int year) => Assets.ScheduledAdditions[year].Where(t => this.GroupingPredicate(t) && t.Value > 0 && (t.QualifiedPlanTypeCode == 11 || t.QualifiedPlanTypeCode == 13)).Sum(t => t.Value);
-		public decimal Roth401KPersonalContribution(int year) => Assets.ScheduledAdditions[year].Where(t => this.GroupingPredicate(t) && t.Value > 0 && t.QualifiedPlanTypeCode == 11).Sum(t => t.Value);
-		public decimal Roth457PersonalContribution(int year) => Assets.ScheduledAdditions[year].Where(t => this.GroupingPredicate(t) && t.Value > 0 && t.QualifiedPlanTypeCode == 13).Sum(t => t.Value);
-		public decimal RothIRAPersonalContributions(int year) => Assets.ScheduledAdditions[year].Where(t => this.GroupingPredicate(t) && t.Value > 0 && t.QualifiedPlanTypeCode == 8).Sum(t => t.Value);
+		public decimal Roth401KOr457PersonalContributions(int year) => Assets.ScheduledAdditions[year].Where(t => this.GroupingPredicate(t) && t.Value > 0 && (t.QualifiedPlanTypeCode == (int)RetirementPlanTypeCode.Roth401k || t.QualifiedPlanTypeCode == (int)RetirementPlanTypeCode.Roth457)).Sum(t => t.Value);
+		public decimal Roth401KPersonalContribution(int year) => Assets.ScheduledAdditions[year].Where(t => this.GroupingPredicate(t) && t.Value > 0 && t.QualifiedPlanTypeCode == (int)RetirementPlanTypeCode.Roth401k).Sum(t => t.Value);
+		public decimal Roth457PersonalContribution(int year) => Assets.ScheduledAdditions[year].Where(t => this.GroupingPredicate(t) && t.Value > 0 && t.QualifiedPlanTypeCode == (int)RetirementPlanTypeCode.Roth457).Sum(t => t.Value);
+		public decimal RothIRAPersonalContributions(int year) => Assets.ScheduledAdditions[year].Where(t => this.GroupingPredicate(t) && t.Value > 0 && t.QualifiedPlanTypeCode == (int)RetirementPlanTypeCode.RothIra).Sum(t => t.Value);
 
 	}
 

@@ -48,7 +48,7 @@ namespace CalcEngine.Results.Report.DebtFreedom
         {
             int year = (int)Math.Floor((double)month / 12);
             return
-                (!liability.OpenBalanceDate.HasValue || liability.OpenBalanceDate.Value.Year <= DateTime.Now.Year + year) && (liability.LiabilityTypeCode != -1);
+                (!liability.OpenBalanceDate.HasValue || liability.OpenBalanceDate.Value.Year <= DateTime.Now.Year + year) && (liability.LiabilityTypeCode != (int)LiabilityTypeCode.Unspecified);
         }
 
         /// <summary>
@@ -199,7 +199,7 @@ namespace CalcEngine.Results.Report.DebtFreedom
 
             // Residences (sub group 31) with a sale age set each get a new mortgage for the
             // replacement home.
-            foreach (var residence in scenario.ScenarioAssets.Where(t => t.AssetSubGroupCode == 31 && t.SoldAtIndiv1Age.HasValue && t.SoldAtIndiv1Age != 0).ToList())
+            foreach (var residence in scenario.ScenarioAssets.Where(t => t.AssetSubGroupCode == (int)AssetSubGroupCode.Residence && t.SoldAtIndiv1Age.HasValue && t.SoldAtIndiv1Age != 0).ToList())
             {
                 if (residence.NewLiabilityReplacementCost <= 0 || residence.NewLiabilityAmountFinancedPct <= 0) continue;
                 // Sales at an age before the current age are skipped.
@@ -237,7 +237,7 @@ namespace CalcEngine.Results.Report.DebtFreedom
         /// </summary>
         private static IEnumerable<KeyValuePair<string, int?>> GetResidencePayoffs(WhatIfScenario scenario, List<Scenario_Liability> liabilities)
         {
-            var residencesSold = scenario.ScenarioAssets.Where(t => t.AssetSubGroupCode == 31
+            var residencesSold = scenario.ScenarioAssets.Where(t => t.AssetSubGroupCode == (int)AssetSubGroupCode.Residence
                                                                     && t.SoldAtIndiv1Age.HasValue && t.SoldAtIndiv1Age != 0).ToList();
             foreach (var liability in liabilities)
             {
@@ -248,7 +248,7 @@ namespace CalcEngine.Results.Report.DebtFreedom
                 if (liability.Indiv1PayoffAge.GetValueOrDefault() != 0 && !(liability.Indiv1PayoffAge > soldResidence.SoldAtIndiv1Age)) continue;
 
                 // only mortgages
-                if (liability.LiabilityTypeCode == 1)
+                if (liability.LiabilityTypeCode == (int)LiabilityTypeCode.HomeMortgage)
                 {
                     yield return new KeyValuePair<string, int?>(liability.LiabilityID, soldResidence.SoldAtIndiv1Age);
                 }

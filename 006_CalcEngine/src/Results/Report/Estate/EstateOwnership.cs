@@ -107,11 +107,11 @@ namespace CalcEngine.Results.Report.Estate
         {
             // Type code 6 is held apart here so that RetirementPlansToNonSpouse can report it
             // separately; together the two methods cover every listed asset.
-            return ListOfAssetsWithNonSpouseBeneficiary().Where(t => t.AssetTypeCode != 6).Sum(z => z.Price * z.Quantity);
+            return ListOfAssetsWithNonSpouseBeneficiary().Where(t => t.AssetTypeCode != (int)AssetTypeCode.RetirementPlan).Sum(z => z.Price * z.Quantity);
         }
         public double RetirementPlansToNonSpouse()
         {
-            return ListOfAssetsWithNonSpouseBeneficiary().Where(t => t.AssetTypeCode == 6).Sum(z => z.Price * z.Quantity);
+            return ListOfAssetsWithNonSpouseBeneficiary().Where(t => t.AssetTypeCode == (int)AssetTypeCode.RetirementPlan).Sum(z => z.Price * z.Quantity);
         }
         private List<Scenario_Asset> ListOfAssetsWithNonSpouseBeneficiary()
         {
