@@ -296,7 +296,7 @@ namespace CalcEngine.PreCalculations
 
             // This should ensure no duplicates.
 
-            foreach (var type in AggregateAccount.Types.Where(i => balances.All(t => !((AssetGrouping)t).Match(i, null, (RetirementPlanArchaetypes?)null, null))))
+            foreach (var type in AggregateAccount.Types.Where(i => balances.All(t => !t.Match(i, null, (RetirementPlanArchaetypes?)null, null))))
             {
                 balances.Add(new Asset(0, 0, type, null, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1));
             }
@@ -531,7 +531,7 @@ namespace CalcEngine.PreCalculations
 
             // This should ensure no duplicates.
 
-            foreach (var type in AggregateAccount.Types.Where(t => ror.All(k => !((AssetGrouping)k).Match(t, null, k.RetirementPlanArchaetype, k.OwnerType))))
+            foreach (var type in AggregateAccount.Types.Where(t => ror.All(k => !k.Match(t, null, k.RetirementPlanArchaetype, k.OwnerType))))
             {
                 ror.Add(new AssetRate(type, null, null, DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual1));
             }
@@ -2010,7 +2010,7 @@ namespace CalcEngine.PreCalculations
 
             // if at least one asset has an allocations we will assume that the rest of its brothers and sisters also have allocations
             var atLeastOneSuggestedAllocationNonZero = assetClasses.Exists(x => Math.Abs(x.ProposedAllocationPct) > 0.01);
-            var totalValue = (double) 0.0;
+            var totalValue = 0.0;
 
             // generate asset allocations from scenario asset classes
             var allocationList = new List<AssetAllocation>();
