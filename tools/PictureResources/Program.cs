@@ -1,4 +1,4 @@
-// Build tool, not part of the program: the first commit holds no resource files, so the pictures its
+// Build tool, not part of the program: the source holds no resource files, so the pictures its
 // designers read are missing. For one form or control this writes its .resources: the string keys of the
 // .restext beside it, and for each image list or icon its designer reads, a blank placeholder of the
 // size and count the designer uses (image lists are then named by the designer's SetKeyName calls).
