@@ -221,8 +221,8 @@ namespace SpreadsheetGear
         {
             get
             {
-                var name1 = Book.GetName(name);
-                return name1 == null ? null : new Name(this, name1);
+                var definedName = Book.GetName(name);
+                return definedName == null ? null : new Name(this, definedName);
             }
         }
     }
