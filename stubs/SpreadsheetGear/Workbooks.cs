@@ -272,7 +272,7 @@ namespace SpreadsheetGear
         }
 
         public string Name => Sheet.SheetName;
-        public IRange Cells => new Range(this, 0, 0, 65536, 256);
+        public IRange Cells => new Range(this, 0, 0, SpreadsheetVersion.EXCEL97.MaxRows, SpreadsheetVersion.EXCEL97.MaxColumns);
 
         public IRange UsedRange
         {
