@@ -1,9 +1,0 @@
-using CalcTPS;
-using CalcTPS.Reporting;
-
-namespace CalcEZ
-{
-	public partial class r009_EM_PersonalSummary : EasyMoneyMasterPage
-	{
-	}
-}
