@@ -34,111 +34,111 @@ namespace CalcEZ
 				{
 					if (!this.EMC.Indiv2Exists)
 					{
-						((XRControl)this.lblS2RG_Indiv2FirstName).Visible = false;
-						((XRControl)this.lblS2RG_Indiv2RetireAge).Visible = false;
-						((XRControl)this.lblS2RG_Indiv2LifeExpectancy).Visible = false;
-						((XRControl)this.lblS1RG_Indiv2FirstName).Visible = false;
-						((XRControl)this.lblS1RG_Indiv2RetireAge).Visible = false;
-						((XRControl)this.lblS1RG_Indiv2LifeExpectancy).Visible = false;
-						((XRControl)this.lblS1RI_Indiv2FirstName).Visible = false;
-						((XRControl)this.lblS1RI_SSStartAge_Indiv2).Visible = false;
-						((XRControl)this.lblS2RI_Indiv2FirstName).Visible = false;
-						((XRControl)this.lblS2RI_SSStartAge_Indiv2).Visible = false;
-						((XRControl)this.lblS1RG_Indiv1FirstName).Visible = false;
-						((XRControl)this.lblS2RG_Indiv1FirstName).Visible = false;
-						((XRControl)this.lblS1RI_Indiv1FirstName).Visible = false;
-						((XRControl)this.lblS2RI_Indiv1FirstName).Visible = false;
-						((XRControl)this.lblS1RG_RLEIndiv2).Visible = false;
-						((XRControl)this.lblS2RG_RLEIndiv2).Visible = false;
-						((XRControl)this.lblS1RI_SSBenefit_Indiv2).Visible = false;
-						((XRControl)this.lblS2RI_SSBenefit_Indiv2).Visible = false;
+						this.lblS2RG_Indiv2FirstName.Visible = false;
+						this.lblS2RG_Indiv2RetireAge.Visible = false;
+						this.lblS2RG_Indiv2LifeExpectancy.Visible = false;
+						this.lblS1RG_Indiv2FirstName.Visible = false;
+						this.lblS1RG_Indiv2RetireAge.Visible = false;
+						this.lblS1RG_Indiv2LifeExpectancy.Visible = false;
+						this.lblS1RI_Indiv2FirstName.Visible = false;
+						this.lblS1RI_SSStartAge_Indiv2.Visible = false;
+						this.lblS2RI_Indiv2FirstName.Visible = false;
+						this.lblS2RI_SSStartAge_Indiv2.Visible = false;
+						this.lblS1RG_Indiv1FirstName.Visible = false;
+						this.lblS2RG_Indiv1FirstName.Visible = false;
+						this.lblS1RI_Indiv1FirstName.Visible = false;
+						this.lblS2RI_Indiv1FirstName.Visible = false;
+						this.lblS1RG_RLEIndiv2.Visible = false;
+						this.lblS2RG_RLEIndiv2.Visible = false;
+						this.lblS1RI_SSBenefit_Indiv2.Visible = false;
+						this.lblS2RI_SSBenefit_Indiv2.Visible = false;
 						// Moves Indiv1 columns right by half the leftover header width so they sit
 						// under the scenario name. For example, a 300-wide name label and a
 						// 100-wide first-name label give (300 - 100) / 2 = 100.
-						float offset = (((XRControl)this.lblS1ScenarioName).WidthF - ((XRControl)this.lblS1RG_Indiv1FirstName).WidthF) / 2f;
-						((XRControl)this.lblS1RG_Indiv1RetireAge).LeftF += offset;
-						((XRControl)this.lblS1RG_Indiv1LifeExpectancy).LeftF += offset;
-						((XRControl)this.lblS1RG_RLEIndiv1).LeftF += offset;
-						((XRControl)this.lblS2RG_Indiv1RetireAge).LeftF += offset;
-						((XRControl)this.lblS2RG_Indiv1LifeExpectancy).LeftF += offset;
-						((XRControl)this.lblS2RG_RLEIndiv1).LeftF += offset;
-						((XRControl)this.lblS1RI_SSStartAge_Indiv1).LeftF += offset;
-						((XRControl)this.lblS1RI_SSBenefit_Indiv1).LeftF += offset;
-						((XRControl)this.lblS2RI_SSStartAge_Indiv1).LeftF += offset;
-						((XRControl)this.lblS2RI_SSBenefit_Indiv1).LeftF += offset;
+						float offset = (this.lblS1ScenarioName.WidthF - this.lblS1RG_Indiv1FirstName.WidthF) / 2f;
+						this.lblS1RG_Indiv1RetireAge.LeftF += offset;
+						this.lblS1RG_Indiv1LifeExpectancy.LeftF += offset;
+						this.lblS1RG_RLEIndiv1.LeftF += offset;
+						this.lblS2RG_Indiv1RetireAge.LeftF += offset;
+						this.lblS2RG_Indiv1LifeExpectancy.LeftF += offset;
+						this.lblS2RG_RLEIndiv1.LeftF += offset;
+						this.lblS1RI_SSStartAge_Indiv1.LeftF += offset;
+						this.lblS1RI_SSBenefit_Indiv1.LeftF += offset;
+						this.lblS2RI_SSStartAge_Indiv1.LeftF += offset;
+						this.lblS2RI_SSBenefit_Indiv1.LeftF += offset;
 					}
 					EZResults calcResults = (EZResults)this.EMC.CalcResultObject.EngineResults;
 					EZResults compResults = (EZResults)this.EMC.CompareResultObject?.EngineResults;
-					string text = ((EngineResults)calcResults).Scenario.ScenarioData.ScenarioName;
-					string text2 = ((EngineResults)compResults).Scenario.ScenarioData.ScenarioName;
-					((XRControl)this.lblAudit).Text = "C13";
-					((XRControl)this.lblCompareScenarioName).Text = text + " vs " + text2;
-					((XRControl)this.lblS1ScenarioName).Text = text;
-					((XRControl)this.lblS2ScenarioName).Text = text2;
-					ExpenseDetails retirementYear = ((EngineResults)calcResults).PreCalc.ExpenseDetails[((EngineResults)calcResults).RetirementYearIndex];
-					EzSurplusPieces surplusPieces = calcResults.Cashflow.EzSurplus[((EngineResults)calcResults).RetirementYearIndex].SurplusPieces;
+					string text = calcResults.Scenario.ScenarioData.ScenarioName;
+					string text2 = compResults.Scenario.ScenarioData.ScenarioName;
+					this.lblAudit.Text = "C13";
+					this.lblCompareScenarioName.Text = text + " vs " + text2;
+					this.lblS1ScenarioName.Text = text;
+					this.lblS2ScenarioName.Text = text2;
+					ExpenseDetails retirementYear = calcResults.PreCalc.ExpenseDetails[calcResults.RetirementYearIndex];
+					EzSurplusPieces surplusPieces = calcResults.Cashflow.EzSurplus[calcResults.RetirementYearIndex].SurplusPieces;
 					// Retirement-year living expense is the sum of these expense pieces minus that
 					// year's total liability payments, so debt service is left out of the figure.
-					decimal num = retirementYear.PersonalExpenses + surplusPieces.ItemizedDeductionExpense + retirementYear.CapitalRetention + surplusPieces.ContributionExpense + retirementYear.EducationExpenses.EducationAccountContribution + retirementYear.LifeInsurancePremiums + retirementYear.MiscInsuranceDetails.Sum((InsuranceDetail t) => t.AnnualPremium) - ((EngineResults)calcResults).PreCalc.Cashflow[((EngineResults)calcResults).RetirementYearIndex].Liabilities.Sum((LiabilityParts t) => t.TotalPayment);
+					decimal num = retirementYear.PersonalExpenses + surplusPieces.ItemizedDeductionExpense + retirementYear.CapitalRetention + surplusPieces.ContributionExpense + retirementYear.EducationExpenses.EducationAccountContribution + retirementYear.LifeInsurancePremiums + retirementYear.MiscInsuranceDetails.Sum((InsuranceDetail t) => t.AnnualPremium) - calcResults.PreCalc.Cashflow[calcResults.RetirementYearIndex].Liabilities.Sum((LiabilityParts t) => t.TotalPayment);
 					// Standard-of-living inflation is taken from year 0, the first expense entry.
 					// It is a fraction such as 0.03, and line 89 turns it into a percent.
-					double standardOfLivingInflationRate = (double)((EngineResults)calcResults).PreCalc.ExpenseDetails[0].WeightedAverageInflation;
-					((XRControl)this.lblS1RG_Indiv1FirstName).Text = ((EngineResults)calcResults).Indiv1Name;
-					((XRControl)this.lblS1RG_Indiv2FirstName).Text = ((EngineResults)calcResults).Indiv2Name;
-					this.lblS1RG_Indiv1RetireAge.ValueAsDouble = (double)((EngineResults)calcResults).Scenario.RetirementAge;
-					this.lblS1RG_Indiv2RetireAge.ValueAsDouble = (double)((EngineResults)calcResults).Scenario.RetirementAge2;
-					this.lblS1RG_Indiv1LifeExpectancy.ValueAsDouble = (double)((EngineResults)calcResults).Scenario.LifeExpectancy;
-					this.lblS1RG_Indiv2LifeExpectancy.ValueAsDouble = (double)((EngineResults)calcResults).Scenario.LifeExpectancy2;
+					double standardOfLivingInflationRate = (double)calcResults.PreCalc.ExpenseDetails[0].WeightedAverageInflation;
+					this.lblS1RG_Indiv1FirstName.Text = calcResults.Indiv1Name;
+					this.lblS1RG_Indiv2FirstName.Text = calcResults.Indiv2Name;
+					this.lblS1RG_Indiv1RetireAge.ValueAsDouble = (double)calcResults.Scenario.RetirementAge;
+					this.lblS1RG_Indiv2RetireAge.ValueAsDouble = (double)calcResults.Scenario.RetirementAge2;
+					this.lblS1RG_Indiv1LifeExpectancy.ValueAsDouble = (double)calcResults.Scenario.LifeExpectancy;
+					this.lblS1RG_Indiv2LifeExpectancy.ValueAsDouble = (double)calcResults.Scenario.LifeExpectancy2;
 					// Deflates the retirement-year expense back to year-0 dollars. For example,
 					// 80,000 with 3% inflation and a retirement index of 10 gives 80,000 /
 					// 1.03^10, about 59,530.
-					this.lblS1RG_RLEIndiv1.ValueAsDouble = (double)num / Math.Pow(1.0 + standardOfLivingInflationRate, (double)((EngineResults)calcResults).RetirementYearIndex);
+					this.lblS1RG_RLEIndiv1.ValueAsDouble = (double)num / Math.Pow(1.0 + standardOfLivingInflationRate, (double)calcResults.RetirementYearIndex);
 					// This label gets the helper's undeflated total expenses for the retirement
 					// year, not a second person's figure.
-					this.lblS1RG_RLEIndiv2.ValueAsDouble = (double)EzExpenseReportHelper.GetExpenses(calcResults)[((EngineResults)calcResults).RetirementYearIndex].TotalExpenses;
+					this.lblS1RG_RLEIndiv2.ValueAsDouble = (double)EzExpenseReportHelper.GetExpenses(calcResults)[calcResults.RetirementYearIndex].TotalExpenses;
 					this.lblS1RG_StandardOfLivingInflationRate.ValueAsDouble = standardOfLivingInflationRate * 100.0;
 					// The comparison scenario is worked through the same way, reusing the first
 					// scenario's variables.
-					retirementYear = ((EngineResults)compResults).PreCalc.ExpenseDetails[((EngineResults)compResults).RetirementYearIndex];
-					surplusPieces = compResults.Cashflow.EzSurplus[((EngineResults)compResults).RetirementYearIndex].SurplusPieces;
-					decimal num2 = retirementYear.PersonalExpenses + surplusPieces.ItemizedDeductionExpense + retirementYear.CapitalRetention + surplusPieces.ContributionExpense + retirementYear.EducationExpenses.EducationAccountContribution + retirementYear.LifeInsurancePremiums + retirementYear.MiscInsuranceDetails.Sum((InsuranceDetail t) => t.AnnualPremium) - ((EngineResults)compResults).PreCalc.Cashflow[((EngineResults)compResults).RetirementYearIndex].Liabilities.Sum((LiabilityParts t) => t.TotalPayment);
-					double standardOfLivingInflationRate2 = (double)((EngineResults)compResults).PreCalc.ExpenseDetails[0].WeightedAverageInflation;
-					((XRControl)this.lblS2RG_Indiv1FirstName).Text = ((EngineResults)compResults).Indiv1Name;
-					((XRControl)this.lblS2RG_Indiv2FirstName).Text = ((EngineResults)compResults).Indiv2Name;
-					this.lblS2RG_Indiv1RetireAge.ValueAsDouble = (double)((EngineResults)compResults).Scenario.RetirementAge;
-					this.lblS2RG_Indiv2RetireAge.ValueAsDouble = (double)((EngineResults)compResults).Scenario.RetirementAge2;
-					this.lblS2RG_Indiv1LifeExpectancy.ValueAsDouble = (double)((EngineResults)compResults).Scenario.LifeExpectancy;
-					this.lblS2RG_Indiv2LifeExpectancy.ValueAsDouble = (double)((EngineResults)compResults).Scenario.LifeExpectancy2;
-					this.lblS2RG_RLEIndiv1.ValueAsDouble = (double)num2 / Math.Pow(1.0 + standardOfLivingInflationRate2, (double)((EngineResults)compResults).RetirementYearIndex);
-					this.lblS2RG_RLEIndiv2.ValueAsDouble = (double)EzExpenseReportHelper.GetExpenses(compResults)[((EngineResults)compResults).RetirementYearIndex].TotalExpenses;
+					retirementYear = compResults.PreCalc.ExpenseDetails[compResults.RetirementYearIndex];
+					surplusPieces = compResults.Cashflow.EzSurplus[compResults.RetirementYearIndex].SurplusPieces;
+					decimal num2 = retirementYear.PersonalExpenses + surplusPieces.ItemizedDeductionExpense + retirementYear.CapitalRetention + surplusPieces.ContributionExpense + retirementYear.EducationExpenses.EducationAccountContribution + retirementYear.LifeInsurancePremiums + retirementYear.MiscInsuranceDetails.Sum((InsuranceDetail t) => t.AnnualPremium) - compResults.PreCalc.Cashflow[compResults.RetirementYearIndex].Liabilities.Sum((LiabilityParts t) => t.TotalPayment);
+					double standardOfLivingInflationRate2 = (double)compResults.PreCalc.ExpenseDetails[0].WeightedAverageInflation;
+					this.lblS2RG_Indiv1FirstName.Text = compResults.Indiv1Name;
+					this.lblS2RG_Indiv2FirstName.Text = compResults.Indiv2Name;
+					this.lblS2RG_Indiv1RetireAge.ValueAsDouble = (double)compResults.Scenario.RetirementAge;
+					this.lblS2RG_Indiv2RetireAge.ValueAsDouble = (double)compResults.Scenario.RetirementAge2;
+					this.lblS2RG_Indiv1LifeExpectancy.ValueAsDouble = (double)compResults.Scenario.LifeExpectancy;
+					this.lblS2RG_Indiv2LifeExpectancy.ValueAsDouble = (double)compResults.Scenario.LifeExpectancy2;
+					this.lblS2RG_RLEIndiv1.ValueAsDouble = (double)num2 / Math.Pow(1.0 + standardOfLivingInflationRate2, (double)compResults.RetirementYearIndex);
+					this.lblS2RG_RLEIndiv2.ValueAsDouble = (double)EzExpenseReportHelper.GetExpenses(compResults)[compResults.RetirementYearIndex].TotalExpenses;
 					this.lblS2RG_StandardOfLivingInflationRate.ValueAsDouble = standardOfLivingInflationRate2 * 100.0;
-					AnnualAssetInformation annualAssetInfo = ((AssetResults)calcResults.Assets).AnnualAssetInfo;
+					AnnualAssetInformation annualAssetInfo = calcResults.Assets.AnnualAssetInfo;
 					// Qualified contributions are year 0 personal plus company amounts.
 					// Non-qualified contributions on the next line count personal amounts only.
-					decimal num3 = ((AnnualInformationBase)annualAssetInfo.RetirementTotal).PersonalContribution(0) + ((AnnualInformationBase)annualAssetInfo.RetirementTotal).CompanyContribution(0);
-					decimal value = ((AnnualInformationBase)annualAssetInfo.NonQualifiedTotal).PersonalContribution(0);
+					decimal num3 = annualAssetInfo.RetirementTotal.PersonalContribution(0) + annualAssetInfo.RetirementTotal.CompanyContribution(0);
+					decimal value = annualAssetInfo.NonQualifiedTotal.PersonalContribution(0);
 					this.lblS1RC_ROR.ValueAsDouble = (double)annualAssetInfo.AllAssetsTotal.WeightedAverageRor(0);
-					this.lblS1RC_TotalAssets.ValueAsDouble = (double)((AnnualInformationBase)annualAssetInfo.AllAssetsTotal).BeginningYearTotalValue(0);
+					this.lblS1RC_TotalAssets.ValueAsDouble = (double)annualAssetInfo.AllAssetsTotal.BeginningYearTotalValue(0);
 					this.lblS1RC_AQA.ValueAsDouble = (double)num3;
-					((XRControl)this.lblRC_AQACaption).Visible = this.lblS1RC_AQA.ValueAsDouble > 0.0;
+					this.lblRC_AQACaption.Visible = this.lblS1RC_AQA.ValueAsDouble > 0.0;
 					// A contribution value is shown only when it is above zero; its caption when
 					// either scenario's value is.
 					this.lblS1RC_AQA.Visible = this.lblS1RC_AQA.ValueAsDouble > 0.0;
 					this.lblS1RC_AOA.ValueAsDouble = (double)value;
-					((XRControl)this.lblRC_AOACaption).Visible = this.lblS1RC_AOA.ValueAsDouble > 0.0;
+					this.lblRC_AOACaption.Visible = this.lblS1RC_AOA.ValueAsDouble > 0.0;
 					this.lblS1RC_AOA.Visible = this.lblS1RC_AOA.ValueAsDouble > 0.0;
-					AnnualAssetInformation annualAssetInfo2 = ((AssetResults)compResults.Assets).AnnualAssetInfo;
-					decimal num4 = ((AnnualInformationBase)annualAssetInfo2.RetirementTotal).PersonalContribution(0) + ((AnnualInformationBase)annualAssetInfo2.RetirementTotal).CompanyContribution(0);
-					decimal value2 = ((AnnualInformationBase)annualAssetInfo2.NonQualifiedTotal).PersonalContribution(0);
+					AnnualAssetInformation annualAssetInfo2 = compResults.Assets.AnnualAssetInfo;
+					decimal num4 = annualAssetInfo2.RetirementTotal.PersonalContribution(0) + annualAssetInfo2.RetirementTotal.CompanyContribution(0);
+					decimal value2 = annualAssetInfo2.NonQualifiedTotal.PersonalContribution(0);
 					this.lblS2RC_ROR.ValueAsDouble = (double)annualAssetInfo2.AllAssetsTotal.WeightedAverageRor(0);
-					this.lblS2RC_TotalAssets.ValueAsDouble = (double)((AnnualInformationBase)annualAssetInfo2.AllAssetsTotal).BeginningYearTotalValue(0);
+					this.lblS2RC_TotalAssets.ValueAsDouble = (double)annualAssetInfo2.AllAssetsTotal.BeginningYearTotalValue(0);
 					this.lblS2RC_AQA.ValueAsDouble = (double)num4;
-					((XRControl)this.lblRC_AQACaption).Visible |= this.lblS2RC_AQA.ValueAsDouble > 0.0;
+					this.lblRC_AQACaption.Visible |= this.lblS2RC_AQA.ValueAsDouble > 0.0;
 					this.lblS2RC_AQA.Visible = this.lblS2RC_AQA.ValueAsDouble > 0.0;
 					this.lblS2RC_AOA.ValueAsDouble = (double)value2;
-					((XRControl)this.lblRC_AOACaption).Visible |= this.lblS2RC_AOA.ValueAsDouble > 0.0;
+					this.lblRC_AOACaption.Visible |= this.lblS2RC_AOA.ValueAsDouble > 0.0;
 					this.lblS2RC_AOA.Visible = this.lblS2RC_AOA.ValueAsDouble > 0.0;
-					SocialSecurityResultData socialSecurityResultData = ((EngineResults)calcResults).PreCalc.SocialSecurityResultData;
+					SocialSecurityResultData socialSecurityResultData = calcResults.PreCalc.SocialSecurityResultData;
 					// Each person's claim option picks the manual or the optimal result set. Both
 					// people can end up reading the same set.
 					SocialSecurityWriteData socialSecurityWriteData = (socialSecurityResultData.Indiv1SocialSecurityClaimOption == SocialSecurityClaimOptions.Manual) ? socialSecurityResultData.SocialSecurityResultManual : socialSecurityResultData.SocialSecurityResultOptimal;
@@ -157,16 +157,16 @@ namespace CalcEZ
 					string text3 = num5.ToString("C0");
 					num5 = calcResults.Appendix.EzSurplusPieces.FirstOrDefault((EzSurplusPieces t) => t.SocialSecurityIndiv2Income.PreTax > 0m)?.SocialSecurityIndiv2Income.PreTax ?? 0m;
 					string text4 = num5.ToString("C0");
-					((XRControl)this.lblS1RI_Indiv1FirstName).Text = ((EngineResults)calcResults).Indiv1Name;
-					((XRControl)this.lblS1RI_Indiv2FirstName).Text = ((EngineResults)calcResults).Indiv2Name;
+					this.lblS1RI_Indiv1FirstName.Text = calcResults.Indiv1Name;
+					this.lblS1RI_Indiv2FirstName.Text = calcResults.Indiv2Name;
 					// A missing story point shows a start age of 0 rather than leaving the label
 					// blank.
 					this.lblS1RI_SSStartAge_Indiv1.ValueAsDouble = (double)((socialSecurityStoryPoint != null) ? socialSecurityStoryPoint.Age : 0);
 					this.lblS1RI_SSStartAge_Indiv2.ValueAsDouble = (double)((socialSecurityStoryPoint2 != null) ? socialSecurityStoryPoint2.Age : 0);
-					((XRControl)this.lblS1RI_SSBenefit_Indiv1).Text = text3;
-					((XRControl)this.lblS1RI_SSBenefit_Indiv2).Text = text4;
+					this.lblS1RI_SSBenefit_Indiv1.Text = text3;
+					this.lblS1RI_SSBenefit_Indiv2.Text = text4;
 					this.lblS1RI_SSCOLA.ValueAsDouble = (double)socialSecurityWriteData.COLA * 100.0;
-					this.lblS1IT_MTR.ValueAsDouble = (double)calcResults.Taxes.MarginalRates[((EngineResults)calcResults).RetirementYearIndex].GetOrdinary * 100.0;
+					this.lblS1IT_MTR.ValueAsDouble = (double)calcResults.Taxes.MarginalRates[calcResults.RetirementYearIndex].GetOrdinary * 100.0;
 					// Effective rate numerator: the Allowed amounts of all current-year tax
 					// summary rows, summed.
 					decimal num6 = new IncomeTaxCurrentYear(new r061_EM_IncomeTaxes.IncomeTaxAuditFinderEz(), EngineResults).GetTaxSummaryRows().Sum((IncomeTaxCurrentYear.TaxSummaryRow t) => t.Allowed);
@@ -174,8 +174,8 @@ namespace CalcEZ
 					// Adjusted gross income below 1 gives a rate of 0. This avoids dividing by
 					// zero and the huge ratios a tiny denominator would produce.
 					decimal value3 = (adjustedGrossIncome < 1m) ? 0m : (num6 / adjustedGrossIncome);
-					((XRControl)this.lblS1IT_ETR).Text = _RCB.ToPercentFormat(value3, false);
-					socialSecurityResultData = ((EngineResults)compResults).PreCalc.SocialSecurityResultData;
+					this.lblS1IT_ETR.Text = _RCB.ToPercentFormat(value3, false);
+					socialSecurityResultData = compResults.PreCalc.SocialSecurityResultData;
 					socialSecurityWriteData = ((socialSecurityResultData.Indiv1SocialSecurityClaimOption == SocialSecurityClaimOptions.Manual) ? socialSecurityResultData.SocialSecurityResultManual : socialSecurityResultData.SocialSecurityResultOptimal);
 					socialSecurityWriteData2 = ((socialSecurityResultData.Indiv2SocialSecurityClaimOption == SocialSecurityClaimOptions.Manual) ? socialSecurityResultData.SocialSecurityResultManual : socialSecurityResultData.SocialSecurityResultOptimal);
 					// The same story-point lookup as for the first scenario, applied to the
@@ -186,21 +186,21 @@ namespace CalcEZ
 					string text5 = num5.ToString("C0");
 					num5 = compResults.Appendix.EzSurplusPieces.FirstOrDefault((EzSurplusPieces t) => t.SocialSecurityIndiv2Income.PreTax > 0m)?.SocialSecurityIndiv2Income.PreTax ?? 0m;
 					string text6 = num5.ToString("C0");
-					((XRControl)this.lblS2RI_Indiv1FirstName).Text = ((EngineResults)compResults).Indiv1Name;
-					((XRControl)this.lblS2RI_Indiv2FirstName).Text = ((EngineResults)compResults).Indiv2Name;
+					this.lblS2RI_Indiv1FirstName.Text = compResults.Indiv1Name;
+					this.lblS2RI_Indiv2FirstName.Text = compResults.Indiv2Name;
 					// As above, a missing story point shows age 0.
 					this.lblS2RI_SSStartAge_Indiv1.ValueAsDouble = (double)((socialSecurityStoryPoint3 != null) ? socialSecurityStoryPoint3.Age : 0);
 					this.lblS2RI_SSStartAge_Indiv2.ValueAsDouble = (double)((socialSecurityStoryPoint4 != null) ? socialSecurityStoryPoint4.Age : 0);
-					((XRControl)this.lblS2RI_SSBenefit_Indiv1).Text = text5;
-					((XRControl)this.lblS2RI_SSBenefit_Indiv2).Text = text6;
+					this.lblS2RI_SSBenefit_Indiv1.Text = text5;
+					this.lblS2RI_SSBenefit_Indiv2.Text = text6;
 					this.lblS2RI_SSCOLA.ValueAsDouble = (double)socialSecurityWriteData.COLA * 100.0;
 					this.lblS2IT_ETR.ValueAsDouble = (double)compResults.Taxes.OrdinaryTaxRate(0) * 100.0;
-					this.lblS2IT_MTR.ValueAsDouble = (double)compResults.Taxes.MarginalRates[((EngineResults)compResults).RetirementYearIndex].GetOrdinary * 100.0;
-					decimal num7 = new IncomeTaxCurrentYear(new r061_EM_IncomeTaxes.IncomeTaxAuditFinderEz(), (EngineResults)compResults).GetTaxSummaryRows().Sum((IncomeTaxCurrentYear.TaxSummaryRow t) => t.Allowed);
-					decimal adjustedGrossIncome2 = ((EngineResults)compResults).TaxBase.TaxYears[0].FedTax.AdjustedGrossIncome;
+					this.lblS2IT_MTR.ValueAsDouble = (double)compResults.Taxes.MarginalRates[compResults.RetirementYearIndex].GetOrdinary * 100.0;
+					decimal num7 = new IncomeTaxCurrentYear(new r061_EM_IncomeTaxes.IncomeTaxAuditFinderEz(), compResults).GetTaxSummaryRows().Sum((IncomeTaxCurrentYear.TaxSummaryRow t) => t.Allowed);
+					decimal adjustedGrossIncome2 = compResults.TaxBase.TaxYears[0].FedTax.AdjustedGrossIncome;
 					// As above, adjusted gross income below 1 gives a rate of 0.
 					decimal value4 = (adjustedGrossIncome2 < 1m) ? 0m : (num7 / adjustedGrossIncome2);
-					((XRControl)this.lblS2IT_ETR).Text = _RCB.ToPercentFormat(value4, false);
+					this.lblS2IT_ETR.Text = _RCB.ToPercentFormat(value4, false);
 				}
 				catch (Exception ex)
 				{
