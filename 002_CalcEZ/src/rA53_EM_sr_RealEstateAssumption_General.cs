@@ -43,21 +43,21 @@ namespace CalcEZ
         }
 
         var propInfo = masterReport.PropertyInformation;
-        var proeprty = propInfo.Property;
+        var property = propInfo.Property;
 
-        txtCMV.ValueAsDouble = proeprty.CurrentMktValue;
-        txtAR.ValueAsDouble = proeprty.AppreciationRate;
-        txtPP.ValueAsDouble = proeprty.PurchasePrice;
-        txtOD.ValueAsDouble = proeprty.DownPayment;
-        txtYP.Text = proeprty.YearPurchased.ToString();
-        txtACB.ValueAsDouble = proeprty.AdjustedCostBasis;
+        txtCMV.ValueAsDouble = property.CurrentMktValue;
+        txtAR.ValueAsDouble = property.AppreciationRate;
+        txtPP.ValueAsDouble = property.PurchasePrice;
+        txtOD.ValueAsDouble = property.DownPayment;
+        txtYP.Text = property.YearPurchased.ToString();
+        txtACB.ValueAsDouble = property.AdjustedCostBasis;
         txtCE.ValueAsDouble = CalculateCurrentEquity(propInfo);
         // Straight-line split of the basis over the remaining years, e.g. 200,000 over 20 years
         // gives 10,000 a year.
-        txtAD.ValueAsDouble = proeprty.YearsRemainingForDepreciation > 0 ? proeprty.AdjustedCostBasis / proeprty.YearsRemainingForDepreciation : 0.0;
-        txtRY.Text = proeprty.YearsRemainingForDepreciation.ToString();
-        txtCAAS.Text = proeprty.ClientAgeAtSale.ToString();
-        txtSC.ValueAsDouble = proeprty.SalesCost;
+        txtAD.ValueAsDouble = property.YearsRemainingForDepreciation > 0 ? property.AdjustedCostBasis / property.YearsRemainingForDepreciation : 0.0;
+        txtRY.Text = property.YearsRemainingForDepreciation.ToString();
+        txtCAAS.Text = property.ClientAgeAtSale.ToString();
+        txtSC.ValueAsDouble = property.SalesCost;
         // Rates are fractions scaled to whole percents for the Percent format, e.g. 0.22 becomes
         // 22.
         txtATR.ValueAsDouble = results.IsRetired ? (double)results.Taxes.RetirementOrdinaryTaxRate * 100.0 : (double)results.Taxes.OrdinaryTaxRate(0) * 100.0;
@@ -75,52 +75,52 @@ namespace CalcEZ
 
     private double CalculateCurrentEquity(PropertyInformation propInfo)
     {
-      DateTime? nullable1 = propInfo.Mortgage[0].DateOpened;
-      DateTime dateTime = nullable1.Value;
-      DateTime date = dateTime.Date;
+      DateTime? firstMortgageOpened = propInfo.Mortgage[0].DateOpened;
+      DateTime dateTime = firstMortgageOpened.Value;
+      DateTime dateOpened = dateTime.Date;
       dateTime = DateTime.Today;
-      DateTime date2 = dateTime.Date;
+      DateTime today = dateTime.Date;
       // A first mortgage opened after today has no payment history yet, so equity is market value
       // minus that mortgage's own balance. Mortgage[0] and DateOpened must exist, or the exception
       // lands in the caller's catch.
-      if (DateTime.Compare(date, date2) == 1)
+      if (DateTime.Compare(dateOpened, today) == 1)
       {
         return propInfo.Property.CurrentMktValue - propInfo.Mortgage[0].Balance;
       }
-      decimal num = (decimal)propInfo.Property.CurrentMktValue;
+      decimal marketValue = (decimal)propInfo.Property.CurrentMktValue;
       RentalRealEstateIncome rentalRealEstateIncome = propInfo.IncomeDetails.FirstOrDefault();
-      decimal? num2;
+      decimal? incomePaymentBalances;
       if (rentalRealEstateIncome == null)
       {
-        num2 = null;
+        incomePaymentBalances = null;
       }
       else
       {
         List<MortgagePayment> mortgagePayments = rentalRealEstateIncome.MortgagePayments;
         if (mortgagePayments == null)
         {
-          num2 = null;
+          incomePaymentBalances = null;
         }
         else
         {
-          num2 = mortgagePayments.Sum(z => z.Balance);
+          incomePaymentBalances = mortgagePayments.Sum(z => z.Balance);
         }
       }
-      decimal? num3 = num2;
-      decimal? num4;
-      if (!num3.HasValue)
+      decimal? paymentBalances = incomePaymentBalances;
+      decimal? equity;
+      if (!paymentBalances.HasValue)
       {
-        num4 = num - (decimal)(propInfo.Mortgage == null ? 0.0 : propInfo.Mortgage.Sum(m => m.Balance));
+        equity = marketValue - (decimal)(propInfo.Mortgage == null ? 0.0 : propInfo.Mortgage.Sum(m => m.Balance));
       }
       else
       {
-        num4 = num - num3;
+        equity = marketValue - paymentBalances;
       }
-      decimal? num5 = num4;
+      decimal? currentEquity = equity;
       // Equity is market value minus the summed balances of every payment in the first income
       // detail. With no income detail or no payment list the mortgage balances are subtracted
       // instead.
-      return (double)num5.GetValueOrDefault();
+      return (double)currentEquity.GetValueOrDefault();
     }
   }
 }
