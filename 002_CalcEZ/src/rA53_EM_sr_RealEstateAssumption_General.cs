@@ -116,11 +116,10 @@ namespace CalcEZ
       {
         equity = marketValue - paymentBalances;
       }
-      decimal? currentEquity = equity;
       // Equity is market value minus the summed balances of every payment in the first income
       // detail. With no income detail or no payment list the mortgage balances are subtracted
       // instead.
-      return (double)currentEquity.GetValueOrDefault();
+      return (double)equity.GetValueOrDefault();
     }
   }
 }
