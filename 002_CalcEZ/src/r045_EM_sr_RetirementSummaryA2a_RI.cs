@@ -35,14 +35,14 @@ namespace CalcEZ
 				EasyMoneyCalc emc = ((EasyMoneyMasterPage)base.MasterReport).EMC;
 				emc.BindSubReportStyleSheetToLabels(this);
 				EzResults = (EZResults)emc.CalcResultObject.EngineResults;
-				SocialSecurityResultData socialSecurityResultData = ((EngineResults)EzResults).PreCalc.SocialSecurityResultData;
-				PensionItem pensions = ((EngineResults)EzResults).PreCalc.Pensions;
+				SocialSecurityResultData socialSecurityResultData = EzResults.PreCalc.SocialSecurityResultData;
+				PensionItem pensions = EzResults.PreCalc.Pensions;
 				List<ExpenseItem> expenseItems = new List<ExpenseItem>();
-				lblRG_Indiv1FirstName.Text = ((EngineResults)EzResults).Indiv1Name;
-				lblRG_Indiv2FirstName.Text = ((EngineResults)EzResults).Indiv2Name;
+				lblRG_Indiv1FirstName.Text = EzResults.Indiv1Name;
+				lblRG_Indiv2FirstName.Text = EzResults.Indiv2Name;
 				// Name headers appear only for a couple, matching the two value columns.
-				lblRG_Indiv1FirstName.Visible = ((EngineResults)EzResults).Indiv2Exists;
-				lblRG_Indiv2FirstName.Visible = ((EngineResults)EzResults).Indiv2Exists;
+				lblRG_Indiv1FirstName.Visible = EzResults.Indiv2Exists;
+				lblRG_Indiv2FirstName.Visible = EzResults.Indiv2Exists;
 				// Each person uses the manual or the optimal result set according to their own
 				// claim option.
 				SocialSecurityCalcs.SocialSecurityWriteData data = (socialSecurityResultData.Indiv1SocialSecurityClaimOption == SocialSecurityClaimOptions.Manual) ? socialSecurityResultData.SocialSecurityResultManual : socialSecurityResultData.SocialSecurityResultOptimal;
@@ -179,7 +179,7 @@ namespace CalcEZ
 			};
 			// For a single person, the first person's value moves to the Single column and any
 			// second-person value is discarded.
-			if (!((EngineResults)EzResults).Indiv2Exists)
+			if (!EzResults.Indiv2Exists)
 			{
 				expenseItem.Indiv1 = (expenseItem.Indiv2 = "");
 				expenseItem.Single = indiv1;
