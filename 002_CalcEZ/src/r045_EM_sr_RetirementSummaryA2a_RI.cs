@@ -45,58 +45,58 @@ namespace CalcEZ
 				lblRG_Indiv2FirstName.Visible = EzResults.Indiv2Exists;
 				// Each person uses the manual or the optimal result set according to their own
 				// claim option.
-				SocialSecurityCalcs.SocialSecurityWriteData data = (socialSecurityResultData.Indiv1SocialSecurityClaimOption == SocialSecurityClaimOptions.Manual) ? socialSecurityResultData.SocialSecurityResultManual : socialSecurityResultData.SocialSecurityResultOptimal;
-				SocialSecurityCalcs.SocialSecurityWriteData data2 = (socialSecurityResultData.Indiv2SocialSecurityClaimOption == SocialSecurityClaimOptions.Manual) ? socialSecurityResultData.SocialSecurityResultManual : socialSecurityResultData.SocialSecurityResultOptimal;
+				SocialSecurityCalcs.SocialSecurityWriteData indiv1SocialSecurityData = (socialSecurityResultData.Indiv1SocialSecurityClaimOption == SocialSecurityClaimOptions.Manual) ? socialSecurityResultData.SocialSecurityResultManual : socialSecurityResultData.SocialSecurityResultOptimal;
+				SocialSecurityCalcs.SocialSecurityWriteData indiv2SocialSecurityData = (socialSecurityResultData.Indiv2SocialSecurityClaimOption == SocialSecurityClaimOptions.Manual) ? socialSecurityResultData.SocialSecurityResultManual : socialSecurityResultData.SocialSecurityResultOptimal;
 				// This is null when there is no retirement entry or story point, which leaves the
 				// start age blank.
-				SocialSecurityCalcs.SocialSecurityLogic.SocialSecurityStoryPoint storyPoint = data.FirstOrDefault((SocialSecurityCalcs.SocialSecurityWriteItem x) => x.SocialSecurityType == SocialSecurityType.Retirement && x.IncomeTypeCode == IncomeTypeCode.Indiv1SocialSecurity)?.StoryPoints.FirstOrDefault<SocialSecurityCalcs.SocialSecurityLogic.SocialSecurityStoryPoint>();
-				SocialSecurityCalcs.SocialSecurityLogic.SocialSecurityStoryPoint storyPoint2 = data2.FirstOrDefault((SocialSecurityCalcs.SocialSecurityWriteItem x) => x.SocialSecurityType == SocialSecurityType.Retirement && x.IncomeTypeCode == IncomeTypeCode.Indiv2SocialSecurity)?.StoryPoints.FirstOrDefault<SocialSecurityCalcs.SocialSecurityLogic.SocialSecurityStoryPoint>();
+				SocialSecurityCalcs.SocialSecurityLogic.SocialSecurityStoryPoint indiv1StoryPoint = indiv1SocialSecurityData.FirstOrDefault((SocialSecurityCalcs.SocialSecurityWriteItem x) => x.SocialSecurityType == SocialSecurityType.Retirement && x.IncomeTypeCode == IncomeTypeCode.Indiv1SocialSecurity)?.StoryPoints.FirstOrDefault<SocialSecurityCalcs.SocialSecurityLogic.SocialSecurityStoryPoint>();
+				SocialSecurityCalcs.SocialSecurityLogic.SocialSecurityStoryPoint indiv2StoryPoint = indiv2SocialSecurityData.FirstOrDefault((SocialSecurityCalcs.SocialSecurityWriteItem x) => x.SocialSecurityType == SocialSecurityType.Retirement && x.IncomeTypeCode == IncomeTypeCode.Indiv2SocialSecurity)?.StoryPoints.FirstOrDefault<SocialSecurityCalcs.SocialSecurityLogic.SocialSecurityStoryPoint>();
 				// This takes the first surplus period with a positive benefit. With none it falls
 				// back to zero, which AddExpenseItem then blanks.
-				string value = (EzResults.Appendix.EzSurplusPieces.FirstOrDefault((EzSurplusPieces t) => t.SocialSecurityIndiv1Income.PreTax > Decimal.Zero)?.SocialSecurityIndiv1Income.PreTax ?? Decimal.Zero).ToString("C0");
-				string value2 = (EzResults.Appendix.EzSurplusPieces.FirstOrDefault((EzSurplusPieces t) => t.SocialSecurityIndiv2Income.PreTax > Decimal.Zero)?.SocialSecurityIndiv2Income.PreTax ?? Decimal.Zero).ToString("C0");
+				string indiv1Benefit = (EzResults.Appendix.EzSurplusPieces.FirstOrDefault((EzSurplusPieces t) => t.SocialSecurityIndiv1Income.PreTax > Decimal.Zero)?.SocialSecurityIndiv1Income.PreTax ?? Decimal.Zero).ToString("C0");
+				string indiv2Benefit = (EzResults.Appendix.EzSurplusPieces.FirstOrDefault((EzSurplusPieces t) => t.SocialSecurityIndiv2Income.PreTax > Decimal.Zero)?.SocialSecurityIndiv2Income.PreTax ?? Decimal.Zero).ToString("C0");
 				List<ExpenseItem> list = expenseItems;
 				string name = "Social Security Start Age";
-				int num;
-				string text;
-				if (storyPoint == null)
+				int age;
+				string indiv1StartAge;
+				if (indiv1StoryPoint == null)
 				{
-					text = null;
+					indiv1StartAge = null;
 				}
 				else
 				{
-					num = storyPoint.Age;
-					text = num.ToString();
+					age = indiv1StoryPoint.Age;
+					indiv1StartAge = age.ToString();
 				}
-				string indiv = text ?? "";
-				string text2;
-				if (storyPoint2 == null)
+				string indiv1StartAgeText = indiv1StartAge ?? "";
+				string indiv2StartAge;
+				if (indiv2StoryPoint == null)
 				{
-					text2 = null;
+					indiv2StartAge = null;
 				}
 				else
 				{
-					num = storyPoint2.Age;
-					text2 = num.ToString();
+					age = indiv2StoryPoint.Age;
+					indiv2StartAge = age.ToString();
 				}
-				AddExpenseItem(list, name, indiv, text2 ?? "");
-				AddExpenseItem(expenseItems, "Social Security Benefit", value, value2);
+				AddExpenseItem(list, name, indiv1StartAgeText, indiv2StartAge ?? "");
+				AddExpenseItem(expenseItems, "Social Security Benefit", indiv1Benefit, indiv2Benefit);
 				// This row skips AddExpenseItem, so it is never blanked or dropped when zero. It
 				// fills only the Single column and always uses the first person's Social Security
 				// result set.
 				expenseItems.Add(new ExpenseItem
 				{
 					Name = "Social Security COLA",
-					Single = data.COLA.ToString("P2")
+					Single = indiv1SocialSecurityData.COLA.ToString("P2")
 				});
 				// Slots 0 and 1 belong to the first person and slots 2 and 3 to the second.
 				AddExpenseItem(expenseItems, "Pension Start Age", FormatDualPensions(pensions, 0, 1, (int t) => pensions.PensionStartAge[t], string.Empty), FormatDualPensions(pensions, 2, 3, (int z) => pensions.PensionStartAge[z], string.Empty));
-				string indiv2 = FormatDualPensions(pensions, 0, 1, (int i) => pensions.AnnualPensionAmt[i], "N0");
-				string indiv3 = FormatDualPensions(pensions, 2, 3, (int i) => pensions.AnnualPensionAmt[i], "N0");
-				AddExpenseItem(expenseItems, "Pension Benefit", indiv2, indiv3);
-				string indiv4 = FormatDualPensions(pensions, 0, 1, (int i) => pensions.SurvivorCurrent[i], "N0");
-				string indiv5 = FormatDualPensions(pensions, 2, 3, (int i) => pensions.SurvivorCurrent[i], "N0");
-				AddExpenseItem(expenseItems, "Pension Survivor Benefit", indiv4, indiv5);
+				string indiv1PensionBenefit = FormatDualPensions(pensions, 0, 1, (int i) => pensions.AnnualPensionAmt[i], "N0");
+				string indiv2PensionBenefit = FormatDualPensions(pensions, 2, 3, (int i) => pensions.AnnualPensionAmt[i], "N0");
+				AddExpenseItem(expenseItems, "Pension Benefit", indiv1PensionBenefit, indiv2PensionBenefit);
+				string indiv1SurvivorBenefit = FormatDualPensions(pensions, 0, 1, (int i) => pensions.SurvivorCurrent[i], "N0");
+				string indiv2SurvivorBenefit = FormatDualPensions(pensions, 2, 3, (int i) => pensions.SurvivorCurrent[i], "N0");
+				AddExpenseItem(expenseItems, "Pension Survivor Benefit", indiv1SurvivorBenefit, indiv2SurvivorBenefit);
 				// COLA is stored scaled by 10000, so 250 becomes 0.025 and prints as "2.50%".
 				// Unlike the other pension rows, only one rate per person is shown: the first of
 				// the two slots that has a positive amount.
