@@ -55,8 +55,6 @@ namespace CalcEZ
 				// back to zero, which AddExpenseItem then blanks.
 				string indiv1Benefit = (EzResults.Appendix.EzSurplusPieces.FirstOrDefault((EzSurplusPieces t) => t.SocialSecurityIndiv1Income.PreTax > Decimal.Zero)?.SocialSecurityIndiv1Income.PreTax ?? Decimal.Zero).ToString("C0");
 				string indiv2Benefit = (EzResults.Appendix.EzSurplusPieces.FirstOrDefault((EzSurplusPieces t) => t.SocialSecurityIndiv2Income.PreTax > Decimal.Zero)?.SocialSecurityIndiv2Income.PreTax ?? Decimal.Zero).ToString("C0");
-				List<ExpenseItem> list = expenseItems;
-				string name = "Social Security Start Age";
 				int age;
 				string indiv1StartAge;
 				if (indiv1StoryPoint == null)
@@ -68,7 +66,6 @@ namespace CalcEZ
 					age = indiv1StoryPoint.Age;
 					indiv1StartAge = age.ToString();
 				}
-				string indiv1StartAgeText = indiv1StartAge ?? "";
 				string indiv2StartAge;
 				if (indiv2StoryPoint == null)
 				{
@@ -79,7 +76,7 @@ namespace CalcEZ
 					age = indiv2StoryPoint.Age;
 					indiv2StartAge = age.ToString();
 				}
-				AddExpenseItem(list, name, indiv1StartAgeText, indiv2StartAge ?? "");
+				AddExpenseItem(expenseItems, "Social Security Start Age", indiv1StartAge ?? "", indiv2StartAge ?? "");
 				AddExpenseItem(expenseItems, "Social Security Benefit", indiv1Benefit, indiv2Benefit);
 				// This row skips AddExpenseItem, so it is never blanked or dropped when zero. It
 				// fills only the Single column and always uses the first person's Social Security
