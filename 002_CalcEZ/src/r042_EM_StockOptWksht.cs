@@ -40,7 +40,7 @@ namespace CalcEZ
             // The page is skipped only when there are no grants of any type. Grants of a type
             // outside ISO, NQSO and dual option still keep the page from being ignored, yet
             // NumberOfPages does not count them, so it can come out as 0.
-            IgnorePage = ((EngineResults)EzResults).PreCalc.StockOptionBuilder.GrantIncome.Count == 0;
+            IgnorePage = EzResults.PreCalc.StockOptionBuilder.GrantIncome.Count == 0;
             return IgnorePage;
         }
 
@@ -465,7 +465,7 @@ namespace CalcEZ
         /// <summary>
         /// Take a subset of the grants  
         /// </summary>
-        private IEnumerable<StockOptionGrantIncome> GetGrantSet(params EmployeeStockOptionGrantTypeCode[] grantType) => ((EngineResults)EzResults).PreCalc.StockOptionBuilder.GrantIncome
+        private IEnumerable<StockOptionGrantIncome> GetGrantSet(params EmployeeStockOptionGrantTypeCode[] grantType) => EzResults.PreCalc.StockOptionBuilder.GrantIncome
                 .Where(t => grantType.Contains((EmployeeStockOptionGrantTypeCode)t.GrantInfo.GrantDetails.EmployeeStockOptionGrantTypeCode))
                 .OrderBy(z => z.GrantInfo.GrantDetails.GrantDate)
                 .ThenBy(v => v.GrantInfo.GrantDetails.VestingDate);
