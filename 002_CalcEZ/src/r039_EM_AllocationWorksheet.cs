@@ -87,16 +87,16 @@ namespace CalcEZ
           code = 3;
         // Find returns null when no reference entry has this code, and reading Code then throws
         // into the catch below, leaving the report without a data source.
-        RiskToleranceCode code1 = (RiskToleranceCode) Globals.Reference.RiskToleranceTypes.Find((Predicate<RiskToleranceType>) (y => y.Code == code)).Code;
+        RiskToleranceCode riskToleranceCode = (RiskToleranceCode) Globals.Reference.RiskToleranceTypes.Find((Predicate<RiskToleranceType>) (y => y.Code == code)).Code;
         // Rows are sorted by ListOrder so the detail band prints asset classes in reference order,
         // not in scenario order.
-        List<AssetAllocation> list = BasicPreCalculations.GetAssetAllocations(this.EMC.CalcResultObject.Scenario.ScenarioAssetClasses, this.EMC.CalcResultObject.Scenario.ScenarioAssets, code1, ((EngineResults) this.EzResults).Scenario.ScenarioData.IncludeRetirementOnMixPyramidLiquidityReports).OrderBy<AssetAllocation, int>((Func<AssetAllocation, int>) (x => x.ListOrder)).ToList<AssetAllocation>();
+        List<AssetAllocation> allocations = BasicPreCalculations.GetAssetAllocations(this.EMC.CalcResultObject.Scenario.ScenarioAssetClasses, this.EMC.CalcResultObject.Scenario.ScenarioAssets, riskToleranceCode, ((EngineResults) this.EzResults).Scenario.ScenarioData.IncludeRetirementOnMixPyramidLiquidityReports).OrderBy<AssetAllocation, int>((Func<AssetAllocation, int>) (x => x.ListOrder)).ToList<AssetAllocation>();
         // Footer totals are summed here rather than by report summaries; for example, amounts of
         // 40,000 and 60,000 give a present total of 100,000.
-        double d1 = list.Sum<AssetAllocation>((Func<AssetAllocation, double>) (x => x.CurrentAllocation));
-        double d2 = list.Sum<AssetAllocation>((Func<AssetAllocation, double>) (x => x.RecommendedAllocation));
-        List<r039_EM_AllocationWorksheet.AllocationRow> objectList = new List<r039_EM_AllocationWorksheet.AllocationRow>();
-        list.ForEach((Action<AssetAllocation>) (x =>
+        double presentTotal = allocations.Sum<AssetAllocation>((Func<AssetAllocation, double>) (x => x.CurrentAllocation));
+        double suggestedTotal = allocations.Sum<AssetAllocation>((Func<AssetAllocation, double>) (x => x.RecommendedAllocation));
+        List<r039_EM_AllocationWorksheet.AllocationRow> rows = new List<r039_EM_AllocationWorksheet.AllocationRow>();
+        allocations.ForEach((Action<AssetAllocation>) (x =>
         {
           r039_EM_AllocationWorksheet.AllocationRow allocationRow = new r039_EM_AllocationWorksheet.AllocationRow();
           allocationRow.AssetClass = x.Name;
@@ -105,13 +105,13 @@ namespace CalcEZ
           allocationRow.PresentPercent = x.CurrentAllocationPct;
           allocationRow.SuggestedPercent = x.RecommendedAllocationPct;
           allocationRow.AmountToMove = x.Difference;
-          objectList.Add(allocationRow);
+          rows.Add(allocationRow);
         }));
-        this.lblFooterPresentAmount.ValueAsDouble = d1;
-        this.lblFooterSuggestedAmount.ValueAsDouble = d2;
+        this.lblFooterPresentAmount.ValueAsDouble = presentTotal;
+        this.lblFooterSuggestedAmount.ValueAsDouble = suggestedTotal;
         // Binding the row list is what drives the detail band; each AllocationRow property feeds
         // the bracketed field of the same name.
-        this.DataSource = (object) objectList;
+        this.DataSource = (object) rows;
       }
       catch (Exception ex)
       {
