@@ -57,7 +57,7 @@ namespace CalcEZ
                 // Sorted descending by ListOrder for the chart's bottom-up drawing. The legend
                 // relies on this order when it reverses the rows below.
                 var allocations = CalcEngine.PreCalculations.
-                    BasicPreCalculations.GetAssetAllocations(EMC.CalcResultObject.Scenario.ScenarioAssetClasses, EMC.CalcResultObject.Scenario.ScenarioAssets, (ReferenceData.RiskToleranceCode)RiskCode, ((EngineResults)EzResults).Scenario.ScenarioData.IncludeRetirementOnMixPyramidLiquidityReports).OrderByDescending(x => x.ListOrder).ToList();
+                    BasicPreCalculations.GetAssetAllocations(EMC.CalcResultObject.Scenario.ScenarioAssetClasses, EMC.CalcResultObject.Scenario.ScenarioAssets, (ReferenceData.RiskToleranceCode)RiskCode, EzResults.Scenario.ScenarioData.IncludeRetirementOnMixPyramidLiquidityReports).OrderByDescending(x => x.ListOrder).ToList();
 
                 var c = _RCB.Create2DChart(XRPBpresent.SizeF, ReportCalculatorBase.CreateChartLegendOption.None);
 

@@ -90,7 +90,7 @@ namespace CalcEZ
         RiskToleranceCode riskToleranceCode = (RiskToleranceCode) Globals.Reference.RiskToleranceTypes.Find((Predicate<RiskToleranceType>) (y => y.Code == code)).Code;
         // Rows are sorted by ListOrder so the detail band prints asset classes in reference order,
         // not in scenario order.
-        List<AssetAllocation> allocations = BasicPreCalculations.GetAssetAllocations(this.EMC.CalcResultObject.Scenario.ScenarioAssetClasses, this.EMC.CalcResultObject.Scenario.ScenarioAssets, riskToleranceCode, ((EngineResults) this.EzResults).Scenario.ScenarioData.IncludeRetirementOnMixPyramidLiquidityReports).OrderBy<AssetAllocation, int>((Func<AssetAllocation, int>) (x => x.ListOrder)).ToList<AssetAllocation>();
+        List<AssetAllocation> allocations = BasicPreCalculations.GetAssetAllocations(this.EMC.CalcResultObject.Scenario.ScenarioAssetClasses, this.EMC.CalcResultObject.Scenario.ScenarioAssets, riskToleranceCode, this.EzResults.Scenario.ScenarioData.IncludeRetirementOnMixPyramidLiquidityReports).OrderBy<AssetAllocation, int>((Func<AssetAllocation, int>) (x => x.ListOrder)).ToList<AssetAllocation>();
         // Footer totals are summed here rather than by report summaries; for example, amounts of
         // 40,000 and 60,000 give a present total of 100,000.
         double presentTotal = allocations.Sum<AssetAllocation>((Func<AssetAllocation, double>) (x => x.CurrentAllocation));
@@ -111,7 +111,7 @@ namespace CalcEZ
         this.lblFooterSuggestedAmount.ValueAsDouble = suggestedTotal;
         // Binding the row list is what drives the detail band; each AllocationRow property feeds
         // the bracketed field of the same name.
-        this.DataSource = (object) rows;
+        this.DataSource = rows;
       }
       catch (Exception ex)
       {
