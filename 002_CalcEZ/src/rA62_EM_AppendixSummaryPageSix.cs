@@ -61,7 +61,7 @@ namespace CalcEZ
             this.lblIndiv1FN1.Text = this.EzResults.Indiv1Name;
             this.lblIndiv2FN1.Text = this.EzResults.Indiv2Name;
             this.lblIndiv1Age.Text = this.EzResults.Indiv1Name + "'s age";
-            List<rA62_EM_AppendixSummaryPageSix.MiscIncExpRow> list = new List<rA62_EM_AppendixSummaryPageSix.MiscIncExpRow>();
+            List<rA62_EM_AppendixSummaryPageSix.MiscIncExpRow> rows = new List<rA62_EM_AppendixSummaryPageSix.MiscIncExpRow>();
             List<Scenario_OtherIncomeExpense> incomesAndExpenses = this.EzResults.Scenario.OtherIncomesAndExpenses;
             foreach (Scenario_OtherIncomeExpenseAgeChange ageChangeRow in this.EzResults.Scenario.OtherIncomesAndExpensesAgeChanges)
             {
@@ -79,13 +79,13 @@ namespace CalcEZ
                     Row.Indiv1Amount = ageChangeRow.Indiv1SurvivorReportAmt;
                     Row.Indiv2Amount = ageChangeRow.Indiv2SurvivorReportAmt;
                     Row.Taxable = ageChangeRow.TaxablePct;
-                    list.Add(Row);
+                    rows.Add(Row);
                 }
             }
             // The sequence is sorted lazily, so the ordering runs when the report enumerates the
             // data source. Within one description the rows run by the first person's start age,
             // e.g. 62 before 70.
-            this.DataSource = (object)list.OrderBy<rA62_EM_AppendixSummaryPageSix.MiscIncExpRow, string>((Func<rA62_EM_AppendixSummaryPageSix.MiscIncExpRow, string>)(o => o.Description)).ThenBy<rA62_EM_AppendixSummaryPageSix.MiscIncExpRow, double>((Func<rA62_EM_AppendixSummaryPageSix.MiscIncExpRow, double>)(o => o.Indiv1Age));
+            this.DataSource = (object)rows.OrderBy<rA62_EM_AppendixSummaryPageSix.MiscIncExpRow, string>((Func<rA62_EM_AppendixSummaryPageSix.MiscIncExpRow, string>)(o => o.Description)).ThenBy<rA62_EM_AppendixSummaryPageSix.MiscIncExpRow, double>((Func<rA62_EM_AppendixSummaryPageSix.MiscIncExpRow, double>)(o => o.Indiv1Age));
         }
 
         protected override void Dispose(bool disposing)
