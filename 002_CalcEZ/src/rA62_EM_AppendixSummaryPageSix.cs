@@ -85,7 +85,7 @@ namespace CalcEZ
             // The sequence is sorted lazily, so the ordering runs when the report enumerates the
             // data source. Within one description the rows run by the first person's start age,
             // e.g. 62 before 70.
-            this.DataSource = (object)rows.OrderBy<rA62_EM_AppendixSummaryPageSix.MiscIncExpRow, string>((Func<rA62_EM_AppendixSummaryPageSix.MiscIncExpRow, string>)(o => o.Description)).ThenBy<rA62_EM_AppendixSummaryPageSix.MiscIncExpRow, double>((Func<rA62_EM_AppendixSummaryPageSix.MiscIncExpRow, double>)(o => o.Indiv1Age));
+            this.DataSource = rows.OrderBy<rA62_EM_AppendixSummaryPageSix.MiscIncExpRow, string>((Func<rA62_EM_AppendixSummaryPageSix.MiscIncExpRow, string>)(o => o.Description)).ThenBy<rA62_EM_AppendixSummaryPageSix.MiscIncExpRow, double>((Func<rA62_EM_AppendixSummaryPageSix.MiscIncExpRow, double>)(o => o.Indiv1Age));
         }
 
         protected override void Dispose(bool disposing)
