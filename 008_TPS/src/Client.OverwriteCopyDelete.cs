@@ -18,19 +18,19 @@ namespace TPS
     /// </summary>
     public static string OverwriteClientToDatabase(string FileName, bool ImportAsNewClient, string OldClientID)
     {
-      string str = UI_Utilities.NewGUID;
+      string errorNote = UI_Utilities.NewGUID;
       try
       {
         // The GUID set just above is replaced by an empty string before any work, so the error log
         // below carries only its fixed prefix.
-        str = "";
+        errorNote = "";
         TPSDataSet ds = new TPSDataSet();
-        string str2 = System.IO.Path.GetExtension(FileName).ToLower();
+        string extension = System.IO.Path.GetExtension(FileName).ToLower();
         // The extension is lower-cased, so ".SOPS" and ".ops" both take the sops importer, ".sfp"
         // takes the silver importer, and every other extension is read as an mttps file.
-        if ((str2 != ".sops") && (str2 != ".ops"))
+        if ((extension != ".sops") && (extension != ".ops"))
         {
-          if (str2 == ".sfp")
+          if (extension == ".sfp")
           {
             ds = new ImportSilverFile().Run(FileName);
           }
@@ -43,15 +43,15 @@ namespace TPS
         {
           ds = new ImportSopsFile().Run(FileName);
         }
-        List<string> list = new List<string>();
-        foreach (TPSDataSet.ScenarioListRow row in ds.ScenarioList)
+        List<string> scenarioIds = new List<string>();
+        foreach (TPSDataSet.ScenarioListRow scenarioRow in ds.ScenarioList)
         {
-          list.Add(row.ScenarioID);
+          scenarioIds.Add(scenarioRow.ScenarioID);
         }
         // Reloads the shared ScenarioList before any scenario is merged, so the per-scenario
         // lookups below see the current database state.
         TPSContext.FillTable(TPSContext.TPSdata.ScenarioList, "", true);
-        foreach (string str3 in list)
+        foreach (string scenarioId in scenarioIds)
         {
           // Each scenario is looked up in a fresh table. The flag passed on is true only when that
           // ScenarioID already exists in the database, which lets UpdateScenarioInformation choose
@@ -59,14 +59,14 @@ namespace TPS
           TPSDataSet.ScenarioListDataTable dt = new TPSDataSet().ScenarioList;
           // Quotes are doubled by EscapeSql, so an ID such as "a'b" becomes 'a''b' inside the
           // literal.
-          TPSContext.FillTable(dt, "WHERE ScenarioId = '" + EscapeSql(str3) + "'", true);
-          Scenario.UpdateScenarioInformation(OldClientID, str3, ds, dt.Any<TPSDataSet.ScenarioListRow>());
+          TPSContext.FillTable(dt, "WHERE ScenarioId = '" + EscapeSql(scenarioId) + "'", true);
+          Scenario.UpdateScenarioInformation(OldClientID, scenarioId, ds, dt.Any<TPSDataSet.ScenarioListRow>());
         }
         return OldClientID;
       }
       catch (Exception exception)
       {
-        Manager.LogError(exception, "13A6D278-A2AC-D1E4-822D-6D730EEA2C31 " + str, EventLogEntryType.Error);
+        Manager.LogError(exception, "13A6D278-A2AC-D1E4-822D-6D730EEA2C31 " + errorNote, EventLogEntryType.Error);
         MessageBox.Show(exception.Message, "Error Cannot Copy Client to DB :: TPS Context", MessageBoxButtons.OK, MessageBoxIcon.Hand);
       }
       return OldClientID;
@@ -79,72 +79,72 @@ namespace TPS
     /// </summary>
     public static string CopyClient(string originalClientId)
     {
-      string doomedClientID = UI_Utilities.NewGUID;
+      string newClientID = UI_Utilities.NewGUID;
       try
       {
         Client.LoadClient(originalClientId);
         // Each Select takes element [0], so a missing client, individual or company throws
         // IndexOutOfRangeException and the method returns "".
-        TPSDataSet.ClientListRow row = (TPSDataSet.ClientListRow) TPSContext.TPSdata.ClientList.Select("ClientID='" + originalClientId + "'")[0];
-        TPSDataSet.Client_IndividualRow row2 = (TPSDataSet.Client_IndividualRow) TPSContext.TPSdata.Client_Individual.Select("IndividualID='" + row.Individual1ID + "'")[0];
+        TPSDataSet.ClientListRow originalClient = (TPSDataSet.ClientListRow) TPSContext.TPSdata.ClientList.Select("ClientID='" + originalClientId + "'")[0];
+        TPSDataSet.Client_IndividualRow originalIndividual1 = (TPSDataSet.Client_IndividualRow) TPSContext.TPSdata.Client_Individual.Select("IndividualID='" + originalClient.Individual1ID + "'")[0];
         // The company is cloned before the individual, so the copied individual can point at the
         // new CompanyID.
-        TPSDataSet.Client_CompanyRow row3 = (TPSDataSet.Client_CompanyRow) ((TPSDataSet.Client_CompanyRow) TPSContext.TPSdata.Client_Company.Select("CompanyID='" + row2.CompanyID + "'")[0]).Clone(new Func<DataRow>(TPSContext.TPSdata.Client_Company.NewClient_CompanyRow));
-        row3.ClientID = doomedClientID;
-        row3.CompanyID = UI_Utilities.NewGUID;
-        TPSContext.TPSdata.Client_Company.AddClient_CompanyRow(row3);
+        TPSDataSet.Client_CompanyRow company1Copy = (TPSDataSet.Client_CompanyRow) ((TPSDataSet.Client_CompanyRow) TPSContext.TPSdata.Client_Company.Select("CompanyID='" + originalIndividual1.CompanyID + "'")[0]).Clone(new Func<DataRow>(TPSContext.TPSdata.Client_Company.NewClient_CompanyRow));
+        company1Copy.ClientID = newClientID;
+        company1Copy.CompanyID = UI_Utilities.NewGUID;
+        TPSContext.TPSdata.Client_Company.AddClient_CompanyRow(company1Copy);
         // Each table is saved right after its row is added, in the order companies, individuals,
         // client row. That order has parent rows written before the rows that refer to them.
         TAM.Client_CompanyTableAdapter.Update(TPSContext.TPSdata.Client_Company);
-        TPSDataSet.Client_IndividualRow row4 = (TPSDataSet.Client_IndividualRow) TPSContext.TPSdata.Client_Individual.Select("IndividualID='" + row.Individual2ID + "'")[0];
-        TPSDataSet.Client_CompanyRow row5 = (TPSDataSet.Client_CompanyRow) ((TPSDataSet.Client_CompanyRow) TPSContext.TPSdata.Client_Company.Select("CompanyID='" + row4.CompanyID + "'")[0]).Clone(new Func<DataRow>(TPSContext.TPSdata.Client_Company.NewClient_CompanyRow));
-        row5.ClientID = doomedClientID;
-        row5.CompanyID = UI_Utilities.NewGUID;
-        TPSContext.TPSdata.Client_Company.AddClient_CompanyRow(row5);
+        TPSDataSet.Client_IndividualRow originalIndividual2 = (TPSDataSet.Client_IndividualRow) TPSContext.TPSdata.Client_Individual.Select("IndividualID='" + originalClient.Individual2ID + "'")[0];
+        TPSDataSet.Client_CompanyRow company2Copy = (TPSDataSet.Client_CompanyRow) ((TPSDataSet.Client_CompanyRow) TPSContext.TPSdata.Client_Company.Select("CompanyID='" + originalIndividual2.CompanyID + "'")[0]).Clone(new Func<DataRow>(TPSContext.TPSdata.Client_Company.NewClient_CompanyRow));
+        company2Copy.ClientID = newClientID;
+        company2Copy.CompanyID = UI_Utilities.NewGUID;
+        TPSContext.TPSdata.Client_Company.AddClient_CompanyRow(company2Copy);
         TAM.Client_CompanyTableAdapter.Update(TPSContext.TPSdata.Client_Company);
         // Each copied individual gets a new ID and "Copy of " before both names, so "Ann Lee"
         // becomes "Copy of Ann" "Copy of Lee".
-        TPSDataSet.Client_IndividualRow row6 = (TPSDataSet.Client_IndividualRow) row2.Clone(new Func<DataRow>(TPSContext.TPSdata.Client_Individual.NewClient_IndividualRow));
-        row6.ClientID = doomedClientID;
-        row6.IndividualID = UI_Utilities.NewGUID;
-        row6.FirstName = "Copy of " + row2.FirstName;
-        row6.LastName = "Copy of " + row2.LastName;
-        row6.CompanyID = row3.CompanyID;
-        TPSContext.TPSdata.Client_Individual.AddClient_IndividualRow(row6);
+        TPSDataSet.Client_IndividualRow individual1Copy = (TPSDataSet.Client_IndividualRow) originalIndividual1.Clone(new Func<DataRow>(TPSContext.TPSdata.Client_Individual.NewClient_IndividualRow));
+        individual1Copy.ClientID = newClientID;
+        individual1Copy.IndividualID = UI_Utilities.NewGUID;
+        individual1Copy.FirstName = "Copy of " + originalIndividual1.FirstName;
+        individual1Copy.LastName = "Copy of " + originalIndividual1.LastName;
+        individual1Copy.CompanyID = company1Copy.CompanyID;
+        TPSContext.TPSdata.Client_Individual.AddClient_IndividualRow(individual1Copy);
         TAM.Client_IndividualTableAdapter.Update(TPSContext.TPSdata.Client_Individual);
-        TPSDataSet.Client_IndividualRow row7 = (TPSDataSet.Client_IndividualRow) row4.Clone(new Func<DataRow>(TPSContext.TPSdata.Client_Individual.NewClient_IndividualRow));
-        row7.ClientID = doomedClientID;
-        row7.IndividualID = UI_Utilities.NewGUID;
-        row7.FirstName = "Copy of " + row4.FirstName;
-        row7.LastName = "Copy of " + row4.LastName;
-        row7.CompanyID = row5.CompanyID;
-        TPSContext.TPSdata.Client_Individual.AddClient_IndividualRow(row7);
+        TPSDataSet.Client_IndividualRow individual2Copy = (TPSDataSet.Client_IndividualRow) originalIndividual2.Clone(new Func<DataRow>(TPSContext.TPSdata.Client_Individual.NewClient_IndividualRow));
+        individual2Copy.ClientID = newClientID;
+        individual2Copy.IndividualID = UI_Utilities.NewGUID;
+        individual2Copy.FirstName = "Copy of " + originalIndividual2.FirstName;
+        individual2Copy.LastName = "Copy of " + originalIndividual2.LastName;
+        individual2Copy.CompanyID = company2Copy.CompanyID;
+        TPSContext.TPSdata.Client_Individual.AddClient_IndividualRow(individual2Copy);
         TAM.Client_IndividualTableAdapter.Update(TPSContext.TPSdata.Client_Individual);
-        TPSDataSet.ClientListRow row8 = (TPSDataSet.ClientListRow) row.Clone(new Func<DataRow>(TPSContext.TPSdata.ClientList.NewClientListRow));
-        row8.ClientID = doomedClientID;
-        row8.Individual1ID = row6.IndividualID;
-        row8.Individual2ID = row7.IndividualID;
+        TPSDataSet.ClientListRow clientCopy = (TPSDataSet.ClientListRow) originalClient.Clone(new Func<DataRow>(TPSContext.TPSdata.ClientList.NewClientListRow));
+        clientCopy.ClientID = newClientID;
+        clientCopy.Individual1ID = individual1Copy.IndividualID;
+        clientCopy.Individual2ID = individual2Copy.IndividualID;
         // The copy starts on the default scenario, because the original's active scenario ID
         // belongs to the source client.
-        row8.ActiveScenarioID = Scenario.DefaultScenarioID;
-        TPSContext.TPSdata.ClientList.AddClientListRow(row8);
+        clientCopy.ActiveScenarioID = Scenario.DefaultScenarioID;
+        TPSContext.TPSdata.ClientList.AddClientListRow(clientCopy);
         TAM.ClientListTableAdapter.Update(TPSContext.TPSdata.ClientList);
-        foreach (TPSDataSet.Client_ClientTypeMapRow row9 in TPSContext.TPSdata.Client_ClientTypeMap.Select("ClientID='" + originalClientId + "'"))
+        foreach (TPSDataSet.Client_ClientTypeMapRow typeMap in TPSContext.TPSdata.Client_ClientTypeMap.Select("ClientID='" + originalClientId + "'"))
         {
-          TPSDataSet.Client_ClientTypeMapRow row10 = (TPSDataSet.Client_ClientTypeMapRow) row9.Clone(new Func<DataRow>(() => TPSContext.TPSdata.Client_ClientTypeMap.NewClient_ClientTypeMapRow()));
-          row10.ClientID = doomedClientID;
+          TPSDataSet.Client_ClientTypeMapRow typeMapCopy = (TPSDataSet.Client_ClientTypeMapRow) typeMap.Clone(new Func<DataRow>(() => TPSContext.TPSdata.Client_ClientTypeMap.NewClient_ClientTypeMapRow()));
+          typeMapCopy.ClientID = newClientID;
           // The new map ID is an upper-case GUID, matching the casing of the other generated keys.
-          row10.ClientTypeMapID = Guid.NewGuid().ToString().ToUpper();
-          TPSContext.TPSdata.Client_ClientTypeMap.AddClient_ClientTypeMapRow(row10);
+          typeMapCopy.ClientTypeMapID = Guid.NewGuid().ToString().ToUpper();
+          TPSContext.TPSdata.Client_ClientTypeMap.AddClient_ClientTypeMapRow(typeMapCopy);
         }
         TAM.Client_ClientTypeMapTableAdapter.Update(TPSContext.TPSdata.Client_ClientTypeMap);
         // Scenarios are read into a separate table, so CopyScenario can change the shared dataset
         // while this loop runs.
         TPSDataSet.ScenarioListDataTable scenarios = new TPSDataSet().ScenarioList;
         TPSContext.FillScenarioTableByClientId(scenarios, originalClientId);
-        foreach (TPSDataSet.ScenarioListRow row11 in scenarios)
+        foreach (TPSDataSet.ScenarioListRow scenarioRow in scenarios)
         {
-          Scenario.CopyScenario(row11.ScenarioID, doomedClientID);
+          Scenario.CopyScenario(scenarioRow.ScenarioID, newClientID);
         }
         // Clears the in-memory dataset, so later reads go back to the database.
         TPSContext.TPSdata.Clear();
@@ -153,9 +153,9 @@ namespace TPS
       {
         MessageBox.Show(exception.Message, "Error Copy Client() :: TPS Context", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         Manager.LogError(exception);
-        doomedClientID = "";
+        newClientID = "";
       }
-      return doomedClientID;
+      return newClientID;
     }
 
     /// <summary>
@@ -164,7 +164,7 @@ namespace TPS
     /// </summary>
     public static bool DeleteClient(string DoomedClientID)
     {
-      bool flag = true;
+      bool succeeded = true;
       try
       {
         TPSDataSet.ScenarioListDataTable scenarios = new TPSDataSet().ScenarioList;
@@ -186,15 +186,15 @@ namespace TPS
         // records.
         TPS.Client.ClientID = "";
         Scenario.ScenarioID = "";
-        return flag;
+        return succeeded;
       }
       catch (Exception exception)
       {
         Manager.LogError(exception, "110A8BC0-643A-450B-AE09-AC8130324D13", EventLogEntryType.Error);
         MessageBox.Show(exception.Message, "Error Delete Client() :: TPS Context", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-        flag = false;
+        succeeded = false;
       }
-      return flag;
+      return succeeded;
     }
 
     /// <summary>
