@@ -495,7 +495,7 @@ namespace TPS
 				TPSContext.TPSdata.Scenario_EmployeeStockOptionList.AddScenario_EmployeeStockOptionListRow(row29);
 
 				//update db
-				int j2 = 0;
+				int clientScenarioCount = 0;
 				
 				// Individuals and the scenario list are saved first, before the active-scenario
 				// check and the other tables.
@@ -506,12 +506,12 @@ namespace TPS
 				foreach (DataRow currRec in TPSContext.TPSdata.ScenarioList.Select("ClientID='" + Client.ClientID + "'"))
 				{
 					TPSDataSet.ScenarioListRow scenarioListRow = (TPSDataSet.ScenarioListRow)currRec;
-					j2++;
+					clientScenarioCount++;
 				}
 
 				// A count of 1 means this new scenario is the client's only one, so it becomes the
 				// active scenario.
-				if (j2==1)
+				if (clientScenarioCount==1)
 				{
 					// This [0] lookup assumes the current client is loaded in ClientList; if not,
 					// it throws and the method returns "".
