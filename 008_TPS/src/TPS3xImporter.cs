@@ -195,9 +195,9 @@ namespace TPS
             string SourceFileName = Path.GetDirectoryName(this.sourceDatabase);
 
             System.TimeSpan timespan;
-            int i2, i3;
+            int assetCount, scenarioCount;
 
-            ConvertDatabase(this.sourceDatabase, SourceFileName, out timespan, out i2, out i3);
+            ConvertDatabase(this.sourceDatabase, SourceFileName, out timespan, out assetCount, out scenarioCount);
         }
 
         public string EncodePassword(string originalPassword)

@@ -37,9 +37,9 @@ namespace TPS
 			var row = (TPSDataSet.ScenarioListRow)TPSContext.TPSdefault.ScenarioList.Select("ScenarioID='" + Scenario.DefaultScenarioID + "'")[0];
 			txtAdmin1Rate.DataValueAsDouble = row.FirstDeathEstateAdminRate;
 			txtAdmin2Rate.DataValueAsDouble = row.SecondDeathEstateAdminRate;
-			var row2 = (TPSDataSet.Scenario_ScenarioIndivRow)TPSContext.TPSdefault.Scenario_ScenarioIndiv.Select("ScenarioID='" + Scenario.DefaultScenarioID + "'")[0];
-			txtEmergencyFunds.DataValueAsDouble = row2.EmergencyFundAmt;
-			txtFinalExpenses.DataValueAsDouble = row2.FinalExpenseAmt;
+			var scenarioIndivRow = (TPSDataSet.Scenario_ScenarioIndivRow)TPSContext.TPSdefault.Scenario_ScenarioIndiv.Select("ScenarioID='" + Scenario.DefaultScenarioID + "'")[0];
+			txtEmergencyFunds.DataValueAsDouble = scenarioIndivRow.EmergencyFundAmt;
+			txtFinalExpenses.DataValueAsDouble = scenarioIndivRow.FinalExpenseAmt;
         }
 		
 		public override void UpdateData()
@@ -54,11 +54,11 @@ namespace TPS
 				row.FirstDeathEstateAdminRate = txtAdmin1Rate.DataValueAsDouble;
 				row.SecondDeathEstateAdminRate = txtAdmin2Rate.DataValueAsDouble;
 				row.EndEdit();
-				var row2 = (TPSDataSet.Scenario_ScenarioIndivRow)TPSContext.TPSdefault.Scenario_ScenarioIndiv.Select("ScenarioID='" + Scenario.DefaultScenarioID + "'")[0];
-				row2.BeginEdit();
-				row2.EmergencyFundAmt = txtEmergencyFunds.DataValueAsDouble;
-				row2.FinalExpenseAmt = txtFinalExpenses.DataValueAsDouble;
-				row2.EndEdit();
+				var scenarioIndivRow = (TPSDataSet.Scenario_ScenarioIndivRow)TPSContext.TPSdefault.Scenario_ScenarioIndiv.Select("ScenarioID='" + Scenario.DefaultScenarioID + "'")[0];
+				scenarioIndivRow.BeginEdit();
+				scenarioIndivRow.EmergencyFundAmt = txtEmergencyFunds.DataValueAsDouble;
+				scenarioIndivRow.FinalExpenseAmt = txtFinalExpenses.DataValueAsDouble;
+				scenarioIndivRow.EndEdit();
 				// GetChanges returns null when the table has no added, modified or deleted rows,
 				// so the adapter round trip is skipped when nothing was edited.
 				if(TPSContext.TPSdefault.ScenarioList.GetChanges() != null)

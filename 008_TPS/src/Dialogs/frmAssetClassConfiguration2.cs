@@ -163,21 +163,21 @@ namespace TPS.Dialogs
                 {
                     // Example: orders 1, 3, 3. The second 3 finds 1 taken and 2 free, so the
                     // orders become 1, 3, 2.
-                    var num = 1;
-                    while (usedOrderNum.Contains(num)) num++;
-                    usedOrderNum.Add(num);
-                    row.ListOrder = num;
+                    var freeListOrder = 1;
+                    while (usedOrderNum.Contains(freeListOrder)) freeListOrder++;
+                    usedOrderNum.Add(freeListOrder);
+                    row.ListOrder = freeListOrder;
                 }
             }
 
             // Now, renumber so we don't have skipped numbers
-            var num2 = 1;
+            var nextListOrder = 1;
             // Second pass: walk the rows sorted by ListOrder and renumber them 1..n, closing gaps.
             // Example: 2, 5, 9 become 1, 2, 3, and the 1, 3, 2 above is already contiguous.
             foreach (TPSDataSet.Scenario_AssetClassRow row in TPSContext.TPSdata.Scenario_AssetClass.Select("", "ListOrder"))
             {
-                if (row.ListOrder != num2) row.ListOrder = num2;
-                num2++;
+                if (row.ListOrder != nextListOrder) row.ListOrder = nextListOrder;
+                nextListOrder++;
             }
             // Write to the database only if either pass changed something, then accept so later
             // GetChanges checks start clean.
@@ -235,9 +235,9 @@ namespace TPS.Dialogs
                 bool bSelect = true;
                 var row = (TPSDataSet.Scenario_AssetClassRow)((DataRowView)gvDefaultAssetClasses.GetRow(e.RowHandle)).Row;
                 var nameToAdd = row.Name;
-                foreach (var row2 in TPSContext.TPSdata.Scenario_AssetClass)
+                foreach (var scenarioClass in TPSContext.TPSdata.Scenario_AssetClass)
                 {
-                    if (row2.Name == nameToAdd)
+                    if (scenarioClass.Name == nameToAdd)
                     {
                         bSelect = false;
                         break;
