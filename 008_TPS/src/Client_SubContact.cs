@@ -58,7 +58,7 @@ namespace TPS
                 // The file must hold at least one ClientList row, and only the first one is
                 // imported. An empty table throws here and ends the import through the catch
                 // block.
-                TPSDataSet.ClientListRow oldCRow = (TPSDataSet.ClientListRow)nTPSdata.ClientList[0];
+                TPSDataSet.ClientListRow oldCRow = nTPSdata.ClientList[0];
                 string oldIdv1Id = oldCRow.Individual1ID;
                 string oldIdv2Id = oldCRow.Individual2ID;
                 string newIdv1Id = UI_Utilities.NewGUID;
@@ -123,7 +123,7 @@ namespace TPS
                 TAM.Client_IndividualTableAdapter.Update(TPSContext.TPSdata.Client_Individual);
                 // The client row is added last among the client-level rows. By this point both new
                 // individual IDs exist and are saved.
-                TPSDataSet.ClientListRow newCRow = (TPSDataSet.ClientListRow)((TPSDataSet.ClientListRow)oldCRow).Clone(TPSContext.TPSdata.ClientList.NewClientListRow);
+                TPSDataSet.ClientListRow newCRow = (TPSDataSet.ClientListRow)oldCRow.Clone(TPSContext.TPSdata.ClientList.NewClientListRow);
                 newCRow.ClientID = newClientId;
                 newCRow.Individual1ID = newI1.IndividualID;
                 newCRow.Individual2ID = newI2.IndividualID;
@@ -474,7 +474,7 @@ namespace TPS
                             for (int k = nTPSdata.Scenario_CashFlowItemAgeChange.Select(filter).Count(), i = 0; i < k; i++)
                             {
                                 TPSDataSet.Scenario_CashFlowItemAgeChangeRow existScenRow = (TPSDataSet.Scenario_CashFlowItemAgeChangeRow)nTPSdata.Scenario_CashFlowItemAgeChange.Select(filter)[i];
-                                TPSDataSet.Scenario_CashFlowItemAgeChangeRow newScenRow = (TPSDataSet.Scenario_CashFlowItemAgeChangeRow)((TPSDataSet.Scenario_CashFlowItemAgeChangeRow)existScenRow).Clone(TPSContext.TPSdata.Scenario_CashFlowItemAgeChange.NewScenario_CashFlowItemAgeChangeRow);
+                                TPSDataSet.Scenario_CashFlowItemAgeChangeRow newScenRow = (TPSDataSet.Scenario_CashFlowItemAgeChangeRow)existScenRow.Clone(TPSContext.TPSdata.Scenario_CashFlowItemAgeChange.NewScenario_CashFlowItemAgeChangeRow);
                                 newScenRow.CashFlowItemAgeChangeID = UI_Utilities.NewGUID;
                                 // Each age change must reference a cash-flow item copied above. A
                                 // missing key makes the lookup null, and ToString() throws.
@@ -653,7 +653,7 @@ namespace TPS
                     Hashtable ESOIDs = new Hashtable();
                     foreach (TPSDataSet.Scenario_EmployeeStockOptionRow existScenRow in nTPSdata.Scenario_EmployeeStockOption.Select(filter))
                     {
-                        TPSDataSet.Scenario_EmployeeStockOptionRow newScenRow = (TPSDataSet.Scenario_EmployeeStockOptionRow)((TPSDataSet.Scenario_EmployeeStockOptionRow)existScenRow).Clone(TPSContext.TPSdata.Scenario_EmployeeStockOption.NewScenario_EmployeeStockOptionRow);
+                        TPSDataSet.Scenario_EmployeeStockOptionRow newScenRow = (TPSDataSet.Scenario_EmployeeStockOptionRow)existScenRow.Clone(TPSContext.TPSdata.Scenario_EmployeeStockOption.NewScenario_EmployeeStockOptionRow);
                         string nESOID = UI_Utilities.NewGUID;
                         // Maps old option IDs to new ones for the grants below.
                         ESOIDs.Add(existScenRow.EmployeeStockOptionID, nESOID);
@@ -738,7 +738,7 @@ namespace TPS
                             // lines changes, not the result.
                             string nIncomeId = UI_Utilities.NewGUID;
                             IncomeIDs.Add(existScenRow.IncomeID, nIncomeId);
-                            TPSDataSet.Scenario_IncomeRow newScenRow = (TPSDataSet.Scenario_IncomeRow)((TPSDataSet.Scenario_IncomeRow)existScenRow).Clone(TPSContext.TPSdata.Scenario_Income.NewScenario_IncomeRow);
+                            TPSDataSet.Scenario_IncomeRow newScenRow = (TPSDataSet.Scenario_IncomeRow)existScenRow.Clone(TPSContext.TPSdata.Scenario_Income.NewScenario_IncomeRow);
                             newScenRow.IncomeID = nIncomeId;
                             newScenRow.ScenarioID = newScenId;
                             TPSContext.TPSdata.Scenario_Income.AddScenario_IncomeRow(newScenRow);
@@ -805,7 +805,7 @@ namespace TPS
                         Hashtable InsurancePolicyIDs = new Hashtable();
                         foreach (TPSDataSet.Scenario_InsurancePolicyRow existScenRow in nTPSdata.Scenario_InsurancePolicy.Select(filter))
                         {
-                            TPSDataSet.Scenario_InsurancePolicyRow newScenRow = (TPSDataSet.Scenario_InsurancePolicyRow)((TPSDataSet.Scenario_InsurancePolicyRow)existScenRow).Clone(TPSContext.TPSdata.Scenario_InsurancePolicy.NewScenario_InsurancePolicyRow);
+                            TPSDataSet.Scenario_InsurancePolicyRow newScenRow = (TPSDataSet.Scenario_InsurancePolicyRow)existScenRow.Clone(TPSContext.TPSdata.Scenario_InsurancePolicy.NewScenario_InsurancePolicyRow);
                             string nInsurancePolicyId = UI_Utilities.NewGUID;
                             InsurancePolicyIDs.Add(existScenRow.InsurancePolicyID, nInsurancePolicyId);
                             newScenRow.InsurancePolicyID = nInsurancePolicyId;
@@ -847,7 +847,7 @@ namespace TPS
                         Hashtable ItemizedDeductionIDs = new Hashtable();
                         foreach (TPSDataSet.Scenario_ItemizedDeductionRow existScenRow in nTPSdata.Scenario_ItemizedDeduction.Select(filter))
                         {
-                            TPSDataSet.Scenario_ItemizedDeductionRow newScenRow = (TPSDataSet.Scenario_ItemizedDeductionRow)((TPSDataSet.Scenario_ItemizedDeductionRow)existScenRow).Clone(TPSContext.TPSdata.Scenario_ItemizedDeduction.NewScenario_ItemizedDeductionRow);
+                            TPSDataSet.Scenario_ItemizedDeductionRow newScenRow = (TPSDataSet.Scenario_ItemizedDeductionRow)existScenRow.Clone(TPSContext.TPSdata.Scenario_ItemizedDeduction.NewScenario_ItemizedDeductionRow);
                             string nItemizedDeductionId = UI_Utilities.NewGUID;
                             ItemizedDeductionIDs.Add(existScenRow.ItemizedDeductionID, nItemizedDeductionId);
                             newScenRow.ItemizedDeductionID = nItemizedDeductionId;
@@ -876,7 +876,7 @@ namespace TPS
                         Hashtable LiabilityIDs = new Hashtable();
                         foreach (TPSDataSet.Scenario_LiabilityRow existScenRow in nTPSdata.Scenario_Liability.Select(filter))
                         {
-                            TPSDataSet.Scenario_LiabilityRow newScenRow = (TPSDataSet.Scenario_LiabilityRow)((TPSDataSet.Scenario_LiabilityRow)existScenRow).Clone(TPSContext.TPSdata.Scenario_Liability.NewScenario_LiabilityRow);
+                            TPSDataSet.Scenario_LiabilityRow newScenRow = (TPSDataSet.Scenario_LiabilityRow)existScenRow.Clone(TPSContext.TPSdata.Scenario_Liability.NewScenario_LiabilityRow);
                             string nLiabilityId = UI_Utilities.NewGUID;
                             LiabilityIDs.Add(existScenRow.LiabilityID, nLiabilityId);
                             newScenRow.LiabilityID = nLiabilityId;
@@ -920,7 +920,7 @@ namespace TPS
                         Hashtable LumpSumVsAnnuityIDs = new Hashtable();
                         foreach (TPSDataSet.Scenario_LumpSumVsAnnuityCalcRow existScenRow in nTPSdata.Scenario_LumpSumVsAnnuityCalc.Select(filter))
                         {
-                            TPSDataSet.Scenario_LumpSumVsAnnuityCalcRow newScenRow = (TPSDataSet.Scenario_LumpSumVsAnnuityCalcRow)((TPSDataSet.Scenario_LumpSumVsAnnuityCalcRow)existScenRow).Clone(TPSContext.TPSdata.Scenario_LumpSumVsAnnuityCalc.NewScenario_LumpSumVsAnnuityCalcRow);
+                            TPSDataSet.Scenario_LumpSumVsAnnuityCalcRow newScenRow = (TPSDataSet.Scenario_LumpSumVsAnnuityCalcRow)existScenRow.Clone(TPSContext.TPSdata.Scenario_LumpSumVsAnnuityCalc.NewScenario_LumpSumVsAnnuityCalcRow);
                             string nLumpSumVsAnnuityId = UI_Utilities.NewGUID;
                             LumpSumVsAnnuityIDs.Add(existScenRow.LumpSumVsAnnuityCalcID, nLumpSumVsAnnuityId);
                             newScenRow.LumpSumVsAnnuityCalcID = nLumpSumVsAnnuityId;
@@ -935,7 +935,7 @@ namespace TPS
                             // them.
                             foreach (TPSDataSet.Scenario_NpvRateRow existScenRow in nTPSdata.Scenario_NpvRate.Select(filter))
                             {
-                                TPSDataSet.Scenario_NpvRateRow newScenRow = (TPSDataSet.Scenario_NpvRateRow)((TPSDataSet.Scenario_NpvRateRow)existScenRow).Clone(TPSContext.TPSdata.Scenario_NpvRate.NewScenario_NpvRateRow);
+                                TPSDataSet.Scenario_NpvRateRow newScenRow = (TPSDataSet.Scenario_NpvRateRow)existScenRow.Clone(TPSContext.TPSdata.Scenario_NpvRate.NewScenario_NpvRateRow);
                                 newScenRow.NpvRateID = UI_Utilities.NewGUID;
                                 newScenRow.LumpSumVsAnnuityCalcID = LumpSumVsAnnuityIDs[existScenRow.LumpSumVsAnnuityCalcID].ToString();
                                 newScenRow.ScenarioID = newScenId;
@@ -965,7 +965,7 @@ namespace TPS
                         Hashtable OtherIncomeExpenseIDs = new Hashtable();
                         foreach (TPSDataSet.Scenario_OtherIncomeExpenseRow existScenRow in nTPSdata.Scenario_OtherIncomeExpense.Select(filter))
                         {
-                            TPSDataSet.Scenario_OtherIncomeExpenseRow newScenRow = (TPSDataSet.Scenario_OtherIncomeExpenseRow)((TPSDataSet.Scenario_OtherIncomeExpenseRow)existScenRow).Clone(TPSContext.TPSdata.Scenario_OtherIncomeExpense.NewScenario_OtherIncomeExpenseRow);
+                            TPSDataSet.Scenario_OtherIncomeExpenseRow newScenRow = (TPSDataSet.Scenario_OtherIncomeExpenseRow)existScenRow.Clone(TPSContext.TPSdata.Scenario_OtherIncomeExpense.NewScenario_OtherIncomeExpenseRow);
                             string nOtherIncomeExpenseId = UI_Utilities.NewGUID;
                             OtherIncomeExpenseIDs.Add(existScenRow.OtherIncomeExpenseID, nOtherIncomeExpenseId);
                             newScenRow.OtherIncomeExpenseID = nOtherIncomeExpenseId;
@@ -1022,7 +1022,7 @@ namespace TPS
                         Hashtable RealEstateIDs = new Hashtable();
                         foreach (TPSDataSet.Scenario_RealEstateRow existScenRow in nTPSdata.Scenario_RealEstate.Select(filter))
                         {
-                            TPSDataSet.Scenario_RealEstateRow newScenRow = (TPSDataSet.Scenario_RealEstateRow)((TPSDataSet.Scenario_RealEstateRow)existScenRow).Clone(TPSContext.TPSdata.Scenario_RealEstate.NewScenario_RealEstateRow);
+                            TPSDataSet.Scenario_RealEstateRow newScenRow = (TPSDataSet.Scenario_RealEstateRow)existScenRow.Clone(TPSContext.TPSdata.Scenario_RealEstate.NewScenario_RealEstateRow);
                             string nRealEstateId = UI_Utilities.NewGUID;
                             RealEstateIDs.Add(existScenRow.RealEstateID, nRealEstateId);
                             newScenRow.RealEstateID = nRealEstateId;
@@ -1063,11 +1063,11 @@ namespace TPS
                                 Hashtable RealEstateExpenseIDs = new Hashtable();
                                 foreach (TPSDataSet.Scenario_RealEstateExpenseRow existScenRow in nTPSdata.Scenario_RealEstateExpense.Select(filter))
                                 {
-                                    TPSDataSet.Scenario_RealEstateExpenseRow newScenRow = (TPSDataSet.Scenario_RealEstateExpenseRow)((TPSDataSet.Scenario_RealEstateExpenseRow)existScenRow).Clone(TPSContext.TPSdata.Scenario_RealEstateExpense.NewScenario_RealEstateExpenseRow);
+                                    TPSDataSet.Scenario_RealEstateExpenseRow newScenRow = (TPSDataSet.Scenario_RealEstateExpenseRow)existScenRow.Clone(TPSContext.TPSdata.Scenario_RealEstateExpense.NewScenario_RealEstateExpenseRow);
                                     string nRealEstateExpenseId = UI_Utilities.NewGUID;
                                     RealEstateExpenseIDs.Add(existScenRow.RealEstateExpenseID, nRealEstateExpenseId);
                                     newScenRow.RealEstateExpenseID = nRealEstateExpenseId;
-                                    newScenRow.RealEstateID = RealEstateIDs[((TPSDataSet.Scenario_RealEstateExpenseRow)existScenRow).RealEstateID].ToString();
+                                    newScenRow.RealEstateID = RealEstateIDs[existScenRow.RealEstateID].ToString();
                                     newScenRow.ScenarioID = newScenId;
                                     TPSContext.TPSdata.Scenario_RealEstateExpense.AddScenario_RealEstateExpenseRow(newScenRow);
                                 }
@@ -1095,11 +1095,11 @@ namespace TPS
                                 Hashtable RealEstateMortgageIDs = new Hashtable();
                                 foreach (TPSDataSet.Scenario_RealEstateMortgageRow existScenRow in nTPSdata.Scenario_RealEstateMortgage.Select(filter))
                                 {
-                                    TPSDataSet.Scenario_RealEstateMortgageRow newScenRow = (TPSDataSet.Scenario_RealEstateMortgageRow)((TPSDataSet.Scenario_RealEstateMortgageRow)existScenRow).Clone(TPSContext.TPSdata.Scenario_RealEstateMortgage.NewScenario_RealEstateMortgageRow);
+                                    TPSDataSet.Scenario_RealEstateMortgageRow newScenRow = (TPSDataSet.Scenario_RealEstateMortgageRow)existScenRow.Clone(TPSContext.TPSdata.Scenario_RealEstateMortgage.NewScenario_RealEstateMortgageRow);
                                     string nRealEstateMortgageId = UI_Utilities.NewGUID;
                                     RealEstateMortgageIDs.Add(existScenRow.RealEstateMortgageID, nRealEstateMortgageId);
                                     newScenRow.RealEstateMortgageID = nRealEstateMortgageId;
-                                    newScenRow.RealEstateID = RealEstateIDs[((TPSDataSet.Scenario_RealEstateMortgageRow)existScenRow).RealEstateID].ToString();
+                                    newScenRow.RealEstateID = RealEstateIDs[existScenRow.RealEstateID].ToString();
                                     newScenRow.ScenarioID = newScenId;
                                     TPSContext.TPSdata.Scenario_RealEstateMortgage.AddScenario_RealEstateMortgageRow(newScenRow);
                                 }
@@ -1108,9 +1108,9 @@ namespace TPS
                                     TAM.Scenario_RealEstateMortgageTableAdapter.Update(TPSContext.TPSdata.Scenario_RealEstateMortgage);
                                     foreach (TPSDataSet.Scenario_RealEstateMortgageAgeChangeRow existScenRow in nTPSdata.Scenario_RealEstateMortgageAgeChange.Select(filter))
                                     {
-                                        TPSDataSet.Scenario_RealEstateMortgageAgeChangeRow newScenRow = (TPSDataSet.Scenario_RealEstateMortgageAgeChangeRow)((TPSDataSet.Scenario_RealEstateMortgageAgeChangeRow)existScenRow).Clone(TPSContext.TPSdata.Scenario_RealEstateMortgageAgeChange.NewScenario_RealEstateMortgageAgeChangeRow);
+                                        TPSDataSet.Scenario_RealEstateMortgageAgeChangeRow newScenRow = (TPSDataSet.Scenario_RealEstateMortgageAgeChangeRow)existScenRow.Clone(TPSContext.TPSdata.Scenario_RealEstateMortgageAgeChange.NewScenario_RealEstateMortgageAgeChangeRow);
                                         newScenRow.RealEstateMortgageAgeChangeID = UI_Utilities.NewGUID;
-                                        newScenRow.RealEstateMortgageID = RealEstateMortgageIDs[((TPSDataSet.Scenario_RealEstateMortgageAgeChangeRow)existScenRow).RealEstateMortgageID].ToString();
+                                        newScenRow.RealEstateMortgageID = RealEstateMortgageIDs[existScenRow.RealEstateMortgageID].ToString();
                                         newScenRow.ScenarioID = newScenId;
                                         TPSContext.TPSdata.Scenario_RealEstateMortgageAgeChange.AddScenario_RealEstateMortgageAgeChangeRow(newScenRow);
                                     }
@@ -1129,7 +1129,7 @@ namespace TPS
                         Hashtable RetCalAssetIDs = new Hashtable();
                         foreach (TPSDataSet.Scenario_RetCapCalcAssetGroupRow existScenRow in nTPSdata.Scenario_RetCapCalcAssetGroup.Select(filter))
                         {
-                            TPSDataSet.Scenario_RetCapCalcAssetGroupRow newScenRow = (TPSDataSet.Scenario_RetCapCalcAssetGroupRow)((TPSDataSet.Scenario_RetCapCalcAssetGroupRow)existScenRow).Clone(TPSContext.TPSdata.Scenario_RetCapCalcAssetGroup.NewScenario_RetCapCalcAssetGroupRow);
+                            TPSDataSet.Scenario_RetCapCalcAssetGroupRow newScenRow = (TPSDataSet.Scenario_RetCapCalcAssetGroupRow)existScenRow.Clone(TPSContext.TPSdata.Scenario_RetCapCalcAssetGroup.NewScenario_RetCapCalcAssetGroupRow);
                             string nRetCalAssetId = UI_Utilities.NewGUID;
                             RetCalAssetIDs.Add(existScenRow.RetCapCalcAssetGroupID, nRetCalAssetId);
                             newScenRow.RetCapCalcAssetGroupID = nRetCalAssetId;
@@ -1161,7 +1161,7 @@ namespace TPS
                         Hashtable RetCapCalOtherIncExpIDs = new Hashtable();
                         foreach (TPSDataSet.Scenario_RetCapCalcOtherIncExpRow existScenRow in nTPSdata.Scenario_RetCapCalcOtherIncExp.Select(filter))
                         {
-                            TPSDataSet.Scenario_RetCapCalcOtherIncExpRow newScenRow = (TPSDataSet.Scenario_RetCapCalcOtherIncExpRow)((TPSDataSet.Scenario_RetCapCalcOtherIncExpRow)existScenRow).Clone(TPSContext.TPSdata.Scenario_RetCapCalcOtherIncExp.NewScenario_RetCapCalcOtherIncExpRow);
+                            TPSDataSet.Scenario_RetCapCalcOtherIncExpRow newScenRow = (TPSDataSet.Scenario_RetCapCalcOtherIncExpRow)existScenRow.Clone(TPSContext.TPSdata.Scenario_RetCapCalcOtherIncExp.NewScenario_RetCapCalcOtherIncExpRow);
                             string nRetCapCalOtherIncExpId = UI_Utilities.NewGUID;
                             RetCapCalOtherIncExpIDs.Add(existScenRow.RetCapCalcOtherIncExpID, nRetCapCalOtherIncExpId);
                             newScenRow.RetCapCalcOtherIncExpID = nRetCapCalOtherIncExpId;
@@ -1244,7 +1244,7 @@ namespace TPS
                         foreach (DataRow existScenRow1 in nTPSdata.Scenario_TaxData.Select(filter))
                         {
                             TPSDataSet.Scenario_TaxDataRow existScenRow = (TPSDataSet.Scenario_TaxDataRow)existScenRow1;
-                            TPSDataSet.Scenario_TaxDataRow newScenRow = (TPSDataSet.Scenario_TaxDataRow)((TPSDataSet.Scenario_TaxDataRow)existScenRow).Clone(TPSContext.TPSdata.Scenario_TaxData.NewScenario_TaxDataRow);
+                            TPSDataSet.Scenario_TaxDataRow newScenRow = (TPSDataSet.Scenario_TaxDataRow)existScenRow.Clone(TPSContext.TPSdata.Scenario_TaxData.NewScenario_TaxDataRow);
                             newScenRow.TaxDataID = UI_Utilities.NewGUID;
                             newScenRow.ScenarioID = newScenId;
                             // An empty state code is set empty again on the copy, whatever the
@@ -1262,7 +1262,7 @@ namespace TPS
                         Hashtable TaxDataItemIDs = new Hashtable();
                         foreach (TPSDataSet.Scenario_TaxDataItemRow existScenRow in nTPSdata.Scenario_TaxDataItem.Select(filter))
                         {
-                            TPSDataSet.Scenario_TaxDataItemRow newScenRow = (TPSDataSet.Scenario_TaxDataItemRow)((TPSDataSet.Scenario_TaxDataItemRow)existScenRow).Clone(TPSContext.TPSdata.Scenario_TaxDataItem.NewScenario_TaxDataItemRow);
+                            TPSDataSet.Scenario_TaxDataItemRow newScenRow = (TPSDataSet.Scenario_TaxDataItemRow)existScenRow.Clone(TPSContext.TPSdata.Scenario_TaxDataItem.NewScenario_TaxDataItemRow);
                             string nTaxDataItemId = UI_Utilities.NewGUID;
                             TaxDataItemIDs.Add(existScenRow.TaxDataItemID, nTaxDataItemId);
                             newScenRow.TaxDataItemID = nTaxDataItemId;

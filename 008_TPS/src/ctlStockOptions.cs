@@ -381,7 +381,7 @@ namespace TPS {
                 // guarantees that one is focused.
                 CalcTPS.TPSDataSet.Scenario_EmployeeStockOptionRow esor =
                 (CalcTPS.TPSDataSet.Scenario_EmployeeStockOptionRow)
-                (((DevExpress.XtraGrid.Views.Grid.GridView)gvCompanies).GetFocusedDataRow());
+                (gvCompanies.GetFocusedDataRow());
                 // One handler serves all company editors. It uses the control's Name, so renaming
                 // a control in the designer silently stops its value being stored.
                 switch (((Control)sender).Name) {
@@ -432,7 +432,7 @@ namespace TPS {
                 bLoadingGrant = true;
                 CalcTPS.TPSDataSet.Scenario_EmployeeStockOptionGrantRow esogr =
                     (CalcTPS.TPSDataSet.Scenario_EmployeeStockOptionGrantRow)
-                    (((DevExpress.XtraGrid.Views.Grid.GridView)gvGrants).GetFocusedDataRow());
+                    (gvGrants.GetFocusedDataRow());
                 if (esogr != null) {
                     // This uses the same visibility rule for grant type code 2 as
                     // GrantDetailTextChanged.
