@@ -66,20 +66,20 @@ namespace TPS.Dialogs
         {
             try
             {
-                string text = this.txtAdvisorType.Text.Trim();
+                string advisorTypeName = this.txtAdvisorType.Text.Trim();
                 // A blank or whitespace-only name is never saved, and the modified flag stays set.
-                if (text.Length == 0)
+                if (advisorTypeName.Length == 0)
                 {
                     return;
                 }
-                TPSDataSet.Advisor_SubContactTypeRow advisor_SubContactTypeRow = TPSContext.TPSdata.Advisor_SubContactType.FindBySubContactTypeID(this.cboAdvisorType.EditValue.ToString());
+                TPSDataSet.Advisor_SubContactTypeRow advisorType = TPSContext.TPSdata.Advisor_SubContactType.FindBySubContactTypeID(this.cboAdvisorType.EditValue.ToString());
                 // The comparison uses the trimmed text, so a change that only adds surrounding
                 // spaces is not written.
-                if (advisor_SubContactTypeRow.Name == text)
+                if (advisorType.Name == advisorTypeName)
                 {
                     return;
                 }
-                advisor_SubContactTypeRow.Name = this.txtAdvisorType.Text.Trim();
+                advisorType.Name = this.txtAdvisorType.Text.Trim();
                 // GetChanges returns null when no row was added, changed or deleted, so the
                 // adapter runs only when there is something to write. AcceptChanges afterwards
                 // marks the rows unchanged.
@@ -92,9 +92,9 @@ namespace TPS.Dialogs
             }
             catch (Exception ex)
             {
-                string text2 = ex.Message;
+                string message = ex.Message;
                 TPSContext.TPSdata.Advisor_SubContactType.RejectChanges();
-                MessageBox.Show(this, text2, "Change Advisor Type", MessageBoxButtons.OK);
+                MessageBox.Show(this, message, "Change Advisor Type", MessageBoxButtons.OK);
             }
         }
 
@@ -136,28 +136,28 @@ namespace TPS.Dialogs
             {
                 return;
             }
-            string arg = this.cboAdvisorType.EditValue.ToString();
-            string text = this.txtAdvisorType.Text.Trim();
+            string advisorTypeId = this.cboAdvisorType.EditValue.ToString();
+            string advisorTypeName = this.txtAdvisorType.Text.Trim();
             try
             {
-                if (text.Length == 0)
+                if (advisorTypeName.Length == 0)
                 {
                     return;
                 }
-                TPSDataSet.Advisor_SubContactTypeRow advisor_SubContactTypeRow = TPSContext.TPSdata.Advisor_SubContactType.FindBySubContactTypeID(this.cboAdvisorType.EditValue.ToString());
+                TPSDataSet.Advisor_SubContactTypeRow advisorType = TPSContext.TPSdata.Advisor_SubContactType.FindBySubContactTypeID(this.cboAdvisorType.EditValue.ToString());
                 // Deletion is refused while any Client_SubContact row references this ID. Quotes
                 // are doubled for the filter expression, e.g. ab'c becomes 'ab''c'.
-                TPSDataSet.Client_SubContactRow[] array = (TPSDataSet.Client_SubContactRow[])TPSContext.TPSdata.Client_SubContact.Select("SubContactTypeID='" + arg.Replace("'", "''") + "'");
-                if (array != null && array.Length > 0)
+                TPSDataSet.Client_SubContactRow[] referencingSubContacts = (TPSDataSet.Client_SubContactRow[])TPSContext.TPSdata.Client_SubContact.Select("SubContactTypeID='" + advisorTypeId.Replace("'", "''") + "'");
+                if (referencingSubContacts != null && referencingSubContacts.Length > 0)
                 {
                     MessageBox.Show(this, "Cannot delete advisor type that is being referenced by active clients.", "Advisor Type in Use", MessageBoxButtons.OK);
                 }
                 else
                 {
                     // Any answer other than Cancel goes ahead with the delete.
-                    if (MessageBox.Show(this, "Delete advisor type " + text + "?", "Delete Advisor Type", MessageBoxButtons.OKCancel) != DialogResult.Cancel)
+                    if (MessageBox.Show(this, "Delete advisor type " + advisorTypeName + "?", "Delete Advisor Type", MessageBoxButtons.OKCancel) != DialogResult.Cancel)
                     {
-                        advisor_SubContactTypeRow.Delete();
+                        advisorType.Delete();
                         if (TPSContext.TPSdata.Advisor_SubContactType.GetChanges() != null)
                         {
                             TAM.Advisor_SubContactTypeTableAdapter.Update(TPSContext.TPSdata.Advisor_SubContactType);
@@ -171,17 +171,17 @@ namespace TPS.Dialogs
             }
             catch (Exception ex)
             {
-                string text2 = ex.Message;
+                string message = ex.Message;
                 TPSContext.TPSdata.Advisor_SubContactType.RejectChanges();
                 this.cboAdvisorType.Refresh();
-                MessageBox.Show(this, text2, "Delete Advisor Type", MessageBoxButtons.OK);
+                MessageBox.Show(this, message, "Delete Advisor Type", MessageBoxButtons.OK);
             }
         }
 
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            string text = this.txtAdvisorType.Text.Trim();
-            if (text.Length == 0)
+            string advisorTypeName = this.txtAdvisorType.Text.Trim();
+            if (advisorTypeName.Length == 0)
             {
                 MessageBox.Show(this, "Please enter a new advisor type name.", "New Advisor", MessageBoxButtons.OK);
             }
@@ -189,20 +189,20 @@ namespace TPS.Dialogs
             {
                 // Duplicate check on the trimmed name, with quotes doubled as in the delete
                 // filter.
-                TPSDataSet.Advisor_SubContactTypeRow[] array = (TPSDataSet.Advisor_SubContactTypeRow[])TPSContext.TPSdata.Advisor_SubContactType.Select("Name='" + text.Replace("'", "''") + "'");
-                if (array != null && array.Length > 0)
+                TPSDataSet.Advisor_SubContactTypeRow[] sameNameTypes = (TPSDataSet.Advisor_SubContactTypeRow[])TPSContext.TPSdata.Advisor_SubContactType.Select("Name='" + advisorTypeName.Replace("'", "''") + "'");
+                if (sameNameTypes != null && sameNameTypes.Length > 0)
                 {
                     MessageBox.Show(this, "Please enter a unique advisor type name.", "New Advisor", MessageBoxButtons.OK);
                 }
                 else
                 {
-                    TPSDataSet.Advisor_SubContactTypeRow advisor_SubContactTypeRow = TPSContext.TPSdata.Advisor_SubContactType.NewAdvisor_SubContactTypeRow();
+                    TPSDataSet.Advisor_SubContactTypeRow advisorType = TPSContext.TPSdata.Advisor_SubContactType.NewAdvisor_SubContactTypeRow();
                     // The new row gets a fresh ID and the planner of the current client, so that
                     // client must be in ClientList.
-                    advisor_SubContactTypeRow.SubContactTypeID = UI_Utilities.NewGUID;
-                    advisor_SubContactTypeRow.PlannerID = TPSContext.TPSdata.ClientList.FindByClientID(Client.ClientID).PlannerID;
-                    advisor_SubContactTypeRow.Name = text;
-                    TPSContext.TPSdata.Advisor_SubContactType.AddAdvisor_SubContactTypeRow(advisor_SubContactTypeRow);
+                    advisorType.SubContactTypeID = UI_Utilities.NewGUID;
+                    advisorType.PlannerID = TPSContext.TPSdata.ClientList.FindByClientID(Client.ClientID).PlannerID;
+                    advisorType.Name = advisorTypeName;
+                    TPSContext.TPSdata.Advisor_SubContactType.AddAdvisor_SubContactTypeRow(advisorType);
                     if (TPSContext.TPSdata.Advisor_SubContactType.GetChanges() != null)
                     {
                         TAM.Advisor_SubContactTypeTableAdapter.Update(TPSContext.TPSdata.Advisor_SubContactType);
@@ -211,7 +211,7 @@ namespace TPS.Dialogs
                     this.cboAdvisorType.Refresh();
                     // Selecting the new row raises EditValueChanged, which copies its name into
                     // the text box and clears the modified flag.
-                    this.cboAdvisorType.EditValue = advisor_SubContactTypeRow.SubContactTypeID;
+                    this.cboAdvisorType.EditValue = advisorType.SubContactTypeID;
                 }
             }
         }
