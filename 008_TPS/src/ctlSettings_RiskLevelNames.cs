@@ -13,41 +13,41 @@ namespace TPS
 
 		public override void BindData()
 		{
-			int num = 1;
+			int riskLevel = 1;
 			foreach (DataRow row in ((DataTable)TPSContext.TPSdefault.Advisor_RiskLevelList).Select("", "RiskCode"))
 			{
 				TPSDataSet.Advisor_RiskLevelListRow advisor_RiskLevelListRow = (TPSDataSet.Advisor_RiskLevelListRow)row;
-				if (num == 1)
+				if (riskLevel == 1)
 				{
 					lblRisk1.Text = advisor_RiskLevelListRow.RiskName;
 					lblRiskCV1.Text = advisor_RiskLevelListRow.RiskName;
 					txtRisk1.Text = advisor_RiskLevelListRow.RiskName;
 				}
-				if (num == 2)
+				if (riskLevel == 2)
 				{
 					lblRisk2.Text = advisor_RiskLevelListRow.RiskName;
 					lblRiskCV2.Text = advisor_RiskLevelListRow.RiskName;
 					txtRiskName2.Text = advisor_RiskLevelListRow.RiskName;
 				}
-				if (num == 3)
+				if (riskLevel == 3)
 				{
 					lblRisk3.Text = advisor_RiskLevelListRow.RiskName;
 					lblRiskCV3.Text = advisor_RiskLevelListRow.RiskName;
 					txtRiskName3.Text = advisor_RiskLevelListRow.RiskName;
 				}
-				if (num == 4)
+				if (riskLevel == 4)
 				{
 					lblRisk4.Text = advisor_RiskLevelListRow.RiskName;
 					lblRiskCV4.Text = advisor_RiskLevelListRow.RiskName;
 					txtRiskName4.Text = advisor_RiskLevelListRow.RiskName;
 				}
-				if (num == 5)
+				if (riskLevel == 5)
 				{
 					lblRisk5.Text = advisor_RiskLevelListRow.RiskName;
 					lblRiskCV5.Text = advisor_RiskLevelListRow.RiskName;
 					txtRiskName5.Text = advisor_RiskLevelListRow.RiskName;
 				}
-				num++;
+				riskLevel++;
 			}
 		}
 
@@ -62,41 +62,41 @@ namespace TPS
 
 		private void btnResetRiskLevel_Click(object sender, EventArgs e)
 		{
-			int num = 1;
+			int riskLevel = 1;
 			foreach (DataRow row in ((DataTable)TPSContext.TPSdefault.Advisor_RiskLevelList).Select("", "RiskCode"))
 			{
 				TPSDataSet.Advisor_RiskLevelListRow advisor_RiskLevelListRow = (TPSDataSet.Advisor_RiskLevelListRow)row;
-				if (num == 1)
+				if (riskLevel == 1)
 				{
 					lblRisk1.Text = advisor_RiskLevelListRow.RiskName;
 					lblRiskCV1.Text = advisor_RiskLevelListRow.RiskName;
 					txtRisk1.Text = advisor_RiskLevelListRow.RiskName;
 				}
-				if (num == 2)
+				if (riskLevel == 2)
 				{
 					lblRisk2.Text = advisor_RiskLevelListRow.RiskName;
 					lblRiskCV2.Text = advisor_RiskLevelListRow.RiskName;
 					txtRiskName2.Text = advisor_RiskLevelListRow.RiskName;
 				}
-				if (num == 3)
+				if (riskLevel == 3)
 				{
 					lblRisk3.Text = advisor_RiskLevelListRow.RiskName;
 					lblRiskCV3.Text = advisor_RiskLevelListRow.RiskName;
 					txtRiskName3.Text = advisor_RiskLevelListRow.RiskName;
 				}
-				if (num == 4)
+				if (riskLevel == 4)
 				{
 					lblRisk4.Text = advisor_RiskLevelListRow.RiskName;
 					lblRiskCV4.Text = advisor_RiskLevelListRow.RiskName;
 					txtRiskName4.Text = advisor_RiskLevelListRow.RiskName;
 				}
-				if (num == 5)
+				if (riskLevel == 5)
 				{
 					lblRisk5.Text = advisor_RiskLevelListRow.RiskName;
 					lblRiskCV5.Text = advisor_RiskLevelListRow.RiskName;
 					txtRiskName5.Text = advisor_RiskLevelListRow.RiskName;
 				}
-				num++;
+				riskLevel++;
 			}
 		}
 
@@ -129,31 +129,31 @@ namespace TPS
 		{
 			try
 			{
-				int num = 1;
+				int riskLevel = 1;
 				foreach (DataRow row in ((DataTable)TPSContext.TPSdefault.Advisor_RiskLevelList).Select("", "RiskCode"))
 				{
 					TPSDataSet.Advisor_RiskLevelListRow advisor_RiskLevelListRow = (TPSDataSet.Advisor_RiskLevelListRow)row;
-					if (num == 1)
+					if (riskLevel == 1)
 					{
 						advisor_RiskLevelListRow.RiskName = txtRisk1.Text;
 					}
-					if (num == 2)
+					if (riskLevel == 2)
 					{
 						advisor_RiskLevelListRow.RiskName = txtRiskName2.Text;
 					}
-					if (num == 3)
+					if (riskLevel == 3)
 					{
 						advisor_RiskLevelListRow.RiskName = txtRiskName3.Text;
 					}
-					if (num == 4)
+					if (riskLevel == 4)
 					{
 						advisor_RiskLevelListRow.RiskName = txtRiskName4.Text;
 					}
-					if (num == 5)
+					if (riskLevel == 5)
 					{
 						advisor_RiskLevelListRow.RiskName = txtRiskName5.Text;
 					}
-					num++;
+					riskLevel++;
 				}
 				if (((DataTable)TPSContext.TPSdefault.Advisor_RiskLevelList).GetChanges() != null)
 				{
