@@ -194,7 +194,7 @@ namespace CalcEZ
       this.lblHeaderAssetClass.LocationFloat = new DevExpress.Utils.PointFloat(0.0f, 161.5f);
       ((XRLabel) this.lblHeaderAssetClass).Multiline = true;
       this.lblHeaderAssetClass.Name = "lblHeaderAssetClass";
-      this.lblHeaderAssetClass.NavigateUrl = (string) null;
+      this.lblHeaderAssetClass.NavigateUrl = null;
       this.lblHeaderAssetClass.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblHeaderAssetClass.SizeF = new SizeF(150f, 19f);
       this.lblHeaderAssetClass.StyleCaptionPrefix = "";
@@ -207,7 +207,7 @@ namespace CalcEZ
       this.lblHeaderAssetClass.StylePriority.UseBorders = false;
       this.lblHeaderAssetClass.StylePriority.UseTextAlignment = false;
       ((MTXRLabel) this.lblHeaderAssetClass).StyleShowZeroAsBlank = true;
-      this.lblHeaderAssetClass.Tag = (object) null;
+      this.lblHeaderAssetClass.Tag = null;
       this.lblHeaderAssetClass.Text = "Asset Class";
       this.lblHeaderAssetClass.TextAlignment = TextAlignment.BottomLeft;
       this.lblHeaderAmountToMove.BackColor = Color.Transparent;
@@ -217,7 +217,7 @@ namespace CalcEZ
       this.lblHeaderAmountToMove.LocationFloat = new DevExpress.Utils.PointFloat(582.5f, 124.5f);
       ((XRLabel) this.lblHeaderAmountToMove).Multiline = true;
       this.lblHeaderAmountToMove.Name = "lblHeaderAmountToMove";
-      this.lblHeaderAmountToMove.NavigateUrl = (string) null;
+      this.lblHeaderAmountToMove.NavigateUrl = null;
       this.lblHeaderAmountToMove.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblHeaderAmountToMove.SizeF = new SizeF(81f, 35f);
       this.lblHeaderAmountToMove.StyleCaptionPrefix = "";
@@ -229,7 +229,7 @@ namespace CalcEZ
       ((MTXRLabel) this.lblHeaderAmountToMove).StyleOverrideFontSize = 0.0f;
       this.lblHeaderAmountToMove.StylePriority.UseTextAlignment = false;
       ((MTXRLabel) this.lblHeaderAmountToMove).StyleShowZeroAsBlank = true;
-      this.lblHeaderAmountToMove.Tag = (object) null;
+      this.lblHeaderAmountToMove.Tag = null;
       this.lblHeaderAmountToMove.Text = "Amount to Move In";
       this.lblHeaderAmountToMove.TextAlignment = TextAlignment.BottomRight;
       this.lblHeaderOrOut.BackColor = Color.Transparent;
@@ -240,7 +240,7 @@ namespace CalcEZ
       this.lblHeaderOrOut.LocationFloat = new DevExpress.Utils.PointFloat(581.5f, 160.5f);
       ((XRLabel) this.lblHeaderOrOut).Multiline = true;
       this.lblHeaderOrOut.Name = "lblHeaderOrOut";
-      this.lblHeaderOrOut.NavigateUrl = (string) null;
+      this.lblHeaderOrOut.NavigateUrl = null;
       this.lblHeaderOrOut.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblHeaderOrOut.SizeF = new SizeF(81f, 21f);
       this.lblHeaderOrOut.StyleCaptionPrefix = "";
@@ -253,7 +253,7 @@ namespace CalcEZ
       this.lblHeaderOrOut.StylePriority.UseBorders = false;
       this.lblHeaderOrOut.StylePriority.UseTextAlignment = false;
       ((MTXRLabel) this.lblHeaderOrOut).StyleShowZeroAsBlank = true;
-      this.lblHeaderOrOut.Tag = (object) null;
+      this.lblHeaderOrOut.Tag = null;
       this.lblHeaderOrOut.Text = "(or out)";
       this.lblHeaderOrOut.TextAlignment = TextAlignment.BottomRight;
       this.lblHeaderOrOut.PrintOnPage += new PrintOnPageEventHandler(this.lblHeaderOrOut_PrintOnPage);
@@ -265,7 +265,7 @@ namespace CalcEZ
       this.lblHeaderPresentAmount.LocationFloat = new DevExpress.Utils.PointFloat(158.5f, 160.5f);
       ((XRLabel) this.lblHeaderPresentAmount).Multiline = true;
       this.lblHeaderPresentAmount.Name = "lblHeaderPresentAmount";
-      this.lblHeaderPresentAmount.NavigateUrl = (string) null;
+      this.lblHeaderPresentAmount.NavigateUrl = null;
       this.lblHeaderPresentAmount.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblHeaderPresentAmount.SizeF = new SizeF(81f, 21f);
       this.lblHeaderPresentAmount.StyleCaptionPrefix = "";
@@ -278,7 +278,7 @@ namespace CalcEZ
       this.lblHeaderPresentAmount.StylePriority.UseBorders = false;
       this.lblHeaderPresentAmount.StylePriority.UseTextAlignment = false;
       ((MTXRLabel) this.lblHeaderPresentAmount).StyleShowZeroAsBlank = true;
-      this.lblHeaderPresentAmount.Tag = (object) null;
+      this.lblHeaderPresentAmount.Tag = null;
       this.lblHeaderPresentAmount.Text = "Amount";
       this.lblHeaderPresentAmount.TextAlignment = TextAlignment.BottomRight;
       this.lblHeaderSuggestedPercent.BackColor = Color.Transparent;
@@ -289,7 +289,7 @@ namespace CalcEZ
       this.lblHeaderSuggestedPercent.LocationFloat = new DevExpress.Utils.PointFloat(481.5f, 160.5f);
       ((XRLabel) this.lblHeaderSuggestedPercent).Multiline = true;
       this.lblHeaderSuggestedPercent.Name = "lblHeaderSuggestedPercent";
-      this.lblHeaderSuggestedPercent.NavigateUrl = (string) null;
+      this.lblHeaderSuggestedPercent.NavigateUrl = null;
       this.lblHeaderSuggestedPercent.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblHeaderSuggestedPercent.SizeF = new SizeF(69f, 21f);
       this.lblHeaderSuggestedPercent.StyleCaptionPrefix = "";
@@ -302,7 +302,7 @@ namespace CalcEZ
       this.lblHeaderSuggestedPercent.StylePriority.UseBorders = false;
       this.lblHeaderSuggestedPercent.StylePriority.UseTextAlignment = false;
       ((MTXRLabel) this.lblHeaderSuggestedPercent).StyleShowZeroAsBlank = true;
-      this.lblHeaderSuggestedPercent.Tag = (object) null;
+      this.lblHeaderSuggestedPercent.Tag = null;
       this.lblHeaderSuggestedPercent.Text = "Percent";
       this.lblHeaderSuggestedPercent.TextAlignment = TextAlignment.BottomRight;
       this.lblHeaderPresentPercent.BackColor = Color.Transparent;
@@ -313,7 +313,7 @@ namespace CalcEZ
       this.lblHeaderPresentPercent.LocationFloat = new DevExpress.Utils.PointFloat(260.5f, 162.5f);
       ((XRLabel) this.lblHeaderPresentPercent).Multiline = true;
       this.lblHeaderPresentPercent.Name = "lblHeaderPresentPercent";
-      this.lblHeaderPresentPercent.NavigateUrl = (string) null;
+      this.lblHeaderPresentPercent.NavigateUrl = null;
       this.lblHeaderPresentPercent.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblHeaderPresentPercent.SizeF = new SizeF(69f, 19.00002f);
       this.lblHeaderPresentPercent.StyleCaptionPrefix = "";
@@ -326,7 +326,7 @@ namespace CalcEZ
       this.lblHeaderPresentPercent.StylePriority.UseBorders = false;
       this.lblHeaderPresentPercent.StylePriority.UseTextAlignment = false;
       ((MTXRLabel) this.lblHeaderPresentPercent).StyleShowZeroAsBlank = true;
-      this.lblHeaderPresentPercent.Tag = (object) null;
+      this.lblHeaderPresentPercent.Tag = null;
       this.lblHeaderPresentPercent.Text = "Percent";
       this.lblHeaderPresentPercent.TextAlignment = TextAlignment.BottomRight;
       this.lblHeaderPresent.BackColor = Color.Transparent;
@@ -337,7 +337,7 @@ namespace CalcEZ
       this.lblHeaderPresent.LocationFloat = new DevExpress.Utils.PointFloat(217.5f, 139.5f);
       ((XRLabel) this.lblHeaderPresent).Multiline = true;
       this.lblHeaderPresent.Name = "lblHeaderPresent";
-      this.lblHeaderPresent.NavigateUrl = (string) null;
+      this.lblHeaderPresent.NavigateUrl = null;
       this.lblHeaderPresent.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblHeaderPresent.SizeF = new SizeF(69f, 19f);
       this.lblHeaderPresent.StyleCaptionPrefix = "";
@@ -350,7 +350,7 @@ namespace CalcEZ
       this.lblHeaderPresent.StylePriority.UseBorders = false;
       this.lblHeaderPresent.StylePriority.UseTextAlignment = false;
       ((MTXRLabel) this.lblHeaderPresent).StyleShowZeroAsBlank = true;
-      this.lblHeaderPresent.Tag = (object) null;
+      this.lblHeaderPresent.Tag = null;
       this.lblHeaderPresent.Text = "Present";
       this.lblHeaderPresent.TextAlignment = TextAlignment.BottomCenter;
       this.lblHeaderSuggestedAmount.BackColor = Color.Transparent;
@@ -361,7 +361,7 @@ namespace CalcEZ
       this.lblHeaderSuggestedAmount.LocationFloat = new DevExpress.Utils.PointFloat(379.5f, 160.5f);
       ((XRLabel) this.lblHeaderSuggestedAmount).Multiline = true;
       this.lblHeaderSuggestedAmount.Name = "lblHeaderSuggestedAmount";
-      this.lblHeaderSuggestedAmount.NavigateUrl = (string) null;
+      this.lblHeaderSuggestedAmount.NavigateUrl = null;
       this.lblHeaderSuggestedAmount.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblHeaderSuggestedAmount.SizeF = new SizeF(83.00003f, 21f);
       this.lblHeaderSuggestedAmount.StyleCaptionPrefix = "";
@@ -374,7 +374,7 @@ namespace CalcEZ
       this.lblHeaderSuggestedAmount.StylePriority.UseBorders = false;
       this.lblHeaderSuggestedAmount.StylePriority.UseTextAlignment = false;
       ((MTXRLabel) this.lblHeaderSuggestedAmount).StyleShowZeroAsBlank = true;
-      this.lblHeaderSuggestedAmount.Tag = (object) null;
+      this.lblHeaderSuggestedAmount.Tag = null;
       this.lblHeaderSuggestedAmount.Text = "Amount";
       this.lblHeaderSuggestedAmount.TextAlignment = TextAlignment.BottomRight;
       this.lblHeaderSuggested.BackColor = Color.Transparent;
@@ -385,7 +385,7 @@ namespace CalcEZ
       this.lblHeaderSuggested.LocationFloat = new DevExpress.Utils.PointFloat(432.5f, 139.5f);
       ((XRLabel) this.lblHeaderSuggested).Multiline = true;
       this.lblHeaderSuggested.Name = "lblHeaderSuggested";
-      this.lblHeaderSuggested.NavigateUrl = (string) null;
+      this.lblHeaderSuggested.NavigateUrl = null;
       this.lblHeaderSuggested.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblHeaderSuggested.SizeF = new SizeF(81f, 19f);
       this.lblHeaderSuggested.StyleCaptionPrefix = "";
@@ -398,7 +398,7 @@ namespace CalcEZ
       this.lblHeaderSuggested.StylePriority.UseBorders = false;
       this.lblHeaderSuggested.StylePriority.UseTextAlignment = false;
       ((MTXRLabel) this.lblHeaderSuggested).StyleShowZeroAsBlank = true;
-      this.lblHeaderSuggested.Tag = (object) null;
+      this.lblHeaderSuggested.Tag = null;
       this.lblHeaderSuggested.Text = "Suggested";
       this.lblHeaderSuggested.TextAlignment = TextAlignment.BottomCenter;
       this.lblAuditB8.BackColor = Color.Transparent;
@@ -426,7 +426,7 @@ namespace CalcEZ
       this.lblPara1a.LocationFloat = new DevExpress.Utils.PointFloat(0.0f, 62.00002f);
       ((XRLabel) this.lblPara1a).Multiline = true;
       this.lblPara1a.Name = "lblPara1a";
-      this.lblPara1a.NavigateUrl = (string) null;
+      this.lblPara1a.NavigateUrl = null;
       this.lblPara1a.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblPara1a.SizeF = new SizeF(671.5f, 62.5f);
       this.lblPara1a.StyleCaptionPrefix = "";
@@ -437,7 +437,7 @@ namespace CalcEZ
       ((MTXRLabel) this.lblPara1a).StyleOverrideColor = Color.Transparent;
       ((MTXRLabel) this.lblPara1a).StyleOverrideFontSize = 0.0f;
       ((MTXRLabel) this.lblPara1a).StyleShowZeroAsBlank = true;
-      this.lblPara1a.Tag = (object) null;
+      this.lblPara1a.Tag = null;
       this.lblPara1a.Text = componentResourceManager.GetString("lblPara1a.Text");
       this.lblPara1a.TextAlignment = TextAlignment.TopLeft;
       this.lblTitle.BackColor = Color.Transparent;
@@ -447,7 +447,7 @@ namespace CalcEZ
       this.lblTitle.LocationFloat = new DevExpress.Utils.PointFloat(0.0f, 0.0f);
       ((XRLabel) this.lblTitle).Multiline = true;
       this.lblTitle.Name = "lblTitle";
-      this.lblTitle.NavigateUrl = (string) null;
+      this.lblTitle.NavigateUrl = null;
       this.lblTitle.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblTitle.SizeF = new SizeF(625f, 31f);
       this.lblTitle.StyleCaptionPrefix = "";
@@ -459,7 +459,7 @@ namespace CalcEZ
       ((MTXRLabel) this.lblTitle).StyleOverrideFontSize = 0.0f;
       this.lblTitle.StylePriority.UseForeColor = false;
       ((MTXRLabel) this.lblTitle).StyleShowZeroAsBlank = true;
-      this.lblTitle.Tag = (object) null;
+      this.lblTitle.Tag = null;
       this.lblTitle.Text = "Allocation Worksheet";
       this.lblTitle.TextAlignment = TextAlignment.TopLeft;
       this.lblFooterSuggestedAmount.BackColor = Color.Transparent;
@@ -483,7 +483,7 @@ namespace CalcEZ
       this.lblFooterSuggestedAmount.StylePriority.UseBorders = false;
       this.lblFooterSuggestedAmount.StylePriority.UseTextAlignment = false;
       ((MTXRLabel) this.lblFooterSuggestedAmount).StyleShowZeroAsBlank = true;
-      this.lblFooterSuggestedAmount.Tag = (object) null;
+      this.lblFooterSuggestedAmount.Tag = null;
       this.lblFooterSuggestedAmount.Text = " ";
       this.lblFooterSuggestedAmount.TextAlignment = TextAlignment.TopRight;
       this.lblFooterTotal.BackColor = Color.Transparent;
@@ -504,7 +504,7 @@ namespace CalcEZ
       ((MTXRLabel) this.lblFooterTotal).StyleOverrideFontSize = 0.0f;
       this.lblFooterTotal.StylePriority.UseTextAlignment = false;
       ((MTXRLabel) this.lblFooterTotal).StyleShowZeroAsBlank = true;
-      this.lblFooterTotal.Tag = (object) null;
+      this.lblFooterTotal.Tag = null;
       this.lblFooterTotal.Text = "TOTAL*";
       this.lblFooterTotal.TextAlignment = TextAlignment.TopRight;
       this.lblFooterPresentAmount.BackColor = Color.Transparent;
@@ -528,7 +528,7 @@ namespace CalcEZ
       this.lblFooterPresentAmount.StylePriority.UseBorders = false;
       this.lblFooterPresentAmount.StylePriority.UseTextAlignment = false;
       ((MTXRLabel) this.lblFooterPresentAmount).StyleShowZeroAsBlank = true;
-      this.lblFooterPresentAmount.Tag = (object) null;
+      this.lblFooterPresentAmount.Tag = null;
       this.lblFooterPresentAmount.Text = " ";
       this.lblFooterPresentAmount.TextAlignment = TextAlignment.TopRight;
       this.lblFootnote1.BackColor = Color.Transparent;
@@ -538,7 +538,7 @@ namespace CalcEZ
       this.lblFootnote1.LocationFloat = new DevExpress.Utils.PointFloat(0.0f, 268.7083f);
       ((XRLabel) this.lblFootnote1).Multiline = true;
       this.lblFootnote1.Name = "lblFootnote1";
-      this.lblFootnote1.NavigateUrl = (string) null;
+      this.lblFootnote1.NavigateUrl = null;
       this.lblFootnote1.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblFootnote1.SizeF = new SizeF(671.5f, 18.99998f);
       this.lblFootnote1.StyleCaptionPrefix = "";
@@ -550,7 +550,7 @@ namespace CalcEZ
       ((MTXRLabel) this.lblFootnote1).StyleOverrideFontSize = 0.0f;
       this.lblFootnote1.StylePriority.UseTextAlignment = false;
       ((MTXRLabel) this.lblFootnote1).StyleShowZeroAsBlank = true;
-      this.lblFootnote1.Tag = (object) null;
+      this.lblFootnote1.Tag = null;
       this.lblFootnote1.Text = "* The asset category amounts shown do not include your residence, rental real estate and personal property.";
       this.lblFootnote1.TextAlignment = TextAlignment.MiddleCenter;
       this.lblPara4a.BackColor = Color.Transparent;
@@ -560,7 +560,7 @@ namespace CalcEZ
       this.lblPara4a.LocationFloat = new DevExpress.Utils.PointFloat(0.0f, 239f);
       ((XRLabel) this.lblPara4a).Multiline = true;
       this.lblPara4a.Name = "lblPara4a";
-      this.lblPara4a.NavigateUrl = (string) null;
+      this.lblPara4a.NavigateUrl = null;
       this.lblPara4a.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblPara4a.SizeF = new SizeF(671.5f, 19f);
       this.lblPara4a.StyleCaptionPrefix = "";
@@ -571,7 +571,7 @@ namespace CalcEZ
       ((MTXRLabel) this.lblPara4a).StyleOverrideColor = Color.Transparent;
       ((MTXRLabel) this.lblPara4a).StyleOverrideFontSize = 0.0f;
       ((MTXRLabel) this.lblPara4a).StyleShowZeroAsBlank = true;
-      this.lblPara4a.Tag = (object) null;
+      this.lblPara4a.Tag = null;
       this.lblPara4a.Text = "Asset allocation does not guarantee a profit or protect against loss in declining markets.";
       this.lblPara4a.TextAlignment = TextAlignment.TopLeft;
       this.lblPara3a.BackColor = Color.Transparent;
@@ -581,7 +581,7 @@ namespace CalcEZ
       this.lblPara3a.LocationFloat = new DevExpress.Utils.PointFloat(0.0f, 152f);
       ((XRLabel) this.lblPara3a).Multiline = true;
       this.lblPara3a.Name = "lblPara3a";
-      this.lblPara3a.NavigateUrl = (string) null;
+      this.lblPara3a.NavigateUrl = null;
       this.lblPara3a.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblPara3a.SizeF = new SizeF(671.5f, 77f);
       this.lblPara3a.StyleCaptionPrefix = "";
@@ -592,7 +592,7 @@ namespace CalcEZ
       ((MTXRLabel) this.lblPara3a).StyleOverrideColor = Color.Transparent;
       ((MTXRLabel) this.lblPara3a).StyleOverrideFontSize = 0.0f;
       ((MTXRLabel) this.lblPara3a).StyleShowZeroAsBlank = true;
-      this.lblPara3a.Tag = (object) null;
+      this.lblPara3a.Tag = null;
       this.lblPara3a.Text = componentResourceManager.GetString("lblPara3a.Text");
       this.lblPara3a.TextAlignment = TextAlignment.TopLeft;
       this.lblPara2a.BackColor = Color.Transparent;
@@ -602,7 +602,7 @@ namespace CalcEZ
       this.lblPara2a.LocationFloat = new DevExpress.Utils.PointFloat(0.0f, 83.00005f);
       ((XRLabel) this.lblPara2a).Multiline = true;
       this.lblPara2a.Name = "lblPara2a";
-      this.lblPara2a.NavigateUrl = (string) null;
+      this.lblPara2a.NavigateUrl = null;
       this.lblPara2a.Padding = new DevExpress.XtraPrinting.PaddingInfo(1, 0, 0, 0, 100f);
       this.lblPara2a.SizeF = new SizeF(671.5f, 56.45835f);
       this.lblPara2a.StyleCaptionPrefix = "";
@@ -613,7 +613,7 @@ namespace CalcEZ
       ((MTXRLabel) this.lblPara2a).StyleOverrideColor = Color.Transparent;
       ((MTXRLabel) this.lblPara2a).StyleOverrideFontSize = 0.0f;
       ((MTXRLabel) this.lblPara2a).StyleShowZeroAsBlank = true;
-      this.lblPara2a.Tag = (object) null;
+      this.lblPara2a.Tag = null;
       this.lblPara2a.Text = componentResourceManager.GetString("lblPara2a.Text");
       this.lblPara2a.TextAlignment = TextAlignment.TopLeft;
       this.lblDetailAssetClass.BackColor = Color.Transparent;
@@ -634,7 +634,7 @@ namespace CalcEZ
       ((MTXRLabel) this.lblDetailAssetClass).StyleOverrideFontSize = 0.0f;
       this.lblDetailAssetClass.StylePriority.UseTextAlignment = false;
       ((MTXRLabel) this.lblDetailAssetClass).StyleShowZeroAsBlank = true;
-      this.lblDetailAssetClass.Tag = (object) null;
+      this.lblDetailAssetClass.Tag = null;
       this.lblDetailAssetClass.Text = "[AssetClass]";
       this.lblDetailAssetClass.TextAlignment = TextAlignment.MiddleLeft;
       this.lblDetailPresentAmount.BackColor = Color.Transparent;
@@ -655,7 +655,7 @@ namespace CalcEZ
       ((MTXRLabel) this.lblDetailPresentAmount).StyleOverrideFontSize = 0.0f;
       this.lblDetailPresentAmount.StylePriority.UseTextAlignment = false;
       ((MTXRLabel) this.lblDetailPresentAmount).StyleShowZeroAsBlank = true;
-      this.lblDetailPresentAmount.Tag = (object) null;
+      this.lblDetailPresentAmount.Tag = null;
       this.lblDetailPresentAmount.Text = "[PresentAmount]";
       this.lblDetailPresentAmount.TextAlignment = TextAlignment.MiddleRight;
       this.lblDetailPresentPercent.BackColor = Color.Transparent;
@@ -676,7 +676,7 @@ namespace CalcEZ
       ((MTXRLabel) this.lblDetailPresentPercent).StyleOverrideFontSize = 0.0f;
       this.lblDetailPresentPercent.StylePriority.UseTextAlignment = false;
       ((MTXRLabel) this.lblDetailPresentPercent).StyleShowZeroAsBlank = true;
-      this.lblDetailPresentPercent.Tag = (object) null;
+      this.lblDetailPresentPercent.Tag = null;
       this.lblDetailPresentPercent.Text = "[PresentPercent]";
       this.lblDetailPresentPercent.TextAlignment = TextAlignment.MiddleRight;
       this.lblDetailSuggestedAmount.BackColor = Color.Transparent;
@@ -697,7 +697,7 @@ namespace CalcEZ
       ((MTXRLabel) this.lblDetailSuggestedAmount).StyleOverrideFontSize = 0.0f;
       this.lblDetailSuggestedAmount.StylePriority.UseTextAlignment = false;
       ((MTXRLabel) this.lblDetailSuggestedAmount).StyleShowZeroAsBlank = true;
-      this.lblDetailSuggestedAmount.Tag = (object) null;
+      this.lblDetailSuggestedAmount.Tag = null;
       this.lblDetailSuggestedAmount.Text = "[SuggestedAmount]";
       this.lblDetailSuggestedAmount.TextAlignment = TextAlignment.MiddleRight;
       this.lblDetailSuggestedPercent.BackColor = Color.Transparent;
@@ -718,7 +718,7 @@ namespace CalcEZ
       ((MTXRLabel) this.lblDetailSuggestedPercent).StyleOverrideFontSize = 0.0f;
       this.lblDetailSuggestedPercent.StylePriority.UseTextAlignment = false;
       ((MTXRLabel) this.lblDetailSuggestedPercent).StyleShowZeroAsBlank = true;
-      this.lblDetailSuggestedPercent.Tag = (object) null;
+      this.lblDetailSuggestedPercent.Tag = null;
       this.lblDetailSuggestedPercent.Text = "[SuggestedPercent]";
       this.lblDetailSuggestedPercent.TextAlignment = TextAlignment.MiddleRight;
       this.lblDetailAmountToMove.BackColor = Color.LightYellow;
@@ -739,7 +739,7 @@ namespace CalcEZ
       ((MTXRLabel) this.lblDetailAmountToMove).StyleOverrideFontSize = 0.0f;
       this.lblDetailAmountToMove.StylePriority.UseTextAlignment = false;
       ((MTXRLabel) this.lblDetailAmountToMove).StyleShowZeroAsBlank = true;
-      this.lblDetailAmountToMove.Tag = (object) null;
+      this.lblDetailAmountToMove.Tag = null;
       this.lblDetailAmountToMove.Text = "[AmountToMove]";
       this.lblDetailAmountToMove.TextAlignment = TextAlignment.MiddleRight;
       this.Detail.BackColor = Color.Transparent;

@@ -502,10 +502,10 @@ namespace CalcEZ
             this.lblTitle.LocationFloat = new DevExpress.Utils.PointFloat(3.499985f, 0.0f);
             this.lblTitle.Multiline = true;
             this.lblTitle.Name = "lblTitle";
-            this.lblTitle.NavigateUrl = (string)null;
+            this.lblTitle.NavigateUrl = null;
             this.lblTitle.Padding = new PaddingInfo(1, 0, 0, 0, 100f);
             this.lblTitle.SizeF = new SizeF(625f, 31f);
-            this.lblTitle.StyleCaptionPrefix = (string)null;
+            this.lblTitle.StyleCaptionPrefix = null;
             this.lblTitle.StyleDollarSignOnce = true;
             this.lblTitle.StyleFormat = CalcTPS.MTXRLabel.StyleFormatCode.Plain;
             this.lblTitle.StyleLevel = CalcTPS.MTXRLabel.StyleLevelCode.Header;
@@ -513,7 +513,7 @@ namespace CalcEZ
             this.lblTitle.StyleOverrideColor = Color.Transparent;
             this.lblTitle.StyleOverrideFontSize = 0.0f;
             this.lblTitle.StylePriority.UseForeColor = false;
-            this.lblTitle.Tag = (object)null;
+            this.lblTitle.Tag = null;
             this.lblTitle.Text = "Page 6";
             this.lblTitle.TextAlignment = TextAlignment.TopLeft;
             this.GroupFooter1.HeightF = 25f;
