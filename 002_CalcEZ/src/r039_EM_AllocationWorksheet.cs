@@ -87,14 +87,14 @@ namespace CalcEZ
           code = 3;
         // Find returns null when no reference entry has this code, and reading Code then throws
         // into the catch below, leaving the report without a data source.
-        RiskToleranceCode riskToleranceCode = (RiskToleranceCode) Globals.Reference.RiskToleranceTypes.Find((Predicate<RiskToleranceType>) (y => y.Code == code)).Code;
+        RiskToleranceCode riskToleranceCode = (RiskToleranceCode) Globals.Reference.RiskToleranceTypes.Find(y => y.Code == code).Code;
         // Rows are sorted by ListOrder so the detail band prints asset classes in reference order,
         // not in scenario order.
-        List<AssetAllocation> allocations = BasicPreCalculations.GetAssetAllocations(this.EMC.CalcResultObject.Scenario.ScenarioAssetClasses, this.EMC.CalcResultObject.Scenario.ScenarioAssets, riskToleranceCode, this.EzResults.Scenario.ScenarioData.IncludeRetirementOnMixPyramidLiquidityReports).OrderBy<AssetAllocation, int>((Func<AssetAllocation, int>) (x => x.ListOrder)).ToList<AssetAllocation>();
+        List<AssetAllocation> allocations = BasicPreCalculations.GetAssetAllocations(this.EMC.CalcResultObject.Scenario.ScenarioAssetClasses, this.EMC.CalcResultObject.Scenario.ScenarioAssets, riskToleranceCode, this.EzResults.Scenario.ScenarioData.IncludeRetirementOnMixPyramidLiquidityReports).OrderBy<AssetAllocation, int>(x => x.ListOrder).ToList<AssetAllocation>();
         // Footer totals are summed here rather than by report summaries; for example, amounts of
         // 40,000 and 60,000 give a present total of 100,000.
-        double presentTotal = allocations.Sum<AssetAllocation>((Func<AssetAllocation, double>) (x => x.CurrentAllocation));
-        double suggestedTotal = allocations.Sum<AssetAllocation>((Func<AssetAllocation, double>) (x => x.RecommendedAllocation));
+        double presentTotal = allocations.Sum<AssetAllocation>(x => x.CurrentAllocation);
+        double suggestedTotal = allocations.Sum<AssetAllocation>(x => x.RecommendedAllocation);
         List<r039_EM_AllocationWorksheet.AllocationRow> rows = new List<r039_EM_AllocationWorksheet.AllocationRow>();
         allocations.ForEach((Action<AssetAllocation>) (x =>
         {

@@ -68,7 +68,7 @@ namespace CalcEZ
                 rA62_EM_AppendixSummaryPageSix.MiscIncExpRow Row = new rA62_EM_AppendixSummaryPageSix.MiscIncExpRow();
                 // Find returns null when no parent entry has this ID, and reading Name then
                 // throws, so every age change must point at an existing entry.
-                Row.Description = incomesAndExpenses.Find((Predicate<Scenario_OtherIncomeExpense>)(x => x.OtherIncomeExpenseID == ageChangeRow.OtherIncomeExpenseID)).Name;
+                Row.Description = incomesAndExpenses.Find(x => x.OtherIncomeExpenseID == ageChangeRow.OtherIncomeExpenseID).Name;
                 // Age changes whose parent entry has an empty name or the literal name "0" are
                 // left off the page; only named entries print.
                 if (Row.Description.Length != 0 && !Row.Description.Equals("0"))
@@ -85,7 +85,7 @@ namespace CalcEZ
             // The sequence is sorted lazily, so the ordering runs when the report enumerates the
             // data source. Within one description the rows run by the first person's start age,
             // e.g. 62 before 70.
-            this.DataSource = rows.OrderBy<rA62_EM_AppendixSummaryPageSix.MiscIncExpRow, string>((Func<rA62_EM_AppendixSummaryPageSix.MiscIncExpRow, string>)(o => o.Description)).ThenBy<rA62_EM_AppendixSummaryPageSix.MiscIncExpRow, double>((Func<rA62_EM_AppendixSummaryPageSix.MiscIncExpRow, double>)(o => o.Indiv1Age));
+            this.DataSource = rows.OrderBy<rA62_EM_AppendixSummaryPageSix.MiscIncExpRow, string>(o => o.Description).ThenBy<rA62_EM_AppendixSummaryPageSix.MiscIncExpRow, double>(o => o.Indiv1Age);
         }
 
         protected override void Dispose(bool disposing)

@@ -99,7 +99,7 @@ namespace CalcTPS.Reporting.CommonReportPages
         this.lblDetailIndiv2Age.Visible = this._RCB.Indiv2Exists;
         this.lblHeaderAges.Text = this._RCB.Indiv2Exists ? "Ages" : "Age";
         List<LoansPage3.LoanReportRow> reportTableRows = this.CreateReportTableRows(firstLoanTypeData, otherLoanTypeData);
-        this.DataSource = (object) reportTableRows;
+        this.DataSource = reportTableRows;
         // Row count drives the detail band height, so the data source must be set from the same
         // list first.
         this._RCB.ResizeDetailBand(this.Detail, 56, reportTableRows.Count);
@@ -131,9 +131,9 @@ namespace CalcTPS.Reporting.CommonReportPages
           OtherBalance = otherLoanTypeData.YearlyLoanValues[index].Balance,
           OtherInterest = otherLoanTypeData.YearlyLoanValues[index].Interest,
           OtherPrincipal = otherLoanTypeData.YearlyLoanValues[index].Principal,
-          TotalBalance = this._loanData.Sum<LoanTypeData>((Func<LoanTypeData, double>) (x => x.YearlyLoanValues[index].Balance)),
-          TotalInterest = this._loanData.Sum<LoanTypeData>((Func<LoanTypeData, double>) (x => x.YearlyLoanValues[index].Interest)),
-          TotalPrincipal = this._loanData.Sum<LoanTypeData>((Func<LoanTypeData, double>) (x => x.YearlyLoanValues[index].Principal))
+          TotalBalance = this._loanData.Sum<LoanTypeData>(x => x.YearlyLoanValues[index].Balance),
+          TotalInterest = this._loanData.Sum<LoanTypeData>(x => x.YearlyLoanValues[index].Interest),
+          TotalPrincipal = this._loanData.Sum<LoanTypeData>(x => x.YearlyLoanValues[index].Principal)
         };
         loanReportRowList.Add(loanReportRow);
       }
@@ -144,7 +144,7 @@ namespace CalcTPS.Reporting.CommonReportPages
     {
       // First throws if no entry has the Other type code; the exception is caught and logged by
       // the BeforePrint handler, leaving the page unfilled.
-      LoanTypeData loanTypeData = this._loanData.First<LoanTypeData>((Func<LoanTypeData, bool>) (x => x.LiabilityTypeCode == ReferenceData.LiabilityTypeCode.OtherLiability));
+      LoanTypeData loanTypeData = this._loanData.First<LoanTypeData>(x => x.LiabilityTypeCode == ReferenceData.LiabilityTypeCode.OtherLiability);
       // The range starts at index 7, after the first column (index 6), and stops before Other at
       // the end, so with Count = 9 it takes index 7 only; Count below 8 makes GetRange throw.
       foreach (LoanTypeData mainLoan in this._loanData.GetRange(7, this._loanData.Count - 8))
@@ -184,7 +184,7 @@ namespace CalcTPS.Reporting.CommonReportPages
     {
       // Flattens every year's liability parts and skips the page when their combined balance is
       // under one cent; the result is also kept in IgnorePage.
-      this.IgnorePage = this._RCB.CalcResultObject.PreCalc.Liabilities.SelectMany<List<CalcEngine.PreCalculations.LiabilityParts>, CalcEngine.PreCalculations.LiabilityParts>((Func<List<CalcEngine.PreCalculations.LiabilityParts>, IEnumerable<CalcEngine.PreCalculations.LiabilityParts>>) (t => (IEnumerable<CalcEngine.PreCalculations.LiabilityParts>) t)).Sum<CalcEngine.PreCalculations.LiabilityParts>((Func<CalcEngine.PreCalculations.LiabilityParts, Decimal>) (u => u.TotalBalance)) < 0.01M;
+      this.IgnorePage = this._RCB.CalcResultObject.PreCalc.Liabilities.SelectMany<List<CalcEngine.PreCalculations.LiabilityParts>, CalcEngine.PreCalculations.LiabilityParts>(t => t).Sum<CalcEngine.PreCalculations.LiabilityParts>(u => u.TotalBalance) < 0.01M;
       return this.IgnorePage;
     }
 
