@@ -106,15 +106,14 @@ namespace CalcEZ
           incomePaymentBalances = mortgagePayments.Sum(z => z.Balance);
         }
       }
-      decimal? paymentBalances = incomePaymentBalances;
       decimal? equity;
-      if (!paymentBalances.HasValue)
+      if (!incomePaymentBalances.HasValue)
       {
         equity = marketValue - (decimal)(propInfo.Mortgage == null ? 0.0 : propInfo.Mortgage.Sum(m => m.Balance));
       }
       else
       {
-        equity = marketValue - paymentBalances;
+        equity = marketValue - incomePaymentBalances;
       }
       // Equity is market value minus the summed balances of every payment in the first income
       // detail. With no income detail or no payment list the mortgage balances are subtracted
