@@ -55,7 +55,6 @@ namespace CalcEZ
 				// back to zero, which AddExpenseItem then blanks.
 				string indiv1Benefit = (EzResults.Appendix.EzSurplusPieces.FirstOrDefault((EzSurplusPieces t) => t.SocialSecurityIndiv1Income.PreTax > Decimal.Zero)?.SocialSecurityIndiv1Income.PreTax ?? Decimal.Zero).ToString("C0");
 				string indiv2Benefit = (EzResults.Appendix.EzSurplusPieces.FirstOrDefault((EzSurplusPieces t) => t.SocialSecurityIndiv2Income.PreTax > Decimal.Zero)?.SocialSecurityIndiv2Income.PreTax ?? Decimal.Zero).ToString("C0");
-				int age;
 				string indiv1StartAge;
 				if (indiv1StoryPoint == null)
 				{
@@ -63,8 +62,7 @@ namespace CalcEZ
 				}
 				else
 				{
-					age = indiv1StoryPoint.Age;
-					indiv1StartAge = age.ToString();
+					indiv1StartAge = indiv1StoryPoint.Age.ToString();
 				}
 				string indiv2StartAge;
 				if (indiv2StoryPoint == null)
@@ -73,8 +71,7 @@ namespace CalcEZ
 				}
 				else
 				{
-					age = indiv2StoryPoint.Age;
-					indiv2StartAge = age.ToString();
+					indiv2StartAge = indiv2StoryPoint.Age.ToString();
 				}
 				AddExpenseItem(expenseItems, "Social Security Start Age", indiv1StartAge ?? "", indiv2StartAge ?? "");
 				AddExpenseItem(expenseItems, "Social Security Benefit", indiv1Benefit, indiv2Benefit);
