@@ -38,9 +38,9 @@ namespace CalcEZ
                 this.lblIndivNames.Text = String.Join(", ", names);
 
                 // Columns are numbered from 1 because each label name ends in its column number.
-                for (int i = 1; i <= nqso.Count; i++)
+                for (int i = 1; i <= iso.Count; i++)
                 {
-                    var grant = nqso[i - 1];
+                    var grant = iso[i - 1];
 
                     SetSharedLabels("lblISO", i, grant);
                     // A missing grant quantity prints as 0.
@@ -59,9 +59,9 @@ namespace CalcEZ
                     }
                 }
 
-                for (int i = 1; i <= iso.Count; i++)
+                for (int i = 1; i <= nqso.Count; i++)
                 {
-                    var grant = iso[i - 1];
+                    var grant = nqso[i - 1];
 
                     SetSharedLabels("lblNQSO", i, grant);
                     SetLabelValue("lblNQSO_NOS_", i, grant.GrantInfo.GrantDetails.GrantQuantity ?? 0d);

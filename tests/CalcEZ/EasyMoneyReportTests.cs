@@ -202,6 +202,27 @@ namespace Tests.CalcEZ
             Assert.Contains($"\n{results.Indiv1Age}\n{results.Indiv2Age}\n$20,000\n$10,000\n$360,000\n", Assert.Single(report.Pages).Text);
         }
 
+        [Fact]
+        public void NonqualifiedGrantPrintsInTheNonqualifiedTableOfTheStockOptionWorksheet()
+        {
+            TPSDataSet data = NewScenario();
+            Add(data.Scenario_EmployeeStockOption, ("EmployeeStockOptionID", "SO1"), ("ScenarioID", "S1"), ("CompanyName", "Acme"), ("QuotePrice", 50.0), ("OwnerTypeCode", 1));
+            // A nonqualified grant (type code 1) of 100 shares at 20.
+            Add(data.Scenario_EmployeeStockOptionGrant, ("EmployeeStockOptionGrantID", "G1"), ("EmployeeStockOptionID", "SO1"), ("ScenarioID", "S1"),
+                ("EmployeeStockOptionGrantTypeCode", 1), ("GrantQuantity", 100), ("GrantPrice", 20.0), ("GrantDate", new DateTime(2020, 1, 1)), ("VestingDate", new DateTime(2022, 1, 1)));
+            var defaults = new TPSDataSet();
+            var emc = new EasyMoneyCalc(ref data, "S1", Advisor, ref defaults, null);
+            emc.DoCalculations(false, false);
+            var spec = new ReportSpec("HelpKeyword");
+            spec.ReportSpecPages.Add(new ReportSpecPage("", emc.ReportAssemblyMap["SOWork1"], "Stock Options", "SOWork1", ""));
+            emc.ShowTableOfContents = false;
+
+            XtraReport report = spec.GenerateDocument(emc, false);
+
+            // The company heads the first column of the nonqualified table, not of the incentive one.
+            Assert.Equal("lblNQSO1", Assert.Single(report.Pages).Bricks.Single(b => b.Text == "Acme").Name);
+        }
+
         private static TPSDataSet NewScenario() =>
             TestData.TwoEarnerScenario(new DateTime(1970, 5, 1), new DateTime(1968, 9, 1), "EasyMoneyReportTitle", "Personal Financial Analysis");
     }
