@@ -428,8 +428,8 @@ namespace TalbeRel
                     // The two grant types are paged side by side, so the larger set decides the
                     // page count. For example, 7 and 3 grants give Ceiling(7 / 6.0) = 2 pages.
                     // With no grants of either type the result is 0.
-                    int nisoRptPageCount = (int)Math.Ceiling(Math.Max(GetGrantSet(EmployeeStockOptionGrantTypeCode.ISO,
-                                EmployeeStockOptionGrantTypeCode.NQSO).Count(), GetGrantSet(EmployeeStockOptionGrantTypeCode.NQSO).Count()) / (double)OptionsPerPage);
+                    int nisoRptPageCount = (int)Math.Ceiling(Math.Max(GetGrantSet(EmployeeStockOptionGrantTypeCode.ISO).Count(),
+                                GetGrantSet(EmployeeStockOptionGrantTypeCode.NQSO).Count()) / (double)OptionsPerPage);
 
                     this.numberOfPages = nisoRptPageCount;
                 }
@@ -459,8 +459,8 @@ namespace TalbeRel
         {
             // Each call returns only the grants for the current page, so a set holds at most
             // OptionsPerPage items and grantSeq stays within the six label slots.
-            var nqsoGrantSetThisPage = this.GetGrantSetForCurrentPage(EmployeeStockOptionGrantTypeCode.ISO, EmployeeStockOptionGrantTypeCode.NQSO);
-            var isoGrantSetThisPage = this.GetGrantSetForCurrentPage(EmployeeStockOptionGrantTypeCode.NQSO);
+            var nqsoGrantSetThisPage = this.GetGrantSetForCurrentPage(EmployeeStockOptionGrantTypeCode.NQSO);
+            var isoGrantSetThisPage = this.GetGrantSetForCurrentPage(EmployeeStockOptionGrantTypeCode.ISO);
 
             // Any error while filling labels is logged and swallowed. The page still prints, with
             // the labels filled before the failure and the rest left as designed.

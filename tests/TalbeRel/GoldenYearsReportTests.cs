@@ -155,6 +155,32 @@ namespace Tests.TalbeRel
         }
 
         [Fact]
+        public void StockOptionWorksheetPrintsEachGrantUnderItsOwnOptionType()
+        {
+            TPSDataSet data = NewScenario();
+            Add(data.Scenario_EmployeeStockOption, ("EmployeeStockOptionID", "O1"), ("ScenarioID", "S1"), ("CompanyName", "Acme"),
+                ("QuotePrice", 20.0), ("AnnualAppreciationRate", 5.0), ("OwnerTypeCode", 1));
+            // An incentive grant of 1,000 shares and a non-qualified one of 2,500.
+            Add(data.Scenario_EmployeeStockOptionGrant, ("EmployeeStockOptionGrantID", "G1"), ("EmployeeStockOptionID", "O1"), ("ScenarioID", "S1"),
+                ("EmployeeStockOptionGrantTypeCode", 0), ("GrantQuantity", 1000), ("GrantPrice", 10.0));
+            Add(data.Scenario_EmployeeStockOptionGrant, ("EmployeeStockOptionGrantID", "G2"), ("EmployeeStockOptionID", "O1"), ("ScenarioID", "S1"),
+                ("EmployeeStockOptionGrantTypeCode", 1), ("GrantQuantity", 2500), ("GrantPrice", 10.0));
+            var defaults = new TPSDataSet();
+            var gyc = new GoldenYearsCalc(ref data, "S1", Advisor, ref defaults);
+            gyc.DoCalculations(false, false);
+            var spec = new ReportSpec("HelpKeyword");
+            spec.ReportSpecPages.Add(new ReportSpecPage("", gyc.ReportAssemblyMap["gystockopt1"], "Stock Options Worksheet", "gystockopt1", ""));
+            gyc.ShowTableOfContents = false;
+
+            XtraReport report = spec.GenerateDocument(gyc, false);
+
+            var bricks = Assert.Single(report.Pages).Bricks;
+            Assert.Contains("1,000", bricks.Single(b => b.Name == "lblISO_NS_1").Text);
+            Assert.Contains("2,500", bricks.Single(b => b.Name == "lblNQSO_NOS_1").Text);
+            Assert.DoesNotContain(bricks, b => b.Name == "lblNQSO_NOS_2");
+        }
+
+        [Fact]
         public void SurvivorPageRowAfterLifeExpectancyContinuesTheSurvivorsAge()
         {
             TPSDataSet data = NewScenario();
