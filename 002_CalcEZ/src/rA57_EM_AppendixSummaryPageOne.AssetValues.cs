@@ -178,9 +178,9 @@ namespace CalcEZ
 		}
 
 		/// <summary>
-		/// isJointOrTrust true selects joint and community property; false selects Trust, not
-		/// TrustAndOther as GetAssetValueJointCPOrTrustOther does, so the two appendices can draw
-		/// on different ownership sets.
+		/// isJointOrTrust true selects joint and community property; false selects TrustAndOther,
+		/// as GetAssetValueJointCPOrTrustOther does, so both appendices draw on the same ownership
+		/// sets.
 		/// </summary>
 		private double GetAssetRatioForJointCPOrTrustOther(AssetTypeCode assetType, bool isJointOrTrust)
 		{
@@ -193,7 +193,7 @@ namespace CalcEZ
 			}
 			else
 			{
-				ownership = EngineResults.Estate.Trust;
+				ownership = EngineResults.Estate.TrustAndOther;
 			}
 
 			switch (assetType)

@@ -223,6 +223,29 @@ namespace Tests.CalcEZ
             Assert.Equal("lblNQSO1", Assert.Single(report.Pages).Bricks.Single(b => b.Text == "Acme").Name);
         }
 
+        [Fact]
+        public void AppendixOwnershipPercentOfTrustAndOtherCountsWhatItsValueColumnCounts()
+        {
+            TPSDataSet data = NewScenario();
+            // The only taxable account, owned by "Other" and used in retirement.
+            AddAsset(data, "S1", "Family fund", 100, 50.0);
+            data.Scenario_Asset[1]["OwnerTypeCode"] = 7;
+            data.Scenario_Asset[1]["UseInRetirement"] = true;
+            var defaults = new TPSDataSet();
+            var emc = new EasyMoneyCalc(ref data, "S1", Advisor, ref defaults, null);
+            emc.DoCalculations(false, false);
+            var spec = new ReportSpec("HelpKeyword");
+            spec.ReportSpecPages.Add(new ReportSpecPage("", emc.ReportAssemblyMap["Inputpage1"], "Appendix", "Inputpage1", ""));
+            emc.ShowTableOfContents = false;
+
+            XtraReport report = spec.GenerateDocument(emc, false);
+
+            // The Trust/Oth column holds all of the taxable value, so all of its percent ownership.
+            var bricks = Assert.Single(report.Pages).Bricks;
+            Assert.Equal("5,000.00", bricks.Single(b => b.Name == "lblTax_Trust").Text);
+            Assert.Equal("100", bricks.Single(b => b.Name == "lblTax_Trust_Per").Text);
+        }
+
         private static TPSDataSet NewScenario() =>
             TestData.TwoEarnerScenario(new DateTime(1970, 5, 1), new DateTime(1968, 9, 1), "EasyMoneyReportTitle", "Personal Financial Analysis");
     }
