@@ -324,10 +324,11 @@ namespace Tests.DatabaseJobs
 
         /// <summary>
         /// Tools > Clean Database (enabled for the administrator): a third pension slot left on a
-        /// scenario is removed, the database is backed up first and packed, and stays readable.
+        /// scenario is removed, and a property's duplicate expense with its age change; the
+        /// database is backed up first and packed, and stays readable.
         /// </summary>
         [Fact]
-        public void CleaningTheDatabaseRemovesAnExtraPensionSlotAndPacksIt()
+        public void CleaningTheDatabaseRemovesAnExtraPensionSlotAndADuplicateExpenseAndPacksIt()
         {
             Assert.True(((DevExpress.XtraBars.BarItem)Get(main, "bbiCleanDb")).Enabled);
             Assert.True(Client.LoadClient(Client.CreateClient()));
@@ -348,6 +349,19 @@ namespace Tests.DatabaseJobs
                     for (int i = plans.GetString(0) == extraID ? 1 : 0; i < 2; i++)
                         TestData.Add(ageChanges, ("DefinedBenefitPlanAgeChangeID", Guid.NewGuid().ToString()), ("DefinedBenefitPlanID", plans.GetString(0)), ("ScenarioID", scenario), ("StartAge", 60 + i));
             TAM.Scenario_DefinedBenefitPlanAgeChangeTableAdapter.Update(ageChanges);
+            // A property holds its management expense twice, each with an age change: the empty
+            // duplicate is removed with its age change.
+            var property = new TPSDataSet();
+            string propertyID = Guid.NewGuid().ToString(), kept = Guid.NewGuid().ToString(), duplicate = Guid.NewGuid().ToString();
+            TestData.Add(property.Scenario_RealEstate, ("RealEstateID", propertyID), ("ScenarioID", scenario));
+            foreach (string expense in new[] { kept, duplicate })
+            {
+                TestData.Add(property.Scenario_RealEstateExpense, ("RealEstateExpenseID", expense), ("RealEstateID", propertyID), ("ScenarioID", scenario), ("ExpenseTypeCode", 1), ("AnnualAmount", expense == kept ? 1200.0 : 0.0));
+                TestData.Add(property.Scenario_RealEstateExpenseAgeChange, ("RealEstateExpenseAgeChangeID", Guid.NewGuid().ToString()), ("RealEstateExpenseID", expense), ("ScenarioID", scenario), ("Age", 70));
+            }
+            TAM.Scenario_RealEstateTableAdapter.Update(property.Scenario_RealEstate);
+            TAM.Scenario_RealEstateExpenseTableAdapter.Update(property.Scenario_RealEstateExpense);
+            TAM.Scenario_RealEstateExpenseAgeChangeTableAdapter.Update(property.Scenario_RealEstateExpenseAgeChange);
 
             string step = null;
             Answering(() => Click(main, "bbiCleanDb_ItemClick"), ("frmCleanDatabase", f =>
@@ -371,6 +385,9 @@ namespace Tests.DatabaseJobs
             Assert.Equal("Done. Close Application", step);
             Assert.Equal(2, TestData.Count(pensions, "@S", scenario));
             Assert.Equal(0, TestData.Count("SELECT COUNT(*) FROM Scenario_DefinedBenefitPlanAgeChange WHERE DefinedBenefitPlanID = @P", "@P", extraID));
+            const string expenseAgeChanges = "SELECT COUNT(*) FROM Scenario_RealEstateExpenseAgeChange WHERE RealEstateExpenseID = @E";
+            Assert.Equal(0, TestData.Count("SELECT COUNT(*) FROM Scenario_RealEstateExpense WHERE RealEstateExpenseID = @E", "@E", duplicate));
+            Assert.Equal((0, 1), (TestData.Count(expenseAgeChanges, "@E", duplicate), TestData.Count(expenseAgeChanges, "@E", kept)));
             Assert.True(File.Exists(TPS.Properties.Settings.Default.CurrentDatabase + ".0.bak"));
         }
 

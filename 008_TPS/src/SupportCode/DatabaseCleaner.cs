@@ -194,9 +194,13 @@ namespace TPS.SupportCode
             TPSContext.TableAdapter.Fill(TPSContext.TPSdata.Scenario_RealEstateExpense);
 
             //fill expense changes
-            query = "SELECT * FROM Scenario_RealEstateExpenseAgeChange WHERE RealEstateExpenseID='" + EscapeSql(realEstateId) + "'";
+            query = "SELECT * FROM Scenario_RealEstateExpenseAgeChange WHERE RealEstateExpenseID IN (SELECT RealEstateExpenseID FROM Scenario_RealEstateExpense WHERE RealEstateID=@RealEstateID)";
             TPSContext.TableAdapter.SelectCommand = DBManagerFactory.GetCommand(Manager.CustomType, query,
                                                                                TPSContext.Connection);
+            var parameter = TPSContext.TableAdapter.SelectCommand.CreateParameter();
+            parameter.ParameterName = "@RealEstateID";
+            parameter.Value = realEstateId;
+            TPSContext.TableAdapter.SelectCommand.Parameters.Add(parameter);
             TPSContext.TableAdapter.Fill(TPSContext.TPSdata.Scenario_RealEstateExpenseAgeChange);
 
             CleanExpenseGroup();
