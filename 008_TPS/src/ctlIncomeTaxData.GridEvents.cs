@@ -49,6 +49,7 @@ public partial class ctlIncomeTaxData : ctlBaseControl
 
     private void gvPropertyDeductionsAgeChange_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
     {
+        _bIDAgeChangeLeaveFired = false;
         DeleteZeroStartAgeItemizedDeductionAgeChangeRows();
 
         if (e.FocusedRowHandle == GridControl.NewItemRowHandle)

@@ -648,7 +648,7 @@ namespace TPS
         /// </summary>
         private void gvItemizedDeductionsAgeChange_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
 		{
-			_bIncomeExpenseAgeChangeLeaveFired = false;
+			_bIDAgeChangeLeaveFired = false;
 			DeleteZeroStartAgeItemizedDeductionAgeChangeRows();
 			if (e.FocusedRowHandle == GridControl.NewItemRowHandle)
 			{

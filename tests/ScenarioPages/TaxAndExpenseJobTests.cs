@@ -51,6 +51,23 @@ namespace Tests.ScenarioPages
         }
 
         /// <summary>
+        /// The deductions grid is left once; back in it, an age change is typed on its new-item row
+        /// and the page is left from the menu, the grid not left again: the age change is saved.
+        /// </summary>
+        [Fact]
+        public void DeductionAgeChangeTypedAfterLeavingTheGridOnceIsSaved()
+        {
+            string scenarioID = window.OpenNewScenario();
+            var page = window.Page<ctlIncomeTaxData>();
+            var grid = Get<System.Windows.Forms.DataGridView>(page, "gridDeductions");
+            Click(page, "gridDeductions_Leave");
+            TestData.Type(grid, true, "StartAge", "65");
+            TestData.Type(grid, false, "AnnualAmt", "500");
+            window.Leave();
+            Assert.Equal(500.0, Convert.ToDouble(TestData.Scalar("SELECT AnnualAmt FROM Scenario_ItemizedDeductionAgeChange WHERE ScenarioID=@S AND StartAge=65", "@S", scenarioID)));
+        }
+
+        /// <summary>
         /// The first expense gets a monthly amount, an expense is added, and selecting the first again
         /// loads its details and the page's yearly total.
         /// </summary>
