@@ -1,9 +1,13 @@
 using System;
 using CalcEngine;
+using CalcEngine.Results;
 using CalcEngine.PreCalculations;
 using CalcEngine.PreCalculations.SocialSecurityCalcs;
 using CalcEngine.UtilityClasses;
+using CalcTPS;
+using TalbeRel;
 using Xunit;
+using static Tests.TestData;
 
 namespace Tests.Engine
 {
@@ -51,6 +55,35 @@ namespace Tests.Engine
             Assert.Equal(0.10, DoubleCalc.PVR(100, 121, 2), 10);
             Assert.Equal(1.0, 0.0.IncreaseFactor(5));
             Assert.Equal(1.1025, 1.05.IncreaseFactor(5), 10);
+        }
+    }
+
+    public class SurvivorInsuranceTests
+    {
+        private const string Advisor = "DEFAULTO-84B4-4D04-B874-0B6542E94D9F";
+
+        [Fact]
+        public void GoldenYearsClientSurvivesCountsBobsPolicy()
+        {
+            TPSDataSet data = CoupleWithLifePolicies("GoldenYearsReportTitle");
+            var defaults = new TPSDataSet();
+            var gyc = new GoldenYearsCalc(ref data, "S1", Advisor, ref defaults);
+            gyc.DoCalculations(false, false);
+            var results = (GYResults)gyc.CalcResultObject.EngineResults;
+
+            // Ann survives Bob: his policy pays, hers does not.
+            Assert.Equal(200000.0, results.Insurance.ClientSurvives.NetInsuranceDeathBenefit(results, 0));
+        }
+
+        // Ann (Individual 1) holds a 500,000 term policy on her life, Bob (Individual 2) one of 200,000.
+        private static TPSDataSet CoupleWithLifePolicies(string titleColumn)
+        {
+            TPSDataSet data = TestData.TwoEarnerScenario(new DateTime(1970, 5, 1), new DateTime(1968, 9, 1), titleColumn, "Plan");
+            Add(data.Scenario_InsurancePolicy, ("InsurancePolicyID", "L1"), ("ScenarioID", "S1"), ("InsurancePolicyTypeCode", 1),
+                ("InsuredTypeCode", 0), ("PreRetiredFaceValue", 500000.0), ("RetiredFaceValue", 500000.0));
+            Add(data.Scenario_InsurancePolicy, ("InsurancePolicyID", "L2"), ("ScenarioID", "S1"), ("InsurancePolicyTypeCode", 1),
+                ("InsuredTypeCode", 1), ("PreRetiredFaceValue", 200000.0), ("RetiredFaceValue", 200000.0));
+            return data;
         }
     }
 }

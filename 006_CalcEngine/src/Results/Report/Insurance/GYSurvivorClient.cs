@@ -61,12 +61,12 @@ namespace CalcEngine.Results.Report.Insurance
         }
 
         /// <summary>
-        /// Unlike the spouse view, this pairs Insured2 with Unknown instead of Mutual, so mutual
-        /// policies are not picked up here.
+        /// The survivor Individual1's policies and those with no insured. Unlike the spouse view,
+        /// joint policies are left out, so their benefit counts when Individual2 dies.
         /// </summary>
         protected override InsuredTypeCode[] SurvivorInsuredType()
         {
-            return new[] { InsuredTypeCode.Individual2, InsuredTypeCode.Unspecified};
+            return new[] { InsuredTypeCode.Individual1, InsuredTypeCode.Unspecified};
         }
 
         protected override OwnerTypeEnum Survivor()
