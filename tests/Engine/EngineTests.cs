@@ -4,6 +4,7 @@ using CalcEngine.Results;
 using CalcEngine.PreCalculations;
 using CalcEngine.PreCalculations.SocialSecurityCalcs;
 using CalcEngine.UtilityClasses;
+using CalcEZ;
 using CalcTPS;
 using TalbeRel;
 using Xunit;
@@ -72,6 +73,20 @@ namespace Tests.Engine
             var results = (GYResults)gyc.CalcResultObject.EngineResults;
 
             // Ann survives Bob: his policy pays, hers does not.
+            Assert.Equal(200000.0, results.Insurance.ClientSurvives.NetInsuranceDeathBenefit(results, 0));
+        }
+
+        [Fact]
+        public void EasyMoneySurvivorViewsCountTheDeceasedsPolicy()
+        {
+            TPSDataSet data = CoupleWithLifePolicies("EasyMoneyReportTitle");
+            var defaults = new TPSDataSet();
+            var emc = new EasyMoneyCalc(ref data, "S1", Advisor, ref defaults, null);
+            emc.DoCalculations(false, false);
+            var results = (EZResults)emc.CalcResultObject.EngineResults;
+
+            // Bob survives Ann: her policy pays; Ann survives Bob: his pays.
+            Assert.Equal(500000.0, results.Insurance.SpouseSurvives.NetInsuranceDeathBenefit(results, 0));
             Assert.Equal(200000.0, results.Insurance.ClientSurvives.NetInsuranceDeathBenefit(results, 0));
         }
 

@@ -72,9 +72,9 @@ namespace CalcEngine.Results.Report.Insurance
 
         protected override InsuredTypeCode[] SurvivorInsuredType()
         {
-            // The second entry is the enum default, not Client, so the list differs from the
-            // spouse case.
-            return new[] { InsuredTypeCode.Individual2, default(InsuredTypeCode) };
+            // The survivor's own policies and those with no insured, as in the GoldenYears client
+            // view; the deceased Indiv2's policies and joint ones pay out.
+            return new[] { InsuredTypeCode.Individual1, InsuredTypeCode.Unspecified };
         }
 
         protected override OwnerTypeEnum Survivor()

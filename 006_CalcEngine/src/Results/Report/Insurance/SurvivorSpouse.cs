@@ -68,8 +68,9 @@ namespace CalcEngine.Results.Report.Insurance
 
         protected override InsuredTypeCode[] SurvivorInsuredType()
         {
-            // Both Spouse and Client policies are counted for this case.
-            return new[] { InsuredTypeCode.Individual2, InsuredTypeCode.Individual1 };
+            // The survivor's own policies and joint ones, as in the GoldenYears spouse view; the
+            // deceased Indiv1's policies pay out.
+            return new[] { InsuredTypeCode.Individual2, InsuredTypeCode.Joint };
         }
 
         protected override OwnerTypeEnum Survivor()
