@@ -3,9 +3,11 @@ using CalcEngine;
 using CalcEngine.Results;
 using CalcEngine.PreCalculations;
 using CalcEngine.PreCalculations.SocialSecurityCalcs;
+using CalcEngine.Taxes;
 using CalcEngine.UtilityClasses;
 using CalcEZ;
 using CalcTPS;
+using DataModels;
 using TalbeRel;
 using Xunit;
 using static Tests.TestData;
@@ -56,6 +58,24 @@ namespace Tests.Engine
             Assert.Equal(0.10, DoubleCalc.PVR(100, 121, 2), 10);
             Assert.Equal(1.0, 0.0.IncreaseFactor(5));
             Assert.Equal(1.1025, 1.05.IncreaseFactor(5), 10);
+        }
+    }
+
+    public class TaxImpactTests
+    {
+        [Fact]
+        public void MarriedCoupleWithNoFilingStatusStoredHasTwoExemptionsThisYear()
+        {
+            var impacts = new ClientTaxImpacts();
+
+            impacts.CalculateTaxImpacts(new ClientList { IsMarried = true },
+                new Client_Individual { FirstName = "Ann", BirthDate = new DateTime(1970, 5, 1) },
+                new Client_Individual { FirstName = "Bob", BirthDate = new DateTime(1968, 9, 1) },
+                90, 90, new Scenario_TaxData { TaxFilingStatusCode = null }, null, TaxConfiguration.GetTaxSettings(2025), 0);
+
+            // No status stored is no override: filing jointly, one exemption each.
+            Assert.Equal(global::DataModels.UtilityClasses.ReferenceData.TaxFilingStatusCode.Joint, impacts.FilingStatus);
+            Assert.Equal(2, impacts.Exemptions);
         }
     }
 

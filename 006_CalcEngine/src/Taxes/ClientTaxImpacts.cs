@@ -191,14 +191,13 @@ namespace CalcEngine.Taxes
         }
 
         /// <summary>
-        /// True only in year 0, for a status other than None. A null status also counts as not
-        /// None.
+        /// True only in year 0, for a status other than None. A null status counts as None.
         /// </summary>
         private static bool UseFilingStatusOverride(int year, int? filingStatus)
         {
             if (year == 0)
             {
-                var filingStatusCode = (TaxFilingStatusCode?)filingStatus;
+                var filingStatusCode = (TaxFilingStatusCode?)filingStatus ?? TaxFilingStatusCode.Unspecified;
                 if (filingStatusCode != TaxFilingStatusCode.Unspecified)
                 {
                     return true;
