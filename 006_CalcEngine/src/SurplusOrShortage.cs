@@ -42,10 +42,12 @@ namespace CalcEngine
                     (decimal) accountList.ReallocateReinvestmentTaxFreeSurplusPct/100.0M;
             }
 
-            // If the four fractions do not total 1 within 0.000001, tax-free is forced to 1 and
-            // the other three keep their values, so the total can still differ from 1.
+            // If the four fractions do not total 1 within 0.000001, tax-free gets the whole
+            // surplus and the other three none.
             if (Math.Abs((double) investmentAllocations.Sum(t => t.Value) - 1.0d) > 0.000001)
             {
+                foreach (var type in investmentAllocations.Keys.ToList())
+                    investmentAllocations[type] = decimal.Zero;
                 investmentAllocations[AssetTypeCode.TaxFree] = decimal.One;
             }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using CalcEngine;
 using CalcEngine.Results;
 using CalcEngine.PreCalculations;
@@ -58,6 +59,23 @@ namespace Tests.Engine
             Assert.Equal(0.10, DoubleCalc.PVR(100, 121, 2), 10);
             Assert.Equal(1.0, 0.0.IncreaseFactor(5));
             Assert.Equal(1.1025, 1.05.IncreaseFactor(5), 10);
+        }
+    }
+
+    public class SurplusTests
+    {
+        [Fact]
+        public void SplitNotTotallingAHundredReinvestsTheSurplusOnceInTaxFree()
+        {
+            var accounts = new Scenario_AccountList
+            {
+                ReinvestTaxableSurplusPct = 50, ReinvestTaxDeferredSurplusPct = 50, ReinvestOtherSurplusPct = 50, ReinvestTaxFreeSurplusPct = 50
+            };
+
+            SurplusOrShortage.SurplusAdditions(1000m, accounts, 60, out var additions);
+
+            Assert.Equal(1000m, additions.Sum(a => a.GroupingInflow));
+            Assert.Equal(1000m, additions.Single(a => a.Type == global::DataModels.UtilityClasses.ReferenceData.AssetTypeCode.TaxFree).GroupingInflow);
         }
     }
 
