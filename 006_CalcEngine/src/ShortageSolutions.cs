@@ -40,16 +40,17 @@ namespace CalcEngine
 
             //if retirement ages are not set, set to current ages
             _whatIf.RetirementAge = _whatIf.RetirementAge == 0 ? _whatIf.CurrentAge : _whatIf.RetirementAge;
-            // These hold the ages after defaulting, so a zero age is reported as current age plus
-            // years, while the restore below still uses the pre-default values.
+            // The orig ages (the second taken after its own default below) hold the ages after
+            // defaulting, so a zero age is reported as current age plus years, while the restore
+            // below still uses the pre-default values.
             var origRetirementAge1 = _whatIf.RetirementAge;
-            var origRetirementAge2 = _whatIf.RetirementAge2;
             // The second retirement age is only defaulted when a second individual has a first
             // name; otherwise it stays as entered, possibly zero.
             if (!string.IsNullOrEmpty(_whatIf.Individual2.FirstName))
             {
                 _whatIf.RetirementAge2 = _whatIf.RetirementAge2 == 0 ? _whatIf.CurrentAge2 : _whatIf.RetirementAge2;
             }
+            var origRetirementAge2 = _whatIf.RetirementAge2;
 
             var success = _shortageSolutionCalculators.SolveAge(out int years);
             _calcResultObject.ShortageSolutionObject.AgeSolved = success;

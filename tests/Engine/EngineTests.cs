@@ -79,6 +79,27 @@ namespace Tests.Engine
         }
     }
 
+    public class ShortageSolutionTests
+    {
+        private const string Advisor = "DEFAULTO-84B4-4D04-B874-0B6542E94D9F";
+
+        [Fact]
+        public void DelayedRetirementAgeOfASpouseWithNoRetirementAgeStartsFromTheCurrentAge()
+        {
+            // Short of money in retirement; Bob's retirement age is left at 0.
+            TPSDataSet data = TestData.TwoEarnerScenario(new DateTime(1970, 5, 1), new DateTime(1968, 9, 1), "GoldenYearsReportTitle", "Plan");
+            data.Scenario_ScenarioIndiv[1]["RetirementAge"] = 0;
+            var defaults = new TPSDataSet();
+            var gyc = new GoldenYearsCalc(ref data, "S1", Advisor, ref defaults);
+
+            gyc.DoCalculations(true, false);
+
+            var solution = gyc.CalcResultObject.ShortageSolutionObject;
+            Assert.True(solution.AgeSolved);
+            Assert.Equal(gyc.CalcResultObject.Scenario.CurrentAge2 + solution.Years, solution.Ages[1]);
+        }
+    }
+
     public class TaxImpactTests
     {
         [Fact]
