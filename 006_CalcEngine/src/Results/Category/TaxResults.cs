@@ -79,8 +79,8 @@ namespace CalcEngine.Results.Category
 
         public decimal TaxableOtherIncome(int year)
         {
-            // Only individual 1's other-income credit is counted here, while GrossOtherIncome adds
-            // both individuals.
+            // Only the taxable other-income item is counted here, while GrossOtherIncome adds the
+            // non-taxable one too.
             return TaxYears[year].FedTax.ScheduleD.Unrecaptured1250Gain +
                    StockOptionsShortTermGains(year) +
                    PreCalc.TaxDetails[year][TaxDataItemTypeCode.OtherTaxableIncome].Taxable +

@@ -97,7 +97,8 @@ namespace CalcEngine.Results.Report.Insurance
 
         protected override LiabilityPayoffTypeCode DeceasedLiabilityPayoffType()
         {
-            // Uses payoff on second death, unlike the spouse case, which uses first death.
+            // Indiv2 dies here, so only liabilities flagged for payoff on Indiv2's death are
+            // settled, as the spouse case settles those flagged for Indiv1's.
             return LiabilityPayoffTypeCode.Individual2;
         }
 
