@@ -165,6 +165,8 @@ namespace TPS
 
 				AddLiability((double)txtInvestment.DataValueAsDouble, (double)txtInvestmentPayment.DataValueAsDouble, (double)txtInvestmentRate.DataValueAsDouble, "Investment", DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.RealEstateInvestment, false, NewScenarioID);
 
+				AddLiability((double)txtOther.DataValueAsDouble, (double)txtOtherPayment.DataValueAsDouble, (double)txtOtherRate.DataValueAsDouble, "Other", DataModels.UtilityClasses.ReferenceData.LiabilityTypeCode.OtherLiability, false, NewScenarioID);
+
 			// GetChanges returns null when no loan had a positive balance, which skips the
 			// database round trip.
 			if (TPSContext.TPSdata.Scenario_Liability.GetChanges() != null) {

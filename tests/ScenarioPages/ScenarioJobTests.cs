@@ -249,6 +249,7 @@ namespace Tests.ScenarioPages
                 {
                     ((fcNumericEdit)Get(Get(wizard, "PersonalAssetsControl"), "txtVehicles")).DataValueAsDouble = 25000;
                     ((fcNumericEdit)Get(Get(wizard, "EarnedIncomeControl"), "txtIndiv1Salary")).DataValueAsDouble = 84000;
+                    ((fcNumericEdit)Get(Get(wizard, "LiabilitiesControl"), "txtOther")).DataValueAsDouble = 4000;
                     for (int page = 1; page < 13; page++) ((TPS.Dialogs.frmQuickEntryWizard)wizard).btnNavNext_Click(wizard, EventArgs.Empty);
                     step = ((Control)Get(wizard, "lblStepNumber")).Text;
                     Click(wizard, "btnFinish_Click");
@@ -262,6 +263,8 @@ namespace Tests.ScenarioPages
                 Assert.Same(Get(main, "ScenarioInput"), Get(main, "CurrentControl"));
                 Assert.Equal(25000.0, Convert.ToDouble(TestData.Scalar("SELECT SUM(Price * Quantity) FROM Scenario_Asset WHERE ScenarioID=@S", "@S", Scenario.ScenarioID)));
                 Assert.Equal(84000.0, Convert.ToDouble(TestData.Scalar("SELECT PreRetiredAnnualAmt FROM Scenario_Income WHERE IncomeTypeCode=0 AND ScenarioID=@S", "@S", Scenario.ScenarioID)));
+                // The Other loan row of the liabilities page is saved as an other liability.
+                Assert.Equal(4000.0, Convert.ToDouble(TestData.Scalar("SELECT CurrentBalance FROM Scenario_Liability WHERE LiabilityTypeCode=7 AND ScenarioID=@S", "@S", Scenario.ScenarioID)));
             }
             finally { TPS.Properties.Settings.Default.Scenario_UseWizardToCreateScenario = false; }
         }
