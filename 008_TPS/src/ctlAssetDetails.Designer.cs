@@ -335,7 +335,7 @@ namespace TPS
             // btnCopyAsset
             // 
             this.btnCopyAsset.ButtonFont = new System.Drawing.Font("Tahoma", 8.25F);
-            this.btnCopyAsset.ButtonImage = TPS.fcImageButton.ImageType.NewDoc;
+            this.btnCopyAsset.ButtonImage = TPS.fcImageButton.ImageType.CopyDoc;
             this.btnCopyAsset.ButtonImageLocation = DevExpress.XtraEditors.ImageLocation.Default;
             this.btnCopyAsset.ButtonText = "Copy Asset";
             this.btnCopyAsset.Location = new System.Drawing.Point(8, 64);
