@@ -51,6 +51,25 @@ namespace Tests.CalcEZ
         }
 
         [Fact]
+        public void DatasheetBargainElementOfAnInTheMoneyGrantIsPositive()
+        {
+            TPSDataSet data = NewScenario();
+            // Ann's 100 shares granted at 20, quoted at 30.
+            Add(data.Scenario_EmployeeStockOption, ("EmployeeStockOptionID", "SO1"), ("ScenarioID", "S1"), ("CompanyName", "Acme"), ("QuotePrice", 30.0), ("OwnerTypeCode", 1));
+            Add(data.Scenario_EmployeeStockOptionGrant, ("EmployeeStockOptionGrantID", "G1"), ("EmployeeStockOptionID", "SO1"), ("ScenarioID", "S1"),
+                ("EmployeeStockOptionGrantTypeCode", 1), ("GrantQuantity", 100), ("GrantPrice", 20.0));
+            var defaults = new TPSDataSet();
+            var emc = new EasyMoneyCalc(ref data, "S1", Advisor, ref defaults, null);
+
+            emc.DoSpreadsheetCalculations();
+
+            // The value sits under its name on the sheet's row 12.
+            var input = emc.calc_book.Datasheet.Worksheets["ScenarioInput"];
+            int column = Enumerable.Range(0, input.UsedRange.ColumnCount).First(c => input.Cells[11, c].Text == "Indiv1BargainElement");
+            Assert.Equal(1000.0, Convert.ToDouble(input.Cells[12, column].Value));
+        }
+
+        [Fact]
         public void ExampleReportShowsCoverNamesAndTheComputedCashFlow()
         {
             TPSDataSet data = NewScenario();

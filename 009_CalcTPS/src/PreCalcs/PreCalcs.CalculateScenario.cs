@@ -349,12 +349,12 @@ namespace CalcTPS.PreCalcs
 					SetDatasheetCellBooleanInt("ScenarioInput", 12, "IncludeBargainElementOnNetWorth", scenarioEmployeeStockOptionListRow.IncludeBargainElementOnNetWorth);
 				}
 
-				// The bargain element of a grant is (GrantPrice - QuotePrice) * GrantQuantity. For
-				// example, a grant price of 30, a quote price of 20 and 100 shares give 1000. Any
+				// The bargain element of a grant is (QuotePrice - GrantPrice) * GrantQuantity. For
+				// example, a quote price of 30, a grant price of 20 and 100 shares give 1000. Any
 				// grant whose option owner code is not 2 counts toward individual 1, and this
 				// query reads every row in the Scenario_EmployeeStockOptionGrant table. An empty
 				// table sums to 0.
-				double individual1BargainElement = TPSdata.Scenario_EmployeeStockOptionGrant.Where(grant => grant.Scenario_EmployeeStockOptionRow.OwnerTypeCode != 2).Select(grant => (grant.GrantPrice - grant.Scenario_EmployeeStockOptionRow.QuotePrice) * grant.GrantQuantity).Sum();
+				double individual1BargainElement = TPSdata.Scenario_EmployeeStockOptionGrant.Where(grant => grant.Scenario_EmployeeStockOptionRow.OwnerTypeCode != 2).Select(grant => (grant.Scenario_EmployeeStockOptionRow.QuotePrice - grant.GrantPrice) * grant.GrantQuantity).Sum();
 				SetDatasheetCellDouble("ScenarioInput", 12, "Indiv1BargainElement", individual1BargainElement);
 
 				// Owner code 2 goes to individual 2, so every grant in the table lands in exactly
@@ -362,7 +362,7 @@ namespace CalcTPS.PreCalcs
 				double individual2BargainElement =
 					TPSdata.Scenario_EmployeeStockOptionGrant
 					.Where(grant => grant.Scenario_EmployeeStockOptionRow.OwnerTypeCode == 2)
-					.Select(grant => (grant.GrantPrice - grant.Scenario_EmployeeStockOptionRow.QuotePrice) * grant.GrantQuantity).Sum();
+					.Select(grant => (grant.Scenario_EmployeeStockOptionRow.QuotePrice - grant.GrantPrice) * grant.GrantQuantity).Sum();
 				SetDatasheetCellDouble("ScenarioInput", 12, "Indiv2BargainElement", individual2BargainElement);
 
 
