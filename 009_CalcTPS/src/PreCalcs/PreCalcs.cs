@@ -447,7 +447,8 @@ namespace CalcTPS.PreCalcs
                 MonteSheet.Cells[28, 15].Value = (monteResult.posAge2Pct / 9999.0);
                 MonteSheet.Cells[29, 15].Value = (monteResult.posAge3Pct / 9999.0);
 
-                // sims is never assigned after its initialization to 0.0, so this cell gets 0.
+                // sims is the count of simulations that end above zero, the success count.
+                sims = monteResult.abovezero;
                 MonteSheet.Cells[0, 11].Value = (sims / 9999.0);
                 MonteSheet.Cells[1, 11].Value = (monteResult.within20 / 9999.0);
                 MonteSheet.Cells[2, 11].Value = (monteResult.aboveproj / 9999.0);
@@ -482,7 +483,7 @@ namespace CalcTPS.PreCalcs
             }
 
             // Computed even after a caught exception so that the out parameter is always assigned.
-            // With sims at 0 this gives 0.
+            // An exception before sims is set leaves it at 0, which gives 0.
             montePercent = (int)Math.Round((sims * 100.0) / 9999.0, 0);
 
             return monteResults;
