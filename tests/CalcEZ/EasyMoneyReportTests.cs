@@ -51,6 +51,25 @@ namespace Tests.CalcEZ
         }
 
         [Fact]
+        public void AssetSubGroupAgeRowsHoldTheirOwnAgesAmount()
+        {
+            TPSDataSet data = NewScenario();
+            AddAsset(data, "S1", "Brokerage fund", 100, 50.0);
+            var defaults = new TPSDataSet();
+            var emc = new EasyMoneyCalc(ref data, "S1", Advisor, ref defaults, null);
+
+            emc.DoSpreadsheetCalculations();
+
+            // Row 2 names the columns; the fund's subgroup (16) has a row for each of Ann's ages,
+            // each with the fund's 5,000 of that age.
+            var ages = emc.calc_book.Datasheet.Worksheets["AssetSubGroupAgeChangeInput"];
+            Func<string, int> column = name => Enumerable.Range(0, ages.UsedRange.ColumnCount).First(c => ages.Cells[1, c].Text == name);
+            var rows = Enumerable.Range(2, ages.UsedRange.RowCount).Where(r => ages.Cells[r, column("code")].Text == "16").ToList();
+            Assert.True(rows.Count > 1);
+            Assert.All(rows, r => Assert.Equal(5000.0, Convert.ToDouble(ages.Cells[r, column("Amount")].Value)));
+        }
+
+        [Fact]
         public void DatasheetBargainElementOfAnInTheMoneyGrantIsPositive()
         {
             TPSDataSet data = NewScenario();

@@ -211,9 +211,9 @@ namespace CalcTPS.PreCalcs
                             {
                                 if (myAssetSubGroup.code == oneAsset.Value.assetSubGroupCode)
                                 {
-                                    // Every age-change row linked to an asset in this subgroup
-                                    // adds to this age row.
-                                    foreach (KeyValuePair<int, AssetAgeChangeRow> oneAssetAgeChangeRow in this.AssetAgeChangeRows.Where(agr => agr.Value.assetRefId == oneAsset.Value.id))
+                                    // Each asset's age-change row for this age adds to this age
+                                    // row.
+                                    foreach (KeyValuePair<int, AssetAgeChangeRow> oneAssetAgeChangeRow in this.AssetAgeChangeRows.Where(agr => agr.Value.assetRefId == oneAsset.Value.id && agr.Value.Indiv1Age == myAssetSubGroupAgeChange.Indiv1Age))
                                     {
                                         var csr = oneAssetAgeChangeRow.Value;
 
