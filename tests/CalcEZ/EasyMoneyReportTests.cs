@@ -241,6 +241,25 @@ namespace Tests.CalcEZ
         }
 
         [Fact]
+        public void SurvivorLoanPayoffScheduleShowsTheBalanceOfALoanWithNoPayoffChoice()
+        {
+            TPSDataSet data = NewScenario();
+            // A mortgage left at the page's unspecified payoff choice.
+            Add(data.Scenario_Liability, ("LiabilityID", "L1"), ("ScenarioID", "S1"), ("Name", "Mortgage"), ("LiabilityTypeCode", 2),
+                ("CurrentBalance", 100000.0), ("LiabilityPayoffTypeCode", -1));
+            var defaults = new TPSDataSet();
+            var emc = new EasyMoneyCalc(ref data, "S1", Advisor, ref defaults, null);
+            emc.DoCalculations(false, false);
+            var spec = new ReportSpec("HelpKeyword");
+            spec.ReportSpecPages.Add(new ReportSpecPage("", emc.ReportAssemblyMap["loanpayoff"], "Loan Payoff", "loanpayoff", ""));
+            emc.ShowTableOfContents = false;
+
+            XtraReport report = spec.GenerateDocument(emc, false);
+
+            Assert.Contains("100,000", report.Pages.First().Text);
+        }
+
+        [Fact]
         public void NonqualifiedGrantPrintsInTheNonqualifiedTableOfTheStockOptionWorksheet()
         {
             TPSDataSet data = NewScenario();

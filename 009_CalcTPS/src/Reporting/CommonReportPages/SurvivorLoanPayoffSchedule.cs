@@ -44,7 +44,7 @@ namespace CalcTPS.Reporting.CommonReportPages
                 values.Add(GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.Individual2, i));
                 values.Add(GetSurvivorPayoffBalance(ReferenceData.LiabilityPayoffTypeCode.Both, i));
                 values.Add(GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.Both, i));
-                values.Add(GetSurvivorPayoffBalance(ReferenceData.LiabilityPayoffTypeCode.No, i) + GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.Unspecified, i));
+                values.Add(GetSurvivorPayoffBalance(ReferenceData.LiabilityPayoffTypeCode.No, i) + GetSurvivorPayoffBalance(ReferenceData.LiabilityPayoffTypeCode.Unspecified, i));
                 values.Add(GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.No, i) + GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.Unspecified, i));
 
 
@@ -108,7 +108,7 @@ namespace CalcTPS.Reporting.CommonReportPages
                         Indiv2Payoff_LoanPayments = GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.Individual2, i),
                         BothPayoff_Mortgage = GetSurvivorPayoffBalance(ReferenceData.LiabilityPayoffTypeCode.Both, i),
                         BothPayoff_LoanPayments = GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.Both, i),
-                        NoPayoff_Mortgage = GetSurvivorPayoffBalance(ReferenceData.LiabilityPayoffTypeCode.No, i) + GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.Unspecified, i),
+                        NoPayoff_Mortgage = GetSurvivorPayoffBalance(ReferenceData.LiabilityPayoffTypeCode.No, i) + GetSurvivorPayoffBalance(ReferenceData.LiabilityPayoffTypeCode.Unspecified, i),
                         NoPayoff_LoanPayments = GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.No, i) + GetSurvivorPayment(ReferenceData.LiabilityPayoffTypeCode.Unspecified, i)
                     };
                     loanPayoffObjects.Add(reportRow);
