@@ -2037,6 +2037,8 @@ namespace CalcTPS {
             public bool IsAdvancedEstimationChoiceNullish() => IsNullish("AdvancedEstimationChoice");
             public bool IsTipsCashFlowDollarNullish() => IsNullish("TipsCashFlowDollar");
             public bool IsTipsTaxDollarNullish() => IsNullish("TipsTaxDollar");
+            public bool IsOvertimeCashFlowDollarNullish() => IsNullish("OvertimeCashFlowDollar");
+            public bool IsOvertimeTaxDollarNullish() => IsNullish("OvertimeTaxDollar");
             public ScenarioListRow ScenarioListRow { get => (ScenarioListRow)GetParentRow(Table.DataSet.Relations["FK_Scenario_Income_ScenarioList"]); set => SetParentRow(value, Table.DataSet.Relations["FK_Scenario_Income_ScenarioList"]); }
             public Scenario_IncomeAgeChangeRow[] GetScenario_IncomeAgeChangeRows() => Table.DataSet == null ? new Scenario_IncomeAgeChangeRow[0] : Array.ConvertAll(GetChildRows(Table.DataSet.Relations["FK_Scenario_IncomeAgeChange_Scenario_Income"]), x => (Scenario_IncomeAgeChangeRow)x);
         }

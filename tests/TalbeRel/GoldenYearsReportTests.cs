@@ -88,6 +88,23 @@ namespace Tests.TalbeRel
         }
 
         [Fact]
+        public void OvertimeOfASalaryWithNoTipsReachesTheTaxes()
+        {
+            TPSDataSet data = TestData.TwoEarnerScenario(new DateTime(1970, 5, 1), new DateTime(1968, 9, 1), "GoldenYearsReportTitle", "Personal Retirement Analysis");
+            // Ann's salary has overtime; its tip columns were never filled.
+            data.Scenario_Income[0]["OvertimeCashFlowDollar"] = 10000.0;
+            data.Scenario_Income[0]["OvertimeTaxDollar"] = 10000.0;
+            data.Scenario_Income[0]["TipsCashFlowDollar"] = data.Scenario_Income[0]["TipsTaxDollar"] = DBNull.Value;
+            var defaults = new TPSDataSet();
+            var gyc = new GoldenYearsCalc(ref data, "S1", Advisor, ref defaults);
+
+            gyc.DoCalculations(false, false);
+
+            var federal = gyc.CalcResultObject.EngineResults.TaxBase.TaxYears[0].TaxImpacts.FederalTaxImpacts;
+            Assert.Equal(10000m, federal.OvertimeIncomeIndiv1 + federal.OvertimeIncomeIndiv2);
+        }
+
+        [Fact]
         public void MedicarePartBPageShowsThePremiumsTheEngineCharged()
         {
             TPSDataSet data = NewScenario();

@@ -148,7 +148,7 @@ namespace CalcTPS.UtilityClasses
                 .ForMember(d => d.MinimumMonthlyPayment, o => o.MapFrom(s => s.IsMinimumMonthlyPaymentNullish() ? 0 : s.MinimumMonthlyPayment));
             CreateMap<Scenario_LiabilityAgeChangeRow, Scenario_LiabilityAgeChange>();
             // The note, SS benefit and estimation choice stay null when missing. Tip and overtime
-            // dollar amounts become 0 when the Tips nullish checks report them missing.
+            // dollar amounts become 0 when missing.
             CreateMap<Scenario_IncomeRow, Scenario_Income>()
                 .ForMember(d => d.Note, o => o.MapFrom(s => s.IsNoteNull() ? null : s.Note))
                 .ForMember(d => d.FullRetirementAgeSSBenefit, o => o.MapFrom(s => s.IsFullRetirementAgeSSBenefitNull() ? (double?)null : s.FullRetirementAgeSSBenefit))
@@ -157,8 +157,8 @@ namespace CalcTPS.UtilityClasses
 
                 .ForMember(d => d.TipsCashFlowDollar, o => o.MapFrom(s => s.IsTipsCashFlowDollarNullish() ? 0 : s.TipsCashFlowDollar))
                 .ForMember(d => d.TipsTaxDollar, o => o.MapFrom(s => s.IsTipsTaxDollarNullish() ? 0 : s.TipsTaxDollar))
-                .ForMember(d => d.OvertimeCashFlowDollar, o => o.MapFrom(s => s.IsTipsCashFlowDollarNullish() ? 0 : s.OvertimeCashFlowDollar))
-                .ForMember(d => d.OvertimeTaxDollar, o => o.MapFrom(s => s.IsTipsTaxDollarNullish() ? 0 : s.OvertimeTaxDollar));
+                .ForMember(d => d.OvertimeCashFlowDollar, o => o.MapFrom(s => s.IsOvertimeCashFlowDollarNullish() ? 0 : s.OvertimeCashFlowDollar))
+                .ForMember(d => d.OvertimeTaxDollar, o => o.MapFrom(s => s.IsOvertimeTaxDollarNullish() ? 0 : s.OvertimeTaxDollar));
             CreateMap<Scenario_IncomeAgeChangeRow, Scenario_IncomeAgeChange>()
                 .ForMember(d => d.StartAge, o => o.MapFrom(s => s.IsStartAgeNull() ? (int?)null : s.StartAge));
             // A plan row with blank values maps to amount 0, start age 0 and increase rate 0, and
