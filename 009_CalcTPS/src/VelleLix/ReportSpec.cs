@@ -226,7 +226,8 @@ namespace CalcTPS
 			{
 				var reportDetailsToDetermineLength = ConstructPage(t.ReportSpecPage, assy, rcb);
 				t.PageCount = 0;
-				foreach (var reportDetail in reportDetailsToDetermineLength)
+				// A multi-page report gives an instance for each of its pages; only t's own is counted.
+				foreach (var reportDetail in reportDetailsToDetermineLength.Where(d => (d.XtraReport as IMultiPage)?.CurrentPage == (t.XtraReport as IMultiPage)?.CurrentPage))
 				{
 					PopulatePage(reportDetail.XtraReport, 0);
 					t.PageCount += reportDetail.XtraReport.Pages.Count;
