@@ -105,6 +105,27 @@ namespace Tests.TalbeRel
         }
 
         [Fact]
+        public void LifePolicyWithEmptyMedicareColumnsIsCalculated()
+        {
+            TPSDataSet data = NewScenario();
+            // A life policy on Ann, as the insurance page adds it: its Medicare columns are empty.
+            Add(data.Scenario_InsurancePolicy, ("InsurancePolicyID", "L1"), ("ScenarioID", "S1"), ("InsurancePolicyTypeCode", 1), ("InsuredTypeCode", 1),
+                ("PreRetiredFaceValue", 100000.0), ("MedicareCalculatePartB", DBNull.Value), ("MedicareCalculatePartDIRMAA", DBNull.Value),
+                ("MedicareOtherPremiums", DBNull.Value), ("StartAgeMediCarePartB", DBNull.Value));
+            // Its age change at 70, from the policy's age change grid, likewise.
+            Add(data.Scenario_InsurancePolicyAgeChange, ("InsurancePolicyAgeChangeID", "LA1"), ("InsurancePolicyID", "L1"), ("ScenarioID", "S1"), ("StartAge", 70),
+                ("FaceValue", 50000.0), ("CalculateMedicarePartB", DBNull.Value), ("CalculateMedicarePartD", DBNull.Value), ("MedicareOtherAnnualPremium", DBNull.Value));
+            var defaults = new TPSDataSet();
+            var gyc = new GoldenYearsCalc(ref data, "S1", Advisor, ref defaults);
+
+            gyc.DoCalculations(false, false);
+
+            var policy = gyc.CalcResultObject.Scenario.LifeInsurances.Single(p => p.InsurancePolicyID == "L1");
+            Assert.Equal(65, policy.StartAgeMediCarePartB);
+            Assert.True(gyc.CalcResultObject.Scenario.LifeInsuranceAgeChanges.Single().CalculateMedicarePartB);
+        }
+
+        [Fact]
         public void MedicarePartBPageShowsThePremiumsTheEngineCharged()
         {
             TPSDataSet data = NewScenario();

@@ -233,8 +233,17 @@ namespace CalcTPS.UtilityClasses
                 .ForMember(d => d.MedicareOtherAnnualPremium, o => o.MapFrom(s => s.IsMedicareOtherAnnualPremiumNullish() ? 0 : s.MedicareOtherAnnualPremium));
 
             #region Scenario_InsurancePolicy
-            CreateMap<Scenario_InsurancePolicyRow, Scenario_InsurancePolicy>();
-            CreateMap<Scenario_InsurancePolicyAgeChangeRow, Scenario_InsurancePolicyAgeChange>();
+            // These maps replace the two above, so they repeat their Medicare defaults: a policy
+            // or age change added on the insurance page leaves its Medicare columns empty.
+            CreateMap<Scenario_InsurancePolicyRow, Scenario_InsurancePolicy>()
+                .ForMember(d => d.StartAgeMediCarePartB, o => o.MapFrom(s => s.IsStartAgeMedicareNullish() ? 65 : s.StartAgeMediCarePartB))
+                .ForMember(d => d.MedicareCalculatePartB, o => o.MapFrom(s => s.IsMedicareCalculatePartBNullish() ? true : s.MedicareCalculatePartB))
+                .ForMember(d => d.MedicareCalculatePartDIRMAA, o => o.MapFrom(s => s.IsMedicareCalculatePartDIRMAANullish() ? true : s.MedicareCalculatePartDIRMAA))
+                .ForMember(d => d.MedicareOtherPremiums, o => o.MapFrom(s => s.IsMedicareOtherPremiumsNullish() ? 0 : s.MedicareOtherPremiums));
+            CreateMap<Scenario_InsurancePolicyAgeChangeRow, Scenario_InsurancePolicyAgeChange>()
+                .ForMember(d => d.CalculateMedicarePartB, o => o.MapFrom(s => s.IsCalculateMedicarePartBNullish() ? true : s.CalculateMedicarePartB))
+                .ForMember(d => d.CalculateMedicarePartD, o => o.MapFrom(s => s.IsCalculateMedicarePartDNullish() ? true : s.CalculateMedicarePartD))
+                .ForMember(d => d.MedicareOtherAnnualPremium, o => o.MapFrom(s => s.IsMedicareOtherAnnualPremiumNullish() ? 0 : s.MedicareOtherAnnualPremium));
             #endregion
 
 
