@@ -75,14 +75,14 @@ namespace CalcEZ
 
     private double CalculateCurrentEquity(PropertyInformation propInfo)
     {
-      DateTime? firstMortgageOpened = propInfo.Mortgage[0].DateOpened;
-      DateTime dateTime = firstMortgageOpened.Value;
+      DateTime? firstMortgageOpened = propInfo.Mortgage.FirstOrDefault()?.DateOpened;
+      DateTime dateTime = firstMortgageOpened.GetValueOrDefault();
       DateTime dateOpened = dateTime.Date;
       dateTime = DateTime.Today;
       DateTime today = dateTime.Date;
       // A first mortgage opened after today has no payment history yet, so equity is market value
-      // minus that mortgage's own balance. Mortgage[0] and DateOpened must exist, or the exception
-      // lands in the caller's catch.
+      // minus that mortgage's own balance. With no mortgage or no opening date the date is
+      // DateTime.MinValue, so the general case below applies.
       if (DateTime.Compare(dateOpened, today) == 1)
       {
         return propInfo.Property.CurrentMktValue - propInfo.Mortgage[0].Balance;

@@ -159,6 +159,28 @@ namespace Tests.CalcEZ
         }
 
         [Fact]
+        public void RealEstateAssumptionsOfAPropertyWithNoMortgageShowItsEquity()
+        {
+            TPSDataSet data = NewScenario();
+            // A rental bought outright: no mortgage row.
+            Add(data.Scenario_RealEstate, ("RealEstateID", "RE1"), ("ScenarioID", "S1"), ("PropertyName", "Duplex"), ("CurrentMktValue", 300000.0),
+                ("AdjustedCostBasis", 200000.0), ("YearsRemainingForDepreciation", 20));
+            var defaults = new TPSDataSet();
+            var emc = new EasyMoneyCalc(ref data, "S1", Advisor, ref defaults, null);
+            emc.DoCalculations(false, false);
+            var spec = new ReportSpec("HelpKeyword");
+            spec.ReportSpecPages.Add(new ReportSpecPage("", emc.ReportAssemblyMap["REassum1"], "Assumptions", "REassum1", ""));
+            emc.ShowTableOfContents = false;
+
+            XtraReport report = spec.GenerateDocument(emc, false);
+
+            // With nothing owed the equity is the market value, and the basis over 20 years is 10,000 a year.
+            var bricks = Assert.Single(report.Pages).Bricks;
+            Assert.Equal("$300,000", bricks.Single(b => b.Name == "txtCE").Text);
+            Assert.Equal("$10,000", bricks.Single(b => b.Name == "txtAD").Text);
+        }
+
+        [Fact]
         public void PageTheSetDoesNotHoldIsLeftOutOfTheDocument()
         {
             TPSDataSet data = NewScenario();
