@@ -237,6 +237,27 @@ namespace Tests.TalbeRel
             Assert.Contains($"\n{results.Indiv1Age + results.ProjectionYearCount}\n", Assert.Single(report.Pages).Text);
         }
 
+        [Fact]
+        public void LifeInsuranceSummaryShowsTheSecondPersonsCoverInTheirOwnColumn()
+        {
+            TPSDataSet data = NewScenario();
+            // Group term cover of 100,000 on Bob, the second person.
+            Add(data.Scenario_InsurancePolicy, ("InsurancePolicyID", "L1"), ("ScenarioID", "S1"), ("InsurancePolicyTypeCode", 7), ("InsuredTypeCode", 1),
+                ("PreRetiredFaceValue", 100000.0), ("RetiredFaceValue", 100000.0));
+            var defaults = new TPSDataSet();
+            var gyc = new GoldenYearsCalc(ref data, "S1", Advisor, ref defaults);
+            gyc.DoCalculations(false, false);
+            var spec = new ReportSpec("HelpKeyword");
+            spec.ReportSpecPages.Add(new ReportSpecPage("", gyc.ReportAssemblyMap["lifesummary"], "Life Insurance Summary", "lifesummary", ""));
+            gyc.ShowTableOfContents = false;
+
+            XtraReport report = spec.GenerateDocument(gyc, false);
+
+            var bricks = report.Pages.First().Bricks;
+            Assert.Contains("100,000", bricks.First(b => b.Name == "lblDetailGOT2").Text);
+            Assert.DoesNotContain("100,000", bricks.First(b => b.Name == "lblDetailGOT1").Text);
+        }
+
         // Both are past 65 already.
         private static TPSDataSet NewScenario() =>
             TestData.TwoEarnerScenario(new DateTime(1958, 5, 1), new DateTime(1957, 9, 1), "GoldenYearsReportTitle", "Personal Retirement Analysis");
