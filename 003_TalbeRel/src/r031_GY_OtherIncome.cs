@@ -231,17 +231,17 @@ namespace TalbeRel
       // expectancy, and only when benefits for that client are not suppressed.
       if (!indiv1Suppressed && indiv1LifeExpectancy == indiv1Age)
       {
-        // Policies not insured on the second client are counted, so a policy insuring both clients
-        // can be counted in each client's death year.
+        // Policies on the first client or on no one are counted here; joint policies are counted
+        // in the second client's death year, so no policy is counted twice.
         totalInsurance += insuranceDetails
-          .Where(t => t.InsuredTypeCode != InsuredTypeCode.Individual2)
+          .Where(t => t.InsuredTypeCode != InsuredTypeCode.Individual2 && t.InsuredTypeCode != InsuredTypeCode.Joint)
           .Sum(t => t.FaceAmount - t.LoanAmount);
       }
 
       if (!indiv2Suppressed && indiv2LifeExpectancy == indiv2Age)
       {
         totalInsurance += insuranceDetails
-          .Where(t => t.InsuredTypeCode != InsuredTypeCode.Individual1)
+          .Where(t => t.InsuredTypeCode != InsuredTypeCode.Individual1 && t.InsuredTypeCode != InsuredTypeCode.Unspecified)
           .Sum(t => t.FaceAmount - t.LoanAmount);
       }
 

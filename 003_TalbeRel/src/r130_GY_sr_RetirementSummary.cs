@@ -454,9 +454,9 @@ namespace TalbeRel
         /// <summary>
         /// This returns face amount minus loan for the policies paid out in this year. A year
         /// counts for an individual only when that person's age equals their life expectancy and
-        /// their benefit is not suppressed. The first individual's check takes every policy not
-        /// insured on the second individual, and the other way round. A policy on neither
-        /// individual is therefore counted by each check that fires in the same year.
+        /// their benefit is not suppressed. The first individual's check takes policies on the
+        /// first individual or on no one, and the second's takes policies on the second individual
+        /// or joint ones, so each policy is counted once.
         /// </summary>
         private double GetLifeInsuranceBenefit(int year, GYResults results)
         {
@@ -470,11 +470,11 @@ namespace TalbeRel
             List<CalcEngine.PreCalculations.InsuranceDetail> insDetails = results.PreCalc.ExpenseDetails[year].LifeInsuranceDetails;
             if (!suppressIndiv1LI && indiv1LifeExpectancy == indiv1Age)
             {
-                returnVal += (insDetails.Where(t => t.InsuredTypeCode != DataModels.UtilityClasses.ReferenceData.InsuredTypeCode.Individual2).Sum(t => t.FaceAmount - t.LoanAmount));
+                returnVal += (insDetails.Where(t => t.InsuredTypeCode != DataModels.UtilityClasses.ReferenceData.InsuredTypeCode.Individual2 && t.InsuredTypeCode != DataModels.UtilityClasses.ReferenceData.InsuredTypeCode.Joint).Sum(t => t.FaceAmount - t.LoanAmount));
             }
             if (!suppressIndiv2LI && indiv2LifeExpectancy == indiv2Age)
             {
-                returnVal += (insDetails.Where(t => t.InsuredTypeCode != DataModels.UtilityClasses.ReferenceData.InsuredTypeCode.Individual1).Sum(t => t.FaceAmount - t.LoanAmount));
+                returnVal += (insDetails.Where(t => t.InsuredTypeCode != DataModels.UtilityClasses.ReferenceData.InsuredTypeCode.Individual1 && t.InsuredTypeCode != DataModels.UtilityClasses.ReferenceData.InsuredTypeCode.Unspecified).Sum(t => t.FaceAmount - t.LoanAmount));
             }
             return (double)returnVal;
         }

@@ -258,6 +258,30 @@ namespace Tests.TalbeRel
             Assert.DoesNotContain("100,000", bricks.First(b => b.Name == "lblDetailGOT1").Text);
         }
 
+        [Fact]
+        public void JointLifePolicyIsCountedOnceWhenBothReachLifeExpectancyTogether()
+        {
+            TPSDataSet data = NewScenario();
+            // Both reach life expectancy five years on; a joint policy of 100,000 pays once.
+            data.Scenario_ScenarioIndiv.Rows[0]["AltLifeExpectancy"] = global::DataModels.UtilityClasses.Extensions.CalculateAge(new DateTime(1958, 5, 1)) + 5;
+            data.Scenario_ScenarioIndiv.Rows[1]["AltLifeExpectancy"] = global::DataModels.UtilityClasses.Extensions.CalculateAge(new DateTime(1957, 9, 1)) + 5;
+            Add(data.Scenario_InsurancePolicy, ("InsurancePolicyID", "L1"), ("ScenarioID", "S1"), ("InsurancePolicyTypeCode", 1), ("InsuredTypeCode", 2),
+                ("PreRetiredFaceValue", 100000.0), ("RetiredFaceValue", 100000.0));
+            var defaults = new TPSDataSet();
+            var gyc = new GoldenYearsCalc(ref data, "S1", Advisor, ref defaults);
+            gyc.DoCalculations(false, false);
+            var spec = new ReportSpec("HelpKeyword");
+            spec.ReportSpecPages.Add(new ReportSpecPage("", gyc.ReportAssemblyMap["summarytext"], "Retirement Plan Summary", "summarytext", ""));
+            spec.ReportSpecPages.Add(new ReportSpecPage("", gyc.ReportAssemblyMap["otherincome"], "Other Income", "otherincome", ""));
+            gyc.ShowTableOfContents = false;
+
+            XtraReport report = spec.GenerateDocument(gyc, false);
+
+            Assert.Contains("\nLife Insurance\n100,000\n", report.Pages[0].Text);
+            // The other income page's benefit column, in that year and in total.
+            Assert.Contains("\n$100,000\n$100,000\n", report.Pages[1].Text);
+        }
+
         // Both are past 65 already.
         private static TPSDataSet NewScenario() =>
             TestData.TwoEarnerScenario(new DateTime(1958, 5, 1), new DateTime(1957, 9, 1), "GoldenYearsReportTitle", "Personal Retirement Analysis");
