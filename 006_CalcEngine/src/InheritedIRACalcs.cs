@@ -59,9 +59,10 @@ namespace CalcEngine
         public static decimal CalculateFiveYearRule(decimal balance, int age, int? ageAtDeathOfOwner,
             int projectionStartAge)
         {
-            // The offset is 6 rather than 5 only when the current clock year is 2020, so results
-            // depend on the date the code runs.
-            return age == ageAtDeathOfOwner + (DateTime.Now.Year == 2020 && ageAtDeathOfOwner <= projectionStartAge ? 6 : 5) ? balance : 0m;
+            // The projection starts in the current year, so the owner died in that year plus the
+            // death age less the start age. A death in 2020 or earlier does not count 2020 toward
+            // the five years, so the offset is 6 rather than 5.
+            return age == ageAtDeathOfOwner + (DateTime.Now.Year - projectionStartAge + ageAtDeathOfOwner <= 2020 ? 6 : 5) ? balance : 0m;
         }
     }
 }

@@ -79,6 +79,19 @@ namespace Tests.Engine
         }
     }
 
+    public class InheritedIraTests
+    {
+        [Fact]
+        public void FiveYearRuleSkipsTwentyTwentyForAnOwnerWhoDiedThen()
+        {
+            // The beneficiary is 60 now; the owner died in 2020.
+            var ageAtDeath = 60 - (DateTime.Now.Year - 2020);
+
+            Assert.Equal(0m, InheritedIRACalcs.CalculateFiveYearRule(1000m, ageAtDeath + 5, ageAtDeath, 60));
+            Assert.Equal(1000m, InheritedIRACalcs.CalculateFiveYearRule(1000m, ageAtDeath + 6, ageAtDeath, 60));
+        }
+    }
+
     public class ShortageSolutionTests
     {
         private const string Advisor = "DEFAULTO-84B4-4D04-B874-0B6542E94D9F";
