@@ -1264,8 +1264,8 @@ namespace CalcTPS.Reporting.CommonReportPages
                 // would throw InvalidCastException and fall to the catch below.
                 if (!(EngineResults is CalcEngine.Results.GYResults))
                 {
-                    // Only TaxYears[0] is read, while the heading uses SelectedTaxYear, so the
-                    // figures shown are always those of the first tax year in the results.
+                    // Only TaxYears[0] is read; every tax year holds the settings of the selected
+                    // year (GetTaxConstants), so the figures match the SelectedTaxYear heading.
                     TaxSettings = ((CalcEngine.Results.Category.TaxResults)((CalcEngine.Results.EZResults)EngineResults).Taxes).TaxYears[0].TaxImpacts.TaxSettings;
                     lblPara4c.Text = EngineResults.SelectedTaxYear + " Tax Rates";
                     // The audit anchor tells the two result types apart on the printed page: "D1"
