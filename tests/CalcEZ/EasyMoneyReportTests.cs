@@ -70,6 +70,24 @@ namespace Tests.CalcEZ
         }
 
         [Fact]
+        public void TaxableRateChangeFromAnEarlierAgeSetsTheAccountsRate()
+        {
+            TPSDataSet data = NewScenario();
+            AddAsset(data, "S1", "Brokerage fund", 100, 50.0);
+            // Since Ann's 50, taxable accounts appreciate 7% a year.
+            Add(data.Scenario_AssetTypeAgeChange, ("AssetTypeAgeChangeID", "RC1"), ("ScenarioID", "S1"), ("AssetTypeCode", 1), ("StartAge", 50), ("AppreciationRate", 7.0));
+            var defaults = new TPSDataSet();
+            var emc = new EasyMoneyCalc(ref data, "S1", Advisor, ref defaults, null);
+
+            emc.DoSpreadsheetCalculations();
+
+            var assets = emc.calc_book.Datasheet.Worksheets["AssetInput"];
+            Func<string, int> column = name => Enumerable.Range(0, assets.UsedRange.ColumnCount).First(c => assets.Cells[1, c].Text == name);
+            int fund = Enumerable.Range(2, assets.UsedRange.RowCount).First(r => assets.Cells[r, column("Name")].Text == "Brokerage fund");
+            Assert.Equal(7.0, Convert.ToDouble(assets.Cells[fund, column("AppreciationRate")].Value));
+        }
+
+        [Fact]
         public void DatasheetBargainElementOfAnInTheMoneyGrantIsPositive()
         {
             TPSDataSet data = NewScenario();

@@ -433,9 +433,9 @@ namespace CalcTPS.PreCalcs
 								break;
 						}
 
-						// StartAge is matched exactly against Indiv1's current age, so a
-						// type-level rate change applies only if it starts this very year.
-						var scenario_AssetTypeAgeChanges = this.TPSdata.Scenario_AssetTypeAgeChange.Select("AssetTypeCode ='" + tgtAsset.assetTypeCode + "' AND StartAge='" + this.Indiv1Age.ToString() + "'", "StartAge DESC") as TPSDataSet.Scenario_AssetTypeAgeChangeRow[];
+						// Uses the latest type-level rate change starting at or before Indiv1's
+						// current age, because rows are sorted by StartAge descending.
+						var scenario_AssetTypeAgeChanges = this.TPSdata.Scenario_AssetTypeAgeChange.Select("AssetTypeCode ='" + tgtAsset.assetTypeCode + "' AND StartAge <=" + this.Indiv1Age.ToString(), "StartAge DESC") as TPSDataSet.Scenario_AssetTypeAgeChangeRow[];
 
 						if (scenario_AssetTypeAgeChanges.Length != 0)
 						{
