@@ -90,6 +90,23 @@ namespace Tests.Engine
             Assert.Equal(0m, InheritedIRACalcs.CalculateFiveYearRule(1000m, ageAtDeath + 5, ageAtDeath, 60));
             Assert.Equal(1000m, InheritedIRACalcs.CalculateFiveYearRule(1000m, ageAtDeath + 6, ageAtDeath, 60));
         }
+
+        [Fact]
+        public void YoungerBeneficiaryKeepsItsOwnStartAgeInLaterYears()
+        {
+            // Ann, 70, alone; the beneficiary's age is 70 - (75 - 65) = 60, born after 1959, so its
+            // start age is 75 and, shifted by the 10 year gap, withdrawals begin when Ann is 85.
+            var scenario = new WhatIfScenario { Birthdate = new DateTime(DateTime.Now.Year - 70, 1, 1) };
+            scenario.Individual1.FirstName = "Ann";
+            scenario.ScenarioInheritedIras.Add(new Scenario_InheritedIRA { AssetID = "ira", DistributionType = 1, AgeAtOwnerDeath = 75, WithdrawalType = 65 });
+            var ira = new Asset(100000m, 0m, global::DataModels.UtilityClasses.ReferenceData.AssetTypeCode.RetirementPlan, "ira",
+                global::DataModels.UtilityClasses.ReferenceData.OwnerTypeEnum.Individual2, global::DataModels.UtilityClasses.ReferenceData.RetirementPlanTypeCode.InheritedIRA);
+            Func<int, decimal> gross = year => InheritedRMDCalculation.Calc(ira, 0m, scenario, new System.Collections.Generic.List<AssetGrouping<decimal>>(),
+                TaxConfiguration.GetTaxSettings(2026), year).Cashflow.Value;
+
+            Assert.Equal(0m, gross(13));
+            Assert.True(gross(15) > 0);
+        }
     }
 
     public class ShortageSolutionTests

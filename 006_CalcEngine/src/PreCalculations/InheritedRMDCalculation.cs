@@ -85,9 +85,9 @@ namespace CalcEngine.PreCalculations
                                     // WithdrawalType). For example, owner age 80, death at 75 and
                                     // WithdrawalType 5 give 80 - 70 = 10.
                                     beneficiary.Age = owner.Age - (int)(plan.AgeAtOwnerDeath - plan.WithdrawalType);
-                                    // The birth date is taken back from today, not from the
-                                    // projection year.
-                                    beneficiary.DateOfBirth = DateTime.Now.AddYears(-beneficiary.Age);
+                                    // The birth date is taken back from the projection year,
+                                    // so it is the same in every year.
+                                    beneficiary.DateOfBirth = DateTime.Now.AddYears(year - beneficiary.Age);
                                 }
                             }
 
