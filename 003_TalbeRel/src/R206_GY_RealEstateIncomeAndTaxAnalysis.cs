@@ -161,9 +161,9 @@ namespace TalbeRel
                                 mDepAnnual = (double)item.AnnualAmount * Math.Pow(1.0 + item.IncreaseRate / 100, Math.Max(0, item.Indiv1Age - this.GyResults.Indiv1Age)) / item.DepreciationYearsRemaining;
                             if (this.GyResults.Indiv1Age > item.Indiv1Age)
                                 medDep = (this.GyResults.Indiv1Age - item.Indiv1Age - 1) * mDepAnnual + mDepAnnual / 2;
-                            // Each qualifying improvement overwrites capitalImp, so only the last
-                            // one in the list counts toward the header cost basis.
-                            capitalImp = (double)item.AnnualAmount - medDep;
+                            // Each improvement made by the current age adds its remaining basis to
+                            // the header cost basis.
+                            capitalImp += (double)item.AnnualAmount - medDep;
                         }
                     }
                     this.lblTitle.Text = "Income & Tax Analysis - " + re.PropertyName;

@@ -188,8 +188,9 @@ namespace Tests.TalbeRel
 
             XtraReport report = spec.GenerateDocument(gyc, false);
 
-            // The header's cost basis takes the kitchen, not yet depreciated, at its full 20,000.
-            Assert.Contains("$220,000", Assert.Single(report.Pages).Text);
+            // The header's cost basis adds the roof's remaining 5,500 (10,000 less four and a half
+            // years at 1,000) and the kitchen, not yet depreciated, at its full 20,000.
+            Assert.Contains("$225,500", Assert.Single(report.Pages).Text);
         }
 
         [Fact]
