@@ -334,8 +334,9 @@ namespace CalcTPS.PreCalcs
     {
       try
       {
-        // With no age-change rows in the scenario, no summary rows are written at all.
-        if (0 < this.TPSdata.Scenario_CapAccumCalcAgeChange.Count)
+        // The summary is built from the projected per-age rows, which every account has whether
+        // or not the scenario holds age-change rows.
+        if (0 < this.CapAccumCalcAgeChangeRows.Count)
         {
           int rowindex = 0;
 
