@@ -43,6 +43,7 @@ namespace CalcEngine.Taxes
             {
                 switch (type)
                 {
+                    case TaxFilingStatusCode.Single : return LifetimeStateExclusionComplex;
                     case TaxFilingStatusCode.Joint : return LifetimeStateExclusionComplex * 2;
                     case TaxFilingStatusCode.HeadOfHousehold : return LifetimeStateExclusionComplex;
                     case TaxFilingStatusCode.MarriedFilingSeparately : return LifetimeStateExclusionComplex; //Yes, Treasury says any $ over applies towards COMPLEX trust
