@@ -39,15 +39,22 @@ namespace TPS.SupportCode
 
         /// <summary>
         /// Runs backup then each cleaning step in order on the caller's context; async void, so
-        /// callers observe progress only through Cleaning, ProgressStatus and Step.
+        /// callers observe progress only through Cleaning, ProgressStatus and Step. Cleaning is
+        /// cleared even when a step throws, so the caller stops waiting.
         /// </summary>
         public async void CleanDatabase()
         {
             Cleaning = true;
-            await CleanList();
-            UpdateStatus("Done.");
-            UpdateStep("");
-            Cleaning = false;
+            try
+            {
+                await CleanList();
+                UpdateStatus("Done.");
+                UpdateStep("");
+            }
+            finally
+            {
+                Cleaning = false;
+            }
         }
 
         /// <summary>
