@@ -48,7 +48,6 @@ namespace TPS.SupportCode
             try
             {
                 await CleanList();
-                UpdateStatus("Done.");
                 UpdateStep("");
             }
             finally
@@ -91,6 +90,8 @@ namespace TPS.SupportCode
                 // so they never share TPSContext concurrently.
                 await Task.Run(action);
             }
+            // Only here, once every step has run; a failed backup keeps its own message.
+            UpdateStatus("Done.");
         }
 
         private void PackDatabase()
