@@ -472,8 +472,8 @@ namespace TPS
                 Client.Indiv1Age = age;
                 lblIndiv1Age.Text = age.ToString();
 
-                // Life expectancy is always looked up with the Male code whatever gender is
-                // selected in cboIndiv1Gender.
+                // Life expectancy comes from the single-life table, which is the same for either
+                // gender, so cboIndiv1Gender is not read.
                 int expectancy = DataModels.UtilityClasses.LifeExpectancyCalc.LifeExpectancy(DataModels.UtilityClasses.ReferenceData.LifeExpectancyCode.Single, age);
                 Client.Indiv1LifeExpectancy = expectancy;
             }
@@ -494,7 +494,7 @@ namespace TPS
                 int age = ((DateTime)dtIndiv2BirthDate.EditValue).Age();
                 Client.Indiv2Age = age;
                 lblIndiv2Age.Text = age.ToString();
-                // The Male code is used here too, independent of cboIndiv2Gender.
+                // The same single-life table, independent of cboIndiv2Gender.
                 int expectancy = DataModels.UtilityClasses.LifeExpectancyCalc.LifeExpectancy(DataModels.UtilityClasses.ReferenceData.LifeExpectancyCode.Single, age);
                 Client.Indiv2LifeExpectancy = expectancy;
             }
