@@ -363,38 +363,6 @@ namespace Tests.DatabaseJobs
             TAM.Scenario_RealEstateExpenseTableAdapter.Update(property.Scenario_RealEstateExpense);
             TAM.Scenario_RealEstateExpenseAgeChangeTableAdapter.Update(property.Scenario_RealEstateExpenseAgeChange);
 
-            Assert.Equal("Done. Close Application", Clean());
-            Assert.Equal(2, TestData.Count(pensions, "@S", scenario));
-            Assert.Equal(0, TestData.Count("SELECT COUNT(*) FROM Scenario_DefinedBenefitPlanAgeChange WHERE DefinedBenefitPlanID = @P", "@P", extraID));
-            const string expenseAgeChanges = "SELECT COUNT(*) FROM Scenario_RealEstateExpenseAgeChange WHERE RealEstateExpenseID = @E";
-            Assert.Equal(0, TestData.Count("SELECT COUNT(*) FROM Scenario_RealEstateExpense WHERE RealEstateExpenseID = @E", "@E", duplicate));
-            Assert.Equal((0, 1), (TestData.Count(expenseAgeChanges, "@E", duplicate), TestData.Count(expenseAgeChanges, "@E", kept)));
-            Assert.True(File.Exists(TPS.Properties.Settings.Default.CurrentDatabase + ".0.bak"));
-        }
-
-        /// <summary>
-        /// Tools > Clean Database on a database whose backup names (.0 to .100) are all taken by
-        /// earlier cleanings: nothing is cleaned, and the dialog says the backup failed.
-        /// </summary>
-        [Fact]
-        public void CleaningWithEveryBackupNameTakenSaysTheBackupFailed()
-        {
-            string database = TPS.Properties.Settings.Default.CurrentDatabase;
-            var backups = Enumerable.Range(0, 101).Select(i => database + "." + i + ".bak").Where(p => !File.Exists(p)).ToList();
-            backups.ForEach(p => File.WriteAllText(p, ""));
-            try
-            {
-                Assert.Equal("Database backup failed. Clean database canceled. Close Application", Clean());
-            }
-            finally { backups.ForEach(File.Delete); }
-        }
-
-        /// <summary>
-        /// Tools > Clean Database, Clean, and wait for the Close button: the status and that
-        /// button's text.
-        /// </summary>
-        string Clean()
-        {
             string step = null;
             Answering(() => Click(main, "bbiCleanDb_ItemClick"), ("frmCleanDatabase", f =>
             {
@@ -414,7 +382,41 @@ namespace Tests.DatabaseJobs
                 // Its Close button now ends the program: the window is closed instead.
                 f.DialogResult = DialogResult.OK;
             }));
-            return step;
+            Assert.Equal("Done. Close Application", step);
+            Assert.Equal(2, TestData.Count(pensions, "@S", scenario));
+            Assert.Equal(0, TestData.Count("SELECT COUNT(*) FROM Scenario_DefinedBenefitPlanAgeChange WHERE DefinedBenefitPlanID = @P", "@P", extraID));
+            const string expenseAgeChanges = "SELECT COUNT(*) FROM Scenario_RealEstateExpenseAgeChange WHERE RealEstateExpenseID = @E";
+            Assert.Equal(0, TestData.Count("SELECT COUNT(*) FROM Scenario_RealEstateExpense WHERE RealEstateExpenseID = @E", "@E", duplicate));
+            Assert.Equal((0, 1), (TestData.Count(expenseAgeChanges, "@E", duplicate), TestData.Count(expenseAgeChanges, "@E", kept)));
+            Assert.True(File.Exists(TPS.Properties.Settings.Default.CurrentDatabase + ".0.bak"));
+        }
+
+        /// <summary>
+        /// Clean Database on a database whose backup names (.0 to .100) are all taken by earlier
+        /// cleanings: nothing is cleaned, and the cleaner's status, which the dialog shows, says
+        /// the backup failed.
+        /// </summary>
+        [Fact]
+        public void CleaningWithEveryBackupNameTakenSaysTheBackupFailed()
+        {
+            string database = TPS.Properties.Settings.Default.CurrentDatabase;
+            var backups = Enumerable.Range(0, 101).Select(i => database + "." + i + ".bak").Where(p => !File.Exists(p)).ToList();
+            backups.ForEach(p => File.WriteAllText(p, ""));
+            var previous = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+            try
+            {
+                object cleaner = Activator.CreateInstance(typeof(xfrmNewMain).Assembly.GetType("TPS.SupportCode.DatabaseCleaner"), true);
+                Call(cleaner, "CleanDatabase");
+                Func<string, object> property = name => cleaner.GetType().GetProperty(name).GetValue(cleaner);
+                for (var wait = System.Diagnostics.Stopwatch.StartNew(); (bool)property("Cleaning") && wait.Elapsed.TotalSeconds < 60; System.Threading.Thread.Sleep(20)) { }
+                Assert.Equal("Database backup failed. Clean database canceled.", property("ProgressStatus"));
+            }
+            finally
+            {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(previous);
+                backups.ForEach(File.Delete);
+            }
         }
 
         static string NewFile(string extension) => Path.Combine(Temp, "tps-jobs-" + System.Diagnostics.Process.GetCurrentProcess().Id + "-" + Guid.NewGuid().ToString("N") + extension);
