@@ -63,10 +63,9 @@ namespace Tests.CalcEZ
             // Row 2 names the columns; the fund's subgroup (16) has a row for each of Ann's ages,
             // each with the fund's 5,000 of that age.
             var ages = emc.calc_book.Datasheet.Worksheets["AssetSubGroupAgeChangeInput"];
-            Func<string, int> column = name => Enumerable.Range(0, ages.UsedRange.ColumnCount).First(c => ages.Cells[1, c].Text == name);
-            var rows = Enumerable.Range(2, ages.UsedRange.RowCount).Where(r => ages.Cells[r, column("code")].Text == "16").ToList();
+            var rows = Enumerable.Range(2, ages.UsedRange.RowCount).Where(r => ages.Cells[r, Column(ages, "code")].Text == "16").ToList();
             Assert.True(rows.Count > 1);
-            Assert.All(rows, r => Assert.Equal(5000.0, Convert.ToDouble(ages.Cells[r, column("Amount")].Value)));
+            Assert.All(rows, r => Assert.Equal(5000.0, Convert.ToDouble(ages.Cells[r, Column(ages, "Amount")].Value)));
         }
 
         [Fact]
@@ -82,9 +81,8 @@ namespace Tests.CalcEZ
             emc.DoSpreadsheetCalculations();
 
             var assets = emc.calc_book.Datasheet.Worksheets["AssetInput"];
-            Func<string, int> column = name => Enumerable.Range(0, assets.UsedRange.ColumnCount).First(c => assets.Cells[1, c].Text == name);
-            int fund = Enumerable.Range(2, assets.UsedRange.RowCount).First(r => assets.Cells[r, column("Name")].Text == "Brokerage fund");
-            Assert.Equal(7.0, Convert.ToDouble(assets.Cells[fund, column("AppreciationRate")].Value));
+            int fund = Enumerable.Range(2, assets.UsedRange.RowCount).First(r => assets.Cells[r, Column(assets, "Name")].Text == "Brokerage fund");
+            Assert.Equal(7.0, Convert.ToDouble(assets.Cells[fund, Column(assets, "AppreciationRate")].Value));
         }
 
         [Fact]
@@ -342,6 +340,10 @@ namespace Tests.CalcEZ
             Assert.Equal("5,000.00", bricks.Single(b => b.Name == "lblTax_Trust").Text);
             Assert.Equal("100", bricks.Single(b => b.Name == "lblTax_Trust_Per").Text);
         }
+
+        /// <summary>The column a datasheet names in its second row.</summary>
+        private static int Column(SpreadsheetGear.IWorksheet sheet, string name) =>
+            Enumerable.Range(0, sheet.UsedRange.ColumnCount).First(c => sheet.Cells[1, c].Text == name);
 
         private static TPSDataSet NewScenario() =>
             TestData.TwoEarnerScenario(new DateTime(1970, 5, 1), new DateTime(1968, 9, 1), "EasyMoneyReportTitle", "Personal Financial Analysis");
